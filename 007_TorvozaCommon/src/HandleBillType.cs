@@ -1,0 +1,25 @@
+using Torvoza.Core;
+
+namespace Torvoza.Common
+{
+	/// <summary>
+	/// 步骤单据类型
+	/// </summary>
+	public enum HandleBillType
+	{
+		/// <summary>
+		/// 新增
+		/// </summary>
+		New = 0,
+		/// <summary>
+		/// 过账
+		/// </summary>
+		Post = 1,
+
+		/// <summary>
+		/// 浏览
+		/// </summary>
+		Browse = 2
+	}
+
+}

@@ -1,0 +1,18 @@
+namespace Torvoza.Common
+{
+	/// <summary>
+	/// 版本模式
+	/// </summary>
+	public enum VersionMode
+	{
+		/// <summary>
+		/// 零售MODE
+		/// </summary>
+		POS = 0,
+
+		/// <summary>
+		/// 富管家MODE
+		/// </summary>
+		FGS =1
+	}
+}

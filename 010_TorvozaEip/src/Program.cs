@@ -1,0 +1,65 @@
+using Regent;
+using Regent.BusinessForm;
+using Regent.Generic;
+using Torvoza.Common;
+using Torvoza.Eip.BusinessCommon;
+using Torvoza.Eip.BusinessControl;
+using Torvoza.Eip.LanguageManager;
+using RegentCommon.Classes.LanguageResource;
+using System.Windows.Forms;
+using System;
+
+namespace Torvoza.Eip
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Subscribed before any form exists, so UI-thread exceptions raised from the start go
+            // to the error dialog instead of the default Windows Forms dialog.
+            Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(Application_ThreadException);
+            Application.EnableVisualStyles();
+            // Must run before the first window is created; Windows Forms throws if it is called
+            // afterwards.
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            GlobalRegent newGlobalRegent = new GlobalRegent();
+
+            newGlobalRegent.UserID = "SYSTEM";
+            newGlobalRegent.UserName = "SYSTEM Name";
+            newGlobalRegent.ShopID = "A1";
+            newGlobalRegent.ShopDate = DateTime.Now.ToShortDateString();
+
+            // The static user fields are set apart from the instance, so both must be kept in step
+            // with the same user.
+            GlobalRegent.StaticUserID = "SYSTEM";
+            GlobalRegent.StaticUserName = "SYSTEM Name";
+            GlobalRegent.CustomerMathod = "自营";
+            GlobalRegent.GlobalRegentObject = newGlobalRegent;
+            GenericObject.IsOffline = false;
+
+            GlobalObject.UserID = "SYSTEM";
+            GlobalObject.VersionMode = VersionMode.Standard;
+            // Rights are loaded for the same user as the session before the main window opens.
+            AccessRightManager.Init("SYSTEM");
+            Application.Run(new BusinessCenterForm());
+        }
+
+        static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            // Used as the dialog caption; the full exception text is passed as detail.
+            string Error = "Error";
+            ExceptionManager.ShowMessage(e.Exception.Message, Error, e.Exception.ToString());
+        }
+    }
+
+    public interface IDataRowsAdd
+    {
+        string MappingID { get; }
+        void Add(System.Data.DataTable table, params object[] Parameters);
+    }
+}

@@ -1,0 +1,73 @@
+using System.Data;
+
+namespace Torvoza.Finance.Agent
+{
+    public class Payment
+    {
+        //取得相应ID的付款信息
+        public static DataSet SelectByID(string payment_No)
+        {
+            byte[] data = Service.GetService().PaymentSelectByID(payment_No);
+            return RegentZip.ZIP.DecompressDS(data);
+        }
+
+        //是否存在相应ID的付款
+        public static bool ExistsByID(string payment_No)
+        {
+            bool result = Service.GetService().PaymentExistsByID(payment_No);
+            return result;
+        }
+
+        //删除付款
+        public static int DeleteByID(string payment_No, string userNo)
+        {
+            int affectedRows = Service.GetService().PaymentDeleteByID(payment_No, userNo);
+            return affectedRows;
+        }
+
+        //保存或者修改付款
+        public static string Save(DataSet ds, bool isModify, string payment_No, string userNo)
+        {
+            string resultID = Service.GetService().PaymentSave(RegentZip.ZIP.CompressDS(ds), isModify, payment_No, userNo);
+            return resultID;
+        }
+
+        //查找付款
+        public static DataTable Find(DataSet dsFindCondition)
+        {
+            byte[] data = Service.GetService().PaymentFind(RegentZip.ZIP.CompressDS(dsFindCondition));
+            DataSet ds = RegentZip.ZIP.DecompressDS(data);
+            return ds.Tables[0];
+        }
+
+        //查找付款(分页)
+        public static DataSet FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize)
+        {
+            byte[] data = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
+            data = Service.GetService().PaymentFindByPageIndex(data, pageIndex, pageSize);
+            return Torvoza.Core.ZipService.Decompress2DataSet(data);
+        }
+
+        //查找付款数量
+        public static int FindCount(DataSet dsFindCondition)
+        {
+            byte[] data = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
+            return Service.GetService().PaymentFindCount(data);
+        }
+
+        //付款凭证
+        public static int Post(string payment_No, string userNo)
+        {
+            int affectedRows = Service.GetService().PaymentPost(payment_No, userNo);
+            return affectedRows;
+        }
+
+        //获取相应id的付款单打印数据
+        public static DataSet GetPrintDataByID(string payment_No)
+        {
+            byte[] data = Service.GetService().PaymentGetPrintDataByID(payment_No);
+            DataSet ds = RegentZip.ZIP.DecompressDS(data);
+            return ds;
+        }
+    }
+}

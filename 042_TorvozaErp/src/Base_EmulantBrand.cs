@@ -1,0 +1,146 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraEditors.Repository;
+using RegentLibGeneric;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Controls;
+using RegentLibGenericBusiness.DataAccess;
+using Torvoza.Fgs.Agent;
+using Torvoza.Erp;
+
+namespace Torvoza.Erp
+{
+    /// <summary>
+    /// BASE_EmulantBrand
+    /// </summary>
+    internal class BASE_EmulantBrand : IDict
+    {
+
+        private string _ModuleID = "";
+        string IDict.ModuleID
+        {
+            get { return _ModuleID; }
+            set { _ModuleID = value; }
+        }
+
+        private string _ModuleName = "";
+        string IDict.ModuleName
+        {
+            get { return _ModuleName; }
+            set { _ModuleName = value; }
+        }
+
+        private string _FileName = "";
+        string IDict.TableName
+        {
+            get { return _TableName; }
+            set { _TableName = value; }
+        }
+
+        private string _TableName = "";
+        string IDict.FileName
+        {
+            get { return _FileName; }
+            set { _FileName = value; }
+        }
+
+
+        bool IDict.Save(Generic info, DataSet ds)
+        {
+
+            Torvoza.Fgs.Agent.Generic.SaveDataSet(ds);
+            return true;
+        }
+        /// <summary>
+        /// 初始化Grid
+        /// </summary>
+        void IDict.InitGridView(GridControl dg)
+        {
+            // With no module ID set the grid is left unbound and no data is loaded.
+            if (string.IsNullOrEmpty(_ModuleID)) return;
+
+            GridView gv = (GridView)dg.DefaultView;
+
+            // Each call fetches the table again, so calling this twice rebinds the grid to a fresh
+            // copy and drops unsaved edits.
+            var dt = Generic.GetTableData(_ModuleID);
+            if (dt == null) return;
+            // Primary key is cleared before binding so rows with blank or repeated key values can
+            // be typed into the grid without a constraint exception; duplicates are caught by
+            // IsRecordExist instead.
+            DictUtility.RemoveKey(dt);
+            dg.DataSource = dt;
+
+            // Columns are regenerated from the table schema, so GridSetting must run after this or
+            // its captions and casing would be replaced.
+            gv.PopulateColumns();
+            GridSetting(gv);
+        }
+        /// <summary>
+        /// 清除空行
+        /// </summary>
+        void IDict.RemoveEmptyRow(DataTable dtSource)
+        {
+            // Only the first column is checked: a row whose first cell is null, DBNull or
+            // whitespace is marked deleted.
+            DictUtility.RemoveDictEmptyRow(dtSource, new string[] { dtSource.Columns[0].ToString() });
+        }
+
+        /// <summary>
+        /// 检查是否是重复的数据
+        /// </summary>
+        /// <param name="value">需要检查的值</param>
+        /// <param name="dtSource">需要检查的数据源</param>
+        /// <param name="currentField">需要检查的栏位名</param>
+        /// <param name="gvGridView">GridView</param>
+        /// <returns>true表示重复</returns>
+        bool IDict.IsRecordExist(String value, DataTable dtSource, string currentField, DevExpress.XtraGrid.Views.Grid.GridView gvGridView)
+        {
+            // Reports a duplicate only when currentField is the column named ColorID; for any
+            // other field the result is false.
+            bool result = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
+            return result;
+        }
+
+        /// <summary>
+        /// 检查编辑框
+        /// </summary>
+        /// <param name="value">当前编辑得值</param>
+        bool IDict.ValidatEditor(string value, DevExpress.XtraGrid.Views.Grid.GridView gridView, DataTable dtSource)
+        {
+            return false;
+        }
+        private void GridSetting(GridView gv)
+        {
+            // The editor cast below needs the Brand column to use a text editor; any other editor
+            // type makes the cast null and throws. Typed brands are forced to upper case, so "abc"
+            // is stored as "ABC".
+            gv.Columns["Brand"].Caption = "竞争品牌";
+            (gv.Columns["Brand"].RealColumnEdit as RepositoryItemTextEdit).CharacterCasing = CharacterCasing.Upper;
+        }
+        private void BinderCboColorGroup(RepositoryItemLookUpEdit ricbColorGroup)
+        {
+            ricbColorGroup.NullText = "";
+            DataTable dt = Generic.GetTableData(_ModuleID);
+
+            //绑定下拉列表
+
+            ricbColorGroup.ValueMember = "ID";
+            ricbColorGroup.DisplayMember = "Name";
+            ricbColorGroup.DataSource = dt;
+
+            ricbColorGroup.PopulateColumns();
+            ricbColorGroup.Columns["ID"].Visible = false;                         
+        }
+
+        public bool IsRecordExistRow(DataTable dtSource, string goodsID, string colorID, DevExpress.XtraGrid.Views.Grid.GridView gridView)
+        {
+            return true;
+        }
+    }
+}

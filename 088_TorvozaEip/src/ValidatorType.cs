@@ -1,0 +1,11 @@
+namespace Torvoza.Eip
+{
+    /// <summary>
+    /// Post comes first, so it is the default zero value of this enum.
+    /// </summary>
+    public enum ValidatorType
+    {
+        Post,
+        Save
+    }
+}

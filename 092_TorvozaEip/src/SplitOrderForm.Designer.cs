@@ -1,0 +1,211 @@
+namespace Torvoza.Eip
+{
+    using System.Windows.Forms;
+    partial class SplitOrderForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSplit = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExport = new DevExpress.XtraEditors.SimpleButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.dgOriginalGoods = new Torvoza.Controls.DevGridControl();
+            this.gvOriginalGoods = new Torvoza.Controls.DevGridView();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.dgSpiltGoods = new Torvoza.Controls.DevGridControl();
+            this.gvSpiltGoods = new Torvoza.Controls.DevGridView();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgOriginalGoods)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOriginalGoods)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgSpiltGoods)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvSpiltGoods)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.ColumnCount = 1;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.panel1, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.groupBox1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.groupBox2, 0, 1);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 3;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 52.42915F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 47.57085F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(717, 530);
+            this.tableLayoutPanel1.TabIndex = 14;
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.btnCancel);
+            this.panel1.Controls.Add(this.btnSplit);
+            this.panel1.Controls.Add(this.btnExport);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 494);
+            this.panel1.Margin = new System.Windows.Forms.Padding(0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(717, 36);
+            this.panel1.TabIndex = 6;
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCancel.Location = new System.Drawing.Point(630, 9);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 4;
+            this.btnCancel.Text = "取消(&C)";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnSplit
+            // 
+            this.btnSplit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSplit.Location = new System.Drawing.Point(468, 9);
+            this.btnSplit.Name = "btnSplit";
+            this.btnSplit.Size = new System.Drawing.Size(75, 23);
+            this.btnSplit.TabIndex = 3;
+            this.btnSplit.Text = "生成(&S)";
+            this.btnSplit.Click += new System.EventHandler(this.btnSplit_Click);
+            // 
+            // btnExport
+            // 
+            this.btnExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnExport.Location = new System.Drawing.Point(549, 9);
+            this.btnExport.Name = "btnExport";
+            this.btnExport.Size = new System.Drawing.Size(75, 23);
+            this.btnExport.TabIndex = 2;
+            this.btnExport.Text = "导出(&E)";
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.dgOriginalGoods);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(3, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(711, 253);
+            this.groupBox1.TabIndex = 8;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "原单欠数";
+            // 
+            // dgOriginalGoods
+            // 
+            this.dgOriginalGoods.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgOriginalGoods.Location = new System.Drawing.Point(3, 18);
+            this.dgOriginalGoods.MainView = this.gvOriginalGoods;
+            this.dgOriginalGoods.Name = "dgOriginalGoods";
+            this.dgOriginalGoods.Size = new System.Drawing.Size(705, 232);
+            this.dgOriginalGoods.TabIndex = 6;
+            this.dgOriginalGoods.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvOriginalGoods});
+            this.dgOriginalGoods.DataSourceChanged += new System.EventHandler(this.dgOriginalGoods_DataSourceChanged);
+            // 
+            // gvOriginalGoods
+            // 
+            this.gvOriginalGoods.AllowAddRow = true;
+            this.gvOriginalGoods.AllowDeleteRow = true;
+            this.gvOriginalGoods.AllowSetEditColumnColor = true;
+            this.gvOriginalGoods.DisplayZeros = false;
+            this.gvOriginalGoods.GridControl = this.dgOriginalGoods;
+            this.gvOriginalGoods.Name = "gvOriginalGoods";
+            this.gvOriginalGoods.OptionsCustomization.AllowSort = false;
+            this.gvOriginalGoods.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvOriginalGoods.OptionsSelection.InvertSelection = true;
+            this.gvOriginalGoods.OptionsView.ShowFooter = true;
+            this.gvOriginalGoods.OptionsView.ShowGroupPanel = false;
+            this.gvOriginalGoods.ShowDeleteMessage = true;
+            this.gvOriginalGoods.VertScrollVisibility = DevExpress.XtraGrid.Views.Base.ScrollVisibility.Auto;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.dgSpiltGoods);
+            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox2.Location = new System.Drawing.Point(3, 262);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(711, 229);
+            this.groupBox2.TabIndex = 9;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "拆分订单(序号相同则拆分为同一个订单)";
+            // 
+            // dgSpiltGoods
+            // 
+            this.dgSpiltGoods.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgSpiltGoods.Location = new System.Drawing.Point(3, 18);
+            this.dgSpiltGoods.MainView = this.gvSpiltGoods;
+            this.dgSpiltGoods.Name = "dgSpiltGoods";
+            this.dgSpiltGoods.Size = new System.Drawing.Size(705, 208);
+            this.dgSpiltGoods.TabIndex = 2;
+            this.dgSpiltGoods.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvSpiltGoods});
+            this.dgSpiltGoods.DataSourceChanged += new System.EventHandler(this.dgSpiltGoods_DataSourceChanged);
+            // 
+            // gvSpiltGoods
+            // 
+            this.gvSpiltGoods.AllowAddRow = true;
+            this.gvSpiltGoods.AllowDeleteRow = true;
+            this.gvSpiltGoods.AllowSetEditColumnColor = true;
+            this.gvSpiltGoods.DisplayZeros = false;
+            this.gvSpiltGoods.GridControl = this.dgSpiltGoods;
+            this.gvSpiltGoods.Name = "gvSpiltGoods";
+            this.gvSpiltGoods.OptionsCustomization.AllowSort = false;
+            this.gvSpiltGoods.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvSpiltGoods.OptionsSelection.InvertSelection = true;
+            this.gvSpiltGoods.OptionsView.ShowFooter = true;
+            this.gvSpiltGoods.OptionsView.ShowGroupPanel = false;
+            this.gvSpiltGoods.ShowDeleteMessage = true;
+            this.gvSpiltGoods.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gvSpiltGoods_InitNewRow);
+            this.gvSpiltGoods.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvSpiltGoods_FocusedRowChanged);
+            this.gvSpiltGoods.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvSpiltGoods_CellValueChanged);
+            this.gvSpiltGoods.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gvSpiltGoods_KeyDown);
+            this.gvSpiltGoods.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gvSpiltGoods_ValidatingEditor);
+            // 
+            // SplitOrderForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(717, 530);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Name = "SplitOrderForm";
+            this.Text = "拆分订单-";
+            this.Load += new System.EventHandler(this.SplitOrderForm_Load);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgOriginalGoods)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOriginalGoods)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgSpiltGoods)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvSpiltGoods)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

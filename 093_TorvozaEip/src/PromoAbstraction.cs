@@ -1,0 +1,80 @@
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Customization;
+using DevExpress.XtraLayout.Utils;
+using Regent.Forms;
+using Torvoza.Controls;
+using Torvoza.Controls.Inputer;
+using Torvoza.Core;
+using Torvoza.Core.Common;
+using Torvoza.Core.DataAccess;
+using Torvoza.Core.Report;
+using Torvoza.Eip.AccessRightManager;
+using Torvoza.Eip.BusinessCommon;
+using Torvoza.Eip.BusinessControl;
+using Torvoza.Eip.BusinessControl.Report;
+using Torvoza.Eip.BusinessControl.ToolsBox;
+using Torvoza.Eip.Controls;
+using Torvoza.Eip.LanguageManager;
+using Torvoza.Fgs.Agents;
+using Torvoza.Vip.Agent.Agents;
+using Torvoza.Vip.Com;
+using Torvoza.Vip.Lib;
+using RegentBusiness.Business;
+using RegentBusiness.Repositories;
+using RegentBusiness.Repositories.Impl;
+using RegentLibGeneric.Common;
+using RegentLibGeneric.Report;
+using RegentLibGenericBusiness.Common;
+using RegentLibWindows.Common;
+using System.Data;
+
+namespace Torvoza.Eip
+{
+    /// <summary>
+    /// Abstraction side of the promotion screen: callers program against these members while a
+    /// concrete subclass supplies the behaviour, so the same screen can serve different promotion
+    /// types.
+    /// </summary>
+    public abstract class PromoAbstraction
+    {
+        /// <summary>
+        /// Promotion type number; the import dialog branches on 7, 26 and 27 to decide which key
+        /// columns a sheet must carry.
+        /// </summary>
+        public abstract int SPromoTypeID {
+            get;
+            set;
+        }
+
+        public abstract string ModuleID {
+            get;
+            set;
+        }
+        
+        public abstract void LoadForm();
+
+        public abstract void ShowDetailData(DataSet ds);
+
+        public abstract void Reset();
+
+        public abstract void PostEditor();
+        /// <summary>
+        /// Returns false to stop a save; any message to the user has to come from the
+        /// implementation.
+        /// </summary>
+        public abstract bool CheckBeforeSave();
+        
+        public abstract void SetBillData(DataSet ds);
+
+        public abstract void SetControlStatus(FormBill.EditStatus currentEditStatus);
+
+        /// <summary>
+        /// Called for each grid cell that may need its own editor; implementations choose the
+        /// editor through e.
+        /// </summary>
+        public abstract void SetCustomRowCellEditType(DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e, DevExpress.XtraGrid.Views.Grid.GridView gvOptions);
+
+        public abstract void SetBillOptionData();
+
+    }
+}

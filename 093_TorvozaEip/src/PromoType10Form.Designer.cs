@@ -1,0 +1,183 @@
+using Torvoza.Eip.BusinessControl;
+
+using Torvoza.Eip.BusinessControl.PromoCondition;
+
+namespace Torvoza.Eip
+{
+    partial class PromoType10Form
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        private Torvoza.Controls.DevGridControl dgPromo;
+        private Torvoza.Controls.DevGridView gvPromo;
+        private DevExpress.XtraEditors.ComboBoxEdit cboxPrictType;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private Regent.Windows.CheckBoxRegent chkLoopCalculate;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PromoType10Form));
+            this.gvPromo = new Torvoza.Controls.DevGridView();
+            this.dgPromo = new Torvoza.Controls.DevGridControl();
+            this.cboxPrictType = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.chkLoopCalculate = new Regent.Windows.CheckBoxRegent();
+            ((System.ComponentModel.ISupportInitialize)(this.tcDetail)).BeginInit();
+            this.tcDetail.SuspendLayout();
+            this.tpDetail.SuspendLayout();
+            this.xtraTabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
+            this.xtraTabControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenuContext)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvPromo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgPromo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboxPrictType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLoopCalculate.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tcDetail
+            // 
+            this.tcDetail.SelectedTabPage = this.tpDetail;
+            // 
+            // tpDetail
+            // 
+            this.tpDetail.Controls.Add(this.cboxPrictType);
+            this.tpDetail.Controls.Add(this.labelControl3);
+            this.tpDetail.Controls.Add(this.chkLoopCalculate);
+            this.tpDetail.Controls.Add(this.dgPromo);
+            // 
+            // imageList1
+            // 
+            imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            imageList1.Images.SetKeyName(0, "First");
+            imageList1.Images.SetKeyName(1, "Previous");
+            imageList1.Images.SetKeyName(2, "Next");
+            imageList1.Images.SetKeyName(3, "Last");
+            imageList1.Images.SetKeyName(4, "New");
+            imageList1.Images.SetKeyName(5, "Modify");
+            imageList1.Images.SetKeyName(6, "Delete");
+            imageList1.Images.SetKeyName(7, "Save");
+            imageList1.Images.SetKeyName(8, "Cancel");
+            imageList1.Images.SetKeyName(9, "Find");
+            imageList1.Images.SetKeyName(10, "Print");
+            imageList1.Images.SetKeyName(11, "Post");
+            imageList1.Images.SetKeyName(12, "Exit");
+            imageList1.Images.SetKeyName(13, "GoodsSize");
+            imageList1.Images.SetKeyName(14, "Info");
+            imageList1.Images.SetKeyName(15, "Barcode");
+            imageList1.Images.SetKeyName(16, "Copy");
+            imageList1.Images.SetKeyName(17, "Export");
+            imageList1.Images.SetKeyName(18, "Import");
+            imageList1.Images.SetKeyName(19, "AssignSize");
+            imageList1.Images.SetKeyName(20, "Disabled");
+            imageList1.Images.SetKeyName(21, "Charge");
+            // 
+            // gvPromo
+            // 
+            this.gvPromo.AllowAddRow = true;
+            this.gvPromo.AllowDeleteRow = true;
+            this.gvPromo.AllowSetEditColumnColor = true;
+            this.gvPromo.DisplayZeros = false;
+            this.gvPromo.GridControl = this.dgPromo;
+            this.gvPromo.IndicatorWidth = 40;
+            this.gvPromo.Name = "gvPromo";
+            this.gvPromo.OptionsBehavior.Editable = false;
+            this.gvPromo.OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.Click;
+            this.gvPromo.OptionsCustomization.AllowSort = false;
+            this.gvPromo.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvPromo.OptionsView.ColumnAutoWidth = false;
+            this.gvPromo.OptionsView.ShowGroupPanel = false;
+            this.gvPromo.ShowDeleteMessage = true;
+            // 
+            // dgPromo
+            // 
+            this.dgPromo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgPromo.Location = new System.Drawing.Point(0, 27);
+            this.dgPromo.MainView = this.gvPromo;
+            this.dgPromo.Name = "dgPromo";
+            this.dgPromo.Size = new System.Drawing.Size(979, 296);
+            this.dgPromo.TabIndex = 32;
+            this.dgPromo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvPromo});
+            // 
+            // cboxPrictType
+            // 
+            this.cboxPrictType.Location = new System.Drawing.Point(179, 3);
+            this.cboxPrictType.Name = "cboxPrictType";
+            this.cboxPrictType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cboxPrictType.Properties.Items.AddRange(new object[] {
+            "0 - 折让价",
+            "1 - 吊牌价"});
+            this.cboxPrictType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cboxPrictType.Size = new System.Drawing.Size(175, 20);
+            this.cboxPrictType.TabIndex = 35;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(101, 6);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(72, 14);
+            this.labelControl3.TabIndex = 34;
+            this.labelControl3.Text = "价格计算类型";
+            // 
+            // chkLoopCalculate
+            // 
+            this.chkLoopCalculate.Location = new System.Drawing.Point(12, 3);
+            this.chkLoopCalculate.Name = "chkLoopCalculate";
+            this.chkLoopCalculate.Properties.Caption = "循环计算";
+            this.chkLoopCalculate.Size = new System.Drawing.Size(75, 19);
+            this.chkLoopCalculate.TabIndex = 33;
+            // 
+            // PromoType10Form
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(991, 623);
+            this.Name = "PromoType10Form";
+            this.Text = "PromoType10Form";
+            this.Load += new System.EventHandler(this.PromoType10Form_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.tcDetail)).EndInit();
+            this.tcDetail.ResumeLayout(false);
+            this.tpDetail.ResumeLayout(false);
+            this.tpDetail.PerformLayout();
+            this.xtraTabPage2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
+            this.xtraTabControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenuContext)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvPromo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgPromo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboxPrictType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLoopCalculate.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

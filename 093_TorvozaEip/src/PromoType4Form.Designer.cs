@@ -1,0 +1,252 @@
+namespace Torvoza.Eip
+{
+    partial class PromoType4Form
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PromoType4Form));
+            this.cboxPrictType = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.chkLoopCalculate = new Regent.Windows.CheckBoxRegent();
+            this.dgPromo = new Torvoza.Controls.DevGridControl();
+            this.gvPromo = new Torvoza.Controls.DevGridView();
+            this.chkReturnTicketType = new Regent.Windows.CheckBoxRegent();
+            this.chkInputTokenCoil = new Regent.Windows.CheckBoxRegent();
+            this.cboxPrictWay = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.tcDetail)).BeginInit();
+            this.tcDetail.SuspendLayout();
+            this.tpDetail.SuspendLayout();
+            this.xtraTabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
+            this.xtraTabControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenuContext)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboxPrictType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLoopCalculate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgPromo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvPromo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkReturnTicketType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInputTokenCoil.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboxPrictWay.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tcDetail
+            // 
+            this.tcDetail.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.tcDetail.SelectedTabPage = this.tpDetail;
+            this.tcDetail.Size = new System.Drawing.Size(1097, 315);
+            // 
+            // tpDetail
+            // 
+            this.tpDetail.Controls.Add(this.chkInputTokenCoil);
+            this.tpDetail.Controls.Add(this.cboxPrictWay);
+            this.tpDetail.Controls.Add(this.labelControl4);
+            this.tpDetail.Controls.Add(this.chkReturnTicketType);
+            this.tpDetail.Controls.Add(this.cboxPrictType);
+            this.tpDetail.Controls.Add(this.labelControl1);
+            this.tpDetail.Controls.Add(this.chkLoopCalculate);
+            this.tpDetail.Controls.Add(this.dgPromo);
+            this.tpDetail.Size = new System.Drawing.Size(1091, 286);
+            // 
+            // xtraTabPage2
+            // 
+            this.xtraTabPage2.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.xtraTabPage2.Size = new System.Drawing.Size(1097, 496);
+            // 
+            // xtraTabControl1
+            // 
+            this.xtraTabControl1.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
+            this.xtraTabControl1.Size = new System.Drawing.Size(1103, 525);
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.xtraTabPage1.Size = new System.Drawing.Size(1097, 496);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.SetKeyName(0, "First");
+            this.imageList1.Images.SetKeyName(1, "Previous");
+            this.imageList1.Images.SetKeyName(2, "Next");
+            this.imageList1.Images.SetKeyName(3, "Last");
+            this.imageList1.Images.SetKeyName(4, "New");
+            this.imageList1.Images.SetKeyName(5, "Modify");
+            this.imageList1.Images.SetKeyName(6, "Delete");
+            this.imageList1.Images.SetKeyName(7, "Save");
+            this.imageList1.Images.SetKeyName(8, "Cancel");
+            this.imageList1.Images.SetKeyName(9, "Find");
+            this.imageList1.Images.SetKeyName(10, "Print");
+            this.imageList1.Images.SetKeyName(11, "Post");
+            this.imageList1.Images.SetKeyName(12, "Exit");
+            this.imageList1.Images.SetKeyName(13, "GoodsSize");
+            this.imageList1.Images.SetKeyName(14, "Info");
+            this.imageList1.Images.SetKeyName(15, "Barcode");
+            this.imageList1.Images.SetKeyName(16, "Copy");
+            this.imageList1.Images.SetKeyName(17, "Export");
+            this.imageList1.Images.SetKeyName(18, "Import");
+            this.imageList1.Images.SetKeyName(19, "AssignSize");
+            this.imageList1.Images.SetKeyName(20, "Disabled");
+            this.imageList1.Images.SetKeyName(21, "Charge");
+            // 
+            // cboxPrictType
+            // 
+            this.cboxPrictType.Location = new System.Drawing.Point(88, 3);
+            this.cboxPrictType.Name = "cboxPrictType";
+            this.cboxPrictType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cboxPrictType.Properties.Items.AddRange(new object[] {
+            "0 - 生意额",
+            "1 - 吊牌额"});
+            this.cboxPrictType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cboxPrictType.Size = new System.Drawing.Size(175, 20);
+            this.cboxPrictType.TabIndex = 35;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(10, 6);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(72, 14);
+            this.labelControl1.TabIndex = 34;
+            this.labelControl1.Text = "价格计算类型";
+            // 
+            // chkLoopCalculate
+            // 
+            this.chkLoopCalculate.Location = new System.Drawing.Point(528, 3);
+            this.chkLoopCalculate.Name = "chkLoopCalculate";
+            this.chkLoopCalculate.Properties.Caption = "循环计算";
+            this.chkLoopCalculate.Size = new System.Drawing.Size(75, 19);
+            this.chkLoopCalculate.TabIndex = 33;
+            // 
+            // dgPromo
+            // 
+            this.dgPromo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgPromo.Location = new System.Drawing.Point(4, 27);
+            this.dgPromo.MainView = this.gvPromo;
+            this.dgPromo.Name = "dgPromo";
+            this.dgPromo.Size = new System.Drawing.Size(1655, 477);
+            this.dgPromo.TabIndex = 32;
+            this.dgPromo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvPromo});
+            // 
+            // gvPromo
+            // 
+            this.gvPromo.AllowAddRow = true;
+            this.gvPromo.AllowDeleteRow = true;
+            this.gvPromo.AllowSetEditColumnColor = true;
+            this.gvPromo.DisplayZeros = false;
+            this.gvPromo.GridControl = this.dgPromo;
+            this.gvPromo.IndicatorWidth = 40;
+            this.gvPromo.Name = "gvPromo";
+            this.gvPromo.OptionsBehavior.Editable = false;
+            this.gvPromo.OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.Click;
+            this.gvPromo.OptionsCustomization.AllowSort = false;
+            this.gvPromo.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvPromo.OptionsView.ColumnAutoWidth = false;
+            this.gvPromo.OptionsView.ShowGroupPanel = false;
+            this.gvPromo.ShowDeleteMessage = true;
+            // 
+            // chkReturnTicketType
+            // 
+            this.chkReturnTicketType.Location = new System.Drawing.Point(609, 3);
+            this.chkReturnTicketType.Name = "chkReturnTicketType";
+            this.chkReturnTicketType.Properties.Caption = "返券方式";
+            this.chkReturnTicketType.Size = new System.Drawing.Size(75, 19);
+            this.chkReturnTicketType.TabIndex = 36;
+            // 
+            // chkInputTokenCoil
+            // 
+            this.chkInputTokenCoil.Location = new System.Drawing.Point(690, 3);
+            this.chkInputTokenCoil.Name = "chkInputTokenCoil";
+            this.chkInputTokenCoil.Properties.Caption = "电子券";
+            this.chkInputTokenCoil.Size = new System.Drawing.Size(75, 19);
+            this.chkInputTokenCoil.TabIndex = 39;
+            // 
+            // cboxPrictWay
+            // 
+            this.cboxPrictWay.Location = new System.Drawing.Point(347, 3);
+            this.cboxPrictWay.Name = "cboxPrictWay";
+            this.cboxPrictWay.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cboxPrictWay.Properties.Items.AddRange(new object[] {
+            "0 - 立减金额"});
+            this.cboxPrictWay.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cboxPrictWay.Size = new System.Drawing.Size(175, 20);
+            this.cboxPrictWay.TabIndex = 38;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(269, 6);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(72, 14);
+            this.labelControl4.TabIndex = 37;
+            this.labelControl4.Text = "价格计算方式";
+            // 
+            // PromoType4Form
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1103, 583);
+            this.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.Name = "PromoType4Form";
+            this.Text = "PromoType4Form";
+            this.Load += new System.EventHandler(this.PromoType4Form_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.tcDetail)).EndInit();
+            this.tcDetail.ResumeLayout(false);
+            this.tpDetail.ResumeLayout(false);
+            this.tpDetail.PerformLayout();
+            this.xtraTabPage2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
+            this.xtraTabControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenuContext)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboxPrictType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLoopCalculate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgPromo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvPromo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkReturnTicketType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInputTokenCoil.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboxPrictWay.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private DevExpress.XtraEditors.ComboBoxEdit cboxPrictType;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private Regent.Windows.CheckBoxRegent chkLoopCalculate;
+        private Torvoza.Controls.DevGridControl dgPromo;
+        private Torvoza.Controls.DevGridView gvPromo;
+        private Regent.Windows.CheckBoxRegent chkReturnTicketType;
+        private Regent.Windows.CheckBoxRegent chkInputTokenCoil;
+        private DevExpress.XtraEditors.ComboBoxEdit cboxPrictWay;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+    }
+}

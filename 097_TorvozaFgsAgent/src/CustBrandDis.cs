@@ -1,0 +1,41 @@
+using System.Data;
+using Torvoza.General.Agent;
+
+namespace Torvoza.Fgs.Agent
+{
+    public class CustBrandDis
+    {
+        public static DataSet Find(DataSet dsFindCondition)
+        {
+            byte[] param = Torvoza.Core.ZipService.CompressBigData(dsFindCondition);
+            object[] parameters = new object[] { param };
+
+            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "Find", parameters);
+            return result;
+        }
+
+        public static void Save(DataSet dsData)
+        {
+            byte[] param = LordaRen.ZIP.CompressDS(dsData);
+            object[] parameters = new object[] { param };
+
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "Save", parameters);
+        }
+
+        public static bool DeleteDs(DataSet dsData)
+        {
+            byte[] param = LordaRen.ZIP.CompressDS(dsData);
+            object[] parameters = new object[] { param };
+
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "DeleteDs", parameters);
+        }
+
+        public static void GenerateCusBrand(DataSet dsData)
+        {
+            byte[] param = LordaRen.ZIP.CompressDS(dsData);
+            object[] parameters = new object[] { param };
+
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "GenerateCusBrand", parameters);
+        }
+    }
+}

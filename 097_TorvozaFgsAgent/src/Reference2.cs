@@ -1,0 +1,3 @@
+namespace Torvoza.Fgs.Agent
+{
+}

@@ -1,0 +1,78 @@
+using System.Data;
+using Torvoza.Core;
+
+namespace Torvoza.Integrated.Agent
+{
+    /// <summary>
+    /// Commission policy client: every data set travelling either way is packed with ZipService, so
+    /// callers pass and receive plain DataSets.
+    /// </summary>
+    public class CommissionPolicy
+    {
+        public static DataSet SelectByID(string commissionPolicyID)
+        {
+            byte[] buf = Service.GetService().CommissionPolicySelectByID(commissionPolicyID);
+            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf);
+            return ds;
+        }
+        public static int DeleteByID(string commissionPolicyID, string userNo)
+        {
+            int n = Service.GetService().CommissionPolicyDeleteByID(commissionPolicyID, userNo);
+            return n;
+        }
+        public static int Post(string commissionPolicyID, string userNo)
+        {
+            int n = Service.GetService().CommissionPolicyPost(commissionPolicyID, userNo);
+            return n;
+        }
+        public static int Cancel(string commissionPolicyID, string userNo)
+        {
+            int n = Service.GetService().CommissionPolicyCancel(commissionPolicyID, userNo);
+            return n;
+        }
+        /// <summary>
+        /// cancel is passed through as a flag, so this one call is used both to cancel and to
+        /// restore a single customer under a policy.
+        /// </summary>
+        public static int CancelCustomer(string commissionPolicyID, string Customer_ID, string userNo, bool cancel)
+        {
+            int n = Service.GetService().CommissionPolicyCancelCustomer(commissionPolicyID,Customer_ID, userNo, cancel);
+            return n;
+        }
+        /// <summary>
+        /// isModify tells the service whether commissionPolicyID names an existing policy to
+        /// update; the returned string is the ID the service reports back.
+        /// </summary>
+        public static string Save(DataSet ds, bool isModify, string commissionPolicyID, string userNo)
+        {
+            byte[] buf1 = Torvoza.Core.ZipService.CompressFromDataSet(ds);
+            string id = Service.GetService().CommissionPolicySave(buf1, isModify, commissionPolicyID, userNo);
+            return id;
+        }
+        public static DataSet Find(DataSet dsFindCondition)
+        {
+
+            byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
+            byte[] buf2 = Service.GetService().CommissionPolicyFind(buf);
+            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
+            return ds;
+        }
+        /// <summary>
+        /// Paging is done by the service; pageIndex and pageSize are forwarded unchecked, so their
+        /// base and range follow the service's rules.
+        /// </summary>
+        public static DataSet FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize)
+        {
+            byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
+            byte[] buf2 = Service.GetService().CommissionPolicyFindByPageIndex(buf, pageIndex, pageSize);
+            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
+            return ds;
+        }
+        public static int FindCount(DataSet dsFindCondition)
+        {
+            byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
+            int num = Service.GetService().CommissionPolicyFindCount(buf);
+            return num;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+using PluginManager ;
+
+using Torvoza.Eip ;
+using Torvoza.Common ;
+using Regent.Common ;
+using Torvoza.Kingshop ;
+using Torvoza.Eip.LinkControlManager;
+using Torvoza.Core;
+
+namespace Torvoza.Kingshop.OrdersProcess
+{
+    static class Program
+    {
+        /// <summary> 
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Both calls must run before any window is created.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Blocks until the order form closes.
+            Application.Run(new frmOrdersProcess());
+        }
+    }
+}

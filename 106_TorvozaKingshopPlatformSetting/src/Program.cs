@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace Torvoza.Kingshop.PlatformSetting
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles must be enabled before any window is created, or controls are drawn in
+            // the classic style.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Blocks until the settings window closes, and that ends the process.
+            Application.Run(new frmPlatformSetting());
+        }
+    }
+}
