@@ -599,19 +599,17 @@ namespace Torvoza.Core
         }
 
         #endregion List转成字符串集合
+        /// <summary>
+        /// 服务地址: 代理的 .asmx 文件名放到 ServiceUrl 指定的服务器下; ServiceUrl 为空时不变
+        /// </summary>
         public static string GetServerUrl(string FilePath, string FileName)
         {
-            string s1 = null;
-            if (FileName == "")
+            if (string.IsNullOrEmpty(FileName))
             {
-                s1 = "http://" + R3ProjectData.LoginServer + "/LocalFiles/upgradelog.asp?FilePath=" + FilePath;
-            }
-            else
-            {
-                s1 = "http://" + R3ProjectData.LoginServer + "/LocalFiles/upgradelog.asp?FilePath=" + FilePath + "&FileName=" + FileName;
+                return FilePath;
             }
 
-            return s1;
+            return FileName.TrimEnd('/') + "/" + FilePath.Substring(FilePath.LastIndexOf('/') + 1);
         }
         #endregion 取得连接
     }
