@@ -21,7 +21,7 @@ namespace Torvoza.Vip.Agent
 
             object[] par = { comDs };
 
-            object o = General.InvokeMember(
+            object o = Torvoza.General.Agent.General.InvokeMember(
                 "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "FindCount", par);
 
             // A direct cast, so a null or non-int result throws here and is not turned into zero.
@@ -35,7 +35,7 @@ namespace Torvoza.Vip.Agent
             // method's parameters.
             object[] par = { comDs, pageIndex, pageSize };
 
-            DataSet ds = General.InvokeMemberZip(
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip(
                 "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "FindByPageIndex", par);
 
             return ds;
@@ -45,7 +45,7 @@ namespace Torvoza.Vip.Agent
         {
             object[] par = { vip };
 
-            DataSet ds = General.InvokeMemberZip(
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip(
                 "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "SelectByID", par);
 
             return ds;
@@ -59,7 +59,7 @@ namespace Torvoza.Vip.Agent
 
             object[] par = { comDs, isModify, VIP, PayWay, userNo };
 
-            object o = General.InvokeMember(
+            object o = Torvoza.General.Agent.General.InvokeMember(
                 "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "Save", par);
 
             // A null reply throws here.
@@ -71,7 +71,7 @@ namespace Torvoza.Vip.Agent
             object[] par = { VIP, userNo};
 
             // No result is returned, so failures show up only as exceptions from the call.
-            General.InvokeMember(
+            Torvoza.General.Agent.General.InvokeMember(
                 "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "DeleteByID", par);
         }
 
@@ -79,7 +79,7 @@ namespace Torvoza.Vip.Agent
         {
             object[] par = { VIP, customer_ID, userNo };
 
-            General.InvokeMember(
+            Torvoza.General.Agent.General.InvokeMember(
                 "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "Post", par);
         }
 
@@ -90,7 +90,7 @@ namespace Torvoza.Vip.Agent
             // type is passed through unchanged; its meaning belongs to the remote Import.
             object[] par = { comDs ,type};
 
-            General.InvokeMember(
+            Torvoza.General.Agent.General.InvokeMember(
                  "Torvoza.Vip.Bll.dll", "Torvoza.Vip.Bll.GiftCards", "Import", par);
         }
     }

@@ -14,7 +14,7 @@ using Torvoza.General.Agent;
 namespace Torvoza.Vip.Agent
 {
     /// <summary>
-    /// Calls go through the web service from GetFgsService rather than by name, and compression
+    /// Calls go through the web service from GetWarehouseService rather than by name, and compression
     /// differs per method, so each must keep the format its server method decodes.
     /// </summary>
     public class VipIntegralExchange
@@ -24,7 +24,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static DataTable SelectByTokenCoilID(string tokenCoilID)
         {
-            return Service.GetFgsService().VipIntegralExchangeSelectByTokenCoilID(tokenCoilID);
+            return Service.GetWarehouseService().VipIntegralExchangeSelectByTokenCoilID(tokenCoilID);
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static DataTable SelectByVIP(string vip)
         {
-            return Service.GetFgsService().VipIntegralExchangeSelectByVIP(vip);
+            return Service.GetWarehouseService().VipIntegralExchangeSelectByVIP(vip);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static int DeleteByVIP(string vip,string userNo)
         {
-            return Service.GetFgsService().VipIntegralExchangeDeleteByVIP(vip,userNo);
+            return Service.GetWarehouseService().VipIntegralExchangeDeleteByVIP(vip,userNo);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static int DeleteByTokenCoilID(string tokenCoilID, string userNo)
         {
-            return Service.GetFgsService().VipIntegralExchangeDeleteByTokenCoilID(tokenCoilID,userNo);
+            return Service.GetWarehouseService().VipIntegralExchangeDeleteByTokenCoilID(tokenCoilID,userNo);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Torvoza.Vip.Agent
         {
             // Save, Find, CheckImportData and Import use RegentZip compression, while paging and
             // counting use ZipService; do not swap them.
-            Service.GetFgsService().VipIntegralExchangeSave(RegentZip.ZIP.CompressDS(ds),isModify,userNo);
+            Service.GetWarehouseService().VipIntegralExchangeSave(RegentZip.ZIP.CompressDS(ds),isModify,userNo);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static DataTable Find(DataSet dsFindCondition)
         {
-            return Service.GetFgsService().VipIntegralExchangeFind(RegentZip.ZIP.CompressDS(dsFindCondition));
+            return Service.GetWarehouseService().VipIntegralExchangeFind(RegentZip.ZIP.CompressDS(dsFindCondition));
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Torvoza.Vip.Agent
             // paired.
             byte[] comDs = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
 
-            byte[] retDs = Service.GetFgsService().VipIntegralExchangeFindByPageIndex(comDs, pageIndex, pageSize);
+            byte[] retDs = Service.GetWarehouseService().VipIntegralExchangeFindByPageIndex(comDs, pageIndex, pageSize);
 
             // Only the first table of the reply is returned; a reply with no tables throws.
             return ZipService.Decompress2DataSet(retDs).Tables[0];
@@ -92,7 +92,7 @@ namespace Torvoza.Vip.Agent
             byte[] comDs = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
             // The count comes from the same compressed condition as FindByPageIndex, so both give
             // consistent totals for paging.
-            return Service.GetFgsService().VipIntegralExchangeFindCount(comDs);
+            return Service.GetWarehouseService().VipIntegralExchangeFindCount(comDs);
         }
 
 
@@ -101,7 +101,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static int Post(string tokenCoilID, string userNo)
         {
-            return Service.GetFgsService().VipIntegralExchangePost(tokenCoilID,userNo);
+            return Service.GetWarehouseService().VipIntegralExchangePost(tokenCoilID,userNo);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static DataTable GetTokenCoilList()
         {
-            return Service.GetFgsService().VipIntegralExchangeGetTokenCoilList();
+            return Service.GetWarehouseService().VipIntegralExchangeGetTokenCoilList();
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static bool IsExists(string tokenCoilID)
         {
-            return Service.GetFgsService().VipIntegralExchangeIsExists(tokenCoilID);
+            return Service.GetWarehouseService().VipIntegralExchangeIsExists(tokenCoilID);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Torvoza.Vip.Agent
             if (ds != null)
                 comDs = RegentZip.ZIP.CompressDS(ds);
 
-            byte[] retDs = Service.GetFgsService().VipIntegralExchangeCheckImportData(comDs);
+            byte[] retDs = Service.GetWarehouseService().VipIntegralExchangeCheckImportData(comDs);
 
             // The reply is decompressed with RegentZip, matching the request side.
             return RegentZip.ZIP.DecompressDS(retDs);
@@ -141,7 +141,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static void Import(DataSet ds, string userNo)
         {
-            Service.GetFgsService().VipIntegralExchangeImport(RegentZip.ZIP.CompressDS(ds), userNo);
+            Service.GetWarehouseService().VipIntegralExchangeImport(RegentZip.ZIP.CompressDS(ds), userNo);
         }
     }
 }

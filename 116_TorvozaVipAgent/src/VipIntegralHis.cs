@@ -13,7 +13,7 @@ namespace Torvoza.Vip.Agent
     {
         public static DataSet SelectByID(string vip)
         {
-            byte[] retDs = Service.GetFgsService().VipIntegralHisSelectByID(vip);
+            byte[] retDs = Service.GetWarehouseService().VipIntegralHisSelectByID(vip);
             return RegentZip.ZIP.DecompressDS(retDs);
         }
 
@@ -23,19 +23,19 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static DataSet SelectCheckDataByID(string vip, DateTime beginDate,DateTime endDate)
         {
-            byte[] retDs = Service.GetFgsService().VipIntegralHisSelectCheckDataByID(vip,beginDate,endDate);
+            byte[] retDs = Service.GetWarehouseService().VipIntegralHisSelectCheckDataByID(vip,beginDate,endDate);
             return RegentZip.ZIP.DecompressDS(retDs);
         }
 
         public static int Delete(string vip, DateTime date)
         {
-            return Service.GetFgsService().VipIntegralHisDelete(vip,date);
+            return Service.GetWarehouseService().VipIntegralHisDelete(vip,date);
         }
 
         public static int Save(DataSet dsVip, DateTime date,bool zeroIntegral)
         {
             // zeroIntegral is passed through to the server unchanged.
-            return Service.GetFgsService().VipIntegralHisSave(RegentZip.ZIP.CompressDS(dsVip),date,zeroIntegral);
+            return Service.GetWarehouseService().VipIntegralHisSave(RegentZip.ZIP.CompressDS(dsVip),date,zeroIntegral);
         }
         public static DataSet GetNegVipByZeroSave(DataSet dsVip, DateTime date)
         {
@@ -44,7 +44,7 @@ namespace Torvoza.Vip.Agent
             object[] par = { comDs,date };
 
             // This targets the Fgs assembly, not the Vip one, so its names must match there.
-            return General.InvokeMemberZip(
+            return Torvoza.General.Agent.General.InvokeMemberZip(
                 "Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.VipIntegralHis", "GetNegVipByZeroSave", par);
         }
     }

@@ -27,11 +27,11 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdExOperationCompleted(object arg) {
-            if ((this.GetMaxCheckManualIdExCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler is invoked only after the null check, so the argument is cast only
                 // when someone is listening.
-                this.GetMaxCheckManualIdExCompleted(this, new GetMaxCheckManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dp(this, new GetMaxCheckManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// values.
         /// </summary>
         private void OnGetCustomerListByUserAndMathodOperationCompleted(object arg) {
-            if ((this.GetCustomerListByUserAndMathodCompleted != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerListByUserAndMathodCompleted(this, new GetCustomerListByUserAndMathodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dq(this, new GetCustomerListByUserAndMathodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetOptionsComboListOperationCompleted(object arg) {
-            if ((this.GetOptionsComboListCompleted != null)) {
+            if ((this.dr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetOptionsComboListCompleted(this, new GetOptionsComboListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dr(this, new GetOptionsComboListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         private void OnGetUnaffectedPriceAdjustOperationCompleted(object arg) {
             // Subscribers must check Error and Cancelled before using the result, because a failed
             // or cancelled call still reaches this handler.
-            if ((this.GetUnaffectedPriceAdjustCompleted != null)) {
+            if ((this.du != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnaffectedPriceAdjustCompleted(this, new GetUnaffectedPriceAdjustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.du(this, new GetUnaffectedPriceAdjustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnaffectedPromoOperationCompleted(object arg) {
-            if ((this.GetUnaffectedPromoCompleted != null)) {
+            if ((this.dv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnaffectedPromoCompleted(this, new GetUnaffectedPromoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dv(this, new GetUnaffectedPromoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnreceiptedShoptoutOperationCompleted(object arg) {
-            if ((this.GetUnreceiptedShoptoutCompleted != null)) {
+            if ((this.dw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnreceiptedShoptoutCompleted(this, new GetUnreceiptedShoptoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dw(this, new GetUnreceiptedShoptoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnreceiptedDeliveryOperationCompleted(object arg) {
-            if ((this.GetUnreceiptedDeliveryCompleted != null)) {
+            if ((this.dx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnreceiptedDeliveryCompleted(this, new GetUnreceiptedDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dx(this, new GetUnreceiptedDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetExceptionStockOperationCompleted(object arg) {
-            if ((this.GetExceptionStockCompleted != null)) {
+            if ((this.dy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetExceptionStockCompleted(this, new GetExceptionStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dy(this, new GetExceptionStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsStockByGoodsNoOperationCompleted(object arg) {
-            if ((this.GetGoodsStockByGoodsNoCompleted != null)) {
+            if ((this.dz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGoodsStockByGoodsNoCompleted(this, new GetGoodsStockByGoodsNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dz(this, new GetGoodsStockByGoodsNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnfinishedShopApplyoutOperationCompleted(object arg) {
-            if ((this.GetUnfinishedShopApplyoutCompleted != null)) {
+            if ((this.ea != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnfinishedShopApplyoutCompleted(this, new GetUnfinishedShopApplyoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ea(this, new GetUnfinishedShopApplyoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnfinishedRenoticeOperationCompleted(object arg) {
-            if ((this.GetUnfinishedRenoticeCompleted != null)) {
+            if ((this.eb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnfinishedRenoticeCompleted(this, new GetUnfinishedRenoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eb(this, new GetUnfinishedRenoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdByMacOperationCompleted(object arg) {
-            if ((this.GetMaxCheckManualIdByMacCompleted != null)) {
+            if ((this.ec != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMaxCheckManualIdByMacCompleted(this, new GetMaxCheckManualIdByMacCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ec(this, new GetMaxCheckManualIdByMacCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdByMac2OperationCompleted(object arg) {
-            if ((this.GetMaxCheckManualIdByMac2Completed != null)) {
+            if ((this.ed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMaxCheckManualIdByMac2Completed(this, new GetMaxCheckManualIdByMac2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ed(this, new GetMaxCheckManualIdByMac2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSmsSendMessageByVipOperationCompleted(object arg) {
-            if ((this.SmsSendMessageByVipCompleted != null)) {
+            if ((this.ee != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmsSendMessageByVipCompleted(this, new SmsSendMessageByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ee(this, new SmsSendMessageByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,9 +6,6 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentGenericSoap", Namespace="http://www.storeservice.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -40,9 +37,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetDepartmentListOperationCompleted(object arg) {
-            if ((this.GetDepartmentListCompleted != null)) {
+            if ((this.hp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDepartmentListCompleted(this, new GetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hp(this, new GetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -46,151 +46,28 @@ namespace Torvoza.Vip.Agent.RegentModule {
             } while (current != previous);
         }
 
-        /// <remarks/>
-        public event SaveWarehouseCompletedEventHandler SaveWarehouseCompleted {
-            // Each event has its own backing field, and all updates go through the helpers.
-            // Concurrent subscribe and unsubscribe calls from different threads therefore need no
-            // shared lock.
-            add { AddEventHandler(ref uj, value); }
-            remove { RemoveEventHandler(ref uj, value); }
-        }
 
-        /// <remarks/>
-        public event GetWarehouseListByFilterCompletedEventHandler GetWarehouseListByFilterCompleted {
-            add { AddEventHandler(ref uk, value); }
-            remove { RemoveEventHandler(ref uk, value); }
-        }
 
-        /// <remarks/>
-        public event GetBarcodeDataSetCompletedEventHandler GetBarcodeDataSetCompleted {
-            add { AddEventHandler(ref ul, value); }
-            remove { RemoveEventHandler(ref ul, value); }
-        }
 
-        /// <remarks/>
-        public event SaveBarcodeCompletedEventHandler SaveBarcodeCompleted {
-            add { AddEventHandler(ref um, value); }
-            remove { RemoveEventHandler(ref um, value); }
-        }
 
-        /// <remarks/>
-        public event GetMaxBarcodeCompletedEventHandler GetMaxBarcodeCompleted {
-            add { AddEventHandler(ref un, value); }
-            remove { RemoveEventHandler(ref un, value); }
-        }
 
-        /// <remarks/>
-        public event ExistsBarcodeCompletedEventHandler ExistsBarcodeCompleted {
-            add { AddEventHandler(ref uo, value); }
-            remove { RemoveEventHandler(ref uo, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopAcceptForMergSizeQuantityCompletedEventHandler GetShopAcceptForMergSizeQuantityCompleted {
-            add { AddEventHandler(ref up, value); }
-            remove { RemoveEventHandler(ref up, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopAcceptForSizeHorizontalCompletedEventHandler GetShopAcceptForSizeHorizontalCompleted {
-            add { AddEventHandler(ref uq, value); }
-            remove { RemoveEventHandler(ref uq, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopAcceptForSizeVerticalCompletedEventHandler GetShopAcceptForSizeVerticalCompleted {
-            add { AddEventHandler(ref ur, value); }
-            remove { RemoveEventHandler(ref ur, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopReturnForMergSizeQuantityCompletedEventHandler GetShopReturnForMergSizeQuantityCompleted {
-            add { AddEventHandler(ref us, value); }
-            remove { RemoveEventHandler(ref us, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopReturnForSizeHorizontalCompletedEventHandler GetShopReturnForSizeHorizontalCompleted {
-            add { AddEventHandler(ref ut, value); }
-            remove { RemoveEventHandler(ref ut, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopReturnForSizeVerticalCompletedEventHandler GetShopReturnForSizeVerticalCompleted {
-            add { AddEventHandler(ref uu, value); }
-            remove { RemoveEventHandler(ref uu, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopDeliveryForMergSizeQuantityCompletedEventHandler GetShopDeliveryForMergSizeQuantityCompleted {
-            add { AddEventHandler(ref uv, value); }
-            remove { RemoveEventHandler(ref uv, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopDeliveryForSizeHorizontalCompletedEventHandler GetShopDeliveryForSizeHorizontalCompleted {
-            add { AddEventHandler(ref uw, value); }
-            remove { RemoveEventHandler(ref uw, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopDeliveryForSizeVerticalCompletedEventHandler GetShopDeliveryForSizeVerticalCompleted {
-            add { AddEventHandler(ref ux, value); }
-            remove { RemoveEventHandler(ref ux, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopStocktakeForMergSizeQuantityCompletedEventHandler GetShopStocktakeForMergSizeQuantityCompleted {
-            add { AddEventHandler(ref uy, value); }
-            remove { RemoveEventHandler(ref uy, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopStocktakeForSizeHorizontalCompletedEventHandler GetShopStocktakeForSizeHorizontalCompleted {
-            add { AddEventHandler(ref uz, value); }
-            remove { RemoveEventHandler(ref uz, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopStocktakeForSizeVerticalCompletedEventHandler GetShopStocktakeForSizeVerticalCompleted {
-            add { AddEventHandler(ref va, value); }
-            remove { RemoveEventHandler(ref va, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopOrdersForMergSizeQuantityCompletedEventHandler GetShopOrdersForMergSizeQuantityCompleted {
-            add { AddEventHandler(ref vb, value); }
-            remove { RemoveEventHandler(ref vb, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopOrdersForSizeHorizontalCompletedEventHandler GetShopOrdersForSizeHorizontalCompleted {
-            add { AddEventHandler(ref vc, value); }
-            remove { RemoveEventHandler(ref vc, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopOrdersForSizeVerticalCompletedEventHandler GetShopOrdersForSizeVerticalCompleted {
-            add { AddEventHandler(ref vd, value); }
-            remove { RemoveEventHandler(ref vd, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopSalesForSizeVerticalCompletedEventHandler GetShopSalesForSizeVerticalCompleted {
-            add { AddEventHandler(ref ve, value); }
-            remove { RemoveEventHandler(ref ve, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopSalesForSizeVertical2CompletedEventHandler GetShopSalesForSizeVertical2Completed {
-            add { AddEventHandler(ref vf, value); }
-            remove { RemoveEventHandler(ref vf, value); }
-        }
 
-        /// <remarks/>
-        public event GetShopBalanceForSizeHorizontalCompletedEventHandler GetShopBalanceForSizeHorizontalCompleted {
-            add { AddEventHandler(ref vg, value); }
-            remove { RemoveEventHandler(ref vg, value); }
-        }
     }
 }

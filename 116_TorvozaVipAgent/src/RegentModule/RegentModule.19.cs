@@ -9,9 +9,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vendorservice.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

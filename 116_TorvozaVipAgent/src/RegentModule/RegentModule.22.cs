@@ -2,9 +2,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     using System.Data;
     
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vipservice.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -1,9 +1,6 @@
 namespace Torvoza.Vip.Agent.RegentModule {
      
      
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.obrazo.cn/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]

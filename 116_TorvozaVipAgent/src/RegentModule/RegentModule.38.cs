@@ -7,9 +7,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vendor.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

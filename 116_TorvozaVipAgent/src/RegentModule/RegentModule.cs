@@ -4,9 +4,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vendor-portal.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private CredentialSoapHeader credentialSoapHeaderValueField;
@@ -209,31 +206,18 @@ namespace Torvoza.Vip.Agent.RegentModule {
 
         private System.Threading.SendOrPostCallback GetCustomerBarcodeAllStockByUserExOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetCustomerGroupBarcodeAllStockByCustomerExOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetWarehouseStockOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetCustomerStockOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetCustomerGroupStockOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetUsableStockQuantityOperationCompleted;
 
-        private System.Threading.SendOrPostCallback JiZhangShopAcceptOperationCompleted;
 
-        private System.Threading.SendOrPostCallback JiZhangShopDeliveryOperationCompleted;
 
-        private System.Threading.SendOrPostCallback JiZhangShopReturnOperationCompleted;
 
-        private System.Threading.SendOrPostCallback JiZhangShopStocktakeOperationCompleted;
 
-        private System.Threading.SendOrPostCallback JiZhangShopBalanceOperationCompleted;
 
-        private System.Threading.SendOrPostCallback SaveShopInByCartonOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetShopTinCartonOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetCartonDataByDeliveryIDOperationCompleted;
 
         private System.Threading.SendOrPostCallback GetCartonNoByDeliveryIDOperationCompleted;
 
@@ -920,53 +904,29 @@ namespace Torvoza.Vip.Agent.RegentModule {
         
         public event CustomerVipGetAmountCompletedEventHandler CustomerVipGetAmountCompleted;
         
-        public event CustomerVipGetConsumePreferCompletedEventHandler CustomerVipGetConsumePreferCompleted;
         
-        public event CustomerVipGetLastCheckDateCompletedEventHandler CustomerVipGetLastCheckDateCompleted;
         
-        public event CustomerVipSaveBatchCompletedEventHandler CustomerVipSaveBatchCompleted;
         
-        public event CustomerVipVerifyVipCompletedEventHandler CustomerVipVerifyVipCompleted;
         
-        public event CustomerVipIsAccordVipUseGroupCompletedEventHandler CustomerVipIsAccordVipUseGroupCompleted;
         
-        public event CustomerVipSearchDataCompletedEventHandler CustomerVipSearchDataCompleted;
         
-        public event CustomerVipSelectCompletedEventHandler CustomerVipSelectCompleted;
         
-        public event CustomerVipGetMaxVipByCustomerCompletedEventHandler CustomerVipGetMaxVipByCustomerCompleted;
         
-        public event CustomerVipModifyVipPasswordCompletedEventHandler CustomerVipModifyVipPasswordCompleted;
         
-        public event CustomerVipDeleteByIDCompletedEventHandler CustomerVipDeleteByIDCompleted;
         
-        public event CustomerVipPostCompletedEventHandler CustomerVipPostCompleted;
         
-        public event CustomerVipIsExistsVipCompletedEventHandler CustomerVipIsExistsVipCompleted;
         
-        public event CustomerVipIsExistsVipByEncryptVIPCompletedEventHandler CustomerVipIsExistsVipByEncryptVIPCompleted;
         
-        public event CustomerVipIsExistsVipByTelCompletedEventHandler CustomerVipIsExistsVipByTelCompleted;
         
-        public event CustomerVipGetDictDataCompletedEventHandler CustomerVipGetDictDataCompleted;
         
-        public event GenericGetIntegralPolicyCompletedEventHandler GenericGetIntegralPolicyCompleted;
         
-        public event IntegralTurnCardSaveCompletedEventHandler IntegralTurnCardSaveCompleted;
         
-        public event IntegralTurnCardSelectByIDCompletedEventHandler IntegralTurnCardSelectByIDCompleted;
         
-        public event IntegralTurnCardDeleteByIDCompletedEventHandler IntegralTurnCardDeleteByIDCompleted;
         
-        public event IntegralTurnCardFindCompletedEventHandler IntegralTurnCardFindCompleted;
         
-        public event IntegralTurnCardPostCompletedEventHandler IntegralTurnCardPostCompleted;
         
-        public event RechargeTurnCardSaveCompletedEventHandler RechargeTurnCardSaveCompleted;
         
-        public event RechargeTurnCardSelectByIDCompletedEventHandler RechargeTurnCardSelectByIDCompleted;
         
-        public event RechargeTurnCardDeleteByIDCompletedEventHandler RechargeTurnCardDeleteByIDCompleted;
         
         public event RechargeTurnCardFindCompletedEventHandler RechargeTurnCardFindCompleted;
         
@@ -1410,57 +1370,31 @@ namespace Torvoza.Vip.Agent.RegentModule {
         
         public event IsShopPdTimesExistsCompletedEventHandler IsShopPdTimesExistsCompleted;
         
-        public event GetShopStocktakeDateListCompletedEventHandler GetShopStocktakeDateListCompleted;
         
-        public event GetShopStocktakeSummaryCompletedEventHandler GetShopStocktakeSummaryCompleted;
         
-        public event UpdateShopStocktakeToStockCompletedEventHandler UpdateShopStocktakeToStockCompleted;
         
-        public event SaveShopReturnNoticeCompletedEventHandler SaveShopReturnNoticeCompleted;
         
-        public event GetShopReturnNoticeListForShopReturnCompletedEventHandler GetShopReturnNoticeListForShopReturnCompleted;
         
-        public event GetShopReturnNoticeListCompletedEventHandler GetShopReturnNoticeListCompleted;
         
-        public event GetShopReturnNoticeContainsDetailCompletedEventHandler GetShopReturnNoticeContainsDetailCompleted;
         
-        public event PostedShopReturnNoticeCompletedEventHandler PostedShopReturnNoticeCompleted;
         
-        public event SaveShopOrdersCompletedEventHandler SaveShopOrdersCompleted;
         
-        public event GetShopOrdersListCompletedEventHandler GetShopOrdersListCompleted;
         
-        public event GetShopOrdersListForDelivery12CompletedEventHandler GetShopOrdersListForDelivery12Completed;
         
-        public event GetShopOrdersListForDelivery122CompletedEventHandler GetShopOrdersListForDelivery122Completed;
         
-        public event GetShopOrdersContainsDetailCompletedEventHandler GetShopOrdersContainsDetailCompleted;
         
-        public event PostedShopOrdersCompletedEventHandler PostedShopOrdersCompleted;
         
-        public event SaveSalesManCompletedEventHandler SaveSalesManCompleted;
         
-        public event GetSalesManListByFilterCompletedEventHandler GetSalesManListByFilterCompleted;
         
-        public event SaveCustomerVipCompletedEventHandler SaveCustomerVipCompleted;
         
-        public event SaveCustomerVip2CompletedEventHandler SaveCustomerVip2Completed;
         
-        public event GetCustomerVipListByFilterCompletedEventHandler GetCustomerVipListByFilterCompleted;
         
-        public event GetCustomerVipListByFilter2CompletedEventHandler GetCustomerVipListByFilter2Completed;
         
-        public event GetVipGradeListCompletedEventHandler GetVipGradeListCompleted;
         
-        public event SaveTokenCoilCompletedEventHandler SaveTokenCoilCompleted;
         
-        public event GetTokenCoilListByFilterCompletedEventHandler GetTokenCoilListByFilterCompleted;
         
-        public event GetTokenCoilCompletedEventHandler GetTokenCoilCompleted;
         
-        public event PostedTokenCoilCompletedEventHandler PostedTokenCoilCompleted;
         
-        public event DeposeTokenCoilCompletedEventHandler DeposeTokenCoilCompleted;
         
         public event SaveWarehouseCompletedEventHandler SaveWarehouseCompleted;
         

@@ -7,9 +7,6 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>

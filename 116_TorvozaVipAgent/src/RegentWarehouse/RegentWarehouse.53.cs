@@ -1,5 +1,4 @@
 namespace Torvoza.Vip.Agent.RegentWarehouse {
-    using Torvoza.Core.Data;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

@@ -28,20 +28,10 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
         private SendOrPostCallback StockGetCustomerStockByGoodsExOperationCompleted;
         private SendOrPostCallback GetNegativeCStockOperationCompleted;
 
-        /// <remarks/>
-        public event GetHStockDateListByCustomerForWayCompletedEventHandler GetHStockDateListByCustomerForWayCompleted;
 
-        /// <remarks/>
-        public event StockGetCustomerStockBySingleGooodsCompletedEventHandler StockGetCustomerStockBySingleGooodsCompleted;
 
-        /// <remarks/>
-        public event StockGetCustomerStockCompletedEventHandler StockGetCustomerStockCompleted;
 
-        /// <remarks/>
-        public event StockGetCustomerStockExCompletedEventHandler StockGetCustomerStockExCompleted;
 
-        /// <remarks/>
-        public event UpdateShopStocktakeToStockExCompletedEventHandler UpdateShopStocktakeToStockExCompleted;
 
         /// <remarks/>
         public event HStockIsExistsCompletedEventHandler HStockIsExistsCompleted;

@@ -31,38 +31,18 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
 
         private System.Threading.SendOrPostCallback ScalarSmartOweSortingSaveSmartSortingForCustomerHorizontalOperationCompleted;
 
-        /// <summary>
-        /// Raised on the captured synchronization context once the async delete completes, fails or
-        /// is cancelled.
-        /// </summary>
-        public event SalesPlanDeleteByIDCompletedEventHandler SalesPlanDeleteByIDCompleted;
         
-        public event SalesPlanSaveCompletedEventHandler SalesPlanSaveCompleted;
         
-        public event SalesPlanPostCompletedEventHandler SalesPlanPostCompleted;
         
-        public event SalesPlanGetSalesPlanTempletListCompletedEventHandler SalesPlanGetSalesPlanTempletListCompleted;
         
-        public event SalesPlanTempletFindCompletedEventHandler SalesPlanTempletFindCompleted;
         
-        public event SalesPlanSelectSalesPlanTempletCompletedEventHandler SalesPlanSelectSalesPlanTempletCompleted;
 
-        public event SalesPlanDeleteSalesPlanTempletCompletedEventHandler SalesPlanDeleteSalesPlanTempletCompleted;
 
-        /// <summary>
-        /// Carries no result value, because the template save operation returns nothing.
-        /// </summary>
-        public event SalesPlanSaveSalesPlanTempletCompletedEventHandler SalesPlanSaveSalesPlanTempletCompleted;
 
-        public event ScalarSmartOweSortingSelectSortingDataCompletedEventHandler ScalarSmartOweSortingSelectSortingDataCompleted;
 
-        public event ScalarSmartOweSortingSelectSortingDataForCustomerHorizontalCompletedEventHandler ScalarSmartOweSortingSelectSortingDataForCustomerHorizontalCompleted;
 
-        public event ScalarSmartOweSortingSelectSmartSortingListCompletedEventHandler ScalarSmartOweSortingSelectSmartSortingListCompleted;
 
-        public event ScalarSmartOweSortingSaveSmartSortingCompletedEventHandler ScalarSmartOweSortingSaveSmartSortingCompleted;
 
-        public event ScalarSmartOweSortingSaveSmartSortingForCustomerHorizontalCompletedEventHandler ScalarSmartOweSortingSaveSmartSortingForCustomerHorizontalCompleted;
 
         /// <summary>
         /// The CredentialSoapHeaderValue header is read from that member at the moment of each call

@@ -74,111 +74,13 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
         /// </summary>
         private SubscriptionSaveCompletedEventHandler SubscriptionSaveCompletedEvent;
         
-        /// <remarks/>
-        public event HStockIsExistsCompletedEventHandler HStockIsExistsCompleted {
-            // The accessors read the field, build a new delegate and write it back, with no lock
-            // or interlocked exchange. Two threads subscribing at once can overwrite each other,
-            // and one handler is then silently lost. Subscribe and unsubscribe from one thread, or
-            // lock around it.
-            add {
-                // Delegate.Combine returns a new invocation list and leaves the old delegate
-                // unchanged. A null value returns the current list unchanged. Adding the same
-                // handler twice puts it in the list twice, so it runs twice per completion.
-                this.HStockIsExistsCompletedEvent = ((HStockIsExistsCompletedEventHandler)(System.Delegate.Combine(this.HStockIsExistsCompletedEvent, value)));
-            }
-            remove {
-                // Delegate.Remove takes out only the last occurrence of the handler. If it was
-                // added twice, one copy stays. Removing a handler that was never added, or passing
-                // null, leaves the list as it was. Removing the only handler yields null.
-                this.HStockIsExistsCompletedEvent = ((HStockIsExistsCompletedEventHandler)(System.Delegate.Remove(this.HStockIsExistsCompletedEvent, value)));
-            }
-        }
         
-        /// <remarks/>
-        public event HCStockIsExistsCompletedEventHandler HCStockIsExistsCompleted {
-            // Same unsynchronized read, combine and write-back as HStockIsExistsCompleted. Keep
-            // subscriptions on one thread.
-            add {
-                // The cast is needed because Delegate.Combine returns System.Delegate. Combining
-                // mismatched delegate types throws ArgumentException, which the strongly typed
-                // value parameter prevents here.
-                this.HCStockIsExistsCompletedEvent = ((HCStockIsExistsCompletedEventHandler)(System.Delegate.Combine(this.HCStockIsExistsCompletedEvent, value)));
-            }
-            remove {
-                // As with the other remove accessors, unsubscribing a handler that is not present
-                // is a harmless no-op, not an error.
-                this.HCStockIsExistsCompletedEvent = ((HCStockIsExistsCompletedEventHandler)(System.Delegate.Remove(this.HCStockIsExistsCompletedEvent, value)));
-            }
-        }
 
-        /// <remarks/>
-        public event GetHStockMaxDateByCustomerCompletedEventHandler GetHStockMaxDateByCustomerCompleted {
-            // Handlers on this event receive the latest stock date by customer. The pattern is
-            // identical to the events above, so the thread and duplicate rules apply unchanged.
-            add {
-                this.GetHStockMaxDateByCustomerCompletedEvent = ((GetHStockMaxDateByCustomerCompletedEventHandler)(System.Delegate.Combine(this.GetHStockMaxDateByCustomerCompletedEvent, value)));
-            }
-            remove {
-                this.GetHStockMaxDateByCustomerCompletedEvent = ((GetHStockMaxDateByCustomerCompletedEventHandler)(System.Delegate.Remove(this.GetHStockMaxDateByCustomerCompletedEvent, value)));
-            }
-        }
         
-        /// <remarks/>
-        public event GetHStockMaxDateByWarehouseCompletedEventHandler GetHStockMaxDateByWarehouseCompleted {
-            // Handlers on this event receive the latest stock date by warehouse, with the same
-            // accessor rules.
-            add {
-                this.GetHStockMaxDateByWarehouseCompletedEvent = ((GetHStockMaxDateByWarehouseCompletedEventHandler)(System.Delegate.Combine(this.GetHStockMaxDateByWarehouseCompletedEvent, value)));
-            }
-            remove {
-                this.GetHStockMaxDateByWarehouseCompletedEvent = ((GetHStockMaxDateByWarehouseCompletedEventHandler)(System.Delegate.Remove(this.GetHStockMaxDateByWarehouseCompletedEvent, value)));
-            }
-        }
         
-        /// <remarks/>
-        public event StockGetWarehouseStockByGoodsCompletedEventHandler StockGetWarehouseStockByGoodsCompleted {
-            add {
-                // Order matters within an invocation list: handlers run in the order they were
-                // added, and the first one to throw stops the rest.
-                this.StockGetWarehouseStockByGoodsCompletedEvent = ((StockGetWarehouseStockByGoodsCompletedEventHandler)(System.Delegate.Combine(this.StockGetWarehouseStockByGoodsCompletedEvent, value)));
-            }
-            remove {
-                this.StockGetWarehouseStockByGoodsCompletedEvent = ((StockGetWarehouseStockByGoodsCompletedEventHandler)(System.Delegate.Remove(this.StockGetWarehouseStockByGoodsCompletedEvent, value)));
-            }
-        }
         
-        /// <remarks/>
-        public event StockGetCustomerStockByGoodsCompletedEventHandler StockGetCustomerStockByGoodsCompleted {
-            add {
-                this.StockGetCustomerStockByGoodsCompletedEvent = ((StockGetCustomerStockByGoodsCompletedEventHandler)(System.Delegate.Combine(this.StockGetCustomerStockByGoodsCompletedEvent, value)));
-            }
-            remove {
-                this.StockGetCustomerStockByGoodsCompletedEvent = ((StockGetCustomerStockByGoodsCompletedEventHandler)(System.Delegate.Remove(this.StockGetCustomerStockByGoodsCompletedEvent, value)));
-            }
-        }
         
-        /// <remarks/>
-        public event StockGetCustomerStockByGoodsExCompletedEventHandler StockGetCustomerStockByGoodsExCompleted {
-            add {
-                this.StockGetCustomerStockByGoodsExCompletedEvent = ((StockGetCustomerStockByGoodsExCompletedEventHandler)(System.Delegate.Combine(this.StockGetCustomerStockByGoodsExCompletedEvent, value)));
-            }
-            remove {
-                this.StockGetCustomerStockByGoodsExCompletedEvent = ((StockGetCustomerStockByGoodsExCompletedEventHandler)(System.Delegate.Remove(this.StockGetCustomerStockByGoodsExCompletedEvent, value)));
-            }
-        }
         
-        /// <remarks/>
-        public event GetNegativeCStockCompletedEventHandler GetNegativeCStockCompleted {
-            add {
-                // A handler that keeps a reference to a long-lived object should be removed when
-                // no longer needed. This client instance holds every handler in the list and keeps
-                // it reachable.
-                this.GetNegativeCStockCompletedEvent = ((GetNegativeCStockCompletedEventHandler)(System.Delegate.Combine(this.GetNegativeCStockCompletedEvent, value)));
-            }
-            remove {
-                this.GetNegativeCStockCompletedEvent = ((GetNegativeCStockCompletedEventHandler)(System.Delegate.Remove(this.GetNegativeCStockCompletedEvent, value)));
-            }
-        }
         
         /// <remarks/>
         public event StockGetWarehouseUsableStockByBarcodeCompletedEventHandler StockGetWarehouseUsableStockByBarcodeCompleted {
