@@ -599,19 +599,17 @@ namespace Torvoza.Core
         }
 
         #endregion List转成字符串集合
-        public static string GetServerUrl(string FilePath, string FileName)
+        /// <summary>
+        /// 服务地址：代理自带地址的服务文件(如 RegentCommon.asmx)放到所选服务器地址下；未选服务器时保留代理地址
+        /// </summary>
+        public static string GetServerUrl(string url, string serviceUrl)
         {
-            string s1 = null;
-            if (FileName == "")
+            if (string.IsNullOrEmpty(serviceUrl))
             {
-                s1 = "http://" + R3ProjectData.LoginServer + "/LocalFiles/upgradelog.asp?FilePath=" + FilePath;
+                return url;
             }
-            else
-            {
-                s1 = "http://" + R3ProjectData.LoginServer + "/LocalFiles/upgradelog.asp?FilePath=" + FilePath + "&FileName=" + FileName;
-            }
-
-            return s1;
+            string serviceFile = Path.GetFileName(new Uri(url).AbsolutePath);
+            return new Uri(new Uri(serviceUrl.TrimEnd('/') + "/"), serviceFile).ToString();
         }
         #endregion 取得连接
     }

@@ -163,17 +163,6 @@ namespace Torvoza.Core
         }
     }
 
-    /// <summary>
-    /// 登录服务器(配置 LoginServer)
-    /// </summary>
-    public static class R3ProjectData
-    {
-        public static string LoginServer
-        {
-            get { return ConfigurationManager.AppSettings["LoginServer"]; }
-        }
-    }
-
     public static partial class CommonService
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace Torvoza.Common
 {
-    public class VersionObject
+    public partial class VersionObject
     {
         /// <summary>
         /// Readonly rather than const, so referencing assemblies read this value at run time.

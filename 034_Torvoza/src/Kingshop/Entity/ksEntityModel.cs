@@ -2,6 +2,7 @@ namespace Torvoza.Kingshop.Entity
 {
     using System;
     using System.Collections.Generic;
+    using Torvoza.Brineren.Entity;
     
     public partial class KS2_RetailOrderInfo
     {
