@@ -1,5 +1,5 @@
 using System.Data;
-using Torvoza.SuperDog.Common;
+using Torvoza.Authorization.Interface;
 
 namespace Torvoza.SuperDog.Interface{
 	/// <summary>
