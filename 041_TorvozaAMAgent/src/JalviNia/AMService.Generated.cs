@@ -2,6 +2,7 @@
 // the web methods that Service calls, and the delegates and event argument types that the proxy names.
 namespace Torvoza.AM.Agent.JalviNia {
 
+    [System.Web.Services.WebServiceBindingAttribute(Name="AMServiceSoap", Namespace="http://tempuri.org/")]
     public partial class AMService {
         
         private ModiAppProductCategoryCompletedEventHandler a;
