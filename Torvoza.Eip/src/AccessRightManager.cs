@@ -1,0 +1,47 @@
+using System.Data;
+using Regent.Generic;
+
+namespace Torvoza.Eip
+{
+    /// <summary>
+    /// 当前用户的权限：Init 通过服务载入，之后按模块查询。
+    /// </summary>
+    public partial class AccessRightManager
+    {
+        private static RightList _RightList;
+
+        /// <summary>
+        /// 已载入的权限表，未 Init 时为 null
+        /// </summary>
+        public static DataTable DtRightList
+        {
+            get { return _RightList == null ? null : _RightList.DtRight; }
+        }
+
+        /// <summary>
+        /// 载入用户的权限
+        /// </summary>
+        public static void Init(string userID)
+        {
+            RightList rightList = new RightList();
+            rightList.Init(userID, new WebServiceRegentGeneric());
+            _RightList = rightList;
+        }
+
+        /// <summary>
+        /// 用户对该权限项有任一权限
+        /// </summary>
+        public static bool IsHaveRight(string rightID)
+        {
+            return _RightList != null && _RightList.IsHaveModuleRight(rightID);
+        }
+
+        /// <summary>
+        /// 用户对该权限项有指定的权限（AddNew、Modify、DeleteRec、ReadRec、Post）
+        /// </summary>
+        public static bool IsHaveRight(string rightID, string rightField)
+        {
+            return _RightList != null && _RightList.IsHaveRight(rightID, rightField);
+        }
+    }
+}
