@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Torvoza.Eip
+{
+    public partial class LanguageManager
+    {
+        /// <summary>
+        /// 设置表格列标题（字段名 → 中文标题）；hideOtherColumns 时隐藏不在其中的列
+        /// </summary>
+        public static void GridViewSetCaption(GridView gridView, string moduleID, Dictionary<string, string> captions, bool hideOtherColumns)
+        {
+            foreach (GridColumn column in gridView.Columns)
+            {
+                string caption;
+                if (captions.TryGetValue(column.FieldName, out caption))
+                    column.Caption = GetLanguage(moduleID, column.FieldName, caption);
+                else if (hideOtherColumns)
+                    column.Visible = false;
+            }
+        }
+    }
+}
