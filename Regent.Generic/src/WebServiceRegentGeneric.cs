@@ -1,29 +1,184 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
+using Regent.Generic.WsRegentGeneric;
+using Torvoza.Com.Agent;
 
 namespace Regent.Generic
 {
     /// <summary>
-    /// 通用服务的客户端：通过各代理调用服务端。
+    /// 通用服务的客户端：通过代理调用服务端。ReturnID 大于 0 为成功，0 为没有资料，小于 0 为出错（ReturnMessage 为错误信息）。
     /// </summary>
     public class WebServiceRegentGeneric
     {
+        public int ReturnID { get; private set; }
+
+        public string ReturnMessage { get; private set; }
+
         /// <summary>
         /// 用户的模块权限（RightAdd）
         /// </summary>
         internal DataTable GetRightAddList(string userID)
         {
-            return Torvoza.Com.Agent.Right.SelectRightAddByUserNo(userID);
+            return Right.SelectRightAddByUserNo(userID);
         }
 
         public int GetMaxSizeCount()
         {
-            return Torvoza.Com.Agent.Common.GetMaxSizeCount();
+            return Common.GetMaxSizeCount();
         }
 
         public DateTime GetServerDate()
         {
-            return Torvoza.Com.Agent.Common.GetServerDate();
+            return Common.GetServerDate();
+        }
+
+        /// <summary>
+        /// 货品资料，没有时为 null
+        /// </summary>
+        public Goods GetGoods(string goodsID)
+        {
+            DataTable dt = Call(() => Common.SelectTableDataByID("Goods", "*", "Goods_No", goodsID));
+            if (dt == null) return null;
+            DataRow row = dt.Rows[0];
+            return new Goods
+            {
+                GoodsID = GenericObject.ConvertToString(row["Goods_No"]),
+                GoodsName = GenericObject.ConvertToString(row["Goods_Name"]),
+                Pattern = GenericObject.ConvertToString(row["Pattern"]),
+                Item = GenericObject.ConvertToString(row["Item"]),
+                UnitPrice = GenericObject.ConvertToDecimal(row["UnitPrice"]),
+                SizeClass = GenericObject.ConvertToString(row["Size_Class"])
+            };
+        }
+
+        /// <summary>
+        /// 客户单据中的货品资料
+        /// </summary>
+        public Goods GetGoods2(string goodsID, string customerID)
+        {
+            return GetGoods(goodsID);
+        }
+
+        public bool IsExistGoods(string userID, string goodsID)
+        {
+            return GetGoods(goodsID) != null;
+        }
+
+        public GoodsColor[] GetGoodsColorList(string goodsID)
+        {
+            List<GoodsColor> colors = new List<GoodsColor>();
+            DataTable dt = Call(() => Common.SelectTableDataByID("vGoodsColor", "*", "Goods_No", goodsID));
+            if (dt != null)
+            {
+                foreach (DataRow row in dt.Rows)
+                    colors.Add(new GoodsColor { ColorID = GenericObject.ConvertToString(row["ColorID"]), Color = GenericObject.ConvertToString(row["Color"]) });
+            }
+            return ReturnID < 0 ? null : colors.ToArray();
+        }
+
+        public string[] GetGoodsLongList(string goodsID)
+        {
+            List<string> longs = new List<string>();
+            DataTable dt = Call(() => Common.SelectTableDataByID("GoodsLong", "*", "Goods_No", goodsID));
+            if (dt != null)
+            {
+                foreach (DataRow row in dt.Rows)
+                    longs.Add(GenericObject.ConvertToString(row["Long"]));
+            }
+            return ReturnID < 0 ? null : longs.ToArray();
+        }
+
+        /// <summary>
+        /// 货品尺码类别的尺码，按位置（S1、S2……）排列
+        /// </summary>
+        public string[] GetGoodsSizeList(string goodsID)
+        {
+            Goods goods = GetGoods(goodsID);
+            return goods == null ? new string[0] : GetSizeClass(Common.GetTableData("DictSize"), goods.SizeClass);
+        }
+
+        /// <summary>
+        /// 各货品的尺码类别（不重复），每个为按位置排列的尺码
+        /// </summary>
+        public ArrayList GetSizeClassesOfGoods(string[] goodsIDs)
+        {
+            ArrayList sizeClasses = new ArrayList();
+            List<string> classes = new List<string>();
+            DataTable dtDictSize = Common.GetTableData("DictSize");
+            foreach (string goodsID in goodsIDs)
+            {
+                Goods goods = GetGoods(goodsID);
+                if (goods == null || classes.Contains(goods.SizeClass)) continue;
+                classes.Add(goods.SizeClass);
+                sizeClasses.Add(GetSizeClass(dtDictSize, goods.SizeClass));
+            }
+            return sizeClasses;
+        }
+
+        private static string[] GetSizeClass(DataTable dtDictSize, string sizeClass)
+        {
+            SortedDictionary<int, string> sizes = new SortedDictionary<int, string>();
+            foreach (DataRow row in dtDictSize.Rows)
+            {
+                if (GenericObject.ConvertToString(row["Size_Class"]).Trim() == sizeClass.Trim())
+                    sizes[GenericObject.ConvertToInt(GenericObject.ConvertToString(row["FieldName"]).Substring(1))] = GenericObject.ConvertToString(row["Size"]);
+            }
+            int count = 0;
+            foreach (int position in sizes.Keys) count = Math.Max(count, position);
+            string[] result = new string[count];
+            for (int i = 0; i < count; i++)
+                result[i] = sizes.ContainsKey(i + 1) ? sizes[i + 1] : "";
+            return result;
+        }
+
+        /// <summary>
+        /// 字典资料（字典表 "Dict" + 类别名）
+        /// </summary>
+        public DataSet GetDictList(DictType dictType)
+        {
+            DataTable dt = Common.GetTableData("Dict" + dictType);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt.DataSet == null ? dt : dt.Copy());
+            return ds;
+        }
+
+        /// <summary>
+        /// 各列值都相等的第一行的位置，没有时为 -1
+        /// </summary>
+        public int LocateRowByMultipleValues(DataTable dt, string[] columnNames, object[] values)
+        {
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                DataRow row = dt.Rows[i];
+                if (row.RowState == DataRowState.Deleted) continue;
+                bool match = true;
+                for (int j = 0; j < columnNames.Length && match; j++)
+                    match = GenericObject.ConvertToString(row[columnNames[j]]).Trim() == GenericObject.ConvertToString(values[j]).Trim();
+                if (match) return i;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// 调用服务，记下 ReturnID、ReturnMessage；有记录时返回表
+        /// </summary>
+        private DataTable Call(Func<DataTable> call)
+        {
+            try
+            {
+                DataTable dt = call();
+                ReturnID = GenericObject.IsHasRow(dt) ? 1 : 0;
+                ReturnMessage = "";
+                return ReturnID > 0 ? dt : null;
+            }
+            catch (Exception ex)
+            {
+                ReturnID = -1;
+                ReturnMessage = ex.Message;
+                return null;
+            }
         }
     }
 }

@@ -1,0 +1,38 @@
+namespace Regent.Generic.WsRegentGeneric
+{
+    /// <summary>
+    /// 货品资料
+    /// </summary>
+    public class Goods
+    {
+        public string GoodsID { get; set; }
+        public string GoodsName { get; set; }
+        public string Pattern { get; set; }
+        public string Item { get; set; }
+        public decimal UnitPrice { get; set; }
+        public string SizeClass { get; set; }
+    }
+
+    /// <summary>
+    /// 货品的颜色
+    /// </summary>
+    public class GoodsColor
+    {
+        public string ColorID { get; set; }
+        public string Color { get; set; }
+    }
+
+    /// <summary>
+    /// 字典类别，对应字典表 "Dict" + 类别名
+    /// </summary>
+    public enum DictType
+    {
+        Region,
+        Group,
+        City,
+        FictitiousPerson,
+        Sort,
+        VipUseGroup,
+        TokenCoilType
+    }
+}
