@@ -1,13 +1,13 @@
 using System;
 using System.Data;
 using System.Diagnostics;
-using System.Text;
+using Torvoza.Common;
 using Torvoza.Core;
 
 namespace Regent.Generic
 {
     /// <summary>
-    /// 通用方法：类型转换、DataTable 查找、全角半角转换、屏幕键盘。
+    /// 通用方法：类型转换与屏幕键盘；表格与字串的方法取自 GenericCommon。
     /// </summary>
     public class GenericObject
     {
@@ -36,51 +36,24 @@ namespace Regent.Generic
             return ConvertService.ConvertToBool(value);
         }
 
-        /// <summary>
-        /// 表是否有记录
-        /// </summary>
         public static bool IsHasRow(DataTable dt)
         {
-            return dt != null && dt.Rows.Count > 0;
+            return GenericCommon.IsHasRow(dt);
         }
 
-        /// <summary>
-        /// 按条件取表中第一行，没有则返回 null
-        /// </summary>
         public static DataRow GetDataRowByDataTableSelect(DataTable dt, string filter)
         {
-            if (dt == null) return null;
-            DataRow[] rows = dt.Select(filter);
-            return rows.Length > 0 ? rows[0] : null;
+            return GenericCommon.GetDataRowByDataTableSelect(dt, filter);
         }
 
-        /// <summary>
-        /// 取 "编号/名称" 中分隔符前的编号
-        /// </summary>
         public static string SplitID(string text, string separator)
         {
-            if (string.IsNullOrEmpty(text)) return "";
-            int index = text.IndexOf(separator, StringComparison.Ordinal);
-            return index >= 0 ? text.Substring(0, index) : text;
+            return GenericCommon.SplitID(text, separator);
         }
 
-        /// <summary>
-        /// 全角字符转半角字符
-        /// </summary>
         public static string ConvertSBCCaseToDBCCase(string text)
         {
-            if (text == null) return null;
-            StringBuilder sb = new StringBuilder(text.Length);
-            foreach (char c in text)
-            {
-                if (c == '\u3000')
-                    sb.Append(' ');
-                else if (c >= '\uFF01' && c <= '\uFF5E')
-                    sb.Append((char)(c - 0xFEE0));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
+            return GenericCommon.ConvertSBCCaseToDBCCase(text);
         }
 
         private static bool _ScreenKeyboardHidden;

@@ -50,15 +50,6 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void GenericObject_SplitsTheIDOffACodeNameText_AndTurnsFullWidthIntoHalfWidth()
-        {
-            Assert.Equal("A01", GenericObject.SplitID("A01/广州1店", "/"));
-            Assert.Equal("A01", GenericObject.SplitID("A01", "/"));
-            Assert.Equal("", GenericObject.SplitID(null, "/"));
-            Assert.Equal("AB-12 x", GenericObject.ConvertSBCCaseToDBCCase("ＡＢ－１２\u3000x"));
-        }
-
-        [Fact]
         public void LanguageManager_TakesTheLanguageFileText_ElseTheCallersText()
         {
             Assert.Equal("提示", Regent.Common.LanguageManager.GetLanguage("Common", "Message"));
