@@ -56,6 +56,11 @@ namespace Regent.Generic
             return GenericCommon.ConvertSBCCaseToDBCCase(text);
         }
 
+        public static void WriteTextLog(string text)
+        {
+            GenericCommon.WriteTextLog(text);
+        }
+
         private static bool _ScreenKeyboardHidden;
 
         /// <summary>

@@ -28,6 +28,16 @@ namespace Regent.Generic
         /// </summary>
         public static bool IsAgentMode { get; set; }
 
+        /// <summary>
+        /// 是否会员模式
+        /// </summary>
+        public static bool VipMode { get; set; }
+
+        /// <summary>
+        /// 淘宝卖家编号
+        /// </summary>
+        public static string TaobaoPartner { get; set; }
+
         private RightList _RightListObject = new RightList();
 
         public string UserID { get; set; }
@@ -44,6 +54,22 @@ namespace Regent.Generic
         public string ShopDate { get; set; }
 
         public string LanguageID { get; set; }
+
+        /// <summary>
+        /// 机器编号
+        /// </summary>
+        public string Machine { get; set; }
+
+        /// <summary>
+        /// 班次
+        /// </summary>
+        public string UserShift { get; set; }
+
+        public string Weather { get; set; }
+
+        public string TemperatureLow { get; set; }
+
+        public string TemperatureHigh { get; set; }
 
         /// <summary>
         /// 当前用户的权限列表

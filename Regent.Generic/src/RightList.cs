@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Regent.Generic.WsRegentGeneric;
 
 namespace Regent.Generic
 {
@@ -25,7 +26,7 @@ namespace Regent.Generic
         /// </summary>
         public void Init(string userID, WebServiceRegentGeneric wsRegentGeneric)
         {
-            _DtRight = wsRegentGeneric.GetRightAddList(userID);
+            _DtRight = wsRegentGeneric.GetRightAddTable(userID);
         }
 
         /// <summary>
@@ -50,6 +51,23 @@ namespace Regent.Generic
         {
             DataRow row = FindRow(moduleID);
             return row != null && row.Table.Columns.Contains(rightField) && GenericObject.ConvertToBoolean(row[rightField]);
+        }
+
+        /// <summary>
+        /// 用户对模块的权限，没有时为 null
+        /// </summary>
+        public RightAdd GetRightAddObject(string moduleID)
+        {
+            DataRow row = FindRow(moduleID);
+            if (row == null) return null;
+            return new RightAdd
+            {
+                AddNew = IsHaveRight(moduleID, "AddNew"),
+                Modify = IsHaveRight(moduleID, "Modify"),
+                DeleteRec = IsHaveRight(moduleID, "DeleteRec"),
+                ReadRec = IsHaveRight(moduleID, "ReadRec"),
+                Post = IsHaveRight(moduleID, "Post")
+            };
         }
 
         private DataRow FindRow(string moduleID)

@@ -19,9 +19,19 @@ namespace Regent.Generic
         /// <summary>
         /// 用户的模块权限（RightAdd）
         /// </summary>
-        internal DataTable GetRightAddList(string userID)
+        internal DataTable GetRightAddTable(string userID)
         {
             return Right.SelectRightAddByUserNo(userID);
+        }
+
+        /// <summary>
+        /// 指定用户对模块的权限，没有时为 null
+        /// </summary>
+        public RightAdd GetRightAddList(string userID, string moduleID)
+        {
+            RightList rightList = new RightList();
+            rightList.Init(userID, this);
+            return rightList.GetRightAddObject(moduleID);
         }
 
         public int GetMaxSizeCount()

@@ -23,6 +23,18 @@ namespace Regent.Generic.WsRegentGeneric
     }
 
     /// <summary>
+    /// 用户对一个模块的权限
+    /// </summary>
+    public class RightAdd
+    {
+        public bool AddNew { get; set; }
+        public bool Modify { get; set; }
+        public bool DeleteRec { get; set; }
+        public bool ReadRec { get; set; }
+        public bool Post { get; set; }
+    }
+
+    /// <summary>
     /// 字典类别，对应字典表 "Dict" + 类别名
     /// </summary>
     public enum DictType

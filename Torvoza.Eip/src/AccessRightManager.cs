@@ -9,6 +9,8 @@ namespace Torvoza.Eip
     public partial class AccessRightManager
     {
         private static RightList _RightList;
+        private static DataTable _DtUIModule;
+        private static string _UserID;
 
         /// <summary>
         /// 已载入的权限表，未 Init 时为 null
@@ -26,6 +28,8 @@ namespace Torvoza.Eip
             RightList rightList = new RightList();
             rightList.Init(userID, new WebServiceRegentGeneric());
             _RightList = rightList;
+            _UserID = userID;
+            _DtUIModule = null;
         }
 
         /// <summary>
@@ -42,6 +46,25 @@ namespace Torvoza.Eip
         public static bool IsHaveRight(string rightID, string rightField)
         {
             return _RightList != null && _RightList.IsHaveRight(rightID, rightField);
+        }
+
+        /// <summary>
+        /// 用户能否打开该界面模块
+        /// </summary>
+        public static bool IsHaveRightByUIModule(string moduleID)
+        {
+            if (_UserID == null) return false;
+            if (_DtUIModule == null)
+            {
+                DataSet ds = Torvoza.Com.Agent.Right.GetUIModuleNetByRight(_UserID, false);
+                _DtUIModule = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+            }
+            foreach (DataRow row in _DtUIModule.Rows)
+            {
+                if (string.Equals(GenericObject.ConvertToString(row["ModuleID"]).Trim(), moduleID, System.StringComparison.OrdinalIgnoreCase))
+                    return true;
+            }
+            return false;
         }
     }
 }
