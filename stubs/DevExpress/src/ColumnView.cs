@@ -1,0 +1,921 @@
+// Stand-in for DevExpress's ColumnView (the library is served by no registry): binds the grid's data source,
+// maps row handles to the sorted and filtered rows, reads and writes them, and draws them through the
+// GridControl's DataGridView in virtual mode.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnView : BaseView
+    {
+        private readonly List<GridColumn> visibleColumns = new List<GridColumn>();
+        private IList list;
+        private PropertyDescriptorCollection props;
+        private List<int> map = new List<int>();
+        private int focusedRowHandle = GridControl.InvalidRowHandle;
+        private GridColumn focusedColumn;
+        private readonly HashSet<object> selected = new HashSet<object>();
+        private string activeFilterString = "";
+        private DataRowView pendingNew;
+        private bool gridUpdating, columnsDirty = true;
+        private int updateLevel;
+        private DataGridView hooked;
+
+        public ColumnView() { Columns = CreateColumnCollection(); }
+
+        protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
+        public GridColumnCollection Columns { get; }
+        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(visibleColumns.ToList()); } }
+
+        public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
+        public ColumnViewOptionsView OptionsView { get; } = new ColumnViewOptionsView();
+        public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
+        public ColumnViewOptionsNavigation OptionsNavigation { get; } = new ColumnViewOptionsNavigation();
+        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
+        public ColumnViewOptionsPrint OptionsPrint { get; } = new ColumnViewOptionsPrint();
+        public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
+        public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event SelectionChangedEventHandler SelectionChanged;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event InitNewRowEventHandler InitNewRow;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler StartSorting;
+        public event EventHandler EndSorting;
+        public event EventHandler RowCountChanged;
+        public event RowObjectEventHandler RowUpdated;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+        public event ColumnEventHandler ColumnWidthChanged;
+
+        #region data binding
+
+        /// <summary>The bound list: for a DataTable its DefaultView.</summary>
+        public object DataSource { get { return list; } }
+
+        internal override void OnDataSourceChanged()
+        {
+            if (list is IBindingList old) old.ListChanged -= OnListChanged;
+            pendingNew = null;
+            object src = GridControl?.DataSource;
+            list = src == null ? null : ListBindingHelper.GetList(src, GridControl.DataMember ?? "") as IList;
+            props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
+            if (list is IBindingList bl) bl.ListChanged += OnListChanged;
+            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            selected.Clear();
+            int oldCount = map.Count;
+            Rebuild();
+            int prev = focusedRowHandle;
+            if (map.Count == 0) focusedRowHandle = GridControl.InvalidRowHandle;
+            else if (focusedRowHandle < 0 || focusedRowHandle >= map.Count) focusedRowHandle = 0;
+            if (prev != focusedRowHandle) RaiseFocusedRowChanged(prev, focusedRowHandle);
+            RaiseDataSourceChanged();
+            if (oldCount != map.Count) OnRowCountChanged();
+            columnsDirty = true;
+            RefreshGrid();
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                props = ListBindingHelper.GetListItemProperties(list);
+            RefreshData();
+        }
+
+        /// <summary>Sorts and filters the bound list again and redraws.</summary>
+        public override void RefreshData()
+        {
+            int oldCount = map.Count;
+            Rebuild();
+            int prev = focusedRowHandle;
+            if (map.Count == 0) focusedRowHandle = GridControl.InvalidRowHandle;
+            else if (focusedRowHandle >= map.Count) focusedRowHandle = map.Count - 1;
+            else if (focusedRowHandle == GridControl.InvalidRowHandle) focusedRowHandle = 0;
+            if (prev != focusedRowHandle) RaiseFocusedRowChanged(prev, focusedRowHandle);
+            if (oldCount != map.Count) OnRowCountChanged();
+            RefreshGrid();
+        }
+
+        protected virtual void OnRowCountChanged() { RowCountChanged?.Invoke(this, EventArgs.Empty); }
+
+        private void Rebuild()
+        {
+            var result = new List<int>();
+            if (list != null)
+            {
+                IEnumerable<int> indexes = Enumerable.Range(0, list.Count);
+                string filter = GetFilterExpression();
+                if (filter.Length > 0 && list is DataView dv)
+                {
+                    string rowFilter = string.IsNullOrEmpty(dv.RowFilter) ? filter : "(" + dv.RowFilter + ") AND (" + filter + ")";
+                    var keep = new HashSet<DataRow>(new DataView(dv.Table, rowFilter, "", dv.RowStateFilter).Cast<DataRowView>().Select(r => r.Row));
+                    indexes = indexes.Where(i => ((DataRowView)list[i]).IsNew || keep.Contains(((DataRowView)list[i]).Row));
+                }
+                List<GridColumn> sorts = SortedColumns;
+                result = indexes.ToList();
+                if (sorts.Count > 0)
+                {
+                    Comparison<int> cmp = (a, b) =>
+                    {
+                        foreach (GridColumn c in sorts)
+                        {
+                            int r = CompareValues(GetListValue(a, c), GetListValue(b, c));
+                            if (r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
+                        }
+                        return a.CompareTo(b);
+                    };
+                    result.Sort(cmp);
+                }
+            }
+            map = result;
+            CalcSummaries();
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            bool na = a == null || a is DBNull, nb = b == null || b is DBNull;
+            if (na || nb) return na == nb ? 0 : (na ? -1 : 1);
+            if (a.GetType() == b.GetType() && a is IComparable ca) return ca.CompareTo(b);
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+
+        public List<GridColumn> SortedColumns { get { return Columns.Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList(); } }
+        public int SortedColumnCount { get { return SortedColumns.Count; } }
+
+        internal void OnSortChanged() { if (updateLevel > 0) return; StartSorting?.Invoke(this, EventArgs.Empty); RefreshData(); EndSorting?.Invoke(this, EventArgs.Empty); }
+        internal void OnFilterChanged() { if (updateLevel > 0) return; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>The view's filter in DataView RowFilter syntax, built from ActiveFilterString and the column filters.</summary>
+        private string GetFilterExpression()
+        {
+            var parts = new List<string>();
+            if (ActiveFilterEnabled && !string.IsNullOrWhiteSpace(activeFilterString)) parts.Add(ToRowFilter(activeFilterString));
+            foreach (GridColumn c in Columns) if (!string.IsNullOrWhiteSpace(c.FilterInfo.FilterString)) parts.Add(ToRowFilter(c.FilterInfo.FilterString));
+            return parts.Count == 0 ? "" : string.Join(" AND ", parts.Select(p => "(" + p + ")"));
+        }
+
+        private static string ToRowFilter(string criteria)
+        {
+            string s = Regex.Replace(criteria, @"Contains\(\s*(\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\s*\)", "$1 LIKE '%$2%'", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"StartsWith\(\s*(\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\s*\)", "$1 LIKE '$2%'", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"EndsWith\(\s*(\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\s*\)", "$1 LIKE '%$2'", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"(\[[^\]]+\])\s+Is\s+Null", "$1 IS NULL", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"#(\d{4}-\d{2}-\d{2}[^#]*)#", "#$1#");
+            return s;
+        }
+
+        public string ActiveFilterString { get { return activeFilterString; } set { activeFilterString = value ?? ""; OnFilterChanged(); } }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria
+        {
+            get { return DevExpress.Data.Filtering.CriteriaOperator.Parse(activeFilterString); }
+            set { ActiveFilterString = DevExpress.Data.Filtering.CriteriaOperator.ToString(value); }
+        }
+        public ViewFilter ActiveFilter { get { return new ViewFilter(this); } }
+        public string FilterPanelText { get { return activeFilterString; } }
+        public void ClearColumnsFilter() { activeFilterString = ""; foreach (GridColumn c in Columns) c.SetFilterSilently(ColumnFilterInfo.Empty); OnFilterChanged(); }
+        public void ClearSorting() { BeginSort(); foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None; EndSort(); }
+        public void BeginSort() { updateLevel++; }
+        public void EndSort() { if (--updateLevel <= 0) { updateLevel = 0; OnSortChanged(); } }
+        public void BeginDataUpdate() { updateLevel++; }
+        public void EndDataUpdate() { if (--updateLevel <= 0) { updateLevel = 0; RefreshData(); } }
+        public override void BeginUpdate() { updateLevel++; }
+        public override void EndUpdate() { if (--updateLevel <= 0) { updateLevel = 0; columnsDirty = true; RefreshData(); } }
+
+        internal Type GetFieldType(string fieldName)
+        {
+            PropertyDescriptor pd = props?.Find(fieldName, true);
+            return pd?.PropertyType;
+        }
+
+        /// <summary>Makes one visible column for each field of the data source.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            if (props == null) return;
+            DataTable table = (list as DataView)?.Table;
+            foreach (PropertyDescriptor pd in props)
+            {
+                if (typeof(IList).IsAssignableFrom(pd.PropertyType) && pd.PropertyType != typeof(byte[])) continue;
+                GridColumn c = Columns.AddVisible(pd.Name);
+                c.Caption = table != null && table.Columns.Contains(pd.Name) ? table.Columns[pd.Name].Caption : pd.DisplayName;
+            }
+        }
+        public void PopulateColumns(object dataSource) { PopulateColumns(); }
+
+        #endregion
+
+        #region visible columns
+
+        internal void InsertVisible(GridColumn c, int index)
+        {
+            visibleColumns.Remove(c);
+            index = Math.Max(0, Math.Min(index, visibleColumns.Count));
+            visibleColumns.Insert(index, c);
+            Renumber();
+        }
+        internal void RemoveVisible(GridColumn c) { visibleColumns.Remove(c); c.SetVisibleState(false, -1); Renumber(); }
+        internal void SetVisibleIndex(GridColumn c, int index) { if (index < 0) RemoveVisible(c); else InsertVisible(c, index); }
+        private void Renumber()
+        {
+            for (int i = 0; i < visibleColumns.Count; i++) visibleColumns[i].SetVisibleState(true, i);
+            columnsDirty = true;
+            OnVisibleColumnsChanged();
+            RefreshGrid();
+        }
+        protected virtual void OnVisibleColumnsChanged() { }
+        internal void OnColumnsChanged() { columnsDirty = true; RefreshGrid(); }
+        public override void LayoutChanged() { columnsDirty = true; RefreshGrid(); }
+
+        public GridColumn GetVisibleColumn(int visibleIndex) { return visibleIndex >= 0 && visibleIndex < visibleColumns.Count ? visibleColumns[visibleIndex] : null; }
+
+        #endregion
+
+        #region rows
+
+        public int RowCount { get { return map.Count; } }
+        public int DataRowCount { get { return map.Count; } }
+        public bool IsEmpty { get { return map.Count == 0; } }
+
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < map.Count; }
+        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
+        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle || (IsValidRowHandle(rowHandle) && GetRow(rowHandle) is DataRowView drv && drv.IsNew); }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
+
+        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? map[rowHandle] : -1; }
+        public int GetRowHandle(int dataSourceIndex) { int h = map.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
+        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
+        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle; }
+        public int GetNextVisibleRow(int visibleIndex) { return visibleIndex + 1 < map.Count ? visibleIndex + 1 : GridControl.InvalidRowHandle; }
+        public int GetPrevVisibleRow(int visibleIndex) { return visibleIndex - 1 >= 0 && visibleIndex - 1 < map.Count ? visibleIndex - 1 : GridControl.InvalidRowHandle; }
+
+        /// <summary>The list item shown at the handle: a DataRowView for a DataTable source.</summary>
+        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[map[rowHandle]] : null; }
+        public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
+        public object GetFocusedRow() { return GetRow(focusedRowHandle); }
+        public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) { GridColumn c = Columns.ColumnByFieldName(fieldName); return c != null ? GetListValue(listSourceRowIndex, c) : GetListValue(listSourceRowIndex, fieldName); }
+
+        private object GetListValue(int listIndex, GridColumn c)
+        {
+            if (c.UnboundType != UnboundColumnType.Bound)
+            {
+                var e = new CustomColumnDataEventArgs(c, listIndex, list[listIndex], true, null);
+                CustomUnboundColumnData?.Invoke(this, e);
+                return e.Value;
+            }
+            return GetListValue(listIndex, c.FieldName);
+        }
+        private object GetListValue(int listIndex, string fieldName)
+        {
+            if (list == null || listIndex < 0 || listIndex >= list.Count || string.IsNullOrEmpty(fieldName)) return null;
+            object item = list[listIndex];
+            if (item is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName) ? drv[fieldName] : null;
+            PropertyDescriptor pd = props?.Find(fieldName, true);
+            return pd?.GetValue(item);
+        }
+
+        private void SetListValue(int listIndex, GridColumn c, string fieldName, object value)
+        {
+            if (c != null && c.UnboundType != UnboundColumnType.Bound)
+            {
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(c, listIndex, list[listIndex], false, value));
+                return;
+            }
+            object item = list[listIndex];
+            if (item is DataRowView drv)
+            {
+                DataColumn dc = drv.Row.Table.Columns[fieldName];
+                if (dc == null) return;
+                drv.Row[dc] = value == null || (value is string s && s.Length == 0 && dc.DataType != typeof(string)) ? DBNull.Value : ConvertTo(value, dc.DataType);
+                return;
+            }
+            PropertyDescriptor pd = props?.Find(fieldName, true);
+            pd?.SetValue(item, value is DBNull ? null : ConvertTo(value, Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType));
+        }
+
+        private static object ConvertTo(object value, Type type)
+        {
+            if (value == null || value is DBNull || type.IsInstanceOfType(value) || type == typeof(object)) return value;
+            try { return Convert.ChangeType(value, type); } catch (FormatException) { return value; } catch (InvalidCastException) { return value; }
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null || !IsValidRowHandle(rowHandle) ? null : GetListValue(map[rowHandle], column); }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            if (!IsValidRowHandle(rowHandle)) return null;
+            GridColumn c = Columns.ColumnByFieldName(fieldName);
+            return c != null ? GetListValue(map[rowHandle], c) : GetListValue(map[rowHandle], fieldName);
+        }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
+        public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
+
+        /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null || !IsValidRowHandle(rowHandle)) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            SetListValue(map[rowHandle], column, column.FieldName, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            InvalidateRow(rowHandle);
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            GridColumn c = Columns.ColumnByFieldName(fieldName);
+            if (c != null) { SetRowCellValue(rowHandle, c, value); return; }
+            if (IsValidRowHandle(rowHandle)) SetListValue(map[rowHandle], null, fieldName, value);
+        }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
+        public void SetFocusedValue(object value) { SetRowCellValue(focusedRowHandle, focusedColumn, value); }
+
+        /// <summary>The text shown in a cell: the column's editor and display format, then CustomColumnDisplayText.</summary>
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            if (column == null) return "";
+            object value = GetRowCellValue(rowHandle, column);
+            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
+            if (value is DateTime d && column.DisplayFormat.FormatType == FormatType.None && column.ColumnEdit == null) text = d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(rowHandle, GetDataSourceRowIndex(rowHandle), column, value, text);
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text ?? "";
+        }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName)); }
+        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
+        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
+        public string GetFocusedDisplayText() { return GetRowCellDisplayText(focusedRowHandle, focusedColumn); }
+
+        /// <summary>The first row handle at or after startRowHandle whose cell equals the value, else InvalidRowHandle.</summary>
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < map.Count; h++)
+                if (Equals(GetRowCellValue(h, column), value) || Convert.ToString(GetRowCellValue(h, column)) == Convert.ToString(value)) return h;
+            return GridControl.InvalidRowHandle;
+        }
+        public int LocateByValue(string fieldName, object value) { return LocateByValue(0, Columns.ColumnByFieldName(fieldName), value); }
+        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < map.Count; h++) if (GetRowCellDisplayText(h, column) == text) return h;
+            return GridControl.InvalidRowHandle;
+        }
+
+        #endregion
+
+        #region focus and selection
+
+        public int FocusedRowHandle
+        {
+            get { return focusedRowHandle; }
+            set
+            {
+                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
+                {
+                    if (map.Count == 0) value = GridControl.InvalidRowHandle;
+                    else if (value >= map.Count) value = map.Count - 1;
+                    else if (value < 0) return;
+                }
+                if (value == focusedRowHandle) return;
+                int prev = focusedRowHandle;
+                if (pendingNew != null && GetRow(prev) == pendingNew) UpdateCurrentRow();
+                focusedRowHandle = value;
+                RaiseFocusedRowChanged(prev, focusedRowHandle);
+                if (!OptionsSelection.MultiSelect) { selected.Clear(); }
+                SyncCurrentCell();
+            }
+        }
+
+        /// <summary>Raises FocusedRowChanged.</summary>
+        public virtual void RaiseFocusedRowChanged(int prevFocused, int focusedRowHandle)
+        {
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prevFocused, focusedRowHandle));
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return focusedColumn; }
+            set
+            {
+                if (value == focusedColumn) return;
+                GridColumn prev = focusedColumn;
+                focusedColumn = value;
+                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
+                SyncCurrentCell();
+            }
+        }
+
+        public bool FocusedRowModified { get { DataRow r = GetFocusedDataRow(); return r != null && r.RowState != DataRowState.Unchanged; } }
+
+        private object Key(int rowHandle) { object row = GetRow(rowHandle); return row is DataRowView drv ? (object)drv.Row : row; }
+
+        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
+        /// <summary>The selected handles; without MultiSelect, the focused row.</summary>
+        public int[] GetSelectedRows()
+        {
+            if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
+            return Enumerable.Range(0, map.Count).Where(h => selected.Contains(Key(h))).ToArray();
+        }
+        public bool IsRowSelected(int rowHandle) { return OptionsSelection.MultiSelect ? IsValidRowHandle(rowHandle) && selected.Contains(Key(rowHandle)) : rowHandle == focusedRowHandle; }
+        public void SelectRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            if (!OptionsSelection.MultiSelect) { FocusedRowHandle = rowHandle; return; }
+            if (selected.Add(Key(rowHandle))) OnSelectionChanged(CollectionChangeAction.Add, rowHandle);
+        }
+        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Remove(Key(rowHandle))) OnSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
+        public void SelectRange(int startRowHandle, int endRowHandle)
+        {
+            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsValidRowHandle(h)) selected.Add(Key(h));
+            OnSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
+        }
+        public void SelectAll() { for (int h = 0; h < map.Count; h++) selected.Add(Key(h)); OnSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
+        public void ClearSelection() { selected.Clear(); OnSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
+        private void OnSelectionChanged(CollectionChangeAction action, int rowHandle)
+        {
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(action, rowHandle));
+            SyncSelection();
+        }
+
+        public void MoveFirst() { FocusedRowHandle = map.Count > 0 ? 0 : GridControl.InvalidRowHandle; }
+        public void MoveLast() { FocusedRowHandle = map.Count - 1; }
+        public void MoveNext() { if (focusedRowHandle + 1 < map.Count) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
+        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(map.Count - 1, focusedRowHandle + delta)); }
+        public bool IsFirstRow { get { return focusedRowHandle == 0; } }
+        public bool IsLastRow { get { return focusedRowHandle == map.Count - 1; } }
+
+        #endregion
+
+        #region editing
+
+        public bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
+        public bool IsEditing { get { return IsEditorActive; } }
+        public bool IsEditorActive { get { return GridControl != null && GridControl.Grid.IsCurrentCellInEditMode; } }
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
+        public object EditingValue
+        {
+            get { DataGridView g = GridControl?.Grid; return g != null && g.IsCurrentCellInEditMode ? g.EditingControl?.Text : GetFocusedValue(); }
+            set { DataGridView g = GridControl?.Grid; if (g?.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); else SetFocusedValue(value); }
+        }
+        public bool EditingValueModified { get { return GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
+
+        public bool PostEditor()
+        {
+            DataGridView g = GridControl?.Grid;
+            if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
+            return true;
+        }
+        public void CloseEditor() { PostEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        public void HideEditor() { GridControl?.Grid.CancelEdit(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        public void ShowEditor()
+        {
+            var e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            if (e.Cancel || GridControl == null) return;
+            if (GridControl.Grid.CurrentCell != null) GridControl.Grid.BeginEdit(true);
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+        public void ShowEditorByMouse() { ShowEditor(); }
+
+        /// <summary>Validates and commits the focused row, a new row included.</summary>
+        public bool UpdateCurrentRow()
+        {
+            PostEditor();
+            object row = GetFocusedRow();
+            if (row == null) return true;
+            var e = new ValidateRowEventArgs(focusedRowHandle, row);
+            ValidateRow?.Invoke(this, e);
+            if (!e.Valid)
+            {
+                var ie = new InvalidRowExceptionEventArgs(focusedRowHandle, row, e.ErrorText);
+                InvalidRowException?.Invoke(this, ie);
+                return false;
+            }
+            if (row is DataRowView drv && (drv.IsEdit || drv.IsNew)) drv.EndEdit();
+            if (row == pendingNew) pendingNew = null;
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
+            return true;
+        }
+        public void CancelUpdateCurrentRow() { if (GetFocusedRow() is DataRowView drv) drv.CancelEdit(); pendingNew = null; RefreshData(); }
+
+        /// <summary>Adds a row to the bound list, focuses it and raises InitNewRow.</summary>
+        public void AddNewRow()
+        {
+            if (!(list is IBindingList bl) || !bl.AllowNew) return;
+            if (pendingNew != null) UpdateCurrentRow();
+            object item = bl.AddNew();
+            pendingNew = item as DataRowView;
+            RefreshData();
+            int h = Enumerable.Range(0, map.Count).FirstOrDefault(i => list[map[i]] == item);
+            FocusedRowHandle = h;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+            RefreshGrid();
+        }
+        public void AddNewRow(int ignored) { AddNewRow(); }
+
+        /// <summary>Deletes the row from the bound list.</summary>
+        public void DeleteRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            object item = GetRow(rowHandle);
+            selected.Remove(Key(rowHandle));
+            if (item == pendingNew) { pendingNew.CancelEdit(); pendingNew = null; }
+            else if (item is DataRowView drv) drv.Delete();
+            else if (list is IList l && !l.IsFixedSize) l.RemoveAt(map[rowHandle]);
+            RefreshData();
+        }
+        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
+
+        public void RefreshRow(int rowHandle) { InvalidateRow(rowHandle); }
+        public void RefreshRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
+        public void InvalidateRow(int rowHandle) { DataGridView g = GridControl?.Grid; if (g != null && rowHandle >= 0 && rowHandle < g.RowCount) g.InvalidateRow(rowHandle); }
+        public void InvalidateRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
+        public void SetColumnError(GridColumn column, string errorText) { ColumnErrors[column ?? (object)this] = errorText; }
+        internal readonly Dictionary<object, string> ColumnErrors = new Dictionary<object, string>();
+        public bool HasColumnErrors { get { return ColumnErrors.Values.Any(v => !string.IsNullOrEmpty(v)); } }
+        public void ClearColumnErrors() { ColumnErrors.Clear(); }
+
+        #endregion
+
+        #region summaries
+
+        private void CalcSummaries()
+        {
+            foreach (GridColumn c in Columns)
+            {
+                GridSummaryItem item = c.SummaryItem;
+                if (item.SummaryType == SummaryItemType.None) { item.Value = null; continue; }
+                GridColumn source = string.IsNullOrEmpty(item.FieldName) ? c : (Columns.ColumnByFieldName(item.FieldName) ?? c);
+                item.Value = CalcSummary(item, source);
+            }
+        }
+
+        internal object CalcSummary(GridSummaryItem item, GridColumn column)
+        {
+            var values = Enumerable.Range(0, map.Count).Select(h => GetListValue(map[h], column)).Where(v => v != null && !(v is DBNull)).ToList();
+            switch (item.SummaryType)
+            {
+                case SummaryItemType.Count: return values.Count;
+                case SummaryItemType.Sum: return values.Sum(v => Convert.ToDecimal(v));
+                case SummaryItemType.Average: return values.Count == 0 ? (object)0m : values.Average(v => Convert.ToDecimal(v));
+                case SummaryItemType.Min: return values.Count == 0 ? null : values.Min(v => v as IComparable);
+                case SummaryItemType.Max: return values.Count == 0 ? null : values.Max(v => v as IComparable);
+                case SummaryItemType.Custom:
+                    var e = new CustomSummaryEventArgs { Item = item, SummaryProcess = CustomSummaryProcess.Start };
+                    CustomSummaryCalculate?.Invoke(this, e);
+                    e.SummaryProcess = CustomSummaryProcess.Calculate;
+                    for (int h = 0; h < map.Count; h++) { e.RowHandle = h; e.FieldValue = GetListValue(map[h], column); CustomSummaryCalculate?.Invoke(this, e); }
+                    e.SummaryProcess = CustomSummaryProcess.Finalize;
+                    CustomSummaryCalculate?.Invoke(this, e);
+                    return e.TotalValue;
+            }
+            return null;
+        }
+
+        #endregion
+
+        #region export
+
+        private IEnumerable<string[]> ExportRows()
+        {
+            GridColumn[] cols = visibleColumns.ToArray();
+            yield return cols.Select(c => c.GetCaption()).ToArray();
+            for (int h = 0; h < map.Count; h++) yield return cols.Select(c => GetRowCellDisplayText(h, c)).ToArray();
+        }
+
+        public void ExportToText(string filePath) { File.WriteAllLines(filePath, ExportRows().Select(r => string.Join("\t", r)), Encoding.UTF8); }
+        public void ExportToCsv(string filePath) { File.WriteAllLines(filePath, ExportRows().Select(r => string.Join(",", r.Select(v => v.IndexOfAny(new[] { ',', '"', '\n' }) >= 0 ? "\"" + v.Replace("\"", "\"\"") + "\"" : v))), Encoding.UTF8); }
+        public void ExportToHtml(string filePath)
+        {
+            var sb = new StringBuilder("<html><body><table border=\"1\">");
+            bool header = true;
+            foreach (string[] r in ExportRows())
+            {
+                string tag = header ? "th" : "td";
+                sb.Append("<tr>").Append(string.Concat(r.Select(v => "<" + tag + ">" + System.Net.WebUtility.HtmlEncode(v) + "</" + tag + ">"))).Append("</tr>");
+                header = false;
+            }
+            File.WriteAllText(filePath, sb.Append("</table></body></html>").ToString(), Encoding.UTF8);
+        }
+        public void ExportToXml(string filePath)
+        {
+            var table = new DataTable(string.IsNullOrEmpty(Name) ? "Row" : Name);
+            List<string[]> rows = ExportRows().ToList();
+            foreach (string caption in rows[0]) table.Columns.Add(XmlSafe(caption, table));
+            foreach (string[] r in rows.Skip(1)) table.Rows.Add(r);
+            table.WriteXml(filePath);
+        }
+        private static string XmlSafe(string name, DataTable table) { string n = name; int i = 1; while (table.Columns.Contains(n)) n = name + i++; return n; }
+        public void ExportToXls(string filePath) { WriteWorkbook(new NPOI.HSSF.UserModel.HSSFWorkbook(), filePath); }
+        public void ExportToXlsx(string filePath) { WriteWorkbook(new NPOI.XSSF.UserModel.XSSFWorkbook(), filePath); }
+        private void WriteWorkbook(NPOI.SS.UserModel.IWorkbook book, string filePath)
+        {
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet1" : ViewCaption);
+            int r = 0;
+            foreach (string[] values in ExportRows())
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r++);
+                for (int c = 0; c < values.Length; c++)
+                {
+                    NPOI.SS.UserModel.ICell cell = row.CreateCell(c);
+                    if (r > 1 && decimal.TryParse(values[c], out decimal d) && !values[c].StartsWith("0", StringComparison.Ordinal)) cell.SetCellValue((double)d); else cell.SetCellValue(values[c]);
+                }
+            }
+            using (var fs = new FileStream(filePath, FileMode.Create, FileAccess.Write)) book.Write(fs);
+        }
+
+        internal override void ShowPrintPreview() { Print(); }
+        internal override void Print()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
+            ExportToHtml(path);
+            System.Diagnostics.Process.Start(path);
+        }
+
+        public void SaveLayoutToXml(string xmlFile)
+        {
+            var t = new DataTable("Column");
+            t.Columns.Add("FieldName"); t.Columns.Add("Caption"); t.Columns.Add("VisibleIndex", typeof(int)); t.Columns.Add("Width", typeof(int));
+            foreach (GridColumn c in Columns) t.Rows.Add(c.FieldName, c.Caption, c.VisibleIndex, c.Width);
+            t.WriteXml(xmlFile, XmlWriteMode.WriteSchema);
+        }
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            var t = new DataTable();
+            t.ReadXml(xmlFile);
+            foreach (DataRow r in t.Rows.Cast<DataRow>().OrderBy(r => (int)r["VisibleIndex"]))
+            {
+                GridColumn c = Columns.ColumnByFieldName((string)r["FieldName"]);
+                if (c == null) continue;
+                c.Width = (int)r["Width"];
+                c.VisibleIndex = (int)r["VisibleIndex"];
+            }
+        }
+        public void SaveLayoutToXml(string xmlFile, OptionsLayoutBase options) { SaveLayoutToXml(xmlFile); }
+        public void RestoreLayoutFromXml(string xmlFile, OptionsLayoutBase options) { RestoreLayoutFromXml(xmlFile); }
+
+        #endregion
+
+        #region drawing in the DataGridView
+
+        internal override void Attach(GridControl control)
+        {
+            base.Attach(control);
+            DataGridView g = control.Grid;
+            hooked = g;
+            g.CellValueNeeded += OnCellValueNeeded;
+            g.CellValuePushed += OnCellValuePushed;
+            g.CurrentCellChanged += OnCurrentCellChanged;
+            g.SelectionChanged += OnGridSelectionChanged;
+            g.CellFormatting += OnCellFormatting;
+            g.RowPostPaint += OnRowPostPaint;
+            g.ColumnHeaderMouseClick += OnHeaderClick;
+            g.ColumnWidthChanged += OnColumnWidthChanged;
+            g.KeyDown += OnGridKeyDown;
+            g.KeyUp += OnGridKeyUp;
+            g.KeyPress += OnGridKeyPress;
+            g.Click += OnGridClick;
+            g.DoubleClick += OnGridDoubleClick;
+            g.MouseDown += OnGridMouseDown;
+            g.MouseUp += OnGridMouseUp;
+            g.MouseMove += OnGridMouseMove;
+            g.CellBeginEdit += OnCellBeginEdit;
+            g.GotFocus += OnGridGotFocus;
+            g.LostFocus += OnGridLostFocus;
+            columnsDirty = true;
+            RefreshGrid();
+        }
+
+        internal override void Detach()
+        {
+            if (hooked != null)
+            {
+                DataGridView g = hooked;
+                g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
+                g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
+                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.KeyDown -= OnGridKeyDown;
+                g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
+                g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
+                g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
+                hooked = null;
+            }
+            base.Detach();
+        }
+
+        private void OnGridKeyDown(object s, KeyEventArgs e) { RaiseKeyDown(e); }
+        private void OnGridKeyUp(object s, KeyEventArgs e) { RaiseKeyUp(e); }
+        private void OnGridKeyPress(object s, KeyPressEventArgs e) { RaiseKeyPress(e); }
+        private void OnGridClick(object s, EventArgs e) { RaiseClick(); }
+        private void OnGridDoubleClick(object s, EventArgs e) { RaiseDoubleClick(); }
+        private void OnGridMouseDown(object s, MouseEventArgs e) { RaiseMouseDown(e); }
+        private void OnGridMouseUp(object s, MouseEventArgs e) { RaiseMouseUp(e); OnMouseUpCore(e); }
+        private void OnGridMouseMove(object s, MouseEventArgs e) { RaiseMouseMove(e); }
+        private void OnGridGotFocus(object s, EventArgs e) { RaiseGotFocus(); }
+        private void OnGridLostFocus(object s, EventArgs e) { RaiseLostFocus(); }
+        protected virtual void OnMouseUpCore(MouseEventArgs e) { }
+
+        private GridColumn ColumnAt(int index) { DataGridView g = GridControl?.Grid; return g != null && index >= 0 && index < g.Columns.Count ? g.Columns[index].Tag as GridColumn : null; }
+
+        /// <summary>Builds the DataGridView's columns from the visible columns and sets its row count.</summary>
+        internal void RefreshGrid()
+        {
+            DataGridView g = GridControl?.Grid;
+            if (g == null || updateLevel > 0 || gridUpdating) return;
+            gridUpdating = true;
+            try
+            {
+                if (columnsDirty)
+                {
+                    g.RowCount = 0;
+                    g.Columns.Clear();
+                    foreach (GridColumn c in visibleColumns)
+                    {
+                        bool check = c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && c.ColumnType == typeof(bool));
+                        DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
+                        dc.HeaderText = c.GetCaption();
+                        dc.Width = Math.Max(c.Width, 20);
+                        dc.Tag = c;
+                        dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                        dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                        dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+                        g.Columns.Add(dc);
+                    }
+                    g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                    g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+                    g.RowHeadersVisible = OptionsView.ShowIndicator;
+                    g.MultiSelect = OptionsSelection.MultiSelect;
+                    columnsDirty = false;
+                }
+                g.ReadOnly = !Editable;
+                g.RowCount = g.Columns.Count == 0 ? 0 : map.Count;
+                SyncCurrentCellCore(g);
+                SyncSelectionCore(g);
+                g.Invalidate();
+            }
+            finally { gridUpdating = false; }
+        }
+
+        private void SyncCurrentCell() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncCurrentCellCore(g); } finally { gridUpdating = false; } }
+        private void SyncCurrentCellCore(DataGridView g)
+        {
+            if (!IsValidRowHandle(focusedRowHandle) || g.Columns.Count == 0 || focusedRowHandle >= g.RowCount) { return; }
+            int col = focusedColumn != null && focusedColumn.Visible ? Math.Min(focusedColumn.VisibleIndex, g.Columns.Count - 1) : 0;
+            try { if (g.CurrentCell == null || g.CurrentCell.RowIndex != focusedRowHandle || g.CurrentCell.ColumnIndex != col) g.CurrentCell = g[col, focusedRowHandle]; } catch (InvalidOperationException) { }
+        }
+        private void SyncSelection() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncSelectionCore(g); } finally { gridUpdating = false; } }
+        private void SyncSelectionCore(DataGridView g)
+        {
+            if (!OptionsSelection.MultiSelect) return;
+            for (int h = 0; h < g.RowCount; h++) { bool sel = selected.Contains(Key(h)); if (g.Rows[h].Selected != sel) g.Rows[h].Selected = sel; }
+        }
+
+        private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            {
+                object v = GetRowCellValue(e.RowIndex, c);
+                e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? Equals(v, ce.ValueChecked) || (v is bool b && b) : v is bool bb && bb;
+            }
+            else e.Value = GetRowCellDisplayText(e.RowIndex, c);
+        }
+
+        private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            object value = e.Value;
+            if (c.ColumnEdit is RepositoryItemCheckEdit ce && value is bool b) value = b ? ce.ValueChecked : ce.ValueUnchecked;
+            var ve = new BaseContainerValidateEditorEventArgs(value);
+            ValidatingEditor?.Invoke(this, ve);
+            if (!ve.Valid) return;
+            SetRowCellValue(e.RowIndex, c, ve.Value);
+        }
+
+        private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            e.Cancel = ce.Cancel;
+            if (!e.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        private void OnCurrentCellChanged(object sender, EventArgs e)
+        {
+            if (gridUpdating) return;
+            DataGridViewCell cell = GridControl.Grid.CurrentCell;
+            if (cell == null) return;
+            gridUpdating = true;
+            try { FocusedColumn = ColumnAt(cell.ColumnIndex); FocusedRowHandle = cell.RowIndex; } finally { gridUpdating = false; }
+        }
+
+        private void OnGridSelectionChanged(object sender, EventArgs e)
+        {
+            if (gridUpdating || !OptionsSelection.MultiSelect) return;
+            DataGridView g = GridControl.Grid;
+            selected.Clear();
+            foreach (DataGridViewRow r in g.SelectedRows) if (IsValidRowHandle(r.Index)) selected.Add(Key(r.Index));
+            foreach (DataGridViewCell cell in g.SelectedCells) if (IsValidRowHandle(cell.RowIndex)) selected.Add(Key(cell.RowIndex));
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            AppearanceObject appearance = new AppearanceObject();
+            appearance.Assign(c.AppearanceCell);
+            OnCellStyle(e.RowIndex, c, appearance);
+            if (appearance.BackColor != Color.Empty) e.CellStyle.BackColor = appearance.BackColor;
+            if (appearance.ForeColor != Color.Empty) e.CellStyle.ForeColor = appearance.ForeColor;
+            if (appearance.Font != null && appearance.Font != Control.DefaultFont) e.CellStyle.Font = appearance.Font;
+            if (appearance.TextOptions.HAlignment == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            else if (appearance.TextOptions.HAlignment == HorzAlignment.Far) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+        }
+
+        /// <summary>Lets the view change a cell's appearance before it is drawn.</summary>
+        protected virtual void OnCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance) { }
+
+        private void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            string text = GetIndicatorText(e.RowIndex);
+            if (string.IsNullOrEmpty(text)) return;
+            DataGridView g = GridControl.Grid;
+            var bounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, g.RowHeadersWidth, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, text, g.RowHeadersDefaultCellStyle.Font ?? g.Font, bounds, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
+        }
+        protected virtual string GetIndicatorText(int rowHandle) { return null; }
+
+        private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || !c.OptionsColumn.AllowSort) return;
+            ColumnSortOrder next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            BeginSort();
+            if ((Control.ModifierKeys & Keys.Shift) == 0) foreach (GridColumn other in Columns) if (other != c) other.SortOrder = ColumnSortOrder.None;
+            c.SortOrder = next;
+            columnsDirty = true;
+            EndSort();
+        }
+
+        private void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            if (gridUpdating || !(e.Column.Tag is GridColumn c)) return;
+            c.SetWidthSilently(e.Column.Width);
+            ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(c));
+        }
+
+        internal void BestFitColumn(GridColumn c)
+        {
+            Font font = GridControl?.Grid.Font ?? Control.DefaultFont;
+            int width = TextRenderer.MeasureText(c.GetCaption(), font).Width + 16;
+            for (int h = 0; h < Math.Min(map.Count, 1000); h++) width = Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(h, c), font).Width + 10);
+            c.Width = c.MaxWidth > 0 ? Math.Min(width, c.MaxWidth) : width;
+        }
+        public void BestFitColumns() { foreach (GridColumn c in visibleColumns.ToList()) if (!c.OptionsColumn.FixedWidth) BestFitColumn(c); }
+
+        #endregion
+    }
+
+    /// <summary>The view's active filter.</summary>
+    public class ViewFilter
+    {
+        private readonly ColumnView view;
+        internal ViewFilter(ColumnView view) { this.view = view; }
+        public bool IsEmpty { get { return string.IsNullOrEmpty(view.ActiveFilterString) && view.Columns.All(c => string.IsNullOrEmpty(c.FilterInfo.FilterString)); } }
+        public void Clear() { view.ClearColumnsFilter(); }
+        public string Expression { get { return view.ActiveFilterString; } }
+    }
+}

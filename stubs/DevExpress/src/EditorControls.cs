@@ -1,0 +1,598 @@
+// Stand-in for the DevExpress.XtraEditors controls (the library is served by no registry): each editor is a
+// Windows Forms control that holds its EditValue, shows its Text and raises its events.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Popup;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter }
+
+    public class BaseControl : Control
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BorderStyles BorderStyle { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+
+    /// <summary>An editor: keeps EditValue, raises EditValueChanging/EditValueChanged, and shows the display text.</summary>
+    public class BaseEdit : BaseControl, ISupportInitialize
+    {
+        private object editValue;
+        private RepositoryItem properties;
+        protected bool isModified;
+
+        public BaseEdit() { Size = new Size(100, 20); }
+
+        protected RepositoryItem PropertiesCore { get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; } }
+        public RepositoryItem Properties { get { return PropertiesCore; } }
+        protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+        public virtual string EditorTypeName { get { return PropertiesCore.EditorTypeName; } }
+
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value)) return;
+                if (!PropertiesCore.RaiseEditValueChanging(this, editValue, value)) return;
+                editValue = value;
+                OnEditValueChanged();
+            }
+        }
+        public object OldEditValue { get; private set; }
+
+        protected virtual void OnEditValueChanged()
+        {
+            isModified = true;
+            UpdateDisplay();
+            PropertiesCore.RaiseEditValueChanged(this);
+        }
+
+        public bool IsModified { get { return isModified; } set { isModified = value; } }
+        public virtual bool ReadOnly { get { return PropertiesCore.ReadOnly; } set { PropertiesCore.ReadOnly = value; } }
+        public virtual string DisplayText { get { return PropertiesCore.GetDisplayText(EditValue); } }
+
+        internal virtual void OnPropertiesChanged() { UpdateDisplay(); }
+        protected virtual void UpdateDisplay() { base.Text = DisplayText; Invalidate(); }
+
+        public override string Text { get { return DisplayText; } set { EditValue = value; } }
+
+        public event EventHandler EditValueChanged { add { PropertiesCore.EditValueChanged += value; } remove { PropertiesCore.EditValueChanged -= value; } }
+        public event ChangingEventHandler EditValueChanging { add { PropertiesCore.EditValueChanging += value; } remove { PropertiesCore.EditValueChanging -= value; } }
+        public event CustomDisplayTextEventHandler CustomDisplayText { add { PropertiesCore.CustomDisplayText += value; } remove { PropertiesCore.CustomDisplayText -= value; } }
+
+        public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
+        public void SelectAll() { (InnerControl as TextBox)?.SelectAll(); }
+        public virtual void Reset() { EditValue = null; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void SendKey(Keys key) { }
+        internal virtual Control InnerControl { get { return null; } }
+
+        protected override void OnClick(EventArgs e) { base.OnClick(e); PropertiesCore.RaiseClick(this); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); PropertiesCore.RaiseDoubleClick(this); }
+        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); PropertiesCore.RaiseKeyDown(this, e); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); PropertiesCore.RaiseKeyPress(this, e); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
+        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); PropertiesCore.RaiseValidating(this, e); }
+    }
+
+    /// <summary>A text box editor; its EditValue is the typed text, or the value set in code.</summary>
+    public class TextEdit : BaseEdit
+    {
+        protected readonly TextBox textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Dock = DockStyle.Fill };
+        private bool syncing;
+
+        public TextEdit()
+        {
+            Controls.Add(textBox);
+            textBox.TextChanged += (s, e) => { if (!syncing) { syncing = true; try { EditValue = textBox.Text; } finally { syncing = false; } } };
+            textBox.KeyDown += (s, e) => OnKeyDown(e);
+            textBox.KeyPress += (s, e) => OnKeyPress(e);
+            textBox.Click += (s, e) => OnClick(e);
+            textBox.DoubleClick += (s, e) => OnDoubleClick(e);
+        }
+
+        public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
+        internal override Control InnerControl { get { return textBox; } }
+        public TextBox MaskBox { get { return textBox; } }
+
+        protected override void UpdateDisplay()
+        {
+            textBox.ReadOnly = Properties.ReadOnly;
+            textBox.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+            if (Properties.PasswordChar != '\0') textBox.PasswordChar = Properties.PasswordChar;
+            if (!syncing)
+            {
+                syncing = true;
+                try { textBox.Text = Focused || textBox.Focused ? Convert.ToString(EditValue) : DisplayText; } finally { syncing = false; }
+            }
+            base.UpdateDisplay();
+        }
+
+        public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
+        public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
+        public string SelectedText { get { return textBox.SelectedText; } set { textBox.SelectedText = value; } }
+        public void DeselectAll() { textBox.DeselectAll(); }
+        public void ScrollToCaret() { textBox.ScrollToCaret(); }
+        public new bool Focus() { return textBox.Focus(); }
+    }
+
+    /// <summary>A text editor with buttons; a button click raises ButtonClick and ButtonPressed.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        private readonly FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty };
+
+        public ButtonEdit() { Controls.Add(buttonPanel); CreateButtons(); }
+
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
+
+        public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
+        public event ButtonPressedEventHandler ButtonPressed { add { Properties.ButtonPressed += value; } remove { Properties.ButtonPressed -= value; } }
+
+        /// <summary>Clicks a button of the editor, as the user does.</summary>
+        public void PerformClick(EditorButton button) { if (button != null && button.Enabled) OnClickButton(button); }
+        protected virtual void OnClickButton(EditorButton button) { Properties.RaiseButtonClick(this, button); }
+
+        internal override void OnPropertiesChanged() { CreateButtons(); base.OnPropertiesChanged(); }
+
+        private void CreateButtons()
+        {
+            buttonPanel.Controls.Clear();
+            foreach (EditorButton b in Properties.Buttons)
+            {
+                if (!b.Visible) continue;
+                EditorButton target = b;
+                var btn = new Button { Text = string.IsNullOrEmpty(b.Caption) ? (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : "…") : b.Caption, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Enabled = b.Enabled, Margin = Padding.Empty, Image = b.Image };
+                btn.Click += (s, e) => PerformClick(target);
+                buttonPanel.Controls.Add(btn);
+            }
+            textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor || true;
+            textBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
+        }
+    }
+
+    /// <summary>A button editor with a drop-down window.</summary>
+    public class PopupBaseEdit : ButtonEdit
+    {
+        protected PopupBaseForm popupForm;
+        public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
+        public bool IsPopupOpen { get { return popupForm != null && popupForm.Visible; } }
+        public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
+        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
+        public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
+        public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
+
+        protected override void OnClickButton(EditorButton button)
+        {
+            base.OnClickButton(button);
+            if (button.Index == 0 && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) && !Properties.ReadOnly) ShowPopup();
+        }
+
+        protected virtual Control CreatePopupContent() { return null; }
+        protected virtual object PopupValue { get { return EditValue; } }
+
+        public virtual void ShowPopup()
+        {
+            if (!Properties.RaiseQueryPopUp(this)) return;
+            Control content = CreatePopupContent();
+            if (content == null) return;
+            popupForm = new PopupBaseForm { OwnerEdit = this, AutoSize = true };
+            popupForm.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = content.Size });
+            popupForm.Closed += (s, e) => OnPopupClosed();
+            Properties.RaisePopup(this);
+            if (IsHandleCreated) popupForm.Show(this, new Point(0, Height));
+        }
+
+        public virtual void ClosePopup()
+        {
+            if (popupForm == null) return;
+            CloseUpEventArgs e = Properties.RaiseCloseUp(this, PopupValue);
+            if (e.AcceptValue) EditValue = e.Value;
+            PopupBaseForm form = popupForm;
+            popupForm = null;
+            form.Close();
+            Properties.RaiseClosed(this);
+        }
+
+        public void CancelPopup() { PopupBaseForm form = popupForm; popupForm = null; form?.Close(); Properties.RaiseClosed(this); }
+        private void OnPopupClosed() { if (popupForm != null) ClosePopup(); }
+    }
+
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
+        public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
+
+        public int SelectedIndex
+        {
+            get { return Properties.Items.IndexOf(EditValue); }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+        }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
+
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); }
+
+        private ListBox list;
+        protected override Control CreatePopupContent()
+        {
+            list = new ListBox { Width = Math.Max(Width, 100), Height = 120 };
+            foreach (object o in Properties.Items) list.Items.Add(o);
+            list.SelectedIndex = SelectedIndex;
+            list.Click += (s, e) => ClosePopup();
+            return list;
+        }
+        protected override object PopupValue { get { return list != null && list.SelectedIndex >= 0 ? list.SelectedItem : EditValue; } }
+    }
+
+    public class ImageComboBoxEdit : ComboBoxEdit
+    {
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
+    }
+
+    public class LookUpEditBase : PopupBaseEdit
+    {
+        public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)PropertiesCore; } }
+        /// <summary>The list row whose value member equals EditValue.</summary>
+        public object GetSelectedDataRow() { object row = Properties.GetDataSourceRowByKeyValue(EditValue); return row is DataRowView drv ? drv.Row : row; }
+        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetMember(Properties.GetDataSourceRowByKeyValue(EditValue), fieldName); }
+    }
+
+    /// <summary>An editor whose value is chosen from a list; EditValue holds the ValueMember, Text the DisplayMember.</summary>
+    public class LookUpEdit : LookUpEditBase
+    {
+        public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
+        public int ItemIndex
+        {
+            get { IList l = Properties.GetList(); object row = Properties.GetDataSourceRowByKeyValue(EditValue); return l == null || row == null ? -1 : l.IndexOf(row); }
+            set { IList l = Properties.GetList(); EditValue = l == null || value < 0 || value >= l.Count ? null : RepositoryItemLookUpEditBase.GetMember(l[value], Properties.ValueMember); }
+        }
+
+        private ListBox list;
+        protected override Control CreatePopupContent()
+        {
+            IList l = Properties.GetList();
+            if (l == null) return null;
+            list = new ListBox { Width = Math.Max(Width, 120), Height = 140 };
+            foreach (object o in l) list.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetMember(o, Properties.DisplayMember)));
+            list.SelectedIndex = ItemIndex;
+            list.Click += (s, e) => ClosePopup();
+            return list;
+        }
+        protected override object PopupValue
+        {
+            get { IList l = Properties.GetList(); return list != null && list.SelectedIndex >= 0 ? RepositoryItemLookUpEditBase.GetMember(l[list.SelectedIndex], Properties.ValueMember) : EditValue; }
+        }
+    }
+
+    public class GridLookUpEdit : LookUpEditBase
+    {
+        public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
+    }
+
+    /// <summary>A date editor; EditValue is a DateTime, chosen from a month calendar.</summary>
+    public class DateEdit : PopupBaseEdit
+    {
+        public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
+
+        public DateTime DateTime
+        {
+            get { object v = EditValue; if (v is DateTime d) return d; return v != null && DateTime.TryParse(Convert.ToString(v), out d) ? d : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { base.EditValue = value is string s && DateTime.TryParse(s, out DateTime d) ? d : value; }
+        }
+
+        private MonthCalendar calendar;
+        protected override Control CreatePopupContent()
+        {
+            calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            if (EditValue is DateTime d && d != DateTime.MinValue) calendar.SetDate(d);
+            calendar.DateSelected += (s, e) => ClosePopup();
+            return calendar;
+        }
+        protected override object PopupValue { get { return calendar != null ? (object)calendar.SelectionStart : EditValue; } }
+    }
+
+    /// <summary>A numeric editor; EditValue is a decimal kept between MinValue and MaxValue when they are set.</summary>
+    public class SpinEdit : ButtonEdit
+    {
+        public SpinEdit() { base.EditValue = 0m; }
+        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { var p = new RepositoryItemSpinEdit(); p.Buttons[0].Kind = ButtonPredefines.Up; p.Buttons.Add(new EditorButton(ButtonPredefines.Down)); return p; }
+
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set
+            {
+                object v = value;
+                if (v is string s) v = decimal.TryParse(s, out decimal d) ? (object)d : base.EditValue;
+                else if (v != null && !(v is DBNull)) v = Convert.ToDecimal(v);
+                if (v is decimal dec && Properties.MaxValue > Properties.MinValue) v = Math.Min(Math.Max(dec, Properties.MinValue), Properties.MaxValue);
+                base.EditValue = v;
+            }
+        }
+        public decimal Value { get { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
+        protected override void OnClickButton(EditorButton button)
+        {
+            base.OnClickButton(button);
+            if (Properties.ReadOnly) return;
+            if (button.Kind == ButtonPredefines.Up) Value += Properties.Increment;
+            else if (button.Kind == ButtonPredefines.Down) Value -= Properties.Increment;
+        }
+    }
+
+    public class CalcEdit : SpinEdit { }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { textBox.Multiline = true; textBox.ScrollBars = ScrollBars.Vertical; textBox.AcceptsReturn = true; Size = new Size(100, 96); }
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
+        public string[] Lines { get { return textBox.Lines; } set { EditValue = string.Join(Environment.NewLine, value); } }
+    }
+
+    public class MemoExEdit : PopupBaseEdit { }
+    public class HyperLinkEdit : TextEdit { }
+
+    /// <summary>A check box editor; EditValue is ValueChecked or ValueUnchecked.</summary>
+    public class CheckEdit : BaseEdit
+    {
+        private readonly CheckBox checkBox = new CheckBox { Dock = DockStyle.Fill };
+        private bool syncing;
+
+        public CheckEdit()
+        {
+            Controls.Add(checkBox);
+            base.EditValue = false;
+            checkBox.CheckedChanged += (s, e) => { if (!syncing && !Properties.ReadOnly) Checked = checkBox.Checked; else if (!syncing) { syncing = true; checkBox.Checked = Checked; syncing = false; } };
+        }
+
+        public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
+        internal override Control InnerControl { get { return checkBox; } }
+
+        public bool Checked
+        {
+            get { return Equals(EditValue, Properties.ValueChecked) || (EditValue is bool b && b && Equals(Properties.ValueChecked, true)); }
+            set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
+        }
+        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
+        public event EventHandler CheckedChanged { add { Properties.CheckedChanged += value; } remove { Properties.CheckedChanged -= value; } }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            Properties.RaiseCheckedChanged(this);
+        }
+        protected override void UpdateDisplay()
+        {
+            syncing = true;
+            try { checkBox.Checked = Checked; checkBox.Text = Properties.Caption; checkBox.AutoCheck = !Properties.ReadOnly; } finally { syncing = false; }
+        }
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; UpdateDisplay(); } }
+    }
+
+    /// <summary>Drops down a container control; EditValue stays as set, and the display text comes from QueryDisplayText.</summary>
+    public class PopupContainerEdit : PopupBaseEdit
+    {
+        public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
+        public event QueryResultValueEventHandler QueryResultValue { add { Properties.QueryResultValue += value; } remove { Properties.QueryResultValue -= value; } }
+        public event QueryDisplayTextEventHandler QueryDisplayText { add { Properties.QueryDisplayText += value; } remove { Properties.QueryDisplayText -= value; } }
+        protected override Control CreatePopupContent() { return Properties.PopupControl; }
+        protected override object PopupValue { get { return Properties.RaiseQueryResultValue(this, EditValue); } }
+        public override void ClosePopup() { base.ClosePopup(); UpdateDisplay(); }
+    }
+
+    public class QueryResultValueEventArgs : EventArgs { public object Value { get; set; } }
+    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
+    public class QueryDisplayTextEventArgs : EventArgs
+    {
+        public QueryDisplayTextEventArgs(object editValue, string displayText) { EditValue = editValue; DisplayText = displayText; }
+        public object EditValue { get; }
+        public string DisplayText { get; set; }
+    }
+    public delegate void QueryDisplayTextEventHandler(object sender, QueryDisplayTextEventArgs e);
+
+    public class PopupContainerControl : Panel
+    {
+        public PopupContainerEdit OwnerEdit { get; set; }
+    }
+
+    /// <summary>A combo box of check items; EditValue is the checked values joined by the separator.</summary>
+    public class CheckedComboBoxEdit : PopupBaseEdit
+    {
+        public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
+
+        public void SetEditValue(object value)
+        {
+            string[] parts = Convert.ToString(value).Split(Properties.SeparatorChar).Select(p => p.Trim()).ToArray();
+            foreach (CheckedListBoxItem item in Properties.Items) item.CheckState = parts.Contains(Convert.ToString(item.Value)) ? CheckState.Checked : CheckState.Unchecked;
+            RefreshEditValue();
+        }
+        public void CheckAll() { foreach (CheckedListBoxItem item in Properties.Items) item.CheckState = CheckState.Checked; RefreshEditValue(); }
+        public void RefreshEditValue()
+        {
+            EditValue = string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+        }
+
+        private CheckedListBox list;
+        protected override Control CreatePopupContent()
+        {
+            list = new CheckedListBox { Width = Math.Max(Width, 120), Height = 140, CheckOnClick = true };
+            foreach (CheckedListBoxItem item in Properties.Items) list.Items.Add(item, item.CheckState == CheckState.Checked);
+            return list;
+        }
+        protected override object PopupValue
+        {
+            get
+            {
+                if (list == null) return EditValue;
+                for (int i = 0; i < list.Items.Count; i++) ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
+                return string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+            }
+        }
+    }
+
+    public class PictureEdit : BaseEdit
+    {
+        public Image Image { get { return EditValue as Image; } set { EditValue = value; } }
+        public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
+        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); if (Image != null) e.Graphics.DrawImage(Image, ClientRectangle); }
+    }
+
+    public class RadioGroup : BaseEdit
+    {
+        public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
+        public int SelectedIndex
+        {
+            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+        }
+        public event EventHandler SelectedIndexChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
+    }
+
+    public class ProgressBarControl : BaseEdit
+    {
+        public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
+        public int Position { get { return EditValue == null ? 0 : Convert.ToInt32(EditValue); } set { EditValue = Math.Min(Math.Max(value, Properties.Minimum), Properties.Maximum); } }
+        public void Increment(int value) { Position += value; }
+        public void PerformStep() { Position += Properties.Step; }
+    }
+
+    public class MarqueeProgressBarControl : BaseEdit { }
+
+    public class SimpleButton : Button
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public ImageAlignToText ImageLocation { get; set; }
+        public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
+        public SuperToolTip SuperTip { get; set; }
+        public string ToolTip { get; set; }
+    }
+
+    public class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+    }
+
+    public class CheckButton : SimpleButton
+    {
+        public bool Checked { get; set; }
+    }
+
+    public class LabelControl : Label
+    {
+        public LabelControl() { AutoSize = true; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
+    }
+
+    public class PanelControl : Panel
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+
+    public class GroupControl : GroupBox
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public bool ShowCaption { get; set; } = true;
+    }
+
+    public class XtraScrollableControl : ScrollableControl { }
+
+    public class SplitGroupPanel : Panel { }
+
+    /// <summary>Two panels with a splitter between them.</summary>
+    public class SplitContainerControl : SplitContainer
+    {
+        public SplitContainerControl() { }
+        public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        protected override void OnCreateControl() { base.OnCreateControl(); AttachPanels(); }
+        private void AttachPanels() { if (Panel1.Parent == null) base.Panel1.Controls.Add(Panel1); if (Panel2.Parent == null) base.Panel2.Controls.Add(Panel2); }
+        public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) SplitterDistance = value; } }
+        public SplitFixedPanel FixedPanel { get; set; }
+        public SplitPanelVisibility PanelVisibility { get; set; }
+        public bool IsSplitterFixed2 { get { return IsSplitterFixed; } }
+    }
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+
+    public class XtraUserControl : UserControl
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+
+    public class XtraForm : Form
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+
+    public class ListBoxControl : ListBox
+    {
+        public new object SelectedValue { get { return base.SelectedValue; } set { base.SelectedValue = value; } }
+    }
+
+    public class CheckedListBoxControl : CheckedListBox
+    {
+        public new CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+    }
+
+    /// <summary>A message box: shows through the Windows Forms one.</summary>
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(text, caption, buttons, icon, defaultButton); }
+        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Filtering
+{
+    public class ShowValueEditorEventArgs : EventArgs { public bool ShowEditor { get; set; } = true; }
+}

@@ -1,0 +1,339 @@
+// Stand-in for DevExpress.XtraGrid (the library is served by no registry): a GridControl that shows its
+// DataSource's rows through its main view in a DataGridView, and views whose row members read and write the
+// bound rows. Only the members that this code calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnFilterMode { Value, DisplayText }
+
+    /// <summary>Shows the rows of DataSource through MainView.</summary>
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        internal readonly DataGridView Grid;
+        private object dataSource;
+        private string dataMember = "";
+        private BaseView mainView;
+
+        public GridControl()
+        {
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill, VirtualMode = true, AutoGenerateColumns = false, AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 30,
+                BackgroundColor = SystemColors.Window
+            };
+            Controls.Add(Grid);
+            ViewCollection = new Collection<BaseView>();
+            MainView = new GridView();
+        }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; OnDataChanged(); }
+        }
+        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; OnDataChanged(); } }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (value == null || value == mainView) return;
+                mainView?.Detach();
+                mainView = value;
+                if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                value.Attach(this);
+            }
+        }
+        public BaseView DefaultView { get { return mainView; } }
+        public BaseView FocusedView { get { return mainView; } set { } }
+        public Collection<BaseView> ViewCollection { get; }
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public PersistentRepository ExternalRepository { get; set; }
+        public GridLevelNode LevelTree { get; } = new GridLevelNode();
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public bool IsPrintingAvailable { get { return true; } }
+
+        private void OnDataChanged() { mainView?.OnDataSourceChanged(); }
+
+        public void RefreshDataSource() { mainView?.RefreshData(); }
+        public void ForceInitialize() { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public BaseView GetViewAt(Point pt) { return mainView; }
+        public void ShowPrintPreview() { mainView?.ShowPrintPreview(); }
+        public void Print() { mainView?.Print(); }
+        public void ExportToXls(string filePath) { ((ColumnView)mainView).ExportToXls(filePath); }
+        public void ExportToXlsx(string filePath) { ((ColumnView)mainView).ExportToXlsx(filePath); }
+        public void ExportToText(string filePath) { ((ColumnView)mainView).ExportToText(filePath); }
+        public void ExportToHtml(string filePath) { ((ColumnView)mainView).ExportToHtml(filePath); }
+        public void ExportToCsv(string filePath) { ((ColumnView)mainView).ExportToCsv(filePath); }
+    }
+
+    public class GridLevelNode
+    {
+        public Collection<GridLevelNode> Nodes { get; } = new Collection<GridLevelNode>();
+        public string RelationName { get; set; }
+        public BaseView LevelTemplate { get; set; }
+    }
+
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; } = "";
+        public string DisplayFormat { get; set; } = "";
+        public object Tag { get; set; }
+        internal object Value;
+        public object SummaryValue { get { return Value; } }
+        public string GetDisplayText(object value) { return string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat.Contains("{") ? DisplayFormat : "{0:" + DisplayFormat + "}", value); }
+    }
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+    }
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+    public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
+    {
+        public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+        { var i = new GridGroupSummaryItem(summaryType, fieldName, showInGroupColumnFooter, displayFormat); Add(i); return i; }
+        public void AddRange(GridSummaryItem[] items) { foreach (GridSummaryItem i in items) Add(i as GridGroupSummaryItem ?? new GridGroupSummaryItem(i.SummaryType, i.FieldName, null, i.DisplayFormat)); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum FixedStyle { None, Left, Right }
+    public enum FilterPopupMode { Default, List, CheckedList, DateSmart }
+
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSortDefault { get; set; }
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public bool TabStop { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
+        public bool AllowIncrementalSearch { get; set; } = true;
+        public bool ShowInExpressionEditor { get; set; } = true;
+        public DefaultBoolean AllowMerge { get; set; }
+        public bool AllowShowHide { get; set; } = true;
+    }
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowAutoFilter { get; set; } = true;
+        public FilterPopupMode FilterPopupMode { get; set; }
+        public bool ImmediateUpdateAutoFilter { get; set; } = true;
+    }
+
+    public class ColumnFilterInfo
+    {
+        public ColumnFilterInfo() { FilterString = ""; }
+        public ColumnFilterInfo(string filterString) { FilterString = filterString ?? ""; }
+        public string FilterString { get; }
+        public static ColumnFilterInfo Empty { get; } = new ColumnFilterInfo();
+    }
+
+    /// <summary>A column of a view, bound to FieldName.</summary>
+    public class GridColumn : Component
+    {
+        private bool visible;
+        private int visibleIndex = -1;
+        private int width = 75;
+        private string caption = "";
+        private ColumnSortOrder sortOrder;
+        private ColumnFilterInfo filterInfo = ColumnFilterInfo.Empty;
+
+        internal ColumnView ViewCore;
+        public ColumnView View { get { return ViewCore; } }
+        public string Name { get; set; } = "";
+        public string FieldName { get; set; } = "";
+        public string Caption { get { return caption; } set { caption = value ?? ""; ViewCore?.LayoutChanged(); } }
+        public string CustomizationCaption { get; set; } = "";
+        public string GetCaption() { return string.IsNullOrEmpty(caption) ? FieldName : caption; }
+        public string GetTextCaption() { return GetCaption(); }
+        public object Tag { get; set; }
+        public string ToolTip { get; set; }
+        public int AbsoluteIndex { get { return ViewCore == null ? -1 : ViewCore.Columns.IndexOf(this); } }
+        public bool ReadOnly { get { return OptionsColumn.ReadOnly; } }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (visible == value) return;
+                visible = value;
+                if (ViewCore != null) { if (value) ViewCore.InsertVisible(this, int.MaxValue); else ViewCore.RemoveVisible(this); }
+                else visibleIndex = value ? 0 : -1;
+            }
+        }
+        /// <summary>The column's place among the visible columns; -1 hides it.</summary>
+        public int VisibleIndex
+        {
+            get { return visible ? visibleIndex : -1; }
+            set
+            {
+                if (ViewCore == null) { visibleIndex = value; visible = value >= 0; return; }
+                ViewCore.SetVisibleIndex(this, value);
+            }
+        }
+        internal void SetVisibleState(bool v, int index) { visible = v; visibleIndex = index; }
+
+        public int Width { get { return width; } set { width = Math.Max(value, MinWidth); ViewCore?.LayoutChanged(); } }
+        public int MinWidth { get; set; } = 20;
+        public int MaxWidth { get; set; }
+        public int VisibleWidth { get { return visible ? width : 0; } }
+
+        public ColumnSortOrder SortOrder
+        {
+            get { return sortOrder; }
+            set { sortOrder = value; if (value == ColumnSortOrder.None) SortIndex = -1; else if (SortIndex < 0) SortIndex = ViewCore == null ? 0 : ViewCore.Columns.Count(c => c.SortIndex >= 0); ViewCore?.OnSortChanged(); }
+        }
+        public int SortIndex { get; set; } = -1;
+        public int GroupIndex { get; set; } = -1;
+        public ColumnSortMode SortMode { get; set; }
+
+        public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? ColumnFilterInfo.Empty; ViewCore?.OnFilterChanged(); } }
+        public ColumnFilterMode FilterMode { get; set; }
+        public FixedStyle Fixed { get; set; }
+        public bool UnboundColumnTypeSet { get { return UnboundType != UnboundColumnType.Bound; } }
+        public UnboundColumnType UnboundType { get; set; }
+        public string UnboundExpression { get; set; } = "";
+        public bool ShowUnboundExpressionMenu { get; set; }
+
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public AppearanceObjectEx AppearanceCell { get; } = new AppearanceObjectEx();
+        public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public RepositoryItem ColumnEdit { get; set; }
+        public RepositoryItem RealColumnEdit { get { return ColumnEdit ?? new RepositoryItemTextEdit(); } }
+        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+        public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
+
+        /// <summary>The type of the bound field, or of the unbound column.</summary>
+        public Type ColumnType
+        {
+            get
+            {
+                switch (UnboundType)
+                {
+                    case UnboundColumnType.Integer: return typeof(int);
+                    case UnboundColumnType.Decimal: return typeof(decimal);
+                    case UnboundColumnType.DateTime: return typeof(DateTime);
+                    case UnboundColumnType.String: return typeof(string);
+                    case UnboundColumnType.Boolean: return typeof(bool);
+                    case UnboundColumnType.Object: return typeof(object);
+                }
+                return ViewCore?.GetFieldType(FieldName) ?? typeof(object);
+            }
+        }
+
+        public void BestFit() { ViewCore?.BestFitColumn(this); }
+        internal void SetFilterSilently(ColumnFilterInfo info) { filterInfo = info; }
+        internal void SetWidthSilently(int w) { width = w; }
+        public void ClearFilter() { FilterInfo = ColumnFilterInfo.Empty; }
+        public override string ToString() { return GetCaption(); }
+    }
+
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+
+    public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
+    {
+        public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat)
+        { var i = new GridColumnSummaryItem(summaryType, fieldName, displayFormat); Add(i); return i; }
+    }
+
+    public class GridColumnCollection : Collection<GridColumn>
+    {
+        private readonly ColumnView view;
+        public GridColumnCollection(ColumnView view) { this.view = view; }
+        public ColumnView View { get { return view; } }
+        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName); } }
+        public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.Ordinal)) ?? this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
+        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
+
+        protected virtual GridColumn CreateColumn() { return new GridColumn(); }
+        public GridColumn AddField(string fieldName) { GridColumn c = CreateColumn(); c.FieldName = fieldName; c.Name = "col" + fieldName; Add(c); return c; }
+        public GridColumn AddVisible(string fieldName) { GridColumn c = AddField(fieldName); c.Visible = true; return c; }
+        public GridColumn AddVisible(string fieldName, string caption) { GridColumn c = AddVisible(fieldName); c.Caption = caption; return c; }
+        public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            base.InsertItem(index, item);
+            item.ViewCore = view;
+            if (item.Visible) view?.InsertVisible(item, item.VisibleIndex);
+            view?.OnColumnsChanged();
+        }
+        protected override void RemoveItem(int index)
+        {
+            GridColumn c = this[index];
+            base.RemoveItem(index);
+            view?.RemoveVisible(c);
+            c.ViewCore = null;
+            view?.OnColumnsChanged();
+        }
+        protected override void ClearItems()
+        {
+            foreach (GridColumn c in this) { view?.RemoveVisible(c); c.ViewCore = null; }
+            base.ClearItems();
+            view?.OnColumnsChanged();
+        }
+    }
+
+    public class GridColumnReadOnlyCollection : ReadOnlyCollection<GridColumn>
+    {
+        public GridColumnReadOnlyCollection(IList<GridColumn> list) : base(list) { }
+        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
+    }
+}
