@@ -153,7 +153,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             map = result;
-            CalcSummaries();
         }
 
         private static int CompareValues(object a, object b)
@@ -568,17 +567,6 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region summaries
-
-        private void CalcSummaries()
-        {
-            foreach (GridColumn c in Columns)
-            {
-                GridSummaryItem item = c.SummaryItem;
-                if (item.SummaryType == SummaryItemType.None) { item.Value = null; continue; }
-                GridColumn source = string.IsNullOrEmpty(item.FieldName) ? c : (Columns.ColumnByFieldName(item.FieldName) ?? c);
-                item.Value = CalcSummary(item, source);
-            }
-        }
 
         internal object CalcSummary(GridSummaryItem item, GridColumn column)
         {

@@ -111,8 +111,18 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
         public object Tag { get; set; }
-        internal object Value;
-        public object SummaryValue { get { return Value; } }
+        internal GridColumn Column;
+        /// <summary>The summary over the view's rows of FieldName, or of the owning column.</summary>
+        public object SummaryValue
+        {
+            get
+            {
+                ColumnView view = Column?.View;
+                if (view == null || SummaryType == SummaryItemType.None) return null;
+                GridColumn source = string.IsNullOrEmpty(FieldName) ? Column : (view.Columns.ColumnByFieldName(FieldName) ?? Column);
+                return view.CalcSummary(this, source);
+            }
+        }
         public string GetDisplayText(object value) { return string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat.Contains("{") ? DisplayFormat : "{0:" + DisplayFormat + "}", value); }
     }
     public class GridColumnSummaryItem : GridSummaryItem
@@ -250,7 +260,10 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
         public RepositoryItem RealColumnEdit { get { return ColumnEdit ?? new RepositoryItemTextEdit(); } }
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+        public GridColumnSummaryItem SummaryItem { get; }
+        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
+        /// <summary>The footer text: the summary value in the summary's display format.</summary>
+        public string SummaryText { get { return SummaryItem.SummaryType == SummaryItemType.None ? "" : SummaryItem.GetDisplayText(SummaryItem.SummaryValue); } }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
 
         /// <summary>The type of the bound field, or of the unbound column.</summary>

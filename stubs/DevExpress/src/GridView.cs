@@ -285,6 +285,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ColumnsCustomization() { ShowCustomization(); }
         public void DestroyCustomization() { }
 
+        /// <summary>The group summary item shown under the column, with its value over the view's rows.</summary>
+        public System.Collections.DictionaryEntry GetRowSummaryItem(int rowHandle, GridColumn column)
+        {
+            GridGroupSummaryItem item = GroupSummary.FirstOrDefault(i => i.ShowInGroupColumnFooter == column || (i.ShowInGroupColumnFooter == null && i.FieldName == column.FieldName));
+            return item == null ? new System.Collections.DictionaryEntry() : new System.Collections.DictionaryEntry(item, CalcSummary(item, Columns.ColumnByFieldName(item.FieldName) ?? column));
+        }
+        public System.Collections.Hashtable GetGroupSummaryValues(int rowHandle)
+        {
+            var values = new System.Collections.Hashtable();
+            foreach (GridGroupSummaryItem item in GroupSummary) { GridColumn c = Columns.ColumnByFieldName(item.FieldName); if (c != null) values[item] = CalcSummary(item, c); }
+            return values;
+        }
         public int GetRowLevel(int rowHandle) { return 0; }
         public int GetChildRowCount(int rowHandle) { return 0; }
         public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
@@ -403,9 +415,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Children { get; }
         public GridBand ParentBand { get { return ParentBandCore; } }
         public bool HasChildren { get { return Children.Count > 0; } }
-        /// <summary>0 for a top band, one more for each band above it.</summary>
+        /// <summary>The number of bands above this one: 1 for a top band of a view.</summary>
         public int BandLevel { get { int level = 0; for (GridBand b = ParentBandCore; b != null; b = b.ParentBandCore) level++; return level; } }
-        /// <summary>The top band that holds this one.</summary>
+        /// <summary>The band at the top of this band's tree: the view's hidden root band.</summary>
         public GridBand RootBand { get { GridBand b = this; while (b.ParentBandCore != null) b = b.ParentBandCore; return b; } }
         public BandedGridView View { get { return RootBand.ViewCore; } }
         public override string ToString() { return Caption; }
@@ -424,11 +436,13 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     /// <summary>A grid view whose columns stand under bands.</summary>
     public class BandedGridView : DevExpress.XtraGrid.Views.Grid.GridView
     {
-        public BandedGridView() { Bands = new GridBandCollection(this, null); }
+        private readonly GridBand rootBand = new GridBand();
+        /// <summary>Bands hang under a hidden root band, so top bands stand at level 1.</summary>
+        public BandedGridView() { rootBand.ViewCore = this; }
         public BandedGridView(GridControl gridControl) : this() { GridControl = gridControl; }
         protected override GridColumnCollection CreateColumnCollection() { return new BandedGridColumnCollection(this); }
         public new BandedGridColumnCollection Columns { get { return (BandedGridColumnCollection)base.Columns; } }
-        public GridBandCollection Bands { get; }
+        public GridBandCollection Bands { get { return rootBand.Children; } }
         public int BandPanelRowHeight { get; set; } = -1;
         public int MinBandPanelRowCount { get; set; } = 1;
         public GridBand GetBandByName(string name) { return AllBands(Bands).FirstOrDefault(b => b.Name == name); }
