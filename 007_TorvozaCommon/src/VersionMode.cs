@@ -13,6 +13,11 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 富管家MODE
 		/// </summary>
-		FGS =1
+		FGS =1,
+
+		/// <summary>
+		/// 企業版
+		/// </summary>
+		Enterprise = 2
 	}
 }

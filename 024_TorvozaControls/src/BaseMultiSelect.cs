@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 
-using Torvoza.Common.GenericCommon;
 
 namespace Torvoza.Controls
 {

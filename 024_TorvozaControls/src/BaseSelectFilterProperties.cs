@@ -3,7 +3,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using System.Collections;
-using Torvoza.Common.GenericCommon;
 using System.Drawing;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Torvoza.Core;
-using Torvoza.Common.GenericCommon;
 
 namespace Torvoza.Controls
 {

@@ -163,12 +163,12 @@ namespace Torvoza.Controls
                 {
                     // Group separators are applied after all items exist; an entry in
                     // barItemsGroup that is not in items is skipped.
-                    BarItem barItem = GetBarItem(item);
-                    if (barItem != null)
+                    BarItem groupItem = GetBarItem(item);
+                    if (groupItem != null)
                     {
                         // Each item is linked into this toolbar exactly once, so Links[0] is its
                         // only link.
-                        barItem.Links[0].BeginGroup = true;
+                        groupItem.Links[0].BeginGroup = true;
                     }
                 }
             }

@@ -2,8 +2,6 @@
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Torvoza.Common.GenericCommon;
-using Torvoza.Common.GenericCommon.BusinessLogic;
 
 #endregion
 

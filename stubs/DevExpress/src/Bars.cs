@@ -58,7 +58,9 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarShortcut ItemShortcut { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public IEnumerable<BarItemLink> Links { get { return LinksCore; } }
+        public IList<BarItemLink> Links { get { return LinksCore; } }
+        public string Description { get; set; } = "";
+        public bool CausesValidation { get; set; }
         public AppearanceObject ItemAppearance { get; } = new AppearanceObject();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
@@ -364,6 +366,12 @@ namespace DevExpress.XtraBars
         public void BeginUpdate() { }
         public void EndUpdate() { foreach (Bar b in Bars) b.Rebuild(); }
         public int GetNewItemId() { return MaxItemId++; }
+
+        /// <summary>Shows the popup menu when the control is right-clicked.</summary>
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+            control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && menu != null) menu.ShowPopup(control.PointToScreen(e.Location)); };
+        }
 
         /// <summary>Puts the bar's strip in the dock control of its side, or on the form.</summary>
         internal void PlaceBar(Bar bar)

@@ -20,7 +20,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class ColumnView : BaseView
+    public partial class ColumnView : BaseView
     {
         private readonly List<GridColumn> visibleColumns = new List<GridColumn>();
         private IList list;

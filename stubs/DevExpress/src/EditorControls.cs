@@ -62,6 +62,9 @@ namespace DevExpress.XtraEditors
         }
 
         public bool IsModified { get { return isModified; } set { isModified = value; } }
+        public bool IsDesignMode { get { return DesignMode; } }
+        /// <summary>True while the user is typing in the editor.</summary>
+        public bool IsEditorActive { get { return ContainsFocus; } }
         public virtual bool ReadOnly { get { return PropertiesCore.ReadOnly; } set { PropertiesCore.ReadOnly = value; } }
         public virtual string DisplayText { get { return PropertiesCore.GetDisplayText(EditValue); } }
 
@@ -498,6 +501,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ImageAlignToText ImageLocation { get; set; }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
+        public bool AutoSizeInLayoutControl { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
     }

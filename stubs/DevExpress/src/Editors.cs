@@ -36,15 +36,22 @@ namespace DevExpress.XtraEditors.Controls
         public string ToolTip { get; set; }
         public int Width { get; set; } = -1;
         public int Index { get; internal set; }
+        public KeyShortcut Shortcut { get; set; }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
     {
         internal event EventHandler Changed;
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Renumber(); }
-        protected override void ClearItems() { base.ClearItems(); Renumber(); }
-        private void Renumber() { for (int i = 0; i < Count; i++) this[i].Index = i; Changed?.Invoke(this, EventArgs.Empty); }
+        public event CollectionChangeEventHandler CollectionChanged;
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(CollectionChangeAction.Add, item); }
+        protected override void RemoveItem(int index) { EditorButton item = this[index]; base.RemoveItem(index); Renumber(CollectionChangeAction.Remove, item); }
+        protected override void ClearItems() { base.ClearItems(); Renumber(CollectionChangeAction.Refresh, null); }
+        private void Renumber(CollectionChangeAction action, EditorButton item)
+        {
+            for (int i = 0; i < Count; i++) this[i].Index = i;
+            Changed?.Invoke(this, EventArgs.Empty);
+            CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(action, item));
+        }
         public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
     }
 
@@ -393,6 +400,7 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
     }
     public class RepositoryItemMarqueeProgressBar : RepositoryItem { public int MarqueeAnimationSpeed { get; set; } = 100; }
 

@@ -44,7 +44,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window
             };
             Controls.Add(Grid);
-            ViewCollection = new Collection<BaseView>();
+            ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }
 
@@ -69,7 +69,7 @@ namespace DevExpress.XtraGrid
         }
         public BaseView DefaultView { get { return mainView; } }
         public BaseView FocusedView { get { return mainView; } set { } }
-        public Collection<BaseView> ViewCollection { get; }
+        public ViewRepositoryCollection ViewCollection { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public PersistentRepository ExternalRepository { get; set; }
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
@@ -78,7 +78,8 @@ namespace DevExpress.XtraGrid
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool IsPrintingAvailable { get { return true; } }
 
-        private void OnDataChanged() { mainView?.OnDataSourceChanged(); }
+        public event EventHandler DataSourceChanged;
+        private void OnDataChanged() { mainView?.OnDataSourceChanged(); DataSourceChanged?.Invoke(this, EventArgs.Empty); }
 
         public void RefreshDataSource() { mainView?.RefreshData(); }
         public void ForceInitialize() { }
@@ -94,6 +95,11 @@ namespace DevExpress.XtraGrid
         public void ExportToText(string filePath) { ((ColumnView)mainView).ExportToText(filePath); }
         public void ExportToHtml(string filePath) { ((ColumnView)mainView).ExportToHtml(filePath); }
         public void ExportToCsv(string filePath) { ((ColumnView)mainView).ExportToCsv(filePath); }
+    }
+
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views) { foreach (BaseView v in views) if (!Contains(v)) Add(v); }
     }
 
     public class GridLevelNode

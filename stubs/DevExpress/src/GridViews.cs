@@ -165,8 +165,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowColumnHeaders { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
+        public DefaultBoolean ShowHorizontalLines { get; set; }
+        public DefaultBoolean ShowVerticalLines { get; set; }
         public bool RowAutoHeight { get; set; }
         public bool AllowCellMerge { get; set; }
         public bool ShowGroupedColumns { get; set; }

@@ -1,0 +1,53 @@
+namespace Torvoza.Controls
+{
+    using System.Windows.Forms;
+    using DevExpress.XtraGrid.Views.Base;
+
+    /// <summary>
+    /// Bill form with a list grid of its data: the toolbar moves the grid's focused row, and the
+    /// grid keeps the form's currency manager on the same record.
+    /// </summary>
+    public class FormBillEx : FormBill
+    {
+        public DevGridControl devGridControl1;
+        public DevGridView devGridView1;
+
+        public FormBillEx()
+        {
+            this.InitializeComponent();
+            this.IsAutoFitList = true;
+        }
+
+        /// <summary>
+        /// Whether the list columns are fitted to their contents when data is bound.
+        /// </summary>
+        public bool IsAutoFitList { get; set; }
+
+        private void devGridControl1_DataSourceChanged(object sender, System.EventArgs e)
+        {
+            if (this.IsAutoFitList) this.devGridView1.BestFitColumns();
+        }
+
+        private void devGridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            if (this.DataManager != null && e.FocusedRowHandle >= 0 && e.FocusedRowHandle < this.DataManager.Count)
+                this.DataManager.Position = this.devGridView1.GetDataSourceRowIndex(e.FocusedRowHandle);
+        }
+
+        private void InitializeComponent()
+        {
+            this.devGridControl1 = new DevGridControl();
+            this.devGridView1 = new DevGridView();
+            this.devGridControl1.Dock = DockStyle.Fill;
+            this.devGridControl1.MainView = this.devGridView1;
+            this.devGridControl1.Name = "devGridControl1";
+            this.devGridView1.GridControl = this.devGridControl1;
+            this.devGridView1.Name = "devGridView1";
+            this.devGridView1.OptionsBehavior.Editable = false;
+            this.devGridControl1.DataSourceChanged += new System.EventHandler(this.devGridControl1_DataSourceChanged);
+            this.devGridView1.FocusedRowChanged += new FocusedRowChangedEventHandler(this.devGridView1_FocusedRowChanged);
+            this.Controls.Add(this.devGridControl1);
+            this.Name = "FormBillEx";
+        }
+    }
+}
