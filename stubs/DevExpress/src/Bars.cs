@@ -217,7 +217,12 @@ namespace DevExpress.XtraBars
         internal BarItemLinkCollection(Bar bar) { this.bar = bar; }
         public BarItemLink Add(BarItem item) { var l = new BarItemLink(item); Add(l); return l; }
         public BarItemLink Insert(int index, BarItem item) { var l = new BarItemLink(item); Insert(index, l); return l; }
-        protected override void InsertItem(int index, BarItemLink item) { base.InsertItem(index, item); bar?.Rebuild(); }
+        protected override void InsertItem(int index, BarItemLink item)
+        {
+            base.InsertItem(index, item);
+            if (item.Item.Manager == null) item.Item.Manager = bar?.Manager;
+            bar?.Rebuild();
+        }
         protected override void RemoveItem(int index) { base.RemoveItem(index); bar?.Rebuild(); }
         protected override void ClearItems() { base.ClearItems(); bar?.Rebuild(); }
     }
@@ -310,7 +315,13 @@ namespace DevExpress.XtraBars
         internal Bars(BarManager manager) { this.manager = manager; }
         public Bar this[string name] { get { return this.FirstOrDefault(b => b.BarName == name); } }
         public void AddRange(Bar[] bars) { foreach (Bar b in bars) Add(b); }
-        protected override void InsertItem(int index, Bar item) { base.InsertItem(index, item); item.Manager = manager; manager.PlaceBar(item); }
+        protected override void InsertItem(int index, Bar item)
+        {
+            base.InsertItem(index, item);
+            item.Manager = manager;
+            foreach (BarItemLink l in item.ItemLinks) if (l.Item.Manager == null) l.Item.Manager = manager;
+            manager.PlaceBar(item);
+        }
     }
 
     public class BarManagerItems : Collection<BarItem>

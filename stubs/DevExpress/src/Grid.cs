@@ -315,7 +315,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
 
         protected virtual GridColumn CreateColumn() { return new GridColumn(); }
-        public GridColumn AddField(string fieldName) { GridColumn c = CreateColumn(); c.FieldName = fieldName; c.Name = "col" + fieldName; Add(c); return c; }
+        public GridColumn AddField(string fieldName) { GridColumn c = CreateColumn(); c.FieldName = fieldName; c.Name = "col" + fieldName; c.Caption = fieldName; Add(c); return c; }
         public GridColumn AddVisible(string fieldName) { GridColumn c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn AddVisible(string fieldName, string caption) { GridColumn c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }
