@@ -434,8 +434,7 @@ namespace DevExpress.XtraTreeList
             if (list != null)
             {
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns)
-                    foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list))
-                        if (pd.Name != KeyFieldName && pd.Name != ParentFieldName) Columns.AddField(pd.Name);
+                    foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list)) Columns.AddField(pd.Name);
                 var byKey = new Dictionary<string, TreeListNode>();
                 var created = new List<TreeListNode>();
                 foreach (object r in list)
