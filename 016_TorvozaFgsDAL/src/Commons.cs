@@ -104,7 +104,7 @@ namespace Torvoza.Fgs.DAL
         public static void UpdateBillDate(Database db, DbConnection conn, DbTransaction trans, string userNo, string TableName, string BillDateField, string BillIDField, string BillID)
         {
             StringBuilder SQLBuffer = new StringBuilder();
-            if (IsAllowUpdateBillDate(userNo))
+            if (Torvoza.Common.Dal.Commons.IsAllowUpdateBillDate(userNo))
             {
                 SQLBuffer.Length = 0;
                 SQLBuffer.AppendFormat("UPDATE A SET A.[{0}] = dbo.FormatYMD(GETDATE())", BillDateField);
@@ -129,7 +129,7 @@ namespace Torvoza.Fgs.DAL
         {
             var db = DatabaseService.NewDatabase();
             StringBuilder SQLBuffer = new StringBuilder();
-            if (IsAllowUpdateBillDate(userNo))
+            if (Torvoza.Common.Dal.Commons.IsAllowUpdateBillDate(userNo))
             {
                 using (DbConnection conn = db.CreateConnection())
                 {
@@ -146,54 +146,6 @@ namespace Torvoza.Fgs.DAL
             }
         }
 
-        /// <summary>
-        /// 检查是否有修改单据日期的权限(暂时使用审核单据作为修改单据日期的权限)
-        /// </summary>
-        public static bool IsAllowUpdateBillDate(string userNo)
-        {
-            DataSet ds;
-            bool result = false;
-            StringBuilder SB = new StringBuilder();
-            var db = DatabaseService.NewDatabase();
-            using (DbConnection conn = db.CreateConnection())
-            {
-                conn.Open();
-                try
-                {
-                    SB.Clear();
-                    SB.AppendLine("SELECT * ");
-                    SB.AppendLine("FROM RightAdd A ");
-                    SB.AppendLine("WHERE A.ModuleID = 'PostBillUpdateBillDate'");
-                    SB.AppendLine("AND A.UserNo = @UserNo");
-                    var cmd = db.GetSqlStringCommand(SB.ToString());
-                    db.AddInParameter(cmd, "UserNo", DbType.AnsiString, userNo ?? string.Empty);
-                    cmd.Connection = conn;
-                    ds = db.ExecuteDataSet(cmd);
-                }
-                catch (Exception e)
-                {
-                    throw e;
-                }
-            }
-            if (ds.Tables[0].Rows.Count == 1)
-            {
-                bool AddNew = Convert.ToBoolean(ds.Tables[0].Rows[0]["AddNew"]);
-                bool Modify = Convert.ToBoolean(ds.Tables[0].Rows[0]["Modify"]);
-                bool DeleteRec = Convert.ToBoolean(ds.Tables[0].Rows[0]["DeleteRec"]);
-                bool ReadRec = Convert.ToBoolean(ds.Tables[0].Rows[0]["ReadRec"]);
-                bool Post = Convert.ToBoolean(ds.Tables[0].Rows[0]["Post"]);
-                if (AddNew == false && Modify == false && DeleteRec == false && ReadRec == false && Post == false)
-                {
-                    result = false;
-                }
-                else
-                {
-                    result = true;
-                }
-            }
-
-            return result;
-        }
         /// <summary>
         /// 检查客户日结情况
         /// </summary>

@@ -7,12 +7,59 @@ using System.Data.Common;
 using System.IO;
 using System.Xml;
 using Torvoza.Core;
-using Torvoza.Fgs.DAL;
 
 namespace Torvoza.Common.Dal
 {
     public class Commons
     {
+        /// <summary>
+        /// 检查是否有修改单据日期的权限(暂时使用审核单据作为修改单据日期的权限)
+        /// </summary>
+        public static bool IsAllowUpdateBillDate(string userNo)
+        {
+            DataSet ds;
+            bool result = false;
+            StringBuilder SB = new StringBuilder();
+            var db = DatabaseService.NewDatabase();
+            using (DbConnection conn = db.CreateConnection())
+            {
+                conn.Open();
+                try
+                {
+                    SB.Clear();
+                    SB.AppendLine("SELECT * ");
+                    SB.AppendLine("FROM RightAdd A ");
+                    SB.AppendLine("WHERE A.ModuleID = 'PostBillUpdateBillDate'");
+                    SB.AppendLine("AND A.UserNo = @UserNo");
+                    var cmd = db.GetSqlStringCommand(SB.ToString());
+                    db.AddInParameter(cmd, "UserNo", DbType.AnsiString, userNo ?? string.Empty);
+                    cmd.Connection = conn;
+                    ds = db.ExecuteDataSet(cmd);
+                }
+                catch (Exception e)
+                {
+                    throw e;
+                }
+            }
+            if (ds.Tables[0].Rows.Count == 1)
+            {
+                bool AddNew = Convert.ToBoolean(ds.Tables[0].Rows[0]["AddNew"]);
+                bool Modify = Convert.ToBoolean(ds.Tables[0].Rows[0]["Modify"]);
+                bool DeleteRec = Convert.ToBoolean(ds.Tables[0].Rows[0]["DeleteRec"]);
+                bool ReadRec = Convert.ToBoolean(ds.Tables[0].Rows[0]["ReadRec"]);
+                bool Post = Convert.ToBoolean(ds.Tables[0].Rows[0]["Post"]);
+                if (AddNew == false && Modify == false && DeleteRec == false && ReadRec == false && Post == false)
+                {
+                    result = false;
+                }
+                else
+                {
+                    result = true;
+                }
+            }
+
+            return result;
+        }
         #region GetZone
         /// <summary>
         /// 获取当前区域
@@ -641,7 +688,7 @@ namespace Torvoza.Common.Dal
         public static int Posted(string tableName, string billFieldName, string billNo, string billType, string userNo, string postedDateFieldName, bool usingPt)
         {
             // 是否需要更新送货时间
-            bool isUpdateDeliveryDate = Torvoza.Fgs.DAL.Commons.IsAllowUpdateBillDate(userNo);
+            bool isUpdateDeliveryDate = IsAllowUpdateBillDate(userNo);
             Database db;
             if (usingPt)
                 db = DatabaseService.NewPtDatabase();

@@ -76,6 +76,66 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public IDataReader ExecuteReader(CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText));
 
+        public DataSet ExecuteDataSet(DbCommand command, DbTransaction transaction)
+        {
+            command.Connection = transaction.Connection;
+            command.Transaction = transaction;
+            return ExecuteDataSet(command);
+        }
+
+        /// <summary>The name a parameter has on the command; a provider may add its prefix.</summary>
+        protected virtual string BuildParameterName(string name) => name;
+
+        public void AddParameter(DbCommand command, string name, DbType dbType, int size, ParameterDirection direction,
+            bool nullable, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)
+        {
+            DbParameter parameter = command.CreateParameter();
+            parameter.ParameterName = BuildParameterName(name);
+            parameter.DbType = dbType;
+            parameter.Size = size;
+            parameter.Direction = direction;
+            parameter.IsNullable = nullable;
+            ((IDbDataParameter)parameter).Precision = precision;
+            ((IDbDataParameter)parameter).Scale = scale;
+            parameter.SourceColumn = sourceColumn;
+            parameter.SourceVersion = sourceVersion;
+            parameter.Value = value ?? System.DBNull.Value;
+            command.Parameters.Add(parameter);
+        }
+
+        public void AddInParameter(DbCommand command, string name, DbType dbType) => AddInParameter(command, name, dbType, null);
+
+        public void AddInParameter(DbCommand command, string name, DbType dbType, object value) =>
+            AddParameter(command, name, dbType, 0, ParameterDirection.Input, true, 0, 0, string.Empty, DataRowVersion.Default, value);
+
+        /// <summary>A parameter that a DataSet update fills from the row's column in the given version.</summary>
+        public void AddInParameter(DbCommand command, string name, DbType dbType, string sourceColumn, DataRowVersion sourceVersion) =>
+            AddParameter(command, name, dbType, 0, ParameterDirection.Input, true, 0, 0, sourceColumn, sourceVersion, null);
+
+        public void AddOutParameter(DbCommand command, string name, DbType dbType, int size) =>
+            AddParameter(command, name, dbType, size, ParameterDirection.Output, true, 0, 0, string.Empty, DataRowVersion.Default, System.DBNull.Value);
+
+        public object GetParameterValue(DbCommand command, string name) => command.Parameters[BuildParameterName(name)].Value;
+
+        /// <summary>Writes the table's added, changed and deleted rows back through the three commands, inside the transaction.</summary>
+        public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand,
+            DbCommand deleteCommand, DbTransaction transaction)
+        {
+            foreach (DbCommand command in new[] { insertCommand, updateCommand, deleteCommand })
+            {
+                if (command == null) continue;
+                command.Connection = transaction.Connection;
+                command.Transaction = transaction;
+            }
+            using (DbDataAdapter adapter = factory.CreateDataAdapter())
+            {
+                adapter.InsertCommand = insertCommand;
+                adapter.UpdateCommand = updateCommand;
+                adapter.DeleteCommand = deleteCommand;
+                return adapter.Update(dataSet.Tables[tableName]);
+            }
+        }
+
         /// <summary>Runs the command on its own connection (its transaction's), else on a new one opened for the call.</summary>
         private T Run<T>(DbCommand command, System.Func<DbCommand, T> action)
         {
@@ -110,5 +170,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
             : base(connectionString, System.Data.SqlClient.SqlClientFactory.Instance)
         {
         }
+
+        /// <summary>SQL Server parameters carry the '@' prefix.</summary>
+        protected override string BuildParameterName(string name) => name.StartsWith("@") ? name : "@" + name;
     }
 }
