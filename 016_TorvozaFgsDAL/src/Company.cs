@@ -43,7 +43,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine(" LEFT JOIN RightOrganization RO ON A.OrganizationID = RO.ID");
 
             Database db = DatabaseService.NewDatabase();
-            DataSet dsData = db.ExecuteDataSet(sb.ToString());
+            DataSet dsData = db.ExecuteDataSet(CommandType.Text, sb.ToString());
             // Callers look up the table by the name "Company", so it is renamed from the default
             // name.
             dsData.Tables[0].TableName = "Company";

@@ -142,7 +142,7 @@ namespace Torvoza.Fgs.DAL
             // A missing customer row, where the scalar is null, and a NULL value both read as
             // false, meaning manual billing.
             if (obj != DBNull.Value && obj != null)
-                isAutoBuildBill = Torvoza.Common.Dal.Common.ToBool(obj);
+                isAutoBuildBill = Common.ToBool(obj);
             return isAutoBuildBill;
         }
 

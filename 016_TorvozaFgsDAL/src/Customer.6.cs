@@ -10,7 +10,7 @@ using Torvoza.Core;
 
 namespace Torvoza.Fgs.DAL
 {
-    public class Customer
+    public partial class Customer
     {
         public static void ImportCustomerUpdate(DataSet dsCustomer, string userNo)
         {

@@ -9,7 +9,6 @@ using Torvoza.Common;
 using Torvoza.Common.Data;
 using Torvoza.Common.Dal;
 using Torvoza.Fgs.Dal;
-using Torvoza.Fgs.Core;
 
 namespace Torvoza.Fgs.DAL
 {

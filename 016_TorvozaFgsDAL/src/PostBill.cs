@@ -598,6 +598,7 @@ namespace Torvoza.Fgs.DAL
                     _IsUpdateTimeByPostedDate = true;
                     break;
                 case PostBillType.ShopCheck:
+                case PostBillType.Check_PendDelivery:
                     _StockFlag = -1;
                     _StockTable = "CStock";
                     _StockItem = "Customer_ID";
@@ -611,6 +612,7 @@ namespace Torvoza.Fgs.DAL
                     _BillDateField = "CheckDate";
                     break;
                 case PostBillType.ShopCheckL:
+                case PostBillType.CheckL_PendDelivery:
                     _StockFlag = -1;
                     _StockTable = "CStock";
                     _StockItem = "Customer_ID";

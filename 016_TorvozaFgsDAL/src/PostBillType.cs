@@ -49,6 +49,8 @@ namespace Torvoza.Fgs.DAL
         PrepayChargeCF=220,//成分预收款单,相当于预收款单
         ShopCheck=230,//专柜结账单
         ShopCheckL=240,//厂商结账单
+        Check_PendDelivery = 231,//专柜结账单(待提货, 提货时过账)
+        CheckL_PendDelivery = 241,//厂商结账单(待提货, 提货时过账)
 
 
         PreReceipt=250,//预验收单       

@@ -10,7 +10,7 @@ using Torvoza.Core;
 
 namespace Torvoza.Common.Dal
 {
-    public class Commons
+    public partial class Commons
     {
         /// <summary>
         /// 检查是否有修改单据日期的权限(暂时使用审核单据作为修改单据日期的权限)

@@ -12,7 +12,7 @@ namespace Torvoza.Common.Dal
     /// <summary>
     /// 日志记录服务
     /// </summary>
-    public sealed class Log
+    public sealed partial class Log
     {
         private static readonly object padlock = new object();
         private static Log uniInstance;

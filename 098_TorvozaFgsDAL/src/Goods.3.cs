@@ -404,7 +404,7 @@ namespace Torvoza.Fgs.DAL
                             {
                                 // tmpTablename is passed by ref and may come back as another table
                                 // name. The brand check then reads from whatever table it names.
-                                if (!Generic.ExistsAllRightForBrand(objData.ToString(),true,ref tmpTablename))
+                                if (!Generic.ExistsAllRightForBrand(objData.ToString(),true,out tmpTablename))
                                 {
                                     sb.AppendFormat(" AND EXISTS (SELECT 1 FROM [{0}] WHERE Brand = A.Brand  AND UserNo = @UserNo)", tmpTablename);
                                     param.Add("UserNo", DbType.AnsiString, ConvertService.ConvertToString(objData));

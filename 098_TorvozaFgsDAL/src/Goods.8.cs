@@ -4,13 +4,11 @@ using System.Linq;
 using System.Text;
 using System.Data.OleDb;
 using System.Data;
-using Torvoza.Fgs.DAL.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Model;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Fgs.Model.Common;
-using Torvoza.Fgs.DAL.Common.Collections;
 
 namespace Torvoza.Fgs.DAL
 {

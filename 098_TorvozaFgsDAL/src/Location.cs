@@ -328,7 +328,7 @@ namespace Torvoza.Fgs.DAL
                             string sTable = "RightWare";
                             if (!string.IsNullOrEmpty((string)strValue))
                             {
-                                if (!Generic.ExistsAllRightForWarehouse(strValue.ToString(), true, ref sTable))
+                                if (!Generic.ExistsAllRightForWarehouse(strValue.ToString(), true, out sTable))
                                 {
                                     sql.AppendFormat(" AND EXISTS (SELECT 1 FROM [{0}] WHERE Warehouse_No = A.Warehouse_No AND UserNo = @UserNo )", sTable);
                                     pList.Add("UserNo", DbType.AnsiString, ConvertService.ConvertToString(strValue).Trim());

@@ -51,7 +51,7 @@ namespace Torvoza.Fgs.DAL
             strSql.AppendLine(" FROM RepOffice A ");
             strSql.AppendLine("      LEFT JOIN Company C ON A.Company_ID = C.Company_ID");
             strSql.AppendLine(" WHERE 1 = 1 ");
-            if (!Generic.ExistsAllRightForRepOffice(userNo, ref tableName))
+            if (!Generic.ExistsAllRightForRepOffice(userNo, out tableName))
             {
                 strSql.AppendFormat(" AND EXISTS(SELECT * FROM {0} WHERE RepOffice_ID=a.RepOffice_ID AND UserNo=@UserNo)", tableName);
             }

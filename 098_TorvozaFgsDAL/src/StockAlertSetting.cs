@@ -6,10 +6,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using Torvoza.Eip.DAL.Controls;
-using Torvoza.Fgs.DAL.Common;
 using System.Data.Common;
 using Torvoza.Fgs.DAL.Stock;
 using Torvoza.Core;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Fgs.DAL.BaseData;
 
 namespace Torvoza.Fgs.DAL

@@ -4,7 +4,6 @@ namespace Torvoza.Fgs.DAL
     using Regent.DB;
     using Torvoza.Core;
     using Torvoza.Core.Configuration;
-    using Torvoza.Fgs.DAL.Common;
     using System;
     using System.Data;
     using System.Data.Common;

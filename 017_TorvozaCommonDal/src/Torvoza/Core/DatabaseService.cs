@@ -20,6 +20,11 @@ namespace Torvoza.Core
             return new SqlDatabase(CommonService.GetConnectionString("InformationSystem"));
         }
 
+        public static Database NewDatabase(bool usingPt)
+        {
+            return usingPt ? NewPtDatabase() : NewDatabase();
+        }
+
         /// <summary>
         /// 同一服务器上的 PT 库
         /// </summary>

@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
+using Torvoza.Fgs.DAL;
 using Regent.DB;
 
 namespace Torvoza.Taldatec.DAL

@@ -12,7 +12,7 @@ using Torvoza.Core;
 using Torvoza.ServiceFactory.Manager;
 #endregion
 
-namespace Torvoza.Taldatec.DAL
+namespace Torvoza.Fgs.DAL
 {
     public partial class Customer
     {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
+using Torvoza.Fgs.DAL;
 using Torvoza.Eip.DAL.Controls;
 using Torvoza.Eip.DAL.Controls.Entity;
 using Torvoza.Common.Dal;

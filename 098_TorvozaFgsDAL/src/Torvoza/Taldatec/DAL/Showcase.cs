@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
+using Torvoza.Fgs.DAL;
 using Torvoza.Eip.DAL.Controls;
 using Torvoza.Eip.DAL.Controls.Entity;
 
@@ -260,7 +261,7 @@ namespace Torvoza.Taldatec.DAL
                                     paramters.Add("UserNo", DbType.AnsiString, ConvertService.ConvertToString(objValue).Trim());
                                 }
                                 //检查用户品牌过滤是否配置
-                                if (!Generic.ExistsAllRightForBrand(objValue.ToString(), false, ref brandTableName))
+                                if (!Generic.ExistsAllRightForBrand(objValue.ToString(), false, out brandTableName))
                                 {
                                     builder.AppendFormat(" AND EXISTS (SELECT 1 FROM [{0}] WHERE Brand = G.Brand AND UserNo = @UserNo2 )", brandTableName);
                                     paramters.Add("UserNo2", DbType.AnsiString, ConvertService.ConvertToString(objValue).Trim());

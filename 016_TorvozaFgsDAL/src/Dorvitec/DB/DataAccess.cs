@@ -1,0 +1,9 @@
+namespace Dorvitec.DB
+{
+    /// <summary>
+    /// 与 Regent.DB.DataAccess 相同的数据访问
+    /// </summary>
+    public class DataAccess : Regent.DB.DataAccess
+    {
+    }
+}
