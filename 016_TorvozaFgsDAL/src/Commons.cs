@@ -1,7 +1,6 @@
 namespace Torvoza.Fgs.DAL
 {
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Regent.Common;
     using Regent.DB;
     using Torvoza.Common.Dal;
     using Torvoza.Core;

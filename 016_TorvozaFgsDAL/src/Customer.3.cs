@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
-using Regent.Commons.Utils;
 
 namespace Torvoza.Fgs.DAL
 {

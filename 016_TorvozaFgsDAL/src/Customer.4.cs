@@ -1,10 +1,8 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Regent.DB;
-using Regent.Logging;
 using Torvoza.Core;
 using Torvoza.Central;
 using Torvoza.Common.Dal;
-using Torvoza.Eip.Business;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +11,6 @@ using System.Linq;
 using System.Text;
 using Torvoza.Eip.DAL;
 using Regent.Commons;
-using RegentRightBusiness;
 using Regent.Business;
 
 namespace Torvoza.Fgs.DAL

@@ -1,4 +1,3 @@
-using Regent.Commons.Database;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.SqlClient;
 using Torvoza.Core;
-using Torvoza.Data.Lib;
-using Torvoza.Common.Core;
 using System.Data.Common;
 using Torvoza.Central;
 

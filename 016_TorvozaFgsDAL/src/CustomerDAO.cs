@@ -6,7 +6,6 @@ using System.Text;
 using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Torvoza.Eip.DAL.Right;
 using Torvoza.Core;
 using Regent.Business;
 

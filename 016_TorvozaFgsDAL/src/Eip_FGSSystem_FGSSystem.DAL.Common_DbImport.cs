@@ -6,9 +6,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Torvoza.Core;
 using Torvoza.Common;
-using Torvoza.Common.Data;
 using Torvoza.Common.Dal;
-using Torvoza.Fgs.Dal;
 
 namespace Torvoza.Fgs.DAL
 {

@@ -1,6 +1,5 @@
  using System.Collections.Generic;
    using System.Data;
-   using RegentLibDB;
    using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Torvoza.Fgs.DAL

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
-using Torvoza.Import;
-using Torvoza.Common.Dal.Receive;
 
 namespace Torvoza.Fgs.DAL
 {

@@ -6,7 +6,6 @@ using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Torvoza.Core;
-using RegentLibDB.Commons;
  
 namespace Torvoza.Fgs.DAL
 {

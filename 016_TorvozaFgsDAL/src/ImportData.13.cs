@@ -5,7 +5,6 @@ using System.Data.Common;
 using Torvoza.Core;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Torvoza.Eip.BLL.Right;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Torvoza.Fgs.DAL

@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using RegentLib.BizMD;
 using Torvoza.Core;
 
 namespace Torvoza.Fgs.DAL

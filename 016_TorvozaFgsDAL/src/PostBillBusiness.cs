@@ -9,7 +9,6 @@ using System.Text;
 using ValraTec;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
-using Torvoza.ApplicationExtension;
 using Torvoza.Fgs;
 
 namespace Torvoza.Fgs.DAL

@@ -5,7 +5,6 @@ using Torvoza.Core;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Torvoza.Common.Dal;
-using Torvoza.Kingshop.Commons;
 
 namespace Torvoza.Fgs.DAL
 {

@@ -4,7 +4,6 @@ using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 
-using Regent.Commons.Common;
 using Torvoza.Core;
 
 

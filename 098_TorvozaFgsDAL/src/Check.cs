@@ -7,8 +7,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
 using Regent.DB;
-using Torvoza.Common.QueryManager;
-using Torvoza.Core.WebService.WcfClient;
 
 namespace Torvoza.Fgs.DAL
 {

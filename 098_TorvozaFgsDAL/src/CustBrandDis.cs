@@ -77,7 +77,7 @@ namespace Torvoza.Fgs.DAL
         {
             StringBuilder b = new StringBuilder();
             //客户权限
-            string cusTable = Customer.GetCustomerTable(db, conn, dsFindCondition, false);
+            string cusTable = Eip.DAL.Controls.Customer.GetCustomerTable(db, conn, dsFindCondition, false);
             //查询条件
             string brand = dsFindCondition.Tables["Brand"].Rows[0]["Brand"].ToString();
             string category = dsFindCondition.Tables["Brand"].Rows[0]["ReserveType"].ToString();

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Web;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Torvoza.Common.QueryManager.Condition;
 using Torvoza.Core;
 using Torvoza.Central;
 using Torvoza.Eip.DAL.Controls;

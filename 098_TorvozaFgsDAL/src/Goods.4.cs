@@ -9,10 +9,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Web;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Torvoza.Common.QueryManager;
 using Torvoza.Core;
-using RegentLibDB;
-using TorvoZa.AliIntegral;
 
 namespace Torvoza.Fgs.DAL
 {

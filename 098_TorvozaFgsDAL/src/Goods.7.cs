@@ -15,7 +15,6 @@ using Torvoza.Common.Dal;
 using Torvoza.Core;
 using System.Linq;
 using Torvoza.Eip.DAL.Controls;
-using TorvoZa.AliIntegral;
 
 namespace Torvoza.Fgs.DAL
 {

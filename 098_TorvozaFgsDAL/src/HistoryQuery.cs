@@ -5,10 +5,8 @@ using System.Text;
 using System.Data.OleDb;
 using System.Data;
 using Torvoza.Core;
-using Torvoza.Fgs.Model;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Torvoza.Fgs.Model.Common;
 
 namespace Torvoza.Fgs.DAL
 {

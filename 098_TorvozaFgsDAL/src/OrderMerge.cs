@@ -38,7 +38,7 @@ namespace Torvoza.Fgs.DAL
                 string cusTable = string.Empty;
                 if (customer != null)
                     if (customer.Tables.Count > 0)
-                        cusTable = Customer.GetCustomerTable(db, conn, customer, false);
+                        cusTable = Eip.DAL.Controls.Customer.GetCustomerTable(db, conn, customer, false);
 
                 // Minimum or maximum DateTime stands for an open start and is replaced by
                 // 1900-01-01 so SQL Server date types accept it.

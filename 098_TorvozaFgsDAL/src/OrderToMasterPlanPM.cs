@@ -3,7 +3,6 @@ using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
 using Torvoza.Eip.DAL.Controls;
-using RegentLibDB;
 using System.Data;
 using System.Data.Common;
 

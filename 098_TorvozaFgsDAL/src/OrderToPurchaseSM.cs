@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
-using TorvozaERP;
 using PluginManager;
 
 namespace Torvoza.Fgs.DAL

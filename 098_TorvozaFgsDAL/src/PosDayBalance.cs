@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using RegentLibDB;
 using Torvoza.Core;
 using System.Data;
 using System.Data.Common;
@@ -192,7 +191,7 @@ namespace Torvoza.Fgs.DAL
                 conn.Open();
 
                 //客户临时表
-                string customerTable = Customer.GetCustomerTable(db, conn, dsCustomer, false);
+                string customerTable = Eip.DAL.Controls.Customer.GetCustomerTable(db, conn, dsCustomer, false);
 
                 //日期临时表
                 sqlBuilder.Length = 0;
@@ -218,7 +217,7 @@ namespace Torvoza.Fgs.DAL
             {
                 conn.Open();
 
-                string customerTable = Customer.GetCustomerTable(db, conn, ds, false);
+                string customerTable = Eip.DAL.Controls.Customer.GetCustomerTable(db, conn, ds, false);
                 DataTable balanceDateTable = ds.Tables["BalanceDate"];
                 string balanceDateTmp = DatabaseService.DataTableToSqlTmpTable(db, conn, balanceDateTable);
 
@@ -246,7 +245,7 @@ namespace Torvoza.Fgs.DAL
                 conn.Open();
 
                 //客户临时表
-                string customerTable = Customer.GetCustomerTable(db, conn, ds, false);
+                string customerTable = Eip.DAL.Controls.Customer.GetCustomerTable(db, conn, ds, false);
 
                 //删除数据
                 sqlBuilder.Length = 0;

@@ -6,9 +6,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
 using Torvoza.Fgs.DAL;
-using Torvoza.Fgs.OA.DAL;
-using Torvoza.Common.DAL.ExtendControl;
-using RegentLibDB;
 
 namespace Torvoza.Fgs.DAL
 {

@@ -5,13 +5,10 @@ using System.Data.Common;
 using System.Text;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Regent.Common.Dal;
 using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Eip.DAL.Controls;
-using Torvoza.Central.DAL.SqlExtend;
 using Torvoza.Common.Dal;
-using Regent.Common.Consist;
 
 namespace Torvoza.Fgs.DAL
 {

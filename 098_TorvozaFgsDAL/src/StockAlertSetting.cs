@@ -7,10 +7,8 @@ using System.Data;
 using System.Text;
 using Torvoza.Eip.DAL.Controls;
 using System.Data.Common;
-using Torvoza.Fgs.DAL.Stock;
 using Torvoza.Core;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Torvoza.Fgs.DAL.BaseData;
 
 namespace Torvoza.Fgs.DAL
 {

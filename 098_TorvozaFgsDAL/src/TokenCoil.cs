@@ -3,7 +3,6 @@ namespace Torvoza.Fgs.DAL
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Regent.DB;
     using Torvoza.Core;
-    using Torvoza.Core.Configuration;
     using System;
     using System.Data;
     using System.Data.Common;

@@ -2,8 +2,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
 using Torvoza.Common.Dal;
 using Torvoza.Core;
-using Torvoza.Eip.DAL.Right;
-using Torvoza.Eip.Model.Right;
 using System;
 using System.Collections.Generic;
 using System.Data;

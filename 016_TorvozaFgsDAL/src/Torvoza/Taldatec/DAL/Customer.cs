@@ -9,7 +9,6 @@ using System.Data.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
-using Torvoza.ServiceFactory.Manager;
 #endregion
 
 namespace Torvoza.Fgs.DAL

@@ -7,7 +7,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
 using Torvoza.Fgs.DAL;
 using Torvoza.Eip.DAL.Controls;
-using Torvoza.Eip.DAL.Controls.Entity;
 
 namespace Torvoza.Taldatec.DAL
 {
