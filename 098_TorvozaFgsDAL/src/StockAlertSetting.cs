@@ -6,11 +6,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using Torvoza.Eip.DAL.Controls;
-using Torvoza.Fgs.DAL.Common;
 using System.Data.Common;
-using Torvoza.Fgs.DAL.Stock;
 using Torvoza.Core;
-using Torvoza.Fgs.DAL.BaseData;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Torvoza.Fgs.DAL
 {

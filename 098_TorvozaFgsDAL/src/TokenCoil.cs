@@ -3,8 +3,6 @@ namespace Torvoza.Fgs.DAL
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Regent.DB;
     using Torvoza.Core;
-    using Torvoza.Core.Configuration;
-    using Torvoza.Fgs.DAL.Common;
     using System;
     using System.Data;
     using System.Data.Common;
