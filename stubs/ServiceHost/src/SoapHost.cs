@@ -1,0 +1,289 @@
+// Stand-in for the suite's web services: answers SOAP 1.1 (document/literal, wrapped) for every web method of
+// the SoapHttpClientProtocol proxies in the agent assemblies beside it, with the rows of data/<Operation>.xml.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace ServiceHost
+{
+    public class SoapHost : IDisposable
+    {
+        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
+        private readonly List<Operation> operations = new List<Operation>();
+        private readonly string dataFolder;
+        private readonly TextWriter log;
+        private readonly HttpListener listener = new HttpListener();
+
+        /// <summary>
+        /// Reads the web methods of every proxy class in the assemblies of assemblyFolder.
+        /// </summary>
+        public SoapHost(string assemblyFolder, string dataFolder, TextWriter log)
+        {
+            this.dataFolder = dataFolder;
+            this.log = TextWriter.Synchronized(log);
+            foreach (string file in Directory.GetFiles(assemblyFolder, "*.dll"))
+            {
+                Assembly assembly;
+                try { assembly = Assembly.LoadFrom(file); }
+                catch (BadImageFormatException) { continue; }
+                if (!assembly.GetReferencedAssemblies().Any(a => a.Name == "System.Web.Services")) continue;
+                foreach (Type type in TypesOf(assembly).Where(t => t != null && !t.IsAbstract && typeof(SoapHttpClientProtocol).IsAssignableFrom(t)))
+                {
+                    foreach (MethodInfo method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                    {
+                        SoapDocumentMethodAttribute soap = method.GetCustomAttribute<SoapDocumentMethodAttribute>();
+                        if (soap != null) operations.Add(new Operation(type, method, soap));
+                    }
+                }
+            }
+        }
+
+        public int OperationCount { get { return operations.Count; } }
+
+        public string Url { get; private set; }
+
+        public void Start(int port)
+        {
+            Url = "http://127.0.0.1:" + port + "/";
+            listener.Prefixes.Add(Url);
+            listener.Start();
+            new Thread(Listen) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
+
+        private static Type[] TypesOf(Assembly assembly)
+        {
+            try { return assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { return e.Types; }
+        }
+
+        private void Listen()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = listener.GetContext(); }
+                catch (Exception) { return; }
+                ThreadPool.QueueUserWorkItem(_ => Answer(context));
+            }
+        }
+
+        private void Answer(HttpListenerContext context)
+        {
+            MemoryStream reply = new MemoryStream();
+            XmlWriter writer = XmlWriter.Create(reply, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
+            writer.WriteStartDocument();
+            writer.WriteStartElement("soap", "Envelope", SoapNamespace);
+            writer.WriteStartElement("soap", "Body", SoapNamespace);
+            try
+            {
+                XmlDocument request = new XmlDocument();
+                request.Load(context.Request.InputStream);
+                XmlElement body = request.DocumentElement["Body", SoapNamespace].ChildNodes.OfType<XmlElement>().First();
+                string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
+                string service = Path.GetFileNameWithoutExtension(context.Request.Url.AbsolutePath);
+                Operation operation = operations
+                    .Where(o => o.Element == body.LocalName && o.Namespace == body.NamespaceURI && (action.Length == 0 || o.Action == action))
+                    .OrderBy(o => string.Equals(o.Method.DeclaringType.Name, service, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
+                    .FirstOrDefault();
+                if (operation == null) throw new InvalidOperationException("No operation for " + action + " " + body.Name);
+
+                object[] arguments = (object[])operation.Request.Deserialize(new XmlNodeReader(body));
+                log.WriteLine(operation.Element + "(" + string.Join(", ", operation.RequestParameters.Select((p, i) => p.Name + "=" + Show(arguments[i]))) + ")");
+                operation.Response.Serialize(writer, Reply(operation, arguments));
+            }
+            catch (Exception e)
+            {
+                log.WriteLine("Fault: " + e.Message);
+                context.Response.StatusCode = 500;
+                writer.WriteStartElement("soap", "Fault", SoapNamespace);
+                writer.WriteElementString("faultcode", "soap:Server");
+                writer.WriteElementString("faultstring", e.Message);
+                writer.WriteEndElement();
+            }
+            writer.WriteEndDocument();
+            writer.Flush();
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = reply.Length;
+            context.Response.OutputStream.Write(reply.GetBuffer(), 0, (int)reply.Length);
+            context.Response.Close();
+        }
+
+        /// <summary>
+        /// The return value from the operation's data file, else the empty value of its type; then each ref
+        /// parameter as it came and each out parameter empty.
+        /// </summary>
+        private object[] Reply(Operation operation, object[] arguments)
+        {
+            List<object> values = new List<object>();
+            Type returnType = operation.Method.ReturnType;
+            if (returnType != typeof(void))
+            {
+                string file = Path.Combine(dataFolder, operation.Element + ".xml");
+                DataSet data = null;
+                if (File.Exists(file))
+                {
+                    data = new DataSet();
+                    data.ReadXml(file);
+                }
+                values.Add(data == null ? Empty(returnType) : FromData(data, returnType));
+            }
+            foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
+            {
+                values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
+            }
+            return values.ToArray();
+        }
+
+        private static object FromData(DataSet data, Type type)
+        {
+            if (type == typeof(DataSet)) return data;
+            if (type == typeof(DataTable)) return data.Tables[0];
+            DataTable table = data.Tables[0];
+            if (type.IsArray)
+            {
+                Array items = Array.CreateInstance(type.GetElementType(), table.Rows.Count);
+                for (int i = 0; i < items.Length; i++) items.SetValue(FromRow(table.Rows[i], type.GetElementType()), i);
+                return items;
+            }
+            return table.Rows.Count == 0 ? Empty(type) : FromRow(table.Rows[0], type);
+        }
+
+        /// <summary>
+        /// A value from the row's first column, or an object whose fields and properties take the row's
+        /// columns of their names.
+        /// </summary>
+        private static object FromRow(DataRow row, Type type)
+        {
+            if (IsValue(type)) return To(row[0], type);
+            object item = Activator.CreateInstance(type);
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                if (row.IsNull(column)) continue;
+                PropertyInfo property = type.GetProperty(column.ColumnName);
+                FieldInfo field = type.GetField(column.ColumnName);
+                if (property != null && property.CanWrite) property.SetValue(item, To(row[column], property.PropertyType), null);
+                else if (field != null) field.SetValue(item, To(row[column], field.FieldType));
+            }
+            return item;
+        }
+
+        private static bool IsValue(Type type)
+        {
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime);
+        }
+
+        private static object To(object value, Type type)
+        {
+            if (value == DBNull.Value) return Empty(type);
+            if (type.IsEnum) return Enum.Parse(type, value.ToString());
+            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+
+        private static object Empty(Type type)
+        {
+            if (type == typeof(string)) return string.Empty;
+            if (type == typeof(DataSet)) return new DataSet();
+            if (type == typeof(DataTable)) return new DataTable("Table");
+            if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+
+        /// <summary>
+        /// An argument on one line: a DataSet as its XML, a list item by item, an object field by field.
+        /// </summary>
+        private static string Show(object value)
+        {
+            StringWriter text = new StringWriter();
+            if (value == null) return "null";
+            if (value is DataSet) return OneLine(((DataSet)value).GetXml());
+            if (value is DataTable)
+            {
+                ((DataTable)value).WriteXml(text);
+                return OneLine(text.ToString());
+            }
+            if (value is byte[]) return "byte[" + ((byte[])value).Length + "]";
+            if (value is IConvertible) return OneLine(Convert.ToString(value, CultureInfo.InvariantCulture));
+            if (value is IEnumerable) return "[" + string.Join(", ", ((IEnumerable)value).Cast<object>().Select(Show)) + "]";
+            return "{" + string.Join(", ", value.GetType().GetProperties().Select(p => p.Name + "=" + Show(p.GetValue(value, null)))) + "}";
+        }
+
+        private static string OneLine(string text)
+        {
+            return text.Replace("\r", "").Replace("\n", " ");
+        }
+
+        /// <summary>
+        /// One web method: the elements it is sent and answered with, as its proxy writes and reads them.
+        /// </summary>
+        private class Operation
+        {
+            public readonly MethodInfo Method;
+            public readonly string Action, Element, Namespace;
+            public readonly ParameterInfo[] RequestParameters;
+            private readonly string responseElement, responseNamespace, bindingNamespace;
+            private XmlSerializer request, response;
+
+            public Operation(Type proxy, MethodInfo method, SoapDocumentMethodAttribute soap)
+            {
+                WebServiceBindingAttribute binding = proxy.GetCustomAttribute<WebServiceBindingAttribute>();
+                bindingNamespace = binding == null || string.IsNullOrEmpty(binding.Namespace) ? "http://tempuri.org/" : binding.Namespace;
+                Method = method;
+                Action = soap.Action ?? "";
+                Element = string.IsNullOrEmpty(soap.RequestElementName) ? method.Name : soap.RequestElementName;
+                Namespace = soap.RequestNamespace ?? bindingNamespace;
+                responseElement = string.IsNullOrEmpty(soap.ResponseElementName) ? method.Name + "Response" : soap.ResponseElementName;
+                responseNamespace = soap.ResponseNamespace ?? bindingNamespace;
+                RequestParameters = method.GetParameters().Where(p => !p.IsOut).ToArray();
+            }
+
+            public XmlSerializer Request { get { Build(); return request; } }
+
+            public XmlSerializer Response { get { Build(); return response; } }
+
+            private void Build()
+            {
+                lock (this)
+                {
+                    if (request != null) return;
+                    List<XmlReflectionMember> answer = new List<XmlReflectionMember>();
+                    if (Method.ReturnType != typeof(void))
+                    {
+                        answer.Add(new XmlReflectionMember { MemberName = Method.Name + "Result", MemberType = Method.ReturnType, XmlAttributes = new XmlAttributes(Method.ReturnTypeCustomAttributes) });
+                    }
+                    answer.AddRange(Method.GetParameters().Where(p => p.ParameterType.IsByRef).Select(Member));
+                    XmlReflectionImporter importer = new XmlReflectionImporter(bindingNamespace);
+                    XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[]
+                    {
+                        importer.ImportMembersMapping(Element, Namespace, RequestParameters.Select(Member).ToArray(), true),
+                        importer.ImportMembersMapping(responseElement, responseNamespace, answer.ToArray(), true),
+                    });
+                    response = serializers[1];
+                    request = serializers[0];
+                }
+            }
+
+            private static XmlReflectionMember Member(ParameterInfo parameter)
+            {
+                Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+                return new XmlReflectionMember { MemberName = parameter.Name, MemberType = type, XmlAttributes = new XmlAttributes(parameter) };
+            }
+        }
+    }
+}
