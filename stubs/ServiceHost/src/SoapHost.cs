@@ -10,6 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -226,7 +227,7 @@ namespace ServiceHost
 
         private static string OneLine(string text)
         {
-            return text.Replace("\r", "").Replace("\n", " ");
+            return Regex.Replace(text, @"\s*[\r\n]+\s*", " ").Trim();
         }
 
         /// <summary>
