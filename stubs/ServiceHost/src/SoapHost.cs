@@ -248,9 +248,9 @@ namespace ServiceHost
                 Method = method;
                 Action = soap.Action ?? "";
                 Element = string.IsNullOrEmpty(soap.RequestElementName) ? method.Name : soap.RequestElementName;
-                Namespace = soap.RequestNamespace ?? bindingNamespace;
+                Namespace = string.IsNullOrEmpty(soap.RequestNamespace) ? bindingNamespace : soap.RequestNamespace;
                 responseElement = string.IsNullOrEmpty(soap.ResponseElementName) ? method.Name + "Response" : soap.ResponseElementName;
-                responseNamespace = soap.ResponseNamespace ?? bindingNamespace;
+                responseNamespace = string.IsNullOrEmpty(soap.ResponseNamespace) ? bindingNamespace : soap.ResponseNamespace;
                 RequestParameters = method.GetParameters().Where(p => !p.IsOut).ToArray();
             }
 
