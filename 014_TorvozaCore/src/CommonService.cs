@@ -600,16 +600,16 @@ namespace Torvoza.Core
 
         #endregion List转成字符串集合
         /// <summary>
-        /// 服务地址：代理自带地址的服务文件(如 RegentCommon.asmx)放到所选服务器地址下；未选服务器时保留代理地址
+        /// 服务地址: 代理的 .asmx 文件名放到 ServiceUrl 指定的服务器下; ServiceUrl 为空时不变
         /// </summary>
-        public static string GetServerUrl(string url, string serviceUrl)
+        public static string GetServerUrl(string FilePath, string FileName)
         {
-            if (string.IsNullOrEmpty(serviceUrl))
+            if (string.IsNullOrEmpty(FileName))
             {
-                return url;
+                return FilePath;
             }
-            string serviceFile = Path.GetFileName(new Uri(url).AbsolutePath);
-            return new Uri(new Uri(serviceUrl.TrimEnd('/') + "/"), serviceFile).ToString();
+
+            return FileName.TrimEnd('/') + "/" + FilePath.Substring(FilePath.LastIndexOf('/') + 1);
         }
         #endregion 取得连接
     }
