@@ -350,6 +350,11 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
+        public RepositoryItemDateEdit()
+        {
+            DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d";
+            EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d";
+        }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
         public DefaultBoolean ShowClear { get; set; }
