@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowObjectEventHandler RowUpdated;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event ColumnEventHandler ColumnWidthChanged;
+        public event DragObjectDropEventHandler DragObjectDrop;
 
         #region data binding
 
@@ -689,6 +690,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.RowPostPaint += OnRowPostPaint;
             g.ColumnHeaderMouseClick += OnHeaderClick;
             g.ColumnWidthChanged += OnColumnWidthChanged;
+            g.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
             g.KeyDown += OnGridKeyDown;
             g.KeyUp += OnGridKeyUp;
             g.KeyPress += OnGridKeyPress;
@@ -711,7 +713,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = hooked;
                 g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
-                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.KeyDown -= OnGridKeyDown;
+                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
                 g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
                 g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
@@ -763,6 +765,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                     g.RowHeadersVisible = OptionsView.ShowIndicator;
                     g.MultiSelect = OptionsSelection.MultiSelect;
+                    g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
                     columnsDirty = false;
                 }
                 g.ReadOnly = !Editable;
@@ -883,6 +886,22 @@ namespace DevExpress.XtraGrid.Views.Base
             if (gridUpdating || !(e.Column.Tag is GridColumn c)) return;
             c.SetWidthSilently(e.Column.Width);
             ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(c));
+        }
+
+        /// <summary>A column dragged to another place takes that visible index, and DragObjectDrop is raised.</summary>
+        private void OnColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            if (gridUpdating || !(e.Column.Tag is GridColumn c)) return;
+            BeginInvokeSafe(() =>
+            {
+                c.VisibleIndex = e.Column.DisplayIndex;
+                DragObjectDrop?.Invoke(this, new DragObjectDropEventArgs(c, e.Column.DisplayIndex));
+            });
+        }
+        private void BeginInvokeSafe(Action action)
+        {
+            DataGridView g = GridControl?.Grid;
+            if (g != null && g.IsHandleCreated) g.BeginInvoke(action); else action();
         }
 
         internal void BestFitColumn(GridColumn c)

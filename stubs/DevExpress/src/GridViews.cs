@@ -126,6 +126,14 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
 
+    public class DragObjectDropEventArgs : EventArgs
+    {
+        public DragObjectDropEventArgs(object dragObject, object dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
+        public object DragObject { get; }
+        public object DropInfo { get; }
+    }
+    public delegate void DragObjectDropEventHandler(object sender, DragObjectDropEventArgs e);
+
     public class ColumnViewOptionsBehavior
     {
         public bool Editable { get; set; } = true;
