@@ -297,6 +297,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (GridGroupSummaryItem item in GroupSummary) { GridColumn c = Columns.ColumnByFieldName(item.FieldName); if (c != null) values[item] = CalcSummary(item, c); }
             return values;
         }
+        public void BeginSummaryUpdate() { }
+        public void EndSummaryUpdate() { }
         public int GetRowLevel(int rowHandle) { return 0; }
         public int GetChildRowCount(int rowHandle) { return 0; }
         public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
