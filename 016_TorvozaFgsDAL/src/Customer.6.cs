@@ -1,4 +1,3 @@
-using Regent.Commons.Database;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +9,7 @@ using Torvoza.Core;
 
 namespace Torvoza.Fgs.DAL
 {
-    public class Customer
+    public partial class Customer
     {
         public static void ImportCustomerUpdate(DataSet dsCustomer, string userNo)
         {
