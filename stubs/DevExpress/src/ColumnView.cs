@@ -26,6 +26,20 @@ namespace DevExpress.XtraGrid.Views.Base
         private IList list;
         private PropertyDescriptorCollection props;
         private List<int> map = new List<int>();
+        private List<GroupRow> groups = new List<GroupRow>();
+        private List<int> visibleRows;
+        private readonly HashSet<string> expandedGroups = new HashSet<string>();
+
+        /// <summary>A group row: the data rows First..Last that share the values of the grouped columns down to Level.</summary>
+        private class GroupRow
+        {
+            public int Handle, Level, First, Last;
+            public GridColumn Column;
+            public object Value;
+            public string Key;
+            public GroupRow Parent;
+            public readonly List<GroupRow> Children = new List<GroupRow>();
+        }
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private GridColumn focusedColumn;
         private readonly HashSet<object> selected = new HashSet<object>();
@@ -137,7 +151,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     var keep = new HashSet<DataRow>(new DataView(dv.Table, rowFilter, "", dv.RowStateFilter).Cast<DataRowView>().Select(r => r.Row));
                     indexes = indexes.Where(i => ((DataRowView)list[i]).IsNew || keep.Contains(((DataRowView)list[i]).Row));
                 }
-                List<GridColumn> sorts = SortedColumns;
+                List<GridColumn> grouped = GroupedColumnList;
+                List<GridColumn> sorts = grouped.Concat(SortedColumns.Where(c => !grouped.Contains(c))).ToList();
                 result = indexes.ToList();
                 if (sorts.Count > 0)
                 {
@@ -154,6 +169,109 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             map = result;
+            BuildGroups();
+        }
+
+        internal List<GridColumn> GroupedColumnList { get { return Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList(); } }
+
+        /// <summary>Splits the sorted rows into groups by the grouped columns and lists the rows shown.</summary>
+        private void BuildGroups()
+        {
+            groups = new List<GroupRow>();
+            List<GridColumn> grouped = GroupedColumnList;
+            if (grouped.Count == 0 || map.Count == 0) { visibleRows = grouped.Count == 0 ? null : new List<int>(); return; }
+            var top = AddGroups(grouped, 0, 0, map.Count - 1, null);
+            visibleRows = new List<int>();
+            AddVisible(top);
+        }
+
+        private List<GroupRow> AddGroups(List<GridColumn> grouped, int level, int first, int last, GroupRow parent)
+        {
+            var result = new List<GroupRow>();
+            GridColumn c = grouped[level];
+            int start = first;
+            while (start <= last)
+            {
+                object value = GetListValue(map[start], c);
+                int end = start;
+                while (end + 1 <= last && CompareValues(GetListValue(map[end + 1], c), value) == 0) end++;
+                var g = new GroupRow { Handle = -(groups.Count + 1), Level = level, First = start, Last = end, Column = c, Value = value, Parent = parent };
+                g.Key = (parent == null ? "" : parent.Key + "\u0001") + Convert.ToString(value);
+                groups.Add(g);
+                result.Add(g);
+                if (level + 1 < grouped.Count) g.Children.AddRange(AddGroups(grouped, level + 1, start, end, g));
+                start = end + 1;
+            }
+            return result;
+        }
+
+        private void AddVisible(IEnumerable<GroupRow> level)
+        {
+            foreach (GroupRow g in level)
+            {
+                visibleRows.Add(g.Handle);
+                if (!IsExpanded(g)) continue;
+                if (g.Children.Count > 0) AddVisible(g.Children);
+                else for (int h = g.First; h <= g.Last; h++) visibleRows.Add(h);
+            }
+        }
+
+        private bool IsExpanded(GroupRow g) { return OptionsBehavior.AutoExpandAllGroups || expandedGroups.Contains(g.Key); }
+        private GroupRow Group(int rowHandle) { int i = -rowHandle - 1; return rowHandle < 0 && i < groups.Count ? groups[i] : null; }
+
+        internal int GroupLevel(int rowHandle) { GroupRow g = Group(rowHandle); return g != null ? g.Level : (visibleRows == null ? 0 : GroupedColumnList.Count); }
+        internal int GroupChildCount(int rowHandle) { GroupRow g = Group(rowHandle); return g == null ? 0 : g.Children.Count > 0 ? g.Children.Count : g.Last - g.First + 1; }
+        internal int GroupChildHandle(int rowHandle, int index)
+        {
+            GroupRow g = Group(rowHandle);
+            if (g == null || index < 0 || index >= GroupChildCount(rowHandle)) return GridControl.InvalidRowHandle;
+            return g.Children.Count > 0 ? g.Children[index].Handle : g.First + index;
+        }
+        internal int GroupParent(int rowHandle)
+        {
+            GroupRow g = Group(rowHandle);
+            if (g != null) return g.Parent == null ? GridControl.InvalidRowHandle : g.Parent.Handle;
+            GroupRow inner = groups.LastOrDefault(x => x.Children.Count == 0 && x.First <= rowHandle && rowHandle <= x.Last);
+            return inner == null ? GridControl.InvalidRowHandle : inner.Handle;
+        }
+        internal object GroupValue(int rowHandle) { return Group(rowHandle)?.Value; }
+        internal GridColumn GroupColumn(int rowHandle) { return Group(rowHandle)?.Column; }
+        internal bool GroupExpanded(int rowHandle) { GroupRow g = Group(rowHandle); return g != null && IsExpanded(g); }
+        internal void SetGroupExpanded(int rowHandle, bool expanded, bool recursive)
+        {
+            GroupRow g = Group(rowHandle);
+            if (g == null) return;
+            var all = new List<GroupRow> { g };
+            if (recursive) all.AddRange(groups.Where(x => x.Key.StartsWith(g.Key + "\u0001", StringComparison.Ordinal)));
+            foreach (GroupRow x in all) { if (expanded) expandedGroups.Add(x.Key); else expandedGroups.Remove(x.Key); }
+            RefreshVisible();
+        }
+        internal void SetAllGroupsExpanded(bool expanded)
+        {
+            foreach (GroupRow g in groups) { if (expanded) expandedGroups.Add(g.Key); else expandedGroups.Remove(g.Key); }
+            RefreshVisible();
+        }
+        private void RefreshVisible()
+        {
+            if (visibleRows == null) return;
+            int oldCount = RowCount;
+            visibleRows = new List<int>();
+            AddVisible(groups.Where(g => g.Parent == null));
+            if (oldCount != RowCount) OnRowCountChanged();
+            RefreshGrid();
+        }
+        internal object GroupSummaryValue(GridSummaryItem item, GridColumn column, int rowHandle)
+        {
+            GroupRow g = Group(rowHandle);
+            return g == null ? CalcSummary(item, column) : CalcSummary(item, column, g.First, g.Last);
+        }
+
+        /// <summary>The text of a value in the column: its editor, or its display format.</summary>
+        internal string FormatValue(GridColumn column, object value)
+        {
+            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
+            if (value is DateTime d && column.DisplayFormat.FormatType == FormatType.None) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
+            return column.DisplayFormat.GetDisplayText(value);
         }
 
         private static int CompareValues(object a, object b)
@@ -258,25 +376,27 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region rows
 
-        public int RowCount { get { return map.Count; } }
+        /// <summary>The rows shown: group rows and the data rows of expanded groups.</summary>
+        public int RowCount { get { return visibleRows == null ? map.Count : visibleRows.Count; } }
         public int DataRowCount { get { return map.Count; } }
         public bool IsEmpty { get { return map.Count == 0; } }
 
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < map.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle || (IsValidRowHandle(rowHandle) && GetRow(rowHandle) is DataRowView drv && drv.IsNew); }
-        public bool IsGroupRow(int rowHandle) { return false; }
+        private bool IsData(int rowHandle) { return rowHandle >= 0 && rowHandle < map.Count; }
+        public bool IsValidRowHandle(int rowHandle) { return IsData(rowHandle) || IsGroupRow(rowHandle); }
+        public bool IsDataRow(int rowHandle) { return IsData(rowHandle); }
+        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle || (IsData(rowHandle) && GetRow(rowHandle) is DataRowView drv && drv.IsNew); }
+        public bool IsGroupRow(int rowHandle) { return Group(rowHandle) != null; }
         public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
 
-        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? map[rowHandle] : -1; }
+        public int GetDataSourceRowIndex(int rowHandle) { return IsData(rowHandle) ? map[rowHandle] : -1; }
         public int GetRowHandle(int dataSourceIndex) { int h = map.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle; }
-        public int GetNextVisibleRow(int visibleIndex) { return visibleIndex + 1 < map.Count ? visibleIndex + 1 : GridControl.InvalidRowHandle; }
-        public int GetPrevVisibleRow(int visibleIndex) { return visibleIndex - 1 >= 0 && visibleIndex - 1 < map.Count ? visibleIndex - 1 : GridControl.InvalidRowHandle; }
+        public int GetVisibleIndex(int rowHandle) { return visibleRows == null ? (IsData(rowHandle) ? rowHandle : -1) : visibleRows.IndexOf(rowHandle); }
+        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex < 0 || visibleIndex >= RowCount ? GridControl.InvalidRowHandle : visibleRows == null ? visibleIndex : visibleRows[visibleIndex]; }
+        public int GetNextVisibleRow(int visibleIndex) { return visibleIndex + 1 < RowCount ? visibleIndex + 1 : GridControl.InvalidRowHandle; }
+        public int GetPrevVisibleRow(int visibleIndex) { return visibleIndex - 1 >= 0 && visibleIndex - 1 < RowCount ? visibleIndex - 1 : GridControl.InvalidRowHandle; }
 
         /// <summary>The list item shown at the handle: a DataRowView for a DataTable source.</summary>
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[map[rowHandle]] : null; }
+        public object GetRow(int rowHandle) { return IsData(rowHandle) ? list[map[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
@@ -326,11 +446,16 @@ namespace DevExpress.XtraGrid.Views.Base
             try { return Convert.ChangeType(value, type); } catch (FormatException) { return value; } catch (InvalidCastException) { return value; }
         }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null || !IsValidRowHandle(rowHandle) ? null : GetListValue(map[rowHandle], column); }
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            if (column != null && IsGroupRow(rowHandle)) return GroupColumn(rowHandle) == column ? GroupValue(rowHandle) : null;
+            return column == null || !IsData(rowHandle) ? null : GetListValue(map[rowHandle], column);
+        }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
-            if (!IsValidRowHandle(rowHandle)) return null;
             GridColumn c = Columns.ColumnByFieldName(fieldName);
+            if (c != null && IsGroupRow(rowHandle)) return GetRowCellValue(rowHandle, c);
+            if (!IsData(rowHandle)) return null;
             return c != null ? GetListValue(map[rowHandle], c) : GetListValue(map[rowHandle], fieldName);
         }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
@@ -340,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
-            if (column == null || !IsValidRowHandle(rowHandle)) return;
+            if (column == null || !IsData(rowHandle)) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             SetListValue(map[rowHandle], column, column.FieldName, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
@@ -350,7 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = Columns.ColumnByFieldName(fieldName);
             if (c != null) { SetRowCellValue(rowHandle, c, value); return; }
-            if (IsValidRowHandle(rowHandle)) SetListValue(map[rowHandle], null, fieldName, value);
+            if (IsData(rowHandle)) SetListValue(map[rowHandle], null, fieldName, value);
         }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
@@ -361,8 +486,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null) return "";
             object value = GetRowCellValue(rowHandle, column);
-            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
-            if (value is DateTime d && column.DisplayFormat.FormatType == FormatType.None && column.ColumnEdit == null) text = d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
+            string text = FormatValue(column, value);
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs(rowHandle, GetDataSourceRowIndex(rowHandle), column, value, text);
@@ -445,17 +569,18 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
             return Enumerable.Range(0, map.Count).Where(h => selected.Contains(Key(h))).ToArray();
         }
-        public bool IsRowSelected(int rowHandle) { return OptionsSelection.MultiSelect ? IsValidRowHandle(rowHandle) && selected.Contains(Key(rowHandle)) : rowHandle == focusedRowHandle; }
+        public bool IsRowSelected(int rowHandle) { return OptionsSelection.MultiSelect ? IsData(rowHandle) && selected.Contains(Key(rowHandle)) : rowHandle == focusedRowHandle; }
         public void SelectRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle)) return;
             if (!OptionsSelection.MultiSelect) { FocusedRowHandle = rowHandle; return; }
+            if (!IsData(rowHandle)) return;
             if (selected.Add(Key(rowHandle))) OnSelectionChanged(CollectionChangeAction.Add, rowHandle);
         }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Remove(Key(rowHandle))) OnSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
+        public void UnselectRow(int rowHandle) { if (IsData(rowHandle) && selected.Remove(Key(rowHandle))) OnSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
         public void SelectRange(int startRowHandle, int endRowHandle)
         {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsValidRowHandle(h)) selected.Add(Key(h));
+            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsData(h)) selected.Add(Key(h));
             OnSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
         }
         public void SelectAll() { for (int h = 0; h < map.Count; h++) selected.Add(Key(h)); OnSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
@@ -466,13 +591,13 @@ namespace DevExpress.XtraGrid.Views.Base
             SyncSelection();
         }
 
-        public void MoveFirst() { FocusedRowHandle = map.Count > 0 ? 0 : GridControl.InvalidRowHandle; }
-        public void MoveLast() { FocusedRowHandle = map.Count - 1; }
-        public void MoveNext() { if (focusedRowHandle + 1 < map.Count) FocusedRowHandle = focusedRowHandle + 1; }
-        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(map.Count - 1, focusedRowHandle + delta)); }
-        public bool IsFirstRow { get { return focusedRowHandle == 0; } }
-        public bool IsLastRow { get { return focusedRowHandle == map.Count - 1; } }
+        public void MoveFirst() { FocusedRowHandle = GetVisibleRowHandle(0); }
+        public void MoveLast() { FocusedRowHandle = GetVisibleRowHandle(RowCount - 1); }
+        public void MoveNext() { int i = GetVisibleIndex(focusedRowHandle); if (i + 1 < RowCount) FocusedRowHandle = GetVisibleRowHandle(i + 1); }
+        public void MovePrev() { int i = GetVisibleIndex(focusedRowHandle); if (i > 0) FocusedRowHandle = GetVisibleRowHandle(i - 1); }
+        public void MoveBy(int delta) { FocusedRowHandle = GetVisibleRowHandle(Math.Max(0, Math.Min(RowCount - 1, GetVisibleIndex(focusedRowHandle) + delta))); }
+        public bool IsFirstRow { get { return GetVisibleIndex(focusedRowHandle) == 0; } }
+        public bool IsLastRow { get { return GetVisibleIndex(focusedRowHandle) == RowCount - 1; } }
 
         #endregion
 
@@ -546,7 +671,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Deletes the row from the bound list.</summary>
         public void DeleteRow(int rowHandle)
         {
-            if (!IsValidRowHandle(rowHandle)) return;
+            if (!IsData(rowHandle)) return;
             object item = GetRow(rowHandle);
             selected.Remove(Key(rowHandle));
             if (item == pendingNew) { pendingNew.CancelEdit(); pendingNew = null; }
@@ -558,7 +683,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle) { InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) { DataGridView g = GridControl?.Grid; if (g != null && rowHandle >= 0 && rowHandle < g.RowCount) g.InvalidateRow(rowHandle); }
+        public void InvalidateRow(int rowHandle) { DataGridView g = GridControl?.Grid; int i = GetVisibleIndex(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i); }
         public void InvalidateRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
         public void SetColumnError(GridColumn column, string errorText) { ColumnErrors[column ?? (object)this] = errorText; }
         internal readonly Dictionary<object, string> ColumnErrors = new Dictionary<object, string>();
@@ -569,9 +694,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region summaries
 
-        internal object CalcSummary(GridSummaryItem item, GridColumn column)
+        internal object CalcSummary(GridSummaryItem item, GridColumn column) { return CalcSummary(item, column, 0, map.Count - 1); }
+        internal object CalcSummary(GridSummaryItem item, GridColumn column, int first, int last)
         {
-            var values = Enumerable.Range(0, map.Count).Select(h => GetListValue(map[h], column)).Where(v => v != null && !(v is DBNull)).ToList();
+            var values = Enumerable.Range(first, Math.Max(0, last - first + 1)).Select(h => GetListValue(map[h], column)).Where(v => v != null && !(v is DBNull)).ToList();
             switch (item.SummaryType)
             {
                 case SummaryItemType.Count: return values.Count;
@@ -583,7 +709,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     var e = new CustomSummaryEventArgs { Item = item, SummaryProcess = CustomSummaryProcess.Start };
                     CustomSummaryCalculate?.Invoke(this, e);
                     e.SummaryProcess = CustomSummaryProcess.Calculate;
-                    for (int h = 0; h < map.Count; h++) { e.RowHandle = h; e.FieldValue = GetListValue(map[h], column); CustomSummaryCalculate?.Invoke(this, e); }
+                    for (int h = first; h <= last; h++) { e.RowHandle = h; e.FieldValue = GetListValue(map[h], column); CustomSummaryCalculate?.Invoke(this, e); }
                     e.SummaryProcess = CustomSummaryProcess.Finalize;
                     CustomSummaryCalculate?.Invoke(this, e);
                     return e.TotalValue;
@@ -691,6 +817,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnHeaderMouseClick += OnHeaderClick;
             g.ColumnWidthChanged += OnColumnWidthChanged;
             g.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
+            g.CellDoubleClick += OnCellDoubleClick;
             g.KeyDown += OnGridKeyDown;
             g.KeyUp += OnGridKeyUp;
             g.KeyPress += OnGridKeyPress;
@@ -713,7 +840,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = hooked;
                 g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
-                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.KeyDown -= OnGridKeyDown;
+                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
                 g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
                 g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
@@ -769,7 +896,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     columnsDirty = false;
                 }
                 g.ReadOnly = !Editable;
-                g.RowCount = g.Columns.Count == 0 ? 0 : map.Count;
+                g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
                 SyncSelectionCore(g);
                 g.Invalidate();
@@ -780,39 +907,43 @@ namespace DevExpress.XtraGrid.Views.Base
         private void SyncCurrentCell() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncCurrentCellCore(g); } finally { gridUpdating = false; } }
         private void SyncCurrentCellCore(DataGridView g)
         {
-            if (!IsValidRowHandle(focusedRowHandle) || g.Columns.Count == 0 || focusedRowHandle >= g.RowCount) { return; }
+            int row = GetVisibleIndex(focusedRowHandle);
+            if (row < 0 || g.Columns.Count == 0 || row >= g.RowCount) { return; }
             int col = focusedColumn != null && focusedColumn.Visible ? Math.Min(focusedColumn.VisibleIndex, g.Columns.Count - 1) : 0;
-            try { if (g.CurrentCell == null || g.CurrentCell.RowIndex != focusedRowHandle || g.CurrentCell.ColumnIndex != col) g.CurrentCell = g[col, focusedRowHandle]; } catch (InvalidOperationException) { }
+            try { if (g.CurrentCell == null || g.CurrentCell.RowIndex != row || g.CurrentCell.ColumnIndex != col) g.CurrentCell = g[col, row]; } catch (InvalidOperationException) { }
         }
         private void SyncSelection() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncSelectionCore(g); } finally { gridUpdating = false; } }
         private void SyncSelectionCore(DataGridView g)
         {
             if (!OptionsSelection.MultiSelect) return;
-            for (int h = 0; h < g.RowCount; h++) { bool sel = selected.Contains(Key(h)); if (g.Rows[h].Selected != sel) g.Rows[h].Selected = sel; }
+            for (int i = 0; i < g.RowCount; i++) { int h = GetVisibleRowHandle(i); bool sel = IsData(h) && selected.Contains(Key(h)); if (g.Rows[i].Selected != sel) g.Rows[i].Selected = sel; }
         }
 
         private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (c == null || !IsValidRowHandle(h)) return;
+            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GetGroupText(h) : null; return; }
             if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
-                object v = GetRowCellValue(e.RowIndex, c);
+                object v = GetRowCellValue(h, c);
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? Equals(v, ce.ValueChecked) || (v is bool b && b) : v is bool bb && bb;
             }
-            else e.Value = GetRowCellDisplayText(e.RowIndex, c);
+            else e.Value = GetRowCellDisplayText(h, c);
         }
 
         private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (c == null || !IsData(h)) return;
             object value = e.Value;
             if (c.ColumnEdit is RepositoryItemCheckEdit ce && value is bool b) value = b ? ce.ValueChecked : ce.ValueUnchecked;
             var ve = new BaseContainerValidateEditorEventArgs(value);
             ValidatingEditor?.Invoke(this, ve);
             if (!ve.Valid) return;
-            SetRowCellValue(e.RowIndex, c, ve.Value);
+            SetRowCellValue(h, c, ve.Value);
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -829,7 +960,7 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridViewCell cell = GridControl.Grid.CurrentCell;
             if (cell == null) return;
             gridUpdating = true;
-            try { FocusedColumn = ColumnAt(cell.ColumnIndex); FocusedRowHandle = cell.RowIndex; } finally { gridUpdating = false; }
+            try { FocusedColumn = ColumnAt(cell.ColumnIndex); FocusedRowHandle = GetVisibleRowHandle(cell.RowIndex); } finally { gridUpdating = false; }
         }
 
         private void OnGridSelectionChanged(object sender, EventArgs e)
@@ -837,18 +968,19 @@ namespace DevExpress.XtraGrid.Views.Base
             if (gridUpdating || !OptionsSelection.MultiSelect) return;
             DataGridView g = GridControl.Grid;
             selected.Clear();
-            foreach (DataGridViewRow r in g.SelectedRows) if (IsValidRowHandle(r.Index)) selected.Add(Key(r.Index));
-            foreach (DataGridViewCell cell in g.SelectedCells) if (IsValidRowHandle(cell.RowIndex)) selected.Add(Key(cell.RowIndex));
+            foreach (DataGridViewRow r in g.SelectedRows) { int h = GetVisibleRowHandle(r.Index); if (IsData(h)) selected.Add(Key(h)); }
+            foreach (DataGridViewCell cell in g.SelectedCells) { int h = GetVisibleRowHandle(cell.RowIndex); if (IsData(h)) selected.Add(Key(h)); }
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
 
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (c == null || !IsValidRowHandle(h)) return;
             AppearanceObject appearance = new AppearanceObject();
             appearance.Assign(c.AppearanceCell);
-            OnCellStyle(e.RowIndex, c, appearance);
+            OnCellStyle(h, c, appearance);
             if (appearance.BackColor != Color.Empty) e.CellStyle.BackColor = appearance.BackColor;
             if (appearance.ForeColor != Color.Empty) e.CellStyle.ForeColor = appearance.ForeColor;
             if (appearance.Font != null && appearance.Font != Control.DefaultFont) e.CellStyle.Font = appearance.Font;
@@ -861,13 +993,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            string text = GetIndicatorText(e.RowIndex);
+            string text = GetIndicatorText(GetVisibleRowHandle(e.RowIndex));
             if (string.IsNullOrEmpty(text)) return;
             DataGridView g = GridControl.Grid;
             var bounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, g.RowHeadersWidth, e.RowBounds.Height);
             TextRenderer.DrawText(e.Graphics, text, g.RowHeadersDefaultCellStyle.Font ?? g.Font, bounds, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
         }
         protected virtual string GetIndicatorText(int rowHandle) { return null; }
+        /// <summary>The text shown on a group row.</summary>
+        protected virtual string GetGroupText(int rowHandle) { GridColumn c = GroupColumn(rowHandle); return c == null ? "" : c.GetCaption() + ": " + FormatValue(c, GroupValue(rowHandle)); }
+
+        private void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (IsGroupRow(h)) SetGroupExpanded(h, !GroupExpanded(h), false);
+        }
 
         private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {

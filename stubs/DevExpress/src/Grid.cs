@@ -248,7 +248,9 @@ namespace DevExpress.XtraGrid.Columns
             set { sortOrder = value; if (value == ColumnSortOrder.None) SortIndex = -1; else if (SortIndex < 0) SortIndex = ViewCore == null ? 0 : ViewCore.Columns.Count(c => c.SortIndex >= 0); ViewCore?.OnSortChanged(); }
         }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
+        private int groupIndex = -1;
+        /// <summary>The column's place among the grouped columns; -1 when the rows are not grouped by it.</summary>
+        public int GroupIndex { get { return groupIndex; } set { groupIndex = value; ViewCore?.OnSortChanged(); } }
         public ColumnSortMode SortMode { get; set; }
 
         public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? ColumnFilterInfo.Empty; ViewCore?.OnFilterChanged(); } }

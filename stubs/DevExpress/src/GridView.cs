@@ -179,7 +179,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public int ColumnPanelRowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; } = -1;
-        public int GroupCount { get { return 0; } }
+        public int GroupCount { get { return GroupedColumnList.Count; } }
+        /// <summary>The columns the rows are grouped by, by GroupIndex.</summary>
+        public GridColumnReadOnlyCollection GroupedColumns { get { return new GridColumnReadOnlyCollection(GroupedColumnList); } }
         public string GroupPanelText { get; set; } = "";
         public string GroupFormat { get; set; } = "";
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
@@ -289,28 +291,48 @@ namespace DevExpress.XtraGrid.Views.Grid
         public System.Collections.DictionaryEntry GetRowSummaryItem(int rowHandle, GridColumn column)
         {
             GridGroupSummaryItem item = GroupSummary.FirstOrDefault(i => i.ShowInGroupColumnFooter == column || (i.ShowInGroupColumnFooter == null && i.FieldName == column.FieldName));
-            return item == null ? new System.Collections.DictionaryEntry() : new System.Collections.DictionaryEntry(item, CalcSummary(item, Columns.ColumnByFieldName(item.FieldName) ?? column));
+            return item == null ? new System.Collections.DictionaryEntry() : new System.Collections.DictionaryEntry(item, GroupSummaryValue(item, Columns.ColumnByFieldName(item.FieldName) ?? column, rowHandle));
         }
         public System.Collections.Hashtable GetGroupSummaryValues(int rowHandle)
         {
             var values = new System.Collections.Hashtable();
-            foreach (GridGroupSummaryItem item in GroupSummary) { GridColumn c = Columns.ColumnByFieldName(item.FieldName); if (c != null) values[item] = CalcSummary(item, c); }
+            foreach (GridGroupSummaryItem item in GroupSummary) { GridColumn c = Columns.ColumnByFieldName(item.FieldName); if (c != null) values[item] = GroupSummaryValue(item, c, rowHandle); }
             return values;
         }
         public void BeginSummaryUpdate() { }
         public void EndSummaryUpdate() { }
-        public int GetRowLevel(int rowHandle) { return 0; }
-        public int GetChildRowCount(int rowHandle) { return 0; }
-        public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
-        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
-        public string GetGroupRowDisplayText(int rowHandle) { return ""; }
-        public object GetGroupRowValue(int rowHandle) { return null; }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
+        public int GetRowLevel(int rowHandle) { return GroupLevel(rowHandle); }
+        public int GetChildRowCount(int rowHandle) { return GroupChildCount(rowHandle); }
+        public int GetChildRowHandle(int rowHandle, int childIndex) { return GroupChildHandle(rowHandle, childIndex); }
+        public int GetParentRowHandle(int rowHandle) { return GroupParent(rowHandle); }
+        public object GetGroupRowValue(int rowHandle) { return GroupValue(rowHandle); }
+
+        /// <summary>"Caption: value", then the group summaries in brackets.</summary>
+        public string GetGroupRowDisplayText(int rowHandle)
+        {
+            if (!IsGroupRow(rowHandle)) return "";
+            string text = GetGroupText(rowHandle);
+            if (GroupSummary.Count == 0) return text;
+            var parts = GroupSummary.Select(item =>
+            {
+                GridColumn c = Columns.ColumnByFieldName(item.FieldName);
+                object v = GroupSummaryValue(item, c ?? GroupColumnOf(rowHandle), rowHandle);
+                return string.IsNullOrEmpty(item.DisplayFormat) ? item.SummaryType + "=" + v : item.GetDisplayText(v);
+            });
+            return text + " (" + string.Join(", ", parts) + ")";
+        }
+        private GridColumn GroupColumnOf(int rowHandle) { return GroupedColumnList[Math.Min(GetRowLevel(rowHandle), GroupedColumnList.Count - 1)]; }
+        public bool IsRowVisible(int rowHandle) { return GetVisibleIndex(rowHandle) >= 0; }
+        public void ExpandAllGroups() { SetAllGroupsExpanded(true); }
+        public void CollapseAllGroups() { SetAllGroupsExpanded(false); }
+        public void ExpandGroupRow(int rowHandle) { SetGroupExpanded(rowHandle, true, false); }
+        public void ExpandGroupRow(int rowHandle, bool recursive) { SetGroupExpanded(rowHandle, true, recursive); }
+        public void CollapseGroupRow(int rowHandle) { SetGroupExpanded(rowHandle, false, false); }
+        public void SetRowExpanded(int rowHandle, bool expanded) { SetGroupExpanded(rowHandle, expanded, false); }
+        public void SetRowExpanded(int rowHandle, bool expanded, bool recursive) { SetGroupExpanded(rowHandle, expanded, recursive); }
         public void ExpandMasterRow(int rowHandle) { }
         public void CollapseMasterRow(int rowHandle) { }
-        public bool GetRowExpanded(int rowHandle) { return false; }
+        public bool GetRowExpanded(int rowHandle) { return GroupExpanded(rowHandle); }
         public void MakeRowVisible(int rowHandle) { if (GridControl != null && IsValidRowHandle(rowHandle) && rowHandle < GridControl.Grid.RowCount) GridControl.Grid.FirstDisplayedScrollingRowIndex = rowHandle; }
         public void MakeRowVisible(int rowHandle, bool invalidate) { MakeRowVisible(rowHandle); }
         public void MakeColumnVisible(GridColumn column) { }
@@ -388,6 +410,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         private readonly BandedGridView view;
         internal GridBandCollection(BandedGridView view, GridBand owner) { this.view = view; this.owner = owner; }
         public GridBand this[string name] { get { return this.FirstOrDefault(b => b.Name == name || b.Caption == name); } }
+        /// <summary>The band whose child bands these are.</summary>
+        public GridBand OwnerBand { get { return owner; } }
         public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
         public void AddRange(GridBand[] bands) { foreach (GridBand b in bands) Add(b); }
         public int VisibleBandCount { get { return this.Count(b => b.Visible); } }
