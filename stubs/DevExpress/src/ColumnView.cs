@@ -53,7 +53,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
-        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(visibleColumns.ToList()); } }
+        /// <summary>The columns shown, in order; a grouped column is shown on its group rows instead, unless ShowGroupedColumns.</summary>
+        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(ShownColumns); } }
+        private List<GridColumn> ShownColumns { get { return visibleColumns.Where(c => c.GroupIndex < 0 || OptionsView.ShowGroupedColumns).ToList(); } }
 
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
         public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
@@ -358,10 +360,19 @@ namespace DevExpress.XtraGrid.Views.Base
             Renumber();
         }
         internal void RemoveVisible(GridColumn c) { visibleColumns.Remove(c); c.SetVisibleState(false, -1); Renumber(); }
-        internal void SetVisibleIndex(GridColumn c, int index) { if (index < 0) RemoveVisible(c); else InsertVisible(c, index); }
+        internal void SetVisibleIndex(GridColumn c, int index)
+        {
+            if (index < 0) { RemoveVisible(c); return; }
+            visibleColumns.Remove(c);
+            List<GridColumn> shown = ShownColumns;
+            GridColumn before = index < shown.Count ? shown[index] : null;
+            visibleColumns.Insert(before == null ? visibleColumns.Count : visibleColumns.IndexOf(before), c);
+            Renumber();
+        }
         private void Renumber()
         {
-            for (int i = 0; i < visibleColumns.Count; i++) visibleColumns[i].SetVisibleState(true, i);
+            List<GridColumn> shown = ShownColumns;
+            foreach (GridColumn c in visibleColumns) c.SetVisibleState(true, shown.IndexOf(c));
             columnsDirty = true;
             OnVisibleColumnsChanged();
             RefreshGrid();
@@ -370,7 +381,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnColumnsChanged() { columnsDirty = true; RefreshGrid(); }
         public override void LayoutChanged() { columnsDirty = true; RefreshGrid(); }
 
-        public GridColumn GetVisibleColumn(int visibleIndex) { return visibleIndex >= 0 && visibleIndex < visibleColumns.Count ? visibleColumns[visibleIndex] : null; }
+        public GridColumn GetVisibleColumn(int visibleIndex) { List<GridColumn> shown = ShownColumns; return visibleIndex >= 0 && visibleIndex < shown.Count ? shown[visibleIndex] : null; }
+        internal void OnGroupChanged() { Renumber(); OnSortChanged(); }
 
         #endregion
 
@@ -723,7 +735,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private IEnumerable<string[]> ExportRows()
         {
-            GridColumn[] cols = visibleColumns.ToArray();
+            GridColumn[] cols = ShownColumns.ToArray();
             yield return cols.Select(c => c.GetCaption()).ToArray();
             for (int h = 0; h < map.Count; h++) yield return cols.Select(c => GetRowCellDisplayText(h, c)).ToArray();
         }
@@ -875,7 +887,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     g.RowCount = 0;
                     g.Columns.Clear();
-                    foreach (GridColumn c in visibleColumns)
+                    foreach (GridColumn c in ShownColumns)
                     {
                         bool check = c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && c.ColumnType == typeof(bool));
                         DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
@@ -1051,7 +1063,7 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int h = 0; h < Math.Min(map.Count, 1000); h++) width = Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(h, c), font).Width + 10);
             c.Width = c.MaxWidth > 0 ? Math.Min(width, c.MaxWidth) : width;
         }
-        public void BestFitColumns() { foreach (GridColumn c in visibleColumns.ToList()) if (!c.OptionsColumn.FixedWidth) BestFitColumn(c); }
+        public void BestFitColumns() { foreach (GridColumn c in ShownColumns) if (!c.OptionsColumn.FixedWidth) BestFitColumn(c); }
 
         #endregion
     }

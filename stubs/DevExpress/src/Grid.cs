@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid.Columns
         public int SortIndex { get; set; } = -1;
         private int groupIndex = -1;
         /// <summary>The column's place among the grouped columns; -1 when the rows are not grouped by it.</summary>
-        public int GroupIndex { get { return groupIndex; } set { groupIndex = value; ViewCore?.OnSortChanged(); } }
+        public int GroupIndex { get { return groupIndex; } set { groupIndex = value; ViewCore?.OnGroupChanged(); } }
         public ColumnSortMode SortMode { get; set; }
 
         public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? ColumnFilterInfo.Empty; ViewCore?.OnFilterChanged(); } }

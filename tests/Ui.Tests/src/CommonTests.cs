@@ -127,6 +127,28 @@ namespace Ui.Tests
             Assert.Contains("<Data ss:Type=\"Number\">8</Data>", xml);
         }
 
+        [Fact]
+        public void GroupedExportWritesEachGroupsRowsThenItsSubtotal()
+        {
+            DataTable data = Grids.Goods();
+            data.Columns.Add("Kind", typeof(string));
+            data.Rows[0]["Kind"] = "Top";
+            data.Rows[1]["Kind"] = "Bottom";
+            data.Rows[2]["Kind"] = "Top";
+            GridView view = Grids.Bind(new GridView(), data);
+            view.Columns["Qty"].SummaryItem.SummaryType = SummaryItemType.Sum;
+            view.GroupSummary.Add(SummaryItemType.Sum, "Qty", view.Columns["Qty"], "{0}");
+            view.Columns["Kind"].GroupIndex = 0;
+            string file = Path.GetTempFileName();
+
+            new GridViewExport(view).ExportToXls(file, false);
+
+            string xml = File.ReadAllText(file);
+            int skirt = xml.IndexOf(">Skirt<"), bottom = xml.IndexOf(">Kind: Bottom<"), shirt = xml.IndexOf(">Shirt<"), coat = xml.IndexOf(">Coat<"), top = xml.IndexOf(">Kind: Top<");
+            Assert.True(skirt > 0 && skirt < bottom && bottom < shirt && shirt < coat && coat < top);
+            Assert.Contains("<Data ss:Type=\"Number\">8</Data>", xml.Substring(top));
+        }
+
         private class ReportBandView : BandedGridView { }
 
         [Fact]
