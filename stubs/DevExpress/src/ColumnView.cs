@@ -14,8 +14,10 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -88,6 +90,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowObjectEventHandler RowUpdated;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event ColumnEventHandler ColumnWidthChanged;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event CellMergeEventHandler CellMerge;
+        public event InvalidValueExceptionEventHandler InvalidValueException;
+        public event RowAllowEventHandler BeforeLeaveRow;
         public event DragObjectDropEventHandler DragObjectDrop;
 
         #region data binding
@@ -542,6 +548,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (value < 0) return;
                 }
                 if (value == focusedRowHandle) return;
+                if (BeforeLeaveRow != null && IsValidRowHandle(focusedRowHandle))
+                {
+                    var leave = new RowAllowEventArgs(focusedRowHandle, true);
+                    BeforeLeaveRow(this, leave);
+                    if (!leave.Allow) { SyncCurrentCell(); return; }
+                }
                 int prev = focusedRowHandle;
                 if (pendingNew != null && GetRow(prev) == pendingNew) UpdateCurrentRow();
                 focusedRowHandle = value;
@@ -830,6 +842,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnWidthChanged += OnColumnWidthChanged;
             g.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
             g.CellDoubleClick += OnCellDoubleClick;
+            g.CellPainting += OnCellPainting;
             g.KeyDown += OnGridKeyDown;
             g.KeyUp += OnGridKeyUp;
             g.KeyPress += OnGridKeyPress;
@@ -852,7 +865,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = hooked;
                 g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
-                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.KeyDown -= OnGridKeyDown;
+                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
                 g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
                 g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
@@ -942,7 +955,38 @@ namespace DevExpress.XtraGrid.Views.Base
                 object v = GetRowCellValue(h, c);
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? Equals(v, ce.ValueChecked) || (v is bool b && b) : v is bool bb && bb;
             }
-            else e.Value = GetRowCellDisplayText(h, c);
+            else e.Value = IsMergedWithPrevious(e.RowIndex, h, c) ? "" : GetRowCellDisplayText(h, c);
+        }
+
+        /// <summary>With AllowCellMerge, a cell whose value equals the one above it (or that CellMerge merges) is left blank.</summary>
+        private bool IsMergedWithPrevious(int visibleIndex, int rowHandle, GridColumn c)
+        {
+            if (!OptionsView.AllowCellMerge || visibleIndex <= 0 || c.OptionsColumn.AllowMerge == DefaultBoolean.False) return false;
+            int above = GetVisibleRowHandle(visibleIndex - 1);
+            if (!IsData(above)) return false;
+            object v1 = GetRowCellValue(above, c), v2 = GetRowCellValue(rowHandle, c);
+            var e = new CellMergeEventArgs(above, rowHandle, c, v1, v2) { Merge = Equals(v1, v2) };
+            CellMerge?.Invoke(this, e);
+            return e.Merge;
+        }
+
+        private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (CustomDrawCell == null || e.RowIndex < 0) return;
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (c == null || !IsData(h)) return;
+            var appearance = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
+            string text = Convert.ToString(e.FormattedValue);
+            var args = new RowCellCustomDrawEventArgs(h, c, GetRowCellValue(h, c), text, appearance, e.Graphics, e.CellBounds);
+            CustomDrawCell(this, args);
+            if (args.Handled) { e.Handled = true; return; }
+            if (args.DisplayText == text && appearance.BackColor == e.CellStyle.BackColor && appearance.ForeColor == e.CellStyle.ForeColor) return;
+            bool selectedCell = (e.State & DataGridViewElementStates.Selected) != 0;
+            e.PaintBackground(e.CellBounds, selectedCell);
+            if (!selectedCell && appearance.BackColor != e.CellStyle.BackColor) using (var b = new SolidBrush(appearance.BackColor)) e.Graphics.FillRectangle(b, Rectangle.Inflate(e.CellBounds, -1, -1));
+            TextRenderer.DrawText(e.Graphics, args.DisplayText, appearance.Font ?? e.CellStyle.Font, e.CellBounds, selectedCell ? e.CellStyle.SelectionForeColor : appearance.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
         }
 
         private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -954,7 +998,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c.ColumnEdit is RepositoryItemCheckEdit ce && value is bool b) value = b ? ce.ValueChecked : ce.ValueUnchecked;
             var ve = new BaseContainerValidateEditorEventArgs(value);
             ValidatingEditor?.Invoke(this, ve);
-            if (!ve.Valid) return;
+            if (!ve.Valid)
+            {
+                var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, value);
+                InvalidValueException?.Invoke(this, ie);
+                if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
+                return;
+            }
             SetRowCellValue(h, c, ve.Value);
         }
 

@@ -32,8 +32,10 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
     /// <summary>An item of a layout: its visibility shows or hides what it holds.</summary>
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private LayoutVisibility visibility;
         public string Name { get; set; } = "";
         public string Text { get; set; } = "";

@@ -423,8 +423,10 @@ namespace DevExpress.XtraEditors
     }
     public delegate void QueryDisplayTextEventHandler(object sender, QueryDisplayTextEventArgs e);
 
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupContainerEdit OwnerEdit { get; set; }
     }
 
@@ -516,22 +518,28 @@ namespace DevExpress.XtraEditors
         public bool Checked { get; set; }
     }
 
-    public class LabelControl : Label
+    public class LabelControl : Label, ISupportInitialize
     {
         public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get; set; } = true;

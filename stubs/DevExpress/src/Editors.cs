@@ -70,6 +70,26 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
+    public class BaseContainerValidateEditorEventArgs : EventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; } = "";
+    }
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
+
+    public class InvalidValueExceptionEventArgs : EventArgs
+    {
+        public InvalidValueExceptionEventArgs(string errorText, object value) { ErrorText = errorText; Value = value; }
+        public string ErrorText { get; set; }
+        public object Value { get; }
+        public DevExpress.XtraGrid.Views.Base.ExceptionMode ExceptionMode { get; set; } = DevExpress.XtraGrid.Views.Base.ExceptionMode.DisplayError;
+        public string WindowCaption { get; set; } = "Error";
+        public string WindowText { get; set; } = "";
+    }
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
+
     public class CloseUpEventArgs : EventArgs
     {
         public CloseUpEventArgs(object value) { Value = value; AcceptValue = true; }
@@ -159,7 +179,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings and events that an editor, or a grid column's in-place editor, shares.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         internal BaseEdit OwnerEdit;
         public string Name { get; set; }

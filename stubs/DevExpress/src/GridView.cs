@@ -50,6 +50,34 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMenuType { User, Summary, Column, Group, Row }
     public enum GridGroupPanelText { }
 
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+
+    public class RowAllowEventArgs : EventArgs
+    {
+        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
+        public int RowHandle { get; }
+        public bool Allow { get; set; }
+    }
+    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+
+    public class CellMergeEventArgs : EventArgs
+    {
+        public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column, object cellValue1, object cellValue2) { RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; CellValue1 = cellValue1; CellValue2 = cellValue2; }
+        public int RowHandle1 { get; }
+        public int RowHandle2 { get; }
+        public GridColumn Column { get; }
+        public object CellValue1 { get; }
+        public object CellValue2 { get; }
+        public bool Merge { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void CellMergeEventHandler(object sender, CellMergeEventArgs e);
+
     public class RowCellStyleEventArgs : EventArgs
     {
         public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }

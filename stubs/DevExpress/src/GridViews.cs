@@ -95,22 +95,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
-    public class BaseContainerValidateEditorEventArgs : EventArgs
-    {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; } = "";
-    }
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
-
-    public class InitNewRowEventArgs : EventArgs
-    {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-    }
-    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
-
     public class RowObjectEventArgs : EventArgs
     {
         public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
@@ -125,6 +109,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; }
     }
     public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
+
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue, string displayText, AppearanceObject appearance, Graphics graphics, Rectangle bounds)
+        { RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; Appearance = appearance; Graphics = graphics; Bounds = bounds; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public string DisplayText { get; set; }
+        public AppearanceObject Appearance { get; }
+        public Graphics Graphics { get; }
+        public Rectangle Bounds { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
     public class DragObjectDropEventArgs : EventArgs
     {
