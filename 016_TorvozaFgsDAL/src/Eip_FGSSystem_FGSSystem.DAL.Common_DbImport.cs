@@ -6,10 +6,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Torvoza.Core;
 using Torvoza.Common;
-using Torvoza.Common.Data;
 using Torvoza.Common.Dal;
-using Torvoza.Fgs.Dal;
-using Torvoza.Fgs.Core;
 
 namespace Torvoza.Fgs.DAL
 {
