@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using System.Xml;
+using Torvoza.Core;
+using Xunit;
+
+namespace Agents.Tests
+{
+    public class AgentTests
+    {
+        private static DataSet Sample()
+        {
+            DataSet ds = new DataSet("Condition");
+            DataTable table = ds.Tables.Add("Goods");
+            table.Columns.Add("Goods_No", typeof(string));
+            table.Columns.Add("Quantity", typeof(int));
+            table.Columns.Add("Price", typeof(decimal));
+            table.Columns.Add("Date", typeof(DateTime));
+            table.Rows.Add("G001", 3, 12.5m, new DateTime(2024, 5, 1));
+            table.Rows.Add("G002", DBNull.Value, 0m, new DateTime(2024, 5, 2));
+            ds.Tables.Add("Empty").Columns.Add("Name", typeof(string));
+            return ds;
+        }
+
+        private static void AssertSame(DataSet expected, DataSet actual)
+        {
+            Assert.Equal(expected.GetXml(), actual.GetXml());
+            for (int t = 0; t < expected.Tables.Count; t++)
+                for (int c = 0; c < expected.Tables[t].Columns.Count; c++)
+                    Assert.Equal(expected.Tables[t].Columns[c].DataType, actual.Tables[t].Columns[c].DataType);
+        }
+
+        [Fact]
+        public void EachCompressedFormat_GivesBackTheSameData()
+        {
+            DataSet ds = Sample();
+            AssertSame(ds, RegentZip.ZIP.DecompressDS(RegentZip.ZIP.CompressDS(ds)));
+            AssertSame(ds, ZipService.Decompress2DataSet(RegentZip.ZIP.CompressDS(ds)));
+            AssertSame(ds, ZipService.DecompressBigData(ZipService.CompressBigData(ds)));
+            DataTable table = ZipService.Decompress2DataTable(ZipService.CompressFromDataTable(ds.Tables[0]));
+            Assert.Equal("G001", table.Rows[0]["Goods_No"]);
+            Assert.Equal(DBNull.Value, table.Rows[1]["Quantity"]);
+            Assert.Equal(typeof(decimal), table.Columns["Price"].DataType);
+        }
+
+        [Fact]
+        public void AnAgentCall_ReachesTheServerThatServiceUrlNames_WithItsArgumentsAndCredentials()
+        {
+            using (SoapListener server = new SoapListener(body => "<GetNewBillNoResult>U0007</GetNewBillNoResult>"))
+            {
+                Torvoza.Wms.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.Equal("U0007", Torvoza.Wms.Agent.WMS_ShelfUp.GetNewBillNo());
+
+                Assert.Equal("/ws/CyteVel.asmx", server.Paths[0]);
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("GetNewBillNo")[0];
+                Assert.Equal(new[] { "U", "WMS_ShelfUp", "ShelfUpID", "" }, new[] { body.ChildNodes[0].InnerText, body.ChildNodes[1].InnerText, body.ChildNodes[2].InnerText, body.ChildNodes[3].InnerText });
+                Assert.Equal("001", server.Requests[0].GetElementsByTagName("UserName")[0].InnerText);
+            }
+        }
+
+        [Fact]
+        public void ADataSet_GoesToTheServerCompressed_AndItsCompressedReplyComesBack()
+        {
+            DataSet received = null;
+            using (SoapListener server = new SoapListener(body =>
+            {
+                received = RegentZip.ZIP.DecompressDS(Convert.FromBase64String(body.FirstChild.InnerText));
+                DataSet reply = received.Copy();
+                reply.Tables[0].Rows[0]["Quantity"] = 9;
+                return "<WMS_StorageAreasCheckRepeatShelfResult>" + Convert.ToBase64String(RegentZip.ZIP.CompressDS(reply)) + "</WMS_StorageAreasCheckRepeatShelfResult>";
+            }))
+            {
+                Torvoza.Wms.Agent.Service.ServiceUrl = server.Url;
+
+                DataSet result = Torvoza.Wms.Agent.WMS_StorageAreas.CheckRepeatShelf(Sample());
+
+                AssertSame(Sample(), received);
+                Assert.Equal(9, result.Tables[0].Rows[0]["Quantity"]);
+            }
+        }
+
+        [Fact]
+        public void AnActionCall_SendsItsValueAsJson_AndReadsTheCompressedJsonReply()
+        {
+            string json = "{\"Code\":0,\"Message\":\"\",\"Result\":{\"Size\":[{\"SizeID\":\"M\"},{\"SizeID\":\"L\"}]}}";
+            using (SoapListener server = new SoapListener(body => "<CallActionZipResult>" + Convert.ToBase64String(Gzip(Encoding.UTF8.GetBytes(json))) + "</CallActionZipResult>"))
+            {
+                Torvoza.Report.Agent.Service.ServiceUrl = server.Url;
+
+                DataTable sizes = Torvoza.Report.Agent.GoodsSize.GetSizeDataByGoods_No("G001");
+
+                Assert.Equal("/ws/ReportService.asmx", server.Paths[0]);
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("CallActionZip")[0];
+                Assert.Equal("Torvoza.Report.Server.BLL.GoodsSize.GetSizeDataByGoods_No", SoapListener.Arg(body, "action"));
+                Assert.Equal("{\"Goods_NO\":\"G001\"}", SoapListener.Arg(body, "json"));
+                Assert.Equal(new object[] { "M", "L" }, new[] { sizes.Rows[0]["SizeID"], sizes.Rows[1]["SizeID"] });
+            }
+        }
+
+        [Fact]
+        public void AFailedActionReply_IsThrownWithItsMessage()
+        {
+            string json = "{\"Code\":3,\"Message\":\"no sizes\",\"Result\":null}";
+            using (SoapListener server = new SoapListener(body => "<CallActionZipResult>" + Convert.ToBase64String(Gzip(Encoding.UTF8.GetBytes(json))) + "</CallActionZipResult>"))
+            {
+                Torvoza.Report.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.Equal("no sizes", Assert.Throws<Exception>(() => Torvoza.Report.Agent.GoodsSize.GetSizeData()).Message);
+            }
+        }
+
+        [Fact]
+        public void ACallByName_NamesTheServerMethod_AndCarriesItsArguments()
+        {
+            object[] arguments = null;
+            string method = null;
+            using (SoapListener server = new SoapListener(body =>
+            {
+                method = SoapListener.Arg(body, "assemblyName") + "|" + SoapListener.Arg(body, "typeName") + "|" + SoapListener.Arg(body, "methodName");
+                using (GZipStream zip = new GZipStream(new MemoryStream(Convert.FromBase64String(SoapListener.Arg(body, "parameters"))), CompressionMode.Decompress))
+                    arguments = (object[])new BinaryFormatter().Deserialize(zip);
+                return "<CommonInvokeMemberResult xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xsi:type=\"xsd:int\">7</CommonInvokeMemberResult>";
+            }))
+            {
+                Torvoza.General.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.Equal(7, Torvoza.Vip.Agent.GiftCards.FindCount(Sample()));
+
+                Assert.Equal("/ws/RegentCommon.asmx", server.Paths[0]);
+                Assert.Equal("Torvoza.Vip.Bll.dll|Torvoza.Vip.Bll.GiftCards|FindCount", method);
+                AssertSame(Sample(), ZipService.DecompressBigData((byte[])arguments[0]));
+            }
+        }
+
+        [Fact]
+        public void TheSortingAgent_FollowsTheClientsServiceUrl()
+        {
+            using (SoapListener server = new SoapListener(body => "<SortingRulesDetailSelectAllResult>" + Convert.ToBase64String(RegentZip.ZIP.CompressDS(Sample())) + "</SortingRulesDetailSelectAllResult>"))
+            {
+                Torvoza.Common.GlobalObject.ServiceUrl = server.Url;
+
+                AssertSame(Sample(), Torvoza.Sorting.Agent.SortingRulesDetail.SelectAll());
+
+                Assert.Equal("/ws/RegentSorting.asmx", server.Paths[0]);
+            }
+        }
+
+        private static byte[] Gzip(byte[] data)
+        {
+            MemoryStream output = new MemoryStream();
+            using (GZipStream zip = new GZipStream(output, CompressionMode.Compress)) zip.Write(data, 0, data.Length);
+            return output.ToArray();
+        }
+    }
+}
