@@ -15,26 +15,26 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet SelectByID(string ksCustomer_ID)
         {
-            var data1 = Service.GetBrinerenService().KS2_CustomerSelectByID(ksCustomer_ID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerSelectByID(ksCustomer_ID);
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static void DeleteByID(string ksCustomer_ID, string userNo)
         {
-            Service.GetBrinerenService().KS2_CustomerDeleteByID(ksCustomer_ID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_CustomerDeleteByID(ksCustomer_ID, userNo);
         }
 
         public static void Save(DataSet ds, bool isModify, string ksCustomer_ID, string userNo)
         {
             var data1 = ZipService.CompressFromDataSet(ds);
 
-            Service.GetBrinerenService().KS2_CustomerSave(data1, isModify, ksCustomer_ID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_CustomerSave(data1, isModify, ksCustomer_ID, userNo);
         }
         public static DataSet Find(DataSet dsCondition)
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_CustomerFind(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerFind(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -47,7 +47,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_CustomerFindAccessControl(data1,UserNo);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerFindAccessControl(data1,UserNo);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -58,14 +58,14 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static bool IsExistsCustomerID(string ksCustomer_ID)
         {
-            ICommon client = Service.GetCommonService();
+            ICommon client = Kingshop.Agent.Service.GetCommonService();
 
             return client.IsExistsValue("KS2_Customer", "KSCustomer_ID", ksCustomer_ID);
         }
                
         public static DataSet GetRightCustomer(string UserNo)
         {
-            var data1 = Service.GetBrinerenService().KS2_CustomerGetRightCustomer(UserNo);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerGetRightCustomer(UserNo);
 
             return ZipService.Decompress2DataSet(data1);
         }

@@ -11,13 +11,13 @@ namespace Torvoza.Brineren.Agent
     {
         public static DataSet SelectByID(string CustomerReNoticeID)
         {
-            var data1 = Service.GetBrinerenService().KS2_CustomerReNoticeSelectByID(CustomerReNoticeID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerReNoticeSelectByID(CustomerReNoticeID);
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static void DeleteByID(string CustomerReNoticeID, string userNo)
         {
-            Service.GetBrinerenService().KS2_CustomerReNoticeDeleteByID(CustomerReNoticeID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_CustomerReNoticeDeleteByID(CustomerReNoticeID, userNo);
         }
 
         /// <summary>
@@ -28,13 +28,13 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(ds);
 
-            Service.GetBrinerenService().KS2_CustomerReNoticeSave(data1, isModify, CustomerReNoticeID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_CustomerReNoticeSave(data1, isModify, CustomerReNoticeID, userNo);
         }
         public static DataSet Find(DataSet dsCondition)
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_CustomerReNoticeFind(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerReNoticeFind(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -44,7 +44,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static bool IsExistsCode(string CustomerReNoticeID)
         {
-            ICommon client = Service.GetCommonService();
+            ICommon client = Kingshop.Agent.Service.GetCommonService();
 
             return client.IsExistsValue("KS2_CustomerReNotice", "CustomerReNoticeID", CustomerReNoticeID);
         }
@@ -53,7 +53,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet GetCanResultInfo(string OrderId)
         {
-            var data1 = Service.GetBrinerenService().KS2_CustomerReNoticeGetCanResultInfo(OrderId);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_CustomerReNoticeGetCanResultInfo(OrderId);
 
             return ZipService.Decompress2DataSet(data1);
         }

@@ -20,7 +20,7 @@ namespace Torvoza.Brineren.Agent
             // overload below, which passes an empty branch code.
             var data1 = ZipService.CompressFromDataSet(dsRetailOrderID);
 
-            return Service.GetBrinerenService().KS2_ExpressEBillFillExpressEBill(data1, eBillType, selBranchCode);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_ExpressEBillFillExpressEBill(data1, eBillType, selBranchCode);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsRetailOrderID);
 
             // Same as the overload above with the branch code fixed to an empty string.
-            return Service.GetBrinerenService().KS2_ExpressEBillFillExpressEBill(data1, eBillType, "");
+            return Kingshop.Agent.Service.GetKingshopService().KS2_ExpressEBillFillExpressEBill(data1, eBillType, "");
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Torvoza.Brineren.Agent
         /// <param name="RetailOrderID">订单id</param>
         public static DataSet GetExpressEBill(string RetailOrderID)
         {
-            var data1 = Service.GetBrinerenService().KS2_ExpressEBillGetExpressEBill(RetailOrderID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_ExpressEBillGetExpressEBill(RetailOrderID);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -53,7 +53,7 @@ namespace Torvoza.Brineren.Agent
         /// <param name="ExpressNo">物流单号</param>
         public static DataSet GetExpressEBillByExpressNo(string ExpressNo)
         {
-            var data1 = Service.GetBrinerenService().KS2_ExpressEBillGetExpressEBillByExpressNo(ExpressNo);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_ExpressEBillGetExpressEBillByExpressNo(ExpressNo);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -66,7 +66,7 @@ namespace Torvoza.Brineren.Agent
         {
             // These newer calls go through a named-method dispatcher with an anonymous parameter
             // object, so the property names must match the server method's parameter names.
-            return Service.GetResultString("KS2_ExpressEBill.GetWaybillData", new { ksCustomer_Id, CpCode });
+            return Kingshop.Agent.Service.GetResultString("KS2_ExpressEBill.GetWaybillData", new { ksCustomer_Id, CpCode });
         }
         /// <summary>
         /// 目的：获取面单数据
@@ -74,7 +74,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static ResultDataSet GetExpressEBillData(string userNo)
         {
-            return Service.GetResultDataSet("KS2_ExpressEBill.GetExpressEBillData", new { userNo });
+            return Kingshop.Agent.Service.GetResultDataSet("KS2_ExpressEBill.GetExpressEBillData", new { userNo });
         }
         /// <summary>
         /// 目的：查找集合
@@ -84,7 +84,7 @@ namespace Torvoza.Brineren.Agent
         {
             // The DataSet is passed inside the anonymous object as is, not compressed here like
             // the older calls.
-            return Service.GetResultDataSet("KS2_ExpressEBill.Find", new { dsFilter });
+            return Kingshop.Agent.Service.GetResultDataSet("KS2_ExpressEBill.Find", new { dsFilter });
         }
         /// <summary>
         /// 目的：保存ks2_expressebill的expresspureid的值
@@ -92,7 +92,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static Result Save(DataSet dsWaybillData)
         {
-            return Service.GetResult("KS2_ExpressEBill.Save", new { dsWaybillData });
+            return Kingshop.Agent.Service.GetResult("KS2_ExpressEBill.Save", new { dsWaybillData });
         }
 
     }

@@ -19,7 +19,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsFindCondition);
 
 
-            var data2 = Service.GetBrinerenService().KS2_GoodsProcessFindBarcode(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessFindBarcode(data1);
 
              return ZipService.Decompress2DataSet(data2);
 
@@ -32,7 +32,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet GetOnlineGoodsByKSCustomer_ID(string KSCustomer_ID)
         {
-            var data1 = Service.GetBrinerenService().KS2_GoodsProcessGetOnlineGoodsByKSCustomer_ID(KSCustomer_ID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessGetOnlineGoodsByKSCustomer_ID(KSCustomer_ID);
 
             return ZipService.Decompress2DataSet(data1);
 
@@ -47,7 +47,7 @@ namespace Torvoza.Brineren.Agent
         {
             // Takes no customer filter, unlike GetOnlineGoodsByKSCustomer_ID, so it covers every
             // customer's online goods.
-            var data1 = Service.GetBrinerenService().KS2_GoodsProcessGetOnlineGoods();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessGetOnlineGoods();
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -63,7 +63,7 @@ namespace Torvoza.Brineren.Agent
 
 
             // The bool comes straight from the service; this wrapper adds no checks of its own.
-            return Service.GetBrinerenService().KS2_GoodsProcessSaveGoodsStatus(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessSaveGoodsStatus(data1);
 
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsGoodsStatusLog);
 
 
-            var data2 = Service.GetBrinerenService().KS2_GoodsProcessCheckGoodsStatusLog(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessCheckGoodsStatusLog(data1);
 
             return ZipService.Decompress2DataSet(data2);
 
@@ -91,7 +91,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsGoodsStatusLog);
 
 
-            return Service.GetBrinerenService().KS2_GoodsProcessSaveGoodsStatusLog(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessSaveGoodsStatusLog(data1);
             
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace Torvoza.Brineren.Agent
 
             var data2 = ZipService.CompressFromDataSet(dsGoods);
 
-            var data3 = Service.GetBrinerenService().KS2_GoodsProcessFindGoodsStatusLog(data1,data2);
+            var data3 = Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessFindGoodsStatusLog(data1,data2);
 
             return ZipService.Decompress2DataSet(data3);
 

@@ -17,17 +17,17 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsKS2_JDSetting);
 
-            return Service.GetBrinerenService().KS2_JingDongCloudSaveJDSetting(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudSaveJDSetting(data1);
         }
         public static DataSet GetJDSetting()
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDSetting();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDSetting();
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static DataSet GetJDSettingByKey(string Key)
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDSettingByKey(Key);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDSettingByKey(Key);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -37,23 +37,23 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static void DownloadJDLevelCategories()
         {
-            Service.GetBrinerenService().KS2_JingDongCloudDownloadJDLevelCategories();
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudDownloadJDLevelCategories();
         }
         public static DataSet GetJDFirstLevelCategories()
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDFirstLevelCategories();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDFirstLevelCategories();
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static DataSet GetJDSecondLevelCategories()
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDSecondLevelCategories();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDSecondLevelCategories();
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static DataSet GetJDThirdLevelCategories()
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDThirdLevelCategories();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDThirdLevelCategories();
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -64,7 +64,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsBarCode);
 
-            var data2 = Service.GetBrinerenService().KS2_JingDongCloudSaveJDGoodsByBarCodes(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudSaveJDGoodsByBarCodes(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -75,17 +75,17 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsKS2_JDGoods);
 
-            return Service.GetBrinerenService().KS2_JingDongCloudDeleteJDGoods(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudDeleteJDGoods(data1);
         }
         public static void UploadJDGoods(DataSet dsIsvGoodsNo)
         {
             var data1 = ZipService.CompressFromDataSet(dsIsvGoodsNo);
 
-            Service.GetBrinerenService().KS2_JingDongCloudUploadJDGoods(data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudUploadJDGoods(data1);
         }
         public static DataSet GetJDGoods(string ThirdCategoryNo, string IsvGoodsNo)
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDGoods(ThirdCategoryNo, IsvGoodsNo);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDGoods(ThirdCategoryNo, IsvGoodsNo);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -94,17 +94,17 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static void DownloadJDWarehouse()
         {
-            Service.GetBrinerenService().KS2_JingDongCloudDownloadJDWarehouse();
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudDownloadJDWarehouse();
         }
         public static int SaveJDIsvWarehouseNo(DataSet dsKS2_JDWarehouse)
         {
             var data1 = ZipService.CompressFromDataSet(dsKS2_JDWarehouse);
 
-            return Service.GetBrinerenService().KS2_JingDongCloudSaveJDIsvWarehouseNo(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudSaveJDIsvWarehouseNo(data1);
         }
         public static DataSet GetJDWarehouse()
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudGetJDWarehouse();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudGetJDWarehouse();
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -112,19 +112,19 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsKS2_Customer);
 
-            Service.GetBrinerenService().KS2_JingDongCloudUploadKS2_Customer(data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudUploadKS2_Customer(data1);
         }
         public static void UploadKS2_RetailOrder(DataSet dsKS2_RetailOrder)
         {
             var data1 = ZipService.CompressFromDataSet(dsKS2_RetailOrder);
 
-            Service.GetBrinerenService().KS2_JingDongCloudUploadKS2_RetailOrder(data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudUploadKS2_RetailOrder(data1);
         }
         public static DataSet Find(DataSet dsCondition)
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_JingDongCloudFind(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudFind(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -136,7 +136,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataTable(dt);
 
-            Service.GetBrinerenService().KS2_JingDongCloudSave(data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudSave(data1);
         }
 
         /// <summary>
@@ -144,12 +144,12 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static void DeleteByID(string Id)
         {
-            Service.GetBrinerenService().KS2_JingDongCloudDeleteById(Id);
+            Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudDeleteById(Id);
         }
 
         public static DataSet Select()
         {
-            var data1 = Service.GetBrinerenService().KS2_JingDongCloudSelect();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_JingDongCloudSelect();
 
             return ZipService.Decompress2DataSet(data1);
         }

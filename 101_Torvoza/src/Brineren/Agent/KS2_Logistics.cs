@@ -7,26 +7,26 @@ namespace Torvoza.Brineren.Agent
     {
         public static DataSet SelectByID(string logisticsID)
         {
-            var data1 = Service.GetBrinerenService().KS2_LogisticsSelectByID(logisticsID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_LogisticsSelectByID(logisticsID);
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static void DeleteByID(string logisticsID, string userNo)
         {
-            Service.GetBrinerenService().KS2_LogisticsDeleteByID(logisticsID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_LogisticsDeleteByID(logisticsID, userNo);
         }
 
         public static void Save(DataSet ds, bool isModify, string logisticsID, string userNo)
         {
             var data1 = ZipService.CompressFromDataSet(ds);
 
-            Service.GetBrinerenService().KS2_LogisticsSave(data1, isModify, logisticsID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_LogisticsSave(data1, isModify, logisticsID, userNo);
         }
         public static DataSet Find(DataSet dsCondition)
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_LogisticsFind(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_LogisticsFind(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -36,7 +36,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static bool IsExistsCode(string logisticsID)
         {
-            ICommon client = Service.GetCommonService();
+            ICommon client = Kingshop.Agent.Service.GetCommonService();
 
             return client.IsExistsValue("KS2_Logistics", "LogisticsID", logisticsID);
         }
@@ -46,7 +46,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet GetExpressType()
         {
-            var data1 = Service.GetBrinerenService().KS2_LogisticsGetExpressType();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_LogisticsGetExpressType();
 
             return ZipService.Decompress2DataSet(data1);
         }

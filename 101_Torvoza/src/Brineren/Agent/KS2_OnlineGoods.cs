@@ -17,7 +17,7 @@ namespace Torvoza.Brineren.Agent
 
             var data2 = ZipService.CompressFromDataSet(dsGoods);
 
-            var data3 = Service.GetBrinerenService().KS2_OnLineGoodsFindOnLineGoods(data1, data2);
+            var data3 = Kingshop.Agent.Service.GetKingshopService().KS2_OnLineGoodsFindOnLineGoods(data1, data2);
 
             return ZipService.Decompress2DataSet(data3);
 
@@ -30,7 +30,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataTable(BarcodeDT);
 
-            Service.GetBrinerenService().KS2_OnLineGoodsDownOnLineGoods(KSCustomer_ID, data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_OnLineGoodsDownOnLineGoods(KSCustomer_ID, data1);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Torvoza.Brineren.Agent
             var data2 = ZipService.CompressFromDataSet(dsGoods);
 
             // The service method name differs from the FindOnLineGoods1688 name used here.
-            var data3 = Service.GetBrinerenService().KS2_OnLineGoodsFindOnLine1688(data1, data2);
+            var data3 = Kingshop.Agent.Service.GetKingshopService().KS2_OnLineGoodsFindOnLine1688(data1, data2);
 
             return ZipService.Decompress2DataSet(data3);
         }
@@ -54,7 +54,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataTable(BarcodeDT);
 
-            Service.GetBrinerenService().KS2_OnLineGoodsDownOnLineGoods1688(KSCustomer_ID, data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_OnLineGoodsDownOnLineGoods1688(KSCustomer_ID, data1);
         }
     }
 }

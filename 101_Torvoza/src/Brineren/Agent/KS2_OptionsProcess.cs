@@ -14,7 +14,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsOptions);
 
             // The service methods here use a KS_ prefix rather than KS2_.
-            return Service.GetBrinerenService().KS_OptionsProcessSaveOptions(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS_OptionsProcessSaveOptions(data1);
         }
         
         #region 获取参数值
@@ -23,7 +23,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet GetOptionsByKSCustomer_ID(string KSCustomer_ID)
         {
-            var data1 = Service.GetBrinerenService().KS_OptionsProcessGetOptionsByKSCustomer_ID(KSCustomer_ID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS_OptionsProcessGetOptionsByKSCustomer_ID(KSCustomer_ID);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -34,7 +34,7 @@ namespace Torvoza.Brineren.Agent
         {
             // Returns the raw option string; the "optoinsKey" spelling is the parameter name as it
             // stands.
-            return Service.GetBrinerenService().KS_OptionsProcessGetOptionsData(KSCustomer_ID, optoinsKey);
+            return Kingshop.Agent.Service.GetKingshopService().KS_OptionsProcessGetOptionsData(KSCustomer_ID, optoinsKey);
         }
         #endregion
     }

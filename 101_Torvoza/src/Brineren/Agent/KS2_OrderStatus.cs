@@ -13,7 +13,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet Select()
         {
-            var data1 = Service.GetBrinerenService().KS2_OrderStatusSelect();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_OrderStatusSelect();
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -24,7 +24,7 @@ namespace Torvoza.Brineren.Agent
         public static DataSet SelectByPlatformID(int platformID)
         {
             // Same result shape as Select, limited to one platform ID.
-            var data1 = Service.GetBrinerenService().KS2_OrderStatusSelectByPlatformID(platformID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_OrderStatusSelectByPlatformID(platformID);
 
             return ZipService.Decompress2DataSet(data1);
         }

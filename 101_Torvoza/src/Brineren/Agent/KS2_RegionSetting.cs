@@ -7,7 +7,7 @@ namespace Torvoza.Brineren.Agent
     {
         public static DataSet GetItem()
         {
-            var data1 = Service.GetBrinerenService().KS2_RegionSettingGetItem();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_RegionSettingGetItem();
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -17,7 +17,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet GetRegionSetting(string itemID, string type)
         {
-            var data1 = Service.GetBrinerenService().KS2_RegionSettingGetRegionSetting(itemID, type);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_RegionSettingGetRegionSetting(itemID, type);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -26,13 +26,13 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsRegionSetting);
 
-            return Service.GetBrinerenService().KS2_RegionSettingSaveRegionSetting(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RegionSettingSaveRegionSetting(data1);
         }
 
 
         public static DataSet GetCrossRegionSetting()
         {
-            var data1 = Service.GetBrinerenService().KS2_RegionSettingGetCrossRegionSetting();
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_RegionSettingGetCrossRegionSetting();
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -43,12 +43,12 @@ namespace Torvoza.Brineren.Agent
 
             // Cross-region settings are saved through a separate service method from
             // SaveRegionSetting.
-            return Service.GetBrinerenService().KS2_RegionSettingSaveCrossRegionSetting(data1);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RegionSettingSaveCrossRegionSetting(data1);
         }
 
         public static void DeleteRegionSetting(string itemID, string type)
         {
-            Service.GetBrinerenService().KS2_RegionSettingDeleteRegionSetting(itemID, type);
+            Kingshop.Agent.Service.GetKingshopService().KS2_RegionSettingDeleteRegionSetting(itemID, type);
         }
     }
 }

@@ -1,6 +1,6 @@
 using System.Data;
 using Torvoza.Core;
-using Torvoza.Brineren.Agent.RegentReport;
+using Torvoza.Kingshop.Agent.RegentReport;
 
 namespace Torvoza.Brineren.Agent
 {
@@ -18,7 +18,7 @@ namespace Torvoza.Brineren.Agent
         public static bool IsHasRight(string userNo, string moduleID, RightType rightType)
         {
             // Goes to the report service, not the Brineren service.
-            return Service.GetReportService().IsHasRight(userNo, moduleID, rightType);
+            return Kingshop.Agent.Service.GetReportService().IsHasRight(userNo, moduleID, rightType);
         }
 
 
@@ -29,7 +29,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static bool IsExistsTableColumn(string tableName, string columnName)
         {
-            return Service.GetReportService().ReportIsExistsTableColumn(tableName, columnName);
+            return Kingshop.Agent.Service.GetReportService().ReportIsExistsTableColumn(tableName, columnName);
         }
 
 
@@ -40,7 +40,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataTable GetSavedOutItem(string userNo, string moduleName)
         {
-            return Service.GetReportService().ReportGetSavedOutItem(userNo, moduleName);
+            return Kingshop.Agent.Service.GetReportService().ReportGetSavedOutItem(userNo, moduleName);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Torvoza.Brineren.Agent
             moduleName = string.Format("Torvoza.Brineren.Report.Biz.{0},Torvoza.Brineren.Report.Biz", moduleName);
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetReportService().GetRptDataBytes(moduleName, data1, userNo);
+            var data2 = Kingshop.Agent.Service.GetReportService().GetRptDataBytes(moduleName, data1, userNo);
             return ZipService.Decompress2DataSet(data2);
         }
 
@@ -70,7 +70,7 @@ namespace Torvoza.Brineren.Agent
         {
             // Takes only the first table and assumes the result has at least one; an empty set
             // throws.
-            return Service.GetReportService().ReportGetOrderMode().Tables[0];
+            return Kingshop.Agent.Service.GetReportService().ReportGetOrderMode().Tables[0];
         }
 
 
@@ -81,7 +81,7 @@ namespace Torvoza.Brineren.Agent
         /// <returns>配置选项值</returns>
         public static string GetOptions(string optionsName)
         {
-            return Service.GetReportService().ReportGetOptions(optionsName);
+            return Kingshop.Agent.Service.GetReportService().ReportGetOptions(optionsName);
         }
 
 
@@ -96,7 +96,7 @@ namespace Torvoza.Brineren.Agent
             // Same name qualification as GetRptData; the parameters are sent uncompressed.
             moduleName = string.Format("Torvoza.Brineren.Report.Biz.{0},Torvoza.Brineren.Report.Biz", moduleName);
             // Uses the first table of the result, so an empty result set throws here.
-            return Service.GetReportService().GetRptDetailData(moduleName, parameters).Tables[0];
+            return Kingshop.Agent.Service.GetReportService().GetRptDetailData(moduleName, parameters).Tables[0];
         }
         
 

@@ -8,13 +8,13 @@ namespace Torvoza.Brineren.Agent
     {
         public static DataSet SelectByID(string retailOrderID)
         {
-            var data1 = Service.GetBrinerenService().KS2_RetailOrderSelectByID(retailOrderID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderSelectByID(retailOrderID);
 
             return ZipService.Decompress2DataSet(data1);
         }
         public static DataSet SelectDetailByID(string retailOrderID)
         {
-            var data1 = Service.GetBrinerenService().KS2_RetailOrderSelectDetailByID(retailOrderID);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderSelectDetailByID(retailOrderID);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -24,11 +24,11 @@ namespace Torvoza.Brineren.Agent
         public static string GetBillNo()
         {
             // The new bill number comes from the server, not from this client.
-            return Service.GetBrinerenService().KS2_RetailOrderGetBillNo();
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderGetBillNo();
         }
         public static void DeleteByID(string retailOrderID, string userNo)
         {
-            Service.GetBrinerenService().KS2_RetailOrderDeleteByID(retailOrderID, userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderDeleteByID(retailOrderID, userNo);
 
         }
 
@@ -38,20 +38,20 @@ namespace Torvoza.Brineren.Agent
 
             // Returns the service's string result; there is no isModify flag, unlike the other
             // Save methods.
-            return Service.GetBrinerenService().KS2_RetailOrderSave(data1, userNo);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderSave(data1, userNo);
         }
         public static void UpdateGoodsInfo(DataSet ds,string RetailOrderID,string userNo)
         {
             var data1 = ZipService.CompressFromDataSet(ds);
             // The order ID and user are sent separately from the compressed goods rows.
-            Service.GetBrinerenService().KS2_RetailOrderUpdateGoodsInfo(data1,RetailOrderID,userNo);
+            Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderUpdateGoodsInfo(data1,RetailOrderID,userNo);
         }
 
         public static DataSet Find(DataSet dsCondition)
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_RetailOrderFind(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderFind(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -63,14 +63,14 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
-            var data2 = Service.GetBrinerenService().KS2_RetailOrderFind2(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderFind2(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
 
         public static bool IsExistsretailOrderID(string retailOrderID)
         {
-            ICommon client = Service.GetCommonService();
+            ICommon client = Kingshop.Agent.Service.GetCommonService();
 
             // Existence lookup on the KS2_RetailOrder table by its RetailOrderID column.
             return client.IsExistsValue("KS2_RetailOrder", "RetailOrderID", retailOrderID);
@@ -88,7 +88,7 @@ namespace Torvoza.Brineren.Agent
             // bool.
             var data1 = ZipService.CompressFromDataSet(dsRetailOrder);
 
-            return Service.GetBrinerenService().KS2_RetailOrderSplitRetailOrder(data1,userNo);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderSplitRetailOrder(data1,userNo);
         }
         /// <summary>
         /// 目的：拆单，勾选订单拆单
@@ -100,7 +100,7 @@ namespace Torvoza.Brineren.Agent
         {
             // Dispatched by name; the property names dsRetailOrder and userNo must match the
             // server parameters.
-            return Service.GetResult("KS2_RetailOrder.SplitRetailOrderWithResult", new { dsRetailOrder, userNo });
+            return Kingshop.Agent.Service.GetResult("KS2_RetailOrder.SplitRetailOrderWithResult", new { dsRetailOrder, userNo });
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataTable(dtData);
 
-            Service.GetBrinerenService().KS2_RetailOrderImportRetailOrder(data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderImportRetailOrder(data1);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static DataSet SelectByBuyerNo(string buyerNo)
         {
-            var data1 = Service.GetBrinerenService().KS2_RetailOrderSelectByBuyerNo(buyerNo);
+            var data1 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderSelectByBuyerNo(buyerNo);
 
             return ZipService.Decompress2DataSet(data1);
         }
@@ -127,14 +127,14 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(ds);
 
-            return Service.GetBrinerenService().KS2_RetailOrderSaveGiftsInfo(data1, userNo);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderSaveGiftsInfo(data1, userNo);
         }
 
         public static Result DeleteMergeOrderByID(string retailOrderID, string userNo)
         {
             // Dispatched by name; the retailOrderID and userNo property names must match the
             // server parameters.
-            return Service.GetResult("KS2_RetailOrder.DeleteMergeOrderByID", new { retailOrderID, userNo });
+            return Kingshop.Agent.Service.GetResult("KS2_RetailOrder.DeleteMergeOrderByID", new { retailOrderID, userNo });
         }
     }
 }

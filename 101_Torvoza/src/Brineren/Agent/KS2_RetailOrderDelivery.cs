@@ -14,7 +14,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsCondition);
 
             // Results are filtered for the given user.
-            var data2 = Service.GetBrinerenService().KS2_RetailOrderDeliveryFind(data1, UserNo);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderDeliveryFind(data1, UserNo);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -26,7 +26,7 @@ namespace Torvoza.Brineren.Agent
             var data1 = ZipService.CompressFromDataSet(dsSortingID);
 
             // The string reply is returned to the caller unchanged.
-            return Service.GetBrinerenService().KS2_RetailOrderDeliveryAddDelivery(data1, Operator);
+            return Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderDeliveryAddDelivery(data1, Operator);
         }
         /// <summary>
         /// 调用物流平台
@@ -35,7 +35,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsRetailOrderID);
 
-            var data2 = Service.GetBrinerenService().KS2_RetailOrderDeliveryCallAPI(data1);
+            var data2 = Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderDeliveryCallAPI(data1);
 
             return ZipService.Decompress2DataSet(data2);
         }
@@ -48,7 +48,7 @@ namespace Torvoza.Brineren.Agent
         {
             var data1 = ZipService.CompressFromDataSet(dsRetailOrderID);
 
-            Service.GetBrinerenService().KS2_RetailOrderDeliveryUpdateHeavy(data1);
+            Kingshop.Agent.Service.GetKingshopService().KS2_RetailOrderDeliveryUpdateHeavy(data1);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Torvoza.Brineren.Agent
         {
  
             // Uses the zip variant of the dispatcher, unlike the uncompressed GetResult calls.
-            return Service.GetDataTableZip("KS2_RetailOrderDelivery.GetCheckStockResult", new { dsSortingID });
+            return Kingshop.Agent.Service.GetDataTableZip("KS2_RetailOrderDelivery.GetCheckStockResult", new { dsSortingID });
         }
         
         /// <summary>
@@ -69,7 +69,7 @@ namespace Torvoza.Brineren.Agent
 
             // Intended to run before delivery starts; the check result comes back as a
             // ResultDataSet.
-            return Service.GetResultDataSetZip("KS2_RetailOrderDelivery.CheckRefundOrdersBeforeDelivery", new { dsRetailOrderID });
+            return Kingshop.Agent.Service.GetResultDataSetZip("KS2_RetailOrderDelivery.CheckRefundOrdersBeforeDelivery", new { dsRetailOrderID });
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Torvoza.Brineren.Agent
         /// </summary>
         public static ResultString StoreCollectQuery(string KSCustomer_ID, string Code)
         {
-            return Service.GetResultString("KS2_RetailOrderDelivery.StoreCollectQuery", new { KSCustomer_ID, Code });
+            return Kingshop.Agent.Service.GetResultString("KS2_RetailOrderDelivery.StoreCollectQuery", new { KSCustomer_ID, Code });
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace Torvoza.Brineren.Agent
         {
             // The property names must match the server parameters, including UserNo with a capital
             // U.
-            return Service.GetResult("KS2_RetailOrderDelivery.StoreCollectConsume", new { KSCustomer_ID, Code, EOrderID, UserNo });
+            return Kingshop.Agent.Service.GetResult("KS2_RetailOrderDelivery.StoreCollectConsume", new { KSCustomer_ID, Code, EOrderID, UserNo });
         }
 
     }

@@ -5,9 +5,6 @@ namespace Torvoza.Kingshop.Agent.RegentKingshop {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="KingshopSoap", Namespace="http://tempuri.org/")]
     public partial class Kingshop : System.Web.Services.Protocols.SoapHttpClientProtocol {
        

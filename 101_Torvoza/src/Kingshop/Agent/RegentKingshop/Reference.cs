@@ -293,3 +293,21 @@ namespace Torvoza.Kingshop.Agent.RegentKingshop {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
     public delegate void KS2_StockLogFindStockLogCompletedEventHandler(object sender, KS2_StockLogFindStockLogCompletedEventArgs e);
 }
+
+namespace Torvoza.Kingshop.Agent.RegentKingshop {
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/", IsNullable=false)]
+    public partial class CredentialSoapHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        /// <remarks/>
+        public string UserName { get; set; }
+        
+        /// <remarks/>
+        public string Password { get; set; }
+    }
+}

@@ -137,3 +137,21 @@ namespace Torvoza.Kingshop.Agent.RegentReport {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void DropSolidTempTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
+
+namespace Torvoza.Kingshop.Agent.RegentReport {
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/", IsNullable=false)]
+    public partial class CredentialSoapHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        /// <remarks/>
+        public string UserName { get; set; }
+        
+        /// <remarks/>
+        public string Password { get; set; }
+    }
+}

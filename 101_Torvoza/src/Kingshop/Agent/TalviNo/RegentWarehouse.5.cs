@@ -6,9 +6,6 @@ namespace Torvoza.Kingshop.Agent.TalviNo {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
