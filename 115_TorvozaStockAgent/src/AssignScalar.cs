@@ -2,13 +2,7 @@ using System;
 using System.Data;
 using RegentZip;
 using Torvoza.Stock.Agent.StockService;
-using Torvoza.Common.GenericCommon.Interface;
 
-using Torvoza.Common.GenericCommon.Model.Scalar;
-using Torvoza.Common.GenericCommon.Model.Stock;
-using Torvoza.Common.GenericCommon.Model.Threads;
-using Torvoza.Core.Agent;
-using Torvoza.Common.GenericCommon.Model.Bill;
 
 namespace Torvoza.Stock.Agent
 {

@@ -1,6 +1,5 @@
 using RegentZip;
 using System.Data;
-using Torvoza.Common.GenericCommon.Model.Scalar;
 
 namespace Torvoza.Stock.Agent
 {

@@ -1,8 +1,6 @@
 using System.Data;
 using Torvoza.Core;
-using Torvoza.Core.Agent;
 using Torvoza.Stock.Agent.StockService;
-using Torvoza.Common.GenericCommon.Model.Bill;
 namespace Torvoza.Stock.Agent
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using RegentZip;
-using Torvoza.Common.GenericCommon.Model.Report;
 using Torvoza.General.Agent;
 
 namespace Torvoza.Stock.Agent

@@ -1,6 +1,5 @@
 using System.Data;
 using Torvoza.Stock.Agent.StockService;
-using Torvoza.Core.Agent;
 
 namespace Torvoza.Stock.Agent
 {

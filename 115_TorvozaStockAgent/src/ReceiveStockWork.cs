@@ -1,6 +1,5 @@
 using System.Data;
 using RegentZip;
-using Torvoza.Common.GenericCommon.Model.Report;
 
 namespace Torvoza.Stock.Agent
 {

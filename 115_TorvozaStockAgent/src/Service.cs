@@ -1,5 +1,4 @@
 using System;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Core;
 using Torvoza.Json;
 using Torvoza.Common;
