@@ -2,7 +2,6 @@
 using System;
 using System.Data;
 using Torvoza.General.Agent;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Core;
 #endregion
 
@@ -27,7 +26,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer = Service.GetService().MathodRoutingSelectByID((int)Services.DealereturnManage, dealereturnID); //调用【business层，根据dealereturnID查询经销商退货通知数据】
             // Decompressed without a null check; a null reply is handled however DecompressDS
             // handles it.
-            return LordaRen.ZIP.DecompressDS(buffer); //解压缩【经销商退货通知数据DataSet】
+            return RegentZip.ZIP.DecompressDS(buffer); //解压缩【经销商退货通知数据DataSet】
         }
 
         /// <summary>
@@ -65,14 +64,14 @@ namespace Torvoza.Pos.Agent
         /// <returns>查询结果</returns>
         public static DataTable Find(DataSet dsFindCondition)
         {
-            // Find uses the LordaRen.ZIP format while FindCount and FindByPageIndex use ZipService,
+            // Find uses the RegentZip.ZIP format while FindCount and FindByPageIndex use ZipService,
             // so each request must use the compression its service method expects.
-            byte[] bCompress = LordaRen.ZIP.CompressDS(dsFindCondition); //将查询条件压缩
+            byte[] bCompress = RegentZip.ZIP.CompressDS(dsFindCondition); //将查询条件压缩
             // Routed through MathodRoutingFind keyed by DealereturnManage.
             byte[] bReturn = Service.GetService().MathodRoutingFind((int)Services.DealereturnManage, bCompress); //调用【business层】根据查询条件查询一般退货数据
 
             //将返回【DataSet】解压缩
-            DataSet ds = LordaRen.ZIP.DecompressDS(bReturn);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bReturn);
             // Only the first table is returned.
             return ds.Tables[0];
         }
@@ -138,7 +137,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().MathodRoutingGetPrintDataByID((int)Services.DealereturnManage, dealereturnID); //调用【business层，根据dealereturnID取得打印数据】
            
             // Decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(b); //解压缩【打印数据DataSet】
+            DataSet ds = RegentZip.ZIP.DecompressDS(b); //解压缩【打印数据DataSet】
 
             // The full set is returned for printing.
             return ds;
@@ -156,7 +155,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().DealereturnGetPrintSizeVerticalDataByID(dealereturnID); //调用【business层，根据dealereturnID取得打印数据】
 
             // Decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(b); //解压缩【打印数据DataSet】
+            DataSet ds = RegentZip.ZIP.DecompressDS(b); //解压缩【打印数据DataSet】
 
             // The full set is returned for printing.
             return ds;
@@ -202,7 +201,7 @@ namespace Torvoza.Pos.Agent
             // type is sent as a string; the documented codes run from 0 to 3.
             byte[] temp = Service.GetService().GetDealereturnForPureceipt(warehouseId, customerId, userId, type);
             // No null check is made; a reply without tables throws on Tables[0].
-            return LordaRen.ZIP.DecompressDS(temp).Tables[0];
+            return RegentZip.ZIP.DecompressDS(temp).Tables[0];
         }
 
         /// <summary>
@@ -215,7 +214,7 @@ namespace Torvoza.Pos.Agent
             // The reply is decompressed without a null check.
             byte[] temp = Service.GetService().DealereturnSelectByIDForPureceipt(dealereturnID);
             // All tables are returned to the caller.
-            return LordaRen.ZIP.DecompressDS(temp);
+            return RegentZip.ZIP.DecompressDS(temp);
         }
 
         /// <summary>
@@ -237,7 +236,7 @@ namespace Torvoza.Pos.Agent
             // type is sent as a string code from 0 to 3.
             byte[] temp = Service.GetService().DealereturnSelectForPureceipt(warehouse_no, customer_id, userNo, type, dealereturnID);
             // Only the first table is returned, and ExistsForPureceipt relies on it.
-            return LordaRen.ZIP.DecompressDS(temp).Tables[0];
+            return RegentZip.ZIP.DecompressDS(temp).Tables[0];
         }
 
         /// <summary>
@@ -284,7 +283,7 @@ namespace Torvoza.Pos.Agent
             // A null dsGoods is sent as null rather than compressed.
             byte[] bGoods = null;
             if (dsGoods != null)
-                bGoods = LordaRen.ZIP.CompressDS(dsGoods);
+                bGoods = RegentZip.ZIP.CompressDS(dsGoods);
 
             // The service may answer null, which is passed on as null.
             byte[] bs = Service.GetService().DealereturnSelectDealereturnGoodsDetail(renoticeID, bGoods, dealereturnID);
@@ -292,7 +291,7 @@ namespace Torvoza.Pos.Agent
             if (bs == null)
                 return null;
             // The full set is returned.
-            return LordaRen.ZIP.DecompressDS(bs);
+            return RegentZip.ZIP.DecompressDS(bs);
         }
 
         /// <summary>
@@ -307,7 +306,7 @@ namespace Torvoza.Pos.Agent
             // A null dsData is sent as null.
             byte[] bData = null;
             if (dsData != null)
-                bData = LordaRen.ZIP.CompressDS(dsData);
+                bData = RegentZip.ZIP.CompressDS(dsData);
 
             // The service may answer null.
             byte[] bs = Service.GetService().DealereturnGetDealereturnAndRenoticeDifference(renoticeID, dealereturnID, bData);
@@ -315,7 +314,7 @@ namespace Torvoza.Pos.Agent
             if (bs == null)
                 return null;
             // The full difference set is returned.
-            return LordaRen.ZIP.DecompressDS(bs);
+            return RegentZip.ZIP.DecompressDS(bs);
         }
 
         /// <summary>
@@ -358,7 +357,7 @@ namespace Torvoza.Pos.Agent
             if (bs == null)
                 return null;
             // The full set is returned.
-            return LordaRen.ZIP.DecompressDS(bs);
+            return RegentZip.ZIP.DecompressDS(bs);
         }
     }
 }

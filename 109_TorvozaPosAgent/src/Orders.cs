@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using Torvoza.General.Agent;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Core;
 
 #endregion
@@ -27,7 +26,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().OrderGetPrintDataByIDVertical(orderID);
 
             //解压缩【打印数据DataSet】
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);
 
             // The decompressed set is handed back whole, so callers pick the table they need by
             // index or name.
@@ -45,7 +44,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer = Service.GetService().MathodRoutingSelectByID((int)Services.Order, orderID);
 
             //解压缩【订单打印数据DataSet】
-            return LordaRen.ZIP.DecompressDS(buffer);
+            return RegentZip.ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -71,7 +70,7 @@ namespace Torvoza.Pos.Agent
         public static string Save(DataSet ds, bool isModify, string orderID, string userNo)
         {
             //将DataSet压缩
-            byte[] userData = LordaRen.ZIP.CompressDS(ds);
+            byte[] userData = RegentZip.ZIP.CompressDS(ds);
 
             //调用【business层，保存订单数据】
             return Service.GetService().MathodRoutingSave((int)Services.Order, userData, isModify, orderID, userNo);
@@ -85,13 +84,13 @@ namespace Torvoza.Pos.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             //将查询条件压缩
-            byte[] bCompress = LordaRen.ZIP.CompressDS(dsFindCondition);
+            byte[] bCompress = RegentZip.ZIP.CompressDS(dsFindCondition);
 
             //调用【business层】根据查询条件查询订单数据
             byte[] bReturn = Service.GetService().MathodRoutingFind((int)Services.Order, bCompress);
 
             //将返回【DataSet】解压缩
-            DataSet ds = LordaRen.ZIP.DecompressDS(bReturn);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bReturn);
             // Only the first table of the reply is returned; any further tables the service sends
             // are dropped, and an empty set throws here.
             return ds.Tables[0];
@@ -156,7 +155,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().MathodRoutingGetPrintDataByID((int)Services.Order, orderID);
 
             //解压缩【打印数据DataSet】
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);
 
             // Unlike GetPrintDataByIDVertical, this goes through the routed call keyed by
             // Services.Order rather than a dedicated order method.
@@ -177,7 +176,7 @@ namespace Torvoza.Pos.Agent
             // rows.
             if (compressData == null)
                 return null;
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -194,7 +193,7 @@ namespace Torvoza.Pos.Agent
             byte[] compressData = Service.GetService().OrderSelectGoodsForSorting(orderID, userNo);
             if (compressData == null)
                 return null;
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -211,7 +210,7 @@ namespace Torvoza.Pos.Agent
             // since compressing a null set would fail.
             byte[] dsBytes = null;//分拣中间表
             if (dsGoods != null)
-                dsBytes = LordaRen.ZIP.CompressDS(dsGoods);
+                dsBytes = RegentZip.ZIP.CompressDS(dsGoods);
 
             // This overload calls the Ex service method and returns the whole set, not only the
             // first table.
@@ -221,7 +220,7 @@ namespace Torvoza.Pos.Agent
 
             // All tables of the reply are kept, unlike the two-argument overload which keeps only
             // the first.
-            return LordaRen.ZIP.DecompressDS(compressData);
+            return RegentZip.ZIP.DecompressDS(compressData);
         }
 
         /// <summary>
@@ -234,10 +233,10 @@ namespace Torvoza.Pos.Agent
         {
             // dsGoods is compressed inline with no null check, so unlike SelectGoodsForSorting it
             // must not be null here.
-            byte[] compressData = Service.GetService().OrderSelectDetailForSorting(orderID,LordaRen.ZIP.CompressDS(dsGoods));
+            byte[] compressData = Service.GetService().OrderSelectDetailForSorting(orderID,RegentZip.ZIP.CompressDS(dsGoods));
             if (compressData == null)
                 return null;
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -252,7 +251,7 @@ namespace Torvoza.Pos.Agent
             byte[] compressData = Service.GetService().OrderSelectGoodsForDelivery(orderID);
             if (compressData == null)
                 return null;
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -265,12 +264,12 @@ namespace Torvoza.Pos.Agent
         public static DataTable SelectDetailForDelivery(string orderID, DataSet dsGoods)
         {
             // dsGoods must not be null, because it is compressed without a guard before the call.
-            byte[] compressData = Service.GetService().OrderSelectDetailForDelivery(orderID, LordaRen.ZIP.CompressDS(dsGoods));
+            byte[] compressData = Service.GetService().OrderSelectDetailForDelivery(orderID, RegentZip.ZIP.CompressDS(dsGoods));
             if (compressData == null)
             {
                 return null;
             }
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -293,14 +292,14 @@ namespace Torvoza.Pos.Agent
             ds.Tables.Add(dtCust.Copy());
             // The service takes a compressed DataSet, so the single table is wrapped in a new set
             // first.
-            byte[] bCust = LordaRen.ZIP.CompressDS(ds);
+            byte[] bCust = RegentZip.ZIP.CompressDS(ds);
 
             //电脑开单将备注信息和客户数据保存到数据库
             byte[] compressData = Service.GetService().OrderCopyBill2(orderID, remark, bCust);
 
             // The reply is not checked for null before decompression, unlike the Select methods
             // above.
-            dsReturn = LordaRen.ZIP.DecompressDS(compressData);
+            dsReturn = RegentZip.ZIP.DecompressDS(compressData);
 
             // Only the first table is returned to the caller.
             return dsReturn.Tables [0];
@@ -321,7 +320,7 @@ namespace Torvoza.Pos.Agent
 
             // This overload returns only the service's success flag; nothing comes back from the
             // copy.
-            return Service.GetService().OrderCopyBill(orderID, LordaRen.ZIP.CompressDS(ds));
+            return Service.GetService().OrderCopyBill(orderID, RegentZip.ZIP.CompressDS(ds));
         }
 
         /// <summary>
@@ -339,12 +338,12 @@ namespace Torvoza.Pos.Agent
             // Copied for the same reason as the other CopyBill overloads: a table can belong to
             // only one DataSet.
             ds.Tables.Add(dtCust.Copy());
-            byte[] bCust = LordaRen.ZIP.CompressDS(ds);
+            byte[] bCust = RegentZip.ZIP.CompressDS(ds);
 
             // The operator number goes to OrderCopyBill3, which returns customer name, order
             // number and order date as a compressed set.
             byte[] compressData = Service.GetService().OrderCopyBill3(orderID, bCust, user);//调用【order.business.Copy】
-            dsReturn = LordaRen.ZIP.DecompressDS(compressData);
+            dsReturn = RegentZip.ZIP.DecompressDS(compressData);
             // The whole set is returned so the caller can read all three values.
             return dsReturn;
         }
@@ -374,7 +373,7 @@ namespace Torvoza.Pos.Agent
             // treats null as no data.
             byte[] compressData = Service.GetService().ShopOrdersGetHistoryOrdersData(customer_ID, goods_No);
             // If the set has no tables, the next line throws.
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -396,7 +395,7 @@ namespace Torvoza.Pos.Agent
             // dsOrderData is optional; when it is null, null is sent rather than a compressed set.
             byte[] bs = null;
             if (dsOrderData != null)
-                bs = LordaRen.ZIP.CompressDS(dsOrderData);
+                bs = RegentZip.ZIP.CompressDS(dsOrderData);
 
             // Both posting flags go to the service unchanged; which of them decides posting is
             // settled there.
@@ -426,7 +425,7 @@ namespace Torvoza.Pos.Agent
             }
             else
             {
-                bGoods = LordaRen.ZIP.CompressDS(dsGoods);
+                bGoods = RegentZip.ZIP.CompressDS(dsGoods);
             }
 
             // orderType and showPrice go through as given; their allowed values are decided by the
@@ -436,7 +435,7 @@ namespace Torvoza.Pos.Agent
             // A null reply from the service becomes a null table.
             if (compressData == null)
                 return null;
-            DataSet ds = LordaRen.ZIP.DecompressDS(compressData);
+            DataSet ds = RegentZip.ZIP.DecompressDS(compressData);
             return ds.Tables[0];
         }
 
@@ -471,7 +470,7 @@ namespace Torvoza.Pos.Agent
             // A null dsDetail is sent as null rather than compressed.
             byte[] bs = null;
             if (dsDetail != null)
-                bs = LordaRen.ZIP.CompressDS(dsDetail);
+                bs = RegentZip.ZIP.CompressDS(dsDetail);
 
             // Same as SaveBuOrder except that this calls SaveBuOrderEx, which receives detail rows
             // rather than the whole order set.
@@ -496,7 +495,7 @@ namespace Torvoza.Pos.Agent
                 return null;
             }
 
-            return LordaRen.ZIP.DecompressDS(temp);
+            return RegentZip.ZIP.DecompressDS(temp);
         }
 
         /// <summary>
@@ -508,12 +507,12 @@ namespace Torvoza.Pos.Agent
         {
 
             // The same variable holds first the compressed request and then the compressed reply.
-            byte[] temp = LordaRen.ZIP.CompressDS(dsAdjust);
+            byte[] temp = RegentZip.ZIP.CompressDS(dsAdjust);
             temp = Service.GetService().OrderAjustOrder(temp);
             // A null reply is returned as null, not as an empty set.
             if (temp == null)
                 return null;
-            return LordaRen.ZIP.DecompressDS(temp);
+            return RegentZip.ZIP.DecompressDS(temp);
         }
     }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.Data;
 using Torvoza.General.Agent;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Core;
 #endregion
 
@@ -24,7 +23,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer = Service.GetService().SPromoExGetSPromoExType();
 
             //解压缩【SPromoExTypeDataSet】
-            DataSet ds = LordaRen.ZIP.DecompressDS(buffer);
+            DataSet ds = RegentZip.ZIP.DecompressDS(buffer);
 
             //返回SPromoExTypeDataTable
             return ds.Tables[0];
@@ -55,7 +54,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer = Service.GetService().SPromoExSelectByID(sPromoID);
 
             //解压缩【促销扩展数据DataSet】
-            return LordaRen.ZIP.DecompressDS(buffer);
+            return RegentZip.ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -81,7 +80,7 @@ namespace Torvoza.Pos.Agent
         public static string Save(DataSet ds, bool isModify, string sPromoID, string userNo)
         {
             //调用【business层，保存促销扩展数据】
-            return Service.GetService().SPromoExSave(LordaRen.ZIP.CompressDS(ds), isModify, sPromoID, userNo);
+            return Service.GetService().SPromoExSave(RegentZip.ZIP.CompressDS(ds), isModify, sPromoID, userNo);
         }
 
         /// <summary>
@@ -92,9 +91,9 @@ namespace Torvoza.Pos.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             // The condition is compressed inline, so dsFindCondition must not be null.
-            byte[] bReturn = Service.GetService().SPromoExFind(LordaRen.ZIP.CompressDS(dsFindCondition)); //调用【business层】根据查询条件查询促销扩展数据
+            byte[] bReturn = Service.GetService().SPromoExFind(RegentZip.ZIP.CompressDS(dsFindCondition)); //调用【business层】根据查询条件查询促销扩展数据
             // The reply is decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(bReturn);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bReturn);
             // Only the first table is returned.
             return ds.Tables[0];
         }
@@ -158,7 +157,7 @@ namespace Torvoza.Pos.Agent
                 // A copy is added because a table can belong to only one DataSet, and the caller's
                 // table stays where it was.
                 ds.Tables.Add(dtSPromo.Copy());
-                bPromo = LordaRen.ZIP.CompressDS(ds);
+                bPromo = RegentZip.ZIP.CompressDS(ds);
             }
 
             // The detail table is optional in the same way as the promotion table.
@@ -168,14 +167,14 @@ namespace Torvoza.Pos.Agent
                 DataSet ds = new DataSet();
                 // Copied for the same reason as the promotion table.
                 ds.Tables.Add(dtDetail.Copy());
-                bDetail = LordaRen.ZIP.CompressDS(ds);
+                bDetail = RegentZip.ZIP.CompressDS(ds);
             }
 
             // discountAmount is passed by ref, so the order discount total set by the service is
             // written back to the caller's variable.
             byte[] temp = Service.GetService().SPromoExExec(bPromo, bDetail, vip, discountDigit, discountPriceType, ref discountAmount);
             // The reply is not checked for null.
-            return LordaRen.ZIP.DecompressDS(temp);
+            return RegentZip.ZIP.DecompressDS(temp);
         }
 
         /// <summary>
@@ -195,12 +194,12 @@ namespace Torvoza.Pos.Agent
             byte[] source = null;
             // A null source set is sent as null.
             if (dsSrc != null)
-                source = LordaRen.ZIP.CompressDS(dsSrc);
+                source = RegentZip.ZIP.CompressDS(dsSrc);
 
             byte[] promoList = null;
             // A null promotion list is sent as null.
             if (dsPromoList != null)
-                promoList = LordaRen.ZIP.CompressDS(dsPromoList);
+                promoList = RegentZip.ZIP.CompressDS(dsPromoList);
 
             // discountAmount comes back through ref with the order discount total.
             byte[] temp = Service.GetService().ExecPromoByBytes(customer_ID, source, promoList, discountDigit, 
@@ -210,7 +209,7 @@ namespace Torvoza.Pos.Agent
             if (temp == null)
                 return null;
 
-            DataSet ds = LordaRen.ZIP.DecompressDS(temp);
+            DataSet ds = RegentZip.ZIP.DecompressDS(temp);
 
             // This guards against a null result from decompression.
             if (ds == null)
@@ -238,13 +237,13 @@ namespace Torvoza.Pos.Agent
                 DataSet ds = new DataSet();
                 // Copied so the caller's table is not moved into this set.
                 ds.Tables.Add(dtSPromo.Copy());
-                bPromo = LordaRen.ZIP.CompressDS(ds);
+                bPromo = RegentZip.ZIP.CompressDS(ds);
             }
 
             // The reply is not checked for null.
             byte[] temp = Service.GetService().SPromoExGetProp(bPromo);
             // Decompressed without a null check.
-            DataSet dsTemp = LordaRen.ZIP.DecompressDS(temp);
+            DataSet dsTemp = RegentZip.ZIP.DecompressDS(temp);
             // Only the first table is returned.
             return dsTemp.Tables[0];
         }
@@ -261,7 +260,7 @@ namespace Torvoza.Pos.Agent
         {
             // The reply is decompressed without a null check.
             byte[] b = Service.GetService().SPromoExGetGoodsRetailPrice(date, customerID, goodsNo, vip);
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);
             // Only the first table is returned.
             return ds.Tables[0];
         }
@@ -277,7 +276,7 @@ namespace Torvoza.Pos.Agent
         {
             // The reply is decompressed without a null check.
             byte[] b = Service.GetService().SPromoExGetSPromoExList2(date, customerID, vip);
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);
             // Only the first table is returned.
             return ds.Tables[0];
         }
@@ -296,12 +295,12 @@ namespace Torvoza.Pos.Agent
             byte[] source = null;
             // A null source set is sent as null.
             if (dsSrc != null)
-                source = LordaRen.ZIP.CompressDS(dsSrc);
+                source = RegentZip.ZIP.CompressDS(dsSrc);
 
             byte[] promoList = null;
             // A null promotion list is sent as null.
             if (dsPromoList != null)
-                promoList = LordaRen.ZIP.CompressDS(dsPromoList);
+                promoList = RegentZip.ZIP.CompressDS(dsPromoList);
 
             // The yes or no answer comes entirely from the service.
             return Service.GetService().IsSPromoNeedSelectGoodsByBytes(customer_ID, source, promoList);
@@ -320,12 +319,12 @@ namespace Torvoza.Pos.Agent
             byte[] goods = null;
             // A null goods set is sent as null.
             if (dsGoods != null)
-                goods = LordaRen.ZIP.CompressDS(dsGoods);
+                goods = RegentZip.ZIP.CompressDS(dsGoods);
 
             byte[] promo = null;
             // A null promotion set is sent as null.
             if (dsPromo != null)
-                promo = LordaRen.ZIP.CompressDS(dsPromo);
+                promo = RegentZip.ZIP.CompressDS(dsPromo);
 
             // The service may answer null.
             byte[] temp = Service.GetService().GetPromotionDetailListBytes(customer_ID, goods, promo);
@@ -334,7 +333,7 @@ namespace Torvoza.Pos.Agent
                 return null;
 
             // The whole detail set is returned.
-            return LordaRen.ZIP.DecompressDS(temp);
+            return RegentZip.ZIP.DecompressDS(temp);
         }
 
         /// <summary>
@@ -347,7 +346,7 @@ namespace Torvoza.Pos.Agent
         {
             // The reply is decompressed without a null check.
             byte[] bSPromoEx = Service.GetService().SPromoExCustomerSPromoExList(customerID, date);
-            DataSet ds = LordaRen.ZIP.DecompressDS(bSPromoEx);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bSPromoEx);
 
             // Only the first table is returned.
             return ds.Tables[0];
@@ -389,7 +388,7 @@ namespace Torvoza.Pos.Agent
             // The reply is decompressed without a null check.
             byte[] bSPromoEx = Service.GetService().GetSPromoExOverlapList(spromoID);
             // All tables are returned.
-            return LordaRen.ZIP.DecompressDS(bSPromoEx);           
+            return RegentZip.ZIP.DecompressDS(bSPromoEx);           
         }
 
         /// <summary>

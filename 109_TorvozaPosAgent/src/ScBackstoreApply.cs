@@ -1,7 +1,6 @@
 #region 引用
 using System.Data;
 using Torvoza.General.Agent;
-using Torvoza.Common.GenericCommon;
 #endregion
 
 namespace Torvoza.Pos.Agent
@@ -23,7 +22,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer = Service.GetService().ScBackstoreApplySelectByID(scBackstoreApplyID);
 
             //解压缩【后补申请单数据DataSet】
-            return LordaRen.ZIP.DecompressDS(buffer);
+            return RegentZip.ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -49,7 +48,7 @@ namespace Torvoza.Pos.Agent
         public static string Save(DataSet ds, bool isModify, string scBackstoreApplyID, string userNo)
         {
             //调用【business层，保存后补申请单数据】
-            return Service.GetService().ScBackstoreApplySave(LordaRen.ZIP.CompressDS(ds), isModify, scBackstoreApplyID, userNo);
+            return Service.GetService().ScBackstoreApplySave(RegentZip.ZIP.CompressDS(ds), isModify, scBackstoreApplyID, userNo);
         }
 
         /// <summary>
@@ -61,9 +60,9 @@ namespace Torvoza.Pos.Agent
         {
             // The condition is compressed inline with no null check, so dsFindCondition must not
             // be null.
-            byte[] bReturn = Service.GetService().ScBackstoreApplyFind(LordaRen.ZIP.CompressDS(dsFindCondition)); //调用【business层】根据查询条件查询后补申请单数据
+            byte[] bReturn = Service.GetService().ScBackstoreApplyFind(RegentZip.ZIP.CompressDS(dsFindCondition)); //调用【business层】根据查询条件查询后补申请单数据
             // The reply is decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(bReturn);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bReturn);
             // Only the first table is returned; an empty reply set throws here.
             return ds.Tables[0];
         }
@@ -91,7 +90,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().ScBackstoreApplyGetPrintDataByID(scBackstoreApplyID);
 
             //解压缩【打印数据DataSet】
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);
 
             // The whole print set is returned so the report can bind to every table.
             return ds;
@@ -109,7 +108,7 @@ namespace Torvoza.Pos.Agent
             // detail.
             byte[] bReturn = Service.GetService().ScBackstoreApplyGetRemainDetail(scBackstoreApplyID, backBillPosted); //调用【business层】取得剩余明细
             // The reply is decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(bReturn);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bReturn);
             // Only the first table of the reply is used.
             return ds.Tables[0];
         }

@@ -1,7 +1,6 @@
 #region 引用
 using System.Data;
 using Torvoza.General.Agent;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Core;
 #endregion
 
@@ -25,7 +24,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer = Service.GetService().ShopTinSelectByID(shopTinID);
 
             //解压缩【经销商零售出库通知数据DataSet】
-            return LordaRen.ZIP.DecompressDS(buffer);
+            return RegentZip.ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -53,7 +52,7 @@ namespace Torvoza.Pos.Agent
         public static string Save(DataSet ds, bool isModify, string shopTinID, string userNo, PosService.ShopTinBillType billType)
         {
             //经销商零售出库通知增加单据类型
-            return Service.GetService().ShopTinSave(LordaRen.ZIP.CompressDS(ds), isModify, shopTinID, userNo, billType);
+            return Service.GetService().ShopTinSave(RegentZip.ZIP.CompressDS(ds), isModify, shopTinID, userNo, billType);
         }
 
         /// <summary>
@@ -64,9 +63,9 @@ namespace Torvoza.Pos.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             // The condition is compressed inline, so dsFindCondition must not be null.
-            byte[] bReturn = Service.GetService().ShopTinFind(LordaRen.ZIP.CompressDS(dsFindCondition)); //调用【business层】根据查询条件查询经销商零售出库通知数据
+            byte[] bReturn = Service.GetService().ShopTinFind(RegentZip.ZIP.CompressDS(dsFindCondition)); //调用【business层】根据查询条件查询经销商零售出库通知数据
             // The reply is decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(bReturn);
+            DataSet ds = RegentZip.ZIP.DecompressDS(bReturn);
             // Only the first table is returned.
             return ds.Tables[0];
         }
@@ -88,7 +87,7 @@ namespace Torvoza.Pos.Agent
 
             //将返回【DataSet】解压
             DataSet ds = ZipService.Decompress2DataSet(buffer);
-            // Uses the ZipService format for both directions, unlike Find, which uses LordaRen.ZIP.
+            // Uses the ZipService format for both directions, unlike Find, which uses RegentZip.ZIP.
             return ds.Tables[0];
         }
 
@@ -132,7 +131,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().ShopTinGetPrintDataByID(shopTinID);//调用【business层，根据shopTinID取得打印数据】
 
             // A null reply is handled however DecompressDS handles it.
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);//解压缩【打印数据DataSet】
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);//解压缩【打印数据DataSet】
 
             // The whole print set is returned.
             return ds;
@@ -149,7 +148,7 @@ namespace Torvoza.Pos.Agent
             byte[] b = Service.GetService().ShopTinGetPrintSizeVerticalDataByID(shopTinID);//调用【business层，根据shopTinID取得打印数据】
 
             // Decompressed without a null check.
-            DataSet ds = LordaRen.ZIP.DecompressDS(b);//解压缩【打印数据DataSet】
+            DataSet ds = RegentZip.ZIP.DecompressDS(b);//解压缩【打印数据DataSet】
 
             // The whole set is returned.
             return ds;
