@@ -4,18 +4,30 @@ namespace Torvoza.Pos.Agent.PosService {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum DealereturnBillType {
+        
+        /// <remarks/>
+        Dealereturn,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum OrderType {
+        
+        /// <remarks/>
+        Kob,
+        
+        /// <remarks/>
+        Shop,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum ShopTinBillType {
+        
+        /// <remarks/>
+        ShopTin,
     }
     
     /// <remarks/>

@@ -4,11 +4,20 @@ namespace Torvoza.Stock.Agent.StockService {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum OrderType {
+        
+        /// <remarks/>
+        Kob,
+        
+        /// <remarks/>
+        Shop,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum PdStockBillType {
+        
+        /// <remarks/>
+        PdStock,
     }
     }

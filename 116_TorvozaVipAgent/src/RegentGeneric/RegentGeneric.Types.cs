@@ -12,6 +12,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum BusinessModule {
+        
+        /// <remarks/>
+        Shop,
     }
     
     /// <remarks/>
@@ -34,6 +37,72 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum DictType {
+        
+        /// <remarks/>
+        UnKnown,
+        
+        /// <remarks/>
+        Region,
+        
+        /// <remarks/>
+        Group,
+        
+        /// <remarks/>
+        City,
+        
+        /// <remarks/>
+        Category,
+        
+        /// <remarks/>
+        Item,
+        
+        /// <remarks/>
+        Pattern,
+        
+        /// <remarks/>
+        Material,
+        
+        /// <remarks/>
+        Season,
+        
+        /// <remarks/>
+        Sort,
+        
+        /// <remarks/>
+        Range,
+        
+        /// <remarks/>
+        Unit,
+        
+        /// <remarks/>
+        Year,
+        
+        /// <remarks/>
+        Sex,
+        
+        /// <remarks/>
+        VipUseGroup,
+        
+        /// <remarks/>
+        TokenCoilType,
+        
+        /// <remarks/>
+        FictitiousPerson,
+        
+        /// <remarks/>
+        Authorisation,
+        
+        /// <remarks/>
+        ReturnMessser,
+        
+        /// <remarks/>
+        ReturnUserType,
+        
+        /// <remarks/>
+        ReturnFollowerType,
+        
+        /// <remarks/>
+        ReturnResult,
     }
     
     /// <remarks/>
@@ -88,6 +157,15 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum PostState {
+        
+        /// <remarks/>
+        All,
+        
+        /// <remarks/>
+        Posted,
+        
+        /// <remarks/>
+        UnPosted,
     }
     
     /// <remarks/>

@@ -36,6 +36,15 @@ namespace Torvoza.Vip.Agent.RegentModule {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum BoolState {
+        
+        /// <remarks/>
+        All = 0,
+        
+        /// <remarks/>
+        TrueValue = 1,
+        
+        /// <remarks/>
+        FalseValue = 2,
     }
     
     /// <remarks/>
@@ -74,6 +83,12 @@ namespace Torvoza.Vip.Agent.RegentModule {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum OrderType {
+        
+        /// <remarks/>
+        Kob,
+        
+        /// <remarks/>
+        Shop,
     }
     
     /// <remarks/>

@@ -150,6 +150,36 @@ namespace Agents.Tests
             }
         }
 
+        [Fact]
+        public void ABrinerenCheck_GoesThroughTheKingshopAgentsCommonService()
+        {
+            using (SoapListener server = new SoapListener(body => "<IsExistsValueResult>true</IsExistsValueResult>"))
+            {
+                Torvoza.Kingshop.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.True(Torvoza.Brineren.Agent.KS2_Customer.IsExistsCustomerID("K01"));
+
+                Assert.Equal("/ws/RegentCommon.asmx", server.Paths[0]);
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("IsExistsValue")[0];
+                Assert.Equal("KS2_Customer|KSCustomer_ID|K01", SoapListener.Arg(body, "tableName") + "|" + SoapListener.Arg(body, "fieldName") + "|" + SoapListener.Arg(body, "value"));
+            }
+        }
+
+        [Fact]
+        public void APosOrderCall_IsRoutedByTheOrderBillNumber()
+        {
+            using (SoapListener server = new SoapListener(body => "<MathodRoutingDeleteByIDResult>1</MathodRoutingDeleteByIDResult>"))
+            {
+                Torvoza.Common.GlobalObject.ServiceUrl = server.Url;
+
+                Assert.Equal(1, Torvoza.Pos.Agent.Orders.DeleteByID("O001", "SYSTEM"));
+
+                Assert.Equal("/ws/RegentPos.asmx", server.Paths[0]);
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("MathodRoutingDeleteByID")[0];
+                Assert.Equal(new[] { "1", "O001", "SYSTEM" }, new[] { body.ChildNodes[0].InnerText, body.ChildNodes[1].InnerText, body.ChildNodes[2].InnerText });
+            }
+        }
+
         private static byte[] Gzip(byte[] data)
         {
             MemoryStream output = new MemoryStream();
