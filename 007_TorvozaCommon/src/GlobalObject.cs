@@ -208,6 +208,14 @@ namespace Torvoza.Common
         /// 是否为im智慧超市
         /// </summary>
         public static bool IsMyRegent { get; set; }
+        /// <summary>
+        /// 是否为报表客户端（报表客户端不读本地库）
+        /// </summary>
+        public static bool IsRegentReport { get; set; }
+        /// <summary>
+        /// 尺码数量是否为小数（否则为整数）
+        /// </summary>
+        public static bool SizeQtyFieldTypeDecimal { get; set; }
         #endregion
 
         /// <summary>

@@ -18,6 +18,14 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 企業版
 		/// </summary>
-		Enterprise = 2
+		Enterprise = 2,
+
+		// The modes that BusinessCommon checks: Local, LocalSuper and Offline read the local
+		// database (Regent.LocalBusiness), the others call the server.
+		Standard = 3,
+		Local = 4,
+		Offline = 5,
+		LocalSuper = 6,
+		Professional = 7
 	}
 }

@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Toolbar button identifiers with explicit values from 0 to 24 and no gaps, so inserting or
+    /// Toolbar button identifiers with explicit values from 0 to 25 and no gaps, so inserting or
     /// renumbering a member shifts every value after it.
     /// </summary>
     public enum ToolbarItems
@@ -30,11 +30,13 @@ namespace Torvoza.Controls
         Other2 = 21,
         Other3 = 22,
         Other4 = 23,
-        Other5 = 24
+        Other5 = 24,
+        // The report button whose drop-down BusinessCommon.InitButtonItemPrint fills.
+        Reports = 25
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
-    /// numbered 0 through 18 in that order.
+    /// numbered 0 through 18 in that order; the bill status bars' items follow from 19.
     /// </summary>
     public enum StatusbarItems
     {
@@ -56,6 +58,56 @@ namespace Torvoza.Controls
         ModifyUser = 15,
         ModifyUserName = 16,
         ModifyDateCaption = 17,
-        ModifyDate = 18
+        ModifyDate = 18,
+        // The bill status bars' items (BusinessCommon.BillInitStatusBar and the Show methods).
+        CRDATE = 19,
+        CREATOR = 20,
+        CRTEXT = 21,
+        CRTIME = 22,
+        JIZHANGDATE = 23,
+        JIZHANGOR = 24,
+        JIZHANGTEXT = 25,
+        JIZHANGTIME = 26,
+        MODDATE = 27,
+        MODIFYOR = 28,
+        MODTEXT = 29,
+        MODTIME = 30,
+        OperatorTime = 31,
+        OperatorTimetext = 32,
+        POSTDATE = 33,
+        POSTEXT = 34,
+        POSTOR = 35,
+        POSTTIME = 36,
+        chargedate = 37,
+        chargedatetext = 38,
+        chargeuser = 39,
+        chargeusertext = 40,
+        inputuser = 41,
+        inputusertext = 42,
+        institime = 43,
+        institimetext = 44,
+        moditime = 45,
+        moditimetext = 46,
+        postdate = 47,
+        postdatetext = 48,
+        postuser = 49,
+        postusertext = 50,
+        sbiCheck_Operator = 51,
+        sbiCheck_OperatorTime = 52,
+        sbiInputOperatTime = 53,
+        sbiInputOperatTime_Information = 54,
+        sbiInputOperator = 55,
+        sbiInputOperator_Information = 56,
+        sbiJiZhangOperator = 57,
+        sbiJiZhangOperator_Operator = 58,
+        sbiJiZhangOperator_OperatorTime = 59,
+        sbiJiZhang_OperatorTime = 60,
+        sbiModiOperator = 61,
+        sbiModiOperatorName = 62,
+        sbiModiOperatorTime = 63,
+        sbiModiOperatorTime_Information = 64,
+        sbiModiOperator_Information = 65,
+        sbiPost_Operator = 66,
+        sbiPost_OperatorTime = 67
     }
 }

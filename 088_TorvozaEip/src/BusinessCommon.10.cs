@@ -17,13 +17,11 @@ using Torvoza.Json;
 using Torvoza.Report.Common;
 using Torvoza.Report.Core;
 using Torvoza.Report.Agent;
-using Torvoza.Eip.LanguageManager;
 
 using Torvoza.Com.Methods;
 using Regent.LocalBusiness;
 using Torvoza.Eip.Schema;
 using System.Runtime.Caching;
-using Torvoza.Eip.AccessRightManager;
 using RegentLibGeneric;
 using System.Media;
 using System.Security.Cryptography;

@@ -3,7 +3,7 @@ using System.Data;
 
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Core;
 
 using DevExpress.Utils;

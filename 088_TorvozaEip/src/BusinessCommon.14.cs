@@ -13,7 +13,7 @@ using NPOI.XSSF.UserModel;
 
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.Eip.DefinitionManager;
 using Torvoza.Eip.DefinitionManager.ExcelUtility;

@@ -26,8 +26,6 @@ using Torvoza.Vip.Agent;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip;
 using System.IO;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Torvoza.Eip
 {

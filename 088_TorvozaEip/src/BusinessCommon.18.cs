@@ -18,7 +18,7 @@ namespace Torvoza.Eip
     public partial class BusinessCommon
     {
         #region 打印设计
-        public static void InitButtonItemPrint(string moduleID, Dictionary<string, ItemClickEventHandler> DictTemplet, Controls.ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent)
+        public static void InitButtonItemPrint(string moduleID, Dictionary<string, ItemClickEventHandler> DictTemplet, Torvoza.Controls.ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent)
         {
             PopupMenu popupMenu1 = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(Controls.ToolbarItems.设计输出)).DropDownControl;
             popupMenu1.ItemLinks.Clear();
@@ -99,9 +99,9 @@ namespace Torvoza.Eip
             }
         }
 
-        private static void SetToolbarPrintButtomStatus(Controls.ToolbarManager _BarManager, PopupMenu popupMenu1)
+        private static void SetToolbarPrintButtomStatus(Torvoza.Controls.ToolbarManager _BarManager, PopupMenu popupMenu1)
         {
-            Controls.FormBill frmBill = (Controls.FormBill)popupMenu1.Manager.Form;
+            Torvoza.Controls.FormBill frmBill = (Torvoza.Controls.FormBill)popupMenu1.Manager.Form;
             if (frmBill == null)
                 return;
 
@@ -118,7 +118,7 @@ namespace Torvoza.Eip
             return dt;
         }
 
-        public static void SetPrintManageButtonEnable(Controls.FormBill.EditStatus currentEditStatus, PopupMenu popupMenu1)
+        public static void SetPrintManageButtonEnable(Torvoza.Controls.FormBill.EditStatus currentEditStatus, PopupMenu popupMenu1)
         {
         }
 

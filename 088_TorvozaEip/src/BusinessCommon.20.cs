@@ -20,11 +20,9 @@ using Torvoza.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using Torvoza.Report.Agent;
-using Torvoza.Eip.LanguageManager;
 using DevExpress.Utils;
 using Torvoza.Json;
 using System.Linq;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Com.Agent;
 
 namespace Torvoza.Eip

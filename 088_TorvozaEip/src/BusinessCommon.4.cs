@@ -5,7 +5,6 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Common;
 using Torvoza.Eip.DefinitionManager;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Report.Agent;
 using System;

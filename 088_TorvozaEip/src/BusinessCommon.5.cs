@@ -10,8 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Layout;
 using Torvoza.Controls;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Torvoza.Eip
 {
