@@ -13,6 +13,11 @@ namespace Torvoza.Controls
         private static string SkinName;
 
         /// <summary>
+        /// 顯示例外訊息之前：處理者可改寫顯示的訊息（isChange 為 true 時以 strShortErrorText 取代訊息）
+        /// </summary>
+        public static event EventHandler<MessageBeforeEventArgs> ShowMessageBefore;
+
+        /// <summary>
         /// 發生例外時的訊息顯示
         /// </summary>
         /// <param name="text"></param>
@@ -52,6 +57,14 @@ namespace Torvoza.Controls
                 DevExpress.UserSkins.BonusSkins.Register();
             }
 
+            if (ShowMessageBefore != null)
+            {
+                MessageBeforeEventArgs args = new MessageBeforeEventArgs { strShortErrorText = text ?? "", strErrorText = errorText ?? "" };
+                ShowMessageBefore(null, args);
+                if (args.isChange)
+                    text = args.strShortErrorText;
+            }
+
             using (UI.MyMessageBox.MyMessageBox msg = new UI.MyMessageBox.MyMessageBox())
             {
                 // 將錯誤訊息存到LogData
@@ -65,5 +78,15 @@ namespace Torvoza.Controls
                 msg.ShowDialog();
             }
         }
+    }
+
+    /// <summary>
+    /// 例外訊息顯示前的資料：strShortErrorText 為顯示的訊息，strErrorText 為完整的錯誤內容
+    /// </summary>
+    public class MessageBeforeEventArgs : EventArgs
+    {
+        public string strShortErrorText { get; set; }
+        public string strErrorText { get; set; }
+        public bool isChange { get; set; }
     }
 }

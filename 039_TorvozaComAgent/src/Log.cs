@@ -16,6 +16,14 @@ namespace Torvoza.Com.Agent
         }
 
         /// <summary>
+        /// 写操作日志及其明细: 第一个表为日志行, 第二个表为明细(TableName, BillNo, ItemName, OldValue, NewValue)
+        /// </summary>
+        public static void WriteLogDetail(DataSet dsLog)
+        {
+            Service.GetCommonService().WriteLogDetail(ZipService.CompressFromDataSet(dsLog));
+        }
+
+        /// <summary>
         /// The LogDataInfo object is sent as is, without compression.
         /// </summary>
         public static void WriteLog(LogDataInfo logDataInfo)

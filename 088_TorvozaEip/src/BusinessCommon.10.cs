@@ -18,20 +18,15 @@ using Torvoza.Report.Common;
 using Torvoza.Report.Core;
 using Torvoza.Report.Agent;
 
-using Torvoza.Com.Methods;
 using Regent.LocalBusiness;
-using Torvoza.Eip.Schema;
 using System.Runtime.Caching;
-using RegentLibGeneric;
 using System.Media;
 using System.Security.Cryptography;
 using NPOI.SS.UserModel;
 using System.Speech.Synthesis;
 using System.Net.Http;
-using Torvoza.Eip.DefinitionManager;
 
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.Interfaces.ViewMgr;
 
 namespace Torvoza.Eip
 {

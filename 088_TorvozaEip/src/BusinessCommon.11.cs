@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using HMyNet;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using Torvoza.Report.Common;
@@ -12,7 +11,6 @@ using Torvoza.Eip.Controls;
 using Torvoza.Common;
 using Torvoza.Core;
 using Regent.LocalBusiness;
-using Torvoza.Eip.DefinitionManager;
 namespace Torvoza.Eip
 {
     public partial class BusinessCommon

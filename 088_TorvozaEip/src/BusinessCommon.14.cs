@@ -15,8 +15,6 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using static Torvoza.Controls.FormBill;
 using Torvoza.Core;
-using Torvoza.Eip.DefinitionManager;
-using Torvoza.Eip.DefinitionManager.ExcelUtility;
 using Torvoza.Fgs.Agent;
 using System.Text.RegularExpressions;
 

@@ -18,7 +18,6 @@ using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Controls;
 using Regent.LocalBusiness;
-using RegentLibGeneric.DataAccess;
 using PluginManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Com.Agent;

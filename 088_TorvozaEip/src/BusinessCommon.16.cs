@@ -914,7 +914,7 @@ namespace Torvoza.Eip
         {
             try
             {
-                RegentCommon.LogDataInfo logData = new RegentCommon.LogDataInfo();
+                Torvoza.Com.Agent.RegentCommon.LogDataInfo logData = new Torvoza.Com.Agent.RegentCommon.LogDataInfo();
                 // The first call captures the machine identity, IP location and source in
                 // _LogDataInfo. Later calls copy these from the cache instead of resolving them
                 // again.

@@ -199,7 +199,7 @@ namespace Torvoza.Eip
                 {
                     BusinessCommonExtendObject obj = (BusinessCommonExtendObject)new PluginManager.PluginManager().GetBaseType(typeof(BusinessCommonExtendObject).Name);
 
-                    if (obj != null && ExtendCommon.MethodIsOverridden(obj, "CheckBacodeFileTitleMultBox"))
+                    if (obj != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(obj, "CheckBacodeFileTitleMultBox"))
                     {
                         string Textformat = string.Empty;
                         object o = obj.CheckBacodeFileTitleMultBox(line);

@@ -4,7 +4,6 @@ using Torvoza.Com.Agent;
 using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Common;
-using Torvoza.Eip.DefinitionManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Report.Agent;
 using System;

@@ -12,12 +12,10 @@ using Torvoza.Report.Core;
 
 using Torvoza.Eip.Interfaces;
 using PluginManager;
-using RegentLibGeneric;
 using Torvoza.Report.Core.BasicStyles;
 using Regent.LocalBusiness;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Command;
 using DevExpress.Printing.Preview;
 using NPOI.SS.UserModel;
 using DevExpress.Utils;
@@ -77,7 +75,7 @@ namespace Torvoza.Eip
 
                     if (extListener != null)
                     {
-                        if (ExtendCommon.MethodIsOverridden(extListener, "CheckBacodeFileTitle"))
+                        if (Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(extListener, "CheckBacodeFileTitle"))
                         {
                             string titles = string.Empty;
                             object result = extListener.CheckBacodeFileTitle(contentLine);

@@ -6,19 +6,13 @@ using DevExpress.XtraPrinting;
 
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Controls.Data;
 using Torvoza.Core;
-using Torvoza.Core.Xml;
-using Torvoza.Entity;
 using Torvoza.Fgs.Agent;
 using Torvoza.Com.Agent;
-using Torvoza.Entity.Accounting;
-using Torvoza.LocalBusiness;
 using Torvoza.Report.Agent;
 using Torvoza.Report.Common;
 
 using System.Data;
-using Torvoza.Entity.Print;
 
 namespace Torvoza.Eip
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using Torvoza.Controls;
-using Torvoza.Core.Configuration;
 using DevExpress.XtraEditors;
 using Torvoza.Eip.Interfaces;
 using Regent.LocalBusiness;
@@ -11,7 +10,6 @@ using Torvoza.Common;
 using System.Diagnostics;
 using DevExpress.XtraGrid;
 using Torvoza.Core;
-using Regent.LocalBusiness.CommonBusiness;
 using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
 

@@ -23,6 +23,43 @@ namespace PluginManager
         }
 
         /// <summary>
+        /// 模块 moduleID 的插件(在 PluginPath 下以模块命名的子目录中)里实现了 interfaceName 的第一个类的实例; 没有时为 null
+        /// </summary>
+        public object GetPluginFunction(string interfaceName, string moduleID)
+        {
+            if (string.IsNullOrEmpty(PluginPath) || string.IsNullOrEmpty(moduleID))
+                return null;
+            PluginManager modulePlugins = new PluginManager { PluginPath = Path.Combine(PluginPath, moduleID.Trim()) };
+            return modulePlugins.GetPluginFunction(interfaceName);
+        }
+
+        /// <summary>
+        /// 替换模块: 派生自 moduleType 的第一个插件类, 以 parameterTypes 对应的构造函数创建; 没有时为 null
+        /// </summary>
+        public object GetInstanceByReplaceModule(Type moduleType, Type[] parameterTypes, object[] parameterValues)
+        {
+            return GetInstanceByReplaceModule(moduleType.FullName, parameterTypes, parameterValues);
+        }
+
+        /// <summary>
+        /// 替换模块: 派生自全名为 moduleTypeName 的类的第一个插件类, 以 parameterTypes 对应的构造函数创建; 没有时为 null
+        /// </summary>
+        public object GetInstanceByReplaceModule(string moduleTypeName, Type[] parameterTypes, object[] parameterValues)
+        {
+            return CreateFirst(type => DerivesFromFullName(type, moduleTypeName), parameterTypes, parameterValues);
+        }
+
+        private static bool DerivesFromFullName(Type type, string fullName)
+        {
+            for (Type baseType = type.BaseType; baseType != null; baseType = baseType.BaseType)
+            {
+                if (baseType.FullName == fullName)
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
         /// 派生自名为 baseTypeName 的类的第一个插件类的实例; 没有时为 null
         /// </summary>
         public object GetBaseType(string baseTypeName)
@@ -41,6 +78,11 @@ namespace PluginManager
         }
 
         private object CreateFirst(Func<Type, bool> match)
+        {
+            return CreateFirst(match, Type.EmptyTypes, new object[0]);
+        }
+
+        private object CreateFirst(Func<Type, bool> match, Type[] parameterTypes, object[] parameterValues)
         {
             if (string.IsNullOrEmpty(PluginPath) || !Directory.Exists(PluginPath))
                 return null;
@@ -62,7 +104,7 @@ namespace PluginManager
                 foreach (Type type in types)
                 {
                     if (type != null && type.IsClass && !type.IsAbstract && type.IsPublic && match(type))
-                        return Activator.CreateInstance(type);
+                        return type.GetConstructor(parameterTypes ?? Type.EmptyTypes).Invoke(parameterValues ?? new object[0]);
                 }
             }
             return null;
