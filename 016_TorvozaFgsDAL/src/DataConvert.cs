@@ -22,18 +22,4 @@ namespace Torvoza.Fgs.DAL
 
         public static string ToString(object value) { return ConvertService.ConvertToString(value); }
     }
-
-    /// <summary>
-    /// 取值转换的扩展写法: value.ConvertToDecimal()
-    /// </summary>
-    public static class ConvertExtensions
-    {
-        public static bool ConvertToBool(this object value) { return ConvertService.ConvertToBool(value); }
-
-        public static decimal ConvertToDecimal(this object value) { return ConvertService.ConvertToDecimal(value); }
-
-        public static int ConvertToInt(this object value) { return ConvertService.ConvertToInt(value); }
-
-        public static string ConvertToString(this object value) { return ConvertService.ConvertToString(value); }
-    }
 }

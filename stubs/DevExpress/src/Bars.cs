@@ -58,6 +58,7 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarShortcut ItemShortcut { get; set; }
         public SuperToolTip SuperTip { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public IList<BarItemLink> Links { get { return LinksCore; } }
         public string Description { get; set; } = "";
         public bool CausesValidation { get; set; }
@@ -396,15 +397,20 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of bar items.</summary>
-    public class PopupMenu : Component, ISupportInitialize
+    /// <summary>The base of the bars' menus: their item links.</summary>
+    public class PopupMenuBase : Component
+    {
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection(null);
+    }
+
+    public class PopupMenu : PopupMenuBase, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public PopupMenu() { ItemLinks = new BarItemLinkCollection(null); }
+        public PopupMenu() { }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
         public PopupMenu(BarManager manager) : this() { Manager = manager; }
         public BarManager Manager { get; set; }
-        public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public string Name { get; set; } = "";
         public bool Visible { get; private set; }

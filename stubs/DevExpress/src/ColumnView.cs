@@ -396,7 +396,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The rows shown: group rows and the data rows of expanded groups.</summary>
         public int RowCount { get { return visibleRows == null ? map.Count : visibleRows.Count; } }
-        public int DataRowCount { get { return map.Count; } }
+        public override int DataRowCount { get { return map.Count; } }
         public bool IsEmpty { get { return map.Count == 0; } }
 
         private bool IsData(int rowHandle) { return rowHandle >= 0 && rowHandle < map.Count; }
@@ -478,6 +478,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
+        public object FocusedValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
         /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
@@ -777,6 +778,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private static string XmlSafe(string name, DataTable table) { string n = name; int i = 1; while (table.Columns.Contains(n)) n = name + i++; return n; }
         public void ExportToXls(string filePath) { WriteWorkbook(new NPOI.HSSF.UserModel.HSSFWorkbook(), filePath); }
         public void ExportToXlsx(string filePath) { WriteWorkbook(new NPOI.XSSF.UserModel.XSSFWorkbook(), filePath); }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { ExportToXlsx(filePath); }
         private void WriteWorkbook(NPOI.SS.UserModel.IWorkbook book, string filePath)
         {
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet1" : ViewCaption);
@@ -1125,6 +1127,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal ViewFilter(ColumnView view) { this.view = view; }
         public bool IsEmpty { get { return string.IsNullOrEmpty(view.ActiveFilterString) && view.Columns.All(c => string.IsNullOrEmpty(c.FilterInfo.FilterString)); } }
         public void Clear() { view.ClearColumnsFilter(); }
+        /// <summary>Filters the column by the condition.</summary>
+        public void Add(GridColumn column, ColumnFilterInfo filter) { column.FilterInfo = filter; }
         public string Expression { get { return view.ActiveFilterString; } }
     }
 }

@@ -606,5 +606,17 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Filtering
 {
-    public class ShowValueEditorEventArgs : EventArgs { public bool ShowEditor { get; set; } = true; }
+    public class ShowValueEditorEventArgs : EventArgs
+    {
+        public bool ShowEditor { get; set; } = true;
+        /// <summary>The condition whose value is being edited.</summary>
+        public ClauseNode CurrentNode { get; set; }
+        public DevExpress.XtraEditors.BaseEdit Editor { get; set; }
+    }
+
+    /// <summary>A condition of the filter editor: its field and operator.</summary>
+    public class ClauseNode
+    {
+        public DevExpress.Data.Filtering.OperandProperty FirstOperand { get; set; }
+    }
 }

@@ -414,7 +414,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase { }
-    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { }
+    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { public Color LinkColor { get; set; } = Color.Blue; }
     public class RepositoryItemPictureEdit : RepositoryItem { public PictureBoxSizeMode SizeMode { get; set; } }
     public class RepositoryItemImageEdit : RepositoryItemPopupBase { }
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase { }

@@ -187,6 +187,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         public ColumnFilterInfo() { FilterString = ""; }
         public ColumnFilterInfo(string filterString) { FilterString = filterString ?? ""; }
+        public ColumnFilterInfo(string filterString, string displayText) : this(filterString) { DisplayText = displayText ?? ""; }
+        public string DisplayText { get; } = "";
         public string FilterString { get; }
         public static ColumnFilterInfo Empty { get; } = new ColumnFilterInfo();
     }

@@ -388,6 +388,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; internal set; }
         public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
+        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }
         public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnButton; } }
         public bool InGroupPanel { get { return HitTest == GridHitTest.GroupPanel; } }

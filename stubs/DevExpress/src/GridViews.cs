@@ -279,6 +279,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsLoading { get; private set; }
         public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get { return null; } }
         public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+        public virtual int DataRowCount { get { return 0; } }
 
         internal virtual void Attach(GridControl control) { gridControl = control; OnDataSourceChanged(); }
         internal virtual void Detach() { gridControl = null; }

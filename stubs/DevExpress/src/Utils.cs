@@ -54,6 +54,9 @@ namespace DevExpress.Utils
         public Color ForeColor { get; set; } = Color.Empty;
         public Color BorderColor { get; set; } = Color.Empty;
         public Font Font { get; set; } = Control.DefaultFont;
+        private FontStyle fontStyleDelta;
+        /// <summary>A style added to the font, e.g. Bold.</summary>
+        public FontStyle FontStyleDelta { get { return fontStyleDelta; } set { fontStyleDelta = value; Font = new Font(Font, Font.Style | value); } }
         public TextOptions TextOptions { get; } = new TextOptions();
         public AppearanceOptions Options { get; } = new AppearanceOptions();
 
@@ -90,6 +93,27 @@ namespace DevExpress.Utils
     public class OptionsLayoutBase
     {
         public static OptionsLayoutBase FullLayout { get; } = new OptionsLayoutBase();
+    }
+
+    /// <summary>A small "please wait" window that shows as soon as it is made; Caption is its text.</summary>
+    public class WaitDialogForm : Form
+    {
+        private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+        public WaitDialogForm() : this("") { }
+        public WaitDialogForm(string caption) : this(caption, "") { }
+        public WaitDialogForm(string caption, string title)
+        {
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+            ClientSize = new Size(260, 60);
+            Text = title;
+            Controls.Add(label);
+            Caption = caption;
+            Show();
+            Refresh();
+        }
+        public string Caption { get { return label.Text; } set { label.Text = value; label.Refresh(); } }
     }
 
     /// <summary>Keeps a list of images by index.</summary>
@@ -193,6 +217,14 @@ namespace DevExpress.Data.Filtering
         public static CriteriaOperator Parse(string criteria, params object[] parameters) { return string.IsNullOrEmpty(criteria) ? null : new CriteriaOperator(criteria); }
         public static string ToString(CriteriaOperator criteria) { return ReferenceEquals(criteria, null) ? "" : criteria.text; }
         public override string ToString() { return text; }
+    }
+
+    /// <summary>A field of a filter condition.</summary>
+    public class OperandProperty
+    {
+        public OperandProperty() { }
+        public OperandProperty(string propertyName) { PropertyName = propertyName; }
+        public string PropertyName { get; set; }
     }
 }
 
