@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Toolbar button identifiers with explicit values from 0 to 25 and no gaps, so inserting or
+    /// Toolbar button identifiers with explicit values from 0 to 26 and no gaps, so inserting or
     /// renumbering a member shifts every value after it.
     /// </summary>
     public enum ToolbarItems
@@ -32,7 +32,9 @@ namespace Torvoza.Controls
         Other4 = 23,
         Other5 = 24,
         // The report button whose drop-down BusinessCommon.InitButtonItemPrint fills.
-        Reports = 25
+        Reports = 25,
+        // The print-design button whose drop-down BusinessCommon.InitButtonItemPrint fills.
+        设计输出 = 26
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

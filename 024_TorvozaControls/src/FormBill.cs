@@ -7,7 +7,7 @@ namespace Torvoza.Controls
     /// Base of the bill and dictionary forms: it keeps the edit state that the toolbar follows and
     /// the currency manager of the bound data, which the toolbar's navigation buttons move.
     /// </summary>
-    public class FormBill : XtraForm
+    public class FormBill : Form
     {
         /// <summary>
         /// Browse: no record is being edited; Modify: the current record is being edited; New: a
@@ -17,7 +17,10 @@ namespace Torvoza.Controls
         {
             Browse,
             New,
-            Modify
+            Modify,
+            // Other names of the same states: Normal is Browse, EditNew is New.
+            Normal = Browse,
+            EditNew = New
         }
 
         private object dataSource;

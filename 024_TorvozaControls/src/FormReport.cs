@@ -12,7 +12,7 @@ namespace Torvoza.Controls
     /// Base report window: a search panel docked on the left and a toolbar whose export menu
     /// raises one event for each format.
     /// </summary>
-    public class FormReport : XtraForm
+    public class FormReport : Form
     {
         protected DockManager dockManager;
         protected DockPanel dcpSearch;

@@ -20,7 +20,7 @@ namespace Torvoza.Eip
         #region 打印设计
         public static void InitButtonItemPrint(string moduleID, Dictionary<string, ItemClickEventHandler> DictTemplet, Torvoza.Controls.ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent)
         {
-            PopupMenu popupMenu1 = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(Controls.ToolbarItems.设计输出)).DropDownControl;
+            PopupMenu popupMenu1 = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(Torvoza.Controls.ToolbarItems.设计输出)).DropDownControl;
             popupMenu1.ItemLinks.Clear();
             if (popupMenu1 != null)
             {
@@ -106,9 +106,9 @@ namespace Torvoza.Eip
                 return;
 
             if (frmBill.CurrentEditStatus == Torvoza.Controls.FormBill.EditStatus.Browse)
-                _BarManager.SetBarItemEnable(Controls.ToolbarItems.设计输出, true);
+                _BarManager.SetBarItemEnable(Torvoza.Controls.ToolbarItems.设计输出, true);
             else
-                _BarManager.SetBarItemEnable(Controls.ToolbarItems.设计输出, true);
+                _BarManager.SetBarItemEnable(Torvoza.Controls.ToolbarItems.设计输出, true);
         }
 
         public static DataTable GetTemplateData(string moduleID)
