@@ -237,7 +237,7 @@ namespace Torvoza.Eip
             {
                 string path = string.Format(@"{0}Data\Report", AppDomain.CurrentDomain.BaseDirectory);
                 // Matches exported workbooks whose names start with the form caption.
-                string fileSearchPattern = string.Format(@"{0}*.xlsx", ((Form)Bill).Text);
+                string fileSearchPattern = string.Format(@"{0}*.xlsx", ((System.Windows.Forms.Form)Bill).Text);
                 List<string> files = Directory.EnumerateFiles(path, fileSearchPattern).ToList();
                 foreach (string fileName in files)
                 {

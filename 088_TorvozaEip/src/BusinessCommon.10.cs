@@ -759,7 +759,7 @@ namespace Torvoza.Eip
         #region 组织单身回车事件
         public static void BillGoodsDetailKeyDown(DevExpress.XtraGrid.Views.Grid.GridView gvGoodsDetail, KeyEventArgs e)
         {
-            Form billForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form billForm = gvGoodsDetail.GridControl.FindForm();
             MethodInfo methodInfo = null;
             // 输入组织回车
             if (e.KeyCode == Keys.Return)

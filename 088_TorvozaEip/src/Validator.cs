@@ -75,7 +75,7 @@ namespace Torvoza.Eip
         {
 
             string moduleID = parameters.ModuleID;
-            Form form = parameters.Form;
+            System.Windows.Forms.Form form = parameters.Form;
             string languageModuleID = parameters.LanguageModuleID;
 
             if (dtRowCount)
@@ -571,7 +571,7 @@ namespace Torvoza.Eip
         /// </summary>
         /// <param name="moduleID"></param>
         /// <param name="form"></param>
-        public static void ItemAddStar(string moduleID, Form form)
+        public static void ItemAddStar(string moduleID, System.Windows.Forms.Form form)
         {
             // Bill forms keep their fields on the second tab, so stars are added there when that
             // tab exists.

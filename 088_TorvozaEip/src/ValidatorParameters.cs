@@ -124,7 +124,7 @@ namespace Torvoza.Eip
         /// <summary>
         /// 需要校验的form
         /// </summary>
-        public Form Form { get; set; }
+        public System.Windows.Forms.Form Form { get; set; }
 
         /// <summary>
         /// 需要校验的单据dataSet
