@@ -148,6 +148,24 @@ namespace DevExpress.XtraBars
 
     public class BarHeaderItem : BarStaticItem { }
 
+    /// <summary>A menu item that lists the dock panels of the manager's form; clicking one shows it.</summary>
+    public class BarDockingMenuItem : BarSubItem
+    {
+        internal override ToolStripItem CreateStripItem(BarItemLink link)
+        {
+            var d = new ToolStripDropDownButton();
+            d.DropDownOpening += (s, e) =>
+            {
+                d.DropDownItems.Clear();
+                var panels = Manager?.DockManager?.Panels;
+                if (panels == null) return;
+                foreach (DevExpress.XtraBars.Docking.DockPanel p in panels) { var panel = p; d.DropDownItems.Add(new ToolStripMenuItem(p.Text, null, (a, b) => panel.Show()) { Checked = p.Visible }); }
+            };
+            d.DropDownItems.Add(new ToolStripSeparator());
+            return d;
+        }
+    }
+
     /// <summary>An editor inside a bar; EditValue is the value it holds.</summary>
     public class BarEditItem : BarItem
     {

@@ -98,10 +98,33 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() { }
     }
 
+    public class LayoutTabPageChangedEventArgs : EventArgs
+    {
+        public LayoutTabPageChangedEventArgs(LayoutGroup prevPage, LayoutGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutGroup PrevPage { get; }
+        public LayoutGroup Page { get; }
+    }
+    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
+    public class LayoutGroup : LayoutControlGroup { }
+
+    /// <summary>Groups shown one at a time; selecting one hides the others' controls and raises SelectedPageChanged.</summary>
     public class TabbedControlGroup : LayoutControlGroup
     {
+        private LayoutControlGroup selected;
         public Collection<LayoutControlGroup> TabPages { get; } = new Collection<LayoutControlGroup>();
-        public LayoutControlGroup SelectedTabPage { get; set; }
+        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
+        public LayoutControlGroup SelectedTabPage
+        {
+            get { return selected; }
+            set
+            {
+                if (value == selected) return;
+                LayoutControlGroup prev = selected;
+                selected = value;
+                foreach (LayoutControlGroup page in TabPages) page.Visibility = page == value ? LayoutVisibility.Always : LayoutVisibility.Never;
+                SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev as LayoutGroup, value as LayoutGroup));
+            }
+        }
         public int SelectedTabPageIndex { get { return TabPages.IndexOf(SelectedTabPage); } set { SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; } }
     }
 
@@ -375,6 +398,23 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 
+    public class GetCustomNodeCellStyleEventArgs : EventArgs
+    {
+        public GetCustomNodeCellStyleEventArgs(TreeListNode node, TreeListColumn column, AppearanceObject appearance) { Node = node; Column = column; Appearance = appearance; }
+        public TreeListNode Node { get; }
+        public TreeListColumn Column { get; }
+        public AppearanceObject Appearance { get; }
+    }
+    public delegate void GetCustomNodeCellStyleEventHandler(object sender, GetCustomNodeCellStyleEventArgs e);
+    public class GetCustomNodeCellEditEventArgs : EventArgs
+    {
+        public GetCustomNodeCellEditEventArgs(TreeListNode node, TreeListColumn column, DevExpress.XtraEditors.Repository.RepositoryItem item) { Node = node; Column = column; RepositoryItem = item; }
+        public TreeListNode Node { get; }
+        public TreeListColumn Column { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
+    }
+    public delegate void GetCustomNodeCellEditEventHandler(object sender, GetCustomNodeCellEditEventArgs e);
+
     public class TreeListMultiSelection : Collection<TreeListNode>
     {
         internal event EventHandler Changed;
@@ -417,6 +457,16 @@ namespace DevExpress.XtraTreeList
         public event NodeEventHandler AfterCheckNode;
         public event NodeEventHandler AfterExpand;
         public event NodeEventHandler AfterCollapse;
+        public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
+        public event GetCustomNodeCellEditEventHandler CustomNodeCellEdit;
+
+        /// <summary>The editor of a node's cell: the column's, or the one CustomNodeCellEdit gives.</summary>
+        public DevExpress.XtraEditors.Repository.RepositoryItem GetNodeCellEdit(TreeListNode node, TreeListColumn column)
+        {
+            var e = new GetCustomNodeCellEditEventArgs(node, column, column.ColumnEdit);
+            CustomNodeCellEdit?.Invoke(this, e);
+            return e.RepositoryItem;
+        }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; PopulateFromDataSource(); } }
 
@@ -529,6 +579,13 @@ namespace DevExpress.XtraTreeList
                 n.ViewNode.Nodes.Clear();
                 if (!n.Visible) continue;
                 n.ViewNode.Text = NodeText(n);
+                if (NodeCellStyle != null)
+                {
+                    var appearance = new AppearanceObject();
+                    NodeCellStyle(this, new GetCustomNodeCellStyleEventArgs(n, Columns.FirstOrDefault(c => c.Visible), appearance));
+                    if (appearance.BackColor != Color.Empty) n.ViewNode.BackColor = appearance.BackColor;
+                    if (appearance.ForeColor != Color.Empty) n.ViewNode.ForeColor = appearance.ForeColor;
+                }
                 target.Add(n.ViewNode);
                 AddViewNodes(n.ViewNode.Nodes, n.Nodes);
             }

@@ -76,6 +76,18 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged { add { PropertiesCore.EditValueChanged += value; } remove { PropertiesCore.EditValueChanged -= value; } }
         public event ChangingEventHandler EditValueChanging { add { PropertiesCore.EditValueChanging += value; } remove { PropertiesCore.EditValueChanging -= value; } }
         public event CustomDisplayTextEventHandler CustomDisplayText { add { PropertiesCore.CustomDisplayText += value; } remove { PropertiesCore.CustomDisplayText -= value; } }
+        public event InvalidValueExceptionEventHandler InvalidValue;
+
+        /// <summary>Validates the editor; when a Validating handler refuses, InvalidValue is raised.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            PropertiesCore.RaiseValidating(this, e);
+            if (!e.Cancel || InvalidValue == null) return;
+            var args = new InvalidValueExceptionEventArgs(ErrorText, EditValue);
+            InvalidValue(this, args);
+        }
+        public string ErrorText { get; set; } = "Invalid value";
 
         public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
         public void SelectAll() { (InnerControl as TextBox)?.SelectAll(); }
@@ -90,7 +102,6 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); PropertiesCore.RaiseKeyDown(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); PropertiesCore.RaiseKeyPress(this, e); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
-        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); PropertiesCore.RaiseValidating(this, e); }
     }
 
     /// <summary>A text box editor; its EditValue is the typed text, or the value set in code.</summary>
@@ -351,6 +362,26 @@ namespace DevExpress.XtraEditors
     }
 
     public class CalcEdit : SpinEdit { }
+
+    /// <summary>A time editor: EditValue is a DateTime shown by its time; the buttons step it by an hour.</summary>
+    public class TimeEdit : ButtonEdit
+    {
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { base.EditValue = value is string s && DateTime.TryParse(s, out DateTime d) ? d : value; }
+        }
+        public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
+        protected override void OnClickButton(EditorButton button)
+        {
+            base.OnClickButton(button);
+            if (Properties.ReadOnly || !(EditValue is DateTime d)) return;
+            if (button.Kind == ButtonPredefines.Up) Time = d.AddHours(1);
+            else if (button.Kind == ButtonPredefines.Down) Time = d.AddHours(-1);
+        }
+    }
 
     public class MemoEdit : TextEdit
     {

@@ -187,6 +187,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OwnerEdit?.OnPropertiesChanged(); } }
         private bool readOnly;
         public bool AutoHeight { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         public string NullText { get; set; } = "";
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -383,6 +384,19 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaEditTime { get; set; }
         public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
     }
+
+    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemTimeEdit()
+        {
+            Buttons[0].Kind = ButtonPredefines.Up; Buttons.Add(new EditorButton(ButtonPredefines.Down));
+            DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "T";
+            EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "T";
+        }
+    }
+
+    public class RepositoryItemColorEdit : RepositoryItemPopupBase { }
+    public class RepositoryItemFontEdit : RepositoryItemComboBox { }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {

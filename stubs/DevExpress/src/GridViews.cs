@@ -271,7 +271,17 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class BaseView : Component, ISupportInitialize
     {
         private GridControl gridControl;
-        public GridControl GridControl { get { return gridControl; } set { if (value != null && value.MainView != this) value.MainView = this; else gridControl = value; } }
+        /// <summary>The grid the view belongs to; the grid shows it once it is the grid's MainView.</summary>
+        public GridControl GridControl
+        {
+            get { return gridControl; }
+            set
+            {
+                if (value == gridControl) return;
+                if (value == null || value.MainView != this) gridControl = value;
+                if (value != null && !value.ViewCollection.Contains(this)) value.ViewCollection.Add(this);
+            }
+        }
         public string Name { get; set; } = "";
         public string ViewCaption { get; set; } = "";
         public object Tag { get; set; }

@@ -73,10 +73,30 @@ namespace DevExpress.Utils
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
     }
 
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public class ToolTipControllerShowEventArgs : EventArgs
+    {
+        public object SelectedObject { get; set; }
+        public Control SelectedControl { get; set; }
+        public string ToolTip { get; set; }
+        public string Title { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+        public bool Show { get; set; } = true;
+    }
+    public delegate void ToolTipControllerBeforeShowEventHandler(object sender, ToolTipControllerShowEventArgs e);
+
     public class ToolTipController : Component
     {
+        public event ToolTipControllerBeforeShowEventHandler BeforeShow;
         private readonly ToolTip toolTip = new ToolTip();
-        public void ShowHint(string text, Point screenPoint) { Form f = Form.ActiveForm; if (f != null) toolTip.Show(text, f, f.PointToClient(screenPoint)); }
+        /// <summary>Shows the text near the point after BeforeShow, which may change or stop it.</summary>
+        public void ShowHint(string text, Point screenPoint)
+        {
+            var e = new ToolTipControllerShowEventArgs { ToolTip = text };
+            BeforeShow?.Invoke(this, e);
+            Form f = Form.ActiveForm;
+            if (f != null && e.Show) toolTip.Show(e.ToolTip, f, f.PointToClient(screenPoint));
+        }
         public void ShowHint(string text, ToolTipLocation location, Point screenPoint) { ShowHint(text, screenPoint); }
         public void HideHint() { Form f = Form.ActiveForm; if (f != null) toolTip.Hide(f); }
     }
