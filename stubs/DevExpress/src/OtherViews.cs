@@ -56,3 +56,4 @@ namespace DevExpress.XtraPrinting.Drawing { internal static class NamespaceMarke
 namespace DevExpress.XtraPrinting.Native { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraPrintingLinks { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraTabbedMdi { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports.UI { internal static class NamespaceMarker { } }
