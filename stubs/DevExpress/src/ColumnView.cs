@@ -555,6 +555,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (!leave.Allow) { SyncCurrentCell(); return; }
                 }
                 int prev = focusedRowHandle;
+                if (activeEditor != null) CloseEditor();
                 if (pendingNew != null && GetRow(prev) == pendingNew) UpdateCurrentRow();
                 focusedRowHandle = value;
                 RaiseFocusedRowChanged(prev, focusedRowHandle);
@@ -629,28 +630,107 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         public bool IsEditing { get { return IsEditorActive; } }
-        public bool IsEditorActive { get { return GridControl != null && GridControl.Grid.IsCurrentCellInEditMode; } }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
+        private DevExpress.XtraEditors.BaseEdit activeEditor;
+        private int editorRow;
+        private GridColumn editorColumn;
+
+        public bool IsEditorActive { get { return activeEditor != null || (GridControl != null && GridControl.Grid.IsCurrentCellInEditMode); } }
+        /// <summary>The editor of the cell being edited when the column has a repository item; else null.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return activeEditor; } }
         public object EditingValue
         {
-            get { DataGridView g = GridControl?.Grid; return g != null && g.IsCurrentCellInEditMode ? g.EditingControl?.Text : GetFocusedValue(); }
-            set { DataGridView g = GridControl?.Grid; if (g?.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); else SetFocusedValue(value); }
+            get
+            {
+                if (activeEditor != null) return activeEditor.EditValue;
+                DataGridView g = GridControl?.Grid;
+                return g != null && g.IsCurrentCellInEditMode ? g.EditingControl?.Text : GetFocusedValue();
+            }
+            set
+            {
+                if (activeEditor != null) { activeEditor.EditValue = value; return; }
+                DataGridView g = GridControl?.Grid;
+                if (g?.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); else SetFocusedValue(value);
+            }
         }
-        public bool EditingValueModified { get { return GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
+        public bool EditingValueModified { get { return activeEditor != null ? activeEditor.IsModified : GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
 
+        /// <summary>Writes the open editor's value into its cell.</summary>
         public bool PostEditor()
         {
+            if (activeEditor != null)
+            {
+                if (!activeEditor.IsModified) return true;
+                var ve = new BaseContainerValidateEditorEventArgs(activeEditor.EditValue);
+                ValidatingEditor?.Invoke(this, ve);
+                if (!ve.Valid)
+                {
+                    var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, ve.Value);
+                    InvalidValueException?.Invoke(this, ie);
+                    if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
+                    return false;
+                }
+                activeEditor.IsModified = false;
+                SetRowCellValue(editorRow, editorColumn, ve.Value);
+                return true;
+            }
             DataGridView g = GridControl?.Grid;
             if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
-        public void CloseEditor() { PostEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
-        public void HideEditor() { GridControl?.Grid.CancelEdit(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        public void HideEditor() { GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>The repository item that edits a cell: the column's, or the one CustomRowCellEditForEditing gives.</summary>
+        protected virtual RepositoryItem GetCellEditor(int rowHandle, GridColumn column) { return column.ColumnEdit; }
+
+        /// <summary>Opens the repository item's editor over the cell, holding the cell's value.</summary>
+        private bool OpenEditor(int rowHandle, GridColumn column)
+        {
+            RepositoryItem item = GetCellEditor(rowHandle, column);
+            DataGridView g = GridControl?.Grid;
+            if (item == null || item is RepositoryItemCheckEdit || g == null) return false;
+            RemoveEditor();
+            DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor();
+            editorRow = rowHandle;
+            editorColumn = column;
+            activeEditor = edit;
+            edit.EditValue = GetRowCellValue(rowHandle, column);
+            edit.IsModified = false;
+            int visible = GetVisibleIndex(rowHandle), col = g.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
+            if (visible >= 0 && col >= 0 && g.IsHandleCreated) edit.Bounds = g.GetCellDisplayRectangle(col, visible, false);
+            g.Controls.Add(edit);
+            // Focus going to a dialog that a button of the editor opened keeps the editor open.
+            edit.Leave += (s, e) => g.BeginInvoke(new Action(() =>
+            {
+                Form form = g.FindForm();
+                if (activeEditor == edit && !edit.ContainsFocus && form != null && form.ContainsFocus) CloseEditor();
+            }));
+            edit.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
+                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
+            };
+            edit.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
+        private void RemoveEditor()
+        {
+            DevExpress.XtraEditors.BaseEdit edit = activeEditor;
+            if (edit == null) return;
+            activeEditor = null;
+            edit.Parent?.Controls.Remove(edit);
+            edit.Dispose();
+        }
         public void ShowEditor()
         {
+            if (GridControl == null || !Editable || focusedColumn == null || !IsData(focusedRowHandle)) return;
+            if (!focusedColumn.OptionsColumn.AllowEdit || focusedColumn.OptionsColumn.ReadOnly) return;
             var e = new CancelEventArgs();
             ShowingEditor?.Invoke(this, e);
-            if (e.Cancel || GridControl == null) return;
+            if (e.Cancel) return;
+            if (OpenEditor(focusedRowHandle, focusedColumn)) return;
             if (GridControl.Grid.CurrentCell != null) GridControl.Grid.BeginEdit(true);
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
@@ -1013,7 +1093,11 @@ namespace DevExpress.XtraGrid.Views.Base
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
-            if (!e.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty);
+            if (e.Cancel) return;
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (c != null && IsData(h) && OpenEditor(h, c)) { e.Cancel = true; return; }
+            ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
         private void OnCurrentCellChanged(object sender, EventArgs e)

@@ -37,6 +37,9 @@ namespace DevExpress.XtraEditors
         public BaseEdit() { Size = new Size(100, 20); }
 
         protected RepositoryItem PropertiesCore { get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; } }
+
+        /// <summary>Makes the editor use the given settings, so the item's handlers hear this editor (as in a grid cell).</summary>
+        internal void UseProperties(RepositoryItem item) { properties = item; item.OwnerEdit = this; OnPropertiesChanged(); }
         public RepositoryItem Properties { get { return PropertiesCore; } }
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
         public virtual string EditorTypeName { get { return PropertiesCore.EditorTypeName; } }

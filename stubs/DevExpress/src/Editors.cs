@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
@@ -198,6 +199,15 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public virtual string EditorTypeName { get { return "TextEdit"; } }
 
+        /// <summary>An editor of this item's kind that uses this item's settings and handlers.</summary>
+        public virtual BaseEdit CreateEditor()
+        {
+            BaseEdit edit = NewEditor();
+            edit.UseProperties(this);
+            return edit;
+        }
+        protected virtual BaseEdit NewEditor() { return new TextEdit(); }
+
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
@@ -256,6 +266,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
+        protected override BaseEdit NewEditor() { return new ButtonEdit(); }
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => OwnerEdit?.OnPropertiesChanged(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get { return style; } set { style = value; OwnerEdit?.OnPropertiesChanged(); } }
@@ -271,6 +282,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
+        protected override BaseEdit NewEditor() { return new PopupBaseEdit(); }
         public RepositoryItemPopupBase() { Buttons[0].Kind = ButtonPredefines.Combo; }
         public bool ShowPopupShadow { get; set; }
         public Size PopupFormSize { get; set; }
@@ -289,6 +301,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
+        protected override BaseEdit NewEditor() { return new ComboBoxEdit(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
         public event EventHandler SelectedIndexChanged;
@@ -297,6 +310,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
+        protected override BaseEdit NewEditor() { return new ImageComboBoxEdit(); }
         public new Collection<ImageComboBoxItem> Items { get; } = new Collection<ImageComboBoxItem>();
         public object SmallImages { get; set; }
         public override string GetDisplayText(object editValue)
@@ -345,6 +359,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
+        protected override BaseEdit NewEditor() { return new LookUpEdit(); }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
@@ -364,6 +379,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
+        protected override BaseEdit NewEditor() { return new GridLookUpEdit(); }
         public RepositoryItemGridLookUpEdit() { View = new DevExpress.XtraGrid.Views.Grid.GridView(); }
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get { return View; } }
@@ -371,6 +387,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
+        protected override BaseEdit NewEditor() { return new DateEdit(); }
         public RepositoryItemDateEdit()
         {
             DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d";
@@ -387,6 +404,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
+        protected override BaseEdit NewEditor() { return new TimeEdit(); }
         public RepositoryItemTimeEdit()
         {
             Buttons[0].Kind = ButtonPredefines.Up; Buttons.Add(new EditorButton(ButtonPredefines.Down));
@@ -400,6 +418,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        protected override BaseEdit NewEditor() { return new SpinEdit(); }
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
@@ -408,6 +427,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
+        protected override BaseEdit NewEditor() { return new CheckEdit(); }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
@@ -422,6 +442,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
+        protected override BaseEdit NewEditor() { return new MemoEdit(); }
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
@@ -445,6 +466,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
+        protected override BaseEdit NewEditor() { return new PopupContainerEdit(); }
         public PopupContainerControl PopupControl { get; set; }
         public bool ShowPopupCloseButton { get; set; } = true;
         public event QueryResultValueEventHandler QueryResultValue;
@@ -456,6 +478,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
+        protected override BaseEdit NewEditor() { return new CheckedComboBoxEdit(); }
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
         public object DataSource { get; set; }

@@ -246,6 +246,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        protected override DevExpress.XtraEditors.Repository.RepositoryItem GetCellEditor(int rowHandle, GridColumn column)
+        {
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEditForEditing?.Invoke(this, e);
+            return e.RepositoryItem;
+        }
+
         protected override string GetIndicatorText(int rowHandle)
         {
             var info = new IndicatorObjectInfoArgs { IsRowIndicator = true };
