@@ -17,7 +17,6 @@ namespace Torvoza.Kingshop.NewDal
     public partial class KS2_RetailOrderExpressPrint
     {
         #region 私有属性
-        private int _intSizeCount = -1;
         private readonly Dal.JDSafe.KS2_JDSafe _dalKS2_JDSafe = new Dal.JDSafe.KS2_JDSafe();
         private readonly Dal.Safe.KS2_SafeLog _dalKS2_SafeLog = new Dal.Safe.KS2_SafeLog();
         private static readonly List<string> RefundStatusList = new List<string>() { "'CLOSED'", "'REPLACEMENT_SUPPLEMENTARY_SEND'", "''"};

@@ -17,18 +17,6 @@ namespace Torvoza.Kingshop.NewDal
     /// </summary>
     public partial class KS2_RetailOrderExpressPrint
     {
-        /// <summary>
-        /// 动态表头尺寸数量
-        /// </summary>
-        private int SizeCount
-        {
-            // This is read from the options store on every access. int.Parse throws if
-            // FgsSizeCount is missing or not a number.
-            get
-            {
-                return int.Parse(OptionsSetNet.GetOptionDataByName("FgsSizeCount"));
-            }
-        }
         #region 获取配货单快递打印单信息
         /// <summary>
         /// 获取配货单快递打印单信息

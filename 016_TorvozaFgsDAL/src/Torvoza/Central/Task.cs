@@ -23,7 +23,8 @@ namespace Torvoza.Central
             Delete,
             ChannelAdd,
             ChannelModify,
-            ChannelDelete
+            ChannelDelete,
+            ManualSyncTask
         }
 
         /// <summary>

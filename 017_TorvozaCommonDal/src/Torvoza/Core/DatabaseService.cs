@@ -34,11 +34,11 @@ namespace Torvoza.Core
         }
 
         /// <summary>
-        /// 新的本地临时表名(#开头, 会话内唯一)
+        /// 新的全局临时表名(## 开头, 唯一): 建表的连接开着时, 同一服务的其他连接也能读到
         /// </summary>
         public static string NewTempTableName()
         {
-            return "#T" + Guid.NewGuid().ToString("N");
+            return "##T" + Guid.NewGuid().ToString("N");
         }
 
         public static string DataTableToSqlTmpTable(Database db, DbConnection conn, DataTable dt)
