@@ -1,12 +1,10 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
 using Torvoza.Kingshop.Dal.JDSafe;
-using Torvoza.Kingshop.Dal.Tool;
 using Torvoza.Kingshop.Dal.Safe;
 using System;
 using System.Data;
 using System.Text;
-using Torvoza.Kingshop.Dal.RetailOrderProcess;
 using Torvoza.Fgs.DAL;
 using System.Data.SqlClient;
 using System.Data.Common;

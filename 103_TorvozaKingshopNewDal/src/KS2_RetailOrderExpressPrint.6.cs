@@ -479,17 +479,17 @@ namespace Torvoza.Kingshop.NewDal
             if (retailOrderData.Rows.Count == 0) return;
             DataRow crow = retailOrderData.Rows[0];
             //淘宝拆订单补充订单重新获取原始的数据
-            if (UstomConvert.ToString(crow["PlatformID"], null).Trim().Equals("1"))
+            if (UstomConvert.ToString(crow["PlatformID"]).Trim().Equals("1"))
             {
-                if (!string.IsNullOrEmpty(UstomConvert.ToString(crow["SplitRetailOrderID"], null)) &&
-                   !string.IsNullOrEmpty(UstomConvert.ToString(crow["OAID"], null)) &&
-                   string.IsNullOrEmpty(UstomConvert.ToString(crow["ReceiverMobileEncrypt"], null) + crow["ReceiverPhoneEncrypt"]))
+                if (!string.IsNullOrEmpty(UstomConvert.ToString(crow["SplitRetailOrderID"])) &&
+                   !string.IsNullOrEmpty(UstomConvert.ToString(crow["OAID"])) &&
+                   string.IsNullOrEmpty(UstomConvert.ToString(crow["ReceiverMobileEncrypt"]) + crow["ReceiverPhoneEncrypt"]))
                 {
                     //补充的淘宝拆订单过去数据是以明文存储的 
                     return;
                 }
                 //换货单的新订单 前缀为S 去原始单重新赋值
-                if (UstomConvert.ToInt32(crow["OrderType"], 0) == 1 && !string.IsNullOrEmpty(UstomConvert.ToString(crow["OldEOrderID"], null)))
+                if (UstomConvert.ToInt32(crow["OrderType"], 0) == 1 && !string.IsNullOrEmpty(UstomConvert.ToString(crow["OldEOrderID"])))
                 {
                     return;
                 }
@@ -502,7 +502,7 @@ namespace Torvoza.Kingshop.NewDal
             {
                 //如果领取原收货信息,则不需要重新获取数据
                 if (ds.Tables[tableName].Columns.Contains("Original_" + column) &&
-                    UstomConvert.ToString(row["Original_" + column], null) == UstomConvert.ToString(row[column], null))
+                    UstomConvert.ToString(row["Original_" + column]) == UstomConvert.ToString(row[column]))
                 {
                     // The copy happens only when all three columns exist in the printed table. A
                     // missing column leaves that field untouched rather than throwing.
@@ -537,7 +537,7 @@ namespace Torvoza.Kingshop.NewDal
             // stored order after trimming. It stays DBNull, not 0, when they all match.
             foreach (string column in new List<string>() { "ReceiverState", "ReceiverCity", "ReceiverDistrict" })
             {
-                if (ds.Tables[tableName].Columns.Contains(column) && UstomConvert.ToString(row[column], null).Trim() != UstomConvert.ToString(crow[column], null).Trim())
+                if (ds.Tables[tableName].Columns.Contains(column) && UstomConvert.ToString(row[column]).Trim() != UstomConvert.ToString(crow[column]).Trim())
                 {
                     row["IsNotOriginalArea"] = 1;
                 }

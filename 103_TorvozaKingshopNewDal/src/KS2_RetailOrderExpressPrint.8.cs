@@ -8,9 +8,6 @@ using Torvoza.Common.Dal;
 using Torvoza.Core;
 using Torvoza.Kingshop.Dal.Safe;
 using Torvoza.Kingshop.Dal.JDSafe;
-using Torvoza.Kingshop.Dal.KSCustomer;
-using Torvoza.Kingshop.Dal.Tool;
-using Torvoza.Kingshop.Dal.KSCommon;
 
 namespace Torvoza.Kingshop.NewDal
 {

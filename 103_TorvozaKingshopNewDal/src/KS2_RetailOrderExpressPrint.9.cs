@@ -9,7 +9,6 @@ using Torvoza.Common.Dal;
 using System.Data.Common;
 using Torvoza.Fgs.DAL;
 using Torvoza.Kingshop.Dal;
-using Torvoza.Kingshop.Dal.KSCommon;
 using Torvoza.Kingshop.NewDal;
 
 namespace Torvoza.Kingshop.NewDal

@@ -6,7 +6,6 @@ using Torvoza.Core;
 using System.Data;
 using Torvoza.Common.Dal;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Torvoza.Kingshop.Dal.KSCommon;
 using System.Data.Common;
 using Torvoza.Kingshop.NewDal;
 

@@ -3,8 +3,6 @@ using Torvoza.Central;
 using Torvoza.Common.Dal;
 using Torvoza.Core;
 using Torvoza.Kingshop.Commons;
-using Torvoza.Kingshop.Dal.Interface;
-using Torvoza.Kingshop.Entity;
 using Torvoza.Kingshop.NewDal;
 using System;
 using System.Data;

@@ -6,8 +6,6 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Text;
-using Torvoza.Kingshop.Entity;
-using Torvoza.Kingshop.Dal.Tool;
 using Torvoza.EIP.Business;
 
 namespace Torvoza.Kingshop.NewDal

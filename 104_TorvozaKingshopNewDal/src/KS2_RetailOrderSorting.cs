@@ -13,7 +13,6 @@ using Torvoza.Kingshop.Commons;
 using Torvoza.Fgs.DAL;
 using System.Data.SqlClient;
 using PluginManager;
-using Torvoza.Kingshop.Dal.Interface;
 
 namespace Torvoza.Kingshop.NewDal
 {
