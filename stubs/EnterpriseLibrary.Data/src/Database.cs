@@ -86,7 +86,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>The name a parameter has on the command; a provider may add its prefix.</summary>
         protected virtual string BuildParameterName(string name) => name;
 
-        public void AddParameter(DbCommand command, string name, DbType dbType, int size, ParameterDirection direction,
+        private void AddParameter(DbCommand command, string name, DbType dbType, int size, ParameterDirection direction,
             bool nullable, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)
         {
             DbParameter parameter = command.CreateParameter();
@@ -102,8 +102,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             parameter.Value = value ?? System.DBNull.Value;
             command.Parameters.Add(parameter);
         }
-
-        public void AddInParameter(DbCommand command, string name, DbType dbType) => AddInParameter(command, name, dbType, null);
 
         public void AddInParameter(DbCommand command, string name, DbType dbType, object value) =>
             AddParameter(command, name, dbType, 0, ParameterDirection.Input, true, 0, 0, string.Empty, DataRowVersion.Default, value);
