@@ -6,9 +6,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -16,6 +18,8 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
+using RegentZip;
+using Torvoza.Core;
 
 namespace ServiceHost
 {
@@ -136,14 +140,15 @@ namespace ServiceHost
             Type returnType = operation.Method.ReturnType;
             if (returnType != typeof(void))
             {
-                string file = Path.Combine(dataFolder, operation.Element + ".xml");
-                DataSet data = null;
-                if (File.Exists(file))
+                string file = Path.Combine(dataFolder, DataName(operation, arguments));
+                if (File.Exists(file + ".txt")) values.Add(FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), returnType));
+                else if (File.Exists(file + ".xml"))
                 {
-                    data = new DataSet();
-                    data.ReadXml(file);
+                    DataSet data = new DataSet();
+                    data.ReadXml(file + ".xml");
+                    values.Add(FromData(data, returnType));
                 }
-                values.Add(data == null ? Empty(returnType) : FromData(data, returnType));
+                else values.Add(Empty(returnType));
             }
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
@@ -152,11 +157,49 @@ namespace ServiceHost
             return values.ToArray();
         }
 
+        /// <summary>
+        /// The operation's name; for an operation that calls a server method by name, that method's name: the
+        /// action of CallAction, the type's short name and the method of CommonInvokeMember.
+        /// </summary>
+        private static string DataName(Operation operation, object[] arguments)
+        {
+            Func<string, string> argument = name =>
+            {
+                int index = Array.FindIndex(operation.RequestParameters, p => p.Name == name);
+                return index < 0 ? null : arguments[index] as string;
+            };
+            string action = argument("action"), type = argument("typeName"), method = argument("methodName");
+            if (action != null) return action;
+            if (type != null && method != null) return type.Substring(type.LastIndexOf('.') + 1) + "." + method;
+            return operation.Element;
+        }
+
+        /// <summary>
+        /// A text reply, such as a JSON result: compressed where the proxy takes bytes.
+        /// </summary>
+        private static object FromText(string text, Type type)
+        {
+            if (type == typeof(object)) return text;
+            if (type != typeof(byte[])) return To(text, type);
+            MemoryStream packed = new MemoryStream();
+            using (GZipStream zip = new GZipStream(packed, CompressionMode.Compress))
+            {
+                byte[] bytes = Encoding.UTF8.GetBytes(text);
+                zip.Write(bytes, 0, bytes.Length);
+            }
+            return packed.ToArray();
+        }
+
         private static object FromData(DataSet data, Type type)
         {
             if (type == typeof(DataSet)) return data;
             if (type == typeof(DataTable)) return data.Tables[0];
+            if (type == typeof(byte[])) return ZIP.CompressDS(data);
             DataTable table = data.Tables[0];
+            if (type == typeof(object))
+            {
+                return table.Rows.Count == 1 && table.Columns.Count == 1 ? table.Rows[0][0] : ZipService.CompressBigData(data);
+            }
             if (type.IsArray)
             {
                 Array items = Array.CreateInstance(type.GetElementType(), table.Rows.Count);
@@ -202,12 +245,13 @@ namespace ServiceHost
             if (type == typeof(string)) return string.Empty;
             if (type == typeof(DataSet)) return new DataSet();
             if (type == typeof(DataTable)) return new DataTable("Table");
+            if (type == typeof(byte[])) return ZIP.CompressDS(new DataSet());
             if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
 
         /// <summary>
-        /// An argument on one line: a DataSet as its XML, a list item by item, an object field by field.
+        /// An argument on one line: a DataSet, compressed or not, as its XML, a list item by item, an object field by field.
         /// </summary>
         private static string Show(object value)
         {
@@ -219,7 +263,14 @@ namespace ServiceHost
                 ((DataTable)value).WriteXml(text);
                 return OneLine(text.ToString());
             }
-            if (value is byte[]) return "byte[" + ((byte[])value).Length + "]";
+            if (value is byte[])
+            {
+                byte[] bytes = (byte[])value;
+                try { return Show(ZIP.DecompressDS(bytes)); }
+                catch (Exception) { }
+                try { return Show(new BinaryFormatter().Deserialize(new GZipStream(new MemoryStream(bytes), CompressionMode.Decompress))); }
+                catch (Exception) { return "byte[" + bytes.Length + "]"; }
+            }
             if (value is IConvertible) return OneLine(Convert.ToString(value, CultureInfo.InvariantCulture));
             if (value is IEnumerable) return "[" + string.Join(", ", ((IEnumerable)value).Cast<object>().Select(Show)) + "]";
             return "{" + string.Join(", ", value.GetType().GetProperties().Select(p => p.Name + "=" + Show(p.GetValue(value, null)))) + "}";
@@ -269,14 +320,10 @@ namespace ServiceHost
                         answer.Add(new XmlReflectionMember { MemberName = Method.Name + "Result", MemberType = Method.ReturnType, XmlAttributes = new XmlAttributes(Method.ReturnTypeCustomAttributes) });
                     }
                     answer.AddRange(Method.GetParameters().Where(p => p.ParameterType.IsByRef).Select(Member));
+                    // Each mapping on its own: two of the same member types, such as byte[] in and out, share one key.
                     XmlReflectionImporter importer = new XmlReflectionImporter(bindingNamespace);
-                    XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[]
-                    {
-                        importer.ImportMembersMapping(Element, Namespace, RequestParameters.Select(Member).ToArray(), true),
-                        importer.ImportMembersMapping(responseElement, responseNamespace, answer.ToArray(), true),
-                    });
-                    response = serializers[1];
-                    request = serializers[0];
+                    response = XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(responseElement, responseNamespace, answer.ToArray(), true) })[0];
+                    request = XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(Element, Namespace, RequestParameters.Select(Member).ToArray(), true) })[0];
                 }
             }
 

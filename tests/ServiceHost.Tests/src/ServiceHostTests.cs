@@ -1,22 +1,22 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using ServiceHost;
 using Xunit;
 
 namespace ServiceHost.Tests
 {
     public class ServiceHostTests
     {
-        private static SoapHost Start(TextWriter log)
+        private static SoapHost Start(TextWriter log, string data)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), log);
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, data), log);
             host.Start(port);
             return host;
         }
@@ -25,7 +25,7 @@ namespace ServiceHost.Tests
         public void AnAgentCall_ReachesTheHost_ReadsBackItsDataFile_AndIsLogged()
         {
             StringWriter log = new StringWriter();
-            using (SoapHost host = Start(log))
+            using (SoapHost host = Start(log, "data"))
             {
                 Torvoza.AM.Agent.Service.ServiceUrl = host.Url + "amservice.asmx";
 
@@ -33,6 +33,40 @@ namespace ServiceHost.Tests
                 Assert.Equal("", Torvoza.AM.Agent.Service.changeReturnApplyStatus("c1", "R001", 2));
                 Assert.Contains("VipTemplate(vip=wx-001, OriginalGrade=Silver, CurrentGrade=Gold)", log.ToString());
                 Assert.Contains("changeReturnApplyStatus(checkCode=c1, retailOrderID=R001, status=2)", log.ToString());
+            }
+        }
+
+        [Fact]
+        public void ACompressedDataSetOperation_SendsAndReadsBackRegentZipBytes()
+        {
+            StringWriter log = new StringWriter();
+            using (SoapHost host = Start(log, "testdata"))
+            {
+                Torvoza.Wms.Agent.Service.ServiceUrl = host.Url;
+                DataSet condition = new DataSet();
+                condition.Tables.Add("Condition").Columns.Add("Supply_ID");
+                condition.Tables[0].Rows.Add("S01");
+
+                DataSet found = Torvoza.Wms.Agent.PreReceipt.Find(condition);
+
+                Assert.Equal(new[] { "PR001", "PR002" }, new[] { found.Tables["PreReceipt"].Rows[0]["PreReceiptID"], found.Tables["PreReceipt"].Rows[1]["PreReceiptID"] });
+                Assert.Contains("PreReceiptFind(byteFindCondition=<NewDataSet> <Condition> <Supply_ID>S01</Supply_ID> </Condition> </NewDataSet>)", log.ToString());
+            }
+        }
+
+        [Fact]
+        public void AServerMethodCalledByName_ReadsTheDataFileOfThatMethod()
+        {
+            StringWriter log = new StringWriter();
+            using (SoapHost host = Start(log, "testdata"))
+            {
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                DataSet boxes = new DataSet();
+                boxes.Tables.Add("Box").Columns.Add("BoxNo");
+                boxes.Tables[0].Rows.Add("B01");
+
+                Assert.Equal(3, Torvoza.Wms.Agent.WMS_Boxes.UpdateBoxWarehouseNo(boxes));
+                Assert.Contains("methodName=UpdateBoxWarehouseNo, parameters=[<NewDataSet> <Box> <BoxNo>B01</BoxNo> </Box> </NewDataSet>])", log.ToString());
             }
         }
     }
