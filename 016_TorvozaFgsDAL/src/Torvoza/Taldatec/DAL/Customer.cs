@@ -9,10 +9,9 @@ using System.Data.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
-using Torvoza.ServiceFactory.Manager;
 #endregion
 
-namespace Torvoza.Taldatec.DAL
+namespace Torvoza.Fgs.DAL
 {
     public partial class Customer
     {
