@@ -664,7 +664,7 @@ namespace Torvoza.Eip
                                 {
                                     // Date-formatted numeric cells are stored as text in
                                     // yyyy/MM/dd form.
-                                    newRow[q] = row.GetCell(q).DateCellValue.ToString("yyyy/MM/dd");
+                                    newRow[q] = row.GetCell(q).DateCellValue.Value.ToString("yyyy/MM/dd");
                                 }
                                 else
                                 {

@@ -88,7 +88,7 @@ namespace Torvoza.Eip
                 barLink.BeginGroup = true;
                 barItem.Glyph = Properties.Resources.print_16x16;
                 barItem.ItemClick += mangerClickEvent;
-                bool bIsHaveRight = Torvoza.Eip.AccessRightManager.AccessRightManager.IsHaveRight("SRptOptions");
+                bool bIsHaveRight = Torvoza.Eip.AccessRightManager.IsHaveRight("SRptOptions");
                 barItem.Enabled = bIsHaveRight;
                 // The Tag keeps the rights result so that later enable logic can restore it.
                 barItem.Tag = bIsHaveRight;

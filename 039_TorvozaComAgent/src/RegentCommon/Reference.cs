@@ -34,6 +34,7 @@ namespace Torvoza.Com.Agent.RegentCommon {
         public string Action { get; set; }
         public string BillNo { get; set; }
         public string Message { get; set; }
+        public string Version { get; set; }
     }
     
     /// <remarks/>

@@ -1,0 +1,25 @@
+using System.Data;
+using Torvoza.Common;
+using Torvoza.Core;
+
+namespace Torvoza.Eip
+{
+    /// <summary>
+    /// 商品自定义项：个数为 Goods 表 Definition1..N 列的个数，标题改名记在 ReportOutputItemCustomize
+    /// （ModuleType 为 goods，FieldName 为 DefinitionN，OldCaption 为默认标题“自定义N”，Caption 为新标题）
+    /// </summary>
+    public class DefinitionManager
+    {
+        public static int GetGoodsDefinitionCount()
+        {
+            return ConvertService.ConvertToInt(Torvoza.General.Agent.General.InvokeMember(
+                "Torvoza.Common.Dal.dll", "Torvoza.Common.Dal.Commons", "getGoodsDefinitionCount", GlobalObject.UserID));
+        }
+
+        public static DataTable GetGoodsDefinitionTable()
+        {
+            return Torvoza.Com.Agent.Common.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName, OldCaption, Caption",
+                " AND ModuleType = 'goods' AND LEFT(FieldName, 10) = 'Definition'", false);
+        }
+    }
+}
