@@ -22,6 +22,8 @@ using PluginManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Com.Agent;
 using Torvoza.Vip.Agent;
+using Generic = Torvoza.Fgs.Agent.Generic;
+using CustomerVip = Torvoza.Vip.Agent.CustomerVip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip;
 using System.IO;

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.Data.Sqlite;
+
+namespace Regent.LocalBusiness
+{
+    /// <summary>
+    /// 本地库（单机、离线模式）：一个 SQLite 文件，表与服务端同名同栏位，由同步写入。
+    /// 空文件（如随程序安装的 client_bak.rg）在首次打开时建立各表。
+    /// </summary>
+    public class Common
+    {
+        private static readonly HashSet<string> _Prepared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// 本地库文件
+        /// </summary>
+        public static string DataBaseName = "Client.rg";
+
+        // 各表：资料表与服务端同名；库存按尺码字段一行（FieldName 为 S1..Sn）
+        private const string Schema = @"
+CREATE TABLE IF NOT EXISTS Options (Name TEXT PRIMARY KEY, Data TEXT);
+CREATE TABLE IF NOT EXISTS ChannelOptions (OptionType TEXT, ChannelID TEXT, Name TEXT, Data TEXT, PRIMARY KEY (OptionType, ChannelID, Name));
+CREATE TABLE IF NOT EXISTS Customer (Customer_ID TEXT PRIMARY KEY, Customer_Na TEXT);
+CREATE TABLE IF NOT EXISTS Goods (Goods_No TEXT PRIMARY KEY, Goods_Name TEXT, Size_Class TEXT, UnitPrice NUMERIC, ShutOut INTEGER);
+CREATE TABLE IF NOT EXISTS GoodsColor (Goods_No TEXT, ColorID TEXT, Color TEXT, PRIMARY KEY (Goods_No, ColorID));
+CREATE TABLE IF NOT EXISTS GoodsLong (Goods_No TEXT, Long TEXT, PRIMARY KEY (Goods_No, Long));
+CREATE TABLE IF NOT EXISTS DictSize (Size_Class TEXT, FieldName TEXT, Size TEXT, PRIMARY KEY (Size_Class, FieldName));
+CREATE TABLE IF NOT EXISTS GoodsBarcode (Barcode TEXT PRIMARY KEY, Goods_No TEXT, ColorID TEXT, Long TEXT, Size TEXT);
+CREATE TABLE IF NOT EXISTS CStock (Customer_ID TEXT, Goods_No TEXT, ColorID TEXT, Long TEXT, FieldName TEXT, Quantity NUMERIC, PRIMARY KEY (Customer_ID, Goods_No, ColorID, Long, FieldName));
+CREATE TABLE IF NOT EXISTS Stock (Warehouse_No TEXT, Goods_No TEXT, ColorID TEXT, Long TEXT, FieldName TEXT, Quantity NUMERIC, PRIMARY KEY (Warehouse_No, Goods_No, ColorID, Long, FieldName));
+";
+
+        internal static SqliteConnection Open()
+        {
+            SqliteConnection connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = DataBaseName }.ToString());
+            connection.Open();
+            lock (_Prepared)
+            {
+                if (_Prepared.Add(DataBaseName))
+                {
+                    using (SqliteCommand command = new SqliteCommand(Schema, connection))
+                        command.ExecuteNonQuery();
+                }
+            }
+            return connection;
+        }
+
+        /// <summary>
+        /// 执行查询，参数以 @名称 给出
+        /// </summary>
+        internal static DataTable Query(string sql, params object[] nameValues)
+        {
+            using (SqliteConnection connection = Open())
+            using (SqliteCommand command = new SqliteCommand(sql, connection))
+            {
+                for (int i = 0; i + 1 < nameValues.Length; i += 2)
+                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+                DataTable table = new DataTable();
+                using (SqliteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
+                return table;
+            }
+        }
+
+        internal static object Scalar(string sql, params object[] nameValues)
+        {
+            DataTable table = Query(sql, nameValues);
+            return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Data;
+
+namespace Regent.LocalBusiness
+{
+    /// <summary>
+    /// 本地库的通用读取
+    /// </summary>
+    public class GenericBusiness
+    {
+        /// <summary>
+        /// 读表：where 为以 AND 开头的条件，与服务端 GetTableData 的写法相同
+        /// </summary>
+        public static DataTable GetTableData(string tableName, string columnNames, string where)
+        {
+            string columns = string.IsNullOrEmpty(columnNames) ? "*" : columnNames;
+            DataTable table = Common.Query(string.Format("SELECT {0} FROM [{1}] WHERE 1=1 {2}", columns, tableName, where));
+            table.TableName = tableName;
+            return table;
+        }
+
+        /// <summary>
+        /// 本地参数（Options 的 Data），未设置时为 defaultValue
+        /// </summary>
+        public object GetValue(string name, object defaultValue)
+        {
+            object value = Common.Scalar("SELECT Data FROM Options WHERE Name = @Name", "@Name", name);
+            return value == null || value == System.DBNull.Value ? defaultValue : value;
+        }
+    }
+}

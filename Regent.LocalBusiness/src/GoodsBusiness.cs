@@ -1,0 +1,131 @@
+using System.Collections.Generic;
+using System.Data;
+using Torvoza.Core;
+
+namespace Regent.LocalBusiness
+{
+    /// <summary>
+    /// 本地库的货品：颜色、内长、尺码与扫描条码的货品资料
+    /// </summary>
+    public class GoodsBusiness
+    {
+        public DataTable GetGoodsColor(string goodsNo)
+        {
+            return Common.Query("SELECT ColorID, Color FROM GoodsColor WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);
+        }
+
+        public DataTable GetGoodsLong(string goodsNo)
+        {
+            return Common.Query("SELECT Long FROM GoodsLong WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);
+        }
+
+        /// <summary>
+        /// 货品尺码类别的尺码，按尺码字段 S1..Sn 的顺序
+        /// </summary>
+        public DataTable GetGoodsSize(string goodsNo)
+        {
+            return Common.Query("SELECT s.FieldName, s.Size FROM Goods g INNER JOIN DictSize s ON s.Size_Class = g.Size_Class" +
+                " WHERE g.Goods_No = @Goods_No ORDER BY CAST(SUBSTR(s.FieldName, 2) AS INTEGER)", "@Goods_No", goodsNo);
+        }
+
+        /// <summary>
+        /// 扫描的条码（第一个表：编号、条形码、数量）按条码合计后取货品资料，门店 shopID 的库存不足时标出
+        /// </summary>
+        public DataSet GetGoodsInfoByBarcode(string userID, string shopID, DataSet dsBarcode, bool isCheckStock)
+        {
+            return GetGoodsInfo(dsBarcode, isCheckStock ? "CStock" : null, "Customer_ID", shopID);
+        }
+
+        /// <summary>
+        /// 同上；isCheckStock 查仓库 warehouseNo 的库存，isCheckCStock 查门店 shopID 的库存。本地库没有批次价格，isPriceByBatch 不影响结果
+        /// </summary>
+        public DataSet GetGoodsInfoByBarcode(string userID, string shopID, string warehouseNo, DataSet dsBarcode, bool isCheckStock, bool isCheckCStock, bool isPriceByBatch)
+        {
+            if (isCheckStock && !string.IsNullOrEmpty(warehouseNo))
+                return GetGoodsInfo(dsBarcode, "Stock", "Warehouse_No", warehouseNo);
+            return GetGoodsInfo(dsBarcode, isCheckCStock ? "CStock" : null, "Customer_ID", shopID);
+        }
+
+        /// <summary>
+        /// Status：0 可用；-1 条码不存在；-3 库存不足（StockQuantity 为现有库存）；-4 货号不存在；-5 颜色不存在；-6 内长不存在；-7 尺码不存在
+        /// </summary>
+        private static DataSet GetGoodsInfo(DataSet dsBarcode, string stockTable, string stockKeyField, string stockKey)
+        {
+            DataTable result = new DataTable("GoodsInfo");
+            foreach (string column in new[] { "Barcode", "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "FieldName", "Size_Class" })
+                result.Columns.Add(column, typeof(string));
+            result.Columns.Add("UnitPrice", typeof(decimal));
+            result.Columns.Add("Counts", typeof(decimal));
+            result.Columns.Add("StockQuantity", typeof(decimal));
+            result.Columns.Add("Status", typeof(int));
+
+            // 同一条码的数量合计为一行
+            Dictionary<string, DataRow> rows = new Dictionary<string, DataRow>();
+            foreach (DataRow scan in dsBarcode.Tables[0].Rows)
+            {
+                if (scan.RowState == DataRowState.Deleted) continue;
+                string barcode = ConvertService.ConvertToString(scan["条形码"]).Trim();
+                DataRow row;
+                if (!rows.TryGetValue(barcode, out row))
+                {
+                    row = result.NewRow();
+                    row["Barcode"] = barcode;
+                    row["Counts"] = 0m;
+                    row["StockQuantity"] = 0m;
+                    row["Status"] = 0;
+                    result.Rows.Add(row);
+                    rows.Add(barcode, row);
+                }
+                row["Counts"] = (decimal)row["Counts"] + ConvertService.ConvertToDecimal(scan["数量"]);
+            }
+
+            foreach (DataRow row in result.Rows)
+                row["Status"] = Resolve(row, stockTable, stockKeyField, stockKey);
+
+            DataSet ds = new DataSet();
+            ds.Tables.Add(result);
+            return ds;
+        }
+
+        private static int Resolve(DataRow row, string stockTable, string stockKeyField, string stockKey)
+        {
+            DataTable barcode = Common.Query("SELECT Goods_No, ColorID, Long, Size FROM GoodsBarcode WHERE Barcode = @Barcode", "@Barcode", row["Barcode"]);
+            if (barcode.Rows.Count == 0) return -1;
+            string goodsNo = ConvertService.ConvertToString(barcode.Rows[0]["Goods_No"]);
+            string colorID = ConvertService.ConvertToString(barcode.Rows[0]["ColorID"]);
+            string sizeLong = ConvertService.ConvertToString(barcode.Rows[0]["Long"]);
+            string size = ConvertService.ConvertToString(barcode.Rows[0]["Size"]);
+            row["Goods_No"] = goodsNo;
+            row["ColorID"] = colorID;
+            row["Long"] = sizeLong;
+            row["Size"] = size;
+
+            DataTable goods = Common.Query("SELECT Goods_Name, Size_Class, UnitPrice FROM Goods WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);
+            if (goods.Rows.Count == 0) return -4;
+            row["Goods_Name"] = goods.Rows[0]["Goods_Name"];
+            row["Size_Class"] = goods.Rows[0]["Size_Class"];
+            row["UnitPrice"] = ConvertService.ConvertToDecimal(goods.Rows[0]["UnitPrice"]);
+
+            object color = Common.Scalar("SELECT Color FROM GoodsColor WHERE Goods_No = @Goods_No AND ColorID = @ColorID", "@Goods_No", goodsNo, "@ColorID", colorID);
+            if (color == null) return -5;
+            row["Color"] = color;
+
+            if (sizeLong.Trim() != "" && Common.Scalar("SELECT 1 FROM GoodsLong WHERE Goods_No = @Goods_No AND Long = @Long", "@Goods_No", goodsNo, "@Long", sizeLong) == null)
+                return -6;
+
+            object fieldName = Common.Scalar("SELECT FieldName FROM DictSize WHERE Size_Class = @Size_Class AND Size = @Size", "@Size_Class", row["Size_Class"], "@Size", size);
+            if (fieldName == null) return -7;
+            row["FieldName"] = fieldName;
+
+            if (stockTable != null)
+            {
+                decimal stock = ConvertService.ConvertToDecimal(Common.Scalar(string.Format(
+                    "SELECT SUM(Quantity) FROM {0} WHERE {1} = @Key AND Goods_No = @Goods_No AND ColorID = @ColorID AND Long = @Long AND FieldName = @FieldName", stockTable, stockKeyField),
+                    "@Key", stockKey, "@Goods_No", goodsNo, "@ColorID", colorID, "@Long", sizeLong, "@FieldName", fieldName));
+                row["StockQuantity"] = stock;
+                if (stock < (decimal)row["Counts"]) return -3;
+            }
+            return 0;
+        }
+    }
+}
