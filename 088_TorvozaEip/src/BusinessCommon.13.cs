@@ -6,7 +6,6 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Report.Agent;
 using Torvoza.Common;
-using Torvoza.Report.Core.BasicTable;
 using PluginManager;
 
 namespace Torvoza.Eip

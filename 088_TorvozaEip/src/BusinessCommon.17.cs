@@ -5,12 +5,12 @@ namespace Torvoza.Eip
     using DevExpress.XtraEditors;
     using Regent.LocalBusiness;
     using Torvoza.Com.Agent;
+    using Generic = Torvoza.Fgs.Agent.Generic;
     using Torvoza.Common;
     using Torvoza.Controls;
     using Torvoza.Core;
     using Torvoza.Eip.Properties;
     using Torvoza.Fgs.Agent;
-    using Torvoza.Report.Agent.Common;
     using System;
     using System.Collections.Generic;
     using System.Data;

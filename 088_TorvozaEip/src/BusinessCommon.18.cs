@@ -4,7 +4,6 @@ using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using Torvoza.Report.Agent;
-using Torvoza.Report.Common.Print;
 using System;
 using System.Collections.Generic;
 using System.Data;

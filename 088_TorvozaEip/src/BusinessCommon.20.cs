@@ -24,6 +24,7 @@ using DevExpress.Utils;
 using Torvoza.Json;
 using System.Linq;
 using Torvoza.Com.Agent;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Eip
 {

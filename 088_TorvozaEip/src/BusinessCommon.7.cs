@@ -12,7 +12,6 @@ using Torvoza.Report.Core;
 
 using Torvoza.Eip.Interfaces;
 using PluginManager;
-using Torvoza.Report.Core.BasicStyles;
 using Regent.LocalBusiness;
 using Torvoza.Controls;
 using Torvoza.Core;

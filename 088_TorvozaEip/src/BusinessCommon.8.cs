@@ -13,6 +13,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System.IO;
 using Torvoza.Com.Agent;
+using Generic = Torvoza.Fgs.Agent.Generic;
 using DevExpress.Data;
 
 namespace Torvoza.Eip

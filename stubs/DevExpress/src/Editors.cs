@@ -113,6 +113,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : Collection<object>
     {
         public void AddRange(object[] items) { foreach (object o in items) Add(o); }
+        public void AddRange(System.Collections.ICollection items) { foreach (object o in items) Add(o); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
