@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using Torvoza.Report.Common;
 using DevExpress.XtraEditors;
-using Torvoza.Eip.Controls;
 using Torvoza.Common;
 using Torvoza.Core;
 using Regent.LocalBusiness;
