@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Client.Tests
 {
-    public class SessionTests
+    public partial class SessionTests
     {
         [Fact]
         public void AccessRightManager_LoadsTheUsersRightsThroughTheAgent_AndAnswersByModuleAndField()
