@@ -19,6 +19,7 @@ using Torvoza.Report.Core;
 using Torvoza.Report.Agent;
 
 using Regent.LocalBusiness;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 using System.Runtime.Caching;
 using System.Media;
 using System.Security.Cryptography;
