@@ -1029,7 +1029,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn c = ColumnAt(e.ColumnIndex);
             int h = GetVisibleRowHandle(e.RowIndex);
             if (c == null || !IsValidRowHandle(h)) return;
-            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GetGroupText(h) : null; return; }
+            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GroupRowText(h) : null; return; }
             if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 object v = GetRowCellValue(h, c);
@@ -1147,6 +1147,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual string GetIndicatorText(int rowHandle) { return null; }
         /// <summary>The text shown on a group row.</summary>
+        protected virtual string GroupRowText(int rowHandle) { return GetGroupText(rowHandle); }
         protected virtual string GetGroupText(int rowHandle) { GridColumn c = GroupColumn(rowHandle); return c == null ? "" : c.GetCaption() + ": " + FormatValue(c, GroupValue(rowHandle)); }
 
         private void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)

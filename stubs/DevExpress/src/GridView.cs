@@ -342,6 +342,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetParentRowHandle(int rowHandle) { return GroupParent(rowHandle); }
         public object GetGroupRowValue(int rowHandle) { return GroupValue(rowHandle); }
 
+        protected override string GroupRowText(int rowHandle) { return GetGroupRowDisplayText(rowHandle); }
+
         /// <summary>"Caption: value", then the group summaries in brackets.</summary>
         public string GetGroupRowDisplayText(int rowHandle)
         {
