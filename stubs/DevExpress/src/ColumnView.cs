@@ -1001,6 +1001,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     columnsDirty = false;
                 }
                 g.ReadOnly = !Editable;
+                g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
                 SyncSelectionCore(g);

@@ -50,6 +50,9 @@ namespace DevExpress.XtraLayout
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
         public LayoutControlGroup Parent { get; internal set; }
+        internal LayoutControl OwnerCore;
+        /// <summary>The layout control the item is placed in.</summary>
+        public LayoutControl Owner { get { for (BaseLayoutItem i = this; i != null; i = i.Parent) if (i.OwnerCore != null) return i.OwnerCore; return null; } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
@@ -62,9 +65,29 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
-        public Control Control { get { return control; } set { control = value; OnVisibilityChanged(); } }
+        /// <summary>The control the item holds; a mouse release on it raises the item's MouseUp.</summary>
+        public Control Control
+        {
+            get { return control; }
+            set
+            {
+                if (control != null) control.MouseUp -= OnControlMouseUp;
+                control = value;
+                if (control != null) control.MouseUp += OnControlMouseUp;
+                OnVisibilityChanged();
+            }
+        }
+        public event MouseEventHandler MouseUp;
+        private void OnControlMouseUp(object sender, MouseEventArgs e) { MouseUp?.Invoke(this, e); }
         public ContentAlignment ControlAlignment { get; set; }
         protected override void OnVisibilityChanged() { if (control != null) control.Visible = Visible; }
+    }
+
+    public class BaseLayoutHitInfo
+    {
+        public BaseLayoutItem Item { get; internal set; }
+        public Point HitPoint { get; internal set; }
+        public bool IsValid { get { return Item != null; } }
     }
 
     public class EmptySpaceItem : BaseLayoutItem { }
@@ -134,8 +157,16 @@ namespace DevExpress.XtraLayout
     /// <summary>Holds controls; the root group lists the items placed on it.</summary>
     public class LayoutControl : Panel, ISupportInitialize
     {
+        private LayoutControlGroup root;
         public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; }
-        public LayoutControlGroup Root { get; set; }
+        public LayoutControlGroup Root { get { return root; } set { root = value; if (value != null) value.OwnerCore = this; } }
+
+        /// <summary>The item whose control is under the point.</summary>
+        public BaseLayoutHitInfo CalcHitInfo(Point pt)
+        {
+            LayoutControlItem item = Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control != null && i.Control.Visible && i.Control.Bounds.Contains(pt));
+            return new BaseLayoutHitInfo { Item = item, HitPoint = pt };
+        }
         public bool AllowCustomizationMenu { get; set; } = true;
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();

@@ -66,6 +66,8 @@ namespace DevExpress.XtraEditors
 
         public bool IsModified { get { return isModified; } set { isModified = value; } }
         public bool IsDesignMode { get { return DesignMode; } }
+        /// <summary>Enter moves the focus to the next control.</summary>
+        public bool EnterMoveNextControl { get; set; }
         /// <summary>True while the user is typing in the editor.</summary>
         public bool IsEditorActive { get { return ContainsFocus; } }
         public virtual bool ReadOnly { get { return PropertiesCore.ReadOnly; } set { PropertiesCore.ReadOnly = value; } }
@@ -102,7 +104,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnClick(EventArgs e) { base.OnClick(e); PropertiesCore.RaiseClick(this); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); PropertiesCore.RaiseDoubleClick(this); }
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); PropertiesCore.RaiseKeyDown(this, e); }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            PropertiesCore.RaiseKeyDown(this, e);
+            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; }
+        }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); PropertiesCore.RaiseKeyPress(this, e); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
     }
@@ -505,7 +512,22 @@ namespace DevExpress.XtraEditors
         public Image Image { get { return EditValue as Image; } set { EditValue = value; } }
         public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
-        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); if (Image != null) e.Graphics.DrawImage(Image, ClientRectangle); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Image == null) return;
+            Rectangle r = ClientRectangle;
+            if (Properties.SizeMode == PictureSizeMode.Zoom || Properties.SizeMode == PictureSizeMode.Squeeze)
+            {
+                float scale = Math.Min(r.Width / (float)Image.Width, r.Height / (float)Image.Height);
+                if (Properties.SizeMode == PictureSizeMode.Squeeze) scale = Math.Min(scale, 1f);
+                var size = new Size((int)(Image.Width * scale), (int)(Image.Height * scale));
+                r = new Rectangle(r.Left + (r.Width - size.Width) / 2, r.Top + (r.Height - size.Height) / 2, size.Width, size.Height);
+            }
+            else if (Properties.SizeMode == PictureSizeMode.Clip) r = new Rectangle(r.Location, Image.Size);
+            e.Graphics.DrawImage(Image, r);
+        }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Invalidate(); }
     }
 
     public class RadioGroup : BaseEdit

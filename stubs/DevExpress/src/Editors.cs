@@ -22,6 +22,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckStyles { Standard, Radio }
     public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
 
     public class EditorButton
     {
@@ -450,7 +451,12 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase { }
     public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { }
-    public class RepositoryItemPictureEdit : RepositoryItem { public PictureBoxSizeMode SizeMode { get; set; } }
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public PictureSizeMode SizeMode { get; set; }
+        public int BestFitWidth { get; set; }
+        public DefaultBoolean ShowMenu { get; set; }
+    }
     public class RepositoryItemImageEdit : RepositoryItemPopupBase { }
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase { }
 

@@ -252,6 +252,7 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The column's place among the grouped columns; -1 when the rows are not grouped by it.</summary>
         public int GroupIndex { get { return groupIndex; } set { groupIndex = value; ViewCore?.OnGroupChanged(); } }
         public ColumnSortMode SortMode { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
 
         public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? ColumnFilterInfo.Empty; ViewCore?.OnFilterChanged(); } }
         public ColumnFilterMode FilterMode { get; set; }

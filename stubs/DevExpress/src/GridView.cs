@@ -57,14 +57,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
-    public class RowAllowEventArgs : EventArgs
-    {
-        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
-        public int RowHandle { get; }
-        public bool Allow { get; set; }
-    }
-    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
-
     public class CellMergeEventArgs : EventArgs
     {
         public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column, object cellValue1, object cellValue2) { RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; CellValue1 = cellValue1; CellValue2 = cellValue2; }

@@ -125,6 +125,16 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
+    public class RowAllowEventArgs : EventArgs
+    {
+        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
+        public int RowHandle { get; }
+        public bool Allow { get; set; }
+    }
+    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
     public class DragObjectDropEventArgs : EventArgs
     {
         public DragObjectDropEventArgs(object dragObject, object dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
@@ -145,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public DevExpress.XtraEditors.Controls.ShowDropDown EditorShowMode { get; set; }
+        public EditorShowMode EditorShowMode { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AllowFixedGroups { get; set; }
         public bool AllowPixelScrolling { get; set; }

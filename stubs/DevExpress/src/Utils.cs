@@ -12,6 +12,7 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipLocation { Default, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
