@@ -677,6 +677,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
+        /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
+        public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
         public void HideEditor() { GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
 
