@@ -1,0 +1,65 @@
+using System.Data;
+using System.Reflection;
+using DevExpress.XtraEditors;
+using Torvoza.Controls;
+using Xunit;
+
+namespace Ui.Tests
+{
+    /// <summary>Moving rows between the lists of the multi-select control, and the report output items.</summary>
+    public class SelectionTests
+    {
+        private static void Click(object owner, string button)
+        {
+            SimpleButton b = (SimpleButton)owner.GetType().GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            b.PerformClick();
+        }
+
+        [Fact]
+        public void SelectMovesTheChosenRowsToTheRightAndBackReturnsThem()
+        {
+            BaseMultiSelect select = new BaseMultiSelect();
+            System.Windows.Forms.Form form = new System.Windows.Forms.Form();
+            form.Controls.Add(select);
+            form.Show();
+            DataTable goods = Grids.Goods();
+            goods.PrimaryKey = new[] { goods.Columns["Code"] };
+            select.SelectProperties.DataSource = goods;
+            select.GridViewLeft.ClearSelection();
+            select.GridViewLeft.SelectRow(1);
+
+            Click(select, "buttonSelect");
+
+            Assert.Equal(2, select.GridViewLeft.RowCount);
+            Assert.Equal(1, select.GridViewRight.RowCount);
+            Assert.Equal("B2", select.SelectProperties.GetSelectedDataTable(false).Rows[0]["Code"]);
+
+            select.GridViewRight.SelectRow(0);
+            Click(select, "buttonBack");
+            Assert.Equal(3, select.GridViewLeft.RowCount);
+            Assert.Equal(0, select.GridViewRight.RowCount);
+
+            select.ToAll();
+            Assert.Equal(3, select.GridViewRight.RowCount);
+            form.Close();
+        }
+
+        [Fact]
+        public void OutputItemsGiveTheSelectGroupAndOrderClauses()
+        {
+            BaseOutputItemSelectProperties items = new BaseOutputItemSelectProperties();
+            items.AddOutputItem("Shop", "s.ShopID", "s.ShopID", true);
+            items.AddOutputItem("Qty", "$SUM(q.Qty) Qty", "$SUM(q.Qty) Qty", false);
+            DataSet data = items.OutputData;
+            int order = 0;
+            foreach (DataRow row in data.Tables["OutputItem"].Rows) row["OrderIndex"] = order++;
+            string output = null, group = null, orderBy = null;
+
+            BaseOutputItemSelectProperties.GetOutputItem(data, ref output, ref group, ref orderBy);
+
+            Assert.Equal("s.ShopID s.ShopID,$SUM(q.Qty) Qty", output);
+            Assert.Equal("group by s.ShopID", group);
+            Assert.Equal("order by s.ShopID", orderBy);
+        }
+    }
+}
