@@ -127,6 +127,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
+            // A changed value reorders nothing while the rows are neither sorted, filtered nor grouped.
+            if (e.ListChangedType == ListChangedType.ItemChanged && SortedColumnCount == 0 && GroupedColumnList.Count == 0 && GetFilterExpression().Length == 0 && list.Count == map.Count)
+            {
+                InvalidateRow(GetRowHandle(e.NewIndex));
+                return;
+            }
             RefreshData();
         }
 
