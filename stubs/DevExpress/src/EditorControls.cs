@@ -55,7 +55,10 @@ namespace DevExpress.XtraEditors
                 OnEditValueChanged();
             }
         }
+        /// <summary>The value the editor held when the user entered it, or when it was last validated.</summary>
         public object OldEditValue { get; private set; }
+        protected override void OnEnter(EventArgs e) { OldEditValue = editValue; base.OnEnter(e); }
+        protected override void OnValidated(EventArgs e) { base.OnValidated(e); OldEditValue = editValue; }
 
         protected virtual void OnEditValueChanged()
         {

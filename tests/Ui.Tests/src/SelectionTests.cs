@@ -45,6 +45,20 @@ namespace Ui.Tests
         }
 
         [Fact]
+        public void SelectControlShowsTheCodeAndNameOfAKnownValueOnly()
+        {
+            SelectControl select = new SelectControl { DataSource = Grids.Goods(), ValueMember = "Code", DisplayMember = "Name" };
+
+            select.SetValue("B2");
+            Assert.Equal("B2<=>Skirt", select.Text);
+            Assert.Equal("B2", select.Value);
+
+            select.SetValue("Z9");
+            Assert.Equal("", select.Text);
+            Assert.Null(select.CurrentRow);
+        }
+
+        [Fact]
         public void OutputItemsGiveTheSelectGroupAndOrderClauses()
         {
             BaseOutputItemSelectProperties items = new BaseOutputItemSelectProperties();
