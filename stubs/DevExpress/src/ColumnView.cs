@@ -127,6 +127,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
+            // A changed value reorders nothing while the rows are neither sorted, filtered nor grouped.
+            if (e.ListChangedType == ListChangedType.ItemChanged && SortedColumnCount == 0 && GroupedColumnList.Count == 0 && GetFilterExpression().Length == 0 && list.Count == map.Count)
+            {
+                InvalidateRow(GetRowHandle(e.NewIndex));
+                return;
+            }
             RefreshData();
         }
 
@@ -677,6 +683,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
+        /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
+        public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
         public void HideEditor() { GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
 
@@ -1001,6 +1009,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     columnsDirty = false;
                 }
                 g.ReadOnly = !Editable;
+                g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
                 SyncSelectionCore(g);
@@ -1029,7 +1038,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn c = ColumnAt(e.ColumnIndex);
             int h = GetVisibleRowHandle(e.RowIndex);
             if (c == null || !IsValidRowHandle(h)) return;
-            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GetGroupText(h) : null; return; }
+            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GroupRowText(h) : null; return; }
             if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 object v = GetRowCellValue(h, c);
@@ -1147,6 +1156,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual string GetIndicatorText(int rowHandle) { return null; }
         /// <summary>The text shown on a group row.</summary>
+        protected virtual string GroupRowText(int rowHandle) { return GetGroupText(rowHandle); }
         protected virtual string GetGroupText(int rowHandle) { GridColumn c = GroupColumn(rowHandle); return c == null ? "" : c.GetCaption() + ": " + FormatValue(c, GroupValue(rowHandle)); }
 
         private void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
