@@ -142,11 +142,12 @@ namespace ServiceHost
             {
                 string file = Path.Combine(dataFolder, DataName(operation, arguments));
                 if (File.Exists(file + ".txt")) values.Add(FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), returnType));
-                else if (File.Exists(file + ".xml"))
+                else if (File.Exists(file + ".xml") || File.Exists(file + ".big.xml"))
                 {
+                    bool big = File.Exists(file + ".big.xml");
                     DataSet data = new DataSet();
-                    data.ReadXml(file + ".xml");
-                    values.Add(FromData(data, returnType));
+                    data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    values.Add(FromData(data, returnType, big));
                 }
                 else values.Add(Empty(returnType));
             }
@@ -190,11 +191,15 @@ namespace ServiceHost
             return packed.ToArray();
         }
 
-        private static object FromData(DataSet data, Type type)
+        /// <summary>
+        /// The data file's DataSet as the return type: bytes compressed with RegentZip, or in ZipService's
+        /// big-data form for a .big.xml file and for an untyped reply.
+        /// </summary>
+        private static object FromData(DataSet data, Type type, bool big)
         {
             if (type == typeof(DataSet)) return data;
             if (type == typeof(DataTable)) return data.Tables[0];
-            if (type == typeof(byte[])) return ZIP.CompressDS(data);
+            if (type == typeof(byte[])) return big ? ZipService.CompressBigData(data) : ZIP.CompressDS(data);
             DataTable table = data.Tables[0];
             if (type == typeof(object))
             {

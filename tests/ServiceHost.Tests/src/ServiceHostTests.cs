@@ -37,7 +37,7 @@ namespace ServiceHost.Tests
         }
 
         [Fact]
-        public void ACompressedDataSetOperation_SendsAndReadsBackRegentZipBytes()
+        public void CompressedDataSetOperations_SendAndReadBackTheirAgentsForm()
         {
             StringWriter log = new StringWriter();
             using (SoapHost host = Start(log, "testdata"))
@@ -51,6 +51,7 @@ namespace ServiceHost.Tests
 
                 Assert.Equal(new[] { "PR001", "PR002" }, new[] { found.Tables["PreReceipt"].Rows[0]["PreReceiptID"], found.Tables["PreReceipt"].Rows[1]["PreReceiptID"] });
                 Assert.Contains("PreReceiptFind(byteFindCondition=<NewDataSet> <Condition> <Supply_ID>S01</Supply_ID> </Condition> </NewDataSet>)", log.ToString());
+                Assert.Equal("B01", Torvoza.Wms.Agent.WMS_Boxes.SelectByID("B01").Tables["Box"].Rows[0]["BoxNo"]);
             }
         }
 
