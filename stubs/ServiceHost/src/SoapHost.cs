@@ -299,7 +299,7 @@ namespace ServiceHost
 
             public Operation(Type proxy, MethodInfo method, SoapDocumentMethodAttribute soap)
             {
-                WebServiceBindingAttribute binding = proxy.GetCustomAttribute<WebServiceBindingAttribute>();
+                WebServiceBindingAttribute binding = proxy.GetCustomAttributes<WebServiceBindingAttribute>().FirstOrDefault();
                 bindingNamespace = binding == null || string.IsNullOrEmpty(binding.Namespace) ? "http://tempuri.org/" : binding.Namespace;
                 Method = method;
                 Action = soap.Action ?? "";
