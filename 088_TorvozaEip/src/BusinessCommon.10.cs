@@ -17,23 +17,16 @@ using Torvoza.Json;
 using Torvoza.Report.Common;
 using Torvoza.Report.Core;
 using Torvoza.Report.Agent;
-using Torvoza.Eip.LanguageManager;
 
-using Torvoza.Com.Methods;
 using Regent.LocalBusiness;
-using Torvoza.Eip.Schema;
 using System.Runtime.Caching;
-using Torvoza.Eip.AccessRightManager;
-using RegentLibGeneric;
 using System.Media;
 using System.Security.Cryptography;
 using NPOI.SS.UserModel;
 using System.Speech.Synthesis;
 using System.Net.Http;
-using Torvoza.Eip.DefinitionManager;
 
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.Interfaces.ViewMgr;
 
 namespace Torvoza.Eip
 {
@@ -766,7 +759,7 @@ namespace Torvoza.Eip
         #region 组织单身回车事件
         public static void BillGoodsDetailKeyDown(DevExpress.XtraGrid.Views.Grid.GridView gvGoodsDetail, KeyEventArgs e)
         {
-            Form billForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form billForm = gvGoodsDetail.GridControl.FindForm();
             MethodInfo methodInfo = null;
             // 输入组织回车
             if (e.KeyCode == Keys.Return)

@@ -18,16 +18,18 @@ using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Controls;
 using Regent.LocalBusiness;
-using RegentLibGeneric.DataAccess;
 using PluginManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Com.Agent;
 using Torvoza.Vip.Agent;
+using Generic = Torvoza.Fgs.Agent.Generic;
+using CustomerVip = Torvoza.Vip.Agent.CustomerVip;
+using Customer = Torvoza.Fgs.Agent.Customer;
+using Right = Torvoza.Fgs.Agent.Right;
+using SysManager = Torvoza.Fgs.Agent.SysManager;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip;
 using System.IO;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Torvoza.Eip
 {

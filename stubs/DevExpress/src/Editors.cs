@@ -114,6 +114,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : Collection<object>
     {
         public void AddRange(object[] items) { foreach (object o in items) Add(o); }
+        public void AddRange(System.Collections.ICollection items) { foreach (object o in items) Add(o); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
@@ -450,7 +451,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase { }
-    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { }
+    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { public Color LinkColor { get; set; } = Color.Blue; }
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
