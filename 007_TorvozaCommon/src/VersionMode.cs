@@ -18,6 +18,13 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 企業版
 		/// </summary>
-		Enterprise = 2
+		Enterprise = 2,
+
+		// The modes that the bill programs start in (Program.Main of 019, 032, 057, 058, 018).
+		Demo = 8,
+		Production = 9,
+		Multiple = 10,
+		Base = 11,
+		Basic = 12
 	}
 }
