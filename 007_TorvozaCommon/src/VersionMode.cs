@@ -20,11 +20,12 @@ namespace Torvoza.Common
 		/// </summary>
 		Enterprise = 2,
 
-		// The modes that the bill programs start in (Program.Main of 019, 032, 057, 058, 018).
+		// The modes that the bill programs start in (Program.Main of 019, 032, 057, 058, 018, 026).
 		Demo = 8,
 		Production = 9,
 		Multiple = 10,
 		Base = 11,
-		Basic = 12
+		Basic = 12,
+		WMS_RFID = 13
 	}
 }

@@ -5,7 +5,6 @@ using Torvoza.Fgs.Agent;
 using DevExpress.XtraGrid.Columns;
 using Torvoza.Controls;
 using PluginManager;
-using Torvoza.Eip.BusinessCommon;
 
 namespace Torvoza.Eip
 {

@@ -1,6 +1,3 @@
-using Torvoza.Eip.BusinessControl;
-using RegentCommon;
-using RegentScript.Forms;
 
 namespace Torvoza.Eip
 {

@@ -1,10 +1,7 @@
 using DevExpress.Utils;
-using Torvoza.Eip.Controls.FormBill;
-using Torvoza.Eip.Controls.GridControl;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Torvoza.Eip.BusinessControl;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
