@@ -26,6 +26,14 @@ namespace Torvoza.Common
 		Local = 4,
 		Offline = 5,
 		LocalSuper = 6,
-		Professional = 7
+		Professional = 7,
+
+		// The modes that the bill programs start in (Program.Main of 019, 032, 057, 058, 018, 026).
+		Demo = 8,
+		Production = 9,
+		Multiple = 10,
+		Base = 11,
+		Basic = 12,
+		WMS_RFID = 13
 	}
 }

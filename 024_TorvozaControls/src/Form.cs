@@ -1,11 +1,9 @@
 namespace Torvoza.Controls
 {
-    using DevExpress.XtraEditors;
-
     /// <summary>
-    /// Base of the suite's own forms (bill, report and dialog forms), a skinned XtraForm.
+    /// Base of the suite's module forms that are not bill forms.
     /// </summary>
-    public class Form : XtraForm
+    public class Form : DevExpress.XtraEditors.XtraForm
     {
     }
 }
