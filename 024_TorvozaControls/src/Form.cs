@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Base of the suite's module forms that are not bill forms.
+    /// Base of the suite's module forms; the bill and report forms (FormBill, FormReport) derive from it too.
     /// </summary>
     public class Form : DevExpress.XtraEditors.XtraForm
     {
