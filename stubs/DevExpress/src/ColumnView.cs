@@ -795,7 +795,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle) { InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) { DataGridView g = GridControl?.Grid; int i = GetVisibleIndex(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i); }
+        public void InvalidateRow(int rowHandle)
+        {
+            DataGridView g = GridControl?.Grid;
+            int i = GetVisibleIndex(rowHandle);
+            if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i);
+            GridControl?.Footer.Invalidate();
+        }
         public void InvalidateRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
         public void SetColumnError(GridColumn column, string errorText) { ColumnErrors[column ?? (object)this] = errorText; }
         internal readonly Dictionary<object, string> ColumnErrors = new Dictionary<object, string>();
@@ -1008,6 +1014,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
                     columnsDirty = false;
                 }
+                GridControl.Footer.Visible = OptionsView.ShowFooter && this is DevExpress.XtraGrid.Views.Grid.GridView;
+                GridControl.Footer.Invalidate();
                 g.ReadOnly = !Editable;
                 g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;

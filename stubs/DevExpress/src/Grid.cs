@@ -31,6 +31,7 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Grid;
+        internal readonly Panel Footer = new Panel { Dock = DockStyle.Bottom, Height = 20, Visible = false };
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
@@ -44,6 +45,10 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window
             };
             Controls.Add(Grid);
+            Controls.Add(Footer);
+            Footer.Paint += OnFooterPaint;
+            Grid.Scroll += (s, e) => Footer.Invalidate();
+            Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }
@@ -79,6 +84,20 @@ namespace DevExpress.XtraGrid
         public bool IsPrintingAvailable { get { return true; } }
 
         public event EventHandler DataSourceChanged;
+
+        /// <summary>The footer shows each column's summary text under the column.</summary>
+        private void OnFooterPaint(object sender, PaintEventArgs e)
+        {
+            e.Graphics.Clear(SystemColors.Control);
+            foreach (DataGridViewColumn dc in Grid.Columns)
+            {
+                if (!(dc.Tag is GridColumn c) || !dc.Displayed) continue;
+                Rectangle r = Grid.GetColumnDisplayRectangle(dc.Index, false);
+                string text = c.SummaryText;
+                if (text.Length == 0) continue;
+                TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(r.Left, 0, r.Width, Footer.Height), SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.EndEllipsis);
+            }
+        }
         private void OnDataChanged() { mainView?.OnDataSourceChanged(); DataSourceChanged?.Invoke(this, EventArgs.Empty); }
 
         public void RefreshDataSource() { mainView?.RefreshData(); }
