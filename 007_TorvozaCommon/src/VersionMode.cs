@@ -18,6 +18,22 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 企業版
 		/// </summary>
-		Enterprise = 2
+		Enterprise = 2,
+
+		// The modes that BusinessCommon checks: Local, LocalSuper and Offline read the local
+		// database (Regent.LocalBusiness), the others call the server.
+		Standard = 3,
+		Local = 4,
+		Offline = 5,
+		LocalSuper = 6,
+		Professional = 7,
+
+		// The modes that the bill programs start in (Program.Main of 019, 032, 057, 058, 018, 026).
+		Demo = 8,
+		Production = 9,
+		Multiple = 10,
+		Base = 11,
+		Basic = 12,
+		WMS_RFID = 13
 	}
 }

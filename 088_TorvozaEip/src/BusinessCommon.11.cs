@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using HMyNet;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using Torvoza.Report.Common;
 using DevExpress.XtraEditors;
-using Torvoza.Eip.Controls;
 using Torvoza.Common;
 using Torvoza.Core;
 using Regent.LocalBusiness;
-using Torvoza.Eip.DefinitionManager;
 namespace Torvoza.Eip
 {
     public partial class BusinessCommon
