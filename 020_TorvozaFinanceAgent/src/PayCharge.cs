@@ -1,5 +1,5 @@
 using System.Data;
-using Torvoza.Common.GenericCommon;
+using static Torvoza.Common.GenericCommon;
 using RegentZip;
 using Torvoza.Core;
 

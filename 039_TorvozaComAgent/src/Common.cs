@@ -165,5 +165,14 @@ namespace Torvoza.Com.Agent
             return Service.GetCommonService().ExistTable(tableName);
         }
 
+        /// <summary>
+        /// 获取过滤单据天数(从权限或系统配置得到), 由服务端 Generic.GetFindBillDays 给出
+        /// </summary>
+        public static int GetFindBillDays(string userNo)
+        {
+            Torvoza.Core.ResultObject result = Service.GetResultObject("Torvoza.Fgs.DAL.Generic.GetFindBillDays", new { userNo });
+            return Torvoza.Core.ConvertService.ConvertToInt(result.Result);
+        }
+
     }
 }

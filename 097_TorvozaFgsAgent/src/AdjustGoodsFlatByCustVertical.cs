@@ -22,12 +22,12 @@ namespace Torvoza.Fgs.Agent
                 beginDate, 
                 endDate 
             };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SelectAdjustData", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SelectAdjustData", parameters);
         }
         public static DataSet SelectSmartSortingList(string userNo)
         {
             object[] parameters = { userNo };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SelectSmartSortingList", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SelectSmartSortingList", parameters);
         }
         /// <summary>
         /// Sends the sorting table back to the remote side to be stored.
@@ -38,7 +38,7 @@ namespace Torvoza.Fgs.Agent
                 ZipService.CompressBigData(dsSmartSorting) 
             };
             // A direct cast, so a non-string, non-null reply throws here.
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SaveSmartSorting", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SaveSmartSorting", parameters);
         }
         /// <summary>
         /// Same call shape as SelectAdjustData, but with the scheme ID placed first, ahead of the
@@ -54,7 +54,7 @@ namespace Torvoza.Fgs.Agent
                 beginDate, 
                 endDate 
             };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SelectAutoAdjustData", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AdjustGoodsFlatByCustVertical", "SelectAutoAdjustData", parameters);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Torvoza.Fgs.Agent
             // Find and Save follow the same pattern as the other terminal managers.
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
-            DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AllInPayTerminalManager", "Find", objArr);
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AllInPayTerminalManager", "Find", objArr);
             return ds;
         }
 
@@ -33,7 +33,7 @@ namespace Torvoza.Fgs.Agent
             // Uses ZIP.CompressDS, which the remote Save must unpack in the same format.
             byte[] buffer = ZIP.CompressDS(dsData);
             object[] objArr = new object[] { buffer };
-            General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AllInPayTerminalManager", "Save", objArr);
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AllInPayTerminalManager", "Save", objArr);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Torvoza.Fgs.Agent
             // The enable flag sets the terminal to enabled when true and disabled when false.
             object[] objArr = new object[] { customer_id, termno, enable };
             // The unboxing cast throws on a null reply.
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AllInPayTerminalManager", "SetEnableDisableStatus", objArr);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AllInPayTerminalManager", "SetEnableDisableStatus", objArr);
         }
     }
 }

@@ -1,5 +1,5 @@
 using System.Data;
-using LordaRen;
+using RegentZip;
 
 namespace Torvoza.Fgs.Agent
 {

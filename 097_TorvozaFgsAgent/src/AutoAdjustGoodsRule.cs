@@ -14,7 +14,7 @@ namespace Torvoza.Fgs.Agent
         {
             // Returns the scheme as a DataSet through the zipped call, so the reply is unpacked
             // before it reaches the caller.
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AutoAdjustGoodsRule", "GetSchemeDataByID", new object[] { schemeID });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AutoAdjustGoodsRule", "GetSchemeDataByID", new object[] { schemeID });
         }
         public static string SaveSchemeData(DataSet ds, bool isModify, string schemeID, string userNo)
         {
@@ -23,13 +23,13 @@ namespace Torvoza.Fgs.Agent
             object[] parameters = { ZipService.CompressBigData(ds), isModify, schemeID, userNo };
             // ConvertService turns the reply into a string instead of a direct cast, so a
             // non-string reply does not throw an InvalidCastException here.
-            return ConvertService.ConvertToString(General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AutoAdjustGoodsRule", "SaveSchemeData", parameters));
+            return ConvertService.ConvertToString(Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AutoAdjustGoodsRule", "SaveSchemeData", parameters));
         }
         public static int DeleteSchemeBySchemeID(string schemeID)
         {
             // The unboxing cast throws if the remote returns null or any type other than a boxed
             // int.
-            return (int)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AutoAdjustGoodsRule", "DeleteSchemeBySchemeID", new object[] { schemeID });
+            return (int)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.AutoAdjustGoodsRule", "DeleteSchemeBySchemeID", new object[] { schemeID });
         }
     }
 }

@@ -12,8 +12,8 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] reGoods = null;
             byte[] reSupply = null;
-            if (dsGoods != null) reGoods = LordaRen.ZIP.CompressDS(dsGoods);
-            if (dsSupply != null) reSupply = LordaRen.ZIP.CompressDS(dsSupply);
+            if (dsGoods != null) reGoods = RegentZip.ZIP.CompressDS(dsGoods);
+            if (dsSupply != null) reSupply = RegentZip.ZIP.CompressDS(dsSupply);
             object[] parameters = new object[] { reGoods, reSupply,ContractNo, PurchaseBeginDate, PurchaseEndDate };
 
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "SelectPurchase", parameters);
@@ -24,8 +24,8 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] reGoods = null;
             byte[] rePurchaseID = null;
-            if (dsGoods != null) reGoods = LordaRen.ZIP.CompressDS(dsGoods);
-            if (dsPurchaseID != null) rePurchaseID = LordaRen.ZIP.CompressDS(dsPurchaseID);
+            if (dsGoods != null) reGoods = RegentZip.ZIP.CompressDS(dsGoods);
+            if (dsPurchaseID != null) rePurchaseID = RegentZip.ZIP.CompressDS(dsPurchaseID);
             object[] parameters = new object[] { rePurchaseID, reGoods};
 
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "QueryAdjustDetail", parameters);
@@ -34,7 +34,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet Save(DataSet dsPurchaseAdjust, DateTime adjust_Date, string manual_id, String remark, string userNo)
         {
             byte[] reOrderAdjust = null;
-            if (dsPurchaseAdjust != null) reOrderAdjust = LordaRen.ZIP.CompressDS(dsPurchaseAdjust);
+            if (dsPurchaseAdjust != null) reOrderAdjust = RegentZip.ZIP.CompressDS(dsPurchaseAdjust);
             object[] parameters = new object[] { reOrderAdjust, adjust_Date, manual_id, remark, userNo };
 
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "Save", parameters);

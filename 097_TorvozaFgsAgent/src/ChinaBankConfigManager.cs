@@ -20,7 +20,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
-            DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "Find", objArr);
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "Find", objArr);
             return ds;
         }
 
@@ -35,7 +35,7 @@ namespace Torvoza.Fgs.Agent
             // breaks saving.
             byte[] buffer = ZIP.CompressDS(dsData);
             object[] objArr = new object[] { buffer };
-            General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "Save", objArr);
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "Save", objArr);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Torvoza.Fgs.Agent
 
             // Returns the checked rows as a DataSet so the caller can inspect them before calling
             // Save.
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "CheckImportData", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "CheckImportData", parameters);
         }
     }
 }

@@ -1,7 +1,6 @@
 using RegentZip;
 using System.Data;
 using Torvoza.Core;
-using Torvoza.Core.Reg_Interface;
 
 namespace Torvoza.Fgs.Agent
 {

@@ -16,7 +16,7 @@ namespace Torvoza.Fgs.Agent
 
         public static void Save(DataSet dsData)
         {
-            byte[] param = LordaRen.ZIP.CompressDS(dsData);
+            byte[] param = RegentZip.ZIP.CompressDS(dsData);
             object[] parameters = new object[] { param };
 
             Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "Save", parameters);
@@ -24,7 +24,7 @@ namespace Torvoza.Fgs.Agent
 
         public static bool DeleteDs(DataSet dsData)
         {
-            byte[] param = LordaRen.ZIP.CompressDS(dsData);
+            byte[] param = RegentZip.ZIP.CompressDS(dsData);
             object[] parameters = new object[] { param };
 
             return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "DeleteDs", parameters);
@@ -32,7 +32,7 @@ namespace Torvoza.Fgs.Agent
 
         public static void GenerateCusBrand(DataSet dsData)
         {
-            byte[] param = LordaRen.ZIP.CompressDS(dsData);
+            byte[] param = RegentZip.ZIP.CompressDS(dsData);
             object[] parameters = new object[] { param };
 
             Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "GenerateCusBrand", parameters);

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using LordaRen;
+using RegentZip;
 using Torvoza.Core;
 
 namespace Torvoza.Fgs.Agent

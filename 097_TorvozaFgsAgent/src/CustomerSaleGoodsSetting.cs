@@ -25,7 +25,7 @@ namespace Torvoza.Fgs.Agent
         {
             // These wrappers are public, so callers outside this class can reach any remote method
             // of this type by name.
-            return General.InvokeMember<T>(dllName, fullClassName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember<T>(dllName, fullClassName, methodName, parameters);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The useBigZip value chooses how the reply is unpacked, so it must match how the
             // remote method compresses its result.
-            return General.InvokeMemberZip(dllName, fullClassName, methodName, useBigZip, parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip(dllName, fullClassName, methodName, useBigZip, parameters);
         }
 
         #region 对外接口

@@ -22,7 +22,7 @@ namespace Torvoza.Fgs.Agent
             // Prepare is expected to run before CertificateVerify, because Verify takes the verify
             // token along with the codes.
             object[] parameters = { customer_ID, encrypted_Data, code };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificatePrepare", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificatePrepare", parameters);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Torvoza.Fgs.Agent
             // The encrypted codes travel as a compressed DataSet here, while the other coupon
             // calls pass a single code as a string.
             object[] parameters = { customer_ID, verify_token, ZipService.CompressBigData(dsEncryptedCode) };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateVerify", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateVerify", parameters);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Torvoza.Fgs.Agent
             // Cancel needs the verify ID and certificate ID as well as the encrypted code, in this
             // order.
             object[] parameters = { customer_ID, verify_id, certificate_id, encrypted_code };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateCancel", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateCancel", parameters);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The direct string cast throws if the reply is some other non-null type.
             object[] parameters = { customer_ID, encrypted_code };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateGet", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateGet", parameters);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Torvoza.Fgs.Agent
         public static string CertificateQuery(string customer_ID, string encrypted_code, string order_id)
         {
             object[] parameters = { customer_ID, encrypted_code, order_id };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateQuery", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "CertificateQuery", parameters);
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Torvoza.Fgs.Agent
         public static string AfterSaleOrderDetailGet(string customer_ID, string order_id, string certificate_id, string account_id)
         {
             object[] parameters = { customer_ID, order_id, certificate_id, account_id };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "AfterSaleOrderDetailGet", parameters);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.DouYinCoupon", "AfterSaleOrderDetailGet", parameters);
         }
     }
 }

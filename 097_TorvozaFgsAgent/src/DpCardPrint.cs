@@ -21,7 +21,7 @@ namespace Torvoza.Fgs.Agent
             Object[] param = new Object[] { ZipService.CompressBigData(dsCondition) };
             // InvokeMemberZip is the variant that returns a DataSet; the methods that return
             // nothing or a scalar use InvokeMember instead.
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "SelectGoodsLabelDataByID", param);
@@ -30,7 +30,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetGoodsInfo(DataSet dsCondition)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsCondition) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "GetGoodsInfo", param);
@@ -41,7 +41,7 @@ namespace Torvoza.Fgs.Agent
             // Parameter order is part of the contract with the server method: the packed label set
             // first, then userNo.
             Object[] param = new Object[] { ZipService.CompressBigData(dsGoodsLabel), userNo };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "BuildGoodsLabel", param);
@@ -50,7 +50,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetGoodsBarcode(DataSet dsGoods)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsGoods) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "GetGoodsBarcode", param);
@@ -58,7 +58,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectPrint(DataSet dsGoodsLabel)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsGoodsLabel) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "SelectPrint", param);
@@ -66,7 +66,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet WareArrivalSelectByID(DataSet dsCondition)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsCondition) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "WareArrivalSelectByID", param);
@@ -74,7 +74,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet PurchaseSelectByID(DataSet dsCondition)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsCondition) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "PurchaseSelectByID", param);
@@ -82,7 +82,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet WarePuReceiptSelectByID(DataSet dsCondition)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsCondition) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "WarePuReceiptSelectByID", param);
@@ -95,7 +95,7 @@ namespace Torvoza.Fgs.Agent
         public static void AddTempLate(DataSet dt)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dt) };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "AddTempLate", param);
@@ -107,7 +107,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByModuleID(string moduleID)
         {
             Object[] param = new Object[] { moduleID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "SelectByModuleID", param);
@@ -120,7 +120,7 @@ namespace Torvoza.Fgs.Agent
         public static void MoveOrderIndex(int currentIndex, Guid currentID, int swapIndex, Guid swapID, string moduleID)
         {
             Object[] param = new Object[] { currentIndex, currentID, swapIndex, swapID, moduleID };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "MoveOrderIndex", param);
@@ -134,7 +134,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { moduleID, ID, orderIndex };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "DeleteModuleID", param));
@@ -142,7 +142,7 @@ namespace Torvoza.Fgs.Agent
         public static void Rename(string moduleID, Guid ID, string tempLateName)
         {
             Object[] param = new Object[] { moduleID, ID, tempLateName };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "Rename", param);
@@ -155,7 +155,7 @@ namespace Torvoza.Fgs.Agent
        public static DataSet GetDpCard(DataSet ds, string type)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(ds), type };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.DpCardPrint",
                 "GetDpCard", param);

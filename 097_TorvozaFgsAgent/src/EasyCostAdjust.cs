@@ -12,7 +12,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string costAdjustID)
         {
             object[] parameters = { costAdjustID };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "SelectByID", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "SelectByID", parameters);
         }
         public static int DeleteByID(string costAdjustID, string userNo)
         {
@@ -22,7 +22,7 @@ namespace Torvoza.Fgs.Agent
             };
             // The result is unboxed to int, so the remote method must return a boxed int, never
             // null.
-            return (int)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "DeleteByID", parameters);
+            return (int)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "DeleteByID", parameters);
         }
         /// <summary>
         /// The order of data, modify flag, bill ID and user must match the remote Save signature.
@@ -31,14 +31,14 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = ZipService.CompressBigData(dsData);
             object[] objArr = new object[] { buffer, isModify, costAdjustID, userNo };
-            return (string)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "Save", objArr);
+            return (string)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "Save", objArr);
         }
         public static DataSet Find(DataSet dsFindCondition)
         {
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
 
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "Find", objArr);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "Find", objArr);
         }
         /// <summary>
         /// Both pageIndex and pageSize are passed through unchecked. Their base and range are set
@@ -50,7 +50,7 @@ namespace Torvoza.Fgs.Agent
 
             object[] objArr = new object[] { buffer, pageIndex, pageSize };
 
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "FindByPageIndex", objArr);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "FindByPageIndex", objArr);
         }
         /// <summary>
         /// Takes the same condition DataSet as FindByPageIndex, so the count matches the paged
@@ -62,7 +62,7 @@ namespace Torvoza.Fgs.Agent
 
             object[] objArr = new object[] { buffer };
 
-            return (int)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "FindCount", objArr);
+            return (int)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "FindCount", objArr);
         }
         /// <summary>
         /// Posts the bill by ID. The int cast has the same null and type rule as DeleteByID.
@@ -70,13 +70,13 @@ namespace Torvoza.Fgs.Agent
         public static int Post(string costAdjustID, string userNo)
         {
             object[] objArr = new object[] { costAdjustID, userNo };
-            return (int)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "Post", objArr);
+            return (int)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "Post", objArr);
         }
         public static DataSet GetPrintDataByID(string billId)
         {
             object[] objArr = new object[] { billId };
 
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "GetPrintDataByID", objArr);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.EasyCostAdjust", "GetPrintDataByID", objArr);
         }
     }
 }

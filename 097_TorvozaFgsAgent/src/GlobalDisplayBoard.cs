@@ -18,7 +18,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The assembly is named here without the ".dll" suffix that the other proxies use;
             // both name forms are passed to General as they stand.
-            return General.InvokeMemberResultDataSet("Torvoza.Fgs.BLL", "Torvoza.Fgs.BLL.GlobalDisplayBoard", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Fgs.BLL", "Torvoza.Fgs.BLL.GlobalDisplayBoard", methodName, parameters);
         }
         #endregion
 
@@ -26,7 +26,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The filter DataTable is sent uncompressed, unlike the DataSet condition in
             // GoodsGetDataByID.
-            return General.InvokeMemberResultDataSet("Torvoza.Fgs.BLL", "Torvoza.Fgs.BLL.GlobalDisplayBoard", "GetDataByID",
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Fgs.BLL", "Torvoza.Fgs.BLL.GlobalDisplayBoard", "GetDataByID",
                  intQueryType, userNo, deBegin, deEnd, dtQueryFilter);
         }
 

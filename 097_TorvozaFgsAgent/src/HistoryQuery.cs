@@ -14,7 +14,7 @@ namespace Torvoza.Fgs.Agent
         public static int FindCount(DataSet dsFindCondition)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsFindCondition) };
-            Object o = General.InvokeMember
+            Object o = Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.HistoryQuery",
                 "FindCount", param);
@@ -28,7 +28,7 @@ namespace Torvoza.Fgs.Agent
             Object[] param = new Object[] { ZipService.CompressBigData(dsFindCondition), pageIndex, pageSize };
             // Only the first table of the returned set is handed back. A result set with no tables
             // makes Tables[0] throw.
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.HistoryQuery",
                 "FindByPageIndex", param).Tables[0];

@@ -14,7 +14,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] ds = ZIP.CompressDS(dsDataSource);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.ImportDataImportBatch(userId, moduleId, ds);
 			// Unlike ImportBillData, the reply is unpacked without a null check.
@@ -23,7 +23,7 @@ namespace Torvoza.Fgs.Agent
 
 		public static DataSet GetImportFields(string ModuleID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.ImportDataGetImportFields(ModuleID);
 			return ZIP.DecompressDS(bs);
@@ -33,7 +33,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] ds = ZIP.CompressDS(dsImport);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.ImportDataCheckImportData(ModuleID, ds, userNo);
 			return ZIP.DecompressDS(bs);
@@ -49,7 +49,7 @@ namespace Torvoza.Fgs.Agent
 			// null otherwise.
 			if (ds != null)
 			{
-				FgsService.Service gClass = Service.GetFgsService();
+				FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 				byte[] bs = gClass.ImportBillData(ModuleID, ds, userNo);
 

@@ -16,14 +16,14 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { };
             // An empty parameter array still has to be passed, because the server method is looked
             // up by name with zero arguments.
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "UpdateAllInvoiceStatus", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "UpdateAllInvoiceStatus", Parameters);
             return ConvertService.ConvertToInt(oReturn);
         }
 
         public static string QueryPreInvoiceStatus2(string Customer_ID, string BillID)
         {
             object[] Parameters = new object[] { Customer_ID, BillID };
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryPreInvoiceStatus2", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryPreInvoiceStatus2", Parameters);
             // ToString() is called directly on the reply, so a null return from the server throws
             // here instead of yielding an empty status.
             return oReturn.ToString();
@@ -31,26 +31,26 @@ namespace Torvoza.Fgs.Agent
         public static string QueryInvoiceStatus2(string Customer_ID, string BillID)
         {
             object[] Parameters = new object[] { Customer_ID, BillID };
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryInvoiceStatus2", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryInvoiceStatus2", Parameters);
             return oReturn.ToString();
         }
         public static string QueryPreInvoiceStatus(string Customer_ID, string BillID)
         {
             object[] Parameters = new object[] { Customer_ID, BillID };
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryPreInvoiceStatus", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryPreInvoiceStatus", Parameters);
             return oReturn.ToString();
         }
 
         public static string QueryInvoiceStatus(string Customer_ID, string BillID)
         {
             object[] Parameters = new object[] { Customer_ID, BillID };
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryInvoiceStatus", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryInvoiceStatus", Parameters);
             return oReturn.ToString();
         }
         public static bool CancelPreInvoice(string Customer_ID, string SourceBillID, string BillID, string UserNo)
         {
             object[] Parameters = new object[] { Customer_ID, SourceBillID, BillID, UserNo };
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CancelPreInvoice", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CancelPreInvoice", Parameters);
             // The reply goes through ConvertService rather than a cast, so this method does not
             // rely on the server returning a boxed bool.
             return ConvertService.ConvertToBool(oReturn);
@@ -59,7 +59,7 @@ namespace Torvoza.Fgs.Agent
         public static bool CancelInvoice(string Customer_ID, string SourceBillID, string BillID, string UserNo)
         {
             object[] Parameters = new object[] { Customer_ID, SourceBillID, BillID, UserNo };
-            object oReturn = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CancelInvoice", Parameters);
+            object oReturn = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CancelInvoice", Parameters);
             return ConvertService.ConvertToBool(oReturn);
         }
 
@@ -74,7 +74,7 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { dscondition };
             // InvokeMemberZip is used because the server replies with a compressed data set, which
             // it unpacks back into a DataSet.
-            DataSet dsResult = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryRedBill", Parameters);
+            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryRedBill", Parameters);
             return dsResult;
         }
 
@@ -85,7 +85,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition, userNo };
-            DataSet dsResult = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SetRedBill", Parameters);
+            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SetRedBill", Parameters);
             return dsResult;
         }
 
@@ -93,7 +93,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] dsSource = ZipService.CompressBigData(dsImport);
             object[] Parameters = new object[] { dsSource, userNo };
-            DataSet dsResult = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "ImportData", Parameters);
+            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "ImportData", Parameters);
             return dsResult;
         }
 
@@ -102,14 +102,14 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { userNo, isEditRight };
             // isEditRight is passed as a boxed bool, so the server parameter must be bool in
             // second position.
-            DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetHasInvoiceCustomer", Parameters);
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetHasInvoiceCustomer", Parameters);
             return ds;
         }
 
         public static System.Data.DataSet SelectByID(string InvoiceID)
         {
             object[] Parameters = new object[] { InvoiceID };
-            DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SelectByID", Parameters);
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SelectByID", Parameters);
             return ds;
         }
         /// <summary>
@@ -122,14 +122,14 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { dsSource, isModify, InvoiceID, userNo };
             // Plain InvokeMember is used here because the reply is a scalar, not a compressed data
             // set, even though the input was compressed.
-            object oRet = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "Save", Parameters);
+            object oRet = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "Save", Parameters);
             string sRet = ConvertService.ConvertToString(oRet);
             return sRet;
         }
         public static int DeleteByID(string InvoiceID, string userNo)
         {
             object[] Parameters = new object[] { InvoiceID, userNo };
-            object oRet = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "DeleteByID", Parameters);
+            object oRet = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "DeleteByID", Parameters);
             // The integer reply is returned unchanged; its meaning, such as a count or a status
             // code, is defined on the server side.
             int iRet = ConvertService.ConvertToInt(oRet);
@@ -138,7 +138,7 @@ namespace Torvoza.Fgs.Agent
         public static int Post(string InvoiceID, string userNo)
         {
             object[] Parameters = new object[] { InvoiceID, userNo };
-            object oRet = General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "Post", Parameters);
+            object oRet = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "Post", Parameters);
             int iRet = ConvertService.ConvertToInt(oRet);
             return iRet;
         }
@@ -147,7 +147,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition };
-            DataSet dsResult = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CheckInvoiceStatus", Parameters);
+            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CheckInvoiceStatus", Parameters);
             return dsResult;
         }
  
@@ -155,7 +155,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition };
-            DataSet dsResult = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetQueryBill", Parameters);
+            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetQueryBill", Parameters);
             return dsResult;
         }
 
@@ -163,7 +163,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition };
-            DataSet dsResult = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "OpenBill", Parameters);
+            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "OpenBill", Parameters);
             return dsResult;
         }
     }

@@ -15,15 +15,15 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         private static DataSet InvokeMemberZip(string methodName, params object[] parameters)
         {
-            return General.InvokeMemberZip("Torvoza.OnlinePayment.Bll.Kuaiqian", "Torvoza.OnlinePayment.Bll.Kuaiqian.Business", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.OnlinePayment.Bll.Kuaiqian", "Torvoza.OnlinePayment.Bll.Kuaiqian.Business", methodName, parameters);
         }
         private static object InvokeMember(string methodName, params object[] parameters)
         {
-            return General.InvokeMember("Torvoza.OnlinePayment.Bll.Kuaiqian", "Torvoza.OnlinePayment.Bll.Kuaiqian.Business", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember("Torvoza.OnlinePayment.Bll.Kuaiqian", "Torvoza.OnlinePayment.Bll.Kuaiqian.Business", methodName, parameters);
         }
         private static T InvokeMember<T>(string methodName, params object[] parameters)
         {
-            return General.InvokeMember<T>("Torvoza.OnlinePayment.Bll.Kuaiqian", "Torvoza.OnlinePayment.Bll.Kuaiqian.Business", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember<T>("Torvoza.OnlinePayment.Bll.Kuaiqian", "Torvoza.OnlinePayment.Bll.Kuaiqian.Business", methodName, parameters);
         }
 
         public static string ScanPay(string paramJson)

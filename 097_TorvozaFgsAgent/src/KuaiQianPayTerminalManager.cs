@@ -28,7 +28,7 @@ namespace Torvoza.Fgs.Agent
         private static DataSet InvokeMemberZip(string methodName, params object[] parameters)
         {
             // The zipped variant. The reply is unpacked into a DataSet.
-            return General.InvokeMemberZip(DllName, FullTypeName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip(DllName, FullTypeName, methodName, parameters);
         }
         /// <summary>
         /// 请求并返回数据
@@ -36,7 +36,7 @@ namespace Torvoza.Fgs.Agent
         private static object InvokeMember(string methodName, params object[] parameters)
         {
             // The untyped variant, used by Save, which ignores the result.
-            return General.InvokeMember(DllName, FullTypeName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember(DllName, FullTypeName, methodName, parameters);
         }
         /// <summary>
         /// 请求并返回数据
@@ -44,7 +44,7 @@ namespace Torvoza.Fgs.Agent
         private static T InvokeMember<T>(string methodName, params object[] parameters)
         {
             // The typed variant. The remote reply must already be of type T.
-            return General.InvokeMember<T>(DllName, FullTypeName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember<T>(DllName, FullTypeName, methodName, parameters);
         }
         #endregion
 

@@ -16,15 +16,15 @@ namespace Torvoza.Fgs.Agent
         private static DataSet InvokeMemberZip(string methodName, params object[] parameters)
         {
             // Unused by the public methods here, but kept so other zipped calls share one target.
-            return General.InvokeMemberZip("Torvoza.OnlinePayment.Bll.LcYunMi", "Torvoza.OnlinePayment.Bll.LcYunMi.Business", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.OnlinePayment.Bll.LcYunMi", "Torvoza.OnlinePayment.Bll.LcYunMi.Business", methodName, parameters);
         }
         private static object InvokeMember(string methodName, params object[] parameters)
         {
-            return General.InvokeMember("Torvoza.OnlinePayment.Bll.LcYunMi", "Torvoza.OnlinePayment.Bll.LcYunMi.Business", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember("Torvoza.OnlinePayment.Bll.LcYunMi", "Torvoza.OnlinePayment.Bll.LcYunMi.Business", methodName, parameters);
         }
         private static T InvokeMember<T>(string methodName, params object[] parameters)
         {
-            return General.InvokeMember<T>("Torvoza.OnlinePayment.Bll.LcYunMi", "Torvoza.OnlinePayment.Bll.LcYunMi.Business", methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember<T>("Torvoza.OnlinePayment.Bll.LcYunMi", "Torvoza.OnlinePayment.Bll.LcYunMi.Business", methodName, parameters);
         }
 
         public static string ScanPay(string paramJson)

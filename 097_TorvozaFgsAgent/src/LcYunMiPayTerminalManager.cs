@@ -29,7 +29,7 @@ namespace Torvoza.Fgs.Agent
         private static DataSet InvokeMemberZip(string methodName, params object[] parameters)
         {
             // The zipped variant. The remote reply is a compressed DataSet that is unpacked here.
-            return General.InvokeMemberZip(DllName, FullTypeName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip(DllName, FullTypeName, methodName, parameters);
         }
         /// <summary>
         /// 请求并返回数据
@@ -37,7 +37,7 @@ namespace Torvoza.Fgs.Agent
         private static object InvokeMember(string methodName, params object[] parameters)
         {
             // The untyped variant, used where the caller ignores the result.
-            return General.InvokeMember(DllName, FullTypeName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember(DllName, FullTypeName, methodName, parameters);
         }
         /// <summary>
         /// 请求并返回数据
@@ -45,7 +45,7 @@ namespace Torvoza.Fgs.Agent
         private static T InvokeMember<T>(string methodName, params object[] parameters)
         {
             // The typed variant. The reply must already be of type T.
-            return General.InvokeMember<T>(DllName, FullTypeName, methodName, parameters);
+            return Torvoza.General.Agent.General.InvokeMember<T>(DllName, FullTypeName, methodName, parameters);
         }
         #endregion
 

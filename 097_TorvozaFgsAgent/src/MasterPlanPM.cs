@@ -15,7 +15,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectMasterPlanList(DataSet dsGoods, DateTime PlanBeginDate, DateTime PlanEndDate)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsGoods), PlanBeginDate, PlanEndDate };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.MasterPlanPM",
                 "SelectMasterPlanList", param);
@@ -28,7 +28,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet CalculatePM(DataSet dsMasterPlan, DataSet dsGoods)
         {
             Object[] param = new Object[] { ZipService.CompressBigData(dsMasterPlan), ZipService.CompressBigData(dsGoods) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.MasterPlanPM",
                 "CalculatePM", param);
@@ -42,7 +42,7 @@ namespace Torvoza.Fgs.Agent
             // send wrong data.
             Object[] param = new Object[] { ZipService.CompressBigData(dsData), ZipService.CompressBigData(dsOrders), delivery_date, 
                 manual_id, kind, remark, userNo };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.MasterPlanPM",
                 "BuildBatchPurchase", param);

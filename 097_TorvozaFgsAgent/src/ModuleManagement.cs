@@ -13,7 +13,7 @@ namespace Torvoza.Fgs.Agent
         public static bool AddStandardModule(string ModuleID,string AutoID, string User_no)
         {
             Object[] param = new Object[] { ModuleID, AutoID, User_no };
-            Object o = General.InvokeMember
+            Object o = Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ModuleManagement",
                 "AddStandardModule", param);
@@ -26,7 +26,7 @@ namespace Torvoza.Fgs.Agent
         public static void DeleteStandardModule(string ModuleID, string AutoID, string User_no)
         {
             Object[] param = new Object[] { ModuleID, AutoID, User_no };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ModuleManagement",
                 "DeleteStandardModule", param);

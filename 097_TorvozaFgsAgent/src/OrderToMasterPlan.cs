@@ -15,7 +15,7 @@ namespace Torvoza.Fgs.Agent
     {
         public static DataSet SelectOrders(DataSet dsCustomer, string OrderType, DateTime DeliverBeginDate, DateTime DeliverEndDate)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.OrderToMasterPlan",
                 "SelectOrders", new Object[] { 
@@ -27,7 +27,7 @@ namespace Torvoza.Fgs.Agent
 
         public static DataSet Calculate(DataSet dsOrders)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.OrderToMasterPlan",
                 "Calculate", new Object[] { ZipService.CompressBigData(dsOrders) });
@@ -37,7 +37,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The result is cast directly to String, so a non-string result from the server throws
             // InvalidCastException instead of being converted.
-            return (String)General.InvokeMember
+            return (String)Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.OrderToMasterPlan",
                 "BuildMasterPlan", new Object[] { ZipService.CompressBigData(dsData),
@@ -51,7 +51,7 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static DataSet SelectOrders(DataSet dsGoods, DataSet dsCustomer, string OrderType, DateTime DeliverBeginDate, DateTime DeliverEndDate)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.OrderToMasterPlan",
                 "SelectOrders", new Object[] { 
@@ -68,7 +68,7 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static DataSet Calculate(DataSet dsOrders, DataSet dsGoods)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.OrderToMasterPlan",
                 "Calculate", new Object[] { 

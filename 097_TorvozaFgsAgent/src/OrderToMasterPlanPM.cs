@@ -15,7 +15,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectOrders(DataSet dsCustomer, string OrderType, DateTime DeliverBeginDate, 
                         DateTime DeliverEndDate)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll", 
                 "Torvoza.Fgs.BLL.OrderToMasterPlanPM", 
                 "SelectOrders", new Object[] { 
@@ -27,7 +27,7 @@ namespace Torvoza.Fgs.Agent
 
         public static DataSet Calculate(DataSet dsOrders)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll", 
                 "Torvoza.Fgs.BLL.OrderToMasterPlanPM", 
                 "Calculate", new Object[] { ZipService.CompressBigData(dsOrders) });
@@ -37,7 +37,7 @@ namespace Torvoza.Fgs.Agent
                         String manual_id, String goodsDate, String userNo)
         {
             // The direct String cast throws if the server returns anything other than a string.
-            return (String)General.InvokeMember
+            return (String)Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll", 
                 "Torvoza.Fgs.BLL.OrderToMasterPlanPM", 
                 "BuildMasterPlan", new Object[] { ZipService.CompressBigData(dsData), 

@@ -1,7 +1,7 @@
 using System;
 
 using System.Data;
-using LordaRen;
+using RegentZip;
 using Torvoza.Integrated.Agent;
 using Torvoza.Core;
 

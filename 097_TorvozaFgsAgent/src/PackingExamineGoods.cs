@@ -12,7 +12,7 @@ namespace Torvoza.Fgs.Agent
     {
         public static DataSet GetBoxDetail(int type, string id)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll", 
                 "Torvoza.Fgs.BLL.PackingExamineGoods", 
                 "GetBoxDetail", new object[] { type, id });
@@ -22,7 +22,7 @@ namespace Torvoza.Fgs.Agent
             byte[] ExDataSet = ZipService.CompressBigData(ds);
             // An unboxing cast to int: a null result throws NullReferenceException, and a boxed
             // value of any other numeric type throws InvalidCastException.
-            return (int)General.InvokeMember
+            return (int)Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll", 
                 "Torvoza.Fgs.BLL.PackingExamineGoods", 
                 "Completed", new object[] { boxNo, ExDataSet, userNo, date });

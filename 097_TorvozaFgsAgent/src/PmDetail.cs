@@ -12,7 +12,7 @@ namespace Torvoza.Fgs.Agent
     {
         public static DataSet SelectPmDetailByID(string moduleID, string billID)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.PmDetail",
                 "SelectPmDetailByID", new Object[] { moduleID, billID });
@@ -20,7 +20,7 @@ namespace Torvoza.Fgs.Agent
 
         public static DataSet SelectPmDetailByScan(string customerID, string boxType, string goodsNo, string colorID)
         {
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.PmDetail",
                 "SelectPmDetailByScan", new Object[] { customerID, boxType, goodsNo, colorID });

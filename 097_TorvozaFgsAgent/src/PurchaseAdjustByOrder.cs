@@ -13,7 +13,7 @@ namespace Torvoza.Fgs.Agent
         /// <returns></returns>
         public static DataSet GetPurchaseList(DataSet dsParam)
         {
-            object[] parameters = new object[] { LordaRen.ZIP.CompressDS(dsParam) };
+            object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsParam) };
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "GetPurchaseList", parameters);
             return result;
         }
@@ -25,7 +25,7 @@ namespace Torvoza.Fgs.Agent
         /// <returns></returns>
         public static DataSet Find(DataSet dsFindCondition)
         {
-            object[] parameters = new object[] { LordaRen.ZIP.CompressDS(dsFindCondition) };
+            object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsFindCondition) };
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "Find", parameters);
             return result;
         }
@@ -55,7 +55,7 @@ namespace Torvoza.Fgs.Agent
             {
                 DataSet ds = new DataSet();
                 ds.Tables.Add(dtGoodsNo.Copy());
-                byteDtGoodsNo = LordaRen.ZIP.CompressDS(ds);
+                byteDtGoodsNo = RegentZip.ZIP.CompressDS(ds);
             }
             object[] parameters = new object[] { Purchase_ID, PurchaseAdjustID,byteDtGoodsNo };
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SelectDetailByGoodsNo", parameters);
@@ -72,7 +72,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>新订单编号</returns>
         public static string Save(DataSet dsPurchaseAdjust, bool isModify, string PurchaseAdjustID, string userNo)
 		{
-            object[] parameters = new object[] {  LordaRen.ZIP.CompressDS(dsPurchaseAdjust), isModify, PurchaseAdjustID, userNo };
+            object[] parameters = new object[] {  RegentZip.ZIP.CompressDS(dsPurchaseAdjust), isModify, PurchaseAdjustID, userNo };
             object result = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "Save", parameters);
             return Torvoza.Core.ConvertService.ConvertToString(result);
 		}
@@ -84,7 +84,7 @@ namespace Torvoza.Fgs.Agent
         /// <returns></returns>
         public static DataSet SearchData(DataSet dsCondition)
         {
-            object[] parameters = new object[] { LordaRen.ZIP.CompressDS(dsCondition) };
+            object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsCondition) };
             DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SearchData", parameters);
             return result;
         }

@@ -2,14 +2,14 @@ using System;
 
 using System.Data;
 using System.Web.Services;
-using LordaRen;
+using RegentZip;
 
 namespace Torvoza.Fgs.Agent
 {
     public class PurchaseOffSet
     {
         /// <summary>
-        /// Calls the Fgs web service directly and uses LordaRen.ZIP rather than ZipService.
+        /// Calls the Fgs web service directly and uses RegentZip.ZIP rather than ZipService.
         /// </summary>
         public static DataSet SupplyDataSource()
         {
@@ -47,7 +47,7 @@ namespace Torvoza.Fgs.Agent
         public static bool Complete(string userno, System.Data.DataSet ExDataSet)
         {
             // ExDataSet is compressed without a null check, unlike the sets in Find and Save.
-            Byte[] _ExDataSet = LordaRen.ZIP.CompressDS(ExDataSet);
+            Byte[] _ExDataSet = RegentZip.ZIP.CompressDS(ExDataSet);
             bool ret = Service.GetFgsService().PurchaseOffSetComplete(userno, _ExDataSet);
             return ret;
         }

@@ -59,7 +59,7 @@ namespace Torvoza.Fgs.Agent
         }
         public static int SaveData(DataSet dsData)
         {
-            object[] parameters = new object[] { LordaRen.ZIP.CompressDS(dsData) };
+            object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsData) };
             object result = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "SaveData", parameters);
             return Torvoza.Core.ConvertService.ConvertToInt(result);
 

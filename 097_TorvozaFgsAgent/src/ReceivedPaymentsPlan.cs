@@ -4,7 +4,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using LordaRen;
+using RegentZip;
 using System.Data.SqlClient;
 
 namespace Torvoza.Fgs.Agent

@@ -18,7 +18,7 @@ namespace Torvoza.Fgs.Agent
             // bill on the server.
             Object[] param = new Object[] { ZipService.CompressBigData(ds), isModify, billId, userNo };
             return ConvertService.ConvertToString(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "Save", param));
@@ -27,7 +27,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string ScBackfactoryID)
         {
             Object[] param = new Object[] { ScBackfactoryID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "SelectByID", param);
@@ -37,7 +37,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScBackfactoryID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "DeleteByID", param));
@@ -50,7 +50,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScBackfactoryID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "Post", param));
@@ -59,7 +59,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string ScBackfactoryID)
         {
             Object[] param = new Object[] { ScBackfactoryID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "GetPrintDataByID", param);
@@ -68,7 +68,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectGoodsLabelDataByID(string ScBackfactoryID)
         {
             Object[] param = new Object[] { ScBackfactoryID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "SelectGoodsLabelDataByID", param);
@@ -82,7 +82,7 @@ namespace Torvoza.Fgs.Agent
             // No result is returned, so the caller cannot tell from a return value whether
             // confirmation succeeded.
             Object[] param = new Object[] { ScBackfactoryID, userNo };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScBackfactory",
                 "JiZhang", param);

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data;
-using LordaRen;
+using RegentZip;
 using Torvoza.Core;
 
 namespace Torvoza.Fgs.Agent

@@ -19,7 +19,7 @@ namespace Torvoza.Fgs.Agent
             // The result goes through ConvertToString, so a null result becomes whatever
             // ConvertService gives back.
             return ConvertService.ConvertToString(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnCust",
                 "Save", param));
@@ -28,7 +28,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string ScReturnCustID)
         {
             Object[] param = new Object[] { ScReturnCustID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnCust",
                 "SelectByID", param);
@@ -42,7 +42,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScReturnCustID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnCust",
                 "DeleteByID", param));
@@ -56,7 +56,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScReturnCustID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnCust",
                 "Post", param));
@@ -65,7 +65,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string ScReturnCustID)
         {
             Object[] param = new Object[] { ScReturnCustID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnCust",
                 "GetPrintDataByID", param);
@@ -74,7 +74,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectGoodsLabelDataByID(string ScReturnCustID)
         {
             Object[] param = new Object[] { ScReturnCustID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnCust",
                 "SelectGoodsLabelDataByID", param);

@@ -17,7 +17,7 @@ namespace Torvoza.Fgs.Agent
             // match the server's Save method.
             Object[] param = new Object[] { ZipService.CompressBigData(ds), isModify, billId, userNo };
             return ConvertService.ConvertToString(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "Save", param));
@@ -26,7 +26,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string ScReturnStoreID)
         {
             Object[] param = new Object[] { ScReturnStoreID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "SelectByID", param);
@@ -39,7 +39,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScReturnStoreID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "DeleteByID", param));
@@ -49,7 +49,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScReturnStoreID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "Post", param));
@@ -58,7 +58,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string ScReturnStoreID)
         {
             Object[] param = new Object[] { ScReturnStoreID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "GetPrintDataByID", param);
@@ -67,7 +67,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectGoodsLabelDataByID(string ScReturnStoreID)
         {
             Object[] param = new Object[] { ScReturnStoreID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "SelectGoodsLabelDataByID", param);
@@ -80,7 +80,7 @@ namespace Torvoza.Fgs.Agent
         public static void JiZhang(string ScReturnStoreID, String userNo)
         {
             Object[] param = new Object[] { ScReturnStoreID, userNo };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScReturnStore",
                 "JiZhang", param);

@@ -17,7 +17,7 @@ namespace Torvoza.Fgs.Agent
             // The argument order is the packed set, isModify, billId, then userNo.
             Object[] param = new Object[] { ZipService.CompressBigData(ds), isModify, billId, userNo };
             return ConvertService.ConvertToString(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "Save", param));
@@ -26,7 +26,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string ScRushAcctCustID)
         {
             Object[] param = new Object[] { ScRushAcctCustID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "SelectByID", param);
@@ -36,7 +36,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScRushAcctCustID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "DeleteByID", param));
@@ -49,7 +49,7 @@ namespace Torvoza.Fgs.Agent
         {
             Object[] param = new Object[] { ScRushAcctCustID, userNo };
             return ConvertService.ConvertToInt(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "Post", param));
@@ -58,7 +58,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string ScRushAcctCustID)
         {
             Object[] param = new Object[] { ScRushAcctCustID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "GetPrintDataByID", param);
@@ -67,7 +67,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectGoodsLabelDataByID(string ScRushAcctCustID)
         {
             Object[] param = new Object[] { ScRushAcctCustID };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "SelectGoodsLabelDataByID", param);
@@ -80,7 +80,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The condition set is compressed like the other data-set arguments in this class.
             Object[] param = new Object[] { ZipService.CompressBigData(ds) };
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "GetScRushData", param);
@@ -95,7 +95,7 @@ namespace Torvoza.Fgs.Agent
             Object[] param = new Object[] { ZipService.CompressBigData(ds), User };
             // The server's result message goes through ConvertToString before it is returned.
             return ConvertService.ConvertToString(
-                General.InvokeMember
+                Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ScRushAcctCust",
                 "SetPuRenotice", param));

@@ -19,24 +19,24 @@ namespace Torvoza.Fgs.Agent
             };
             // Convert.ToBoolean maps a null reply to false instead of throwing, unlike the direct
             // casts used elsewhere.
-            return Convert.ToBoolean(General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "DeleteShowcase", parameters));
+            return Convert.ToBoolean(Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "DeleteShowcase", parameters));
         }
         public static DataSet CheckData(DataSet dsShowcase)
         {
             object[] parameters = { 
                 ZipService.CompressBigData(dsShowcase) 
             };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "CheckData", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "CheckData", parameters);
         }
         public static DataSet Find(DataSet dsFindCondition)
         {
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "Find", new object[] { ZipService.CompressBigData(dsFindCondition) });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "Find", new object[] { ZipService.CompressBigData(dsFindCondition) });
         }
         public static void Save(DataSet dsData)
         {
             // Uses ZIP.CompressDS, while every other method in this class uses
             // ZipService.CompressBigData. The remote Save must expect the ZIP format.
-            General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "Save", new object[] { ZIP.CompressDS(dsData) });
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "Save", new object[] { ZIP.CompressDS(dsData) });
         }
         /// <summary>
         /// The two flags are passed in this fixed order after the data, and the remote method
@@ -49,11 +49,11 @@ namespace Torvoza.Fgs.Agent
                 IsDeleteAll, 
                 IsDeletePrimary 
             };
-            General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "ImportData", parameters);
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "ImportData", parameters);
         }
         public static void ImportUpdateData(DataSet dsData)
         {
-            General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "ImportUpdateData", new object[] { ZipService.CompressBigData(dsData) });
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "ImportUpdateData", new object[] { ZipService.CompressBigData(dsData) });
         }
         /// <summary>
         /// All three filters default to an empty string, so callers may omit any of them. The
@@ -62,7 +62,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string Warehouse_No = "", string Goods_No = "", string Showcase = "")
         {
             object[] parameters = { Warehouse_No, Goods_No, Showcase };
-            DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "GetPrintDataByID", parameters);
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "GetPrintDataByID", parameters);
             return ds;
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace Torvoza.Fgs.Agent
             object[] objArray = new object[] { SourceCustomer, x };
 
             // Uses InvokeMemberResultObject, unlike the other calls in this class.
-            General.InvokeMemberResultObject("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "GetCopy", objArray);
+            Torvoza.General.Agent.General.InvokeMemberResultObject("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "GetCopy", objArray);
         }
     }
 }

@@ -1,4 +1,4 @@
-using LordaRen;
+using RegentZip;
 
 namespace Torvoza.Fgs.Agent
 {

@@ -14,7 +14,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string sModuleID, string sTempBillID, string sUserNo)
         {
             object[] Parameters = new object[] { sModuleID, sTempBillID, sUserNo };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "SelectByID", Parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "SelectByID", Parameters);
         }
 
         public static int DeleteByID(string sTempBillID, string sBillID, string sUserNo,bool bDeleteTempBillReferenceID)
@@ -22,7 +22,7 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { sTempBillID, sBillID, sUserNo, bDeleteTempBillReferenceID };
             // A hard cast is used, so a null or non-int reply throws InvalidCastException or
             // NullReferenceException instead of being converted.
-            return (int)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "DeleteByID", Parameters);
+            return (int)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "DeleteByID", Parameters);
         }
 
         public static bool CopyNewTempBillID(string sOldTempBillID, string sNewTempBillID, string sUserNo)
@@ -30,7 +30,7 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { sOldTempBillID, sNewTempBillID, sUserNo };
             // The reply is unboxed straight to bool; any other reply type throws rather than being
             // read as false.
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "CopyNewTempBillID", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "CopyNewTempBillID", Parameters);
         }
 
         public static bool UpdateTempBillMainData(string sModuleID, string sTempBillID, DataTable dtMain, string sUserNo)
@@ -44,13 +44,13 @@ namespace Torvoza.Fgs.Agent
             // The compressed main table goes third, between the draft ID and the user number, to
             // match the server signature.
             object[] Parameters = new object[] { sModuleID, sTempBillID, ZipService.CompressBigData(ds), sUserNo };
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "UpdateTempBillMainData", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "UpdateTempBillMainData", Parameters);
         }
 
         public static bool UpdateTempBillMainField(string sModuleID, string sTempBillID, string sFieldName,string sFieldValue, string sUserNo)
         {
             object[] Parameters = new object[] { sModuleID, sTempBillID, sFieldName, sFieldValue, sUserNo };
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "UpdateTempBillMainField", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "UpdateTempBillMainField", Parameters);
         }
 
         public static bool DeleteTempBillDetail(string sModuleID, string sTempBillID, DataSet dsDeleteTempBillDetail,string sUserNo)
@@ -58,14 +58,14 @@ namespace Torvoza.Fgs.Agent
             // The rows to delete travel as one compressed set; what counts as a row key is decided
             // by the server.
             object[] Parameters = new object[] { sModuleID, sTempBillID, ZipService.CompressBigData(dsDeleteTempBillDetail), sUserNo };
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "DeleteTempBillDetail", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "DeleteTempBillDetail", Parameters);
         }
 
         public static bool TempBillModifyDetail(string sModuleID, string sTempBillID, string sBillNo,DataSet dsTempBillModifyDetail, string sUserNo)
         {
             // sBillNo comes before the compressed detail set in the parameter order.
             object[] Parameters = new object[] { sModuleID, sTempBillID, sBillNo, ZipService.CompressBigData(dsTempBillModifyDetail), sUserNo };
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "TempBillModifyDetail", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "TempBillModifyDetail", Parameters);
         }
 
         /// <summary>
@@ -75,13 +75,13 @@ namespace Torvoza.Fgs.Agent
         public static bool CopyBillDataToTempBill(string sModuleID, string sBillID, string sNewTempBillID, string sUserNo)
         {
             object[] Parameters = new object[] { sModuleID, sBillID, sNewTempBillID, sUserNo };
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "CopyBillDataToTempBill", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "CopyBillDataToTempBill", Parameters);
         }
 
         public static DataSet GetGoodsLabelDataByTempBillID(string sModuleID, string sTempBillID,string sBillNo, string sUserNo)
         {
             object[] Parameters = new object[] { sModuleID, sTempBillID, sBillNo, sUserNo };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "GetGoodsLabelDataByTempBillID", Parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "GetGoodsLabelDataByTempBillID", Parameters);
         }
 
 
@@ -91,7 +91,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectBoxDataForBoxBillByTempBillID(string sModuleID, string sTempBillID, string sBillNo, string sUserNo)
         {
             object[] Parameters = new object[] { sModuleID, sTempBillID, sBillNo, sUserNo };
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "SelectBoxDataForBoxBillByTempBillID", Parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "SelectBoxDataForBoxBillByTempBillID", Parameters);
         }
 
         public static bool TempBillImportData(string sModuleID, string sTempBillID, string sBillNo, DataSet dsTempBillImportData, string sUserNo)
@@ -99,7 +99,7 @@ namespace Torvoza.Fgs.Agent
             // The import set is compressed like the other detail payloads, and success comes back
             // as a hard-cast bool.
             object[] Parameters = new object[] { sModuleID, sTempBillID, sBillNo, ZipService.CompressBigData(dsTempBillImportData), sUserNo };
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "TempBillImportData", Parameters);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.TempBillSaveManager", "TempBillImportData", Parameters);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The filter set is sent compressed and UserID follows it.
             Object[] param = new Object[] {ZipService.CompressBigData(dsFilter), UserID};
-            return General.InvokeMemberZip
+            return Torvoza.General.Agent.General.InvokeMemberZip
                             ("Torvoza.Fgs.BLL.dll",
                             "Torvoza.Fgs.BLL.ThirdPlatformManagementSetting",
                             "Find", param);
@@ -30,7 +30,7 @@ namespace Torvoza.Fgs.Agent
        public static void Delete(string AutoID, string UserID)
        {
            Object[] param = new Object[] { AutoID, UserID };
-            General.InvokeMember("Torvoza.Fgs.BLL.dll",
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll",
                                 "Torvoza.Fgs.BLL.ThirdPlatformManagementSetting",
                                 "Delete", param);
         }
@@ -42,7 +42,7 @@ namespace Torvoza.Fgs.Agent
         public static void Save(DataSet ds, string UserID)
         {
             Object[] param = new Object[] { Torvoza.Core.ZipService.CompressBigData(ds), UserID };
-            General.InvokeMember
+            Torvoza.General.Agent.General.InvokeMember
                 ("Torvoza.Fgs.BLL.dll",
                 "Torvoza.Fgs.BLL.ThirdPlatformManagementSetting",
                 "Save",

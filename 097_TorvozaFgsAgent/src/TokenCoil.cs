@@ -37,7 +37,7 @@ namespace Torvoza.Fgs.Agent
 
 			// The proxy is fetched only after packing, so a failure while compressing never
 			// reaches the service.
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			return gClass.TokenCoilPostEx(tokenCoil, userNo);
 		}
@@ -50,7 +50,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static int Post(string tokenCoilID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			return gClass.TokenCoilPost(tokenCoilID, userNo);
 		}
         
@@ -65,7 +65,7 @@ namespace Torvoza.Fgs.Agent
 			// goes straight to ZIP.CompressDS.
 			byte[] FindCondition = ZIP.CompressDS(dsFindCondition);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.TokenCoilFind(FindCondition);
 
@@ -85,7 +85,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] FindCondition = ZIP.CompressDS(dsFindCondition);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The page index and size are passed on unchecked; their base and range are decided by
 			// the service.
@@ -102,7 +102,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] FindCondition = ZIP.CompressDS(dsFindCondition);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			return gClass.TokenCoilFindCount(FindCondition);
 		}
 
@@ -128,7 +128,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsTokenCoil != null)
 				tokenCoil = ZIP.CompressDS(dsTokenCoil);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			return gClass.TokenCoilSave(tokenCoil, isModify, tokenCoilID, userNo, billCount);
 		}
 
@@ -140,7 +140,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static int DeleteByID(string tokenCoilID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			return gClass.TokenCoilDeleteByID(tokenCoilID, userNo);
 		}
 
@@ -151,7 +151,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet SelectByID(string tokenCoilID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			byte[] bs = gClass.TokenCoilSelectByID(tokenCoilID);
 
 			// A null reply becomes a null result instead of being handed to the decompressor.
@@ -168,7 +168,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static int TokenCoilDepose(string tokenCoilID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			return gClass.TokenCoilDepose(tokenCoilID, userNo);
 		}
@@ -182,7 +182,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static FgsService.TokenCoil GetValidTokenCoil2(string customerId, string tokenCoilId, string vip)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			return gClass.GetValidTokenCoil2(customerId, tokenCoilId, vip);
 		}
@@ -196,7 +196,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetValidTokenCoilTable(string customerId, string tokenCoilId, string vip)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The reply may be null, empty or without tables, and each of these cases returns null
 			// rather than throwing.
@@ -226,7 +226,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static FgsService.TokenCoil[] GetValidTokenCoilList2(string customerId, string tokenCoilId, string vip)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			return gClass.GetValidTokenCoilList2(customerId, tokenCoilId, vip);
 		}
@@ -240,7 +240,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetValidTokenCoilListTable(string customerId, string tokenCoilId, string vip)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.GetValidTokenCoilListTable(customerId, tokenCoilId, vip);
 
@@ -268,7 +268,7 @@ namespace Torvoza.Fgs.Agent
 		/// </remarks>
 		public static DataSet GetPrintDataByID(string tokenCoilID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.TokenCoilGetPrintDataByID(tokenCoilID);
 			if (bs == null)
@@ -293,7 +293,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsGoods != null)
 				bsGoods = ZipService.CompressFromDataSet(dsGoods);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// A null dsGoods is sent as a null payload, and the date is passed through as given.
 			byte[] bs = gClass.TokenCoilGetValidTokenCoilTable(customerId, tokenCoilId, vip, date, bsGoods);
@@ -317,7 +317,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsTokenCoil != null)
 				bsTokenCoil = ZipService.CompressFromDataSet(dsTokenCoil);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			gClass.TokenCoilImportAllTokenCoil(bsTokenCoil);
 		}
@@ -335,7 +335,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsTokenCoil != null)
 				bsTokenCoil = ZipService.CompressFromDataSet(dsTokenCoil);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			gClass.TokenCoilImportNewTokenCoil(bsTokenCoil);
 		}

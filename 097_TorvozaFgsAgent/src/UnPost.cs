@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent.FgsService;
-using Torvoza.Fgs.Agent.FgsCommandService;
 
 namespace Torvoza.Fgs.Agent
 {

@@ -15,7 +15,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataTable SelectAll()
 		{
 			// Every call goes through a fresh proxy from Service.GetFgsService.
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			byte[] bs = gClass.UnPostApplySelectAll();
 
 			// Indexing Tables[0] assumes the reply holds at least one table; there is no null or
@@ -31,7 +31,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet SelectByID(string unPostApplyID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.UnPostApplySelectByID(unPostApplyID);
 
@@ -45,7 +45,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>如果存在则返回true,如果不存在则返回false</returns>
 		public static bool ExistsByID(string unPostApplyID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			bool b = gClass.UnPostApplyExistsByID(unPostApplyID);
 
@@ -59,7 +59,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>成功时返回 1， 失败时返回 0</returns>
 		public static int DeleteByID(string unPostApplyID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			int i = gClass.UnPostApplyDeleteByID(unPostApplyID, userNo);
 			return i;
 		}
@@ -76,7 +76,7 @@ namespace Torvoza.Fgs.Agent
 			string unPostApplyID,
 			string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The dataset is compressed inline, so a null ds goes to ZIP.CompressDS unchecked.
 			string s = gClass.UnPostApplySave(ZIP.CompressDS(ds),
@@ -94,7 +94,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>返回查询的数据</returns>
 		public static DataTable Find(DataSet dsFindCondition)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The condition is compressed inline, and only the first table of the reply is
 			// returned.
@@ -111,7 +111,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetUnPostBillType(string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.UnPostApplyGetUnPostBillType(userNo);
 
@@ -130,7 +130,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static bool IsHasBillNo(string billTypeID, string billNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			bool b = gClass.UnPostApplyIsHasBillNo(billTypeID, billNo);
 
@@ -150,7 +150,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			// The previous apply ID is passed through so the service can take that earlier bill
 			// into account.
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			string s = gClass.UnPostApplyGetUnPostedApplyBillIDOfUnPosted(
 				billType,
@@ -162,7 +162,7 @@ namespace Torvoza.Fgs.Agent
 
 		public static bool IsCreditShortTakeEffect(string creditShortNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			return gClass.UnPostApplyIsCreditShortTakeEffect(creditShortNo);
 		}
 	}

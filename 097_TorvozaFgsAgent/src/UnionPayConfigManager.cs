@@ -19,7 +19,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
-            DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "Find", objArr);
+            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "Find", objArr);
             return ds;
         }
 
@@ -32,7 +32,7 @@ namespace Torvoza.Fgs.Agent
             // Uses ZIP.CompressDS, which the remote Save must decompress in the same format.
             byte[] buffer = ZIP.CompressDS(dsData);
             object[] objArr = new object[] { buffer };
-            General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "Save", objArr);
+            Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "Save", objArr);
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace Torvoza.Fgs.Agent
         {
             object[] parameters = { ZipService.CompressBigData(dsData) };
 
-            return General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "CheckImportData", parameters);
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "CheckImportData", parameters);
         }
 
 
@@ -63,7 +63,7 @@ namespace Torvoza.Fgs.Agent
             // SetEnableStatus signature.
             object[] objArr = new object[] { pid, cashSn, opId, branchCode, termSn, termActiveNo };
             // The unboxing cast throws if the remote returns null instead of a bool.
-            return (bool)General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "SetEnableStatus", objArr);
+            return (bool)Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "SetEnableStatus", objArr);
         }
     }
 }

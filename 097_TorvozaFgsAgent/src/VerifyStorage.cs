@@ -17,7 +17,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			// Calls are routed through the generic MathodRouting endpoints, keyed by
 			// MathodRouting.VerifyStorage.
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The bill kind travels as the first argument and picks the handler on the service
 			// side.
@@ -35,7 +35,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>成功时返回 1， 失败时返回 0</returns>
 		public static int DeleteByID(string VerifyStorageID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			int i = gClass.MathodRoutingDeleteByID(MathodRouting.VerifyStorage, VerifyStorageID, userNo);
 			return i;
@@ -48,7 +48,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet GetPrintDataByID(string VerifyStorageID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.MathodRoutingGetPrintDataByID(MathodRouting.VerifyStorage, VerifyStorageID);
 			DataSet strRet = ZIP.DecompressDS(bs);
@@ -65,7 +65,7 @@ namespace Torvoza.Fgs.Agent
 			// A null condition is not caught here, so it goes straight to ZIP.CompressDS.
 			byte[] FindCondition = ZIP.CompressDS(dsFindCondition);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.MathodRoutingFind(MathodRouting.VerifyStorage, FindCondition);
 
@@ -88,7 +88,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] VerifyStorage = ZIP.CompressDS(dsVerifyStorage);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// When isModify is true, VerifyStorageID names the bill before the change.
 			string s = gClass.MathodRoutingSave(MathodRouting.VerifyStorage, VerifyStorage, isModify, VerifyStorageID, userNo);
@@ -104,7 +104,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static int Post(string VerifyStorageID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			int i = gClass.MathodRoutingPost(MathodRouting.VerifyStorage, VerifyStorageID, userNo);
 
@@ -117,7 +117,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static string GetMaxBillID()
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// Goes to a dedicated VerifyStorage method rather than the routed endpoints.
 			return gClass.VerifyStorageGetMaxBillID();
@@ -129,7 +129,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet GetPreReceiptList()
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The pre-receipt lookups check for a null reply first and return null, never an empty
 			// set.
@@ -147,7 +147,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet SelectPreReceiptGoods(string PreReceiptID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.VerifyStorageSelectPreReceiptGoods(PreReceiptID);
 
@@ -171,7 +171,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsGoods != null)
 				Goods = ZIP.CompressDS(dsGoods);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.VerifyStorageSelectPreReceiptGoodsDetail(PreReceiptID, Goods);
 
@@ -194,7 +194,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsGoods != null)
 				Goods = ZIP.CompressDS(dsGoods);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// This has the same shape as SelectPreReceiptGoodsDetail but calls the arrival-notice
 			// variant on the service.

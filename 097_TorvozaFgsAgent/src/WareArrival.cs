@@ -27,7 +27,7 @@ namespace Torvoza.Fgs.Agent
 			// through MathodRouting.
 			byte[] bsData = ZIP.CompressDS(dsData);
 			
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// Either arrivalID or boxNo selects what gets updated, as the summary says.
 			string s = gClass.WareArrivalSaveBoxes(bsData,
@@ -46,7 +46,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet SelectByID(string puReceiptID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// FinishedProductWareArrival routes this call to the service's finished-goods arrival
 			// handler.
@@ -62,7 +62,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>成功时返回 1， 失败时返回 0</returns>
 		public static int DeleteByID(string puReceiptID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			int i = gClass.MathodRoutingDeleteByID(MathodRouting.FinishedProductWareArrival, puReceiptID,userNo);
 			return i;
 		}
@@ -81,7 +81,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] puReceipt = ZIP.CompressDS(ds);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// Save uses the same routed endpoint as VerifyStorage, keyed instead by
 			// FinishedProductWareArrival.
@@ -103,7 +103,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] FindCondition = ZIP.CompressDS(dsFindCondition);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.MathodRoutingFind(MathodRouting.FinishedProductWareArrival, FindCondition);
 
@@ -118,7 +118,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static int Post(string arrivalID, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			int i = gClass.MathodRoutingPost(MathodRouting.FinishedProductWareArrival, arrivalID, userNo);
 
@@ -132,7 +132,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet GetPrintDataByID(string puReceiptID)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.MathodRoutingGetPrintDataByID(MathodRouting.FinishedProductWareArrival, puReceiptID);
 			DataSet strRet = ZIP.DecompressDS(bs);
@@ -154,7 +154,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsData != null)
 				bsData = ZIP.CompressDS(dsData);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.WareArrivalExportBarcodeDetail(bsData, customer_id);
 
@@ -171,7 +171,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>商品标签表身</returns>
 		public static DataSet GetArrivalGoodsLabelDetail(string arrivalid)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.WareArrivalGetArrivalGoodsLabelDetail(arrivalid);
 			// A null reply comes back as null, so callers must check for it.
@@ -188,7 +188,7 @@ namespace Torvoza.Fgs.Agent
 		/// <param name="userNo">用户代码</param>
 		public static void BuildGoodsLabel(string arrivalid, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			// No result is returned; a failure shows up only as an exception from the service
 			// call.
 			gClass.WareArrivalBuildGoodsLabel(arrivalid, userNo);

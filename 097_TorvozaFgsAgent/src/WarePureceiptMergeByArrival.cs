@@ -17,7 +17,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet SelectArrivalList( DataSet dsFindCondition, string userId)
 		{
 			object[] Parameters = new object[] {ZipService.CompressBigData(dsFindCondition), userId};
-			DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.WarePureceiptMergeByArrival", "SelectArrivalList", Parameters);
+			DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.WarePureceiptMergeByArrival", "SelectArrivalList", Parameters);
 
 			return ds;
 		}
@@ -26,7 +26,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			// This overload sends no user ID, only the compressed condition.
 			object[] Parameters = new object[] { ZipService.CompressBigData(dsFindCondition) };
-			DataSet ds = General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.WarePureceiptMergeByArrival", "SelectArrivalData", Parameters);
+			DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.WarePureceiptMergeByArrival", "SelectArrivalData", Parameters);
 
 			return ds;
 		}
@@ -36,7 +36,7 @@ namespace Torvoza.Fgs.Agent
 			object[] Parameters = new object[] { ZipService.CompressBigData(ds), userNo };
 			// The server's reply is discarded, so callers learn of a failure only if the call
 			// throws.
-			General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.WarePureceiptMergeByArrival", "CompleteBill", Parameters);
+			Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.WarePureceiptMergeByArrival", "CompleteBill", Parameters);
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataTable SelectAll()
 		{
 			// Every call gets its proxy from Service.GetFgsService and keeps no cache.
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			byte[] bs = gClass.WarehouseSelectAll();
 
 			// The reply is assumed to hold a table, since Tables[0] is read without a null or
@@ -32,7 +32,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable SelectAllByRight(string userNo, bool editRight)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			// editRight is passed to the service unchanged; which permission it selects is decided
 			// there.
 			byte[] bs = gClass.WarehouseSelectAllByRight(userNo, editRight);
@@ -48,7 +48,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet SelectByID(string warehouse_No)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.WarehouseSelectByID(warehouse_No);
 
@@ -62,7 +62,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>如果存在则返回true,如果不存在则返回false</returns>
 		public static bool ExistsByID(string warehouse_No)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			bool b = gClass.WarehouseExistsByID(warehouse_No);
 
@@ -76,7 +76,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>成功时返回 1， 失败时返回 0</returns>
 		public static int DeleteByID(string warehouse_No, string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			int i = gClass.WarehouseDeleteByID(warehouse_No, userNo);
 			return i;
 		}
@@ -93,7 +93,7 @@ namespace Torvoza.Fgs.Agent
 			string warehouse_No,
 			string userNo)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The dataset is compressed inline without a null check, and with isModify set
 			// warehouse_No is the code before the change.
@@ -112,7 +112,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>返回查询的数据</returns>
 		public static DataTable Find(DataSet dsFindCondition)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.WarehouseFind(ZIP.CompressDS(dsFindCondition));
 
@@ -129,7 +129,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>返回查询的数据</returns>
 		public static DataTable Find(DataSet dsFindCondition, string columns)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// The columns string is sent as given and only the first table of the reply is
 			// returned.
@@ -145,7 +145,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static string GetChannelID(string warehouse_No)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			string s = gClass.WarehouseGetChannelID(warehouse_No);
 
@@ -159,7 +159,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static string GetParentChannelID(string warehouse_No)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			string s = gClass.WarehouseGetParentChannelID(warehouse_No);
 
@@ -171,7 +171,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable SelectSameChannelDataByID(string warehouse_No,string userNo,bool editRight)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			// Like SelectAll, this indexes Tables[0] without checking that a table came back.
 			byte[] bs=gClass.WarehouseSelectSameChannelDataByID(warehouse_No,userNo,editRight);
 
@@ -185,7 +185,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static bool ExistsSameCompany(string warehouse_No1,string warehouse_No2)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			// Both warehouse codes go to the service unchanged, so argument order follows the
 			// service.
 			return gClass.WarehouseExistsSameCompany(warehouse_No1,warehouse_No2);
@@ -198,7 +198,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetWarehouseByUserEx(string userId, string warehouse_No, bool isEditRight)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// Every empty outcome (null bytes, null dataset or no tables) becomes null here,
 			// unlike SelectAll.
@@ -224,7 +224,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsCondition != null)
 				Condition = ZIP.CompressDS(dsCondition);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.WarehouseSearchData(Condition);
 
@@ -241,7 +241,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DateTime GetWarehouseMaxHStockDate(string warehouse_no)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			// The date comes back exactly as the service returns it, and no empty value is handled
 			// here.
 			return gClass.WarehouseGetWarehouseMaxHStockDate(warehouse_no);
@@ -254,7 +254,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet GetRightListByWarehouse(string warehouse_no, bool IsBrowseRight)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// A null reply maps to null; otherwise the whole dataset is returned, not just a
 			// table.
@@ -280,7 +280,7 @@ namespace Torvoza.Fgs.Agent
 			if (dsWarehouse != null)
 				weather = ZIP.CompressDS(dsWarehouse);
 
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			// This overload calls the Ex endpoint with a packed warehouse list instead of a single
 			// code.
@@ -300,7 +300,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataSet GetWarehouseBillByNoPost(string warehouse_no)
 		{
-			FgsService.Service gClass = Service.GetFgsService();
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.WarehouseGetWarehouseBillByNoPost(warehouse_no);
 

@@ -1,15 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Torvoza.Common.GenericCommon.Function;
-using Torvoza.Common.GenericCommon.Function.Sql;
-using ADO;
 using RegentZip;
 using Torvoza.Json;
 using Torvoza.Core;
-using Torvoza.Core.Data;
-using Torvoza.Json.Linq;
-using Torvoza.Common.GenericCommon.Function.DbCommon;
 namespace Torvoza.Integrated.Agent
 {
     /// <summary>

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Data;
 
 using Torvoza.Common;
-using Torvoza.Common.GenericCommon;
+using static Torvoza.Common.GenericCommon;
 using Torvoza.Com.Agent;
 using Torvoza.Core;
 using Torvoza.General.Agent;

@@ -1,10 +1,7 @@
 using System.Data;
 using System.Data.SqlClient;
-using ADO;
-using Torvoza.Common.GenericCommon.Function.Sql;
 using RegentZip;
 using Torvoza.Core;
-using Torvoza.Common.GenericCommon.Function.DbCommon;
 
 namespace Torvoza.Integrated.Agent
 {

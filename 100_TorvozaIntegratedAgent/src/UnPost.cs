@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using ADO;
 using RegentZip;
 
 namespace Torvoza.Integrated.Agent

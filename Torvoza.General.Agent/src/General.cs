@@ -28,6 +28,14 @@ namespace Torvoza.General.Agent
         }
 
         /// <summary>
+        /// 调用服务端方法, 返回值转为 T
+        /// </summary>
+        public static T InvokeMember<T>(string assemblyName, string typeName, string methodName, params object[] parameters)
+        {
+            return (T)InvokeMember(assemblyName, typeName, methodName, parameters);
+        }
+
+        /// <summary>
         /// 调用服务端方法, 返回的压缩数据 (CompressBigData 格式) 解压为数据集
         /// </summary>
         public static DataSet InvokeMemberZip(string assemblyName, string typeName, string methodName, params object[] parameters)

@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+
+namespace Torvoza.Finance.Agent.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:4624/RegentFinance.asmx")]
+        public string Torvoza_Fgs_Agent_FinanceWebService_RegentFinance {
+            get {
+                return ((string)(this["Torvoza_Fgs_Agent_FinanceWebService_RegentFinance"]));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
