@@ -1344,5 +1344,31 @@ namespace Torvoza.Fgs.Agent
             var service = Service.GetFgsService();
             return service.GenericExistRightForSupply(userNo, supplyNo);
         }
+
+        /// <summary>
+        /// 获取过滤单据天数(从权限或系统配置得到)
+        /// </summary>
+        public static int GetFindBillDays(string userNo)
+        {
+            return Torvoza.Integrated.Agent.Generic.GetFindBillDays(userNo);
+        }
+
+        /// <summary>
+        /// 单据日期所在月份已月核算时返回提示, 否则返回空
+        /// </summary>
+        public static string GetMaxHCostDate(string moduleID, int operatingType, DateTime billDate, string outUnitID, string inUnitID)
+        {
+            var service = Service.GetFgsService();
+            return service.GenericGetMaxHCostDate(moduleID, operatingType, billDate, outUnitID, inUnitID);
+        }
+
+        /// <summary>
+        /// 服务端是否为 3.0 版本
+        /// </summary>
+        public static bool IsVersion30()
+        {
+            var service = Service.GetFgsService();
+            return service.GenericIsVersion30();
+        }
     }
 }

@@ -507,5 +507,32 @@ namespace Torvoza.Fgs.Agent
 
             return Core.ZipService.Decompress2DataSet(Service.GetFgsService().GoodsImportDictGoodsColor(inData, userNo));
         }
+
+        /// <summary>
+        /// 按条码(多箱扫描)取货品信息
+        /// </summary>
+        public static DataSet GetGoodsInfoByBarcodeMultBox(string userNo, string customerId, string warehouseNo, DataSet dsBarcode, bool isCheckStock, bool isCheckCStock, bool isSaveToTemplate, bool isPriceByBatch, int intType, string labelstatus)
+        {
+            byte[] inData = null;
+            if (dsBarcode != null) inData = ZIP.CompressDS(dsBarcode);
+
+            byte[] outData = Service.GetFgsService().GetGoodsInfoByBarcodeMultBox(userNo, customerId, warehouseNo, inData, isCheckStock, isCheckCStock, isSaveToTemplate, isPriceByBatch, intType, labelstatus);
+
+            if (outData == null) return null;
+
+            return ZIP.DecompressDS(outData);
+        }
+
+        /// <summary>
+        /// 按助记码查货品
+        /// </summary>
+        public static DataSet SelectByHelpRemember(string helpRemember, string customerId, string userNo)
+        {
+            byte[] outData = Service.GetFgsService().GoodsSelectByHelpRemember(helpRemember, customerId, userNo);
+
+            if (outData == null) return null;
+
+            return ZIP.DecompressDS(outData);
+        }
     }
 }

@@ -31,5 +31,15 @@ namespace Torvoza.Fgs.Agent
                 "Torvoza.Fgs.BLL.ModuleManagement",
                 "DeleteStandardModule", param);
         }
+
+
+        public static void AddRecentlyModule(string ModuleID, string FileName, string FullTypeName, string User_no)
+        {
+            Object[] param = new Object[] { ModuleID, FileName, FullTypeName, User_no };
+            Torvoza.General.Agent.General.InvokeMember
+                ("Torvoza.Fgs.BLL.dll",
+                "Torvoza.Fgs.BLL.ModuleManagement",
+                "AddRecentlyModule", param);
+        }
     }
 }

@@ -280,6 +280,20 @@ namespace Torvoza.Fgs.Agent
 
         
         
+
+        /// <summary>
+        /// 取客户的货品零售价 (date 为价格日期)
+        /// </summary>
+        public static DataSet GetCustomerGoodsRetailPrice(string customer_id, DataSet dsGoods, string date, bool isSaveToTempTable)
+        {
+            byte[] byteDataSetGoods = null;
+            if (dsGoods != null) byteDataSetGoods = ZIP.CompressDS(dsGoods);
+
+            byte[] bytes = Service.GetFgsService().PriceGetCustomerGoodsRetailPrice(customer_id, byteDataSetGoods, date, isSaveToTempTable);
+            if (bytes == null)
+                return null;
+            return ZIP.DecompressDS(bytes);
+        }
     }
 
 }

@@ -512,6 +512,14 @@ namespace Torvoza.Fgs.Agent
             // A plain pass-through; the bool comes straight from the service.
             return Service.GetFgsService().CustomerIsJointOperation(customer_id);
         }
+
+        /// <summary>
+        /// 客户在途库存已结存的最大日期
+        /// </summary>
+        public static DateTime GetCustomerMaxHCStockForWayDate(string customer_ID)
+        {
+            return Service.GetFgsService().CustomerGetCustomerMaxHCStockForWayDate(customer_ID);
+        }
     }
 
     /// <summary>

@@ -965,5 +965,38 @@ namespace Torvoza.Fgs.Agent
             else
                 return ZIP.DecompressDS(b);
         }
+
+        /// <summary>
+        /// 取客户库存, 扣除所给通知单、店铺申请出货单、店铺退货单、经销退货单本身占用的数量
+        /// </summary>
+        public static System.Data.DataTable GetCustomerStock(string customer_id, System.Data.DataSet dsGoods, string renoticeID, string shopApplyOutID, string shopToutID, string dealeReturnID)
+        {
+            if (dsGoods == null) //此时返回Null
+            {
+                return (System.Data.DataTable)null;
+            }
+            byte[] bDsGoods = ZIP.CompressDS(dsGoods);
+            byte[] b = Service.GetFgsService().StockGetCustomerStockByBill(customer_id, bDsGoods, renoticeID, shopApplyOutID, shopToutID, dealeReturnID);
+            if (b == null)
+                return (System.Data.DataTable)null;
+            else
+                return ZIP.DecompressDS(b).Tables[0];
+        }
+
+        /// <summary>
+        /// 取客户可用库存
+        /// </summary>
+        public static System.Data.DataTable GetCustomerUsableStock(string userNo, string customer_ID, System.Data.DataSet dsCustomer, string goods_No, System.Data.DataSet dsGoods, string renoticeID, string registerKey)
+        {
+            byte[] bDsCustomer = null;
+            if (dsCustomer != null) bDsCustomer = ZIP.CompressDS(dsCustomer);
+            byte[] bDsGoods = null;
+            if (dsGoods != null) bDsGoods = ZIP.CompressDS(dsGoods);
+            byte[] b = Service.GetFgsService().StockGetCustomerUsableStockByBill(userNo, customer_ID, bDsCustomer, goods_No, bDsGoods, renoticeID, registerKey);
+            if (b == null)
+                return (System.Data.DataTable)null;
+            else
+                return ZIP.DecompressDS(b).Tables[0];
+        }
     }
 }

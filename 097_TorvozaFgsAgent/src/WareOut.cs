@@ -167,5 +167,19 @@ namespace Torvoza.Fgs.Agent
 
             return ZIP.DecompressDS(buffer);
         }
+
+
+        /// <summary>
+        /// 查询客户的出货记录 (goods 为货品集, 或单个货号)
+        /// </summary>
+        public static DataSet QueryDeliveryRecord(DataSet dsGoods, string goods_No, string customer_id, string type)
+        {
+            byte[] buff = null;
+            if (dsGoods != null) buff = ZIP.CompressDS(dsGoods);
+            buff = Service.GetFgsService().WareOutQueryDeliveryRecord(buff, goods_No, customer_id, type);
+            if (buff == null)
+                return null;
+            return ZIP.DecompressDS(buff);
+        }
     }
 }

@@ -311,5 +311,13 @@ namespace Torvoza.Fgs.Agent
 			DataSet ds = ZIP.DecompressDS(bs);
 			return ds;
 		}
+
+		/// <summary>
+		/// 仓库在途库存已结存的最大日期
+		/// </summary>
+		public static DateTime GetWarehouseMaxHStockForWayDate(string warehouse_no)
+		{
+			return Service.GetFgsService().WarehouseGetWarehouseMaxHStockForWayDate(warehouse_no);
+		}
 	}
 }

@@ -2617,6 +2617,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CustomerGetCustomerMaxHCStockForWayDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime CustomerGetCustomerMaxHCStockForWayDate(string customer_ID) {
+            object[] results = this.Invoke("CustomerGetCustomerMaxHCStockForWayDate", new object[] {
+                        customer_ID});
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CustomerGetCustomerStep", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] CustomerGetCustomerStep(byte[] buf) {
             object[] results = this.Invoke("CustomerGetCustomerStep", new object[] {
@@ -3797,6 +3806,19 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericGetMaxHCostDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GenericGetMaxHCostDate(string moduleID, int operatingType, System.DateTime billDate, string outUnitID, string inUnitID) {
+            object[] results = this.Invoke("GenericGetMaxHCostDate", new object[] {
+                        moduleID,
+                        operatingType,
+                        billDate,
+                        outUnitID,
+                        inUnitID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericGetMaxSupplyAccountDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.DateTime GenericGetMaxSupplyAccountDate(string supply_no) {
             object[] results = this.Invoke("GenericGetMaxSupplyAccountDate", new object[] {
@@ -3836,6 +3858,14 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         fieldValue,
                         returnFieldName});
             return ((object)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericIsVersion30", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool GenericIsVersion30() {
+            object[] results = this.Invoke("GenericIsVersion30", new object[] {});
+            return ((bool)(results[0]));
         }
         
         /// <remarks/>
@@ -4234,6 +4264,24 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         isCheckCStock,
                         isSaveToTemplate,
                         isPriceByBatch});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetGoodsInfoByBarcodeMultBox", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] GetGoodsInfoByBarcodeMultBox(string userNo, string customerId, string warehouseNo, byte[] inData, bool isCheckStock, bool isCheckCStock, bool isSaveToTemplate, bool isPriceByBatch, int intType, string labelstatus) {
+            object[] results = this.Invoke("GetGoodsInfoByBarcodeMultBox", new object[] {
+                        userNo,
+                        customerId,
+                        warehouseNo,
+                        inData,
+                        isCheckStock,
+                        isCheckCStock,
+                        isSaveToTemplate,
+                        isPriceByBatch,
+                        intType,
+                        labelstatus});
             return ((byte[])(results[0]));
         }
         
@@ -5161,6 +5209,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         userNo,
                         inData,
                         dataFrameTable});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GoodsSelectByHelpRemember", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] GoodsSelectByHelpRemember(string helpRemember, string customerId, string userNo) {
+            object[] results = this.Invoke("GoodsSelectByHelpRemember", new object[] {
+                        helpRemember,
+                        customerId,
+                        userNo});
             return ((byte[])(results[0]));
         }
         
@@ -8779,6 +8838,18 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         goodslong,
                         size});
             return ((decimal)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PriceGetCustomerGoodsRetailPrice", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] PriceGetCustomerGoodsRetailPrice(string customer_id, byte[] byteDataSetGoods, string date, bool isSaveToTempTable) {
+            object[] results = this.Invoke("PriceGetCustomerGoodsRetailPrice", new object[] {
+                        customer_id,
+                        byteDataSetGoods,
+                        date,
+                        isSaveToTempTable});
+            return ((byte[])(results[0]));
         }
         
         /// <remarks/>
@@ -12885,6 +12956,20 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StockGetCustomerStockByBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] StockGetCustomerStockByBill(string customer_id, byte[] bDsGoods, string renoticeID, string shopApplyOutID, string shopToutID, string dealeReturnID) {
+            object[] results = this.Invoke("StockGetCustomerStockByBill", new object[] {
+                        customer_id,
+                        bDsGoods,
+                        renoticeID,
+                        shopApplyOutID,
+                        shopToutID,
+                        dealeReturnID});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StockGetCustomerStockByGoods", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int StockGetCustomerStockByGoods(string customerId, string goodsId, string colorId, string longId, string sizeColumn) {
             object[] results = this.Invoke("StockGetCustomerStockByGoods", new object[] {
@@ -12951,6 +13036,21 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("StockGetCustomerUsableStock", new object[] {
                         customer_id,
                         goods_no});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StockGetCustomerUsableStockByBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] StockGetCustomerUsableStockByBill(string userNo, string customer_ID, byte[] bDsCustomer, string goods_No, byte[] bDsGoods, string renoticeID, string registerKey) {
+            object[] results = this.Invoke("StockGetCustomerUsableStockByBill", new object[] {
+                        userNo,
+                        customer_ID,
+                        bDsCustomer,
+                        goods_No,
+                        bDsGoods,
+                        renoticeID,
+                        registerKey});
             return ((byte[])(results[0]));
         }
         
@@ -14569,6 +14669,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarehouseGetWarehouseMaxHStockForWayDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime WarehouseGetWarehouseMaxHStockForWayDate(string warehouse_no) {
+            object[] results = this.Invoke("WarehouseGetWarehouseMaxHStockForWayDate", new object[] {
+                        warehouse_no});
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarehouseSave", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string WarehouseSave(byte[] param1, bool isModify, string warehouse_No, string userNo) {
             object[] results = this.Invoke("WarehouseSave", new object[] {
@@ -14767,6 +14876,18 @@ namespace Torvoza.Fgs.Agent.FgsService {
             this.Invoke("WareOutJiZhang", new object[] {
                         deliveryID,
                         userNo});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WareOutQueryDeliveryRecord", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] WareOutQueryDeliveryRecord(byte[] buff, string goods_No, string customer_id, string type) {
+            object[] results = this.Invoke("WareOutQueryDeliveryRecord", new object[] {
+                        buff,
+                        goods_No,
+                        customer_id,
+                        type});
+            return ((byte[])(results[0]));
         }
         
         /// <remarks/>
