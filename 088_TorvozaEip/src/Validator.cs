@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using Torvoza.Controls;
-using Torvoza.Core.Configuration;
 using DevExpress.XtraEditors;
 using Torvoza.Eip.Interfaces;
 using Regent.LocalBusiness;
@@ -11,7 +10,6 @@ using Torvoza.Common;
 using System.Diagnostics;
 using DevExpress.XtraGrid;
 using Torvoza.Core;
-using Regent.LocalBusiness.CommonBusiness;
 using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
 
@@ -77,7 +75,7 @@ namespace Torvoza.Eip
         {
 
             string moduleID = parameters.ModuleID;
-            Form form = parameters.Form;
+            System.Windows.Forms.Form form = parameters.Form;
             string languageModuleID = parameters.LanguageModuleID;
 
             if (dtRowCount)
@@ -573,7 +571,7 @@ namespace Torvoza.Eip
         /// </summary>
         /// <param name="moduleID"></param>
         /// <param name="form"></param>
-        public static void ItemAddStar(string moduleID, Form form)
+        public static void ItemAddStar(string moduleID, System.Windows.Forms.Form form)
         {
             // Bill forms keep their fields on the second tab, so stars are added there when that
             // tab exists.

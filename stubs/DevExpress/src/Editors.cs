@@ -22,6 +22,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckStyles { Standard, Radio }
     public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
 
     public class EditorButton
     {
@@ -113,6 +114,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : Collection<object>
     {
         public void AddRange(object[] items) { foreach (object o in items) Add(o); }
+        public void AddRange(System.Collections.ICollection items) { foreach (object o in items) Add(o); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
@@ -449,8 +451,13 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase { }
-    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { }
-    public class RepositoryItemPictureEdit : RepositoryItem { public PictureBoxSizeMode SizeMode { get; set; } }
+    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit { public Color LinkColor { get; set; } = Color.Blue; }
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public PictureSizeMode SizeMode { get; set; }
+        public int BestFitWidth { get; set; }
+        public DefaultBoolean ShowMenu { get; set; }
+    }
     public class RepositoryItemImageEdit : RepositoryItemPopupBase { }
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase { }
 
