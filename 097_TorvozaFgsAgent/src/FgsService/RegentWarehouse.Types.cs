@@ -4,12 +4,18 @@ namespace Torvoza.Fgs.Agent.FgsService {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum DealereturnBillType {
+        
+        /// <remarks/>
+        Dealereturn,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum DeliveryBillType {
+        
+        /// <remarks/>
+        Delivery,
     }
     
     /// <remarks/>
@@ -25,30 +31,45 @@ namespace Torvoza.Fgs.Agent.FgsService {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum PdStockBillType {
+        
+        /// <remarks/>
+        PdStock,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum PuReceiptBillType {
+        
+        /// <remarks/>
+        PuReceipt,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum PuReNoticeBillType {
+        
+        /// <remarks/>
+        PuReNotice,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum PureturnBillType {
+        
+        /// <remarks/>
+        Pureturn,
     }
     
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum ShopTinBillType {
+        
+        /// <remarks/>
+        ShopTin,
     }
     
     /// <remarks/>

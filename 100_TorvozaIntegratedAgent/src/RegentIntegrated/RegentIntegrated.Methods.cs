@@ -2577,13 +2577,17 @@ namespace Torvoza.Integrated.Agent.RegentIntegrated {
             return ((bool)(results[0]));
         }
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IsLocalFileSystemWebService", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool IsLocalFileSystemWebService(string url) {
-            object[] results = this.Invoke("IsLocalFileSystemWebService", new object[] {
-                        url});
-            return ((bool)(results[0]));
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
         
         /// <remarks/>

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Agents.Tests
 {
-    public class AgentTests
+    public partial class AgentTests
     {
         private static DataSet Sample()
         {

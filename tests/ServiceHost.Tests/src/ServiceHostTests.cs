@@ -70,5 +70,20 @@ namespace ServiceHost.Tests
                 Assert.Contains("methodName=UpdateBoxWarehouseNo, parameters=[<NewDataSet> <Box> <BoxNo>B01</BoxNo> </Box> </NewDataSet>])", log.ToString());
             }
         }
+
+        [Fact]
+        public void AFgsAgentCall_ReadsBackTheRowsOfItsDataFile()
+        {
+            StringWriter log = new StringWriter();
+            using (SoapHost host = Start(log, "testdata"))
+            {
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+
+                DataSet compare = Torvoza.Fgs.Agent.Apply.GetCompareByApply("A01", "AO01");
+
+                Assert.Equal(new[] { "G001", "G002" }, new[] { compare.Tables["Compare"].Rows[0]["Goods_No"], compare.Tables["Compare"].Rows[1]["Goods_No"] });
+                Assert.Contains("ApplyGetCompareByApply(applyID=A01, applyOutID=AO01)", log.ToString());
+            }
+        }
     }
 }

@@ -1,0 +1,66 @@
+using System;
+using System.Data;
+using System.Xml;
+using Xunit;
+
+namespace Agents.Tests
+{
+    public partial class AgentTests
+    {
+        private static string CompressedReply(XmlElement body, DataSet reply)
+        {
+            return "<" + body.LocalName + "Result>" + Convert.ToBase64String(RegentZip.ZIP.CompressDS(reply)) + "</" + body.LocalName + "Result>";
+        }
+
+        [Fact]
+        public void AFgsBillCall_GoesToTheWarehouseService_WithItsRoutingNumber()
+        {
+            using (SoapListener server = new SoapListener(body => CompressedReply(body, Sample())))
+            {
+                Torvoza.Fgs.Agent.Service.ServiceUrl = server.Url;
+
+                AssertSame(Sample(), Torvoza.Fgs.Agent.Apply.SelectByID("A01"));
+
+                Assert.Equal("/ws/RegentWarehouse.asmx", server.Paths[0]);
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("MathodRoutingSelectByID")[0];
+                Assert.Equal(new[] { Torvoza.Fgs.Agent.MathodRouting.Apply.ToString(), "A01" }, new[] { body.ChildNodes[0].InnerText, body.ChildNodes[1].InnerText });
+                Assert.Equal("001", server.Requests[0].GetElementsByTagName("UserName")[0].InnerText);
+            }
+        }
+
+        [Fact]
+        public void TheFgsAgentsExtensionCompression_IsRegentZipsFormat()
+        {
+            DataSet received = null;
+            using (SoapListener server = new SoapListener(body =>
+            {
+                received = RegentZip.ZIP.DecompressDS(Convert.FromBase64String(body.FirstChild.InnerText));
+                return CompressedReply(body, received);
+            }))
+            {
+                Torvoza.Fgs.Agent.Service.ServiceUrl = server.Url;
+
+                DataSet result = Torvoza.Fgs.Agent.WareReceiveBoxWork.Find(Sample());
+
+                AssertSame(Sample(), received);
+                AssertSame(Sample(), result);
+            }
+        }
+
+        [Fact]
+        public void TheFinanceAndIntegratedAgents_ThatTheFgsAgentHandsOnTo_FollowTheClientsServiceUrl()
+        {
+            using (SoapListener server = new SoapListener(body => CompressedReply(body, Sample())))
+            {
+                Torvoza.Common.GlobalObject.ServiceUrl = server.Url;
+
+                AssertSame(Sample(), Torvoza.Fgs.Agent.BusinessAccount.GetBillType());
+                AssertSame(Sample(), Torvoza.Fgs.Agent.ChannelOptions.SelectOptionsByID("Cust", "C01"));
+
+                Assert.Equal(new[] { "/ws/RegentFinance.asmx", "/ws/RegentIntegrated.asmx" }, server.Paths.ToArray());
+                XmlElement body = (XmlElement)server.Requests[1].GetElementsByTagName("ChannelOptionsSelectOptionsByID")[0];
+                Assert.Equal(new[] { "Cust", "C01" }, new[] { body.ChildNodes[0].InnerText, body.ChildNodes[1].InnerText });
+            }
+        }
+    }
+}
