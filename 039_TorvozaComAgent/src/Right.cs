@@ -95,5 +95,41 @@ namespace Torvoza.Com.Agent
             }
             return ZIP.DecompressDS(objValue);
         }
+
+        /// <summary>
+        /// 根据用户编号返回权限数据
+        /// </summary>
+        public static DataSet GetRightDataSetByUserNo(string userNo)
+        {
+            byte[] objValue = Service.GetCommonService().GetRightDataSetByUserNo(userNo);
+            if (objValue == null)
+            {
+                return null;
+            }
+            return ZIP.DecompressDS(objValue);
+        }
+
+        /// <summary>
+        /// 保存客户或仓库权限 (intType: 仓库1, 客户2)
+        /// </summary>
+        public static bool SaveCustOrWareRight(int intType, string id, bool isBrow, bool isEdit, DataSet dsData)
+        {
+            return Service.GetCommonService().OrganizationSaveCustOrWareRight(intType, id, isBrow, isEdit, ZIP.CompressDS(dsData));
+        }
+
+        public static bool SaveOtherRight(int intType, string id, DataSet dsData)
+        {
+            return Service.GetCommonService().OrganizationSaveOtherRight(intType, id, ZIP.CompressDS(dsData));
+        }
+
+        public static DataSet GetChannelAndUserByOrganization(string userNo)
+        {
+            byte[] objValue = Service.GetCommonService().OrganizationGetChannelAndUserByOrganization(userNo);
+            if (objValue == null)
+            {
+                return null;
+            }
+            return ZIP.DecompressDS(objValue);
+        }
     }
 }

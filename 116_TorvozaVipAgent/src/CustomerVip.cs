@@ -396,5 +396,60 @@ namespace Torvoza.Vip.Agent
         {
             return Service.GetWarehouseService().CustomerVipGetOccupyIntegralByVip(vip);
         }
+
+        /// <summary>
+        /// 查询客户抵用券
+        /// </summary>
+        public static DataTable FindTokenCoil(DataSet dsFindCondition)
+        {
+            byte[] buff = Service.GetWarehouseService().CustomerVipExFindTokenCoil(Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition));
+            return Torvoza.Core.ZipService.Decompress2DataSet(buff).Tables[0];
+        }
+        public static DataTable FindTokenCoilByVip(string vip)
+        {
+            byte[] buff = Service.GetWarehouseService().CustomerVipExFindTokenCoilByVip(vip);
+            return Torvoza.Core.ZipService.Decompress2DataSet(buff).Tables[0];
+        }
+        public static DataSet GetVipInfoEx(DataTable dtFind)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dtFind.Copy());
+            byte[] buff = Service.GetWarehouseService().CustomerVipExGetVipInfoEx(Torvoza.Core.ZipService.CompressFromDataSet(ds));
+            return Torvoza.Core.ZipService.Decompress2DataSet(buff);
+        }
+        public static DataSet SelectVipByCapacit(string customerID, string userNo, int days, string capacityType)
+        {
+            byte[] buff = Service.GetWarehouseService().CustomerVipExSelectVipByCapacity(customerID, userNo, days, capacityType);
+            return Torvoza.Core.ZipService.Decompress2DataSet(buff);
+        }
+        public static DataTable GetCustomerVIPCapacity()
+        {
+            byte[] buff = Service.GetWarehouseService().CustomerVipExGetCustomerVIPCapacity();
+            return Torvoza.Core.ZipService.Decompress2DataSet(buff).Tables[0];
+        }
+        public static bool IsCanExchange(string vip, DateTime checkDate)
+        {
+            return Service.GetWarehouseService().CustomerVipExIsCanExchange(vip, checkDate);
+        }
+        public static void ImportVip(DataSet dsVip)
+        {
+            Service.GetWarehouseService().CustomerVipImportVip(Torvoza.Core.ZipService.CompressFromDataSet(dsVip));
+        }
+        public static void ImportNewVip(DataSet dsVip)
+        {
+            Service.GetWarehouseService().CustomerVipImportNewVip(Torvoza.Core.ZipService.CompressFromDataSet(dsVip));
+        }
+        public static void ImportAllVip(DataSet dsVip)
+        {
+            Service.GetWarehouseService().CustomerVipImportAllVip(Torvoza.Core.ZipService.CompressFromDataSet(dsVip));
+        }
+        public static DateTime GetMaxVipAmountHisDate(string vip)
+        {
+            return Service.GetWarehouseService().CustomerVipGetMaxVipAmountHisDate(vip);
+        }
+        public static DateTime GetMaxVipIntegralHisDate(string vip)
+        {
+            return Service.GetWarehouseService().CustomerVipGetMaxVipIntegralHisDate(vip);
+        }
     }
 }

@@ -669,5 +669,47 @@ namespace Torvoza.Com.Agent.RegentCommon {
         private CallActionZipCompletedEventHandler bo;
         
         private CallMeCompletedEventHandler bp;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetRightDataSetByUserNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] GetRightDataSetByUserNo(string userNo) {
+            object[] results = this.Invoke("GetRightDataSetByUserNo", new object[] {
+                        userNo});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OrganizationGetChannelAndUserByOrganization", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] OrganizationGetChannelAndUserByOrganization(string userNo) {
+            object[] results = this.Invoke("OrganizationGetChannelAndUserByOrganization", new object[] {
+                        userNo});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OrganizationSaveCustOrWareRight", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool OrganizationSaveCustOrWareRight(int intType, string id, bool isBrow, bool isEdit, byte[] param5) {
+            object[] results = this.Invoke("OrganizationSaveCustOrWareRight", new object[] {
+                        intType,
+                        id,
+                        isBrow,
+                        isEdit,
+                        param5});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OrganizationSaveOtherRight", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool OrganizationSaveOtherRight(int intType, string id, byte[] param3) {
+            object[] results = this.Invoke("OrganizationSaveOtherRight", new object[] {
+                        intType,
+                        id,
+                        param3});
+            return ((bool)(results[0]));
+        }
     }
 }

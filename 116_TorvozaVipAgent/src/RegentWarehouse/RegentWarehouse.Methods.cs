@@ -324,5 +324,23 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
     public partial class RegentWarehouse {
         
         private System.Threading.SendOrPostCallback CustomerVipResetOperationCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CustomerVipGetMaxVipAmountHisDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime CustomerVipGetMaxVipAmountHisDate(string vip) {
+            object[] results = this.Invoke("CustomerVipGetMaxVipAmountHisDate", new object[] {
+                        vip});
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CustomerVipGetMaxVipIntegralHisDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime CustomerVipGetMaxVipIntegralHisDate(string vip) {
+            object[] results = this.Invoke("CustomerVipGetMaxVipIntegralHisDate", new object[] {
+                        vip});
+            return ((System.DateTime)(results[0]));
+        }
     }
 }
