@@ -1,5 +1,6 @@
 using Torvoza.Finance.Agent.FinanceWebService;
 using Torvoza.Finance.Common;
+using Torvoza.Common.Dal;
 using System;
 using System.Xml.Serialization;
 using Torvoza.Common;
