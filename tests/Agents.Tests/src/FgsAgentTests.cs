@@ -62,5 +62,20 @@ namespace Agents.Tests
                 Assert.Equal(new[] { "Cust", "C01" }, new[] { body.ChildNodes[0].InnerText, body.ChildNodes[1].InnerText });
             }
         }
+
+        [Fact]
+        public void TheBillSearchDays_AreTheCommonServicesAnswerToTheDalsAction()
+        {
+            using (SoapListener server = new SoapListener(body => "<CallActionResult>{\"Code\":0,\"Message\":\"\",\"Result\":30}</CallActionResult>"))
+            {
+                Torvoza.Com.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.Equal(30, Torvoza.Fgs.Agent.Generic.GetFindBillDays("U01"));
+
+                Assert.Equal("/ws/RegentCommon.asmx", server.Paths[0]);
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("CallAction")[0];
+                Assert.Equal(new[] { "Torvoza.Fgs.DAL.Generic.GetFindBillDays", "{\"userNo\":\"U01\"}" }, new[] { body.ChildNodes[0].InnerText, body.ChildNodes[1].InnerText });
+            }
+        }
     }
 }
