@@ -157,5 +157,26 @@ namespace Torvoza.Fgs.Agent
             byte[] res = Service.GetFgsService().CheckImport(userNo, data);
             return ZIP.DecompressDS(res);
         }
+
+        /// <summary>
+        /// 按出货小票明细取原销售小票的付款分摊
+        /// </summary>
+        public static DataSet GetCheckPayByGoodsDetail(string checkID, DataSet dsGoodsDetail)
+        {
+            byte[] bGoodsDetail = null;
+            if (dsGoodsDetail != null) bGoodsDetail = RegentZip.ZIP.CompressDS(dsGoodsDetail);
+            byte[] buff = Service.GetFgsService().CheckGetCheckPayByGoodsDetail(checkID, bGoodsDetail);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 重新计算小票的付款分摊
+        /// </summary>
+        public static void RefreshShare(string checkIDs, string userNo)
+        {
+            Service.GetFgsService().CheckRefreshShare(checkIDs, userNo);
+        }
     }
 }

@@ -1370,5 +1370,35 @@ namespace Torvoza.Fgs.Agent
             var service = Service.GetFgsService();
             return service.GenericIsVersion30();
         }
+
+        /// <summary>
+        /// 基础资料被哪些单据引用
+        /// </summary>
+        public static DataSet CheckBasicQuote(string tableName, string id)
+        {
+            var service = Service.GetFgsService();
+            byte[] buff = service.GenericCheckBasicQuote(tableName, id);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 尺码类的尺码是否已生成条码
+        /// </summary>
+        public static bool CheckExistsBarCodeBySizeClass(string sizeClass, string sizeCaption)
+        {
+            var service = Service.GetFgsService();
+            return service.GenericCheckExistsBarCodeBySizeClass(sizeClass, sizeCaption);
+        }
+
+        /// <summary>
+        /// 保存导入的数据
+        /// </summary>
+        public static void SaveImportDataSet(DataSet dsImportData)
+        {
+            var service = Service.GetFgsService();
+            service.GenericSaveImportDataSet(RegentZip.ZIP.CompressDS(dsImportData));
+        }
     }
 }

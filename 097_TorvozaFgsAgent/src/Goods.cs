@@ -534,5 +534,18 @@ namespace Torvoza.Fgs.Agent
 
             return ZIP.DecompressDS(outData);
         }
+
+        /// <summary>
+        /// 按货品批量修改资料
+        /// </summary>
+        public static DataSet SaveBatchModifyByGoods(string userNo, string userName, DataSet dsModifyData)
+        {
+            byte[] bModifyData = null;
+            if (dsModifyData != null) bModifyData = RegentZip.ZIP.CompressDS(dsModifyData);
+            byte[] buff = Service.GetFgsService().GoodsSaveBatchModifyByGoods(userNo, userName, bModifyData);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
     }
 }

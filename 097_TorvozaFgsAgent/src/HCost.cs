@@ -100,5 +100,16 @@ namespace Torvoza.Fgs.Agent
             Service.GetFgsService().HCostUpdatePlanTable(id);
         }
 
+
+        /// <summary>
+        /// 核算帐套的渠道结存
+        /// </summary>
+        public static DataSet GetChannelHStock(string costAccountNo, DateTime hCostDate)
+        {
+            byte[] buff = Service.GetFgsService().HCostGetChannelHStock(costAccountNo, hCostDate);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
     }
 }

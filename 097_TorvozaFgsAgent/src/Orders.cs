@@ -347,5 +347,24 @@ namespace Torvoza.Fgs.Agent
                 return null;
             return ZIP.DecompressDS(buffer1);
         }
+
+        /// <summary>
+        /// 取订单的拆分数据
+        /// </summary>
+        public static DataSet GetOrderSplitData(string orderID)
+        {
+            byte[] buff = Service.GetFgsService().OrdersGetOrderSplitData(orderID);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 拆分订单, 返回新单号
+        /// </summary>
+        public static string SplitOrder(string orderID, DataSet dsSplitData, string userNo)
+        {
+            return Service.GetFgsService().OrdersSplitOrder(orderID, RegentZip.ZIP.CompressDS(dsSplitData), userNo);
+        }
     }
 }

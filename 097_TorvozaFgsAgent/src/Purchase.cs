@@ -255,5 +255,24 @@ namespace Torvoza.Fgs.Agent
         {
             Service.GetFgsService().PurchaseBuildGoodsLabel(purchase_id, userNo);
         }
+
+        /// <summary>
+        /// 取采购单的拆分数据
+        /// </summary>
+        public static DataSet GetPurchaseSplitData(string purchaseID)
+        {
+            byte[] buff = Service.GetFgsService().PurchaseGetPurchaseSplitData(purchaseID);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 拆分采购单, 返回新单号
+        /// </summary>
+        public static string SplitPurchase(string purchaseID, DataSet dsSplitData, string userNo)
+        {
+            return Service.GetFgsService().PurchaseSplitPurchase(purchaseID, RegentZip.ZIP.CompressDS(dsSplitData), userNo);
+        }
     }
 }

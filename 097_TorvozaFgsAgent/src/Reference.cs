@@ -840,6 +840,17 @@ namespace Torvoza.Fgs.Agent
             DataSet ds = RegentZip.ZIP.DecompressDS(buf);
             return ds.Tables[0];
         }
+
+        /// <summary>
+        /// 店铺的返修申请单列表
+        /// </summary>
+        public static DataSet GetScBackstoreApplyList(string shopID)
+        {
+            byte[] buff = Service.GetFgsService().ScBackstoreApplyGetScBackstoreApplyList(shopID);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
     }
 
     /// <summary>

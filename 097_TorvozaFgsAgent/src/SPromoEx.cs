@@ -265,5 +265,18 @@ namespace Torvoza.Fgs.Agent
             return Service.GetFgsService().SPromoExGetCheckQuantity(spromoID, vip, beginDate, endDate);
         }
         #endregion
+
+        /// <summary>
+        /// 检查促销是否在营业日期有效
+        /// </summary>
+        public static DataSet CheckSpromoEx(DataSet dsSpromo, string shopDate)
+        {
+            byte[] bSpromo = null;
+            if (dsSpromo != null) bSpromo = RegentZip.ZIP.CompressDS(dsSpromo);
+            byte[] buff = Service.GetFgsService().SPromoExCheckSpromoEx(bSpromo, shopDate);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
     }
 }

@@ -480,5 +480,18 @@ namespace Torvoza.Fgs.Agent
 
 
 
+
+		/// <summary>
+		/// 按条件取库存占用
+		/// </summary>
+		public static DataSet GetStockOccupy(DataSet dsFilter)
+		{
+			byte[] bFilter = null;
+			if (dsFilter != null) bFilter = RegentZip.ZIP.CompressDS(dsFilter);
+			byte[] buff = Service.GetFgsService().SmartSortingGetStockOccupy(bFilter);
+			if (buff == null)
+				return null;
+			return RegentZip.ZIP.DecompressDS(buff);
+		}
 	}
 }

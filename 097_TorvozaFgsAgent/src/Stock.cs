@@ -998,5 +998,18 @@ namespace Torvoza.Fgs.Agent
             else
                 return ZIP.DecompressDS(b).Tables[0];
         }
+
+        /// <summary>
+        /// 按条件查询库存
+        /// </summary>
+        public static System.Data.DataSet QueryStock(System.Data.DataSet dsCondition)
+        {
+            byte[] bCondition = null;
+            if (dsCondition != null) bCondition = RegentZip.ZIP.CompressDS(dsCondition);
+            byte[] buff = Service.GetFgsService().StockQueryStock(bCondition);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
     }
 }

@@ -339,5 +339,13 @@ namespace Torvoza.Fgs.Agent
 
 			gClass.TokenCoilImportNewTokenCoil(bsTokenCoil);
 		}
+
+		/// <summary>
+		/// 刷新第三方平台的访问令牌
+		/// </summary>
+		public static void RefreshToken(string platformName)
+		{
+			Service.GetFgsService().TokenCoilRefreshToken(platformName);
+		}
 	}
 }

@@ -165,5 +165,14 @@ namespace Torvoza.Fgs.Agent
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 			return gClass.UnPostApplyIsCreditShortTakeEffect(creditShortNo);
 		}
+
+		/// <summary>
+		/// 单据是否存在且属于该店铺 (shopField 为单据的店铺字段)
+		/// </summary>
+		public static bool IsHasBillNoByShopID(string billTypeID, string billNo, string shopField, string shopID)
+		{
+			FgsService.RegentWarehouse gClass = Service.GetFgsService();
+			return gClass.UnPostApplyIsHasBillNoByShopID(billTypeID, billNo, shopField, shopID);
+		}
 	}
 }

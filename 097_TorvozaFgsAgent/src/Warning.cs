@@ -542,5 +542,49 @@ namespace Torvoza.Fgs.Agent
                 return null;
             return btData.Decompress2DataSet();
         } // GetUnfinishedCheck
+
+        /// <summary>
+        /// 当天生日会员
+        /// </summary>
+        public static DataSet GetBirthdayVip(string shopID)
+        {
+            byte[] buff = Service.GetFgsService().WarningGetBirthdayVip(shopID);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 店铺异常库存
+        /// </summary>
+        public static DataSet GetExceptionStock(string shopID, DateTime shopDate)
+        {
+            byte[] buff = Service.GetFgsService().WarningGetExceptionStock(shopID, shopDate);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 线下退货的电商订单
+        /// </summary>
+        public static DataSet GetKS_ReturnByOffLine(string userNo, string shopID, DateTime beginDate, DateTime endDate)
+        {
+            byte[] buff = Service.GetFgsService().WarningGetKS_ReturnByOffLine(userNo, shopID, beginDate, endDate);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 店铺未做经销退货的单据
+        /// </summary>
+        public static DataSet GetShopNoDealereturn(string shopID, DateTime beginDate, DateTime endDate)
+        {
+            byte[] buff = Service.GetFgsService().WarningGetShopNoDealereturn(shopID, beginDate, endDate);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
     } // Warning
 } // Torvoza.Fgs.Agent

@@ -1510,6 +1510,16 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckGetCheckPayByGoodsDetail", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] CheckGetCheckPayByGoodsDetail(string checkID, byte[] bGoodsDetail) {
+            object[] results = this.Invoke("CheckGetCheckPayByGoodsDetail", new object[] {
+                        checkID,
+                        bGoodsDetail});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckGetCheckSaleTypeStatus", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] CheckGetCheckSaleTypeStatus(string checkID, byte[] param2) {
             object[] results = this.Invoke("CheckGetCheckSaleTypeStatus", new object[] {
@@ -1660,6 +1670,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         billId,
                         postedUser,
                         posted});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckRefreshShare", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CheckRefreshShare(string checkIDs, string userNo) {
+            this.Invoke("CheckRefreshShare", new object[] {
+                        checkIDs,
+                        userNo});
         }
         
         /// <remarks/>
@@ -3592,6 +3611,26 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericCheckBasicQuote", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] GenericCheckBasicQuote(string tableName, string id) {
+            object[] results = this.Invoke("GenericCheckBasicQuote", new object[] {
+                        tableName,
+                        id});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericCheckExistsBarCodeBySizeClass", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool GenericCheckExistsBarCodeBySizeClass(string sizeClass, string sizeCaption) {
+            object[] results = this.Invoke("GenericCheckExistsBarCodeBySizeClass", new object[] {
+                        sizeClass,
+                        sizeCaption});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericCheckExistsBoxTypeOfBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool GenericCheckExistsBoxTypeOfBill(string boxType) {
             object[] results = this.Invoke("GenericCheckExistsBoxTypeOfBill", new object[] {
@@ -3866,6 +3905,14 @@ namespace Torvoza.Fgs.Agent.FgsService {
         public bool GenericIsVersion30() {
             object[] results = this.Invoke("GenericIsVersion30", new object[] {});
             return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GenericSaveImportDataSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GenericSaveImportDataSet(byte[] param1) {
+            this.Invoke("GenericSaveImportDataSet", new object[] {
+                        param1});
         }
         
         /// <remarks/>
@@ -5148,6 +5195,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GoodsSaveBatchModifyByGoods", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] GoodsSaveBatchModifyByGoods(string userNo, string userName, byte[] bModifyData) {
+            object[] results = this.Invoke("GoodsSaveBatchModifyByGoods", new object[] {
+                        userNo,
+                        userName,
+                        bModifyData});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GoodsSearchData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] GoodsSearchData(byte[] inData) {
             object[] results = this.Invoke("GoodsSearchData", new object[] {
@@ -5329,6 +5387,16 @@ namespace Torvoza.Fgs.Agent.FgsService {
         public byte[] HCostFind(byte[] param1) {
             object[] results = this.Invoke("HCostFind", new object[] {
                         param1});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HCostGetChannelHStock", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] HCostGetChannelHStock(string costAccountNo, System.DateTime hCostDate) {
+            object[] results = this.Invoke("HCostGetChannelHStock", new object[] {
+                        costAccountNo,
+                        hCostDate});
             return ((byte[])(results[0]));
         }
         
@@ -7389,6 +7457,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OrdersGetOrderSplitData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] OrdersGetOrderSplitData(string orderID) {
+            object[] results = this.Invoke("OrdersGetOrderSplitData", new object[] {
+                        orderID});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OrdersSearch", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] OrdersSearch(byte[] param1) {
             object[] results = this.Invoke("OrdersSearch", new object[] {
@@ -7403,6 +7480,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("OrdersSearchContainsChannel", new object[] {
                         param1});
             return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OrdersSplitOrder", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string OrdersSplitOrder(string orderID, byte[] param2, string userNo) {
+            object[] results = this.Invoke("OrdersSplitOrder", new object[] {
+                        orderID,
+                        param2,
+                        userNo});
+            return ((string)(results[0]));
         }
         
         /// <remarks/>
@@ -9017,6 +9105,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PurchaseGetPurchaseSplitData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] PurchaseGetPurchaseSplitData(string purchaseID) {
+            object[] results = this.Invoke("PurchaseGetPurchaseSplitData", new object[] {
+                        purchaseID});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PurchaseJiZhang", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void PurchaseJiZhang(string purchaseId, string userNo) {
             this.Invoke("PurchaseJiZhang", new object[] {
@@ -9142,6 +9239,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("PurchaseSelectGoodsForShopTin", new object[] {
                         purchase_ID});
             return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PurchaseSplitPurchase", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string PurchaseSplitPurchase(string purchaseID, byte[] param2, string userNo) {
+            object[] results = this.Invoke("PurchaseSplitPurchase", new object[] {
+                        purchaseID,
+                        param2,
+                        userNo});
+            return ((string)(results[0]));
         }
         
         /// <remarks/>
@@ -10869,6 +10977,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ScBackstoreApplyGetScBackstoreApplyList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] ScBackstoreApplyGetScBackstoreApplyList(string shopID) {
+            object[] results = this.Invoke("ScBackstoreApplyGetScBackstoreApplyList", new object[] {
+                        shopID});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ScBackstoreApplyPost", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int ScBackstoreApplyPost(string scBackstoreApplyID, string userNo) {
             object[] results = this.Invoke("ScBackstoreApplyPost", new object[] {
@@ -12106,6 +12223,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SmartSortingGetStockOccupy", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] SmartSortingGetStockOccupy(byte[] bFilter) {
+            object[] results = this.Invoke("SmartSortingGetStockOccupy", new object[] {
+                        bFilter});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SmartSortingSave", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string SmartSortingSave(string warehouse_no, System.DateTime sortingDate, byte[] compressedDs, string userNo, string manual_id, string remark) {
             object[] results = this.Invoke("SmartSortingSave", new object[] {
@@ -12738,6 +12864,16 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         userNo,
                         spromoID});
             return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SPromoExCheckSpromoEx", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] SPromoExCheckSpromoEx(byte[] bSpromo, string shopDate) {
+            object[] results = this.Invoke("SPromoExCheckSpromoEx", new object[] {
+                        bSpromo,
+                        shopDate});
+            return ((byte[])(results[0]));
         }
         
         /// <remarks/>
@@ -13420,6 +13556,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StockQueryStock", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] StockQueryStock(byte[] bCondition) {
+            object[] results = this.Invoke("StockQueryStock", new object[] {
+                        bCondition});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SubscriptionCFDeleteByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SubscriptionCFDeleteByID(string subscriptionCFID, string userNo) {
             object[] results = this.Invoke("SubscriptionCFDeleteByID", new object[] {
@@ -14073,6 +14218,14 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TokenCoilRefreshToken", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void TokenCoilRefreshToken(string platformName) {
+            this.Invoke("TokenCoilRefreshToken", new object[] {
+                        platformName});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TokenCoilSave", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string TokenCoilSave(byte[] tokenCoil, bool isModify, string tokenCoilID, string userNo, int billCount) {
             object[] results = this.Invoke("TokenCoilSave", new object[] {
@@ -14166,6 +14319,18 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("UnPostApplyIsHasBillNo", new object[] {
                         billTypeID,
                         billNo});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UnPostApplyIsHasBillNoByShopID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UnPostApplyIsHasBillNoByShopID(string billTypeID, string billNo, string shopField, string shopID) {
+            object[] results = this.Invoke("UnPostApplyIsHasBillNoByShopID", new object[] {
+                        billTypeID,
+                        billNo,
+                        shopField,
+                        shopID});
             return ((bool)(results[0]));
         }
         
@@ -15269,6 +15434,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarningGetBirthdayVip", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] WarningGetBirthdayVip(string shopID) {
+            object[] results = this.Invoke("WarningGetBirthdayVip", new object[] {
+                        shopID});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarningGetBusinessWarening", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] WarningGetBusinessWarening(string customerId, string userNo, System.DateTime beginDate, System.DateTime endDate, int days) {
             object[] results = this.Invoke("WarningGetBusinessWarening", new object[] {
@@ -15277,6 +15451,16 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         beginDate,
                         endDate,
                         days});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarningGetExceptionStock", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] WarningGetExceptionStock(string shopID, System.DateTime shopDate) {
+            object[] results = this.Invoke("WarningGetExceptionStock", new object[] {
+                        shopID,
+                        shopDate});
             return ((byte[])(results[0]));
         }
         
@@ -15304,6 +15488,18 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarningGetKS_ReturnByOffLine", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] WarningGetKS_ReturnByOffLine(string userNo, string shopID, System.DateTime beginDate, System.DateTime endDate) {
+            object[] results = this.Invoke("WarningGetKS_ReturnByOffLine", new object[] {
+                        userNo,
+                        shopID,
+                        beginDate,
+                        endDate});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarningGetKS2_RetailOrder", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] WarningGetKS2_RetailOrder(string userNo, string customer_ID, System.DateTime beginDate, System.DateTime endDate) {
             object[] results = this.Invoke("WarningGetKS2_RetailOrder", new object[] {
@@ -15321,6 +15517,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("WarningGetSaleInformation", new object[] {
                         customer_id,
                         date});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WarningGetShopNoDealereturn", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] WarningGetShopNoDealereturn(string shopID, System.DateTime beginDate, System.DateTime endDate) {
+            object[] results = this.Invoke("WarningGetShopNoDealereturn", new object[] {
+                        shopID,
+                        beginDate,
+                        endDate});
             return ((byte[])(results[0]));
         }
         
