@@ -136,5 +136,19 @@ namespace Torvoza.Fgs.Agent
 
 			return ds.Tables[0];
 		}
+
+		/// <summary>
+		/// 批量取渠道的上级渠道
+		/// </summary>
+		public static DataSet SelectParentChannelByBatch(DataSet dsChannel, string columnNames)
+		{
+			byte[] bytDS = null;
+			if (dsChannel != null)
+				bytDS = RegentZip.ZIP.CompressDS(dsChannel);
+			byte[] outData = Service.GetFgsService().ApplyOutSelectParentChannelByBatch(bytDS, columnNames);
+			if (outData == null)
+				return null;
+			return RegentZip.ZIP.DecompressDS(outData);
+		}
 	}
 }

@@ -95,5 +95,24 @@ namespace Torvoza.Fgs.Agent
 			DataSet ds = RegentZip.ZIP.DecompressDS(dsData);
 			return ds.Tables[0];
 		}
+
+		/// <summary>
+		/// 查询记录数
+		/// </summary>
+		public static int FindCount(DataSet dsFindCondition)
+		{
+			return Service.GetFgsService().CompanyFindCount(RegentZip.ZIP.CompressDS(dsFindCondition));
+		}
+
+		/// <summary>
+		/// 分页查询
+		/// </summary>
+		public static DataSet FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize, string columns)
+		{
+			byte[] dsData = Service.GetFgsService().CompanyFindByPageIndex(RegentZip.ZIP.CompressDS(dsFindCondition), pageIndex, pageSize, columns);
+			if (dsData == null)
+				return null;
+			return RegentZip.ZIP.DecompressDS(dsData);
+		}
 	}
 }

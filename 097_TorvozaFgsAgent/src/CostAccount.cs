@@ -87,5 +87,24 @@ namespace Torvoza.Fgs.Agent
             DataSet ds = ZipService.Decompress2DataSet(Service.GetCommonService().GetTableDataEx("CostAccount", "CostAccountNo", strWhere));
             return ds.Tables[0].Rows.Count >= 1;
         }
+
+		/// <summary>
+		/// 查询记录数
+		/// </summary>
+		public static int FindCount(DataSet dsFindCondition)
+		{
+			return Service.GetFgsService().CostAccountFindCount(RegentZip.ZIP.CompressDS(dsFindCondition));
+		}
+
+		/// <summary>
+		/// 分页查询
+		/// </summary>
+		public static DataSet FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize)
+		{
+			byte[] dsData = Service.GetFgsService().CostAccountFindByPageIndex(RegentZip.ZIP.CompressDS(dsFindCondition), pageIndex, pageSize);
+			if (dsData == null)
+				return null;
+			return RegentZip.ZIP.DecompressDS(dsData);
+		}
 	}
 }

@@ -75,6 +75,24 @@ namespace Torvoza.Fgs.Agent
         {
             return Service.GetFgsService().TicketRuleCreateTicket(ZipService.CompressFromDataSet(ds), type, count, customer_ID,userNo);
         }
+        /// <summary>
+        /// 查询记录数
+        /// </summary>
+        public static int FindCount(DataSet dsFindCondition)
+        {
+            return Service.GetFgsService().TicketRuleFindCount(RegentZip.ZIP.CompressDS(dsFindCondition));
+        }
+
+        /// <summary>
+        /// 分页查询
+        /// </summary>
+        public static DataSet FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize)
+        {
+            byte[] dsData = Service.GetFgsService().TicketRuleFindByPageIndex(RegentZip.ZIP.CompressDS(dsFindCondition), pageIndex, pageSize);
+            if (dsData == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(dsData);
+        }
         #endregion
     }
 }

@@ -196,6 +196,16 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ApplyOutSelectParentChannelByBatch", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] ApplyOutSelectParentChannelByBatch(byte[] bytDS, string columnNames) {
+            object[] results = this.Invoke("ApplyOutSelectParentChannelByBatch", new object[] {
+                        bytDS,
+                        columnNames});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ApplySearch", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] ApplySearch(byte[] param1) {
             object[] results = this.Invoke("ApplySearch", new object[] {
@@ -2031,6 +2041,27 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CompanyFindByPageIndex", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] CompanyFindByPageIndex(byte[] param1, int pageIndex, int pageSize, string columns) {
+            object[] results = this.Invoke("CompanyFindByPageIndex", new object[] {
+                        param1,
+                        pageIndex,
+                        pageSize,
+                        columns});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CompanyFindCount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CompanyFindCount(byte[] param1) {
+            object[] results = this.Invoke("CompanyFindCount", new object[] {
+                        param1});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CompanyFindEx", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public byte[] CompanyFindEx(byte[] bigData, string columns) {
             object[] results = this.Invoke("CompanyFindEx", new object[] {
@@ -2201,6 +2232,26 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("CostAccountFind", new object[] {
                         bigData});
             return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CostAccountFindByPageIndex", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] CostAccountFindByPageIndex(byte[] param1, int pageIndex, int pageSize) {
+            object[] results = this.Invoke("CostAccountFindByPageIndex", new object[] {
+                        param1,
+                        pageIndex,
+                        pageSize});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CostAccountFindCount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CostAccountFindCount(byte[] param1) {
+            object[] results = this.Invoke("CostAccountFindCount", new object[] {
+                        param1});
+            return ((int)(results[0]));
         }
         
         /// <remarks/>
@@ -14062,6 +14113,26 @@ namespace Torvoza.Fgs.Agent.FgsService {
             object[] results = this.Invoke("TicketRuleFind", new object[] {
                         param1});
             return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TicketRuleFindByPageIndex", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] TicketRuleFindByPageIndex(byte[] param1, int pageIndex, int pageSize) {
+            object[] results = this.Invoke("TicketRuleFindByPageIndex", new object[] {
+                        param1,
+                        pageIndex,
+                        pageSize});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TicketRuleFindCount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int TicketRuleFindCount(byte[] param1) {
+            object[] results = this.Invoke("TicketRuleFindCount", new object[] {
+                        param1});
+            return ((int)(results[0]));
         }
         
         /// <remarks/>
