@@ -512,6 +512,14 @@ namespace Torvoza.Fgs.Agent
             // A plain pass-through; the bool comes straight from the service.
             return Service.GetFgsService().CustomerIsJointOperation(customer_id);
         }
+
+        /// <summary>
+        /// 客户在途库存已结存的最大日期
+        /// </summary>
+        public static DateTime GetCustomerMaxHCStockForWayDate(string customer_ID)
+        {
+            return Service.GetFgsService().CustomerGetCustomerMaxHCStockForWayDate(customer_ID);
+        }
     }
 
     /// <summary>
@@ -831,6 +839,17 @@ namespace Torvoza.Fgs.Agent
             Byte[] buf = Service.GetFgsService().ScBackstoreApplyGetRemainDetail(scBackstoreApplyID, backBillPosted);
             DataSet ds = RegentZip.ZIP.DecompressDS(buf);
             return ds.Tables[0];
+        }
+
+        /// <summary>
+        /// 店铺的返修申请单列表
+        /// </summary>
+        public static DataSet GetScBackstoreApplyList(string shopID)
+        {
+            byte[] buff = Service.GetFgsService().ScBackstoreApplyGetScBackstoreApplyList(shopID);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
         }
     }
 
