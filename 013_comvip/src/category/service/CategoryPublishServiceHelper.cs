@@ -10,6 +10,8 @@ using com.vip.hermes.core.health;
 namespace com.vip.category.service{
     public partial class CategoryPublishServiceHelper {
     public partial class CategoryPublishServiceClient : OspRestStub , CategoryPublishService {
+        public CategoryPublishServiceClient() : base("com.vip.category.service.CategoryPublishService", "1.0.0") {}
+
         /// <summary>
         /// Each remote call is split into a send step and a receive step. The public method runs
         /// them back to back, so the reply that is read always belongs to the invocation just sent.
@@ -500,6 +502,11 @@ namespace com.vip.category.service{
             insertCustomOption_args  args = new insertCustomOption_args();
             args.SetCategoryStandard(categoryStandard_);
             base.SendBase<insertCustomOption_args>(args, insertCustomOption_argsHelper.getInstance());
+        }
+
+        private void recv_insertCustomOption() {
+            insertCustomOption_result result = new insertCustomOption_result();
+            base.ReceiveBase<insertCustomOption_result>(result, insertCustomOption_resultHelper.getInstance());
         }
     }
     }

@@ -7,6 +7,8 @@ namespace com.vip.sof.sof.service
   public partial class SofServiceHelper {
 
     public partial class SofServiceClient :  OspRestStub,  SofService {
+      public SofServiceClient() : base("com.vip.sof.sof.service.SofService", "1.0.0") {}
+
       /// <summary>
       /// Each remote call is split into a send step and a receive step. The public wrapper always
       /// calls send first and then receive on the same stub, because the receive step reads the
@@ -659,6 +661,13 @@ namespace com.vip.sof.sof.service
         vopUpdateInvoiceType_args request_ = new vopUpdateInvoiceType_args();
         request_.SetParam(param_);
         SendBase<vopUpdateInvoiceType_args>(request_, vopUpdateInvoiceType_argsHelper.getInstance());
+      }
+
+      private List<FailInvoiceDetail> recv_vopUpdateInvoiceType()
+      {
+        vopUpdateInvoiceType_result result_ = new vopUpdateInvoiceType_result();
+        ReceiveBase<vopUpdateInvoiceType_result>(result_, vopUpdateInvoiceType_resultHelper.getInstance());
+        return result_.GetSuccess();
       }
     }
   }

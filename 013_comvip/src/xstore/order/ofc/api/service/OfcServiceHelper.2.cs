@@ -662,6 +662,34 @@ namespace com.vip.xstore.order.ofc.api.service{
       public static deliverOrder_argsHelper getInstance() {
         return OBJ;
       }
+      public static deliverOrder_argsHelper OBJ = new deliverOrder_argsHelper();
+      public void Read(deliverOrder_args structs, Protocol iprot) {
+        RequestHeader temp0 = new RequestHeader();
+        RequestHeaderHelper.getInstance().Read(temp0, iprot);
+        structs.SetHeader(temp0);
+        DeliverOrderReq temp1 = new DeliverOrderReq();
+        DeliverOrderReqHelper.getInstance().Read(temp1, iprot);
+        structs.SetReq(temp1);
+        Validate(structs);
+      }
+      public void Write(deliverOrder_args structs, Protocol oprot) {
+        this.Validate(structs);
+        oprot.WriteStructBegin();
+        if (structs.GetHeader() != null) {
+          oprot.WriteFieldBegin("header");
+          RequestHeaderHelper.getInstance().Write(structs.GetHeader(), oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (structs.GetReq() != null) {
+          oprot.WriteFieldBegin("req");
+          DeliverOrderReqHelper.getInstance().Write(structs.GetReq(), oprot);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      public void Validate(deliverOrder_args bean) {
+      }
     }
   }
 }

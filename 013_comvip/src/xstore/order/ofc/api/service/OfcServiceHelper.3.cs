@@ -12,6 +12,8 @@ namespace  com.vip.xstore.order.ofc.api.service
     {
         public partial class OfcServiceClient : OspRestStub, OfcService
         {
+            public OfcServiceClient() : base("com.vip.xstore.order.ofc.api.service.OfcService", "1.0.0") {}
+
             /// <summary>
             /// Sends the convertInfErpOrder call with the operation header and request. The string
             /// passed to InitInvocation must equal the remote operation name exactly, or the

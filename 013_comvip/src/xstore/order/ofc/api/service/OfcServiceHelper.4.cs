@@ -11,6 +11,106 @@ namespace com.vip.xstore.order.ofc.api.service
         {
             #region synchronous methods
 
+                public com.vip.xstore.order.ofc.api.response.UpdateOrInsertAsynCmdRetryResp addAsynCmdRetry(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, UpdateOrInsertAsynCmdRetryReq req_)
+                {
+                    send_addAsynCmdRetry(header_, req_);
+                    return recv_addAsynCmdRetry();
+                }
+
+                private void send_addAsynCmdRetry(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, UpdateOrInsertAsynCmdRetryReq req_)
+                {
+                    InitInvocation("addAsynCmdRetry");
+                    OfcServiceHelper.addAsynCmdRetry_args args = new OfcServiceHelper.addAsynCmdRetry_args();
+                    args.SetHeader(header_);
+                    args.SetReq(req_);
+                    SendBase(args, OfcServiceHelper.addAsynCmdRetry_argsHelper.getInstance());
+                }
+
+                private com.vip.xstore.order.ofc.api.response.UpdateOrInsertAsynCmdRetryResp recv_addAsynCmdRetry()
+                {
+                    OfcServiceHelper.addAsynCmdRetry_result result = new OfcServiceHelper.addAsynCmdRetry_result();
+                    ReceiveBase(result, OfcServiceHelper.addAsynCmdRetry_resultHelper.getInstance());
+                    return result.GetSuccess();
+                }
+
+                public com.vip.xstore.order.ofc.api.response.AddOfcSyncDataResp addOfcSyncData(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, AddOfcSyncDataReq req_)
+                {
+                    send_addOfcSyncData(header_, req_);
+                    return recv_addOfcSyncData();
+                }
+
+                private void send_addOfcSyncData(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, AddOfcSyncDataReq req_)
+                {
+                    InitInvocation("addOfcSyncData");
+                    OfcServiceHelper.addOfcSyncData_args args = new OfcServiceHelper.addOfcSyncData_args();
+                    args.SetHeader(header_);
+                    args.SetReq(req_);
+                    SendBase(args, OfcServiceHelper.addOfcSyncData_argsHelper.getInstance());
+                }
+
+                private com.vip.xstore.order.ofc.api.response.AddOfcSyncDataResp recv_addOfcSyncData()
+                {
+                    OfcServiceHelper.addOfcSyncData_result result = new OfcServiceHelper.addOfcSyncData_result();
+                    ReceiveBase(result, OfcServiceHelper.addOfcSyncData_resultHelper.getInstance());
+                    return result.GetSuccess();
+                }
+
+                public com.vip.xstore.order.ofc.api.response.BatchUpdateOrderStatusResp batchUpdateOrderStatus(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, BatchUpdateOrderStatusReq req_)
+                {
+                    send_batchUpdateOrderStatus(header_, req_);
+                    return recv_batchUpdateOrderStatus();
+                }
+
+                private void send_batchUpdateOrderStatus(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, BatchUpdateOrderStatusReq req_)
+                {
+                    InitInvocation("batchUpdateOrderStatus");
+                    OfcServiceHelper.batchUpdateOrderStatus_args args = new OfcServiceHelper.batchUpdateOrderStatus_args();
+                    args.SetHeader(header_);
+                    args.SetReq(req_);
+                    SendBase(args, OfcServiceHelper.batchUpdateOrderStatus_argsHelper.getInstance());
+                }
+
+                private com.vip.xstore.order.ofc.api.response.BatchUpdateOrderStatusResp recv_batchUpdateOrderStatus()
+                {
+                    OfcServiceHelper.batchUpdateOrderStatus_result result = new OfcServiceHelper.batchUpdateOrderStatus_result();
+                    ReceiveBase(result, OfcServiceHelper.batchUpdateOrderStatus_resultHelper.getInstance());
+                    return result.GetSuccess();
+                }
+
+                public com.vip.xstore.order.ofc.api.response.UpdateOrderStatusResp updateOrderStatus(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, UpdateOrderStatusReq req_)
+                {
+                    send_updateOrderStatus(header_, req_);
+                    return recv_updateOrderStatus();
+                }
+
+                private void send_updateOrderStatus(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, UpdateOrderStatusReq req_)
+                {
+                    InitInvocation("updateOrderStatus");
+                    OfcServiceHelper.updateOrderStatus_args args = new OfcServiceHelper.updateOrderStatus_args();
+                    args.SetHeader(header_);
+                    args.SetReq(req_);
+                    SendBase(args, OfcServiceHelper.updateOrderStatus_argsHelper.getInstance());
+                }
+
+                private com.vip.xstore.order.ofc.api.response.UpdateOrderStatusResp recv_updateOrderStatus()
+                {
+                    OfcServiceHelper.updateOrderStatus_result result = new OfcServiceHelper.updateOrderStatus_result();
+                    ReceiveBase(result, OfcServiceHelper.updateOrderStatus_resultHelper.getInstance());
+                    return result.GetSuccess();
+                }
+
+                public com.vip.xstore.order.ofc.api.response.ConvertInfErpOrderResp convertInfErpOrder(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, ConvertInfErpOrderReq req_)
+                {
+                    send_convertInfErpOrder(header_, req_);
+                    return recv_convertInfErpOrder();
+                }
+
+                public com.vip.xstore.order.ofc.api.response.InpackReturnResp inpackReturn(com.vip.xstore.order.common.pojo.vo.RequestHeader header_, InpackReturnReq req_)
+                {
+                    send_inpackReturn(header_, req_);
+                    return recv_inpackReturn();
+                }
+
                 /// <summary>
                 /// This is the receive half of inpackReturn. Its send half follows the same
                 /// pattern: start the invocation, set the arguments, send, then read the reply with

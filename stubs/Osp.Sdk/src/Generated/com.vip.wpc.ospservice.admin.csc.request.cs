@@ -1,0 +1,27 @@
+// Stand-in for generated types of the VIP open platform that the first commit lacks: only the members its code calls.
+using System;
+using System.Collections.Generic;
+using Osp.Sdk.Base;
+
+namespace com.vip.wpc.ospservice.admin.csc.request
+{
+    public class WpcAdminAppendFilesRequest
+    {
+    }
+
+    public class WpcAdminAppendFilesRequestHelper : ReflectiveSerializer<WpcAdminAppendFilesRequest>
+    {
+        public static WpcAdminAppendFilesRequestHelper OBJ = new WpcAdminAppendFilesRequestHelper();
+        public static WpcAdminAppendFilesRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcAdminChildCscVo
+    {
+    }
+
+    public class WpcAdminChildCscVoHelper : ReflectiveSerializer<WpcAdminChildCscVo>
+    {
+        public static WpcAdminChildCscVoHelper OBJ = new WpcAdminChildCscVoHelper();
+        public static WpcAdminChildCscVoHelper getInstance() { return OBJ; }
+    }
+}

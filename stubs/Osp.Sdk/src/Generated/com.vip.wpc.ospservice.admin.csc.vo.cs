@@ -1,0 +1,27 @@
+// Stand-in for generated types of the VIP open platform that the first commit lacks: only the members its code calls.
+using System;
+using System.Collections.Generic;
+using Osp.Sdk.Base;
+
+namespace com.vip.wpc.ospservice.admin.csc.vo
+{
+    public class WpcAdminCscReplyVo
+    {
+    }
+
+    public class WpcAdminCscReplyVoHelper : ReflectiveSerializer<WpcAdminCscReplyVo>
+    {
+        public static WpcAdminCscReplyVoHelper OBJ = new WpcAdminCscReplyVoHelper();
+        public static WpcAdminCscReplyVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcAdminUploadImgVo
+    {
+    }
+
+    public class WpcAdminUploadImgVoHelper : ReflectiveSerializer<WpcAdminUploadImgVo>
+    {
+        public static WpcAdminUploadImgVoHelper OBJ = new WpcAdminUploadImgVoHelper();
+        public static WpcAdminUploadImgVoHelper getInstance() { return OBJ; }
+    }
+}

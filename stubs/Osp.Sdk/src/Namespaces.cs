@@ -1,0 +1,37 @@
+// Stand-in for the VIP OSP SDK: namespaces that the generated code imports and whose types it does not call.
+// A namespace exists in an assembly only through a type, so each holds one empty marker.
+namespace Osp.Sdk.Utils { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Common { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Context { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Transport { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Conn { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Client { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Annotation { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.MiddleWare.serailizer.FastJson { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Net { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Container { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Protocol.Tools { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Logger { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Protocol.Json { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Util.Other { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.GenericType { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Protocol.Factory { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Protocol.Ext { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Bean { internal static class NamespaceMarker { } }
+namespace Osp.Util.Log { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Exceptions { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.BonClient { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Base.Attr { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Protocol.Util { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Tools { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Meta { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.stub { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Validator { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Validation.Constraints { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Result { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Processor { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Pipe { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Channel { internal static class NamespaceMarker { } }
+namespace Osp.Sdk.Connector { internal static class NamespaceMarker { } }
+namespace Osp.Container.Core { internal static class NamespaceMarker { } }
+namespace Vipapis.Exception { internal static class NamespaceMarker { } }
