@@ -21,7 +21,7 @@ namespace Osp.Sdk.Base
     /// <summary>
     /// Calls one service of the platform: POST {address}?service=..&amp;version=..&amp;method=.. with the argument
     /// struct as JSON; the reply is {"returnCode":"0","result":...} or an error code with "returnMessage".
-    /// The address is the appSetting OspAddress, else the environment variable OSP_ADDRESS.
+    /// The address is the appSetting OspAddress unless a program sets Address.
     /// </summary>
     public class OspRestStub
     {
@@ -35,9 +35,12 @@ namespace Osp.Sdk.Base
             this.version = version;
         }
 
+        private static string address;
+
         public static string Address
         {
-            get { return ConfigurationManager.AppSettings["OspAddress"] ?? Environment.GetEnvironmentVariable("OSP_ADDRESS"); }
+            get { return address ?? ConfigurationManager.AppSettings["OspAddress"]; }
+            set { address = value; }
         }
 
         public void InitInvocation(string method)
