@@ -5,7 +5,6 @@ using Osp.Sdk.Base;
 using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
-using com.vip.hermes;
 using com.vip.hermes.core.health;
 
 namespace com.vip.svip.osp.service

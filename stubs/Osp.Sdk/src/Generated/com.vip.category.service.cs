@@ -3,7 +3,9 @@ using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
 using Osp.Sdk.Base;
+using Osp.Sdk.Protocol;
 using com.vip.hermes.core.health;
+using com.vip.xstore.pda.common;
 
 namespace com.vip.category.service
 {
@@ -15,6 +17,189 @@ namespace com.vip.category.service
     {
         public static AttrOptsHelper OBJ = new AttrOptsHelper();
         public static AttrOptsHelper getInstance() { return OBJ; }
+    }
+
+    public class Category
+    {
+    }
+
+    public class CategoryHelper : ReflectiveSerializer<Category>
+    {
+        public static CategoryHelper OBJ = new CategoryHelper();
+        public static CategoryHelper getInstance() { return OBJ; }
+    }
+
+    public class CategoryMigratePlanResponse
+    {
+    }
+
+    public class CategoryMigratePlanResponseHelper : ReflectiveSerializer<CategoryMigratePlanResponse>
+    {
+        public static CategoryMigratePlanResponseHelper OBJ = new CategoryMigratePlanResponseHelper();
+        public static CategoryMigratePlanResponseHelper getInstance() { return OBJ; }
+    }
+
+    public class CategoryQualificationReturn
+    {
+    }
+
+    public class CategoryQualificationReturnHelper : ReflectiveSerializer<CategoryQualificationReturn>
+    {
+        public static CategoryQualificationReturnHelper OBJ = new CategoryQualificationReturnHelper();
+        public static CategoryQualificationReturnHelper getInstance() { return OBJ; }
+    }
+
+    public class CategoryQuestionAnswer
+    {
+    }
+
+    public class CategoryQuestionAnswerHelper : ReflectiveSerializer<CategoryQuestionAnswer>
+    {
+        public static CategoryQuestionAnswerHelper OBJ = new CategoryQuestionAnswerHelper();
+        public static CategoryQuestionAnswerHelper getInstance() { return OBJ; }
+    }
+
+    public class CategorySizetableConfigs
+    {
+    }
+
+    public class CategorySizetableConfigsHelper : ReflectiveSerializer<CategorySizetableConfigs>
+    {
+        public static CategorySizetableConfigsHelper OBJ = new CategorySizetableConfigsHelper();
+        public static CategorySizetableConfigsHelper getInstance() { return OBJ; }
+    }
+
+    public class CategoryStandard
+    {
+    }
+
+    public class CategoryStandardHelper : ReflectiveSerializer<CategoryStandard>
+    {
+        public static CategoryStandardHelper OBJ = new CategoryStandardHelper();
+        public static CategoryStandardHelper getInstance() { return OBJ; }
+    }
+
+    public class CategoryUpdates
+    {
+    }
+
+    public class CategoryUpdatesHelper : ReflectiveSerializer<CategoryUpdates>
+    {
+        public static CategoryUpdatesHelper OBJ = new CategoryUpdatesHelper();
+        public static CategoryUpdatesHelper getInstance() { return OBJ; }
+    }
+
+    public class CommonSearchParam
+    {
+    }
+
+    public class CommonSearchParamHelper : ReflectiveSerializer<CommonSearchParam>
+    {
+        public static CommonSearchParamHelper OBJ = new CommonSearchParamHelper();
+        public static CommonSearchParamHelper getInstance() { return OBJ; }
+    }
+
+    public class ExchangedReasonParam
+    {
+    }
+
+    public class ExchangedReasonParamHelper : ReflectiveSerializer<ExchangedReasonParam>
+    {
+        public static ExchangedReasonParamHelper OBJ = new ExchangedReasonParamHelper();
+        public static ExchangedReasonParamHelper getInstance() { return OBJ; }
+    }
+
+    public class ExchangedSeason
+    {
+    }
+
+    public class ExchangedSeasonHelper : ReflectiveSerializer<ExchangedSeason>
+    {
+        public static ExchangedSeasonHelper OBJ = new ExchangedSeasonHelper();
+        public static ExchangedSeasonHelper getInstance() { return OBJ; }
+    }
+
+    public class OperateGroup
+    {
+    }
+
+    public class OperateGroupHelper : ReflectiveSerializer<OperateGroup>
+    {
+        public static OperateGroupHelper OBJ = new OperateGroupHelper();
+        public static OperateGroupHelper getInstance() { return OBJ; }
+    }
+
+    public class QualificationsReturn
+    {
+    }
+
+    public class QualificationsReturnHelper : ReflectiveSerializer<QualificationsReturn>
+    {
+        public static QualificationsReturnHelper OBJ = new QualificationsReturnHelper();
+        public static QualificationsReturnHelper getInstance() { return OBJ; }
+    }
+
+    public class QuestionAnswerReturn
+    {
+    }
+
+    public class QuestionAnswerReturnHelper : ReflectiveSerializer<QuestionAnswerReturn>
+    {
+        public static QuestionAnswerReturnHelper OBJ = new QuestionAnswerReturnHelper();
+        public static QuestionAnswerReturnHelper getInstance() { return OBJ; }
+    }
+
+    public class ReqContext
+    {
+        private string source_;
+        public string GetSource() { return source_; }
+        public void SetSource(string value) { source_ = value; }
+        private string client_id_;
+        public string GetClient_id() { return client_id_; }
+        public void SetClient_id(string value) { client_id_ = value; }
+        private string pda_version_;
+        public string GetPda_version() { return pda_version_; }
+        public void SetPda_version(string value) { pda_version_ = value; }
+    }
+
+    public class ReqContextHelper : ReflectiveSerializer<ReqContext>
+    {
+        public static ReqContextHelper OBJ = new ReqContextHelper();
+        public static ReqContextHelper getInstance() { return OBJ; }
+    }
+
+    public class TagGroup
+    {
+    }
+
+    public class TagGroupHelper : ReflectiveSerializer<TagGroup>
+    {
+        public static TagGroupHelper OBJ = new TagGroupHelper();
+        public static TagGroupHelper getInstance() { return OBJ; }
+    }
+
+    public class TagInfo
+    {
+    }
+
+    public class TagInfoHelper : ReflectiveSerializer<TagInfo>
+    {
+        public static TagInfoHelper OBJ = new TagInfoHelper();
+        public static TagInfoHelper getInstance() { return OBJ; }
+    }
+
+    public class TagLogger
+    {
+    }
+
+    public class TagLoggerHelper : ReflectiveSerializer<TagLogger>
+    {
+        public static TagLoggerHelper OBJ = new TagLoggerHelper();
+        public static TagLoggerHelper getInstance() { return OBJ; }
+    }
+
+    public enum TagType
+    {
     }
 
     public class getCategoryMigratePlanByCriteria_args

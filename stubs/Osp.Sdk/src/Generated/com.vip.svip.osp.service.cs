@@ -97,6 +97,36 @@ namespace com.vip.svip.osp.service
         public static MonthCardUserCouponHelper getInstance() { return OBJ; }
     }
 
+    public class OpenCallBackFuncReq
+    {
+    }
+
+    public class OpenCallBackFuncReqHelper : ReflectiveSerializer<OpenCallBackFuncReq>
+    {
+        public static OpenCallBackFuncReqHelper OBJ = new OpenCallBackFuncReqHelper();
+        public static OpenCallBackFuncReqHelper getInstance() { return OBJ; }
+    }
+
+    public class OpenCallBackFuncResp
+    {
+    }
+
+    public class OpenCallBackFuncRespHelper : ReflectiveSerializer<OpenCallBackFuncResp>
+    {
+        public static OpenCallBackFuncRespHelper OBJ = new OpenCallBackFuncRespHelper();
+        public static OpenCallBackFuncRespHelper getInstance() { return OBJ; }
+    }
+
+    public class ReceiveSvipThirdRightsLogRequest
+    {
+    }
+
+    public class ReceiveSvipThirdRightsLogRequestHelper : ReflectiveSerializer<ReceiveSvipThirdRightsLogRequest>
+    {
+        public static ReceiveSvipThirdRightsLogRequestHelper OBJ = new ReceiveSvipThirdRightsLogRequestHelper();
+        public static ReceiveSvipThirdRightsLogRequestHelper getInstance() { return OBJ; }
+    }
+
     public class RuleMaterial
     {
     }
@@ -224,6 +254,25 @@ namespace com.vip.svip.osp.service
         private double? needPay_;
         public double? GetNeedPay() { return needPay_; }
         public void SetNeedPay(double? value) { needPay_ = value; }
+    }
+
+    public class SvipUserRightsInfo
+    {
+        private int? busType_;
+        public int? GetBusType() { return busType_; }
+        public void SetBusType(int? value) { busType_ = value; }
+        private string saveAmount_;
+        public string GetSaveAmount() { return saveAmount_; }
+        public void SetSaveAmount(string value) { saveAmount_ = value; }
+        private int? openFloorYears_;
+        public int? GetOpenFloorYears() { return openFloorYears_; }
+        public void SetOpenFloorYears(int? value) { openFloorYears_ = value; }
+        private int? rightsTakeCount_;
+        public int? GetRightsTakeCount() { return rightsTakeCount_; }
+        public void SetRightsTakeCount(int? value) { rightsTakeCount_ = value; }
+        private int? freeDeliveryCount_;
+        public int? GetFreeDeliveryCount() { return freeDeliveryCount_; }
+        public void SetFreeDeliveryCount(int? value) { freeDeliveryCount_ = value; }
     }
 
     public class UnBindCouponRespModel

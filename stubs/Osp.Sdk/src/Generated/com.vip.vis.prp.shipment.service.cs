@@ -8,6 +8,46 @@ using Osp.Sdk.Util;
 
 namespace com.vip.vis.prp.shipment.service
 {
+    public class ActualReceivedDetailRequest
+    {
+    }
+
+    public class ActualReceivedDetailRequestHelper : ReflectiveSerializer<ActualReceivedDetailRequest>
+    {
+        public static ActualReceivedDetailRequestHelper OBJ = new ActualReceivedDetailRequestHelper();
+        public static ActualReceivedDetailRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class ActualReceivedDetailResponse
+    {
+    }
+
+    public class ActualReceivedDetailResponseHelper : ReflectiveSerializer<ActualReceivedDetailResponse>
+    {
+        public static ActualReceivedDetailResponseHelper OBJ = new ActualReceivedDetailResponseHelper();
+        public static ActualReceivedDetailResponseHelper getInstance() { return OBJ; }
+    }
+
+    public class CancelShipmentParam
+    {
+    }
+
+    public class CancelShipmentParamHelper : ReflectiveSerializer<CancelShipmentParam>
+    {
+        public static CancelShipmentParamHelper OBJ = new CancelShipmentParamHelper();
+        public static CancelShipmentParamHelper getInstance() { return OBJ; }
+    }
+
+    public class PageParam
+    {
+    }
+
+    public class PageParamHelper : ReflectiveSerializer<PageParam>
+    {
+        public static PageParamHelper OBJ = new PageParamHelper();
+        public static PageParamHelper getInstance() { return OBJ; }
+    }
+
     public class PullShipmentRequest
     {
         private string appSource_;
@@ -31,6 +71,16 @@ namespace com.vip.vis.prp.shipment.service
         private int? limit_;
         public int? GetLimit() { return limit_; }
         public void SetLimit(int? value) { limit_ = value; }
+    }
+
+    public class ShipmentLogResponse
+    {
+    }
+
+    public class ShipmentLogResponseHelper : ReflectiveSerializer<ShipmentLogResponse>
+    {
+        public static ShipmentLogResponseHelper OBJ = new ShipmentLogResponseHelper();
+        public static ShipmentLogResponseHelper getInstance() { return OBJ; }
     }
 
     public class ShipmentNoInfo
@@ -90,6 +140,16 @@ namespace com.vip.vis.prp.shipment.service
         private string vendorCode_;
         public string GetVendorCode() { return vendorCode_; }
         public void SetVendorCode(string value) { vendorCode_ = value; }
+    }
+
+    public class UpdateShipmentParam
+    {
+    }
+
+    public class UpdateShipmentParamHelper : ReflectiveSerializer<UpdateShipmentParam>
+    {
+        public static UpdateShipmentParamHelper OBJ = new UpdateShipmentParamHelper();
+        public static UpdateShipmentParamHelper getInstance() { return OBJ; }
     }
 
     public class WmsPullShipmentModel

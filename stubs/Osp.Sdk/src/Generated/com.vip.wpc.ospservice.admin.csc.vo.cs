@@ -5,6 +5,26 @@ using Osp.Sdk.Base;
 
 namespace com.vip.wpc.ospservice.admin.csc.vo
 {
+    public class WpcAdminAppendFilesRequest
+    {
+    }
+
+    public class WpcAdminAppendFilesRequestHelper : ReflectiveSerializer<WpcAdminAppendFilesRequest>
+    {
+        public static WpcAdminAppendFilesRequestHelper OBJ = new WpcAdminAppendFilesRequestHelper();
+        public static WpcAdminAppendFilesRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcAdminChildCscVo
+    {
+    }
+
+    public class WpcAdminChildCscVoHelper : ReflectiveSerializer<WpcAdminChildCscVo>
+    {
+        public static WpcAdminChildCscVoHelper OBJ = new WpcAdminChildCscVoHelper();
+        public static WpcAdminChildCscVoHelper getInstance() { return OBJ; }
+    }
+
     public class WpcAdminCscReplyVo
     {
     }

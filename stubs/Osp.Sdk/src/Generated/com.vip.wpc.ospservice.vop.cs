@@ -12,6 +12,416 @@ using com.vip.wpc.ospservice.vop.request;
 
 namespace com.vip.wpc.ospservice.vop
 {
+    public class WpcBrandListRequest
+    {
+    }
+
+    public class WpcBrandListRequestHelper : ReflectiveSerializer<WpcBrandListRequest>
+    {
+        public static WpcBrandListRequestHelper OBJ = new WpcBrandListRequestHelper();
+        public static WpcBrandListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcBrandSettleInPageVo
+    {
+    }
+
+    public class WpcBrandSettleInPageVoHelper : ReflectiveSerializer<WpcBrandSettleInPageVo>
+    {
+        public static WpcBrandSettleInPageVoHelper OBJ = new WpcBrandSettleInPageVoHelper();
+        public static WpcBrandSettleInPageVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcBrandSettleInRequest
+    {
+    }
+
+    public class WpcBrandSettleInRequestHelper : ReflectiveSerializer<WpcBrandSettleInRequest>
+    {
+        public static WpcBrandSettleInRequestHelper OBJ = new WpcBrandSettleInRequestHelper();
+        public static WpcBrandSettleInRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcChannelOrderInfoResultVO
+    {
+    }
+
+    public class WpcChannelOrderInfoResultVOHelper : ReflectiveSerializer<WpcChannelOrderInfoResultVO>
+    {
+        public static WpcChannelOrderInfoResultVOHelper OBJ = new WpcChannelOrderInfoResultVOHelper();
+        public static WpcChannelOrderInfoResultVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcChannelOrderTrackVO
+    {
+    }
+
+    public class WpcChannelOrderTrackVOHelper : ReflectiveSerializer<WpcChannelOrderTrackVO>
+    {
+        public static WpcChannelOrderTrackVOHelper OBJ = new WpcChannelOrderTrackVOHelper();
+        public static WpcChannelOrderTrackVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcChannelPmsOrCouponGoodListResultVO
+    {
+    }
+
+    public class WpcChannelPmsOrCouponGoodListResultVOHelper : ReflectiveSerializer<WpcChannelPmsOrCouponGoodListResultVO>
+    {
+        public static WpcChannelPmsOrCouponGoodListResultVOHelper OBJ = new WpcChannelPmsOrCouponGoodListResultVOHelper();
+        public static WpcChannelPmsOrCouponGoodListResultVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcCheckAdGoodsCouponRequest
+    {
+    }
+
+    public class WpcCheckAdGoodsCouponRequestHelper : ReflectiveSerializer<WpcCheckAdGoodsCouponRequest>
+    {
+        public static WpcCheckAdGoodsCouponRequestHelper OBJ = new WpcCheckAdGoodsCouponRequestHelper();
+        public static WpcCheckAdGoodsCouponRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcCheckAdGoodsCouponVo
+    {
+    }
+
+    public class WpcCheckAdGoodsCouponVoHelper : ReflectiveSerializer<WpcCheckAdGoodsCouponVo>
+    {
+        public static WpcCheckAdGoodsCouponVoHelper OBJ = new WpcCheckAdGoodsCouponVoHelper();
+        public static WpcCheckAdGoodsCouponVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcCscCreateRequest
+    {
+    }
+
+    public class WpcCscCreateRequestHelper : ReflectiveSerializer<WpcCscCreateRequest>
+    {
+        public static WpcCscCreateRequestHelper OBJ = new WpcCscCreateRequestHelper();
+        public static WpcCscCreateRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcCscDetailRequest
+    {
+    }
+
+    public class WpcCscDetailRequestHelper : ReflectiveSerializer<WpcCscDetailRequest>
+    {
+        public static WpcCscDetailRequestHelper OBJ = new WpcCscDetailRequestHelper();
+        public static WpcCscDetailRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcCscReplyRequest
+    {
+    }
+
+    public class WpcCscReplyRequestHelper : ReflectiveSerializer<WpcCscReplyRequest>
+    {
+        public static WpcCscReplyRequestHelper OBJ = new WpcCscReplyRequestHelper();
+        public static WpcCscReplyRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcExt1Request
+    {
+    }
+
+    public class WpcExt1RequestHelper : ReflectiveSerializer<WpcExt1Request>
+    {
+        public static WpcExt1RequestHelper OBJ = new WpcExt1RequestHelper();
+        public static WpcExt1RequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcFuturePriceVo
+    {
+    }
+
+    public class WpcFuturePriceVoHelper : ReflectiveSerializer<WpcFuturePriceVo>
+    {
+        public static WpcFuturePriceVoHelper OBJ = new WpcFuturePriceVoHelper();
+        public static WpcFuturePriceVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsDetailRequest
+    {
+    }
+
+    public class WpcGoodsDetailRequestHelper : ReflectiveSerializer<WpcGoodsDetailRequest>
+    {
+        public static WpcGoodsDetailRequestHelper OBJ = new WpcGoodsDetailRequestHelper();
+        public static WpcGoodsDetailRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsListRequest
+    {
+    }
+
+    public class WpcGoodsListRequestHelper : ReflectiveSerializer<WpcGoodsListRequest>
+    {
+        public static WpcGoodsListRequestHelper OBJ = new WpcGoodsListRequestHelper();
+        public static WpcGoodsListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsOnlineChangeRequest
+    {
+    }
+
+    public class WpcGoodsOnlineChangeRequestHelper : ReflectiveSerializer<WpcGoodsOnlineChangeRequest>
+    {
+        public static WpcGoodsOnlineChangeRequestHelper OBJ = new WpcGoodsOnlineChangeRequestHelper();
+        public static WpcGoodsOnlineChangeRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsOnlineChangeVo
+    {
+    }
+
+    public class WpcGoodsOnlineChangeVoHelper : ReflectiveSerializer<WpcGoodsOnlineChangeVo>
+    {
+        public static WpcGoodsOnlineChangeVoHelper OBJ = new WpcGoodsOnlineChangeVoHelper();
+        public static WpcGoodsOnlineChangeVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsPriceChangeRequest
+    {
+    }
+
+    public class WpcGoodsPriceChangeRequestHelper : ReflectiveSerializer<WpcGoodsPriceChangeRequest>
+    {
+        public static WpcGoodsPriceChangeRequestHelper OBJ = new WpcGoodsPriceChangeRequestHelper();
+        public static WpcGoodsPriceChangeRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsPriceChangeVo
+    {
+    }
+
+    public class WpcGoodsPriceChangeVoHelper : ReflectiveSerializer<WpcGoodsPriceChangeVo>
+    {
+        public static WpcGoodsPriceChangeVoHelper OBJ = new WpcGoodsPriceChangeVoHelper();
+        public static WpcGoodsPriceChangeVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsStatusRequest
+    {
+    }
+
+    public class WpcGoodsStatusRequestHelper : ReflectiveSerializer<WpcGoodsStatusRequest>
+    {
+        public static WpcGoodsStatusRequestHelper OBJ = new WpcGoodsStatusRequestHelper();
+        public static WpcGoodsStatusRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcGoodsStockRequest
+    {
+    }
+
+    public class WpcGoodsStockRequestHelper : ReflectiveSerializer<WpcGoodsStockRequest>
+    {
+        public static WpcGoodsStockRequestHelper OBJ = new WpcGoodsStockRequestHelper();
+        public static WpcGoodsStockRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOnlineGoodsRequest
+    {
+    }
+
+    public class WpcOnlineGoodsRequestHelper : ReflectiveSerializer<WpcOnlineGoodsRequest>
+    {
+        public static WpcOnlineGoodsRequestHelper OBJ = new WpcOnlineGoodsRequestHelper();
+        public static WpcOnlineGoodsRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderDetailVo
+    {
+    }
+
+    public class WpcOrderDetailVoHelper : ReflectiveSerializer<WpcOrderDetailVo>
+    {
+        public static WpcOrderDetailVoHelper OBJ = new WpcOrderDetailVoHelper();
+        public static WpcOrderDetailVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderInfoRequest
+    {
+    }
+
+    public class WpcOrderInfoRequestHelper : ReflectiveSerializer<WpcOrderInfoRequest>
+    {
+        public static WpcOrderInfoRequestHelper OBJ = new WpcOrderInfoRequestHelper();
+        public static WpcOrderInfoRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderReturnDetailVO
+    {
+    }
+
+    public class WpcOrderReturnDetailVOHelper : ReflectiveSerializer<WpcOrderReturnDetailVO>
+    {
+        public static WpcOrderReturnDetailVOHelper OBJ = new WpcOrderReturnDetailVOHelper();
+        public static WpcOrderReturnDetailVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderReturnProgressVO
+    {
+    }
+
+    public class WpcOrderReturnProgressVOHelper : ReflectiveSerializer<WpcOrderReturnProgressVO>
+    {
+        public static WpcOrderReturnProgressVOHelper OBJ = new WpcOrderReturnProgressVOHelper();
+        public static WpcOrderReturnProgressVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderReturnRequest
+    {
+    }
+
+    public class WpcOrderReturnRequestHelper : ReflectiveSerializer<WpcOrderReturnRequest>
+    {
+        public static WpcOrderReturnRequestHelper OBJ = new WpcOrderReturnRequestHelper();
+        public static WpcOrderReturnRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderReturnTransportDetailVO
+    {
+    }
+
+    public class WpcOrderReturnTransportDetailVOHelper : ReflectiveSerializer<WpcOrderReturnTransportDetailVO>
+    {
+        public static WpcOrderReturnTransportDetailVOHelper OBJ = new WpcOrderReturnTransportDetailVOHelper();
+        public static WpcOrderReturnTransportDetailVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcOrderTrackRequest
+    {
+    }
+
+    public class WpcOrderTrackRequestHelper : ReflectiveSerializer<WpcOrderTrackRequest>
+    {
+        public static WpcOrderTrackRequestHelper OBJ = new WpcOrderTrackRequestHelper();
+        public static WpcOrderTrackRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcPreBrandListRequest
+    {
+    }
+
+    public class WpcPreBrandListRequestHelper : ReflectiveSerializer<WpcPreBrandListRequest>
+    {
+        public static WpcPreBrandListRequestHelper OBJ = new WpcPreBrandListRequestHelper();
+        public static WpcPreBrandListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcPreGoodsListRequest
+    {
+    }
+
+    public class WpcPreGoodsListRequestHelper : ReflectiveSerializer<WpcPreGoodsListRequest>
+    {
+        public static WpcPreGoodsListRequestHelper OBJ = new WpcPreGoodsListRequestHelper();
+        public static WpcPreGoodsListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcReputationListRequest
+    {
+    }
+
+    public class WpcReputationListRequestHelper : ReflectiveSerializer<WpcReputationListRequest>
+    {
+        public static WpcReputationListRequestHelper OBJ = new WpcReputationListRequestHelper();
+        public static WpcReputationListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcReputationSummaryRequest
+    {
+    }
+
+    public class WpcReputationSummaryRequestHelper : ReflectiveSerializer<WpcReputationSummaryRequest>
+    {
+        public static WpcReputationSummaryRequestHelper OBJ = new WpcReputationSummaryRequestHelper();
+        public static WpcReputationSummaryRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcReputationSummaryVo
+    {
+    }
+
+    public class WpcReputationSummaryVoHelper : ReflectiveSerializer<WpcReputationSummaryVo>
+    {
+        public static WpcReputationSummaryVoHelper OBJ = new WpcReputationSummaryVoHelper();
+        public static WpcReputationSummaryVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcReputationVo
+    {
+    }
+
+    public class WpcReputationVoHelper : ReflectiveSerializer<WpcReputationVo>
+    {
+        public static WpcReputationVoHelper OBJ = new WpcReputationVoHelper();
+        public static WpcReputationVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcReturnOrderCreateVo
+    {
+    }
+
+    public class WpcReturnOrderCreateVoHelper : ReflectiveSerializer<WpcReturnOrderCreateVo>
+    {
+        public static WpcReturnOrderCreateVoHelper OBJ = new WpcReturnOrderCreateVoHelper();
+        public static WpcReturnOrderCreateVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcSizeStatusRequest
+    {
+    }
+
+    public class WpcSizeStatusRequestHelper : ReflectiveSerializer<WpcSizeStatusRequest>
+    {
+        public static WpcSizeStatusRequestHelper OBJ = new WpcSizeStatusRequestHelper();
+        public static WpcSizeStatusRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcUserQuestionDetailRequest
+    {
+    }
+
+    public class WpcUserQuestionDetailRequestHelper : ReflectiveSerializer<WpcUserQuestionDetailRequest>
+    {
+        public static WpcUserQuestionDetailRequestHelper OBJ = new WpcUserQuestionDetailRequestHelper();
+        public static WpcUserQuestionDetailRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcUserQuestionDetailVo
+    {
+    }
+
+    public class WpcUserQuestionDetailVoHelper : ReflectiveSerializer<WpcUserQuestionDetailVo>
+    {
+        public static WpcUserQuestionDetailVoHelper OBJ = new WpcUserQuestionDetailVoHelper();
+        public static WpcUserQuestionDetailVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcUserQuestionListVo
+    {
+    }
+
+    public class WpcUserQuestionListVoHelper : ReflectiveSerializer<WpcUserQuestionListVo>
+    {
+        public static WpcUserQuestionListVoHelper OBJ = new WpcUserQuestionListVoHelper();
+        public static WpcUserQuestionListVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcUserQuestionRequest
+    {
+    }
+
+    public class WpcUserQuestionRequestHelper : ReflectiveSerializer<WpcUserQuestionRequest>
+    {
+        public static WpcUserQuestionRequestHelper OBJ = new WpcUserQuestionRequestHelper();
+        public static WpcUserQuestionRequestHelper getInstance() { return OBJ; }
+    }
+
     public class WpcVopAfterSalesInfoVo
     {
     }
@@ -20,6 +430,66 @@ namespace com.vip.wpc.ospservice.vop
     {
         public static WpcVopAfterSalesInfoVoHelper OBJ = new WpcVopAfterSalesInfoVoHelper();
         public static WpcVopAfterSalesInfoVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopApplyPayResultVO
+    {
+    }
+
+    public class WpcVopApplyPayResultVOHelper : ReflectiveSerializer<WpcVopApplyPayResultVO>
+    {
+        public static WpcVopApplyPayResultVOHelper OBJ = new WpcVopApplyPayResultVOHelper();
+        public static WpcVopApplyPayResultVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopCommonUploadImg4UgcRequest
+    {
+    }
+
+    public class WpcVopCommonUploadImg4UgcRequestHelper : ReflectiveSerializer<WpcVopCommonUploadImg4UgcRequest>
+    {
+        public static WpcVopCommonUploadImg4UgcRequestHelper OBJ = new WpcVopCommonUploadImg4UgcRequestHelper();
+        public static WpcVopCommonUploadImg4UgcRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopFuturePriceRequest
+    {
+    }
+
+    public class WpcVopFuturePriceRequestHelper : ReflectiveSerializer<WpcVopFuturePriceRequest>
+    {
+        public static WpcVopFuturePriceRequestHelper OBJ = new WpcVopFuturePriceRequestHelper();
+        public static WpcVopFuturePriceRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopGoodsOnlineResultVO
+    {
+    }
+
+    public class WpcVopGoodsOnlineResultVOHelper : ReflectiveSerializer<WpcVopGoodsOnlineResultVO>
+    {
+        public static WpcVopGoodsOnlineResultVOHelper OBJ = new WpcVopGoodsOnlineResultVOHelper();
+        public static WpcVopGoodsOnlineResultVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopGoodsStatusResultVO
+    {
+    }
+
+    public class WpcVopGoodsStatusResultVOHelper : ReflectiveSerializer<WpcVopGoodsStatusResultVO>
+    {
+        public static WpcVopGoodsStatusResultVOHelper OBJ = new WpcVopGoodsStatusResultVOHelper();
+        public static WpcVopGoodsStatusResultVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopGoodsStockResultVO
+    {
+    }
+
+    public class WpcVopGoodsStockResultVOHelper : ReflectiveSerializer<WpcVopGoodsStockResultVO>
+    {
+        public static WpcVopGoodsStockResultVOHelper OBJ = new WpcVopGoodsStockResultVOHelper();
+        public static WpcVopGoodsStockResultVOHelper getInstance() { return OBJ; }
     }
 
     public class WpcVopOrderAfterSalesVo
@@ -33,6 +503,126 @@ namespace com.vip.wpc.ospservice.vop
         private List<WpcVopAfterSalesInfoVo> afterSalesInfoList_;
         public List<WpcVopAfterSalesInfoVo> GetAfterSalesInfoList() { return afterSalesInfoList_; }
         public void SetAfterSalesInfoList(List<WpcVopAfterSalesInfoVo> value) { afterSalesInfoList_ = value; }
+    }
+
+    public class WpcVopOrderDetailRequest
+    {
+    }
+
+    public class WpcVopOrderDetailRequestHelper : ReflectiveSerializer<WpcVopOrderDetailRequest>
+    {
+        public static WpcVopOrderDetailRequestHelper OBJ = new WpcVopOrderDetailRequestHelper();
+        public static WpcVopOrderDetailRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopOrderPaymentRequest
+    {
+    }
+
+    public class WpcVopOrderPaymentRequestHelper : ReflectiveSerializer<WpcVopOrderPaymentRequest>
+    {
+        public static WpcVopOrderPaymentRequestHelper OBJ = new WpcVopOrderPaymentRequestHelper();
+        public static WpcVopOrderPaymentRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopPageRequest
+    {
+    }
+
+    public class WpcVopPageRequestHelper : ReflectiveSerializer<WpcVopPageRequest>
+    {
+        public static WpcVopPageRequestHelper OBJ = new WpcVopPageRequestHelper();
+        public static WpcVopPageRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopRankListVo
+    {
+    }
+
+    public class WpcVopRankListVoHelper : ReflectiveSerializer<WpcVopRankListVo>
+    {
+        public static WpcVopRankListVoHelper OBJ = new WpcVopRankListVoHelper();
+        public static WpcVopRankListVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopRankMidDetailVo
+    {
+    }
+
+    public class WpcVopRankMidDetailVoHelper : ReflectiveSerializer<WpcVopRankMidDetailVo>
+    {
+        public static WpcVopRankMidDetailVoHelper OBJ = new WpcVopRankMidDetailVoHelper();
+        public static WpcVopRankMidDetailVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopRankMidRequest
+    {
+    }
+
+    public class WpcVopRankMidRequestHelper : ReflectiveSerializer<WpcVopRankMidRequest>
+    {
+        public static WpcVopRankMidRequestHelper OBJ = new WpcVopRankMidRequestHelper();
+        public static WpcVopRankMidRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopSimpleOrderListRequest
+    {
+    }
+
+    public class WpcVopSimpleOrderListRequestHelper : ReflectiveSerializer<WpcVopSimpleOrderListRequest>
+    {
+        public static WpcVopSimpleOrderListRequestHelper OBJ = new WpcVopSimpleOrderListRequestHelper();
+        public static WpcVopSimpleOrderListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopSimpleOrderListRequestV2
+    {
+    }
+
+    public class WpcVopSimpleOrderListRequestV2Helper : ReflectiveSerializer<WpcVopSimpleOrderListRequestV2>
+    {
+        public static WpcVopSimpleOrderListRequestV2Helper OBJ = new WpcVopSimpleOrderListRequestV2Helper();
+        public static WpcVopSimpleOrderListRequestV2Helper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopSimpleOrderListVo
+    {
+    }
+
+    public class WpcVopSimpleOrderListVoHelper : ReflectiveSerializer<WpcVopSimpleOrderListVo>
+    {
+        public static WpcVopSimpleOrderListVoHelper OBJ = new WpcVopSimpleOrderListVoHelper();
+        public static WpcVopSimpleOrderListVoHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopSizeStatusResultVO
+    {
+    }
+
+    public class WpcVopSizeStatusResultVOHelper : ReflectiveSerializer<WpcVopSizeStatusResultVO>
+    {
+        public static WpcVopSizeStatusResultVOHelper OBJ = new WpcVopSizeStatusResultVOHelper();
+        public static WpcVopSizeStatusResultVOHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopUserListRequest
+    {
+    }
+
+    public class WpcVopUserListRequestHelper : ReflectiveSerializer<WpcVopUserListRequest>
+    {
+        public static WpcVopUserListRequestHelper OBJ = new WpcVopUserListRequestHelper();
+        public static WpcVopUserListRequestHelper getInstance() { return OBJ; }
+    }
+
+    public class WpcVopUserListVo
+    {
+    }
+
+    public class WpcVopUserListVoHelper : ReflectiveSerializer<WpcVopUserListVo>
+    {
+        public static WpcVopUserListVoHelper OBJ = new WpcVopUserListVoHelper();
+        public static WpcVopUserListVoHelper getInstance() { return OBJ; }
     }
 
     public class applyPayment_args
