@@ -20,12 +20,11 @@ namespace Torvoza.Common
 		/// </summary>
 		Enterprise = 2,
 
-		// The modes that the bill programs start in (Program.Main of 019, 032, 057, 058, 018, 026).
+		// The modes that the bill programs start in (Program.Main of 019, 026, 032, 057, 058).
 		Demo = 8,
 		Production = 9,
 		Multiple = 10,
 		Base = 11,
-		Basic = 12,
-		WMS_RFID = 13
+		WMS_RFID = 12
 	}
 }
