@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using Torvoza.Eip;
-using Torvoza.Eip.ControlManager;
 
 using Torvoza.Common;
-using Torvoza.Eip.AccessRightManager;
 
 using DevExpress.Utils;
 
