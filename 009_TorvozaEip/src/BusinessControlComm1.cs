@@ -5,7 +5,7 @@ using System.Data;
 using DevExpress.XtraTab;
 using Torvoza.Common;
 using DevExpress.XtraGrid.Views.Grid;
-using Torvoza.Controls.FormBill;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Fgs.Agent;
 using Torvoza.Core;
 using Torvoza.Eip;

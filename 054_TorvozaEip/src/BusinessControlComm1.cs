@@ -8,7 +8,6 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip.BillPrintManage;
 using Torvoza.Fgs.Agent;
-using Torvoza.Eip.LinkControlManager;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 namespace Torvoza.Eip

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 using RegentLibWindows;
-using Torvoza.Eip.BusinessCommon;
 using DevExpress.XtraEditors.Controls;
 using Torvoza.Common;
 using Torvoza.Core;
