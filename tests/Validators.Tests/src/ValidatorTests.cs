@@ -36,7 +36,7 @@ namespace Validators.Tests
         /// <summary>
         /// A new bill on the form, through its toolbar; its header row.
         /// </summary>
-        private static DataRow NewBill(Form form, string mainTable)
+        private static DataRow NewBill(FormBill form, string mainTable)
         {
             GlobalObject.UserID = "SYSTEM";
             form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "新增").PerformClick();
