@@ -20,6 +20,14 @@ namespace Torvoza.Common
 		/// </summary>
 		Enterprise = 2,
 
+		// The modes that BusinessCommon checks: Local, LocalSuper and Offline read the local
+		// database (Regent.LocalBusiness), the others call the server.
+		Standard = 3,
+		Local = 4,
+		Offline = 5,
+		LocalSuper = 6,
+		Professional = 7,
+
 		// The modes that the bill programs start in (Program.Main of 019, 026, 032, 057, 058).
 		Demo = 8,
 		Production = 9,

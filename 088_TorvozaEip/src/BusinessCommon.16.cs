@@ -664,7 +664,7 @@ namespace Torvoza.Eip
                                 {
                                     // Date-formatted numeric cells are stored as text in
                                     // yyyy/MM/dd form.
-                                    newRow[q] = row.GetCell(q).DateCellValue.ToString("yyyy/MM/dd");
+                                    newRow[q] = row.GetCell(q).DateCellValue.Value.ToString("yyyy/MM/dd");
                                 }
                                 else
                                 {
@@ -914,7 +914,7 @@ namespace Torvoza.Eip
         {
             try
             {
-                RegentCommon.LogDataInfo logData = new RegentCommon.LogDataInfo();
+                Torvoza.Com.Agent.RegentCommon.LogDataInfo logData = new Torvoza.Com.Agent.RegentCommon.LogDataInfo();
                 // The first call captures the machine identity, IP location and source in
                 // _LogDataInfo. Later calls copy these from the cache instead of resolving them
                 // again.

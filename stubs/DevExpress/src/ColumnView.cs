@@ -127,6 +127,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
+            // A changed value reorders nothing while the rows are neither sorted, filtered nor grouped.
+            if (e.ListChangedType == ListChangedType.ItemChanged && SortedColumnCount == 0 && GroupedColumnList.Count == 0 && GetFilterExpression().Length == 0 && list.Count == map.Count)
+            {
+                InvalidateRow(GetRowHandle(e.NewIndex));
+                return;
+            }
             RefreshData();
         }
 
@@ -396,7 +402,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The rows shown: group rows and the data rows of expanded groups.</summary>
         public int RowCount { get { return visibleRows == null ? map.Count : visibleRows.Count; } }
-        public int DataRowCount { get { return map.Count; } }
+        public override int DataRowCount { get { return map.Count; } }
         public bool IsEmpty { get { return map.Count == 0; } }
 
         private bool IsData(int rowHandle) { return rowHandle >= 0 && rowHandle < map.Count; }
@@ -478,6 +484,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
+        public object FocusedValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
         /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
@@ -677,6 +684,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
+        /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
+        public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
         public void HideEditor() { GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
 
@@ -787,7 +796,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle) { InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) { DataGridView g = GridControl?.Grid; int i = GetVisibleIndex(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i); }
+        public void InvalidateRow(int rowHandle)
+        {
+            DataGridView g = GridControl?.Grid;
+            int i = GetVisibleIndex(rowHandle);
+            if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i);
+            GridControl?.Footer.Invalidate();
+        }
         public void InvalidateRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
         public void SetColumnError(GridColumn column, string errorText) { ColumnErrors[column ?? (object)this] = errorText; }
         internal readonly Dictionary<object, string> ColumnErrors = new Dictionary<object, string>();
@@ -857,6 +872,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private static string XmlSafe(string name, DataTable table) { string n = name; int i = 1; while (table.Columns.Contains(n)) n = name + i++; return n; }
         public void ExportToXls(string filePath) { WriteWorkbook(new NPOI.HSSF.UserModel.HSSFWorkbook(), filePath); }
         public void ExportToXlsx(string filePath) { WriteWorkbook(new NPOI.XSSF.UserModel.XSSFWorkbook(), filePath); }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { ExportToXlsx(filePath); }
         private void WriteWorkbook(NPOI.SS.UserModel.IWorkbook book, string filePath)
         {
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet1" : ViewCaption);
@@ -1000,7 +1016,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
                     columnsDirty = false;
                 }
+                GridControl.Footer.Visible = OptionsView.ShowFooter && this is DevExpress.XtraGrid.Views.Grid.GridView;
+                GridControl.Footer.Invalidate();
                 g.ReadOnly = !Editable;
+                g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
                 SyncSelectionCore(g);
@@ -1029,7 +1048,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn c = ColumnAt(e.ColumnIndex);
             int h = GetVisibleRowHandle(e.RowIndex);
             if (c == null || !IsValidRowHandle(h)) return;
-            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GetGroupText(h) : null; return; }
+            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GroupRowText(h) : null; return; }
             if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 object v = GetRowCellValue(h, c);
@@ -1147,6 +1166,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual string GetIndicatorText(int rowHandle) { return null; }
         /// <summary>The text shown on a group row.</summary>
+        protected virtual string GroupRowText(int rowHandle) { return GetGroupText(rowHandle); }
         protected virtual string GetGroupText(int rowHandle) { GridColumn c = GroupColumn(rowHandle); return c == null ? "" : c.GetCaption() + ": " + FormatValue(c, GroupValue(rowHandle)); }
 
         private void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -1209,6 +1229,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal ViewFilter(ColumnView view) { this.view = view; }
         public bool IsEmpty { get { return string.IsNullOrEmpty(view.ActiveFilterString) && view.Columns.All(c => string.IsNullOrEmpty(c.FilterInfo.FilterString)); } }
         public void Clear() { view.ClearColumnsFilter(); }
+        /// <summary>Filters the column by the condition.</summary>
+        public void Add(GridColumn column, ColumnFilterInfo filter) { column.FilterInfo = filter; }
         public string Expression { get { return view.ActiveFilterString; } }
     }
 }

@@ -57,14 +57,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
-    public class RowAllowEventArgs : EventArgs
-    {
-        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
-        public int RowHandle { get; }
-        public bool Allow { get; set; }
-    }
-    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
-
     public class CellMergeEventArgs : EventArgs
     {
         public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column, object cellValue1, object cellValue2) { RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; CellValue1 = cellValue1; CellValue2 = cellValue2; }
@@ -342,6 +334,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetParentRowHandle(int rowHandle) { return GroupParent(rowHandle); }
         public object GetGroupRowValue(int rowHandle) { return GroupValue(rowHandle); }
 
+        protected override string GroupRowText(int rowHandle) { return GetGroupRowDisplayText(rowHandle); }
+
         /// <summary>"Caption: value", then the group summaries in brackets.</summary>
         public string GetGroupRowDisplayText(int rowHandle)
         {
@@ -395,6 +389,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; internal set; }
         public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
+        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }
         public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnButton; } }
         public bool InGroupPanel { get { return HitTest == GridHitTest.GroupPanel; } }
