@@ -6,6 +6,9 @@ namespace Torvoza.Eip
     public enum ValidatorType
     {
         Post,
-        Save
+        Save,
+        // The approval and submit steps that WareLoadOutValidator and ShopReturnBySupplyValidator tell apart.
+        Approved,
+        Submit
     }
 }
