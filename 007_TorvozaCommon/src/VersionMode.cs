@@ -28,11 +28,14 @@ namespace Torvoza.Common
 		LocalSuper = 6,
 		Professional = 7,
 
-		// The modes that the bill programs start in (Program.Main of 019, 026, 032, 057, 058).
+		// The modes that the bill programs start in (Program.Main of 009, 019, 026, 031, 032, 057, 058).
 		Demo = 8,
 		Production = 9,
 		Multiple = 10,
 		Base = 11,
-		WMS_RFID = 12
+		WMS_RFID = 12,
+		ShoeB = 13,
+		Retail = 14,
+		Buildnew = 15
 	}
 }
