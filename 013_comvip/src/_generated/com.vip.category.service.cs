@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using com.vip.hermes.core.health;
 
 namespace com.vip.category.service
@@ -38,12 +37,7 @@ namespace com.vip.category.service
         public CommonSearchParam GetCommonSearchParam() { return commonSearchParam_; }
         public void SetCommonSearchParam(CommonSearchParam value) { commonSearchParam_ = value; }
     }
-
-    public class getCategoryQuestionAnswerListByCriteria_argsHelper : ReflectiveSerializer<getCategoryQuestionAnswerListByCriteria_args>
-    {
-        public static getCategoryQuestionAnswerListByCriteria_argsHelper OBJ = new getCategoryQuestionAnswerListByCriteria_argsHelper();
-        public static getCategoryQuestionAnswerListByCriteria_argsHelper getInstance() { return OBJ; }
-    }
+    public class getCategoryQuestionAnswerListByCriteria_argsHelper : ReflectiveSerializer<getCategoryQuestionAnswerListByCriteria_args> { public static getCategoryQuestionAnswerListByCriteria_argsHelper OBJ = new getCategoryQuestionAnswerListByCriteria_argsHelper(); public static getCategoryQuestionAnswerListByCriteria_argsHelper getInstance() { return OBJ; } }
 
     public class getCategoryQuestionAnswerListByIds_args
     {
@@ -54,10 +48,5 @@ namespace com.vip.category.service
         public List<int?> GetCategoryIdList() { return categoryIdList_; }
         public void SetCategoryIdList(List<int?> value) { categoryIdList_ = value; }
     }
-
-    public class getCategoryQuestionAnswerListByIds_argsHelper : ReflectiveSerializer<getCategoryQuestionAnswerListByIds_args>
-    {
-        public static getCategoryQuestionAnswerListByIds_argsHelper OBJ = new getCategoryQuestionAnswerListByIds_argsHelper();
-        public static getCategoryQuestionAnswerListByIds_argsHelper getInstance() { return OBJ; }
-    }
+    public class getCategoryQuestionAnswerListByIds_argsHelper : ReflectiveSerializer<getCategoryQuestionAnswerListByIds_args> { public static getCategoryQuestionAnswerListByIds_argsHelper OBJ = new getCategoryQuestionAnswerListByIds_argsHelper(); public static getCategoryQuestionAnswerListByIds_argsHelper getInstance() { return OBJ; } }
 }

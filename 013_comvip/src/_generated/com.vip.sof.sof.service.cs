@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 
 namespace com.vip.sof.sof.service
 {
@@ -41,12 +40,7 @@ namespace com.vip.sof.sof.service
         public PushPopOrderTransportInfoToB2cParam GetParam() { return param_; }
         public void SetParam(PushPopOrderTransportInfoToB2cParam value) { param_ = value; }
     }
-
-    public class pushPopOrderTransportInfoToB2c_argsHelper : ReflectiveSerializer<pushPopOrderTransportInfoToB2c_args>
-    {
-        public static pushPopOrderTransportInfoToB2c_argsHelper OBJ = new pushPopOrderTransportInfoToB2c_argsHelper();
-        public static pushPopOrderTransportInfoToB2c_argsHelper getInstance() { return OBJ; }
-    }
+    public class pushPopOrderTransportInfoToB2c_argsHelper : ReflectiveSerializer<pushPopOrderTransportInfoToB2c_args> { public static pushPopOrderTransportInfoToB2c_argsHelper OBJ = new pushPopOrderTransportInfoToB2c_argsHelper(); public static pushPopOrderTransportInfoToB2c_argsHelper getInstance() { return OBJ; } }
 
     public class pushPopOrderTransportInfoToB2c_result
     {
@@ -54,12 +48,7 @@ namespace com.vip.sof.sof.service
         public PushPopOrderTransportInfoToB2cResult GetSuccess() { return success_; }
         public void SetSuccess(PushPopOrderTransportInfoToB2cResult value) { success_ = value; }
     }
-
-    public class pushPopOrderTransportInfoToB2c_resultHelper : ResultSerializer<pushPopOrderTransportInfoToB2c_result>
-    {
-        public static pushPopOrderTransportInfoToB2c_resultHelper OBJ = new pushPopOrderTransportInfoToB2c_resultHelper();
-        public static pushPopOrderTransportInfoToB2c_resultHelper getInstance() { return OBJ; }
-    }
+    public class pushPopOrderTransportInfoToB2c_resultHelper : ResultSerializer<pushPopOrderTransportInfoToB2c_result> { public static pushPopOrderTransportInfoToB2c_resultHelper OBJ = new pushPopOrderTransportInfoToB2c_resultHelper(); public static pushPopOrderTransportInfoToB2c_resultHelper getInstance() { return OBJ; } }
 
     public class pushSesFee_args
     {
@@ -67,12 +56,7 @@ namespace com.vip.sof.sof.service
         public PushSesFeeParam GetParam() { return param_; }
         public void SetParam(PushSesFeeParam value) { param_ = value; }
     }
-
-    public class pushSesFee_argsHelper : ReflectiveSerializer<pushSesFee_args>
-    {
-        public static pushSesFee_argsHelper OBJ = new pushSesFee_argsHelper();
-        public static pushSesFee_argsHelper getInstance() { return OBJ; }
-    }
+    public class pushSesFee_argsHelper : ReflectiveSerializer<pushSesFee_args> { public static pushSesFee_argsHelper OBJ = new pushSesFee_argsHelper(); public static pushSesFee_argsHelper getInstance() { return OBJ; } }
 
     public class pushSignInfoToOrder_args
     {
@@ -80,12 +64,7 @@ namespace com.vip.sof.sof.service
         public PushSignInfoParam GetParam() { return param_; }
         public void SetParam(PushSignInfoParam value) { param_ = value; }
     }
-
-    public class pushSignInfoToOrder_argsHelper : ReflectiveSerializer<pushSignInfoToOrder_args>
-    {
-        public static pushSignInfoToOrder_argsHelper OBJ = new pushSignInfoToOrder_argsHelper();
-        public static pushSignInfoToOrder_argsHelper getInstance() { return OBJ; }
-    }
+    public class pushSignInfoToOrder_argsHelper : ReflectiveSerializer<pushSignInfoToOrder_args> { public static pushSignInfoToOrder_argsHelper OBJ = new pushSignInfoToOrder_argsHelper(); public static pushSignInfoToOrder_argsHelper getInstance() { return OBJ; } }
 
     public class saveTmsSoTransportFlag_args
     {
@@ -93,12 +72,7 @@ namespace com.vip.sof.sof.service
         public TmsSoTransportSavedParam GetTmsSoTransportSavedParam() { return tmsSoTransportSavedParam_; }
         public void SetTmsSoTransportSavedParam(TmsSoTransportSavedParam value) { tmsSoTransportSavedParam_ = value; }
     }
-
-    public class saveTmsSoTransportFlag_argsHelper : ReflectiveSerializer<saveTmsSoTransportFlag_args>
-    {
-        public static saveTmsSoTransportFlag_argsHelper OBJ = new saveTmsSoTransportFlag_argsHelper();
-        public static saveTmsSoTransportFlag_argsHelper getInstance() { return OBJ; }
-    }
+    public class saveTmsSoTransportFlag_argsHelper : ReflectiveSerializer<saveTmsSoTransportFlag_args> { public static saveTmsSoTransportFlag_argsHelper OBJ = new saveTmsSoTransportFlag_argsHelper(); public static saveTmsSoTransportFlag_argsHelper getInstance() { return OBJ; } }
 
     public class saveTmsSoTransportFlag_result
     {
@@ -106,12 +80,7 @@ namespace com.vip.sof.sof.service
         public TmsSoTransportSavedResult GetSuccess() { return success_; }
         public void SetSuccess(TmsSoTransportSavedResult value) { success_ = value; }
     }
-
-    public class saveTmsSoTransportFlag_resultHelper : ResultSerializer<saveTmsSoTransportFlag_result>
-    {
-        public static saveTmsSoTransportFlag_resultHelper OBJ = new saveTmsSoTransportFlag_resultHelper();
-        public static saveTmsSoTransportFlag_resultHelper getInstance() { return OBJ; }
-    }
+    public class saveTmsSoTransportFlag_resultHelper : ResultSerializer<saveTmsSoTransportFlag_result> { public static saveTmsSoTransportFlag_resultHelper OBJ = new saveTmsSoTransportFlag_resultHelper(); public static saveTmsSoTransportFlag_resultHelper getInstance() { return OBJ; } }
 
     public class syncInvoiceStatus_args
     {
@@ -119,12 +88,7 @@ namespace com.vip.sof.sof.service
         public PushSignInfoParam GetParam() { return param_; }
         public void SetParam(PushSignInfoParam value) { param_ = value; }
     }
-
-    public class syncInvoiceStatus_argsHelper : ReflectiveSerializer<syncInvoiceStatus_args>
-    {
-        public static syncInvoiceStatus_argsHelper OBJ = new syncInvoiceStatus_argsHelper();
-        public static syncInvoiceStatus_argsHelper getInstance() { return OBJ; }
-    }
+    public class syncInvoiceStatus_argsHelper : ReflectiveSerializer<syncInvoiceStatus_args> { public static syncInvoiceStatus_argsHelper OBJ = new syncInvoiceStatus_argsHelper(); public static syncInvoiceStatus_argsHelper getInstance() { return OBJ; } }
 
     public class transferLastDayData_args
     {
@@ -132,10 +96,5 @@ namespace com.vip.sof.sof.service
         public PushSignInfoParam GetParam() { return param_; }
         public void SetParam(PushSignInfoParam value) { param_ = value; }
     }
-
-    public class transferLastDayData_argsHelper : ReflectiveSerializer<transferLastDayData_args>
-    {
-        public static transferLastDayData_argsHelper OBJ = new transferLastDayData_argsHelper();
-        public static transferLastDayData_argsHelper getInstance() { return OBJ; }
-    }
+    public class transferLastDayData_argsHelper : ReflectiveSerializer<transferLastDayData_args> { public static transferLastDayData_argsHelper OBJ = new transferLastDayData_argsHelper(); public static transferLastDayData_argsHelper getInstance() { return OBJ; } }
 }

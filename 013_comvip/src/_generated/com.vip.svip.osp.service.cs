@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 using com.vip.hermes.core.health;
@@ -52,11 +51,7 @@ namespace com.vip.svip.osp.service
         public void SetContinuousCouponList(List<ContinuousCouponModel> value) { continuousCouponList_ = value; }
     }
 
-    public class SvipPrizeActInfoRuleModelHelper : ReflectiveSerializer<SvipPrizeActInfoRuleModel>
-    {
-        public static SvipPrizeActInfoRuleModelHelper OBJ = new SvipPrizeActInfoRuleModelHelper();
-        public static SvipPrizeActInfoRuleModelHelper getInstance() { return OBJ; }
-    }
+    public class SvipPrizeActInfoRuleModelHelper : ReflectiveSerializer<SvipPrizeActInfoRuleModel> { public static SvipPrizeActInfoRuleModelHelper OBJ = new SvipPrizeActInfoRuleModelHelper(); public static SvipPrizeActInfoRuleModelHelper getInstance() { return OBJ; } }
 
     public interface SvipVopService
     {
@@ -65,9 +60,5 @@ namespace com.vip.svip.osp.service
         ThirdSvipOpenResponse receiveSvipThirdRightsLog(ReceiveSvipThirdRightsLogRequest request_);
     }
 
-    public class ThirdSvipOpenResponseHelper : ReflectiveSerializer<ThirdSvipOpenResponse>
-    {
-        public static ThirdSvipOpenResponseHelper OBJ = new ThirdSvipOpenResponseHelper();
-        public static ThirdSvipOpenResponseHelper getInstance() { return OBJ; }
-    }
+    public class ThirdSvipOpenResponseHelper : ReflectiveSerializer<ThirdSvipOpenResponse> { public static ThirdSvipOpenResponseHelper OBJ = new ThirdSvipOpenResponseHelper(); public static ThirdSvipOpenResponseHelper getInstance() { return OBJ; } }
 }

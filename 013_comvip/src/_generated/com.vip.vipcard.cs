@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
 using CheckResult = com.vip.hermes.core.health.CheckResult;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.vipcard

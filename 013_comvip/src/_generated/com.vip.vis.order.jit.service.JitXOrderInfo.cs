@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using com.vip.hermes.core.health;
 using com.vip.vis.common.service;
@@ -26,9 +25,5 @@ namespace com.vip.vis.order.jit.service.JitXOrderInfo
         com.vip.vis.common.service.Result syncOrderGoodsExt(com.vip.vis.order.jit.service.goodsExt.SyncOrderGoodsExtReq req_);
     }
 
-    public class JitxOrderHelper : ReflectiveSerializer<JitxOrder>
-    {
-        public static JitxOrderHelper OBJ = new JitxOrderHelper();
-        public static JitxOrderHelper getInstance() { return OBJ; }
-    }
+    public class JitxOrderHelper : ReflectiveSerializer<JitxOrder> { public static JitxOrderHelper OBJ = new JitxOrderHelper(); public static JitxOrderHelper getInstance() { return OBJ; } }
 }

@@ -2,18 +2,13 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using com.vip.hermes.core.health;
 using com.vip.vis.prp.common.service;
 
 namespace com.vip.vis.prp.shipment.service
 {
-    public class ShipmentHeadInfoHelper : ReflectiveSerializer<ShipmentHeadInfo>
-    {
-        public static ShipmentHeadInfoHelper OBJ = new ShipmentHeadInfoHelper();
-        public static ShipmentHeadInfoHelper getInstance() { return OBJ; }
-    }
+    public class ShipmentHeadInfoHelper : ReflectiveSerializer<ShipmentHeadInfo> { public static ShipmentHeadInfoHelper OBJ = new ShipmentHeadInfoHelper(); public static ShipmentHeadInfoHelper getInstance() { return OBJ; } }
 
     public interface ShipmentService
     {

@@ -12,7 +12,6 @@ using WpcVopCommonOspService = com.vip.wpc.ospservice.order.WpcVopCommonOspServi
 using WpcVopCommonOspServiceHelper = com.vip.wpc.ospservice.order.WpcVopCommonOspServiceHelper;
 using WpcVopOrderRma = com.vip.wpc.ospservice.order.WpcVopOrderRma;
 using WpcVopOrderRmaHelper = com.vip.wpc.ospservice.order.WpcVopOrderRmaHelper;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using com.vip.wpc.ospservice.channel.vo;
 using com.vip.wpc.ospservice.common.request;
@@ -73,12 +72,7 @@ namespace com.vip.wpc.ospservice.vop
         public com.vip.wpc.ospservice.admin.csc.vo.WpcAdminCscCategoryListVo GetSuccess() { return success_; }
         public void SetSuccess(com.vip.wpc.ospservice.admin.csc.vo.WpcAdminCscCategoryListVo value) { success_ = value; }
     }
-
-    public class cscCategory_resultHelper : ResultSerializer<cscCategory_result>
-    {
-        public static cscCategory_resultHelper OBJ = new cscCategory_resultHelper();
-        public static cscCategory_resultHelper getInstance() { return OBJ; }
-    }
+    public class cscCategory_resultHelper : ResultSerializer<cscCategory_result> { public static cscCategory_resultHelper OBJ = new cscCategory_resultHelper(); public static cscCategory_resultHelper getInstance() { return OBJ; } }
 
     public class cscCreate_result
     {
@@ -86,12 +80,7 @@ namespace com.vip.wpc.ospservice.vop
         public com.vip.wpc.ospservice.admin.csc.vo.WpcAdminCscCreateVo GetSuccess() { return success_; }
         public void SetSuccess(com.vip.wpc.ospservice.admin.csc.vo.WpcAdminCscCreateVo value) { success_ = value; }
     }
-
-    public class cscCreate_resultHelper : ResultSerializer<cscCreate_result>
-    {
-        public static cscCreate_resultHelper OBJ = new cscCreate_resultHelper();
-        public static cscCreate_resultHelper getInstance() { return OBJ; }
-    }
+    public class cscCreate_resultHelper : ResultSerializer<cscCreate_result> { public static cscCreate_resultHelper OBJ = new cscCreate_resultHelper(); public static cscCreate_resultHelper getInstance() { return OBJ; } }
 
     public class cscDetail_result
     {
@@ -99,10 +88,5 @@ namespace com.vip.wpc.ospservice.vop
         public com.vip.wpc.ospservice.admin.csc.vo.WpcAdminCscDetailVo GetSuccess() { return success_; }
         public void SetSuccess(com.vip.wpc.ospservice.admin.csc.vo.WpcAdminCscDetailVo value) { success_ = value; }
     }
-
-    public class cscDetail_resultHelper : ResultSerializer<cscDetail_result>
-    {
-        public static cscDetail_resultHelper OBJ = new cscDetail_resultHelper();
-        public static cscDetail_resultHelper getInstance() { return OBJ; }
-    }
+    public class cscDetail_resultHelper : ResultSerializer<cscDetail_result> { public static cscDetail_resultHelper OBJ = new cscDetail_resultHelper(); public static cscDetail_resultHelper getInstance() { return OBJ; } }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.garvivo.cup.supply.vop
@@ -20,13 +19,6 @@ namespace com.garvivo.cup.supply.vop
         public void SetCategoryLevel(int? value) { categoryLevel_ = value; }
     }
 
-    public class MultiPackageModel
-    {
-    }
-
-    public class MultiPackageModelHelper : ReflectiveSerializer<MultiPackageModel>
-    {
-        public static MultiPackageModelHelper OBJ = new MultiPackageModelHelper();
-        public static MultiPackageModelHelper getInstance() { return OBJ; }
-    }
+    public class MultiPackageModel { }
+    public class MultiPackageModelHelper : ReflectiveSerializer<MultiPackageModel> { public static MultiPackageModelHelper OBJ = new MultiPackageModelHelper(); public static MultiPackageModelHelper getInstance() { return OBJ; } }
 }

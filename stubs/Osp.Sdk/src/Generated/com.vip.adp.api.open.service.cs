@@ -2,51 +2,22 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.adp.api.open.service
 {
-    public class CheckUserRequest
-    {
-    }
+    public class CheckUserRequest { }
+    public class CheckUserRequestHelper : ReflectiveSerializer<CheckUserRequest> { public static CheckUserRequestHelper OBJ = new CheckUserRequestHelper(); public static CheckUserRequestHelper getInstance() { return OBJ; } }
 
-    public class CheckUserRequestHelper : ReflectiveSerializer<CheckUserRequest>
-    {
-        public static CheckUserRequestHelper OBJ = new CheckUserRequestHelper();
-        public static CheckUserRequestHelper getInstance() { return OBJ; }
-    }
+    public class CheckUserResponse { }
+    public class CheckUserResponseHelper : ReflectiveSerializer<CheckUserResponse> { public static CheckUserResponseHelper OBJ = new CheckUserResponseHelper(); public static CheckUserResponseHelper getInstance() { return OBJ; } }
 
-    public class CheckUserResponse
-    {
-    }
+    public class CommonParams { }
+    public class CommonParamsHelper : ReflectiveSerializer<CommonParams> { public static CommonParamsHelper OBJ = new CommonParamsHelper(); public static CommonParamsHelper getInstance() { return OBJ; } }
 
-    public class CheckUserResponseHelper : ReflectiveSerializer<CheckUserResponse>
-    {
-        public static CheckUserResponseHelper OBJ = new CheckUserResponseHelper();
-        public static CheckUserResponseHelper getInstance() { return OBJ; }
-    }
-
-    public class CommonParams
-    {
-    }
-
-    public class CommonParamsHelper : ReflectiveSerializer<CommonParams>
-    {
-        public static CommonParamsHelper OBJ = new CommonParamsHelper();
-        public static CommonParamsHelper getInstance() { return OBJ; }
-    }
-
-    public class GetChannelUrlByTypeData
-    {
-    }
-
-    public class GetChannelUrlByTypeDataHelper : ReflectiveSerializer<GetChannelUrlByTypeData>
-    {
-        public static GetChannelUrlByTypeDataHelper OBJ = new GetChannelUrlByTypeDataHelper();
-        public static GetChannelUrlByTypeDataHelper getInstance() { return OBJ; }
-    }
+    public class GetChannelUrlByTypeData { }
+    public class GetChannelUrlByTypeDataHelper : ReflectiveSerializer<GetChannelUrlByTypeData> { public static GetChannelUrlByTypeDataHelper OBJ = new GetChannelUrlByTypeDataHelper(); public static GetChannelUrlByTypeDataHelper getInstance() { return OBJ; } }
 
     public enum GetChannelUrlByTypeEnum
     {
@@ -104,35 +75,14 @@ namespace com.vip.adp.api.open.service
         public void SetRealCall(bool? value) { realCall_ = value; }
     }
 
-    public class GoodsCommentsInfo
-    {
-    }
+    public class GoodsCommentsInfo { }
+    public class GoodsCommentsInfoHelper : ReflectiveSerializer<GoodsCommentsInfo> { public static GoodsCommentsInfoHelper OBJ = new GoodsCommentsInfoHelper(); public static GoodsCommentsInfoHelper getInstance() { return OBJ; } }
 
-    public class GoodsCommentsInfoHelper : ReflectiveSerializer<GoodsCommentsInfo>
-    {
-        public static GoodsCommentsInfoHelper OBJ = new GoodsCommentsInfoHelper();
-        public static GoodsCommentsInfoHelper getInstance() { return OBJ; }
-    }
+    public class GoodsSkuInfo { }
+    public class GoodsSkuInfoHelper : ReflectiveSerializer<GoodsSkuInfo> { public static GoodsSkuInfoHelper OBJ = new GoodsSkuInfoHelper(); public static GoodsSkuInfoHelper getInstance() { return OBJ; } }
 
-    public class GoodsSkuInfo
-    {
-    }
-
-    public class GoodsSkuInfoHelper : ReflectiveSerializer<GoodsSkuInfo>
-    {
-        public static GoodsSkuInfoHelper OBJ = new GoodsSkuInfoHelper();
-        public static GoodsSkuInfoHelper getInstance() { return OBJ; }
-    }
-
-    public class PrepayInfo
-    {
-    }
-
-    public class PrepayInfoHelper : ReflectiveSerializer<PrepayInfo>
-    {
-        public static PrepayInfoHelper OBJ = new PrepayInfoHelper();
-        public static PrepayInfoHelper getInstance() { return OBJ; }
-    }
+    public class PrepayInfo { }
+    public class PrepayInfoHelper : ReflectiveSerializer<PrepayInfo> { public static PrepayInfoHelper OBJ = new PrepayInfoHelper(); public static PrepayInfoHelper getInstance() { return OBJ; } }
 
     public class PromotionMaterial
     {
@@ -177,55 +127,20 @@ namespace com.vip.adp.api.open.service
         public void SetAdCode(String value) { adCode_ = value; }
     }
 
-    public class PromotionMaterialDetailRequest
-    {
-    }
+    public class PromotionMaterialDetailRequest { }
+    public class PromotionMaterialDetailRequestHelper : ReflectiveSerializer<PromotionMaterialDetailRequest> { public static PromotionMaterialDetailRequestHelper OBJ = new PromotionMaterialDetailRequestHelper(); public static PromotionMaterialDetailRequestHelper getInstance() { return OBJ; } }
 
-    public class PromotionMaterialDetailRequestHelper : ReflectiveSerializer<PromotionMaterialDetailRequest>
-    {
-        public static PromotionMaterialDetailRequestHelper OBJ = new PromotionMaterialDetailRequestHelper();
-        public static PromotionMaterialDetailRequestHelper getInstance() { return OBJ; }
-    }
+    public class PromotionMaterialDetailResponse { }
+    public class PromotionMaterialDetailResponseHelper : ReflectiveSerializer<PromotionMaterialDetailResponse> { public static PromotionMaterialDetailResponseHelper OBJ = new PromotionMaterialDetailResponseHelper(); public static PromotionMaterialDetailResponseHelper getInstance() { return OBJ; } }
 
-    public class PromotionMaterialDetailResponse
-    {
-    }
+    public class StoreInfo { }
+    public class StoreInfoHelper : ReflectiveSerializer<StoreInfo> { public static StoreInfoHelper OBJ = new StoreInfoHelper(); public static StoreInfoHelper getInstance() { return OBJ; } }
 
-    public class PromotionMaterialDetailResponseHelper : ReflectiveSerializer<PromotionMaterialDetailResponse>
-    {
-        public static PromotionMaterialDetailResponseHelper OBJ = new PromotionMaterialDetailResponseHelper();
-        public static PromotionMaterialDetailResponseHelper getInstance() { return OBJ; }
-    }
+    public class StoreServiceCapability { }
+    public class StoreServiceCapabilityHelper : ReflectiveSerializer<StoreServiceCapability> { public static StoreServiceCapabilityHelper OBJ = new StoreServiceCapabilityHelper(); public static StoreServiceCapabilityHelper getInstance() { return OBJ; } }
 
-    public class StoreInfo
-    {
-    }
-
-    public class StoreInfoHelper : ReflectiveSerializer<StoreInfo>
-    {
-        public static StoreInfoHelper OBJ = new StoreInfoHelper();
-        public static StoreInfoHelper getInstance() { return OBJ; }
-    }
-
-    public class StoreServiceCapability
-    {
-    }
-
-    public class StoreServiceCapabilityHelper : ReflectiveSerializer<StoreServiceCapability>
-    {
-        public static StoreServiceCapabilityHelper OBJ = new StoreServiceCapabilityHelper();
-        public static StoreServiceCapabilityHelper getInstance() { return OBJ; }
-    }
-
-    public class TargetBasicInfo
-    {
-    }
-
-    public class TargetBasicInfoHelper : ReflectiveSerializer<TargetBasicInfo>
-    {
-        public static TargetBasicInfoHelper OBJ = new TargetBasicInfoHelper();
-        public static TargetBasicInfoHelper getInstance() { return OBJ; }
-    }
+    public class TargetBasicInfo { }
+    public class TargetBasicInfoHelper : ReflectiveSerializer<TargetBasicInfo> { public static TargetBasicInfoHelper OBJ = new TargetBasicInfoHelper(); public static TargetBasicInfoHelper getInstance() { return OBJ; } }
 
     public interface UnionUserService
     {
@@ -236,23 +151,9 @@ namespace com.vip.adp.api.open.service
         UserVerifyResponse userVerifyWithOauth(UserVerifyQuery request_);
     }
 
-    public class UserVerifyQuery
-    {
-    }
+    public class UserVerifyQuery { }
+    public class UserVerifyQueryHelper : ReflectiveSerializer<UserVerifyQuery> { public static UserVerifyQueryHelper OBJ = new UserVerifyQueryHelper(); public static UserVerifyQueryHelper getInstance() { return OBJ; } }
 
-    public class UserVerifyQueryHelper : ReflectiveSerializer<UserVerifyQuery>
-    {
-        public static UserVerifyQueryHelper OBJ = new UserVerifyQueryHelper();
-        public static UserVerifyQueryHelper getInstance() { return OBJ; }
-    }
-
-    public class UserVerifyResponse
-    {
-    }
-
-    public class UserVerifyResponseHelper : ReflectiveSerializer<UserVerifyResponse>
-    {
-        public static UserVerifyResponseHelper OBJ = new UserVerifyResponseHelper();
-        public static UserVerifyResponseHelper getInstance() { return OBJ; }
-    }
+    public class UserVerifyResponse { }
+    public class UserVerifyResponseHelper : ReflectiveSerializer<UserVerifyResponse> { public static UserVerifyResponseHelper OBJ = new UserVerifyResponseHelper(); public static UserVerifyResponseHelper getInstance() { return OBJ; } }
 }

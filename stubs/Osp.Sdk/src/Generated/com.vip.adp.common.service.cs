@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.adp.common.service
 {
-    public class FutureActInfo
-    {
-    }
-
-    public class FutureActInfoHelper : ReflectiveSerializer<FutureActInfo>
-    {
-        public static FutureActInfoHelper OBJ = new FutureActInfoHelper();
-        public static FutureActInfoHelper getInstance() { return OBJ; }
-    }
+    public class FutureActInfo { }
+    public class FutureActInfoHelper : ReflectiveSerializer<FutureActInfo> { public static FutureActInfoHelper OBJ = new FutureActInfoHelper(); public static FutureActInfoHelper getInstance() { return OBJ; } }
 }

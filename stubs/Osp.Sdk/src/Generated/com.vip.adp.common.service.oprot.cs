@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.adp.common.service.oprot
 {
-    public class WriteFieldBegin
-    {
-    }
-
-    public class WriteFieldBeginHelper : ReflectiveSerializer<WriteFieldBegin>
-    {
-        public static WriteFieldBeginHelper OBJ = new WriteFieldBeginHelper();
-        public static WriteFieldBeginHelper getInstance() { return OBJ; }
-    }
+    public class WriteFieldBegin { }
+    public class WriteFieldBeginHelper : ReflectiveSerializer<WriteFieldBegin> { public static WriteFieldBeginHelper OBJ = new WriteFieldBeginHelper(); public static WriteFieldBeginHelper getInstance() { return OBJ; } }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using com.vip.hermes.core.health;
 
 namespace com.vip.bip.report.service
@@ -20,43 +19,15 @@ namespace com.vip.bip.report.service
         string queryDiagramByProject(DiagramRequest diagramRequest_);
     }
 
-    public class BipFieldWaringModel
-    {
-    }
+    public class BipFieldWaringModel { }
+    public class BipFieldWaringModelHelper : ReflectiveSerializer<BipFieldWaringModel> { public static BipFieldWaringModelHelper OBJ = new BipFieldWaringModelHelper(); public static BipFieldWaringModelHelper getInstance() { return OBJ; } }
 
-    public class BipFieldWaringModelHelper : ReflectiveSerializer<BipFieldWaringModel>
-    {
-        public static BipFieldWaringModelHelper OBJ = new BipFieldWaringModelHelper();
-        public static BipFieldWaringModelHelper getInstance() { return OBJ; }
-    }
+    public class DiagramRequest { }
+    public class DiagramRequestHelper : ReflectiveSerializer<DiagramRequest> { public static DiagramRequestHelper OBJ = new DiagramRequestHelper(); public static DiagramRequestHelper getInstance() { return OBJ; } }
 
-    public class DiagramRequest
-    {
-    }
+    public class DownloadResult { }
+    public class DownloadResultHelper : ReflectiveSerializer<DownloadResult> { public static DownloadResultHelper OBJ = new DownloadResultHelper(); public static DownloadResultHelper getInstance() { return OBJ; } }
 
-    public class DiagramRequestHelper : ReflectiveSerializer<DiagramRequest>
-    {
-        public static DiagramRequestHelper OBJ = new DiagramRequestHelper();
-        public static DiagramRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class DownloadResult
-    {
-    }
-
-    public class DownloadResultHelper : ReflectiveSerializer<DownloadResult>
-    {
-        public static DownloadResultHelper OBJ = new DownloadResultHelper();
-        public static DownloadResultHelper getInstance() { return OBJ; }
-    }
-
-    public class ExportDiagramRequest
-    {
-    }
-
-    public class ExportDiagramRequestHelper : ReflectiveSerializer<ExportDiagramRequest>
-    {
-        public static ExportDiagramRequestHelper OBJ = new ExportDiagramRequestHelper();
-        public static ExportDiagramRequestHelper getInstance() { return OBJ; }
-    }
+    public class ExportDiagramRequest { }
+    public class ExportDiagramRequestHelper : ReflectiveSerializer<ExportDiagramRequest> { public static ExportDiagramRequestHelper OBJ = new ExportDiagramRequestHelper(); public static ExportDiagramRequestHelper getInstance() { return OBJ; } }
 }

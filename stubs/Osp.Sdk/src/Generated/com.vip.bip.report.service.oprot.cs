@@ -5,53 +5,18 @@ using Osp.Sdk.Base;
 
 namespace com.vip.bip.report.service.oprot
 {
-    public class WriteFieldBegin
-    {
-    }
+    public class WriteFieldBegin { }
+    public class WriteFieldBeginHelper : ReflectiveSerializer<WriteFieldBegin> { public static WriteFieldBeginHelper OBJ = new WriteFieldBeginHelper(); public static WriteFieldBeginHelper getInstance() { return OBJ; } }
 
-    public class WriteFieldBeginHelper : ReflectiveSerializer<WriteFieldBegin>
-    {
-        public static WriteFieldBeginHelper OBJ = new WriteFieldBeginHelper();
-        public static WriteFieldBeginHelper getInstance() { return OBJ; }
-    }
+    public class WriteFieldEnd { }
+    public class WriteFieldEndHelper : ReflectiveSerializer<WriteFieldEnd> { public static WriteFieldEndHelper OBJ = new WriteFieldEndHelper(); public static WriteFieldEndHelper getInstance() { return OBJ; } }
 
-    public class WriteFieldEnd
-    {
-    }
+    public class WriteFieldStop { }
+    public class WriteFieldStopHelper : ReflectiveSerializer<WriteFieldStop> { public static WriteFieldStopHelper OBJ = new WriteFieldStopHelper(); public static WriteFieldStopHelper getInstance() { return OBJ; } }
 
-    public class WriteFieldEndHelper : ReflectiveSerializer<WriteFieldEnd>
-    {
-        public static WriteFieldEndHelper OBJ = new WriteFieldEndHelper();
-        public static WriteFieldEndHelper getInstance() { return OBJ; }
-    }
+    public class WriteStructBegin { }
+    public class WriteStructBeginHelper : ReflectiveSerializer<WriteStructBegin> { public static WriteStructBeginHelper OBJ = new WriteStructBeginHelper(); public static WriteStructBeginHelper getInstance() { return OBJ; } }
 
-    public class WriteFieldStop
-    {
-    }
-
-    public class WriteFieldStopHelper : ReflectiveSerializer<WriteFieldStop>
-    {
-        public static WriteFieldStopHelper OBJ = new WriteFieldStopHelper();
-        public static WriteFieldStopHelper getInstance() { return OBJ; }
-    }
-
-    public class WriteStructBegin
-    {
-    }
-
-    public class WriteStructBeginHelper : ReflectiveSerializer<WriteStructBegin>
-    {
-        public static WriteStructBeginHelper OBJ = new WriteStructBeginHelper();
-        public static WriteStructBeginHelper getInstance() { return OBJ; }
-    }
-
-    public class WriteStructEnd
-    {
-    }
-
-    public class WriteStructEndHelper : ReflectiveSerializer<WriteStructEnd>
-    {
-        public static WriteStructEndHelper OBJ = new WriteStructEndHelper();
-        public static WriteStructEndHelper getInstance() { return OBJ; }
-    }
+    public class WriteStructEnd { }
+    public class WriteStructEndHelper : ReflectiveSerializer<WriteStructEnd> { public static WriteStructEndHelper OBJ = new WriteStructEndHelper(); public static WriteStructEndHelper getInstance() { return OBJ; } }
 }

@@ -6,25 +6,11 @@ using Osp.Sdk.Protocol;
 
 namespace com.vip.category.@struct
 {
-    public class DateFormat
-    {
-    }
+    public class DateFormat { }
+    public class DateFormatHelper : ReflectiveSerializer<DateFormat> { public static DateFormatHelper OBJ = new DateFormatHelper(); public static DateFormatHelper getInstance() { return OBJ; } }
 
-    public class DateFormatHelper : ReflectiveSerializer<DateFormat>
-    {
-        public static DateFormatHelper OBJ = new DateFormatHelper();
-        public static DateFormatHelper getInstance() { return OBJ; }
-    }
-
-    public class LayerFormat
-    {
-    }
-
-    public class LayerFormatHelper : ReflectiveSerializer<LayerFormat>
-    {
-        public static LayerFormatHelper OBJ = new LayerFormatHelper();
-        public static LayerFormatHelper getInstance() { return OBJ; }
-    }
+    public class LayerFormat { }
+    public class LayerFormatHelper : ReflectiveSerializer<LayerFormat> { public static LayerFormatHelper OBJ = new LayerFormatHelper(); public static LayerFormatHelper getInstance() { return OBJ; } }
 
     public class NumberFormat
     {

@@ -2,30 +2,15 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.cic.service.tradeIn
 {
-    public class TradeInNotifyOrderStatusChangeRequest
-    {
-    }
+    public class TradeInNotifyOrderStatusChangeRequest { }
+    public class TradeInNotifyOrderStatusChangeRequestHelper : ReflectiveSerializer<TradeInNotifyOrderStatusChangeRequest> { public static TradeInNotifyOrderStatusChangeRequestHelper OBJ = new TradeInNotifyOrderStatusChangeRequestHelper(); public static TradeInNotifyOrderStatusChangeRequestHelper getInstance() { return OBJ; } }
 
-    public class TradeInNotifyOrderStatusChangeRequestHelper : ReflectiveSerializer<TradeInNotifyOrderStatusChangeRequest>
-    {
-        public static TradeInNotifyOrderStatusChangeRequestHelper OBJ = new TradeInNotifyOrderStatusChangeRequestHelper();
-        public static TradeInNotifyOrderStatusChangeRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class TradeInNotifyOrderStatusChangeResponse
-    {
-    }
-
-    public class TradeInNotifyOrderStatusChangeResponseHelper : ReflectiveSerializer<TradeInNotifyOrderStatusChangeResponse>
-    {
-        public static TradeInNotifyOrderStatusChangeResponseHelper OBJ = new TradeInNotifyOrderStatusChangeResponseHelper();
-        public static TradeInNotifyOrderStatusChangeResponseHelper getInstance() { return OBJ; }
-    }
+    public class TradeInNotifyOrderStatusChangeResponse { }
+    public class TradeInNotifyOrderStatusChangeResponseHelper : ReflectiveSerializer<TradeInNotifyOrderStatusChangeResponse> { public static TradeInNotifyOrderStatusChangeResponseHelper OBJ = new TradeInNotifyOrderStatusChangeResponseHelper(); public static TradeInNotifyOrderStatusChangeResponseHelper getInstance() { return OBJ; } }
 
     public interface TradeInService
     {

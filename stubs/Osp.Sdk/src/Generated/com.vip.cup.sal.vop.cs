@@ -2,20 +2,12 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.cup.sal.vop
 {
-    public class CupDnyShopGetSkuStockDataForVop
-    {
-    }
-
-    public class CupDnyShopGetSkuStockDataForVopHelper : ReflectiveSerializer<CupDnyShopGetSkuStockDataForVop>
-    {
-        public static CupDnyShopGetSkuStockDataForVopHelper OBJ = new CupDnyShopGetSkuStockDataForVopHelper();
-        public static CupDnyShopGetSkuStockDataForVopHelper getInstance() { return OBJ; }
-    }
+    public class CupDnyShopGetSkuStockDataForVop { }
+    public class CupDnyShopGetSkuStockDataForVopHelper : ReflectiveSerializer<CupDnyShopGetSkuStockDataForVop> { public static CupDnyShopGetSkuStockDataForVopHelper OBJ = new CupDnyShopGetSkuStockDataForVopHelper(); public static CupDnyShopGetSkuStockDataForVopHelper getInstance() { return OBJ; } }
 
     public class CupDnyShopGetSkuStockForVopRequest
     {
@@ -33,33 +25,12 @@ namespace com.vip.cup.sal.vop
         public void SetChannelCoopId(String value) { channelCoopId_ = value; }
     }
 
-    public class CupShopPreHoldForOrderBySkuDataForVop
-    {
-    }
+    public class CupShopPreHoldForOrderBySkuDataForVop { }
+    public class CupShopPreHoldForOrderBySkuDataForVopHelper : ReflectiveSerializer<CupShopPreHoldForOrderBySkuDataForVop> { public static CupShopPreHoldForOrderBySkuDataForVopHelper OBJ = new CupShopPreHoldForOrderBySkuDataForVopHelper(); public static CupShopPreHoldForOrderBySkuDataForVopHelper getInstance() { return OBJ; } }
 
-    public class CupShopPreHoldForOrderBySkuDataForVopHelper : ReflectiveSerializer<CupShopPreHoldForOrderBySkuDataForVop>
-    {
-        public static CupShopPreHoldForOrderBySkuDataForVopHelper OBJ = new CupShopPreHoldForOrderBySkuDataForVopHelper();
-        public static CupShopPreHoldForOrderBySkuDataForVopHelper getInstance() { return OBJ; }
-    }
+    public class OptResultForVop { }
+    public class OptResultForVopHelper : ReflectiveSerializer<OptResultForVop> { public static OptResultForVopHelper OBJ = new OptResultForVopHelper(); public static OptResultForVopHelper getInstance() { return OBJ; } }
 
-    public class OptResultForVop
-    {
-    }
-
-    public class OptResultForVopHelper : ReflectiveSerializer<OptResultForVop>
-    {
-        public static OptResultForVopHelper OBJ = new OptResultForVopHelper();
-        public static OptResultForVopHelper getInstance() { return OBJ; }
-    }
-
-    public class OptResultNewForVop
-    {
-    }
-
-    public class OptResultNewForVopHelper : ReflectiveSerializer<OptResultNewForVop>
-    {
-        public static OptResultNewForVopHelper OBJ = new OptResultNewForVopHelper();
-        public static OptResultNewForVopHelper getInstance() { return OBJ; }
-    }
+    public class OptResultNewForVop { }
+    public class OptResultNewForVopHelper : ReflectiveSerializer<OptResultNewForVop> { public static OptResultNewForVopHelper OBJ = new OptResultNewForVopHelper(); public static OptResultNewForVopHelper getInstance() { return OBJ; } }
 }

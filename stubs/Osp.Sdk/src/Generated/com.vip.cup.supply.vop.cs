@@ -2,32 +2,17 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using com.garvivo.cup.supply.vop;
 using com.vip.hermes.core.health;
 
 namespace com.vip.cup.supply.vop
 {
-    public class AckMessageCookieRequest
-    {
-    }
+    public class AckMessageCookieRequest { }
+    public class AckMessageCookieRequestHelper : ReflectiveSerializer<AckMessageCookieRequest> { public static AckMessageCookieRequestHelper OBJ = new AckMessageCookieRequestHelper(); public static AckMessageCookieRequestHelper getInstance() { return OBJ; } }
 
-    public class AckMessageCookieRequestHelper : ReflectiveSerializer<AckMessageCookieRequest>
-    {
-        public static AckMessageCookieRequestHelper OBJ = new AckMessageCookieRequestHelper();
-        public static AckMessageCookieRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class AckMessageResponse
-    {
-    }
-
-    public class AckMessageResponseHelper : ReflectiveSerializer<AckMessageResponse>
-    {
-        public static AckMessageResponseHelper OBJ = new AckMessageResponseHelper();
-        public static AckMessageResponseHelper getInstance() { return OBJ; }
-    }
+    public class AckMessageResponse { }
+    public class AckMessageResponseHelper : ReflectiveSerializer<AckMessageResponse> { public static AckMessageResponseHelper OBJ = new AckMessageResponseHelper(); public static AckMessageResponseHelper getInstance() { return OBJ; } }
 
     public class CupSupplyCreateCustWorkRequest
     {
@@ -98,12 +83,7 @@ namespace com.vip.cup.supply.vop
         public int? GetAfterTempId() { return afterTempId_; }
         public void SetAfterTempId(int? value) { afterTempId_ = value; }
     }
-
-    public class CupSupplyCreateCustWorkRequestHelper : ReflectiveSerializer<CupSupplyCreateCustWorkRequest>
-    {
-        public static CupSupplyCreateCustWorkRequestHelper OBJ = new CupSupplyCreateCustWorkRequestHelper();
-        public static CupSupplyCreateCustWorkRequestHelper getInstance() { return OBJ; }
-    }
+    public class CupSupplyCreateCustWorkRequestHelper : ReflectiveSerializer<CupSupplyCreateCustWorkRequest> { public static CupSupplyCreateCustWorkRequestHelper OBJ = new CupSupplyCreateCustWorkRequestHelper(); public static CupSupplyCreateCustWorkRequestHelper getInstance() { return OBJ; } }
 
     public interface CupSupplyMessagePullService
     {
@@ -112,23 +92,9 @@ namespace com.vip.cup.supply.vop
         PullMessageResponse pullEventCookieMessages(PullMessageCookieRequest request_);
     }
 
-    public class PullMessageCookieRequest
-    {
-    }
+    public class PullMessageCookieRequest { }
+    public class PullMessageCookieRequestHelper : ReflectiveSerializer<PullMessageCookieRequest> { public static PullMessageCookieRequestHelper OBJ = new PullMessageCookieRequestHelper(); public static PullMessageCookieRequestHelper getInstance() { return OBJ; } }
 
-    public class PullMessageCookieRequestHelper : ReflectiveSerializer<PullMessageCookieRequest>
-    {
-        public static PullMessageCookieRequestHelper OBJ = new PullMessageCookieRequestHelper();
-        public static PullMessageCookieRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class PullMessageResponse
-    {
-    }
-
-    public class PullMessageResponseHelper : ReflectiveSerializer<PullMessageResponse>
-    {
-        public static PullMessageResponseHelper OBJ = new PullMessageResponseHelper();
-        public static PullMessageResponseHelper getInstance() { return OBJ; }
-    }
+    public class PullMessageResponse { }
+    public class PullMessageResponseHelper : ReflectiveSerializer<PullMessageResponse> { public static PullMessageResponseHelper OBJ = new PullMessageResponseHelper(); public static PullMessageResponseHelper getInstance() { return OBJ; } }
 }

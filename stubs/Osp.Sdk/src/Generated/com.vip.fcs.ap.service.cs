@@ -2,21 +2,13 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.fcs.ap.service
 {
-    public class BillDiscountSourceItem
-    {
-    }
-
-    public class BillDiscountSourceItemHelper : ReflectiveSerializer<BillDiscountSourceItem>
-    {
-        public static BillDiscountSourceItemHelper OBJ = new BillDiscountSourceItemHelper();
-        public static BillDiscountSourceItemHelper getInstance() { return OBJ; }
-    }
+    public class BillDiscountSourceItem { }
+    public class BillDiscountSourceItemHelper : ReflectiveSerializer<BillDiscountSourceItem> { public static BillDiscountSourceItemHelper OBJ = new BillDiscountSourceItemHelper(); public static BillDiscountSourceItemHelper getInstance() { return OBJ; } }
 
     public class DiscountSourceReqItem
     {
@@ -43,13 +35,6 @@ namespace com.vip.fcs.ap.service
         public void SetMaxId(long? value) { maxId_ = value; }
     }
 
-    public class Pager
-    {
-    }
-
-    public class PagerHelper : ReflectiveSerializer<Pager>
-    {
-        public static PagerHelper OBJ = new PagerHelper();
-        public static PagerHelper getInstance() { return OBJ; }
-    }
+    public class Pager { }
+    public class PagerHelper : ReflectiveSerializer<Pager> { public static PagerHelper OBJ = new PagerHelper(); public static PagerHelper getInstance() { return OBJ; } }
 }

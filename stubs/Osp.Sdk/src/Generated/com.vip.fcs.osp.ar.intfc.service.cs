@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.fcs.osp.ar.intfc.service

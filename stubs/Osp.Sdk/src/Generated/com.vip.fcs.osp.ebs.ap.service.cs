@@ -2,41 +2,19 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.fcs.osp.ebs.ap.service
 {
-    public class ApPersonVendorModel
-    {
-    }
+    public class ApPersonVendorModel { }
+    public class ApPersonVendorModelHelper : ReflectiveSerializer<ApPersonVendorModel> { public static ApPersonVendorModelHelper OBJ = new ApPersonVendorModelHelper(); public static ApPersonVendorModelHelper getInstance() { return OBJ; } }
 
-    public class ApPersonVendorModelHelper : ReflectiveSerializer<ApPersonVendorModel>
-    {
-        public static ApPersonVendorModelHelper OBJ = new ApPersonVendorModelHelper();
-        public static ApPersonVendorModelHelper getInstance() { return OBJ; }
-    }
+    public class ApVendorAllModel { }
+    public class ApVendorAllModelHelper : ReflectiveSerializer<ApVendorAllModel> { public static ApVendorAllModelHelper OBJ = new ApVendorAllModelHelper(); public static ApVendorAllModelHelper getInstance() { return OBJ; } }
 
-    public class ApVendorAllModel
-    {
-    }
-
-    public class ApVendorAllModelHelper : ReflectiveSerializer<ApVendorAllModel>
-    {
-        public static ApVendorAllModelHelper OBJ = new ApVendorAllModelHelper();
-        public static ApVendorAllModelHelper getInstance() { return OBJ; }
-    }
-
-    public class ApVendorBankFrvisModel
-    {
-    }
-
-    public class ApVendorBankFrvisModelHelper : ReflectiveSerializer<ApVendorBankFrvisModel>
-    {
-        public static ApVendorBankFrvisModelHelper OBJ = new ApVendorBankFrvisModelHelper();
-        public static ApVendorBankFrvisModelHelper getInstance() { return OBJ; }
-    }
+    public class ApVendorBankFrvisModel { }
+    public class ApVendorBankFrvisModelHelper : ReflectiveSerializer<ApVendorBankFrvisModel> { public static ApVendorBankFrvisModelHelper OBJ = new ApVendorBankFrvisModelHelper(); public static ApVendorBankFrvisModelHelper getInstance() { return OBJ; } }
 
     public class ApVendorContactFrvisModel
     {

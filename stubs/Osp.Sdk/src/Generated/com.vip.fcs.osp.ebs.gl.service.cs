@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
@@ -213,23 +212,9 @@ namespace com.vip.fcs.osp.ebs.gl.service
         public void SetLineCount(Int64? value) { lineCount_ = value; }
     }
 
-    public class CuxGlJeLinesVModel
-    {
-    }
+    public class CuxGlJeLinesVModel { }
+    public class CuxGlJeLinesVModelHelper : ReflectiveSerializer<CuxGlJeLinesVModel> { public static CuxGlJeLinesVModelHelper OBJ = new CuxGlJeLinesVModelHelper(); public static CuxGlJeLinesVModelHelper getInstance() { return OBJ; } }
 
-    public class CuxGlJeLinesVModelHelper : ReflectiveSerializer<CuxGlJeLinesVModel>
-    {
-        public static CuxGlJeLinesVModelHelper OBJ = new CuxGlJeLinesVModelHelper();
-        public static CuxGlJeLinesVModelHelper getInstance() { return OBJ; }
-    }
-
-    public class VoucherLineModel
-    {
-    }
-
-    public class VoucherLineModelHelper : ReflectiveSerializer<VoucherLineModel>
-    {
-        public static VoucherLineModelHelper OBJ = new VoucherLineModelHelper();
-        public static VoucherLineModelHelper getInstance() { return OBJ; }
-    }
+    public class VoucherLineModel { }
+    public class VoucherLineModelHelper : ReflectiveSerializer<VoucherLineModel> { public static VoucherLineModelHelper OBJ = new VoucherLineModelHelper(); public static VoucherLineModelHelper getInstance() { return OBJ; } }
 }

@@ -2,41 +2,19 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.fcs.osp.om.intfc.service
 {
-    public class GeneralResponse
-    {
-    }
+    public class GeneralResponse { }
+    public class GeneralResponseHelper : ReflectiveSerializer<GeneralResponse> { public static GeneralResponseHelper OBJ = new GeneralResponseHelper(); public static GeneralResponseHelper getInstance() { return OBJ; } }
 
-    public class GeneralResponseHelper : ReflectiveSerializer<GeneralResponse>
-    {
-        public static GeneralResponseHelper OBJ = new GeneralResponseHelper();
-        public static GeneralResponseHelper getInstance() { return OBJ; }
-    }
+    public class OmAfterSaleOrderDetail { }
+    public class OmAfterSaleOrderDetailHelper : ReflectiveSerializer<OmAfterSaleOrderDetail> { public static OmAfterSaleOrderDetailHelper OBJ = new OmAfterSaleOrderDetailHelper(); public static OmAfterSaleOrderDetailHelper getInstance() { return OBJ; } }
 
-    public class OmAfterSaleOrderDetail
-    {
-    }
-
-    public class OmAfterSaleOrderDetailHelper : ReflectiveSerializer<OmAfterSaleOrderDetail>
-    {
-        public static OmAfterSaleOrderDetailHelper OBJ = new OmAfterSaleOrderDetailHelper();
-        public static OmAfterSaleOrderDetailHelper getInstance() { return OBJ; }
-    }
-
-    public class OmAfterSaleOrderModel
-    {
-    }
-
-    public class OmAfterSaleOrderModelHelper : ReflectiveSerializer<OmAfterSaleOrderModel>
-    {
-        public static OmAfterSaleOrderModelHelper OBJ = new OmAfterSaleOrderModelHelper();
-        public static OmAfterSaleOrderModelHelper getInstance() { return OBJ; }
-    }
+    public class OmAfterSaleOrderModel { }
+    public class OmAfterSaleOrderModelHelper : ReflectiveSerializer<OmAfterSaleOrderModel> { public static OmAfterSaleOrderModelHelper OBJ = new OmAfterSaleOrderModelHelper(); public static OmAfterSaleOrderModelHelper getInstance() { return OBJ; } }
 
     public interface OmAfterSaleOrderOspService
     {
@@ -45,15 +23,8 @@ namespace com.vip.fcs.osp.om.intfc.service
         com.vip.fcs.osp.om.intfc.service.OmAfterSaleOrderDetail queryOrderDetail(com.vip.fcs.osp.om.intfc.service.OmIntOrderInHeaderIdAndOrderNumReqModel reqModel_);
     }
 
-    public class OmIntOrderInHeaderIdAndOrderNumReqModel
-    {
-    }
-
-    public class OmIntOrderInHeaderIdAndOrderNumReqModelHelper : ReflectiveSerializer<OmIntOrderInHeaderIdAndOrderNumReqModel>
-    {
-        public static OmIntOrderInHeaderIdAndOrderNumReqModelHelper OBJ = new OmIntOrderInHeaderIdAndOrderNumReqModelHelper();
-        public static OmIntOrderInHeaderIdAndOrderNumReqModelHelper getInstance() { return OBJ; }
-    }
+    public class OmIntOrderInHeaderIdAndOrderNumReqModel { }
+    public class OmIntOrderInHeaderIdAndOrderNumReqModelHelper : ReflectiveSerializer<OmIntOrderInHeaderIdAndOrderNumReqModel> { public static OmIntOrderInHeaderIdAndOrderNumReqModelHelper OBJ = new OmIntOrderInHeaderIdAndOrderNumReqModelHelper(); public static OmIntOrderInHeaderIdAndOrderNumReqModelHelper getInstance() { return OBJ; } }
 
     public class OmIntOrderInModel
     {

@@ -2,62 +2,26 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 using com.vip.fcs.app.rbp.fin.service;
 
 namespace com.vip.fcs.osp.rbp.service
 {
-    public class RbpBaseComplexUomIntRespModel
-    {
-    }
+    public class RbpBaseComplexUomIntRespModel { }
+    public class RbpBaseComplexUomIntRespModelHelper : ReflectiveSerializer<RbpBaseComplexUomIntRespModel> { public static RbpBaseComplexUomIntRespModelHelper OBJ = new RbpBaseComplexUomIntRespModelHelper(); public static RbpBaseComplexUomIntRespModelHelper getInstance() { return OBJ; } }
 
-    public class RbpBaseComplexUomIntRespModelHelper : ReflectiveSerializer<RbpBaseComplexUomIntRespModel>
-    {
-        public static RbpBaseComplexUomIntRespModelHelper OBJ = new RbpBaseComplexUomIntRespModelHelper();
-        public static RbpBaseComplexUomIntRespModelHelper getInstance() { return OBJ; }
-    }
+    public class RbpBasePayTimeIntRespModel { }
+    public class RbpBasePayTimeIntRespModelHelper : ReflectiveSerializer<RbpBasePayTimeIntRespModel> { public static RbpBasePayTimeIntRespModelHelper OBJ = new RbpBasePayTimeIntRespModelHelper(); public static RbpBasePayTimeIntRespModelHelper getInstance() { return OBJ; } }
 
-    public class RbpBasePayTimeIntRespModel
-    {
-    }
+    public class RbpBaseSettleIntModel { }
+    public class RbpBaseSettleIntModelHelper : ReflectiveSerializer<RbpBaseSettleIntModel> { public static RbpBaseSettleIntModelHelper OBJ = new RbpBaseSettleIntModelHelper(); public static RbpBaseSettleIntModelHelper getInstance() { return OBJ; } }
 
-    public class RbpBasePayTimeIntRespModelHelper : ReflectiveSerializer<RbpBasePayTimeIntRespModel>
-    {
-        public static RbpBasePayTimeIntRespModelHelper OBJ = new RbpBasePayTimeIntRespModelHelper();
-        public static RbpBasePayTimeIntRespModelHelper getInstance() { return OBJ; }
-    }
+    public class RbpBaseTimeUomIntRespModel { }
+    public class RbpBaseTimeUomIntRespModelHelper : ReflectiveSerializer<RbpBaseTimeUomIntRespModel> { public static RbpBaseTimeUomIntRespModelHelper OBJ = new RbpBaseTimeUomIntRespModelHelper(); public static RbpBaseTimeUomIntRespModelHelper getInstance() { return OBJ; } }
 
-    public class RbpBaseSettleIntModel
-    {
-    }
-
-    public class RbpBaseSettleIntModelHelper : ReflectiveSerializer<RbpBaseSettleIntModel>
-    {
-        public static RbpBaseSettleIntModelHelper OBJ = new RbpBaseSettleIntModelHelper();
-        public static RbpBaseSettleIntModelHelper getInstance() { return OBJ; }
-    }
-
-    public class RbpBaseTimeUomIntRespModel
-    {
-    }
-
-    public class RbpBaseTimeUomIntRespModelHelper : ReflectiveSerializer<RbpBaseTimeUomIntRespModel>
-    {
-        public static RbpBaseTimeUomIntRespModelHelper OBJ = new RbpBaseTimeUomIntRespModelHelper();
-        public static RbpBaseTimeUomIntRespModelHelper getInstance() { return OBJ; }
-    }
-
-    public class RbpGpdcCategoryIntRespModel
-    {
-    }
-
-    public class RbpGpdcCategoryIntRespModelHelper : ReflectiveSerializer<RbpGpdcCategoryIntRespModel>
-    {
-        public static RbpGpdcCategoryIntRespModelHelper OBJ = new RbpGpdcCategoryIntRespModelHelper();
-        public static RbpGpdcCategoryIntRespModelHelper getInstance() { return OBJ; }
-    }
+    public class RbpGpdcCategoryIntRespModel { }
+    public class RbpGpdcCategoryIntRespModelHelper : ReflectiveSerializer<RbpGpdcCategoryIntRespModel> { public static RbpGpdcCategoryIntRespModelHelper OBJ = new RbpGpdcCategoryIntRespModelHelper(); public static RbpGpdcCategoryIntRespModelHelper getInstance() { return OBJ; } }
 
     public class RbpRespStatusModel
     {
@@ -68,10 +32,5 @@ namespace com.vip.fcs.osp.rbp.service
         public String GetMessage() { return message_; }
         public void SetMessage(String value) { message_ = value; }
     }
-
-    public class RbpRespStatusModelHelper : ReflectiveSerializer<RbpRespStatusModel>
-    {
-        public static RbpRespStatusModelHelper OBJ = new RbpRespStatusModelHelper();
-        public static RbpRespStatusModelHelper getInstance() { return OBJ; }
-    }
+    public class RbpRespStatusModelHelper : ReflectiveSerializer<RbpRespStatusModel> { public static RbpRespStatusModelHelper OBJ = new RbpRespStatusModelHelper(); public static RbpRespStatusModelHelper getInstance() { return OBJ; } }
 }

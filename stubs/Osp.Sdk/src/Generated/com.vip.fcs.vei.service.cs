@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.fcs.vei.service
 {
-    public class BaseRetMsg
-    {
-    }
-
-    public class BaseRetMsgHelper : ReflectiveSerializer<BaseRetMsg>
-    {
-        public static BaseRetMsgHelper OBJ = new BaseRetMsgHelper();
-        public static BaseRetMsgHelper getInstance() { return OBJ; }
-    }
+    public class BaseRetMsg { }
+    public class BaseRetMsgHelper : ReflectiveSerializer<BaseRetMsg> { public static BaseRetMsgHelper OBJ = new BaseRetMsgHelper(); public static BaseRetMsgHelper getInstance() { return OBJ; } }
 }

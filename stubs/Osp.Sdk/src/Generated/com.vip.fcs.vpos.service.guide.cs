@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.fcs.vpos.service.guide
 {
-    public class CommonPerformance
-    {
-    }
-
-    public class CommonPerformanceHelper : ReflectiveSerializer<CommonPerformance>
-    {
-        public static CommonPerformanceHelper OBJ = new CommonPerformanceHelper();
-        public static CommonPerformanceHelper getInstance() { return OBJ; }
-    }
+    public class CommonPerformance { }
+    public class CommonPerformanceHelper : ReflectiveSerializer<CommonPerformance> { public static CommonPerformanceHelper OBJ = new CommonPerformanceHelper(); public static CommonPerformanceHelper getInstance() { return OBJ; } }
 }

@@ -2,20 +2,12 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.fcs.vpos.service.vip
 {
-    public class VposWeChatOAuthData
-    {
-    }
-
-    public class VposWeChatOAuthDataHelper : ReflectiveSerializer<VposWeChatOAuthData>
-    {
-        public static VposWeChatOAuthDataHelper OBJ = new VposWeChatOAuthDataHelper();
-        public static VposWeChatOAuthDataHelper getInstance() { return OBJ; }
-    }
+    public class VposWeChatOAuthData { }
+    public class VposWeChatOAuthDataHelper : ReflectiveSerializer<VposWeChatOAuthData> { public static VposWeChatOAuthDataHelper OBJ = new VposWeChatOAuthDataHelper(); public static VposWeChatOAuthDataHelper getInstance() { return OBJ; } }
 
     public class VposWeChatOAuthResponse
     {

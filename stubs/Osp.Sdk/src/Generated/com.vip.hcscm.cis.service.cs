@@ -2,101 +2,37 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.hcscm.cis.service
 {
-    public class CommonResp
-    {
-    }
+    public class CommonResp { }
+    public class CommonRespHelper : ReflectiveSerializer<CommonResp> { public static CommonRespHelper OBJ = new CommonRespHelper(); public static CommonRespHelper getInstance() { return OBJ; } }
 
-    public class CommonRespHelper : ReflectiveSerializer<CommonResp>
-    {
-        public static CommonRespHelper OBJ = new CommonRespHelper();
-        public static CommonRespHelper getInstance() { return OBJ; }
-    }
+    public class GetAllocatedQtyReq { }
+    public class GetAllocatedQtyReqHelper : ReflectiveSerializer<GetAllocatedQtyReq> { public static GetAllocatedQtyReqHelper OBJ = new GetAllocatedQtyReqHelper(); public static GetAllocatedQtyReqHelper getInstance() { return OBJ; } }
 
-    public class GetAllocatedQtyReq
-    {
-    }
+    public class GetAllocatedQtyResp { }
+    public class GetAllocatedQtyRespHelper : ReflectiveSerializer<GetAllocatedQtyResp> { public static GetAllocatedQtyRespHelper OBJ = new GetAllocatedQtyRespHelper(); public static GetAllocatedQtyRespHelper getInstance() { return OBJ; } }
 
-    public class GetAllocatedQtyReqHelper : ReflectiveSerializer<GetAllocatedQtyReq>
-    {
-        public static GetAllocatedQtyReqHelper OBJ = new GetAllocatedQtyReqHelper();
-        public static GetAllocatedQtyReqHelper getInstance() { return OBJ; }
-    }
+    public class GetSeekResultReq { }
+    public class GetSeekResultReqHelper : ReflectiveSerializer<GetSeekResultReq> { public static GetSeekResultReqHelper OBJ = new GetSeekResultReqHelper(); public static GetSeekResultReqHelper getInstance() { return OBJ; } }
 
-    public class GetAllocatedQtyResp
-    {
-    }
+    public class GetSeekResultResp { }
+    public class GetSeekResultRespHelper : ReflectiveSerializer<GetSeekResultResp> { public static GetSeekResultRespHelper OBJ = new GetSeekResultRespHelper(); public static GetSeekResultRespHelper getInstance() { return OBJ; } }
 
-    public class GetAllocatedQtyRespHelper : ReflectiveSerializer<GetAllocatedQtyResp>
-    {
-        public static GetAllocatedQtyRespHelper OBJ = new GetAllocatedQtyRespHelper();
-        public static GetAllocatedQtyRespHelper getInstance() { return OBJ; }
-    }
+    public class SeekRdcReq { }
+    public class SeekRdcReqHelper : ReflectiveSerializer<SeekRdcReq> { public static SeekRdcReqHelper OBJ = new SeekRdcReqHelper(); public static SeekRdcReqHelper getInstance() { return OBJ; } }
 
-    public class GetSeekResultReq
-    {
-    }
+    public class SeekRdcResp { }
+    public class SeekRdcRespHelper : ReflectiveSerializer<SeekRdcResp> { public static SeekRdcRespHelper OBJ = new SeekRdcRespHelper(); public static SeekRdcRespHelper getInstance() { return OBJ; } }
 
-    public class GetSeekResultReqHelper : ReflectiveSerializer<GetSeekResultReq>
-    {
-        public static GetSeekResultReqHelper OBJ = new GetSeekResultReqHelper();
-        public static GetSeekResultReqHelper getInstance() { return OBJ; }
-    }
+    public class SoAllocateReq { }
+    public class SoAllocateReqHelper : ReflectiveSerializer<SoAllocateReq> { public static SoAllocateReqHelper OBJ = new SoAllocateReqHelper(); public static SoAllocateReqHelper getInstance() { return OBJ; } }
 
-    public class GetSeekResultResp
-    {
-    }
-
-    public class GetSeekResultRespHelper : ReflectiveSerializer<GetSeekResultResp>
-    {
-        public static GetSeekResultRespHelper OBJ = new GetSeekResultRespHelper();
-        public static GetSeekResultRespHelper getInstance() { return OBJ; }
-    }
-
-    public class SeekRdcReq
-    {
-    }
-
-    public class SeekRdcReqHelper : ReflectiveSerializer<SeekRdcReq>
-    {
-        public static SeekRdcReqHelper OBJ = new SeekRdcReqHelper();
-        public static SeekRdcReqHelper getInstance() { return OBJ; }
-    }
-
-    public class SeekRdcResp
-    {
-    }
-
-    public class SeekRdcRespHelper : ReflectiveSerializer<SeekRdcResp>
-    {
-        public static SeekRdcRespHelper OBJ = new SeekRdcRespHelper();
-        public static SeekRdcRespHelper getInstance() { return OBJ; }
-    }
-
-    public class SoAllocateReq
-    {
-    }
-
-    public class SoAllocateReqHelper : ReflectiveSerializer<SoAllocateReq>
-    {
-        public static SoAllocateReqHelper OBJ = new SoAllocateReqHelper();
-        public static SoAllocateReqHelper getInstance() { return OBJ; }
-    }
-
-    public class SoAllocateResp
-    {
-    }
-
-    public class SoAllocateRespHelper : ReflectiveSerializer<SoAllocateResp>
-    {
-        public static SoAllocateRespHelper OBJ = new SoAllocateRespHelper();
-        public static SoAllocateRespHelper getInstance() { return OBJ; }
-    }
+    public class SoAllocateResp { }
+    public class SoAllocateRespHelper : ReflectiveSerializer<SoAllocateResp> { public static SoAllocateRespHelper OBJ = new SoAllocateRespHelper(); public static SoAllocateRespHelper getInstance() { return OBJ; } }
 
     public interface SoService
     {
@@ -109,55 +45,20 @@ namespace com.vip.hcscm.cis.service
         CommonResp updateSoInfoDetailOutStockStatus(UpdateSoInfoDetailOutStockStatusReq req_);
     }
 
-    public class StoreInfo
-    {
-    }
+    public class StoreInfo { }
+    public class StoreInfoHelper : ReflectiveSerializer<StoreInfo> { public static StoreInfoHelper OBJ = new StoreInfoHelper(); public static StoreInfoHelper getInstance() { return OBJ; } }
 
-    public class StoreInfoHelper : ReflectiveSerializer<StoreInfo>
-    {
-        public static StoreInfoHelper OBJ = new StoreInfoHelper();
-        public static StoreInfoHelper getInstance() { return OBJ; }
-    }
+    public class SubmitSoReq { }
+    public class SubmitSoReqHelper : ReflectiveSerializer<SubmitSoReq> { public static SubmitSoReqHelper OBJ = new SubmitSoReqHelper(); public static SubmitSoReqHelper getInstance() { return OBJ; } }
 
-    public class SubmitSoReq
-    {
-    }
+    public class UpdateSoInfoDetailOutStockStatusReq { }
+    public class UpdateSoInfoDetailOutStockStatusReqHelper : ReflectiveSerializer<UpdateSoInfoDetailOutStockStatusReq> { public static UpdateSoInfoDetailOutStockStatusReqHelper OBJ = new UpdateSoInfoDetailOutStockStatusReqHelper(); public static UpdateSoInfoDetailOutStockStatusReqHelper getInstance() { return OBJ; } }
 
-    public class SubmitSoReqHelper : ReflectiveSerializer<SubmitSoReq>
-    {
-        public static SubmitSoReqHelper OBJ = new SubmitSoReqHelper();
-        public static SubmitSoReqHelper getInstance() { return OBJ; }
-    }
+    public class WarehouseAddressRspInfo { }
+    public class WarehouseAddressRspInfoHelper : ReflectiveSerializer<WarehouseAddressRspInfo> { public static WarehouseAddressRspInfoHelper OBJ = new WarehouseAddressRspInfoHelper(); public static WarehouseAddressRspInfoHelper getInstance() { return OBJ; } }
 
-    public class UpdateSoInfoDetailOutStockStatusReq
-    {
-    }
-
-    public class UpdateSoInfoDetailOutStockStatusReqHelper : ReflectiveSerializer<UpdateSoInfoDetailOutStockStatusReq>
-    {
-        public static UpdateSoInfoDetailOutStockStatusReqHelper OBJ = new UpdateSoInfoDetailOutStockStatusReqHelper();
-        public static UpdateSoInfoDetailOutStockStatusReqHelper getInstance() { return OBJ; }
-    }
-
-    public class WarehouseAddressRspInfo
-    {
-    }
-
-    public class WarehouseAddressRspInfoHelper : ReflectiveSerializer<WarehouseAddressRspInfo>
-    {
-        public static WarehouseAddressRspInfoHelper OBJ = new WarehouseAddressRspInfoHelper();
-        public static WarehouseAddressRspInfoHelper getInstance() { return OBJ; }
-    }
-
-    public class WarehouseInfo
-    {
-    }
-
-    public class WarehouseInfoHelper : ReflectiveSerializer<WarehouseInfo>
-    {
-        public static WarehouseInfoHelper OBJ = new WarehouseInfoHelper();
-        public static WarehouseInfoHelper getInstance() { return OBJ; }
-    }
+    public class WarehouseInfo { }
+    public class WarehouseInfoHelper : ReflectiveSerializer<WarehouseInfo> { public static WarehouseInfoHelper OBJ = new WarehouseInfoHelper(); public static WarehouseInfoHelper getInstance() { return OBJ; } }
 
     public class WarehouseInfoResp
     {

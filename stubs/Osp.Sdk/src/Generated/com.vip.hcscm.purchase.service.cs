@@ -2,20 +2,12 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.hcscm.purchase.service
 {
-    public class QueryAliProductDataResp
-    {
-    }
-
-    public class QueryAliProductDataRespHelper : ReflectiveSerializer<QueryAliProductDataResp>
-    {
-        public static QueryAliProductDataRespHelper OBJ = new QueryAliProductDataRespHelper();
-        public static QueryAliProductDataRespHelper getInstance() { return OBJ; }
-    }
+    public class QueryAliProductDataResp { }
+    public class QueryAliProductDataRespHelper : ReflectiveSerializer<QueryAliProductDataResp> { public static QueryAliProductDataRespHelper OBJ = new QueryAliProductDataRespHelper(); public static QueryAliProductDataRespHelper getInstance() { return OBJ; } }
 
     public class QueryAliProductReq
     {
@@ -160,23 +152,9 @@ namespace com.vip.hcscm.purchase.service
         public void SetUsePlatform(long? value) { usePlatform_ = value; }
     }
 
-    public class SupplierNRVo
-    {
-    }
+    public class SupplierNRVo { }
+    public class SupplierNRVoHelper : ReflectiveSerializer<SupplierNRVo> { public static SupplierNRVoHelper OBJ = new SupplierNRVoHelper(); public static SupplierNRVoHelper getInstance() { return OBJ; } }
 
-    public class SupplierNRVoHelper : ReflectiveSerializer<SupplierNRVo>
-    {
-        public static SupplierNRVoHelper OBJ = new SupplierNRVoHelper();
-        public static SupplierNRVoHelper getInstance() { return OBJ; }
-    }
-
-    public class SupplierPageVo
-    {
-    }
-
-    public class SupplierPageVoHelper : ReflectiveSerializer<SupplierPageVo>
-    {
-        public static SupplierPageVoHelper OBJ = new SupplierPageVoHelper();
-        public static SupplierPageVoHelper getInstance() { return OBJ; }
-    }
+    public class SupplierPageVo { }
+    public class SupplierPageVoHelper : ReflectiveSerializer<SupplierPageVo> { public static SupplierPageVoHelper OBJ = new SupplierPageVoHelper(); public static SupplierPageVoHelper getInstance() { return OBJ; } }
 }

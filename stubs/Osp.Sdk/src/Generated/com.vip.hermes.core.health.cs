@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.hermes.core.health
 {
-    public class CheckResult
-    {
-    }
-
-    public class CheckResultHelper : ReflectiveSerializer<CheckResult>
-    {
-        public static CheckResultHelper OBJ = new CheckResultHelper();
-        public static CheckResultHelper getInstance() { return OBJ; }
-    }
+    public class CheckResult { }
+    public class CheckResultHelper : ReflectiveSerializer<CheckResult> { public static CheckResultHelper OBJ = new CheckResultHelper(); public static CheckResultHelper getInstance() { return OBJ; } }
 }

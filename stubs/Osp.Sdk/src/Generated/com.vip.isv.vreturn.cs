@@ -32,15 +32,8 @@ namespace com.vip.isv.vreturn
         public void SetLimit(int? value) { limit_ = value; }
     }
 
-    public class ReturnDeliveryGoods
-    {
-    }
-
-    public class ReturnDeliveryGoodsHelper : ReflectiveSerializer<ReturnDeliveryGoods>
-    {
-        public static ReturnDeliveryGoodsHelper OBJ = new ReturnDeliveryGoodsHelper();
-        public static ReturnDeliveryGoodsHelper getInstance() { return OBJ; }
-    }
+    public class ReturnDeliveryGoods { }
+    public class ReturnDeliveryGoodsHelper : ReflectiveSerializer<ReturnDeliveryGoods> { public static ReturnDeliveryGoodsHelper OBJ = new ReturnDeliveryGoodsHelper(); public static ReturnDeliveryGoodsHelper getInstance() { return OBJ; } }
 
     public class ReturnOrder
     {

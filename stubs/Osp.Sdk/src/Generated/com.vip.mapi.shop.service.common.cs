@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.mapi.shop.service.common
 {
-    public class ShopResult
-    {
-    }
-
-    public class ShopResultHelper : ReflectiveSerializer<ShopResult>
-    {
-        public static ShopResultHelper OBJ = new ShopResultHelper();
-        public static ShopResultHelper getInstance() { return OBJ; }
-    }
+    public class ShopResult { }
+    public class ShopResultHelper : ReflectiveSerializer<ShopResult> { public static ShopResultHelper OBJ = new ShopResultHelper(); public static ShopResultHelper getInstance() { return OBJ; } }
 }

@@ -5,15 +5,8 @@ using Osp.Sdk.Base;
 
 namespace com.vip.mapi.shop.service.vop
 {
-    public class CategoryProductModel
-    {
-    }
-
-    public class CategoryProductModelHelper : ReflectiveSerializer<CategoryProductModel>
-    {
-        public static CategoryProductModelHelper OBJ = new CategoryProductModelHelper();
-        public static CategoryProductModelHelper getInstance() { return OBJ; }
-    }
+    public class CategoryProductModel { }
+    public class CategoryProductModelHelper : ReflectiveSerializer<CategoryProductModel> { public static CategoryProductModelHelper OBJ = new CategoryProductModelHelper(); public static CategoryProductModelHelper getInstance() { return OBJ; } }
 
     public class EquipmentDataModel
     {

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.osp.act.ug.service
@@ -32,13 +31,6 @@ namespace com.vip.osp.act.ug.service
         public void SetGroupId(string value) { groupId_ = value; }
     }
 
-    public class Coupon
-    {
-    }
-
-    public class CouponHelper : ReflectiveSerializer<Coupon>
-    {
-        public static CouponHelper OBJ = new CouponHelper();
-        public static CouponHelper getInstance() { return OBJ; }
-    }
+    public class Coupon { }
+    public class CouponHelper : ReflectiveSerializer<Coupon> { public static CouponHelper OBJ = new CouponHelper(); public static CouponHelper getInstance() { return OBJ; } }
 }

@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.pms.data.coupon.model
 {
-    public class CouponMultiBindResponse
-    {
-    }
-
-    public class CouponMultiBindResponseHelper : ReflectiveSerializer<CouponMultiBindResponse>
-    {
-        public static CouponMultiBindResponseHelper OBJ = new CouponMultiBindResponseHelper();
-        public static CouponMultiBindResponseHelper getInstance() { return OBJ; }
-    }
+    public class CouponMultiBindResponse { }
+    public class CouponMultiBindResponseHelper : ReflectiveSerializer<CouponMultiBindResponse> { public static CouponMultiBindResponseHelper OBJ = new CouponMultiBindResponseHelper(); public static CouponMultiBindResponseHelper getInstance() { return OBJ; } }
 }

@@ -5,23 +5,9 @@ using Osp.Sdk.Base;
 
 namespace com.vip.pms.data.model
 {
-    public class ActivityUserLogRequestModel
-    {
-    }
+    public class ActivityUserLogRequestModel { }
+    public class ActivityUserLogRequestModelHelper : ReflectiveSerializer<ActivityUserLogRequestModel> { public static ActivityUserLogRequestModelHelper OBJ = new ActivityUserLogRequestModelHelper(); public static ActivityUserLogRequestModelHelper getInstance() { return OBJ; } }
 
-    public class ActivityUserLogRequestModelHelper : ReflectiveSerializer<ActivityUserLogRequestModel>
-    {
-        public static ActivityUserLogRequestModelHelper OBJ = new ActivityUserLogRequestModelHelper();
-        public static ActivityUserLogRequestModelHelper getInstance() { return OBJ; }
-    }
-
-    public class CommandUserLogRequestModel
-    {
-    }
-
-    public class CommandUserLogRequestModelHelper : ReflectiveSerializer<CommandUserLogRequestModel>
-    {
-        public static CommandUserLogRequestModelHelper OBJ = new CommandUserLogRequestModelHelper();
-        public static CommandUserLogRequestModelHelper getInstance() { return OBJ; }
-    }
+    public class CommandUserLogRequestModel { }
+    public class CommandUserLogRequestModelHelper : ReflectiveSerializer<CommandUserLogRequestModel> { public static CommandUserLogRequestModelHelper OBJ = new CommandUserLogRequestModelHelper(); public static CommandUserLogRequestModelHelper getInstance() { return OBJ; } }
 }

@@ -5,23 +5,9 @@ using Osp.Sdk.Base;
 
 namespace com.vip.pms.data.model.sync
 {
-    public class ActObjectUpdateRequest
-    {
-    }
+    public class ActObjectUpdateRequest { }
+    public class ActObjectUpdateRequestHelper : ReflectiveSerializer<ActObjectUpdateRequest> { public static ActObjectUpdateRequestHelper OBJ = new ActObjectUpdateRequestHelper(); public static ActObjectUpdateRequestHelper getInstance() { return OBJ; } }
 
-    public class ActObjectUpdateRequestHelper : ReflectiveSerializer<ActObjectUpdateRequest>
-    {
-        public static ActObjectUpdateRequestHelper OBJ = new ActObjectUpdateRequestHelper();
-        public static ActObjectUpdateRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class PrepareActivityResult
-    {
-    }
-
-    public class PrepareActivityResultHelper : ReflectiveSerializer<PrepareActivityResult>
-    {
-        public static PrepareActivityResultHelper OBJ = new PrepareActivityResultHelper();
-        public static PrepareActivityResultHelper getInstance() { return OBJ; }
-    }
+    public class PrepareActivityResult { }
+    public class PrepareActivityResultHelper : ReflectiveSerializer<PrepareActivityResult> { public static PrepareActivityResultHelper OBJ = new PrepareActivityResultHelper(); public static PrepareActivityResultHelper getInstance() { return OBJ; } }
 }

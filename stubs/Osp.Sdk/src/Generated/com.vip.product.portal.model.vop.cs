@@ -2,20 +2,12 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.product.portal.model.vop
 {
-    public class SizeRecommendDetail
-    {
-    }
-
-    public class SizeRecommendDetailHelper : ReflectiveSerializer<SizeRecommendDetail>
-    {
-        public static SizeRecommendDetailHelper OBJ = new SizeRecommendDetailHelper();
-        public static SizeRecommendDetailHelper getInstance() { return OBJ; }
-    }
+    public class SizeRecommendDetail { }
+    public class SizeRecommendDetailHelper : ReflectiveSerializer<SizeRecommendDetail> { public static SizeRecommendDetailHelper OBJ = new SizeRecommendDetailHelper(); public static SizeRecommendDetailHelper getInstance() { return OBJ; } }
 
     public class SizeRecommendTable
     {

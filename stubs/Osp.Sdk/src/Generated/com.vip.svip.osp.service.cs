@@ -2,21 +2,13 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.svip.osp.service
 {
-    public class BindCouponRespModel
-    {
-    }
-
-    public class BindCouponRespModelHelper : ReflectiveSerializer<BindCouponRespModel>
-    {
-        public static BindCouponRespModelHelper OBJ = new BindCouponRespModelHelper();
-        public static BindCouponRespModelHelper getInstance() { return OBJ; }
-    }
+    public class BindCouponRespModel { }
+    public class BindCouponRespModelHelper : ReflectiveSerializer<BindCouponRespModel> { public static BindCouponRespModelHelper OBJ = new BindCouponRespModelHelper(); public static BindCouponRespModelHelper getInstance() { return OBJ; } }
 
     public class CheckFreeSvipRightsRequest
     {
@@ -35,15 +27,8 @@ namespace com.vip.svip.osp.service
         CONTRACT_TERMINATE_FDS = 3,
     }
 
-    public class DoubleSvipToken
-    {
-    }
-
-    public class DoubleSvipTokenHelper : ReflectiveSerializer<DoubleSvipToken>
-    {
-        public static DoubleSvipTokenHelper OBJ = new DoubleSvipTokenHelper();
-        public static DoubleSvipTokenHelper getInstance() { return OBJ; }
-    }
+    public class DoubleSvipToken { }
+    public class DoubleSvipTokenHelper : ReflectiveSerializer<DoubleSvipToken> { public static DoubleSvipTokenHelper OBJ = new DoubleSvipTokenHelper(); public static DoubleSvipTokenHelper getInstance() { return OBJ; } }
 
     public class GetSvipGoodsDetailReq
     {
@@ -77,75 +62,26 @@ namespace com.vip.svip.osp.service
         public void SetWarehouse(string value) { warehouse_ = value; }
     }
 
-    public class MonthCardCusCouponModel
-    {
-    }
+    public class MonthCardCusCouponModel { }
+    public class MonthCardCusCouponModelHelper : ReflectiveSerializer<MonthCardCusCouponModel> { public static MonthCardCusCouponModelHelper OBJ = new MonthCardCusCouponModelHelper(); public static MonthCardCusCouponModelHelper getInstance() { return OBJ; } }
 
-    public class MonthCardCusCouponModelHelper : ReflectiveSerializer<MonthCardCusCouponModel>
-    {
-        public static MonthCardCusCouponModelHelper OBJ = new MonthCardCusCouponModelHelper();
-        public static MonthCardCusCouponModelHelper getInstance() { return OBJ; }
-    }
+    public class MonthCardUserCoupon { }
+    public class MonthCardUserCouponHelper : ReflectiveSerializer<MonthCardUserCoupon> { public static MonthCardUserCouponHelper OBJ = new MonthCardUserCouponHelper(); public static MonthCardUserCouponHelper getInstance() { return OBJ; } }
 
-    public class MonthCardUserCoupon
-    {
-    }
+    public class OpenCallBackFuncReq { }
+    public class OpenCallBackFuncReqHelper : ReflectiveSerializer<OpenCallBackFuncReq> { public static OpenCallBackFuncReqHelper OBJ = new OpenCallBackFuncReqHelper(); public static OpenCallBackFuncReqHelper getInstance() { return OBJ; } }
 
-    public class MonthCardUserCouponHelper : ReflectiveSerializer<MonthCardUserCoupon>
-    {
-        public static MonthCardUserCouponHelper OBJ = new MonthCardUserCouponHelper();
-        public static MonthCardUserCouponHelper getInstance() { return OBJ; }
-    }
+    public class OpenCallBackFuncResp { }
+    public class OpenCallBackFuncRespHelper : ReflectiveSerializer<OpenCallBackFuncResp> { public static OpenCallBackFuncRespHelper OBJ = new OpenCallBackFuncRespHelper(); public static OpenCallBackFuncRespHelper getInstance() { return OBJ; } }
 
-    public class OpenCallBackFuncReq
-    {
-    }
+    public class ReceiveSvipThirdRightsLogRequest { }
+    public class ReceiveSvipThirdRightsLogRequestHelper : ReflectiveSerializer<ReceiveSvipThirdRightsLogRequest> { public static ReceiveSvipThirdRightsLogRequestHelper OBJ = new ReceiveSvipThirdRightsLogRequestHelper(); public static ReceiveSvipThirdRightsLogRequestHelper getInstance() { return OBJ; } }
 
-    public class OpenCallBackFuncReqHelper : ReflectiveSerializer<OpenCallBackFuncReq>
-    {
-        public static OpenCallBackFuncReqHelper OBJ = new OpenCallBackFuncReqHelper();
-        public static OpenCallBackFuncReqHelper getInstance() { return OBJ; }
-    }
+    public class RuleMaterial { }
+    public class RuleMaterialHelper : ReflectiveSerializer<RuleMaterial> { public static RuleMaterialHelper OBJ = new RuleMaterialHelper(); public static RuleMaterialHelper getInstance() { return OBJ; } }
 
-    public class OpenCallBackFuncResp
-    {
-    }
-
-    public class OpenCallBackFuncRespHelper : ReflectiveSerializer<OpenCallBackFuncResp>
-    {
-        public static OpenCallBackFuncRespHelper OBJ = new OpenCallBackFuncRespHelper();
-        public static OpenCallBackFuncRespHelper getInstance() { return OBJ; }
-    }
-
-    public class ReceiveSvipThirdRightsLogRequest
-    {
-    }
-
-    public class ReceiveSvipThirdRightsLogRequestHelper : ReflectiveSerializer<ReceiveSvipThirdRightsLogRequest>
-    {
-        public static ReceiveSvipThirdRightsLogRequestHelper OBJ = new ReceiveSvipThirdRightsLogRequestHelper();
-        public static ReceiveSvipThirdRightsLogRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class RuleMaterial
-    {
-    }
-
-    public class RuleMaterialHelper : ReflectiveSerializer<RuleMaterial>
-    {
-        public static RuleMaterialHelper OBJ = new RuleMaterialHelper();
-        public static RuleMaterialHelper getInstance() { return OBJ; }
-    }
-
-    public class SearchSvipHistoryResult
-    {
-    }
-
-    public class SearchSvipHistoryResultHelper : ReflectiveSerializer<SearchSvipHistoryResult>
-    {
-        public static SearchSvipHistoryResultHelper OBJ = new SearchSvipHistoryResultHelper();
-        public static SearchSvipHistoryResultHelper getInstance() { return OBJ; }
-    }
+    public class SearchSvipHistoryResult { }
+    public class SearchSvipHistoryResultHelper : ReflectiveSerializer<SearchSvipHistoryResult> { public static SearchSvipHistoryResultHelper OBJ = new SearchSvipHistoryResultHelper(); public static SearchSvipHistoryResultHelper getInstance() { return OBJ; } }
 
     public class SvipAutoPayContractVo
     {
@@ -178,25 +114,11 @@ namespace com.vip.svip.osp.service
         public void SetDefault_price(String value) { default_price_ = value; }
     }
 
-    public class SvipGoodsBPInfo
-    {
-    }
+    public class SvipGoodsBPInfo { }
+    public class SvipGoodsBPInfoHelper : ReflectiveSerializer<SvipGoodsBPInfo> { public static SvipGoodsBPInfoHelper OBJ = new SvipGoodsBPInfoHelper(); public static SvipGoodsBPInfoHelper getInstance() { return OBJ; } }
 
-    public class SvipGoodsBPInfoHelper : ReflectiveSerializer<SvipGoodsBPInfo>
-    {
-        public static SvipGoodsBPInfoHelper OBJ = new SvipGoodsBPInfoHelper();
-        public static SvipGoodsBPInfoHelper getInstance() { return OBJ; }
-    }
-
-    public class SvipGoodsDetailItem
-    {
-    }
-
-    public class SvipGoodsDetailItemHelper : ReflectiveSerializer<SvipGoodsDetailItem>
-    {
-        public static SvipGoodsDetailItemHelper OBJ = new SvipGoodsDetailItemHelper();
-        public static SvipGoodsDetailItemHelper getInstance() { return OBJ; }
-    }
+    public class SvipGoodsDetailItem { }
+    public class SvipGoodsDetailItemHelper : ReflectiveSerializer<SvipGoodsDetailItem> { public static SvipGoodsDetailItemHelper OBJ = new SvipGoodsDetailItemHelper(); public static SvipGoodsDetailItemHelper getInstance() { return OBJ; } }
 
     public class SvipStartBeforePayModel
     {
@@ -275,33 +197,12 @@ namespace com.vip.svip.osp.service
         public void SetFreeDeliveryCount(int? value) { freeDeliveryCount_ = value; }
     }
 
-    public class UnBindCouponRespModel
-    {
-    }
+    public class UnBindCouponRespModel { }
+    public class UnBindCouponRespModelHelper : ReflectiveSerializer<UnBindCouponRespModel> { public static UnBindCouponRespModelHelper OBJ = new UnBindCouponRespModelHelper(); public static UnBindCouponRespModelHelper getInstance() { return OBJ; } }
 
-    public class UnBindCouponRespModelHelper : ReflectiveSerializer<UnBindCouponRespModel>
-    {
-        public static UnBindCouponRespModelHelper OBJ = new UnBindCouponRespModelHelper();
-        public static UnBindCouponRespModelHelper getInstance() { return OBJ; }
-    }
+    public class UseBeforePayContractHistoryStatus { }
+    public class UseBeforePayContractHistoryStatusHelper : ReflectiveSerializer<UseBeforePayContractHistoryStatus> { public static UseBeforePayContractHistoryStatusHelper OBJ = new UseBeforePayContractHistoryStatusHelper(); public static UseBeforePayContractHistoryStatusHelper getInstance() { return OBJ; } }
 
-    public class UseBeforePayContractHistoryStatus
-    {
-    }
-
-    public class UseBeforePayContractHistoryStatusHelper : ReflectiveSerializer<UseBeforePayContractHistoryStatus>
-    {
-        public static UseBeforePayContractHistoryStatusHelper OBJ = new UseBeforePayContractHistoryStatusHelper();
-        public static UseBeforePayContractHistoryStatusHelper getInstance() { return OBJ; }
-    }
-
-    public class UseBeforePayContractInfo
-    {
-    }
-
-    public class UseBeforePayContractInfoHelper : ReflectiveSerializer<UseBeforePayContractInfo>
-    {
-        public static UseBeforePayContractInfoHelper OBJ = new UseBeforePayContractInfoHelper();
-        public static UseBeforePayContractInfoHelper getInstance() { return OBJ; }
-    }
+    public class UseBeforePayContractInfo { }
+    public class UseBeforePayContractInfoHelper : ReflectiveSerializer<UseBeforePayContractInfo> { public static UseBeforePayContractInfoHelper OBJ = new UseBeforePayContractInfoHelper(); public static UseBeforePayContractInfoHelper getInstance() { return OBJ; } }
 }

@@ -2,151 +2,52 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.vipcard
 {
-    public class ActivateVipcardReqModel
-    {
-    }
+    public class ActivateVipcardReqModel { }
+    public class ActivateVipcardReqModelHelper : ReflectiveSerializer<ActivateVipcardReqModel> { public static ActivateVipcardReqModelHelper OBJ = new ActivateVipcardReqModelHelper(); public static ActivateVipcardReqModelHelper getInstance() { return OBJ; } }
 
-    public class ActivateVipcardReqModelHelper : ReflectiveSerializer<ActivateVipcardReqModel>
-    {
-        public static ActivateVipcardReqModelHelper OBJ = new ActivateVipcardReqModelHelper();
-        public static ActivateVipcardReqModelHelper getInstance() { return OBJ; }
-    }
+    public class ActivateVipcardRespModel { }
+    public class ActivateVipcardRespModelHelper : ReflectiveSerializer<ActivateVipcardRespModel> { public static ActivateVipcardRespModelHelper OBJ = new ActivateVipcardRespModelHelper(); public static ActivateVipcardRespModelHelper getInstance() { return OBJ; } }
 
-    public class ActivateVipcardRespModel
-    {
-    }
+    public class BatchActivateVipcardReqModel { }
+    public class BatchActivateVipcardReqModelHelper : ReflectiveSerializer<BatchActivateVipcardReqModel> { public static BatchActivateVipcardReqModelHelper OBJ = new BatchActivateVipcardReqModelHelper(); public static BatchActivateVipcardReqModelHelper getInstance() { return OBJ; } }
 
-    public class ActivateVipcardRespModelHelper : ReflectiveSerializer<ActivateVipcardRespModel>
-    {
-        public static ActivateVipcardRespModelHelper OBJ = new ActivateVipcardRespModelHelper();
-        public static ActivateVipcardRespModelHelper getInstance() { return OBJ; }
-    }
+    public class BatchActivateVipcardRespModel { }
+    public class BatchActivateVipcardRespModelHelper : ReflectiveSerializer<BatchActivateVipcardRespModel> { public static BatchActivateVipcardRespModelHelper OBJ = new BatchActivateVipcardRespModelHelper(); public static BatchActivateVipcardRespModelHelper getInstance() { return OBJ; } }
 
-    public class BatchActivateVipcardReqModel
-    {
-    }
+    public class BindCardForPhoneNoReqModel { }
+    public class BindCardForPhoneNoReqModelHelper : ReflectiveSerializer<BindCardForPhoneNoReqModel> { public static BindCardForPhoneNoReqModelHelper OBJ = new BindCardForPhoneNoReqModelHelper(); public static BindCardForPhoneNoReqModelHelper getInstance() { return OBJ; } }
 
-    public class BatchActivateVipcardReqModelHelper : ReflectiveSerializer<BatchActivateVipcardReqModel>
-    {
-        public static BatchActivateVipcardReqModelHelper OBJ = new BatchActivateVipcardReqModelHelper();
-        public static BatchActivateVipcardReqModelHelper getInstance() { return OBJ; }
-    }
+    public class BindCardForPhoneNoRespModel { }
+    public class BindCardForPhoneNoRespModelHelper : ReflectiveSerializer<BindCardForPhoneNoRespModel> { public static BindCardForPhoneNoRespModelHelper OBJ = new BindCardForPhoneNoRespModelHelper(); public static BindCardForPhoneNoRespModelHelper getInstance() { return OBJ; } }
 
-    public class BatchActivateVipcardRespModel
-    {
-    }
+    public class BindCardForUserIdReqModel { }
+    public class BindCardForUserIdReqModelHelper : ReflectiveSerializer<BindCardForUserIdReqModel> { public static BindCardForUserIdReqModelHelper OBJ = new BindCardForUserIdReqModelHelper(); public static BindCardForUserIdReqModelHelper getInstance() { return OBJ; } }
 
-    public class BatchActivateVipcardRespModelHelper : ReflectiveSerializer<BatchActivateVipcardRespModel>
-    {
-        public static BatchActivateVipcardRespModelHelper OBJ = new BatchActivateVipcardRespModelHelper();
-        public static BatchActivateVipcardRespModelHelper getInstance() { return OBJ; }
-    }
+    public class BindCardForUserIdRespModel { }
+    public class BindCardForUserIdRespModelHelper : ReflectiveSerializer<BindCardForUserIdRespModel> { public static BindCardForUserIdRespModelHelper OBJ = new BindCardForUserIdRespModelHelper(); public static BindCardForUserIdRespModelHelper getInstance() { return OBJ; } }
 
-    public class BindCardForPhoneNoReqModel
-    {
-    }
+    public class ConsumeReqModel { }
+    public class ConsumeReqModelHelper : ReflectiveSerializer<ConsumeReqModel> { public static ConsumeReqModelHelper OBJ = new ConsumeReqModelHelper(); public static ConsumeReqModelHelper getInstance() { return OBJ; } }
 
-    public class BindCardForPhoneNoReqModelHelper : ReflectiveSerializer<BindCardForPhoneNoReqModel>
-    {
-        public static BindCardForPhoneNoReqModelHelper OBJ = new BindCardForPhoneNoReqModelHelper();
-        public static BindCardForPhoneNoReqModelHelper getInstance() { return OBJ; }
-    }
+    public class ConsumeRespModel { }
+    public class ConsumeRespModelHelper : ReflectiveSerializer<ConsumeRespModel> { public static ConsumeRespModelHelper OBJ = new ConsumeRespModelHelper(); public static ConsumeRespModelHelper getInstance() { return OBJ; } }
 
-    public class BindCardForPhoneNoRespModel
-    {
-    }
+    public class CreateVipcardQueryReqModel { }
+    public class CreateVipcardQueryReqModelHelper : ReflectiveSerializer<CreateVipcardQueryReqModel> { public static CreateVipcardQueryReqModelHelper OBJ = new CreateVipcardQueryReqModelHelper(); public static CreateVipcardQueryReqModelHelper getInstance() { return OBJ; } }
 
-    public class BindCardForPhoneNoRespModelHelper : ReflectiveSerializer<BindCardForPhoneNoRespModel>
-    {
-        public static BindCardForPhoneNoRespModelHelper OBJ = new BindCardForPhoneNoRespModelHelper();
-        public static BindCardForPhoneNoRespModelHelper getInstance() { return OBJ; }
-    }
+    public class CreateVipcardQueryRespModel { }
+    public class CreateVipcardQueryRespModelHelper : ReflectiveSerializer<CreateVipcardQueryRespModel> { public static CreateVipcardQueryRespModelHelper OBJ = new CreateVipcardQueryRespModelHelper(); public static CreateVipcardQueryRespModelHelper getInstance() { return OBJ; } }
 
-    public class BindCardForUserIdReqModel
-    {
-    }
+    public class CreateVipcardReqModel { }
+    public class CreateVipcardReqModelHelper : ReflectiveSerializer<CreateVipcardReqModel> { public static CreateVipcardReqModelHelper OBJ = new CreateVipcardReqModelHelper(); public static CreateVipcardReqModelHelper getInstance() { return OBJ; } }
 
-    public class BindCardForUserIdReqModelHelper : ReflectiveSerializer<BindCardForUserIdReqModel>
-    {
-        public static BindCardForUserIdReqModelHelper OBJ = new BindCardForUserIdReqModelHelper();
-        public static BindCardForUserIdReqModelHelper getInstance() { return OBJ; }
-    }
-
-    public class BindCardForUserIdRespModel
-    {
-    }
-
-    public class BindCardForUserIdRespModelHelper : ReflectiveSerializer<BindCardForUserIdRespModel>
-    {
-        public static BindCardForUserIdRespModelHelper OBJ = new BindCardForUserIdRespModelHelper();
-        public static BindCardForUserIdRespModelHelper getInstance() { return OBJ; }
-    }
-
-    public class ConsumeReqModel
-    {
-    }
-
-    public class ConsumeReqModelHelper : ReflectiveSerializer<ConsumeReqModel>
-    {
-        public static ConsumeReqModelHelper OBJ = new ConsumeReqModelHelper();
-        public static ConsumeReqModelHelper getInstance() { return OBJ; }
-    }
-
-    public class ConsumeRespModel
-    {
-    }
-
-    public class ConsumeRespModelHelper : ReflectiveSerializer<ConsumeRespModel>
-    {
-        public static ConsumeRespModelHelper OBJ = new ConsumeRespModelHelper();
-        public static ConsumeRespModelHelper getInstance() { return OBJ; }
-    }
-
-    public class CreateVipcardQueryReqModel
-    {
-    }
-
-    public class CreateVipcardQueryReqModelHelper : ReflectiveSerializer<CreateVipcardQueryReqModel>
-    {
-        public static CreateVipcardQueryReqModelHelper OBJ = new CreateVipcardQueryReqModelHelper();
-        public static CreateVipcardQueryReqModelHelper getInstance() { return OBJ; }
-    }
-
-    public class CreateVipcardQueryRespModel
-    {
-    }
-
-    public class CreateVipcardQueryRespModelHelper : ReflectiveSerializer<CreateVipcardQueryRespModel>
-    {
-        public static CreateVipcardQueryRespModelHelper OBJ = new CreateVipcardQueryRespModelHelper();
-        public static CreateVipcardQueryRespModelHelper getInstance() { return OBJ; }
-    }
-
-    public class CreateVipcardReqModel
-    {
-    }
-
-    public class CreateVipcardReqModelHelper : ReflectiveSerializer<CreateVipcardReqModel>
-    {
-        public static CreateVipcardReqModelHelper OBJ = new CreateVipcardReqModelHelper();
-        public static CreateVipcardReqModelHelper getInstance() { return OBJ; }
-    }
-
-    public class CreateVipcardRespModel
-    {
-    }
-
-    public class CreateVipcardRespModelHelper : ReflectiveSerializer<CreateVipcardRespModel>
-    {
-        public static CreateVipcardRespModelHelper OBJ = new CreateVipcardRespModelHelper();
-        public static CreateVipcardRespModelHelper getInstance() { return OBJ; }
-    }
+    public class CreateVipcardRespModel { }
+    public class CreateVipcardRespModelHelper : ReflectiveSerializer<CreateVipcardRespModel> { public static CreateVipcardRespModelHelper OBJ = new CreateVipcardRespModelHelper(); public static CreateVipcardRespModelHelper getInstance() { return OBJ; } }
 
     public class GetActivateCodeReqModel
     {
@@ -173,115 +74,38 @@ namespace com.vip.vipcard
         public void SetClientJsonMsg(String value) { clientJsonMsg_ = value; }
     }
 
-    public class QueryUserAccountInfoResp
-    {
-    }
+    public class QueryUserAccountInfoResp { }
+    public class QueryUserAccountInfoRespHelper : ReflectiveSerializer<QueryUserAccountInfoResp> { public static QueryUserAccountInfoRespHelper OBJ = new QueryUserAccountInfoRespHelper(); public static QueryUserAccountInfoRespHelper getInstance() { return OBJ; } }
 
-    public class QueryUserAccountInfoRespHelper : ReflectiveSerializer<QueryUserAccountInfoResp>
-    {
-        public static QueryUserAccountInfoRespHelper OBJ = new QueryUserAccountInfoRespHelper();
-        public static QueryUserAccountInfoRespHelper getInstance() { return OBJ; }
-    }
+    public class QueryUserCardListReq { }
+    public class QueryUserCardListReqHelper : ReflectiveSerializer<QueryUserCardListReq> { public static QueryUserCardListReqHelper OBJ = new QueryUserCardListReqHelper(); public static QueryUserCardListReqHelper getInstance() { return OBJ; } }
 
-    public class QueryUserCardListReq
-    {
-    }
+    public class QueryUserCardListResp { }
+    public class QueryUserCardListRespHelper : ReflectiveSerializer<QueryUserCardListResp> { public static QueryUserCardListRespHelper OBJ = new QueryUserCardListRespHelper(); public static QueryUserCardListRespHelper getInstance() { return OBJ; } }
 
-    public class QueryUserCardListReqHelper : ReflectiveSerializer<QueryUserCardListReq>
-    {
-        public static QueryUserCardListReqHelper OBJ = new QueryUserCardListReqHelper();
-        public static QueryUserCardListReqHelper getInstance() { return OBJ; }
-    }
+    public class QueryUserExpireMoneyTipReq { }
+    public class QueryUserExpireMoneyTipReqHelper : ReflectiveSerializer<QueryUserExpireMoneyTipReq> { public static QueryUserExpireMoneyTipReqHelper OBJ = new QueryUserExpireMoneyTipReqHelper(); public static QueryUserExpireMoneyTipReqHelper getInstance() { return OBJ; } }
 
-    public class QueryUserCardListResp
-    {
-    }
+    public class QueryUserExpireMoneyTipResp { }
+    public class QueryUserExpireMoneyTipRespHelper : ReflectiveSerializer<QueryUserExpireMoneyTipResp> { public static QueryUserExpireMoneyTipRespHelper OBJ = new QueryUserExpireMoneyTipRespHelper(); public static QueryUserExpireMoneyTipRespHelper getInstance() { return OBJ; } }
 
-    public class QueryUserCardListRespHelper : ReflectiveSerializer<QueryUserCardListResp>
-    {
-        public static QueryUserCardListRespHelper OBJ = new QueryUserCardListRespHelper();
-        public static QueryUserCardListRespHelper getInstance() { return OBJ; }
-    }
+    public class RefundReqModel { }
+    public class RefundReqModelHelper : ReflectiveSerializer<RefundReqModel> { public static RefundReqModelHelper OBJ = new RefundReqModelHelper(); public static RefundReqModelHelper getInstance() { return OBJ; } }
 
-    public class QueryUserExpireMoneyTipReq
-    {
-    }
+    public class RefundRespModel { }
+    public class RefundRespModelHelper : ReflectiveSerializer<RefundRespModel> { public static RefundRespModelHelper OBJ = new RefundRespModelHelper(); public static RefundRespModelHelper getInstance() { return OBJ; } }
 
-    public class QueryUserExpireMoneyTipReqHelper : ReflectiveSerializer<QueryUserExpireMoneyTipReq>
-    {
-        public static QueryUserExpireMoneyTipReqHelper OBJ = new QueryUserExpireMoneyTipReqHelper();
-        public static QueryUserExpireMoneyTipReqHelper getInstance() { return OBJ; }
-    }
+    public class SellDigitalCardReq { }
+    public class SellDigitalCardReqHelper : ReflectiveSerializer<SellDigitalCardReq> { public static SellDigitalCardReqHelper OBJ = new SellDigitalCardReqHelper(); public static SellDigitalCardReqHelper getInstance() { return OBJ; } }
 
-    public class QueryUserExpireMoneyTipResp
-    {
-    }
+    public class SellDigitalCardResp { }
+    public class SellDigitalCardRespHelper : ReflectiveSerializer<SellDigitalCardResp> { public static SellDigitalCardRespHelper OBJ = new SellDigitalCardRespHelper(); public static SellDigitalCardRespHelper getInstance() { return OBJ; } }
 
-    public class QueryUserExpireMoneyTipRespHelper : ReflectiveSerializer<QueryUserExpireMoneyTipResp>
-    {
-        public static QueryUserExpireMoneyTipRespHelper OBJ = new QueryUserExpireMoneyTipRespHelper();
-        public static QueryUserExpireMoneyTipRespHelper getInstance() { return OBJ; }
-    }
+    public class SignModel { }
+    public class SignModelHelper : ReflectiveSerializer<SignModel> { public static SignModelHelper OBJ = new SignModelHelper(); public static SignModelHelper getInstance() { return OBJ; } }
 
-    public class RefundReqModel
-    {
-    }
-
-    public class RefundReqModelHelper : ReflectiveSerializer<RefundReqModel>
-    {
-        public static RefundReqModelHelper OBJ = new RefundReqModelHelper();
-        public static RefundReqModelHelper getInstance() { return OBJ; }
-    }
-
-    public class RefundRespModel
-    {
-    }
-
-    public class RefundRespModelHelper : ReflectiveSerializer<RefundRespModel>
-    {
-        public static RefundRespModelHelper OBJ = new RefundRespModelHelper();
-        public static RefundRespModelHelper getInstance() { return OBJ; }
-    }
-
-    public class SellDigitalCardReq
-    {
-    }
-
-    public class SellDigitalCardReqHelper : ReflectiveSerializer<SellDigitalCardReq>
-    {
-        public static SellDigitalCardReqHelper OBJ = new SellDigitalCardReqHelper();
-        public static SellDigitalCardReqHelper getInstance() { return OBJ; }
-    }
-
-    public class SellDigitalCardResp
-    {
-    }
-
-    public class SellDigitalCardRespHelper : ReflectiveSerializer<SellDigitalCardResp>
-    {
-        public static SellDigitalCardRespHelper OBJ = new SellDigitalCardRespHelper();
-        public static SellDigitalCardRespHelper getInstance() { return OBJ; }
-    }
-
-    public class SignModel
-    {
-    }
-
-    public class SignModelHelper : ReflectiveSerializer<SignModel>
-    {
-        public static SignModelHelper OBJ = new SignModelHelper();
-        public static SignModelHelper getInstance() { return OBJ; }
-    }
-
-    public class UserAccountLogListReqModel
-    {
-    }
-
-    public class UserAccountLogListReqModelHelper : ReflectiveSerializer<UserAccountLogListReqModel>
-    {
-        public static UserAccountLogListReqModelHelper OBJ = new UserAccountLogListReqModelHelper();
-        public static UserAccountLogListReqModelHelper getInstance() { return OBJ; }
-    }
+    public class UserAccountLogListReqModel { }
+    public class UserAccountLogListReqModelHelper : ReflectiveSerializer<UserAccountLogListReqModel> { public static UserAccountLogListReqModelHelper OBJ = new UserAccountLogListReqModelHelper(); public static UserAccountLogListReqModelHelper getInstance() { return OBJ; } }
 
     public class UserAccountLogModel
     {
@@ -350,33 +174,12 @@ namespace com.vip.vipcard
         public void SetChangeFlagDesc(string value) { changeFlagDesc_ = value; }
     }
 
-    public class VipCardGetAllListResponseModel
-    {
-    }
+    public class VipCardGetAllListResponseModel { }
+    public class VipCardGetAllListResponseModelHelper : ReflectiveSerializer<VipCardGetAllListResponseModel> { public static VipCardGetAllListResponseModelHelper OBJ = new VipCardGetAllListResponseModelHelper(); public static VipCardGetAllListResponseModelHelper getInstance() { return OBJ; } }
 
-    public class VipCardGetAllListResponseModelHelper : ReflectiveSerializer<VipCardGetAllListResponseModel>
-    {
-        public static VipCardGetAllListResponseModelHelper OBJ = new VipCardGetAllListResponseModelHelper();
-        public static VipCardGetAllListResponseModelHelper getInstance() { return OBJ; }
-    }
+    public class VipCardGetUserAccountSituationResModel { }
+    public class VipCardGetUserAccountSituationResModelHelper : ReflectiveSerializer<VipCardGetUserAccountSituationResModel> { public static VipCardGetUserAccountSituationResModelHelper OBJ = new VipCardGetUserAccountSituationResModelHelper(); public static VipCardGetUserAccountSituationResModelHelper getInstance() { return OBJ; } }
 
-    public class VipCardGetUserAccountSituationResModel
-    {
-    }
-
-    public class VipCardGetUserAccountSituationResModelHelper : ReflectiveSerializer<VipCardGetUserAccountSituationResModel>
-    {
-        public static VipCardGetUserAccountSituationResModelHelper OBJ = new VipCardGetUserAccountSituationResModelHelper();
-        public static VipCardGetUserAccountSituationResModelHelper getInstance() { return OBJ; }
-    }
-
-    public class VipCardGlobalConfigModel
-    {
-    }
-
-    public class VipCardGlobalConfigModelHelper : ReflectiveSerializer<VipCardGlobalConfigModel>
-    {
-        public static VipCardGlobalConfigModelHelper OBJ = new VipCardGlobalConfigModelHelper();
-        public static VipCardGlobalConfigModelHelper getInstance() { return OBJ; }
-    }
+    public class VipCardGlobalConfigModel { }
+    public class VipCardGlobalConfigModelHelper : ReflectiveSerializer<VipCardGlobalConfigModel> { public static VipCardGlobalConfigModelHelper OBJ = new VipCardGlobalConfigModelHelper(); public static VipCardGlobalConfigModelHelper getInstance() { return OBJ; } }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using com.vip.vlp.service.vop.product;
 
@@ -17,10 +16,5 @@ namespace com.vip.vis.common.service
         public String GetMsg() { return msg_; }
         public void SetMsg(String value) { msg_ = value; }
     }
-
-    public class ResultHelper : ReflectiveSerializer<Result>
-    {
-        public static ResultHelper OBJ = new ResultHelper();
-        public static ResultHelper getInstance() { return OBJ; }
-    }
+    public class ResultHelper : ReflectiveSerializer<Result> { public static ResultHelper OBJ = new ResultHelper(); public static ResultHelper getInstance() { return OBJ; } }
 }

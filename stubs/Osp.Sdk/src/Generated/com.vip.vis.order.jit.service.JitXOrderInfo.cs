@@ -5,25 +5,11 @@ using Osp.Sdk.Base;
 
 namespace com.vip.vis.order.jit.service.JitXOrderInfo
 {
-    public class ActionModel
-    {
-    }
+    public class ActionModel { }
+    public class ActionModelHelper : ReflectiveSerializer<ActionModel> { public static ActionModelHelper OBJ = new ActionModelHelper(); public static ActionModelHelper getInstance() { return OBJ; } }
 
-    public class ActionModelHelper : ReflectiveSerializer<ActionModel>
-    {
-        public static ActionModelHelper OBJ = new ActionModelHelper();
-        public static ActionModelHelper getInstance() { return OBJ; }
-    }
-
-    public class GetJitXOrdersAndPriceParam
-    {
-    }
-
-    public class GetJitXOrdersAndPriceParamHelper : ReflectiveSerializer<GetJitXOrdersAndPriceParam>
-    {
-        public static GetJitXOrdersAndPriceParamHelper OBJ = new GetJitXOrdersAndPriceParamHelper();
-        public static GetJitXOrdersAndPriceParamHelper getInstance() { return OBJ; }
-    }
+    public class GetJitXOrdersAndPriceParam { }
+    public class GetJitXOrdersAndPriceParamHelper : ReflectiveSerializer<GetJitXOrdersAndPriceParam> { public static GetJitXOrdersAndPriceParamHelper OBJ = new GetJitXOrdersAndPriceParamHelper(); public static GetJitXOrdersAndPriceParamHelper getInstance() { return OBJ; } }
 
     public class GetJitXOrdersParam
     {
@@ -65,93 +51,30 @@ namespace com.vip.vis.order.jit.service.JitXOrderInfo
         public void SetIs_vendor_logistics(byte? value) { is_vendor_logistics_ = value; }
     }
 
-    public class GetOrderLabelRequest
-    {
-    }
+    public class GetOrderLabelRequest { }
+    public class GetOrderLabelRequestHelper : ReflectiveSerializer<GetOrderLabelRequest> { public static GetOrderLabelRequestHelper OBJ = new GetOrderLabelRequestHelper(); public static GetOrderLabelRequestHelper getInstance() { return OBJ; } }
 
-    public class GetOrderLabelRequestHelper : ReflectiveSerializer<GetOrderLabelRequest>
-    {
-        public static GetOrderLabelRequestHelper OBJ = new GetOrderLabelRequestHelper();
-        public static GetOrderLabelRequestHelper getInstance() { return OBJ; }
-    }
+    public class Order { }
+    public class OrderHelper : ReflectiveSerializer<Order> { public static OrderHelper OBJ = new OrderHelper(); public static OrderHelper getInstance() { return OBJ; } }
 
-    public class Order
-    {
-    }
+    public class OrderLabel { }
+    public class OrderLabelHelper : ReflectiveSerializer<OrderLabel> { public static OrderLabelHelper OBJ = new OrderLabelHelper(); public static OrderLabelHelper getInstance() { return OBJ; } }
 
-    public class OrderHelper : ReflectiveSerializer<Order>
-    {
-        public static OrderHelper OBJ = new OrderHelper();
-        public static OrderHelper getInstance() { return OBJ; }
-    }
+    public class PickRequest { }
+    public class PickRequestHelper : ReflectiveSerializer<PickRequest> { public static PickRequestHelper OBJ = new PickRequestHelper(); public static PickRequestHelper getInstance() { return OBJ; } }
 
-    public class OrderLabel
-    {
-    }
+    public class PickResponse { }
+    public class PickResponseHelper : ReflectiveSerializer<PickResponse> { public static PickResponseHelper OBJ = new PickResponseHelper(); public static PickResponseHelper getInstance() { return OBJ; } }
 
-    public class OrderLabelHelper : ReflectiveSerializer<OrderLabel>
-    {
-        public static OrderLabelHelper OBJ = new OrderLabelHelper();
-        public static OrderLabelHelper getInstance() { return OBJ; }
-    }
+    public class RedeliverItem { }
+    public class RedeliverItemHelper : ReflectiveSerializer<RedeliverItem> { public static RedeliverItemHelper OBJ = new RedeliverItemHelper(); public static RedeliverItemHelper getInstance() { return OBJ; } }
 
-    public class PickRequest
-    {
-    }
+    public class SerialNoExt { }
+    public class SerialNoExtHelper : ReflectiveSerializer<SerialNoExt> { public static SerialNoExtHelper OBJ = new SerialNoExtHelper(); public static SerialNoExtHelper getInstance() { return OBJ; } }
 
-    public class PickRequestHelper : ReflectiveSerializer<PickRequest>
-    {
-        public static PickRequestHelper OBJ = new PickRequestHelper();
-        public static PickRequestHelper getInstance() { return OBJ; }
-    }
+    public class ShipRequest { }
+    public class ShipRequestHelper : ReflectiveSerializer<ShipRequest> { public static ShipRequestHelper OBJ = new ShipRequestHelper(); public static ShipRequestHelper getInstance() { return OBJ; } }
 
-    public class PickResponse
-    {
-    }
-
-    public class PickResponseHelper : ReflectiveSerializer<PickResponse>
-    {
-        public static PickResponseHelper OBJ = new PickResponseHelper();
-        public static PickResponseHelper getInstance() { return OBJ; }
-    }
-
-    public class RedeliverItem
-    {
-    }
-
-    public class RedeliverItemHelper : ReflectiveSerializer<RedeliverItem>
-    {
-        public static RedeliverItemHelper OBJ = new RedeliverItemHelper();
-        public static RedeliverItemHelper getInstance() { return OBJ; }
-    }
-
-    public class SerialNoExt
-    {
-    }
-
-    public class SerialNoExtHelper : ReflectiveSerializer<SerialNoExt>
-    {
-        public static SerialNoExtHelper OBJ = new SerialNoExtHelper();
-        public static SerialNoExtHelper getInstance() { return OBJ; }
-    }
-
-    public class ShipRequest
-    {
-    }
-
-    public class ShipRequestHelper : ReflectiveSerializer<ShipRequest>
-    {
-        public static ShipRequestHelper OBJ = new ShipRequestHelper();
-        public static ShipRequestHelper getInstance() { return OBJ; }
-    }
-
-    public class ShipResponse
-    {
-    }
-
-    public class ShipResponseHelper : ReflectiveSerializer<ShipResponse>
-    {
-        public static ShipResponseHelper OBJ = new ShipResponseHelper();
-        public static ShipResponseHelper getInstance() { return OBJ; }
-    }
+    public class ShipResponse { }
+    public class ShipResponseHelper : ReflectiveSerializer<ShipResponse> { public static ShipResponseHelper OBJ = new ShipResponseHelper(); public static ShipResponseHelper getInstance() { return OBJ; } }
 }

@@ -5,33 +5,12 @@ using Osp.Sdk.Base;
 
 namespace com.vip.vis.order.jit.service.goodsExt
 {
-    public class QueryGoodsIdentityParam
-    {
-    }
+    public class QueryGoodsIdentityParam { }
+    public class QueryGoodsIdentityParamHelper : ReflectiveSerializer<QueryGoodsIdentityParam> { public static QueryGoodsIdentityParamHelper OBJ = new QueryGoodsIdentityParamHelper(); public static QueryGoodsIdentityParamHelper getInstance() { return OBJ; } }
 
-    public class QueryGoodsIdentityParamHelper : ReflectiveSerializer<QueryGoodsIdentityParam>
-    {
-        public static QueryGoodsIdentityParamHelper OBJ = new QueryGoodsIdentityParamHelper();
-        public static QueryGoodsIdentityParamHelper getInstance() { return OBJ; }
-    }
+    public class QueryGoodsIdentityRespV2 { }
+    public class QueryGoodsIdentityRespV2Helper : ReflectiveSerializer<QueryGoodsIdentityRespV2> { public static QueryGoodsIdentityRespV2Helper OBJ = new QueryGoodsIdentityRespV2Helper(); public static QueryGoodsIdentityRespV2Helper getInstance() { return OBJ; } }
 
-    public class QueryGoodsIdentityRespV2
-    {
-    }
-
-    public class QueryGoodsIdentityRespV2Helper : ReflectiveSerializer<QueryGoodsIdentityRespV2>
-    {
-        public static QueryGoodsIdentityRespV2Helper OBJ = new QueryGoodsIdentityRespV2Helper();
-        public static QueryGoodsIdentityRespV2Helper getInstance() { return OBJ; }
-    }
-
-    public class SyncOrderGoodsExtReq
-    {
-    }
-
-    public class SyncOrderGoodsExtReqHelper : ReflectiveSerializer<SyncOrderGoodsExtReq>
-    {
-        public static SyncOrderGoodsExtReqHelper OBJ = new SyncOrderGoodsExtReqHelper();
-        public static SyncOrderGoodsExtReqHelper getInstance() { return OBJ; }
-    }
+    public class SyncOrderGoodsExtReq { }
+    public class SyncOrderGoodsExtReqHelper : ReflectiveSerializer<SyncOrderGoodsExtReq> { public static SyncOrderGoodsExtReqHelper OBJ = new SyncOrderGoodsExtReqHelper(); public static SyncOrderGoodsExtReqHelper getInstance() { return OBJ; } }
 }

@@ -2,20 +2,12 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.vis.order.jit.service.order
 {
-    public class JitOrderSerialNoDetail
-    {
-    }
-
-    public class JitOrderSerialNoDetailHelper : ReflectiveSerializer<JitOrderSerialNoDetail>
-    {
-        public static JitOrderSerialNoDetailHelper OBJ = new JitOrderSerialNoDetailHelper();
-        public static JitOrderSerialNoDetailHelper getInstance() { return OBJ; }
-    }
+    public class JitOrderSerialNoDetail { }
+    public class JitOrderSerialNoDetailHelper : ReflectiveSerializer<JitOrderSerialNoDetail> { public static JitOrderSerialNoDetailHelper OBJ = new JitOrderSerialNoDetailHelper(); public static JitOrderSerialNoDetailHelper getInstance() { return OBJ; } }
 
     public class JitOrderSerialNoParam
     {

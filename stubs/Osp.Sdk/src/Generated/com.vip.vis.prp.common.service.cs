@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.vis.prp.common.service
 {
-    public class PageInfo
-    {
-    }
-
-    public class PageInfoHelper : ReflectiveSerializer<PageInfo>
-    {
-        public static PageInfoHelper OBJ = new PageInfoHelper();
-        public static PageInfoHelper getInstance() { return OBJ; }
-    }
+    public class PageInfo { }
+    public class PageInfoHelper : ReflectiveSerializer<PageInfo> { public static PageInfoHelper OBJ = new PageInfoHelper(); public static PageInfoHelper getInstance() { return OBJ; } }
 }

@@ -2,51 +2,22 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using Osp.Sdk.Util;
 
 namespace com.vip.vis.prp.shipment.service
 {
-    public class ActualReceivedDetailRequest
-    {
-    }
+    public class ActualReceivedDetailRequest { }
+    public class ActualReceivedDetailRequestHelper : ReflectiveSerializer<ActualReceivedDetailRequest> { public static ActualReceivedDetailRequestHelper OBJ = new ActualReceivedDetailRequestHelper(); public static ActualReceivedDetailRequestHelper getInstance() { return OBJ; } }
 
-    public class ActualReceivedDetailRequestHelper : ReflectiveSerializer<ActualReceivedDetailRequest>
-    {
-        public static ActualReceivedDetailRequestHelper OBJ = new ActualReceivedDetailRequestHelper();
-        public static ActualReceivedDetailRequestHelper getInstance() { return OBJ; }
-    }
+    public class ActualReceivedDetailResponse { }
+    public class ActualReceivedDetailResponseHelper : ReflectiveSerializer<ActualReceivedDetailResponse> { public static ActualReceivedDetailResponseHelper OBJ = new ActualReceivedDetailResponseHelper(); public static ActualReceivedDetailResponseHelper getInstance() { return OBJ; } }
 
-    public class ActualReceivedDetailResponse
-    {
-    }
+    public class CancelShipmentParam { }
+    public class CancelShipmentParamHelper : ReflectiveSerializer<CancelShipmentParam> { public static CancelShipmentParamHelper OBJ = new CancelShipmentParamHelper(); public static CancelShipmentParamHelper getInstance() { return OBJ; } }
 
-    public class ActualReceivedDetailResponseHelper : ReflectiveSerializer<ActualReceivedDetailResponse>
-    {
-        public static ActualReceivedDetailResponseHelper OBJ = new ActualReceivedDetailResponseHelper();
-        public static ActualReceivedDetailResponseHelper getInstance() { return OBJ; }
-    }
-
-    public class CancelShipmentParam
-    {
-    }
-
-    public class CancelShipmentParamHelper : ReflectiveSerializer<CancelShipmentParam>
-    {
-        public static CancelShipmentParamHelper OBJ = new CancelShipmentParamHelper();
-        public static CancelShipmentParamHelper getInstance() { return OBJ; }
-    }
-
-    public class PageParam
-    {
-    }
-
-    public class PageParamHelper : ReflectiveSerializer<PageParam>
-    {
-        public static PageParamHelper OBJ = new PageParamHelper();
-        public static PageParamHelper getInstance() { return OBJ; }
-    }
+    public class PageParam { }
+    public class PageParamHelper : ReflectiveSerializer<PageParam> { public static PageParamHelper OBJ = new PageParamHelper(); public static PageParamHelper getInstance() { return OBJ; } }
 
     public class PullShipmentRequest
     {
@@ -73,25 +44,11 @@ namespace com.vip.vis.prp.shipment.service
         public void SetLimit(int? value) { limit_ = value; }
     }
 
-    public class ShipmentLogResponse
-    {
-    }
+    public class ShipmentLogResponse { }
+    public class ShipmentLogResponseHelper : ReflectiveSerializer<ShipmentLogResponse> { public static ShipmentLogResponseHelper OBJ = new ShipmentLogResponseHelper(); public static ShipmentLogResponseHelper getInstance() { return OBJ; } }
 
-    public class ShipmentLogResponseHelper : ReflectiveSerializer<ShipmentLogResponse>
-    {
-        public static ShipmentLogResponseHelper OBJ = new ShipmentLogResponseHelper();
-        public static ShipmentLogResponseHelper getInstance() { return OBJ; }
-    }
-
-    public class ShipmentNoInfo
-    {
-    }
-
-    public class ShipmentNoInfoHelper : ReflectiveSerializer<ShipmentNoInfo>
-    {
-        public static ShipmentNoInfoHelper OBJ = new ShipmentNoInfoHelper();
-        public static ShipmentNoInfoHelper getInstance() { return OBJ; }
-    }
+    public class ShipmentNoInfo { }
+    public class ShipmentNoInfoHelper : ReflectiveSerializer<ShipmentNoInfo> { public static ShipmentNoInfoHelper OBJ = new ShipmentNoInfoHelper(); public static ShipmentNoInfoHelper getInstance() { return OBJ; } }
 
     public class ShipmentPageRequest
     {
@@ -142,23 +99,9 @@ namespace com.vip.vis.prp.shipment.service
         public void SetVendorCode(string value) { vendorCode_ = value; }
     }
 
-    public class UpdateShipmentParam
-    {
-    }
+    public class UpdateShipmentParam { }
+    public class UpdateShipmentParamHelper : ReflectiveSerializer<UpdateShipmentParam> { public static UpdateShipmentParamHelper OBJ = new UpdateShipmentParamHelper(); public static UpdateShipmentParamHelper getInstance() { return OBJ; } }
 
-    public class UpdateShipmentParamHelper : ReflectiveSerializer<UpdateShipmentParam>
-    {
-        public static UpdateShipmentParamHelper OBJ = new UpdateShipmentParamHelper();
-        public static UpdateShipmentParamHelper getInstance() { return OBJ; }
-    }
-
-    public class WmsPullShipmentModel
-    {
-    }
-
-    public class WmsPullShipmentModelHelper : ReflectiveSerializer<WmsPullShipmentModel>
-    {
-        public static WmsPullShipmentModelHelper OBJ = new WmsPullShipmentModelHelper();
-        public static WmsPullShipmentModelHelper getInstance() { return OBJ; }
-    }
+    public class WmsPullShipmentModel { }
+    public class WmsPullShipmentModelHelper : ReflectiveSerializer<WmsPullShipmentModel> { public static WmsPullShipmentModelHelper OBJ = new WmsPullShipmentModelHelper(); public static WmsPullShipmentModelHelper getInstance() { return OBJ; } }
 }

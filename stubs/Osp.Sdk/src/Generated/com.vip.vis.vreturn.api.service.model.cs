@@ -64,13 +64,6 @@ namespace com.vip.vis.vreturn.api.service.model
         public void SetOriginOrderSn(string value) { originOrderSn_ = value; }
     }
 
-    public class ReturnDiffInterfaceSummitModel
-    {
-    }
-
-    public class ReturnDiffInterfaceSummitModelHelper : ReflectiveSerializer<ReturnDiffInterfaceSummitModel>
-    {
-        public static ReturnDiffInterfaceSummitModelHelper OBJ = new ReturnDiffInterfaceSummitModelHelper();
-        public static ReturnDiffInterfaceSummitModelHelper getInstance() { return OBJ; }
-    }
+    public class ReturnDiffInterfaceSummitModel { }
+    public class ReturnDiffInterfaceSummitModelHelper : ReflectiveSerializer<ReturnDiffInterfaceSummitModel> { public static ReturnDiffInterfaceSummitModelHelper OBJ = new ReturnDiffInterfaceSummitModelHelper(); public static ReturnDiffInterfaceSummitModelHelper getInstance() { return OBJ; } }
 }

@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.vlp.service.vop.product
 {
-    public class DetailData
-    {
-    }
-
-    public class DetailDataHelper : ReflectiveSerializer<DetailData>
-    {
-        public static DetailDataHelper OBJ = new DetailDataHelper();
-        public static DetailDataHelper getInstance() { return OBJ; }
-    }
+    public class DetailData { }
+    public class DetailDataHelper : ReflectiveSerializer<DetailData> { public static DetailDataHelper OBJ = new DetailDataHelper(); public static DetailDataHelper getInstance() { return OBJ; } }
 }

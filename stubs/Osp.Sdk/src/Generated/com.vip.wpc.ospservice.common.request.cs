@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.wpc.ospservice.common.request
 {
-    public class WpcVopRequest
-    {
-    }
-
-    public class WpcVopRequestHelper : ReflectiveSerializer<WpcVopRequest>
-    {
-        public static WpcVopRequestHelper OBJ = new WpcVopRequestHelper();
-        public static WpcVopRequestHelper getInstance() { return OBJ; }
-    }
+    public class WpcVopRequest { }
+    public class WpcVopRequestHelper : ReflectiveSerializer<WpcVopRequest> { public static WpcVopRequestHelper OBJ = new WpcVopRequestHelper(); public static WpcVopRequestHelper getInstance() { return OBJ; } }
 }

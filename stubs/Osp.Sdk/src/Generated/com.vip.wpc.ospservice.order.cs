@@ -13,13 +13,6 @@ namespace com.vip.wpc.ospservice.order
     {
     }
 
-    public class WpcVopOrderRma
-    {
-    }
-
-    public class WpcVopOrderRmaHelper : ReflectiveSerializer<WpcVopOrderRma>
-    {
-        public static WpcVopOrderRmaHelper OBJ = new WpcVopOrderRmaHelper();
-        public static WpcVopOrderRmaHelper getInstance() { return OBJ; }
-    }
+    public class WpcVopOrderRma { }
+    public class WpcVopOrderRmaHelper : ReflectiveSerializer<WpcVopOrderRma> { public static WpcVopOrderRmaHelper OBJ = new WpcVopOrderRmaHelper(); public static WpcVopOrderRmaHelper getInstance() { return OBJ; } }
 }

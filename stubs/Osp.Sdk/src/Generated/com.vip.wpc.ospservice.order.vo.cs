@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.wpc.ospservice.order.vo
 {
-    public class WpcCarrierVO
-    {
-    }
-
-    public class WpcCarrierVOHelper : ReflectiveSerializer<WpcCarrierVO>
-    {
-        public static WpcCarrierVOHelper OBJ = new WpcCarrierVOHelper();
-        public static WpcCarrierVOHelper getInstance() { return OBJ; }
-    }
+    public class WpcCarrierVO { }
+    public class WpcCarrierVOHelper : ReflectiveSerializer<WpcCarrierVO> { public static WpcCarrierVOHelper OBJ = new WpcCarrierVOHelper(); public static WpcCarrierVOHelper getInstance() { return OBJ; } }
 }

@@ -2,21 +2,13 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 using com.vip.vlp.service.vop.product;
 
 namespace com.vip.xstore.order.common.pojo.vo
 {
-    public class InfOutletsOrdersVO
-    {
-    }
-
-    public class InfOutletsOrdersVOHelper : ReflectiveSerializer<InfOutletsOrdersVO>
-    {
-        public static InfOutletsOrdersVOHelper OBJ = new InfOutletsOrdersVOHelper();
-        public static InfOutletsOrdersVOHelper getInstance() { return OBJ; }
-    }
+    public class InfOutletsOrdersVO { }
+    public class InfOutletsOrdersVOHelper : ReflectiveSerializer<InfOutletsOrdersVO> { public static InfOutletsOrdersVOHelper OBJ = new InfOutletsOrdersVOHelper(); public static InfOutletsOrdersVOHelper getInstance() { return OBJ; } }
 
     public class OfcEbsOrderReturnVO
     {
@@ -115,15 +107,8 @@ namespace com.vip.xstore.order.common.pojo.vo
         public void SetCompanyCode(string value) { companyCode_ = value; }
     }
 
-    public class RequestHeader
-    {
-    }
-
-    public class RequestHeaderHelper : ReflectiveSerializer<RequestHeader>
-    {
-        public static RequestHeaderHelper OBJ = new RequestHeaderHelper();
-        public static RequestHeaderHelper getInstance() { return OBJ; }
-    }
+    public class RequestHeader { }
+    public class RequestHeaderHelper : ReflectiveSerializer<RequestHeader> { public static RequestHeaderHelper OBJ = new RequestHeaderHelper(); public static RequestHeaderHelper getInstance() { return OBJ; } }
 
     public class Result
     {
@@ -134,20 +119,8 @@ namespace com.vip.xstore.order.common.pojo.vo
         public String GetMsg() { return msg_; }
         public void SetMsg(String value) { msg_ = value; }
     }
+    public class ResultHelper : ReflectiveSerializer<Result> { public static ResultHelper OBJ = new ResultHelper(); public static ResultHelper getInstance() { return OBJ; } }
 
-    public class ResultHelper : ReflectiveSerializer<Result>
-    {
-        public static ResultHelper OBJ = new ResultHelper();
-        public static ResultHelper getInstance() { return OBJ; }
-    }
-
-    public class ResultFilter
-    {
-    }
-
-    public class ResultFilterHelper : ReflectiveSerializer<ResultFilter>
-    {
-        public static ResultFilterHelper OBJ = new ResultFilterHelper();
-        public static ResultFilterHelper getInstance() { return OBJ; }
-    }
+    public class ResultFilter { }
+    public class ResultFilterHelper : ReflectiveSerializer<ResultFilter> { public static ResultFilterHelper OBJ = new ResultFilterHelper(); public static ResultFilterHelper getInstance() { return OBJ; } }
 }

@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vip.xstore.pda.common
 {
-    public class SendFailureItem
-    {
-    }
-
-    public class SendFailureItemHelper : ReflectiveSerializer<SendFailureItem>
-    {
-        public static SendFailureItemHelper OBJ = new SendFailureItemHelper();
-        public static SendFailureItemHelper getInstance() { return OBJ; }
-    }
+    public class SendFailureItem { }
+    public class SendFailureItemHelper : ReflectiveSerializer<SendFailureItem> { public static SendFailureItemHelper OBJ = new SendFailureItemHelper(); public static SendFailureItemHelper getInstance() { return OBJ; } }
 }

@@ -2,30 +2,15 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace com.vip.xstore.pda.order.common
 {
-    public class DifferenceItem
-    {
-    }
+    public class DifferenceItem { }
+    public class DifferenceItemHelper : ReflectiveSerializer<DifferenceItem> { public static DifferenceItemHelper OBJ = new DifferenceItemHelper(); public static DifferenceItemHelper getInstance() { return OBJ; } }
 
-    public class DifferenceItemHelper : ReflectiveSerializer<DifferenceItem>
-    {
-        public static DifferenceItemHelper OBJ = new DifferenceItemHelper();
-        public static DifferenceItemHelper getInstance() { return OBJ; }
-    }
-
-    public class SubmitFlowItem
-    {
-    }
-
-    public class SubmitFlowItemHelper : ReflectiveSerializer<SubmitFlowItem>
-    {
-        public static SubmitFlowItemHelper OBJ = new SubmitFlowItemHelper();
-        public static SubmitFlowItemHelper getInstance() { return OBJ; }
-    }
+    public class SubmitFlowItem { }
+    public class SubmitFlowItemHelper : ReflectiveSerializer<SubmitFlowItem> { public static SubmitFlowItemHelper OBJ = new SubmitFlowItemHelper(); public static SubmitFlowItemHelper getInstance() { return OBJ; } }
 
     public class SubmitFlowRequest
     {

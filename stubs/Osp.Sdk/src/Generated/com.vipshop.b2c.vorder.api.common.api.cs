@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vipshop.b2c.vorder.api.common.api
 {
-    public class HttpHeader
-    {
-    }
-
-    public class HttpHeaderHelper : ReflectiveSerializer<HttpHeader>
-    {
-        public static HttpHeaderHelper OBJ = new HttpHeaderHelper();
-        public static HttpHeaderHelper getInstance() { return OBJ; }
-    }
+    public class HttpHeader { }
+    public class HttpHeaderHelper : ReflectiveSerializer<HttpHeader> { public static HttpHeaderHelper OBJ = new HttpHeaderHelper(); public static HttpHeaderHelper getInstance() { return OBJ; } }
 }

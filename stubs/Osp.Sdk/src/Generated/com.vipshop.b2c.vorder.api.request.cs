@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace com.vipshop.b2c.vorder.api.request
 {
-    public class QxRechargeCallbackReq
-    {
-    }
-
-    public class QxRechargeCallbackReqHelper : ReflectiveSerializer<QxRechargeCallbackReq>
-    {
-        public static QxRechargeCallbackReqHelper OBJ = new QxRechargeCallbackReqHelper();
-        public static QxRechargeCallbackReqHelper getInstance() { return OBJ; }
-    }
+    public class QxRechargeCallbackReq { }
+    public class QxRechargeCallbackReqHelper : ReflectiveSerializer<QxRechargeCallbackReq> { public static QxRechargeCallbackReqHelper OBJ = new QxRechargeCallbackReqHelper(); public static QxRechargeCallbackReqHelper getInstance() { return OBJ; } }
 }

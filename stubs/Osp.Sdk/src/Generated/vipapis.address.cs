@@ -5,23 +5,9 @@ using Osp.Sdk.Base;
 
 namespace vipapis.address
 {
-    public class FullAddress
-    {
-    }
+    public class FullAddress { }
+    public class FullAddressHelper : ReflectiveSerializer<FullAddress> { public static FullAddressHelper OBJ = new FullAddressHelper(); public static FullAddressHelper getInstance() { return OBJ; } }
 
-    public class FullAddressHelper : ReflectiveSerializer<FullAddress>
-    {
-        public static FullAddressHelper OBJ = new FullAddressHelper();
-        public static FullAddressHelper getInstance() { return OBJ; }
-    }
-
-    public class ProvinceWarehouse
-    {
-    }
-
-    public class ProvinceWarehouseHelper : ReflectiveSerializer<ProvinceWarehouse>
-    {
-        public static ProvinceWarehouseHelper OBJ = new ProvinceWarehouseHelper();
-        public static ProvinceWarehouseHelper getInstance() { return OBJ; }
-    }
+    public class ProvinceWarehouse { }
+    public class ProvinceWarehouseHelper : ReflectiveSerializer<ProvinceWarehouse> { public static ProvinceWarehouseHelper OBJ = new ProvinceWarehouseHelper(); public static ProvinceWarehouseHelper getInstance() { return OBJ; } }
 }

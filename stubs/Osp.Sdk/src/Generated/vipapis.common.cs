@@ -5,13 +5,6 @@ using Osp.Sdk.Base;
 
 namespace vipapis.common
 {
-    public class ZoomImageRequest
-    {
-    }
-
-    public class ZoomImageRequestHelper : ReflectiveSerializer<ZoomImageRequest>
-    {
-        public static ZoomImageRequestHelper OBJ = new ZoomImageRequestHelper();
-        public static ZoomImageRequestHelper getInstance() { return OBJ; }
-    }
+    public class ZoomImageRequest { }
+    public class ZoomImageRequestHelper : ReflectiveSerializer<ZoomImageRequest> { public static ZoomImageRequestHelper OBJ = new ZoomImageRequestHelper(); public static ZoomImageRequestHelper getInstance() { return OBJ; } }
 }

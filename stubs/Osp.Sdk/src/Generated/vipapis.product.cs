@@ -9,15 +9,8 @@ namespace vipapis.product
     {
     }
 
-    public class SizeTableProp
-    {
-    }
-
-    public class SizeTablePropHelper : ReflectiveSerializer<SizeTableProp>
-    {
-        public static SizeTablePropHelper OBJ = new SizeTablePropHelper();
-        public static SizeTablePropHelper getInstance() { return OBJ; }
-    }
+    public class SizeTableProp { }
+    public class SizeTablePropHelper : ReflectiveSerializer<SizeTableProp> { public static SizeTablePropHelper OBJ = new SizeTablePropHelper(); public static SizeTablePropHelper getInstance() { return OBJ; } }
 
     public enum Unit
     {

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Osp.Sdk.Base;
-using Osp.Sdk.Base;
 using Osp.Sdk.Protocol;
 
 namespace vipapis.vsl
@@ -29,83 +28,27 @@ namespace vipapis.vsl
         public void SetWork_order(WorkOrder value) { work_order_ = value; }
     }
 
-    public class WorkInfo
-    {
-    }
+    public class WorkInfo { }
+    public class WorkInfoHelper : ReflectiveSerializer<WorkInfo> { public static WorkInfoHelper OBJ = new WorkInfoHelper(); public static WorkInfoHelper getInstance() { return OBJ; } }
 
-    public class WorkInfoHelper : ReflectiveSerializer<WorkInfo>
-    {
-        public static WorkInfoHelper OBJ = new WorkInfoHelper();
-        public static WorkInfoHelper getInstance() { return OBJ; }
-    }
+    public class WorkOrder { }
+    public class WorkOrderHelper : ReflectiveSerializer<WorkOrder> { public static WorkOrderHelper OBJ = new WorkOrderHelper(); public static WorkOrderHelper getInstance() { return OBJ; } }
 
-    public class WorkOrder
-    {
-    }
+    public class WorkOrderAttachment { }
+    public class WorkOrderAttachmentHelper : ReflectiveSerializer<WorkOrderAttachment> { public static WorkOrderAttachmentHelper OBJ = new WorkOrderAttachmentHelper(); public static WorkOrderAttachmentHelper getInstance() { return OBJ; } }
 
-    public class WorkOrderHelper : ReflectiveSerializer<WorkOrder>
-    {
-        public static WorkOrderHelper OBJ = new WorkOrderHelper();
-        public static WorkOrderHelper getInstance() { return OBJ; }
-    }
+    public class WorkOrderGoods { }
+    public class WorkOrderGoodsHelper : ReflectiveSerializer<WorkOrderGoods> { public static WorkOrderGoodsHelper OBJ = new WorkOrderGoodsHelper(); public static WorkOrderGoodsHelper getInstance() { return OBJ; } }
 
-    public class WorkOrderAttachment
-    {
-    }
+    public class WorkOrderInputAddition { }
+    public class WorkOrderInputAdditionHelper : ReflectiveSerializer<WorkOrderInputAddition> { public static WorkOrderInputAdditionHelper OBJ = new WorkOrderInputAdditionHelper(); public static WorkOrderInputAdditionHelper getInstance() { return OBJ; } }
 
-    public class WorkOrderAttachmentHelper : ReflectiveSerializer<WorkOrderAttachment>
-    {
-        public static WorkOrderAttachmentHelper OBJ = new WorkOrderAttachmentHelper();
-        public static WorkOrderAttachmentHelper getInstance() { return OBJ; }
-    }
+    public class WorkOrderInputAttachment { }
+    public class WorkOrderInputAttachmentHelper : ReflectiveSerializer<WorkOrderInputAttachment> { public static WorkOrderInputAttachmentHelper OBJ = new WorkOrderInputAttachmentHelper(); public static WorkOrderInputAttachmentHelper getInstance() { return OBJ; } }
 
-    public class WorkOrderGoods
-    {
-    }
+    public class WorkOrderRecheck { }
+    public class WorkOrderRecheckHelper : ReflectiveSerializer<WorkOrderRecheck> { public static WorkOrderRecheckHelper OBJ = new WorkOrderRecheckHelper(); public static WorkOrderRecheckHelper getInstance() { return OBJ; } }
 
-    public class WorkOrderGoodsHelper : ReflectiveSerializer<WorkOrderGoods>
-    {
-        public static WorkOrderGoodsHelper OBJ = new WorkOrderGoodsHelper();
-        public static WorkOrderGoodsHelper getInstance() { return OBJ; }
-    }
-
-    public class WorkOrderInputAddition
-    {
-    }
-
-    public class WorkOrderInputAdditionHelper : ReflectiveSerializer<WorkOrderInputAddition>
-    {
-        public static WorkOrderInputAdditionHelper OBJ = new WorkOrderInputAdditionHelper();
-        public static WorkOrderInputAdditionHelper getInstance() { return OBJ; }
-    }
-
-    public class WorkOrderInputAttachment
-    {
-    }
-
-    public class WorkOrderInputAttachmentHelper : ReflectiveSerializer<WorkOrderInputAttachment>
-    {
-        public static WorkOrderInputAttachmentHelper OBJ = new WorkOrderInputAttachmentHelper();
-        public static WorkOrderInputAttachmentHelper getInstance() { return OBJ; }
-    }
-
-    public class WorkOrderRecheck
-    {
-    }
-
-    public class WorkOrderRecheckHelper : ReflectiveSerializer<WorkOrderRecheck>
-    {
-        public static WorkOrderRecheckHelper OBJ = new WorkOrderRecheckHelper();
-        public static WorkOrderRecheckHelper getInstance() { return OBJ; }
-    }
-
-    public class WorkOrderStep
-    {
-    }
-
-    public class WorkOrderStepHelper : ReflectiveSerializer<WorkOrderStep>
-    {
-        public static WorkOrderStepHelper OBJ = new WorkOrderStepHelper();
-        public static WorkOrderStepHelper getInstance() { return OBJ; }
-    }
+    public class WorkOrderStep { }
+    public class WorkOrderStepHelper : ReflectiveSerializer<WorkOrderStep> { public static WorkOrderStepHelper OBJ = new WorkOrderStepHelper(); public static WorkOrderStepHelper getInstance() { return OBJ; } }
 }
