@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using com.vip.cup.supply.vop;
 using com.vip.svip.osp.service;
 using Newtonsoft.Json.Linq;
@@ -12,6 +13,15 @@ namespace Comvip.Tests
 {
     public class ComvipTests
     {
+        /// <summary>A work order whose text fields hold their own names and whose numbers are 1; the helper refuses empty ones.</summary>
+        private static CupSupplyCreateCustWorkRequest WorkOrder()
+        {
+            CupSupplyCreateCustWorkRequest request = new CupSupplyCreateCustWorkRequest();
+            foreach (var set in typeof(CupSupplyCreateCustWorkRequest).GetMethods().Where(m => m.Name.StartsWith("Set")))
+                set.Invoke(request, new object[] { set.GetParameters()[0].ParameterType == typeof(string) ? (object)set.Name.Substring(3) : 1 });
+            return request;
+        }
+
         [Fact]
         public void AGeneratedStruct_WrittenByTheProtocol_ReadsBackEqual()
         {
@@ -44,11 +54,7 @@ namespace Comvip.Tests
             using (PlatformEndpoint platform = new PlatformEndpoint(200, "{\"returnCode\":\"0\",\"result\":{\"code\":\"200\",\"errorcode\":\"E0\",\"errormsg\":\"accepted\"}}"))
             {
                 OspRestStub.Address = platform.Url;
-                CupSupplyCreateCustWorkRequest request = new CupSupplyCreateCustWorkRequest();
-                request.SetMerchantId("M01");
-                request.SetOrderId("SO123");
-
-                DXReturnResponse response = new CupSupplyDXReturnServiceHelper.CupSupplyDXReturnServiceClient().createCustWork(request);
+                DXReturnResponse response = new CupSupplyDXReturnServiceHelper.CupSupplyDXReturnServiceClient().createCustWork(WorkOrder());
 
                 Assert.Equal("200", response.GetCode());
                 Assert.Equal("E0", response.GetErrorcode());
@@ -56,8 +62,8 @@ namespace Comvip.Tests
                 Assert.Contains("service=com.vip.cup.supply.vop.CupSupplyDXReturnService", platform.Queries[0]);
                 Assert.Contains("method=createCustWork", platform.Queries[0]);
                 JObject args = JObject.Parse(platform.Bodies[0]);
-                Assert.Equal("M01", (string)args["request"]["merchantId"]);
-                Assert.Equal("SO123", (string)args["request"]["orderId"]);
+                Assert.Equal("MerchantId", (string)args["request"]["merchantId"]);
+                Assert.Equal(1, (int)args["request"]["commodityNum"]);
             }
         }
 
@@ -71,7 +77,7 @@ namespace Comvip.Tests
                 OspRestStub.Address = platform.Url;
 
                 OspException error = Assert.Throws<OspException>(() =>
-                    new CupSupplyDXReturnServiceHelper.CupSupplyDXReturnServiceClient().createCustWork(new CupSupplyCreateCustWorkRequest()));
+                    new CupSupplyDXReturnServiceHelper.CupSupplyDXReturnServiceClient().createCustWork(WorkOrder()));
 
                 Assert.Equal("vipapis.order-not-found", error.ReturnCode);
                 Assert.Contains("no such order", error.Message);

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Osp.Sdk.Exception;
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Payload of the multi-package lookup. The list is null when the response carried no

@@ -6,7 +6,7 @@ using Osp.Sdk.Exception;
 
 
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Serializer for CupGetMultiPackageSkuInfoData, nesting MultiPackageModelHelper for each list

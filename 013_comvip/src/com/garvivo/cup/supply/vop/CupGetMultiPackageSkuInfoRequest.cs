@@ -1,6 +1,6 @@
 using Osp.Sdk.Exception;
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Request for the items of an order split into several packages. Every field is optional when

@@ -5,7 +5,7 @@ using Osp.Sdk.Exception;
 
 
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Serializer for CupGetMultiPackageSkuInfoRequest. Unlike the work order request, no field is

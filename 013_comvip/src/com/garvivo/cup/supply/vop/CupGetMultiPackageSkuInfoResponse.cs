@@ -1,6 +1,6 @@
 using Osp.Sdk.Exception;
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Envelope of the multi-package lookup reply: a status code, a message and an optional data

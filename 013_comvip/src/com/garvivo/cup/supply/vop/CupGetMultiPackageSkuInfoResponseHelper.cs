@@ -5,7 +5,7 @@ using Osp.Sdk.Exception;
 
 
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Serializer for CupGetMultiPackageSkuInfoResponse. It delegates the nested data struct to

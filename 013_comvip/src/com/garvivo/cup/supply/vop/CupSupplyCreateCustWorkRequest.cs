@@ -1,6 +1,6 @@
 using Osp.Sdk.Exception;
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Request that creates an after-sale customer complaint work order. Most fields are required

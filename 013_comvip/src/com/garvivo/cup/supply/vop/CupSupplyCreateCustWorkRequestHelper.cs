@@ -5,7 +5,7 @@ using Osp.Sdk.Exception;
 
 
 
-namespace com.garvivo.cup.supply.vop
+namespace com.vip.cup.supply.vop
 {
     /// <summary>
     /// Serializer for CupSupplyCreateCustWorkRequest. Required-field checks happen in Write, not in

@@ -1,5 +1,5 @@
 using System;using Osp.Sdk.Base;using Osp.Sdk.Protocol;using Osp.Sdk.Exception;using Osp.Sdk.Util;
-namespace com.garvivo.fcs.osp.ebs.gl.service{
+namespace com.vip.fcs.osp.ebs.gl.service{
 	/// <summary>
 	/// Serializer for GlJeHeadersModel. Every named field is read into the record, unknown names
 	/// are skipped, and only non-null fields are written. Read and Write must agree on each field's
