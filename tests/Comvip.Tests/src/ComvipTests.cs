@@ -67,6 +67,21 @@ namespace Comvip.Tests
             }
         }
 
+        [Fact]
+        public void ACallWhoseWrappersTheFirstCommitLacks_SendsEachArgument_AndReadsTheListReply()
+        {
+            using (PlatformEndpoint platform = new PlatformEndpoint(200, "{\"returnCode\":\"0\",\"result\":[{},{},{}]}"))
+            {
+                OspRestStub.Address = platform.Url;
+
+                var configs = new com.vip.category.service.CategoryPublishServiceHelper.CategoryPublishServiceClient().getCategorySizeTableListByPagination(7, 2, 50, "shop");
+
+                Assert.Equal(3, configs.Count);
+                Assert.Contains("method=getCategorySizeTableListByPagination", platform.Queries[0]);
+                Assert.Equal("{\"maxCategoryId\":7,\"curPage\":2,\"pageSize\":50,\"appId\":\"shop\"}", platform.Bodies[0]);
+            }
+        }
+
         [Theory]
         [InlineData(200)]
         [InlineData(500)]
