@@ -126,6 +126,7 @@ namespace Osp.Sdk.Protocol
             {
                 top.IsReplyRoot = false;
                 top.Value = top.Node;
+                top.Pos = top.Items.Count;
                 field.name = "success"; field.id_ = 0; field.type_ = TypeOf(top.Node);
                 return;
             }
