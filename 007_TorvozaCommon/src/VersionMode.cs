@@ -18,6 +18,24 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 企業版
 		/// </summary>
-		Enterprise = 2
+		Enterprise = 2,
+
+		// The modes that BusinessCommon checks: Local, LocalSuper and Offline read the local
+		// database (Regent.LocalBusiness), the others call the server.
+		Standard = 3,
+		Local = 4,
+		Offline = 5,
+		LocalSuper = 6,
+		Professional = 7,
+
+		// The modes that the bill programs start in (Program.Main of 009, 019, 026, 031, 032, 057, 058).
+		Demo = 8,
+		Production = 9,
+		Multiple = 10,
+		Base = 11,
+		WMS_RFID = 12,
+		ShoeB = 13,
+		Retail = 14,
+		Buildnew = 15
 	}
 }

@@ -4,7 +4,6 @@ using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using Torvoza.Report.Agent;
-using Torvoza.Report.Common.Print;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,9 +17,9 @@ namespace Torvoza.Eip
     public partial class BusinessCommon
     {
         #region 打印设计
-        public static void InitButtonItemPrint(string moduleID, Dictionary<string, ItemClickEventHandler> DictTemplet, Controls.ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent)
+        public static void InitButtonItemPrint(string moduleID, Dictionary<string, ItemClickEventHandler> DictTemplet, Torvoza.Controls.ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent)
         {
-            PopupMenu popupMenu1 = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(Controls.ToolbarItems.设计输出)).DropDownControl;
+            PopupMenu popupMenu1 = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(Torvoza.Controls.ToolbarItems.设计输出)).DropDownControl;
             popupMenu1.ItemLinks.Clear();
             if (popupMenu1 != null)
             {
@@ -88,7 +87,7 @@ namespace Torvoza.Eip
                 barLink.BeginGroup = true;
                 barItem.Glyph = Properties.Resources.print_16x16;
                 barItem.ItemClick += mangerClickEvent;
-                bool bIsHaveRight = Torvoza.Eip.AccessRightManager.AccessRightManager.IsHaveRight("SRptOptions");
+                bool bIsHaveRight = Torvoza.Eip.AccessRightManager.IsHaveRight("SRptOptions");
                 barItem.Enabled = bIsHaveRight;
                 // The Tag keeps the rights result so that later enable logic can restore it.
                 barItem.Tag = bIsHaveRight;
@@ -99,16 +98,16 @@ namespace Torvoza.Eip
             }
         }
 
-        private static void SetToolbarPrintButtomStatus(Controls.ToolbarManager _BarManager, PopupMenu popupMenu1)
+        private static void SetToolbarPrintButtomStatus(Torvoza.Controls.ToolbarManager _BarManager, PopupMenu popupMenu1)
         {
-            Controls.FormBill frmBill = (Controls.FormBill)popupMenu1.Manager.Form;
+            Torvoza.Controls.FormBill frmBill = (Torvoza.Controls.FormBill)popupMenu1.Manager.Form;
             if (frmBill == null)
                 return;
 
             if (frmBill.CurrentEditStatus == Torvoza.Controls.FormBill.EditStatus.Browse)
-                _BarManager.SetBarItemEnable(Controls.ToolbarItems.设计输出, true);
+                _BarManager.SetBarItemEnable(Torvoza.Controls.ToolbarItems.设计输出, true);
             else
-                _BarManager.SetBarItemEnable(Controls.ToolbarItems.设计输出, true);
+                _BarManager.SetBarItemEnable(Torvoza.Controls.ToolbarItems.设计输出, true);
         }
 
         public static DataTable GetTemplateData(string moduleID)
@@ -118,7 +117,7 @@ namespace Torvoza.Eip
             return dt;
         }
 
-        public static void SetPrintManageButtonEnable(Controls.FormBill.EditStatus currentEditStatus, PopupMenu popupMenu1)
+        public static void SetPrintManageButtonEnable(Torvoza.Controls.FormBill.EditStatus currentEditStatus, PopupMenu popupMenu1)
         {
         }
 

@@ -20,12 +20,11 @@ using Torvoza.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using Torvoza.Report.Agent;
-using Torvoza.Eip.LanguageManager;
 using DevExpress.Utils;
 using Torvoza.Json;
 using System.Linq;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Com.Agent;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Eip
 {
@@ -201,7 +200,7 @@ namespace Torvoza.Eip
                 {
                     BusinessCommonExtendObject obj = (BusinessCommonExtendObject)new PluginManager.PluginManager().GetBaseType(typeof(BusinessCommonExtendObject).Name);
 
-                    if (obj != null && ExtendCommon.MethodIsOverridden(obj, "CheckBacodeFileTitleMultBox"))
+                    if (obj != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(obj, "CheckBacodeFileTitleMultBox"))
                     {
                         string Textformat = string.Empty;
                         object o = obj.CheckBacodeFileTitleMultBox(line);

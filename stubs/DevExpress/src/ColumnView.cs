@@ -127,6 +127,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
+            // A changed value reorders nothing while the rows are neither sorted, filtered nor grouped.
+            if (e.ListChangedType == ListChangedType.ItemChanged && SortedColumnCount == 0 && GroupedColumnList.Count == 0 && GetFilterExpression().Length == 0 && list.Count == map.Count)
+            {
+                InvalidateRow(GetRowHandle(e.NewIndex));
+                return;
+            }
             RefreshData();
         }
 
@@ -396,7 +402,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The rows shown: group rows and the data rows of expanded groups.</summary>
         public int RowCount { get { return visibleRows == null ? map.Count : visibleRows.Count; } }
-        public int DataRowCount { get { return map.Count; } }
+        public override int DataRowCount { get { return map.Count; } }
         public bool IsEmpty { get { return map.Count == 0; } }
 
         private bool IsData(int rowHandle) { return rowHandle >= 0 && rowHandle < map.Count; }
@@ -478,6 +484,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
+        public object FocusedValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
         /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
@@ -555,6 +562,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (!leave.Allow) { SyncCurrentCell(); return; }
                 }
                 int prev = focusedRowHandle;
+                if (activeEditor != null) CloseEditor();
                 if (pendingNew != null && GetRow(prev) == pendingNew) UpdateCurrentRow();
                 focusedRowHandle = value;
                 RaiseFocusedRowChanged(prev, focusedRowHandle);
@@ -629,28 +637,109 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         public bool IsEditing { get { return IsEditorActive; } }
-        public bool IsEditorActive { get { return GridControl != null && GridControl.Grid.IsCurrentCellInEditMode; } }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
+        private DevExpress.XtraEditors.BaseEdit activeEditor;
+        private int editorRow;
+        private GridColumn editorColumn;
+
+        public bool IsEditorActive { get { return activeEditor != null || (GridControl != null && GridControl.Grid.IsCurrentCellInEditMode); } }
+        /// <summary>The editor of the cell being edited when the column has a repository item; else null.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return activeEditor; } }
         public object EditingValue
         {
-            get { DataGridView g = GridControl?.Grid; return g != null && g.IsCurrentCellInEditMode ? g.EditingControl?.Text : GetFocusedValue(); }
-            set { DataGridView g = GridControl?.Grid; if (g?.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); else SetFocusedValue(value); }
+            get
+            {
+                if (activeEditor != null) return activeEditor.EditValue;
+                DataGridView g = GridControl?.Grid;
+                return g != null && g.IsCurrentCellInEditMode ? g.EditingControl?.Text : GetFocusedValue();
+            }
+            set
+            {
+                if (activeEditor != null) { activeEditor.EditValue = value; return; }
+                DataGridView g = GridControl?.Grid;
+                if (g?.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); else SetFocusedValue(value);
+            }
         }
-        public bool EditingValueModified { get { return GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
+        public bool EditingValueModified { get { return activeEditor != null ? activeEditor.IsModified : GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
 
+        /// <summary>Writes the open editor's value into its cell.</summary>
         public bool PostEditor()
         {
+            if (activeEditor != null)
+            {
+                if (!activeEditor.IsModified) return true;
+                var ve = new BaseContainerValidateEditorEventArgs(activeEditor.EditValue);
+                ValidatingEditor?.Invoke(this, ve);
+                if (!ve.Valid)
+                {
+                    var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, ve.Value);
+                    InvalidValueException?.Invoke(this, ie);
+                    if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
+                    return false;
+                }
+                activeEditor.IsModified = false;
+                SetRowCellValue(editorRow, editorColumn, ve.Value);
+                return true;
+            }
             DataGridView g = GridControl?.Grid;
             if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
-        public void CloseEditor() { PostEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
-        public void HideEditor() { GridControl?.Grid.CancelEdit(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
+        public bool ValidateEditor() { return PostEditor(); }
+        public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        public void HideEditor() { GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>The repository item that edits a cell: the column's, or the one CustomRowCellEditForEditing gives.</summary>
+        protected virtual RepositoryItem GetCellEditor(int rowHandle, GridColumn column) { return column.ColumnEdit; }
+
+        /// <summary>Opens the repository item's editor over the cell, holding the cell's value.</summary>
+        private bool OpenEditor(int rowHandle, GridColumn column)
+        {
+            RepositoryItem item = GetCellEditor(rowHandle, column);
+            DataGridView g = GridControl?.Grid;
+            if (item == null || item is RepositoryItemCheckEdit || g == null) return false;
+            RemoveEditor();
+            DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor();
+            editorRow = rowHandle;
+            editorColumn = column;
+            activeEditor = edit;
+            edit.EditValue = GetRowCellValue(rowHandle, column);
+            edit.IsModified = false;
+            int visible = GetVisibleIndex(rowHandle), col = g.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
+            if (visible >= 0 && col >= 0 && g.IsHandleCreated) edit.Bounds = g.GetCellDisplayRectangle(col, visible, false);
+            g.Controls.Add(edit);
+            // Focus going to a dialog that a button of the editor opened keeps the editor open.
+            edit.Leave += (s, e) => g.BeginInvoke(new Action(() =>
+            {
+                Form form = g.FindForm();
+                if (activeEditor == edit && !edit.ContainsFocus && form != null && form.ContainsFocus) CloseEditor();
+            }));
+            edit.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
+                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
+            };
+            edit.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
+        private void RemoveEditor()
+        {
+            DevExpress.XtraEditors.BaseEdit edit = activeEditor;
+            if (edit == null) return;
+            activeEditor = null;
+            edit.Parent?.Controls.Remove(edit);
+            edit.Dispose();
+        }
         public void ShowEditor()
         {
+            if (GridControl == null || !Editable || focusedColumn == null || !IsData(focusedRowHandle)) return;
+            if (!focusedColumn.OptionsColumn.AllowEdit || focusedColumn.OptionsColumn.ReadOnly) return;
             var e = new CancelEventArgs();
             ShowingEditor?.Invoke(this, e);
-            if (e.Cancel || GridControl == null) return;
+            if (e.Cancel) return;
+            if (OpenEditor(focusedRowHandle, focusedColumn)) return;
             if (GridControl.Grid.CurrentCell != null) GridControl.Grid.BeginEdit(true);
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
@@ -707,7 +796,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle) { InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) { DataGridView g = GridControl?.Grid; int i = GetVisibleIndex(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i); }
+        public void InvalidateRow(int rowHandle)
+        {
+            DataGridView g = GridControl?.Grid;
+            int i = GetVisibleIndex(rowHandle);
+            if (g != null && i >= 0 && i < g.RowCount) g.InvalidateRow(i);
+            GridControl?.Footer.Invalidate();
+        }
         public void InvalidateRowCell(int rowHandle, GridColumn column) { InvalidateRow(rowHandle); }
         public void SetColumnError(GridColumn column, string errorText) { ColumnErrors[column ?? (object)this] = errorText; }
         internal readonly Dictionary<object, string> ColumnErrors = new Dictionary<object, string>();
@@ -777,6 +872,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private static string XmlSafe(string name, DataTable table) { string n = name; int i = 1; while (table.Columns.Contains(n)) n = name + i++; return n; }
         public void ExportToXls(string filePath) { WriteWorkbook(new NPOI.HSSF.UserModel.HSSFWorkbook(), filePath); }
         public void ExportToXlsx(string filePath) { WriteWorkbook(new NPOI.XSSF.UserModel.XSSFWorkbook(), filePath); }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { ExportToXlsx(filePath); }
         private void WriteWorkbook(NPOI.SS.UserModel.IWorkbook book, string filePath)
         {
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet1" : ViewCaption);
@@ -920,7 +1016,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
                     columnsDirty = false;
                 }
+                GridControl.Footer.Visible = OptionsView.ShowFooter && this is DevExpress.XtraGrid.Views.Grid.GridView;
+                GridControl.Footer.Invalidate();
                 g.ReadOnly = !Editable;
+                g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
                 SyncSelectionCore(g);
@@ -949,7 +1048,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn c = ColumnAt(e.ColumnIndex);
             int h = GetVisibleRowHandle(e.RowIndex);
             if (c == null || !IsValidRowHandle(h)) return;
-            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GetGroupText(h) : null; return; }
+            if (IsGroupRow(h)) { e.Value = e.ColumnIndex == 0 && !(GridControl.Grid.Columns[0] is DataGridViewCheckBoxColumn) ? (GroupExpanded(h) ? "▼ " : "► ") + GroupRowText(h) : null; return; }
             if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 object v = GetRowCellValue(h, c);
@@ -1013,7 +1112,11 @@ namespace DevExpress.XtraGrid.Views.Base
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
-            if (!e.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty);
+            if (e.Cancel) return;
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            int h = GetVisibleRowHandle(e.RowIndex);
+            if (c != null && IsData(h) && OpenEditor(h, c)) { e.Cancel = true; return; }
+            ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
         private void OnCurrentCellChanged(object sender, EventArgs e)
@@ -1063,6 +1166,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual string GetIndicatorText(int rowHandle) { return null; }
         /// <summary>The text shown on a group row.</summary>
+        protected virtual string GroupRowText(int rowHandle) { return GetGroupText(rowHandle); }
         protected virtual string GetGroupText(int rowHandle) { GridColumn c = GroupColumn(rowHandle); return c == null ? "" : c.GetCaption() + ": " + FormatValue(c, GroupValue(rowHandle)); }
 
         private void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -1125,6 +1229,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal ViewFilter(ColumnView view) { this.view = view; }
         public bool IsEmpty { get { return string.IsNullOrEmpty(view.ActiveFilterString) && view.Columns.All(c => string.IsNullOrEmpty(c.FilterInfo.FilterString)); } }
         public void Clear() { view.ClearColumnsFilter(); }
+        /// <summary>Filters the column by the condition.</summary>
+        public void Add(GridColumn column, ColumnFilterInfo filter) { column.FilterInfo = filter; }
         public string Expression { get { return view.ActiveFilterString; } }
     }
 }

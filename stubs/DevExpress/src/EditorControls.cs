@@ -37,6 +37,9 @@ namespace DevExpress.XtraEditors
         public BaseEdit() { Size = new Size(100, 20); }
 
         protected RepositoryItem PropertiesCore { get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; } }
+
+        /// <summary>Makes the editor use the given settings, so the item's handlers hear this editor (as in a grid cell).</summary>
+        internal void UseProperties(RepositoryItem item) { properties = item; item.OwnerEdit = this; OnPropertiesChanged(); }
         public RepositoryItem Properties { get { return PropertiesCore; } }
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
         public virtual string EditorTypeName { get { return PropertiesCore.EditorTypeName; } }
@@ -52,7 +55,10 @@ namespace DevExpress.XtraEditors
                 OnEditValueChanged();
             }
         }
+        /// <summary>The value the editor held when the user entered it, or when it was last validated.</summary>
         public object OldEditValue { get; private set; }
+        protected override void OnEnter(EventArgs e) { OldEditValue = editValue; base.OnEnter(e); }
+        protected override void OnValidated(EventArgs e) { base.OnValidated(e); OldEditValue = editValue; }
 
         protected virtual void OnEditValueChanged()
         {
@@ -63,6 +69,8 @@ namespace DevExpress.XtraEditors
 
         public bool IsModified { get { return isModified; } set { isModified = value; } }
         public bool IsDesignMode { get { return DesignMode; } }
+        /// <summary>Enter moves the focus to the next control.</summary>
+        public bool EnterMoveNextControl { get; set; }
         /// <summary>True while the user is typing in the editor.</summary>
         public bool IsEditorActive { get { return ContainsFocus; } }
         public virtual bool ReadOnly { get { return PropertiesCore.ReadOnly; } set { PropertiesCore.ReadOnly = value; } }
@@ -76,6 +84,18 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged { add { PropertiesCore.EditValueChanged += value; } remove { PropertiesCore.EditValueChanged -= value; } }
         public event ChangingEventHandler EditValueChanging { add { PropertiesCore.EditValueChanging += value; } remove { PropertiesCore.EditValueChanging -= value; } }
         public event CustomDisplayTextEventHandler CustomDisplayText { add { PropertiesCore.CustomDisplayText += value; } remove { PropertiesCore.CustomDisplayText -= value; } }
+        public event InvalidValueExceptionEventHandler InvalidValue;
+
+        /// <summary>Validates the editor; when a Validating handler refuses, InvalidValue is raised.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            PropertiesCore.RaiseValidating(this, e);
+            if (!e.Cancel || InvalidValue == null) return;
+            var args = new InvalidValueExceptionEventArgs(ErrorText, EditValue);
+            InvalidValue(this, args);
+        }
+        public string ErrorText { get; set; } = "Invalid value";
 
         public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
         public void SelectAll() { (InnerControl as TextBox)?.SelectAll(); }
@@ -87,10 +107,14 @@ namespace DevExpress.XtraEditors
 
         protected override void OnClick(EventArgs e) { base.OnClick(e); PropertiesCore.RaiseClick(this); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); PropertiesCore.RaiseDoubleClick(this); }
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); PropertiesCore.RaiseKeyDown(this, e); }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            PropertiesCore.RaiseKeyDown(this, e);
+            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; }
+        }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); PropertiesCore.RaiseKeyPress(this, e); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
-        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); PropertiesCore.RaiseValidating(this, e); }
     }
 
     /// <summary>A text box editor; its EditValue is the typed text, or the value set in code.</summary>
@@ -352,6 +376,26 @@ namespace DevExpress.XtraEditors
 
     public class CalcEdit : SpinEdit { }
 
+    /// <summary>A time editor: EditValue is a DateTime shown by its time; the buttons step it by an hour.</summary>
+    public class TimeEdit : ButtonEdit
+    {
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)PropertiesCore; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { base.EditValue = value is string s && DateTime.TryParse(s, out DateTime d) ? d : value; }
+        }
+        public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
+        protected override void OnClickButton(EditorButton button)
+        {
+            base.OnClickButton(button);
+            if (Properties.ReadOnly || !(EditValue is DateTime d)) return;
+            if (button.Kind == ButtonPredefines.Up) Time = d.AddHours(1);
+            else if (button.Kind == ButtonPredefines.Down) Time = d.AddHours(-1);
+        }
+    }
+
     public class MemoEdit : TextEdit
     {
         public MemoEdit() { textBox.Multiline = true; textBox.ScrollBars = ScrollBars.Vertical; textBox.AcceptsReturn = true; Size = new Size(100, 96); }
@@ -471,7 +515,22 @@ namespace DevExpress.XtraEditors
         public Image Image { get { return EditValue as Image; } set { EditValue = value; } }
         public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
-        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); if (Image != null) e.Graphics.DrawImage(Image, ClientRectangle); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Image == null) return;
+            Rectangle r = ClientRectangle;
+            if (Properties.SizeMode == PictureSizeMode.Zoom || Properties.SizeMode == PictureSizeMode.Squeeze)
+            {
+                float scale = Math.Min(r.Width / (float)Image.Width, r.Height / (float)Image.Height);
+                if (Properties.SizeMode == PictureSizeMode.Squeeze) scale = Math.Min(scale, 1f);
+                var size = new Size((int)(Image.Width * scale), (int)(Image.Height * scale));
+                r = new Rectangle(r.Left + (r.Width - size.Width) / 2, r.Top + (r.Height - size.Height) / 2, size.Width, size.Height);
+            }
+            else if (Properties.SizeMode == PictureSizeMode.Clip) r = new Rectangle(r.Location, Image.Size);
+            e.Graphics.DrawImage(Image, r);
+        }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Invalidate(); }
     }
 
     public class RadioGroup : BaseEdit
@@ -606,5 +665,17 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Filtering
 {
-    public class ShowValueEditorEventArgs : EventArgs { public bool ShowEditor { get; set; } = true; }
+    public class ShowValueEditorEventArgs : EventArgs
+    {
+        public bool ShowEditor { get; set; } = true;
+        /// <summary>The condition whose value is being edited.</summary>
+        public ClauseNode CurrentNode { get; set; }
+        public DevExpress.XtraEditors.BaseEdit Editor { get; set; }
+    }
+
+    /// <summary>A condition of the filter editor: its field and operator.</summary>
+    public class ClauseNode
+    {
+        public DevExpress.Data.Filtering.OperandProperty FirstOperand { get; set; }
+    }
 }

@@ -125,6 +125,16 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
+    public class RowAllowEventArgs : EventArgs
+    {
+        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
+        public int RowHandle { get; }
+        public bool Allow { get; set; }
+    }
+    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
     public class DragObjectDropEventArgs : EventArgs
     {
         public DragObjectDropEventArgs(object dragObject, object dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
@@ -145,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public DevExpress.XtraEditors.Controls.ShowDropDown EditorShowMode { get; set; }
+        public EditorShowMode EditorShowMode { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AllowFixedGroups { get; set; }
         public bool AllowPixelScrolling { get; set; }
@@ -271,7 +281,17 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class BaseView : Component, ISupportInitialize
     {
         private GridControl gridControl;
-        public GridControl GridControl { get { return gridControl; } set { if (value != null && value.MainView != this) value.MainView = this; else gridControl = value; } }
+        /// <summary>The grid the view belongs to; the grid shows it once it is the grid's MainView.</summary>
+        public GridControl GridControl
+        {
+            get { return gridControl; }
+            set
+            {
+                if (value == gridControl) return;
+                if (value == null || value.MainView != this) gridControl = value;
+                if (value != null && !value.ViewCollection.Contains(this)) value.ViewCollection.Add(this);
+            }
+        }
         public string Name { get; set; } = "";
         public string ViewCaption { get; set; } = "";
         public object Tag { get; set; }
@@ -279,6 +299,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsLoading { get; private set; }
         public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get { return null; } }
         public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+        public virtual int DataRowCount { get { return 0; } }
 
         internal virtual void Attach(GridControl control) { gridControl = control; OnDataSourceChanged(); }
         internal virtual void Detach() { gridControl = null; }

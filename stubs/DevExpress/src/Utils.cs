@@ -12,6 +12,7 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipLocation { Default, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
@@ -54,6 +55,9 @@ namespace DevExpress.Utils
         public Color ForeColor { get; set; } = Color.Empty;
         public Color BorderColor { get; set; } = Color.Empty;
         public Font Font { get; set; } = Control.DefaultFont;
+        private FontStyle fontStyleDelta;
+        /// <summary>A style added to the font, e.g. Bold.</summary>
+        public FontStyle FontStyleDelta { get { return fontStyleDelta; } set { fontStyleDelta = value; Font = new Font(Font, Font.Style | value); } }
         public TextOptions TextOptions { get; } = new TextOptions();
         public AppearanceOptions Options { get; } = new AppearanceOptions();
 
@@ -73,10 +77,30 @@ namespace DevExpress.Utils
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
     }
 
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public class ToolTipControllerShowEventArgs : EventArgs
+    {
+        public object SelectedObject { get; set; }
+        public Control SelectedControl { get; set; }
+        public string ToolTip { get; set; }
+        public string Title { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+        public bool Show { get; set; } = true;
+    }
+    public delegate void ToolTipControllerBeforeShowEventHandler(object sender, ToolTipControllerShowEventArgs e);
+
     public class ToolTipController : Component
     {
+        public event ToolTipControllerBeforeShowEventHandler BeforeShow;
         private readonly ToolTip toolTip = new ToolTip();
-        public void ShowHint(string text, Point screenPoint) { Form f = Form.ActiveForm; if (f != null) toolTip.Show(text, f, f.PointToClient(screenPoint)); }
+        /// <summary>Shows the text near the point after BeforeShow, which may change or stop it.</summary>
+        public void ShowHint(string text, Point screenPoint)
+        {
+            var e = new ToolTipControllerShowEventArgs { ToolTip = text };
+            BeforeShow?.Invoke(this, e);
+            Form f = Form.ActiveForm;
+            if (f != null && e.Show) toolTip.Show(e.ToolTip, f, f.PointToClient(screenPoint));
+        }
         public void ShowHint(string text, ToolTipLocation location, Point screenPoint) { ShowHint(text, screenPoint); }
         public void HideHint() { Form f = Form.ActiveForm; if (f != null) toolTip.Hide(f); }
     }
@@ -90,6 +114,27 @@ namespace DevExpress.Utils
     public class OptionsLayoutBase
     {
         public static OptionsLayoutBase FullLayout { get; } = new OptionsLayoutBase();
+    }
+
+    /// <summary>A small "please wait" window that shows as soon as it is made; Caption is its text.</summary>
+    public class WaitDialogForm : Form
+    {
+        private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+        public WaitDialogForm() : this("") { }
+        public WaitDialogForm(string caption) : this(caption, "") { }
+        public WaitDialogForm(string caption, string title)
+        {
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+            ClientSize = new Size(260, 60);
+            Text = title;
+            Controls.Add(label);
+            Caption = caption;
+            Show();
+            Refresh();
+        }
+        public string Caption { get { return label.Text; } set { label.Text = value; label.Refresh(); } }
     }
 
     /// <summary>Keeps a list of images by index.</summary>
@@ -193,6 +238,14 @@ namespace DevExpress.Data.Filtering
         public static CriteriaOperator Parse(string criteria, params object[] parameters) { return string.IsNullOrEmpty(criteria) ? null : new CriteriaOperator(criteria); }
         public static string ToString(CriteriaOperator criteria) { return ReferenceEquals(criteria, null) ? "" : criteria.text; }
         public override string ToString() { return text; }
+    }
+
+    /// <summary>A field of a filter condition.</summary>
+    public class OperandProperty
+    {
+        public OperandProperty() { }
+        public OperandProperty(string propertyName) { PropertyName = propertyName; }
+        public string PropertyName { get; set; }
     }
 }
 
