@@ -5,7 +5,6 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentGenericSoap", Namespace="http://services.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -6,7 +6,6 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentGenericSoap", Namespace="http://www.storeservice.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

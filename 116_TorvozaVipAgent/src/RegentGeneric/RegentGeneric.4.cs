@@ -1,7 +1,6 @@
 namespace Torvoza.Vip.Agent.RegentGeneric {
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentGenericSoap", Namespace="http://www.service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -7,7 +7,6 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     using System.Data;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentGenericSoap", Namespace="http://www.vendorservice.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnGetCustomerListByCustomerGroupForMoveIOOperationCompleted(object arg) {

@@ -11,7 +11,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.memberservice.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.memberservice.example/VipAddValuePostForZensaTo", RequestNamespace="http://www.memberservice.example/", ResponseNamespace="http://www.memberservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]

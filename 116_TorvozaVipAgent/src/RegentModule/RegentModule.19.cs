@@ -9,7 +9,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vendorservice.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

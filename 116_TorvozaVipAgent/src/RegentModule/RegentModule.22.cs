@@ -2,7 +2,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     using System.Data;
     
     
-    [global::System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vipservice.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>

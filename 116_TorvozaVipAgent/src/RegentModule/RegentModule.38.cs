@@ -7,7 +7,6 @@ namespace Torvoza.Vip.Agent.RegentModule {
     using System.Data;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentModuleSoap", Namespace="http://www.vendor.example/")]
     public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]

@@ -1,6 +1,5 @@
 namespace Torvoza.Vip.Agent.RegentWarehouse {
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -5,7 +5,6 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
     using System.Xml.Serialization;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event ReceivedPaymentsPlanSelectByIDCompletedEventHandler ReceivedPaymentsPlanSelectByIDCompleted;

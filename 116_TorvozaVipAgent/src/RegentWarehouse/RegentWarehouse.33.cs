@@ -6,7 +6,6 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
     using System.ComponentModel;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event PrepayChargeCFSelectAllByRightCompletedEventHandler PrepayChargeCFSelectAllByRightCompleted;

@@ -7,7 +7,6 @@ namespace Torvoza.Vip.Agent.RegentWarehouse {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event OccupyStockSaveSortingOccupyByVerticalCompletedEventHandler OccupyStockSaveSortingOccupyByVerticalCompleted;
