@@ -1,4 +1,3 @@
-using Torvoza.Kingshop.Models;
 
 namespace Torvoza.Kingshop.Commons
 {

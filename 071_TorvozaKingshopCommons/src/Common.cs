@@ -8,7 +8,6 @@ using System.Configuration;
 using System.Web;
 using System.Reflection;
 using System.Threading;
-using Regent.Security;
 using System.Drawing;
 using System.Data;
 using Newtonsoft.Json;
@@ -587,7 +586,7 @@ namespace Torvoza.Kingshop.Commons
             try
             {
                 // A value that cannot be decrypted is returned unchanged.
-                return Regent.Security.RegentDecEncryption.Decode(value);
+                return Torvoza.Core.Strings.Decrypt(value);
             }
             catch (Exception)
             {
@@ -652,7 +651,7 @@ namespace Torvoza.Kingshop.Commons
                 return "";
             }
 
-            return Regent.Security.RegentDecEncryption.Encode(value);
+            return Torvoza.Core.Strings.Encrypt(value);
         }
 
         /// <summary>
@@ -817,7 +816,7 @@ namespace Torvoza.Kingshop.Commons
                             }
                             else if (meth.GetParameters()[i].ParameterType == typeof(DateTime?))
                             {
-                                args[i] = UstomConvert.ToDateTimeOrNull(paras[keys[i]], null);
+                                args[i] = UstomConvert.ToDateTimeOrNull(paras[keys[i]], (DateTime?)null);
                             }
                             else
                             {

@@ -83,7 +83,7 @@ namespace Torvoza.Kingshop.Commons
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static int ToInt32<T>(T obj, int defaultValue = default)
+        public static int ToInt32<T>(this T obj, int defaultValue = default)
         {
             // Same contract as ToInt16: defaultValue stands in for null, unparsable and
             // out-of-range input alike.
@@ -196,7 +196,7 @@ namespace Torvoza.Kingshop.Commons
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static DateTime ToDateTime<T>(T obj, DateTime defaultValue = default)
+        public static DateTime ToDateTime<T>(this T obj, DateTime defaultValue = default)
         {
             // Null or unparsable input gives defaultValue, which is DateTime.MinValue unless
             // given.
@@ -651,7 +651,7 @@ namespace Torvoza.Kingshop.Commons
         /// <summary>
         /// ToJson 转换为json
         /// </summary>
-        public static string ToJson<T>(T obj, string defaultValue = "")
+        public static string ToJson<T>(this T obj, string defaultValue = "")
         {
             return FuncType(obj, new Func<T, string>((value) =>
             {
@@ -855,7 +855,7 @@ namespace Torvoza.Kingshop.Commons
         /// <param name="table"></param>
         /// <param name="defaultValue"></param>
         /// <returns></returns>
-        public static string DataTableToJson(DataTable table, string defaultValue = "")
+        public static string DataTableToJson(this DataTable table, string defaultValue = "")
         {
             string jsonString = string.Empty;
             try
