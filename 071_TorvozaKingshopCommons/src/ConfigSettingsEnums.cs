@@ -65,5 +65,10 @@ namespace Torvoza.Kingshop.Commons
         /// </summary>
         [ConfigInfo("小红书接口间隔(单位/秒)", "10", 2)]
         XHSRotationInterval = 10,
+        /// <summary>
+        /// 是否启用WCS(自动配货时记录客户和仓库库存)
+        /// </summary>
+        [ConfigInfo("是否启用WCS", "0", 0)]
+        KS2WCSEnable = 11,
     }
 }

@@ -311,7 +311,7 @@ namespace Torvoza.Kingshop.Commons
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static double ToDouble<T>(T obj, double defaultValue = default)
+        public static double ToDouble<T>(this T obj, double defaultValue = default)
         {
             // Never null; null and bad input both give defaultValue.
             return (double)ToDoubleOrNull(obj, defaultValue);
