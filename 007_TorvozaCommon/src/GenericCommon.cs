@@ -28,10 +28,15 @@ namespace Torvoza.Common
 {
     /// <summary>
     /// Static helpers for grids, editors, in-memory tables, images, logging and plug-in loading.
-    /// Nothing here holds state, so every method acts only on the arguments it is given.
+    /// Nothing here holds state but the goods copied from a bill, so every other method acts only on the arguments it is given.
     /// </summary>
     public class GenericCommon
     {
+        /// <summary>
+        /// 单据中复制的货品(表 GoodsDetail, 列 Goods_No), 3.0 以前的版本由此粘贴到选择窗体
+        /// </summary>
+        public static DataSet GetBillGoodsCopyData { get; set; }
+
         /// <summary>
         /// 讓Task Manager 中的 Memory Usage 迅速降低
         /// </summary>

@@ -34,6 +34,9 @@ namespace Torvoza.Common
 		Multiple = 10,
 		Base = 11,
 		Basic = 12,
-		WMS_RFID = 13
+		WMS_RFID = 13,
+
+		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
+		Center = 14
 	}
 }

@@ -5,8 +5,6 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
-using Torvoza.Eip.DefinitionManager;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Torvoza.Eip.Controls
 {

@@ -7,7 +7,6 @@ using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using Torvoza.Eip.DefinitionManager;
 
 namespace Torvoza.Eip.Controls
 {

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using Torvoza.Eip.Agent.Controls;
 using System.Data;
 using Torvoza.Fgs.Agent;
-using Torvoza.Common.QueryManager;
 using Torvoza.Common;
+using Warehouse = Torvoza.Eip.Agent.Controls.Warehouse;
 
 namespace Torvoza.Eip.Controls
 {

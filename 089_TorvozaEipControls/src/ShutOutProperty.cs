@@ -1,4 +1,3 @@
-using Torvoza.Eip.DefinitionManager;
 
 namespace Torvoza.Eip.Controls
 {

@@ -21,5 +21,24 @@ namespace Torvoza.Eip
             return Torvoza.Com.Agent.Common.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName, OldCaption, Caption",
                 " AND ModuleType = 'goods' AND LEFT(FieldName, 10) = 'Definition'", false);
         }
+
+        /// <summary>
+        /// 仓库自定义项的标题改名（ModuleType 为 warehouse，OldCaption 为默认标题“自定义N”）
+        /// </summary>
+        public static DataTable GetWarehouseCustomTable()
+        {
+            return Torvoza.Com.Agent.Common.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName, OldCaption, Caption",
+                " AND ModuleType = 'warehouse'", false);
+        }
+    }
+
+    /// <summary>
+    /// 资料的停用状态
+    /// </summary>
+    public enum ShutOutEnum
+    {
+        全部,
+        是,
+        否
     }
 }

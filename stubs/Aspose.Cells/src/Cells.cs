@@ -25,6 +25,8 @@ namespace Aspose.Cells
             }
         }
 
+        public RowCollection Rows => new RowCollection(sheet);
+
         /// <summary>The index of the last column that holds a cell, -1 for an empty sheet.</summary>
         public int MaxDataColumn
         {
@@ -93,9 +95,50 @@ namespace Aspose.Cells
             }
         }
 
+        /// <summary>The cell's value: text, a number, a date for a date-formatted number, a flag; null for a blank cell.</summary>
+        public object Value
+        {
+            get
+            {
+                CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+                switch (type)
+                {
+                    case CellType.String: return cell.StringCellValue;
+                    case CellType.Numeric: return DateUtil.IsCellDateFormatted(cell) ? (object)cell.DateCellValue : cell.NumericCellValue;
+                    case CellType.Boolean: return cell.BooleanCellValue;
+                    default: return null;
+                }
+            }
+            set { PutValue(value); }
+        }
+
         public void SetStyle(Style style)
         {
             cell.CellStyle = style.ToCellStyle();
         }
+    }
+}
+
+namespace Aspose.Cells
+{
+    /// <summary>The sheet's rows: a row that holds no cell is null.</summary>
+    public class RowCollection
+    {
+        private readonly ISheet sheet;
+
+        internal RowCollection(ISheet sheet) { this.sheet = sheet; }
+
+        public int Count => sheet.PhysicalNumberOfRows == 0 ? 0 : sheet.LastRowNum + 1;
+
+        public Row this[int index] => sheet.GetRow(index) == null ? null : new Row(sheet.GetRow(index));
+    }
+
+    public class Row
+    {
+        private readonly IRow row;
+
+        internal Row(IRow row) { this.row = row; }
+
+        public int Index => row.RowNum;
     }
 }

@@ -17,6 +17,8 @@ namespace Aspose.Cells
 
         public Cells Cells { get; }
 
+        public string Name => Sheet.SheetName;
+
         public Drawing.PictureCollection Pictures { get; }
 
         /// <summary>Keeps the rows above <paramref name="freezedRows"/> and the columns left of <paramref name="freezedColumns"/> in view.</summary>

@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors
         public BorderStyles BorderStyle { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public ToolTipController ToolTipController { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
@@ -570,6 +572,7 @@ namespace DevExpress.XtraEditors
     public class DropDownButton : SimpleButton
     {
         public object DropDownControl { get; set; }
+        public object MenuManager { get; set; }
     }
 
     public class CheckButton : SimpleButton
@@ -579,8 +582,15 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label, ISupportInitialize
     {
+        private readonly ToolTip tip = new ToolTip();
+        private string toolTip;
         public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>Shown while the mouse rests on the label.</summary>
+        public string ToolTip { get { return toolTip; } set { toolTip = value; tip.SetToolTip(this, value); } }
+        public string ToolTipTitle { get { return tip.ToolTipTitle; } set { tip.ToolTipTitle = value; } }
+        public ToolTipController ToolTipController { get; set; }
+        public ImageAlignToText ImageAlignToText { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public void BeginInit() { }
         public void EndInit() { }

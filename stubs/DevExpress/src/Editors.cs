@@ -37,6 +37,7 @@ namespace DevExpress.XtraEditors.Controls
         public Image Image { get; set; }
         public string ToolTip { get; set; }
         public int Width { get; set; } = -1;
+        public bool IsLeft { get; set; }
         public int Index { get; internal set; }
         public KeyShortcut Shortcut { get; set; }
     }
@@ -264,6 +265,8 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get; set; }
         public MaskProperties Mask { get; } = new MaskProperties();
         public bool UseSystemPasswordChar { get; set; }
+        public string NullValuePrompt { get; set; } = "";
+        public bool NullValuePromptShowForEmptyValue { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -271,6 +274,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit NewEditor() { return new ButtonEdit(); }
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => OwnerEdit?.OnPropertiesChanged(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public int ActionButtonIndex { get; set; }
         public TextEditStyles TextEditStyle { get { return style; } set { style = value; OwnerEdit?.OnPropertiesChanged(); } }
         private TextEditStyles style;
         public event ButtonPressedEventHandler ButtonClick;
@@ -395,6 +399,7 @@ namespace DevExpress.XtraEditors.Repository
             DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d";
             EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d";
         }
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
         public DefaultBoolean ShowClear { get; set; }
@@ -493,6 +498,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
+        public CheckedListBoxItemCollection GetItems() { return Items; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

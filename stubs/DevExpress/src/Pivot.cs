@@ -335,18 +335,46 @@ namespace DevExpress.XtraSplashScreen
     }
 }
 
+namespace DevExpress.Spreadsheet
+{
+    public interface IWorkbook
+    {
+        void LoadDocument(string fileName);
+    }
+
+    public class Worksheet
+    {
+        public Worksheet(string name) { Name = name; }
+        public string Name { get; }
+    }
+}
+
 namespace DevExpress.XtraSpreadsheet
 {
-    /// <summary>Shows the first sheet of the document it loads, through NPOI.</summary>
-    public class SpreadsheetControl : UserControl
+    /// <summary>Shows a sheet of the document it loads, through NPOI; the box above picks the active sheet.</summary>
+    public class SpreadsheetControl : UserControl, DevExpress.Spreadsheet.IWorkbook
     {
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
-        public SpreadsheetControl() { Controls.Add(grid); }
+        private readonly ComboBox sheets = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+        private NPOI.SS.UserModel.IWorkbook book;
+        public SpreadsheetControl()
+        {
+            Controls.Add(grid);
+            Controls.Add(sheets);
+            sheets.SelectedIndexChanged += (s, e) => ShowSheet(book.GetSheetAt(sheets.SelectedIndex));
+        }
+        public bool ReadOnly { get; set; }
+        public DevExpress.Spreadsheet.IWorkbook Document { get { return this; } }
+        public DevExpress.Spreadsheet.Worksheet ActiveWorksheet { get { return new DevExpress.Spreadsheet.Worksheet(book.GetSheetName(Math.Max(sheets.SelectedIndex, 0))); } }
         public void LoadDocument(string fileName)
         {
-            NPOI.SS.UserModel.IWorkbook book;
             using (var fs = new FileStream(fileName, FileMode.Open, FileAccess.Read)) book = NPOI.SS.UserModel.WorkbookFactory.Create(fs);
-            NPOI.SS.UserModel.ISheet sheet = book.GetSheetAt(0);
+            sheets.Items.Clear();
+            for (int i = 0; i < book.NumberOfSheets; i++) sheets.Items.Add(book.GetSheetName(i));
+            sheets.SelectedIndex = 0;
+        }
+        private void ShowSheet(NPOI.SS.UserModel.ISheet sheet)
+        {
             var t = new DataTable();
             for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
             {

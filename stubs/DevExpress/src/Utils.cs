@@ -59,6 +59,7 @@ namespace DevExpress.Utils
         /// <summary>A style added to the font, e.g. Bold.</summary>
         public FontStyle FontStyleDelta { get { return fontStyleDelta; } set { fontStyleDelta = value; Font = new Font(Font, Font.Style | value); } }
         public TextOptions TextOptions { get; } = new TextOptions();
+        public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
 
         public void Assign(AppearanceObject source)
@@ -93,6 +94,12 @@ namespace DevExpress.Utils
     {
         public event ToolTipControllerBeforeShowEventHandler BeforeShow;
         private readonly ToolTip toolTip = new ToolTip();
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+        public int AutoPopDelay { get { return toolTip.AutoPopDelay; } set { toolTip.AutoPopDelay = value; } }
+        public bool Rounded { get; set; }
+        public bool ShowBeak { get { return toolTip.IsBalloon; } set { toolTip.IsBalloon = value; } }
+        public ToolTipLocation ToolTipLocation { get; set; }
         /// <summary>Shows the text near the point after BeforeShow, which may change or stop it.</summary>
         public void ShowHint(string text, Point screenPoint)
         {
