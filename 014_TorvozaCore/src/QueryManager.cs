@@ -15,6 +15,7 @@ namespace Torvoza.Common
         public const string ID_USER = "__UserNo";
         public const string CONDITION_TABLENAME_WAREHOUSE = "Warehouse";
         public const string CONDITION_TABLENAME_VIP = "VIP";
+        public const string CONDITION_TABLENAME_CUSTOMER = "Customer";
         private const string DEFAULT_TABLENAME = "Condition";
 
         public enum ConditionType
@@ -119,6 +120,11 @@ namespace Torvoza.Common
                 if (text.Length == 0) return;
                 conditionTable.Rows.Add(id, caption, text, (int)(conditionType == ConditionType.Default ? ConditionType.单选 : conditionType));
             }
+        }
+
+        public void AddCondition(string id, object data)
+        {
+            AddCondition(id, string.Empty, data, ConditionType.Default);
         }
 
         public void AddCondition(string id, object data, ConditionType conditionType)

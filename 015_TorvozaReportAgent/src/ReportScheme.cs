@@ -15,7 +15,7 @@ namespace Torvoza.Report.Agent
         /// <param name="moduleID">模块编号</param>
         /// <param name="userNo">用户编号</param>
         /// <returns>可用打印方案</returns>
-        public static DataTable SelectSchemeByModuleIDAndUserNo(string moduleID, string userNo)
+        public static DataTable SelectSchemeListByModuleIDAndUserNo(string moduleID, string userNo)
         {
 
             // The action string is the full server-side type and method name, so a rename on the
@@ -29,11 +29,11 @@ namespace Torvoza.Report.Agent
         /// </summary>
         /// <param name="schemeID">方案编号</param>
         /// <returns>方案字段</returns>
-        public static DataTable SelectSchemeFieldBySchemeID(string schemeID)
+        public static DataSet SelectSchemeFieldBySchemeID(string schemeID)
         {
-            // Only table 0 of the returned set is read; any further tables are ignored.
+            // Table 0 holds the scheme's fields, table 1 the condition values saved with it.
             ResultDataSet resultMessage = Service.GetResultDataSetZip("Torvoza.Report.Server.BLL.ReportScheme.SelectSchemeFieldBySchemeID", new { SchemeID = schemeID });
-            return resultMessage.Result.Tables[0];
+            return resultMessage.Result;
         }
         /// <summary>
         /// 按方案名称查询打印方案字段设置

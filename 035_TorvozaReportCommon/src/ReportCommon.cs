@@ -14,6 +14,7 @@ using Torvoza.Eip.Controls;
 using System.Windows.Forms;
 using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
+using Service = Torvoza.Report.Agent.Service;
 
 namespace Torvoza.Report.Common
 {
@@ -248,7 +249,7 @@ namespace Torvoza.Report.Common
             // which would throw here.
             isReport = parentFrom.GetType().Name == "FormReport" || parentFrom.GetType().Name == "FormReportPivot";
 
-            if (GlobalObject.VersionMode == VersionMode.Pos && !string.IsNullOrEmpty(GlobalObject.ShopID))
+            if (GlobalObject.VersionMode == VersionMode.POS && !string.IsNullOrEmpty(GlobalObject.ShopID))
             {
                 // On report forms the shop lock applies only to users holding the right; other
                 // screens are locked regardless.
@@ -270,7 +271,7 @@ namespace Torvoza.Report.Common
         /// </summary>
         public static void RestrictCurrentCustomerNotRight(ButtonEditSelect buttonEdit)
         {
-            if (GlobalObject.VersionMode == VersionMode.Pos && !string.IsNullOrEmpty(GlobalObject.ShopID))
+            if (GlobalObject.VersionMode == VersionMode.POS && !string.IsNullOrEmpty(GlobalObject.ShopID))
             {
                 //限制数据只显示当前门店
                 buttonEdit.Text = GlobalObject.ShopID;
@@ -283,7 +284,7 @@ namespace Torvoza.Report.Common
         /// </summary>
         public static bool IsRestrictCurrentCustomer()
         {
-            return GlobalObject.VersionMode == VersionMode.Pos && !string.IsNullOrEmpty(GlobalObject.ShopID) &&
+            return GlobalObject.VersionMode == VersionMode.POS && !string.IsNullOrEmpty(GlobalObject.ShopID) &&
                 AccessRightManager.IsHaveRight(RIGHT_SHOWCURRENTCUSTOMER);
         }
         /// <summary>

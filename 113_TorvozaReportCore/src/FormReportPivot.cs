@@ -24,7 +24,6 @@ using System.Reflection;
 using Torvoza.Eip;
 using DevExpress.XtraPivotGrid;
 using DevExpress.Utils.Menu;
-using ICSharpCode.SharpZipLibEx.GZip;
 using System.Linq;
 using DevExpress.Utils;
 

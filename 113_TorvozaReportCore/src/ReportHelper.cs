@@ -4,6 +4,7 @@ using System.Data;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
+using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Report.Common;
 using Torvoza.Report.Export;

@@ -104,6 +104,7 @@ namespace DevExpress.XtraBars
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public BarButtonStyle ButtonStyle { get; set; }
+        public DefaultBoolean ShowItemShortcut { get; set; }
         public bool Down { get; set; }
         public bool ActAsDropDown { get; set; }
         public PopupMenu DropDownControl { get; set; }
@@ -138,6 +139,8 @@ namespace DevExpress.XtraBars
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public int Width { get; set; }
         public int LeftIndent { get; set; }
+        /// <summary>Redraws the item at once (its caption shows while the UI thread is busy).</summary>
+        public void Refresh() { Changed(); }
         public int RightIndent { get; set; }
         internal override ToolStripItem CreateStripItem(BarItemLink link)
         {
@@ -251,6 +254,7 @@ namespace DevExpress.XtraBars
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { UserDefine = userDefine; }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item, false) { UserDefine = userDefine; PaintStyle = paintStyle; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, BarItemPaintStyle paintStyle) : this(item, beginGroup) { UserDefine = userDefine; PaintStyle = paintStyle; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle, string keyTip, string dropDownKeyTip) : this(item, beginGroup) { UserDefine = userDefine; PaintStyle = paintStyle; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle) : this(item, beginGroup) { UserDefine = userDefine; PaintStyle = paintStyle; }
@@ -377,6 +381,7 @@ namespace DevExpress.XtraBars
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public Control Form { get { return form; } set { form = value; foreach (Bar b in Bars) PlaceBar(b); } }
         public Bar MainMenu { get; set; }
+        public bool ShowScreenTipsInMenus { get; set; }
         public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
         public bool AllowCustomization { get; set; } = true;
@@ -433,6 +438,7 @@ namespace DevExpress.XtraBars
         public string Name { get; set; } = "";
         public bool Visible { get; private set; }
         public event CancelEventHandler BeforePopup;
+        public event EventHandler Popup;
         public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { foreach (BarItem i in items) AddItem(i); }
@@ -453,6 +459,7 @@ namespace DevExpress.XtraBars
             }
             menu.Closed += (s, a) => { Visible = false; CloseUp?.Invoke(this, EventArgs.Empty); };
             Visible = true;
+            Popup?.Invoke(this, EventArgs.Empty);
             menu.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
@@ -488,6 +495,16 @@ namespace DevExpress.XtraBars.Docking
         public Size FloatSize { get; set; }
         public Guid ID { get; set; } = Guid.NewGuid();
         public DockPanelOptions Options { get; } = new DockPanelOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>Undocks the panel to the point, keeping FloatSize.</summary>
+        public void MakeFloat(Point point)
+        {
+            Dock = DockingStyle.Float;
+            FloatLocation = point;
+            Location = point;
+            if (!FloatSize.IsEmpty) Size = FloatSize;
+            BringToFront();
+        }
         public event EventHandler VisibilityChanged;
         public event EventHandler ClosingPanel;
         public event EventHandler ClosedPanel;
@@ -503,6 +520,9 @@ namespace DevExpress.XtraBars.Docking
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
         public bool AllowDockFill { get; set; } = true;
+        public bool AllowDockAsTabbedDocument { get; set; } = true;
+        public bool AllowDockBottom { get; set; } = true;
+        public bool AllowDockTop { get; set; } = true;
     }
 
     public class DockPanelCollection : Collection<DockPanel>
@@ -522,7 +542,7 @@ namespace DevExpress.XtraBars.Docking
         public ContainerControl Form { get { return form; } set { form = value; foreach (DockPanel p in RootPanels) Place(p); } }
         public DockPanelCollection RootPanels { get; }
         public DockPanelCollection Panels { get { return RootPanels; } }
-        public string[] TopZIndexControls { get; set; }
+        public List<string> TopZIndexControls { get; } = new List<string>();
         public BarManager MenuManager { get; set; }
         internal void Place(DockPanel p) { if (form != null && p.Parent == null) form.Controls.Add(p); }
         public void BeginInit() { }

@@ -88,6 +88,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler EndSorting;
         public event EventHandler RowCountChanged;
         public event RowObjectEventHandler RowUpdated;
+        public event DevExpress.Data.RowDeletedEventHandler RowDeleted;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event ColumnEventHandler ColumnWidthChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -791,6 +792,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (item is DataRowView drv) drv.Delete();
             else if (list is IList l && !l.IsFixedSize) l.RemoveAt(map[rowHandle]);
             RefreshData();
+            RowDeleted?.Invoke(this, new DevExpress.Data.RowDeletedEventArgs(rowHandle, item));
         }
         public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
 

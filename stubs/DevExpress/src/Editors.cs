@@ -156,6 +156,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
+        public void AddRange(object[] items) { foreach (object i in items) Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
@@ -406,7 +407,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowToday { get; set; } = true;
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -460,6 +461,9 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
+        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
+        public bool AllowFocused { get; set; } = true;
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
         public int BestFitWidth { get; set; }
         public DefaultBoolean ShowMenu { get; set; }
     }

@@ -148,7 +148,13 @@ namespace DevExpress.XtraGrid
                 return view.CalcSummary(this, source);
             }
         }
-        public string GetDisplayText(object value) { return string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat.Contains("{") ? DisplayFormat : "{0:" + DisplayFormat + "}", value); }
+        /// <summary>A custom summary whose format holds no placeholder shows the format as its text (e.g. a "Total" label).</summary>
+        public string GetDisplayText(object value)
+        {
+            if (SummaryType == SummaryItemType.Custom && value == null && !DisplayFormat.Contains("{")) return DisplayFormat;
+            return string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat.Contains("{") ? DisplayFormat : "{0:" + DisplayFormat + "}", value);
+        }
+        public void SetSummary(SummaryItemType summaryType, string displayFormat) { SummaryType = summaryType; DisplayFormat = displayFormat ?? ""; }
     }
     public class GridColumnSummaryItem : GridSummaryItem
     {
@@ -293,7 +299,15 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItem SummaryItem { get; }
         public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
         /// <summary>The footer text: the summary value in the summary's display format.</summary>
-        public string SummaryText { get { return SummaryItem.SummaryType == SummaryItemType.None ? "" : SummaryItem.GetDisplayText(SummaryItem.SummaryValue); } }
+        /// <summary>The footer text: SummaryItem's, else the Summary items' texts one after another.</summary>
+        public string SummaryText
+        {
+            get
+            {
+                if (SummaryItem.SummaryType != SummaryItemType.None) return SummaryItem.GetDisplayText(SummaryItem.SummaryValue);
+                return string.Join("  ", Summary.Where(i => i.SummaryType != SummaryItemType.None).Select(i => { i.Column = this; return i.GetDisplayText(i.SummaryValue); }));
+            }
+        }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
 
         /// <summary>The type of the bound field, or of the unbound column.</summary>
@@ -325,6 +339,7 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
     {
+        public GridColumnSummaryItem Add() { var i = new GridColumnSummaryItem(); Add(i); return i; }
         public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat)
         { var i = new GridColumnSummaryItem(summaryType, fieldName, displayFormat); Add(i); return i; }
     }

@@ -148,9 +148,18 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public FilterPopupListBoxEventArgs(GridColumn column) { Column = column; }
         public GridColumn Column { get; }
-        public List<object> ComboBox { get; } = new List<object>();
+        public DevExpress.XtraEditors.Repository.RepositoryItemComboBox ComboBox { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
     }
     public delegate void FilterPopupListBoxEventHandler(object sender, FilterPopupListBoxEventArgs e);
+
+    /// <summary>An entry of a column's filter popup: the text shown and the value filtered on.</summary>
+    public class FilterItem
+    {
+        public FilterItem(string text, object value) { Text = text; Value = value; }
+        public string Text { get; set; }
+        public object Value { get; set; }
+        public override string ToString() { return Text; }
+    }
 
     public class FilterPopupCheckedListBoxEventArgs : EventArgs
     {

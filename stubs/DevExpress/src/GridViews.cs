@@ -232,6 +232,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UseNewCustomFilterDialog { get; set; }
         public DefaultBoolean ShowAllTableValuesInCheckedFilterPopup { get; set; }
         public bool AllowFilterIncrementalSearch { get; set; } = true;
+        public DevExpress.XtraGrid.Columns.FilterPopupMode ColumnFilterPopupMode { get; set; }
     }
     public class ColumnViewOptionsPrint
     {

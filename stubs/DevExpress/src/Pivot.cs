@@ -96,6 +96,14 @@ namespace DevExpress.XtraPivotGrid
     /// Sums the data fields of DataSource for each combination of the row fields' values (rows) and the column
     /// fields' values (columns), with a total per row and per column when they are on.
     /// </summary>
+    public class PivotCellDisplayTextEventArgs : EventArgs
+    {
+        public PivotCellDisplayTextEventArgs(object value, string displayText) { Value = value; DisplayText = displayText; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+    }
+    public delegate void PivotCellDisplayTextEventHandler(object sender, PivotCellDisplayTextEventArgs e);
+
     public class PivotGridControl : UserControl, ISupportInitialize
     {
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
@@ -107,7 +115,18 @@ namespace DevExpress.XtraPivotGrid
             OptionsView.Changed = RefreshData;
             Controls.Add(grid);
             grid.MouseDown += (s, e) => OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+            grid.CellFormatting += (s, e) =>
+            {
+                if (!(e.Value is decimal) || CustomCellDisplayText == null) return;
+                var args = new PivotCellDisplayTextEventArgs(e.Value, Convert.ToString(e.Value));
+                CustomCellDisplayText(this, args);
+                e.Value = args.DisplayText;
+                e.FormattingApplied = true;
+            };
         }
+
+        /// <summary>Lets the text of a data cell be changed before it shows.</summary>
+        public event PivotCellDisplayTextEventHandler CustomCellDisplayText;
 
         public PivotGridFieldCollection Fields { get; }
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
@@ -212,6 +231,8 @@ namespace DevExpress.XtraPivotGrid
         }
 
         /// <summary>Saves each field's name, area, index and visibility.</summary>
+        public void SaveLayoutToXml(string xmlFile, DevExpress.Utils.OptionsLayoutBase options) { SaveLayoutToXml(xmlFile); }
+
         public void SaveLayoutToXml(string xmlFile)
         {
             var t = new DataTable("Field");

@@ -43,6 +43,7 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
+        public bool UseImage { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
     }
@@ -233,6 +234,14 @@ namespace DevExpress.Data
         public bool TotalValueReady { get; set; }
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+
+    public class RowDeletedEventArgs : EventArgs
+    {
+        public RowDeletedEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+    public delegate void RowDeletedEventHandler(object sender, RowDeletedEventArgs e);
 }
 
 namespace DevExpress.Data.Filtering
