@@ -7,7 +7,7 @@ namespace Torvoza.Common
 {
     /// <summary>
     /// 查询条件管理器: 条件数据集的第一个表(列 ID, Caption, Data, ConditionType)每个条件一行;
-    /// 多选条件的所选行另成一表(GetDataTableNameByID), 附加条件(另一条件控件的条件数据集)的表以 __ID__ 为名并入.
+    /// 多选条件的所选行另成一表(GetDataTableNameByID), 附加条件(另一条件控件的条件数据集)的表以 __id__ 为名并入.
     /// 服务端以所收的条件数据集构造, 并设所用的数据库
     /// </summary>
     public class QueryManager
@@ -76,11 +76,11 @@ namespace Torvoza.Common
         public int ConditionCount { get { return conditionTable == null ? 0 : conditionTable.Rows.Count; } }
 
         /// <summary>
-        /// 多选条件所选行的表名
+        /// 多选条件所选行的表名(小写, 条件框的摘要以小写的表名认出已摘要的表)
         /// </summary>
         public static string GetDataTableNameByID(string tableName, string id)
         {
-            return string.Format("{0}_{1}", tableName, id);
+            return string.Format("{0}_{1}", tableName, id).ToLower();
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Torvoza.Common
             else if (dataSet != null)
             {
                 if (dataSet.Tables.Count == 0) return;
-                string attached = string.Format("__{0}__", id);
+                string attached = string.Format("__{0}__", id).ToLower();
                 string prefix = dataSet.Tables[0].TableName;
                 foreach (DataTable source in dataSet.Tables)
                 {

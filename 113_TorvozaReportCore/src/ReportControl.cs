@@ -37,6 +37,11 @@ namespace Torvoza.Report.Core
         public event ActiveFilter_ChangedEvent ActiveFilter_Changed;
         public event FilterControlBeforeShowValueEditorEvent FilterControlBeforeShowValueEditor;
 
+        /// <summary>
+        /// 数据换用另一个视图(单层或多层表头)之后
+        /// </summary>
+        public event EventHandler GridViewChanged;
+
         public GridControl gridControl1;
         public ReportGridView gridView1;
         public ReportBandedGridView bandedGridView1;
@@ -71,6 +76,20 @@ namespace Torvoza.Report.Core
         public GridView GridView { get { return (GridView)gridControl1.MainView; } }
 
         public int RecordCount { get; set; }
+
+        /// <summary>
+        /// 表格数据在服务端的表(导出时用), 与其报表程序集、模块
+        /// </summary>
+        public string ReportID { get; set; }
+
+        public string ReportDll { get; set; }
+
+        public string ReportModuleID { get; set; }
+
+        /// <summary>
+        /// 导出时不输出的字段(小写)
+        /// </summary>
+        public List<string> ExportExcludeField { get; set; }
 
         public DataTable TotalData { get; private set; }
 
@@ -142,8 +161,10 @@ namespace Torvoza.Report.Core
                 {
                     foreach (DataColumn column in value.Columns) AddColumn(view, column);
                 }
+                bool viewChanged = gridControl1.MainView != view;
                 gridControl1.MainView = view;
                 gridControl1.DataSource = value;
+                if (viewChanged) GridViewChanged?.Invoke(this, EventArgs.Empty);
                 ApplyToolTips();
                 OnFocusedRowChanged();
             }
@@ -165,6 +186,21 @@ namespace Torvoza.Report.Core
             SizeClassData = null;
             SchemeData = null;
             DataSource = null;
+        }
+
+        /// <summary>
+        /// 表格导出为 Excel(不含 ExportExcludeField 的字段)
+        /// </summary>
+        public void Export()
+        {
+            ReportExport export = new ReportExport
+            {
+                ID = ReportID, ReportDll = ReportDll, ModuleID = ReportModuleID, ModuleName = FindForm()?.Text,
+                UserNo = Torvoza.Common.GlobalObject.UserID, TotalData = TotalData, SizeClassData = SizeClassData, SchemeData = SchemeData,
+                IsPageStatus = ReportHelper.IsPageStatus(PageBar), QueryTableID = ReportID
+            };
+            if (ExportExcludeField != null) export.ExcludeField = ExportExcludeField;
+            export.Export(GridView, true);
         }
 
         public void BestFitColumns()
