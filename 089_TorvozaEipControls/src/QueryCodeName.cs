@@ -152,7 +152,7 @@ namespace Torvoza.Eip.Controls
     public class QueryVip : QueryCodeName
     {
         public QueryVip()
-            : base("会员", QueryManager.CONDITION_TABLENAME_VIP, "VIP", "会员卡号", "Name", "会员姓名", new Vip())
+            : base("会员", QueryManager.CONDITION_TABLENAME_VIP, "VIP", "会员卡号", "Name", "会员姓名", new Torvoza.Eip.Agent.Controls.Vip())
         {
         }
     }

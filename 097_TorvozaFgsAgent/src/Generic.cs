@@ -1344,5 +1344,61 @@ namespace Torvoza.Fgs.Agent
             var service = Service.GetFgsService();
             return service.GenericExistRightForSupply(userNo, supplyNo);
         }
+
+        /// <summary>
+        /// 获取过滤单据天数(从权限或系统配置得到)
+        /// </summary>
+        public static int GetFindBillDays(string userNo)
+        {
+            return Torvoza.Integrated.Agent.Generic.GetFindBillDays(userNo);
+        }
+
+        /// <summary>
+        /// 单据日期所在月份已月核算时返回提示, 否则返回空
+        /// </summary>
+        public static string GetMaxHCostDate(string moduleID, int operatingType, DateTime billDate, string outUnitID, string inUnitID)
+        {
+            var service = Service.GetFgsService();
+            return service.GenericGetMaxHCostDate(moduleID, operatingType, billDate, outUnitID, inUnitID);
+        }
+
+        /// <summary>
+        /// 服务端是否为 3.0 版本
+        /// </summary>
+        public static bool IsVersion30()
+        {
+            var service = Service.GetFgsService();
+            return service.GenericIsVersion30();
+        }
+
+        /// <summary>
+        /// 基础资料被哪些单据引用
+        /// </summary>
+        public static DataSet CheckBasicQuote(string tableName, string id)
+        {
+            var service = Service.GetFgsService();
+            byte[] buff = service.GenericCheckBasicQuote(tableName, id);
+            if (buff == null)
+                return null;
+            return RegentZip.ZIP.DecompressDS(buff);
+        }
+
+        /// <summary>
+        /// 尺码类的尺码是否已生成条码
+        /// </summary>
+        public static bool CheckExistsBarCodeBySizeClass(string sizeClass, string sizeCaption)
+        {
+            var service = Service.GetFgsService();
+            return service.GenericCheckExistsBarCodeBySizeClass(sizeClass, sizeCaption);
+        }
+
+        /// <summary>
+        /// 保存导入的数据
+        /// </summary>
+        public static void SaveImportDataSet(DataSet dsImportData)
+        {
+            var service = Service.GetFgsService();
+            service.GenericSaveImportDataSet(RegentZip.ZIP.CompressDS(dsImportData));
+        }
     }
 }
