@@ -68,5 +68,35 @@ namespace Torvoza.Eip
                 }
             });
         }
+
+        /// <summary>
+        /// 所输货号不存在时弹出货品选择(当前用户可见、以所输内容开头的货品); 取消时编辑框恢复原货号并返回 false
+        /// </summary>
+        private bool PopupGoodsSelectedForm(DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e, DevExpress.XtraGrid.Views.Grid.GridView gvGoodsDetail,
+            System.Data.DataRow drRef, out string goodsNo, string originalGoodsNo)
+        {
+            goodsNo = string.Empty;
+            string typed = Torvoza.Core.ConvertService.ConvertToString(e.Value);
+            using (Torvoza.Controls.SelectForm form = new Torvoza.Controls.SelectForm
+            {
+                FilterTable = Torvoza.Fgs.Agent.Goods.SelectByUser(GlobalObject.UserID, typed),
+                FieldList = new[] { "Goods_No", "Goods_Name" },
+                FieldCaptionList = new[] { "货号", "品名" },
+                FilterFieldID = "Goods_No",
+                FilterTagID = "货号",
+                FilterValueID = typed
+            })
+            {
+                if (form.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                {
+                    e.Value = originalGoodsNo;
+                    gvGoodsDetail.HideEditor();
+                    return false;
+                }
+                goodsNo = Torvoza.Core.ConvertService.ConvertToString(form.DataRowReturn["Goods_No"]).Trim();
+                e.Value = goodsNo;
+                return true;
+            }
+        }
     }
 }
