@@ -34,7 +34,10 @@ namespace Torvoza.Controls
         // The report button whose drop-down BusinessCommon.InitButtonItemPrint fills.
         Reports = 25,
         // The print-design button whose drop-down BusinessCommon.InitButtonItemPrint fills.
-        设计输出 = 26
+        设计输出 = 26,
+        // Other names of Other1 and Other2 where they move the focused row up and down.
+        MoveUp = Other1,
+        MoveDown = Other2
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -46,5 +46,34 @@ namespace Torvoza.Controls
         }
 
         public CurrencyManager DataManager { get; private set; }
+
+        private DevExpress.XtraBars.BarManager billBarManager;
+        private DevExpress.XtraBars.Bar navigation;
+        private DevExpress.XtraBars.Bar status;
+
+        /// <summary>
+        /// The bill toolbar (top) and status bar (bottom) that ToolbarManager fills; made on first
+        /// use, so a form that has its own bars gets none from here.
+        /// </summary>
+        protected DevExpress.XtraBars.Bar barNavigation { get { this.EnsureBars(); return this.navigation; } }
+
+        protected DevExpress.XtraBars.Bar barStatus { get { this.EnsureBars(); return this.status; } }
+
+        /// <summary>
+        /// The toolbar's images, by item name, and the grid's context menu.
+        /// </summary>
+        protected ImageList imageList1 = new ImageList();
+
+        protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        private void EnsureBars()
+        {
+            if (this.billBarManager != null) return;
+            this.billBarManager = new DevExpress.XtraBars.BarManager { Form = this };
+            this.navigation = new DevExpress.XtraBars.Bar(this.billBarManager, "Navigation") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.status = new DevExpress.XtraBars.Bar(this.billBarManager, "Status") { DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom };
+            this.billBarManager.StatusBar = this.status;
+            this.popupMenuContext.Manager = this.billBarManager;
+        }
     }
 }

@@ -11,9 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Core;
 using Torvoza.Controls;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.BusinessCommon;
 
 namespace Torvoza.Eip.ShowScheme
 {
