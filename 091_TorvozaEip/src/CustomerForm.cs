@@ -142,7 +142,6 @@ namespace Torvoza.Eip
             string customerID = ConvertService.ConvertToString(customer["Customer_ID"]);
             Torvoza.Fgs.Agent.Customer.Save(_DsMain, true, customerID, GlobalObject.UserID);
             Extend.AfterCustomerSaveExtend(customerID, _DsMain, GlobalObject.UserID, new Dictionary<string, object>());
-            XtraMessageBox.Show("保存成功。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void btnScheme_Click(object sender, EventArgs e)
