@@ -37,6 +37,7 @@ namespace DevExpress.XtraEditors.Controls
         public Image Image { get; set; }
         public string ToolTip { get; set; }
         public int Width { get; set; } = -1;
+        public bool IsLeft { get; set; }
         public int Index { get; internal set; }
         public KeyShortcut Shortcut { get; set; }
     }
@@ -155,6 +156,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
+        public void AddRange(object[] items) { foreach (object i in items) Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
@@ -264,6 +266,8 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get; set; }
         public MaskProperties Mask { get; } = new MaskProperties();
         public bool UseSystemPasswordChar { get; set; }
+        public string NullValuePrompt { get; set; } = "";
+        public bool NullValuePromptShowForEmptyValue { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -271,6 +275,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit NewEditor() { return new ButtonEdit(); }
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => OwnerEdit?.OnPropertiesChanged(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public int ActionButtonIndex { get; set; }
         public TextEditStyles TextEditStyle { get { return style; } set { style = value; OwnerEdit?.OnPropertiesChanged(); } }
         private TextEditStyles style;
         public event ButtonPressedEventHandler ButtonClick;
@@ -395,13 +400,14 @@ namespace DevExpress.XtraEditors.Repository
             DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d";
             EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d";
         }
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
         public DefaultBoolean ShowClear { get; set; }
         public bool ShowToday { get; set; } = true;
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -455,6 +461,9 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
+        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
+        public bool AllowFocused { get; set; } = true;
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
         public int BestFitWidth { get; set; }
         public DefaultBoolean ShowMenu { get; set; }
     }
@@ -493,6 +502,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
+        public CheckedListBoxItemCollection GetItems() { return Items; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
