@@ -6,10 +6,11 @@ using DevExpress.XtraEditors;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Agent = Torvoza.Fgs.Agent.ApplyOut;
 
 namespace Torvoza.Eip
 {
+    using BillAgent = Torvoza.Fgs.Agent.ApplyOut;
+
     /// <summary>
     /// 仓库调出通知: the notices found for the user in the list, the focused notice's header and
     /// goods below it; a notice is read, saved, deleted and posted through the FGS agent.
@@ -67,7 +68,7 @@ namespace Torvoza.Eip
         /// </summary>
         public void ShowData(string id)
         {
-            _DsMain = Agent.SelectByID(id);
+            _DsMain = BillAgent.SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
             SetEditStatus(EditStatus.Browse);
@@ -88,7 +89,7 @@ namespace Torvoza.Eip
             dtFilter.Columns.Add("Data", typeof(string));
             dtFilter.Columns.Add("CompareType", typeof(int));
             dtFilter.Rows.Add("__UserNo", GlobalObject.UserID, 0);
-            base.DataSource = Agent.Find(dsFilter);
+            base.DataSource = BillAgent.Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
         }
 
@@ -107,7 +108,7 @@ namespace Torvoza.Eip
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
             if (!Validate(ValidatorType.Save)) return;
-            string id = Agent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
+            string id = BillAgent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
             ShowData(id);
         }
 
@@ -115,14 +116,14 @@ namespace Torvoza.Eip
         {
             if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Agent.DeleteByID(BillID, GlobalObject.UserID);
+            BillAgent.DeleteByID(BillID, GlobalObject.UserID);
             ShowData("");
         }
 
         private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
         {
             if (!Validate(ValidatorType.Post)) return;
-            Agent.Post(BillID, GlobalObject.UserID);
+            BillAgent.Post(BillID, GlobalObject.UserID);
             ShowData(BillID);
         }
 

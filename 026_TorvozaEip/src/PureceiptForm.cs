@@ -8,10 +8,11 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using System.Collections.Generic;
 using Torvoza.Eip.PureceiptExten;
-using Agent = Torvoza.Fgs.Agent.WarePuReceipt;
 
 namespace Torvoza.Eip
 {
+    using BillAgent = Torvoza.Fgs.Agent.WarePuReceipt;
+
     /// <summary>
     /// 厂家来货: the receipts found for the user in the list, the focused receipt's header and
     /// goods below it; a receipt is read, saved, deleted and posted through the FGS agent.
@@ -82,7 +83,7 @@ namespace Torvoza.Eip
         /// </summary>
         public void ShowData(string id)
         {
-            _DsMain = Agent.SelectByID(id);
+            _DsMain = BillAgent.SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
             foreach (SelectControl source in new[] { btnArrivalID, btnPurchase_ID, bteDeliveryID }) source.Value = Head(source.ValueMember);
@@ -105,7 +106,7 @@ namespace Torvoza.Eip
             dtFilter.Columns.Add("Data", typeof(string));
             dtFilter.Columns.Add("CompareType", typeof(int));
             dtFilter.Rows.Add("__UserNo", GlobalObject.UserID, 0);
-            base.DataSource = Agent.Find(dsFilter);
+            base.DataSource = BillAgent.Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
         }
 
@@ -124,7 +125,7 @@ namespace Torvoza.Eip
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
             if (!Validate(ValidatorType.Save)) return;
-            string id = Agent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
+            string id = BillAgent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
             ShowData(id);
         }
 
@@ -132,14 +133,14 @@ namespace Torvoza.Eip
         {
             if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Agent.DeleteByID(BillID, GlobalObject.UserID);
+            BillAgent.DeleteByID(BillID, GlobalObject.UserID);
             ShowData("");
         }
 
         private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
         {
             if (!Validate(ValidatorType.Post)) return;
-            Agent.Post(BillID, GlobalObject.UserID);
+            BillAgent.Post(BillID, GlobalObject.UserID);
             ShowData(BillID);
         }
 

@@ -6,10 +6,11 @@ using DevExpress.XtraEditors;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Agent = Torvoza.Fgs.Agent.ShopDealeReturn;
 
 namespace Torvoza.Eip
 {
+    using BillAgent = Torvoza.Fgs.Agent.ShopDealeReturn;
+
     /// <summary>
     /// 店铺退货: the shop's returns found for the user in the list, the focused return's header and
     /// goods below it; a return is read, saved, deleted and posted through the FGS agent.
@@ -68,7 +69,7 @@ namespace Torvoza.Eip
         /// </summary>
         public void ShowData(string id)
         {
-            _DsMain = Agent.SelectByID(id);
+            _DsMain = BillAgent.SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
             SetEditStatus(EditStatus.Browse);
@@ -89,7 +90,7 @@ namespace Torvoza.Eip
             dtFilter.Columns.Add("Data", typeof(string));
             dtFilter.Columns.Add("CompareType", typeof(int));
             dtFilter.Rows.Add("__UserNo", GlobalObject.UserID, 0);
-            base.DataSource = Agent.Find(dsFilter);
+            base.DataSource = BillAgent.Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
         }
 
@@ -108,7 +109,7 @@ namespace Torvoza.Eip
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
             if (!Validate(ValidatorType.Save)) return;
-            string id = Agent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
+            string id = BillAgent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
             ShowData(id);
         }
 
@@ -116,14 +117,14 @@ namespace Torvoza.Eip
         {
             if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Agent.DeleteByID(BillID, GlobalObject.UserID);
+            BillAgent.DeleteByID(BillID, GlobalObject.UserID);
             ShowData("");
         }
 
         private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
         {
             if (!Validate(ValidatorType.Post)) return;
-            Agent.Post(BillID, GlobalObject.UserID);
+            BillAgent.Post(BillID, GlobalObject.UserID);
             ShowData(BillID);
         }
 
