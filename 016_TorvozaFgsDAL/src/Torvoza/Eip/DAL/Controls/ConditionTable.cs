@@ -17,6 +17,10 @@ namespace Torvoza.Eip.DAL.Controls
         {
             DataTable selected = dsCondition != null && dsCondition.Tables.Contains(tableName) && dsCondition.Tables[tableName].Columns.Contains(idField)
                 ? dsCondition.Tables[tableName] : null;
+            // The selection dialogs send the chosen rows as the multi-select table of their condition (QueryManager).
+            if (selected == null && dsCondition != null && dsCondition.Tables.Contains(tableName))
+                selected = new Torvoza.Common.QueryManager(dsCondition, tableName).GetSelectDataByID(idField);
+            if (selected != null && !selected.Columns.Contains(idField)) selected = null;
             bool hasSelection = selected != null && selected.Rows.Count > 0;
             string userNo = GetUserNo(dsCondition);
             bool restrict = useRight && !string.IsNullOrEmpty(userNo) && !HasAllRight(db, conn, rightTable, rightField, userNo);
