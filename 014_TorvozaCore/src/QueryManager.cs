@@ -67,8 +67,6 @@ namespace Torvoza.Common
 
         public DataSet QueryCondition { get; private set; }
 
-        public DataSet FindCondition { get { return QueryCondition; } }
-
         public Database Database { get; set; }
 
         public string TableName { get { return conditionTable == null ? DEFAULT_TABLENAME : conditionTable.TableName; } }
