@@ -87,6 +87,25 @@ namespace Ui.Tests
         }
 
         [Fact]
+        public void SchemeConditionValuesAreRestoredAndClearingKeepsALockedEditor()
+        {
+            DepositTrackDetail saved = new DepositTrackDetail();
+            SetDate(saved, "dtePureturn_Date1", new DateTime(2026, 3, 1));
+            ButtonEditSelect channel = (ButtonEditSelect)saved.GetType().GetField("bteSelectCustomer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(saved);
+            channel.Text = "A1";
+
+            DepositTrackDetail restored = new DepositTrackDetail();
+            restored.SchemeData = saved.SchemeData;
+            ButtonEditSelect restoredChannel = (ButtonEditSelect)restored.GetType().GetField("bteSelectCustomer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(restored);
+            Assert.Equal("A1", restoredChannel.Text);
+
+            restoredChannel.Enabled = false;
+            restored.ClearControls(restored, true);
+            Assert.Equal("A1", restoredChannel.Text);
+            Assert.Null(((DateEdit)restored.GetType().GetField("dtePureturn_Date1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(restored)).EditValue);
+        }
+
+        [Fact]
         public void VipReportLeavesOutAnEmptyDate()
         {
             GlobalObject.UserID = "SYSTEM";
