@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
 using System.Web;
-using Torvoza.Core.Tools;
-using Torvoza.Core.Logger;
 
 namespace Torvoza.Taobao.Agent
 {

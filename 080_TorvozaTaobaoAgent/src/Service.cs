@@ -1,8 +1,5 @@
 using System;
 using System.Web;
-using Torvoza.Core.Constants;
-using Torvoza.Core.Tools;
-using Torvoza.Core.Logger;
 
 namespace Torvoza.Taobao.Agent
 {
