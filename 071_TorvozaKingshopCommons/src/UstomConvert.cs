@@ -141,7 +141,7 @@ namespace Torvoza.Kingshop.Commons
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static long ToLong<T>(T obj, long defaultValue = default)
+        public static long ToLong<T>(this T obj, long defaultValue = default)
         {
             // Never null, since defaultValue is non-nullable.
             return (long)ToLongOrNull<T>(obj, defaultValue);
@@ -208,7 +208,7 @@ namespace Torvoza.Kingshop.Commons
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static DateTime? ToDateTimeOrNull<T>(T obj, DateTime? defaultValue = null)
+        public static DateTime? ToDateTimeOrNull<T>(this T obj, DateTime? defaultValue = null)
         {
             return FuncType<T, DateTime?>(obj, new Func<T, DateTime?>((value) =>
             {
@@ -364,7 +364,7 @@ namespace Torvoza.Kingshop.Commons
         /// <summary>
         /// ToBool 
         /// </summary>
-        public static bool ToBool<T>(T obj, bool defaultValue = default)
+        public static bool ToBool<T>(this T obj, bool defaultValue = default)
         {
             // Never null; the nullable overload substitutes the non-null default.
             return (bool)ToBoolOrNull<T>(obj, defaultValue);
@@ -667,7 +667,7 @@ namespace Torvoza.Kingshop.Commons
         /// <summary>
         /// XmlToJson xml转json
         /// </summary>
-        public static string XmlToJson(string xml, string defaultValue = "")
+        public static string XmlToJson(this string xml, string defaultValue = "")
         {
             return FuncType(xml, new Func<string, string>((value) =>
             {
@@ -761,7 +761,7 @@ namespace Torvoza.Kingshop.Commons
                 throw ex;
             }
         }
-        public static T JsonToAnonymousType<T>(string json, T defaultValue)
+        public static T JsonToAnonymousType<T>(this string json, T defaultValue)
         {
             try
             {

@@ -463,7 +463,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
             Core.ResultString resultString = ApiEncryptClient.GetResultString("Commons.WriteLoginSafeLog", json);
             // The request and response are logged only when the Debug setting parses as true. A
             // missing or unparsable setting counts as false.
-            if (Kingshop.Commons.UstomConvert.ToBool(Kingshop.Commons.Common.GetSettingsValue(Kingshop.Commons.ConfigSettingsEnums.Debug, ""), false))
+            if (Kingshop.Commons.UstomConvert.ToBool(Kingshop.Commons.Common.GetSettingsValue(Kingshop.Commons.ConfigSettingsEnums.IsWriteDebugLog, ""), false))
             {
                 // The session key is masked before the payload is written to the log.
                 Log.Instance.SaveLog("Api.TaoBaoSafe.ApiEncryptClient.WriteLoginLog", "请求参数：" + MaskSecret(json, sessionKey) + "\r\n返回数据+" + resultString.Result);
@@ -501,7 +501,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
             });
 
             Core.ResultString resultString = ApiEncryptClient.GetResultString("Commons.WriteIdaaSVisitLog", json);
-            if (Kingshop.Commons.UstomConvert.ToBool(Kingshop.Commons.Common.GetSettingsValue(Kingshop.Commons.ConfigSettingsEnums.Debug, ""), false))
+            if (Kingshop.Commons.UstomConvert.ToBool(Kingshop.Commons.Common.GetSettingsValue(Kingshop.Commons.ConfigSettingsEnums.IsWriteDebugLog, ""), false))
             {
                 Log.Instance.SaveLog("Api.TaoBaoSafe.ApiEncryptClient.WriteIdaaSVisitLog", "请求参数：" + MaskSecret(json, sessionKey) + "\r\n返回数据+" + resultString.Result);
             }
@@ -532,7 +532,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
             });
 
             Core.ResultString resultString = ApiEncryptClient.GetResultString("Commons.WriteSecondaryCertificationLog", json);
-            if (Kingshop.Commons.UstomConvert.ToBool(Kingshop.Commons.Common.GetSettingsValue(Kingshop.Commons.ConfigSettingsEnums.Debug, ""), false))
+            if (Kingshop.Commons.UstomConvert.ToBool(Kingshop.Commons.Common.GetSettingsValue(Kingshop.Commons.ConfigSettingsEnums.IsWriteDebugLog, ""), false))
             {
                 Log.Instance.SaveLog("Api.TaoBaoSafe.ApiEncryptClient.WriteSecondaryCertificationLog", "请求参数：" + MaskSecret(json, sessionKey) + "\r\n返回数据+" + resultString.Result);
             }

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Torvoza.Common.Dal;
 using Torvoza.Json;
 using Torvoza.Kingshop.Api.Common;
-using Torvoza.Kingshop.Api.TaoBao;
 
 namespace Torvoza.Kingshop.Api.TaoBaoSafe
 {
@@ -124,7 +123,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
             var requestJson = request.ToJson();
             string xml = ApiEncryptClient.GetResultString("Commons.DecryptByOaid", requestJson).Result;
 
-            if (Torvoza.Kingshop.Commons.Common.GetSettingsValue(ConfigSettingsEnums.Debug).ToBool(false))
+            if (Torvoza.Kingshop.Commons.Common.GetSettingsValue(ConfigSettingsEnums.IsWriteDebugLog).ToBool(false))
             {
                 Log.Instance.SaveLog("Commons.DecryptByOaid", "请求参数：" + requestJson + "\r\n返回数据+" + xml);
             }
@@ -156,7 +155,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
                 {
                     System.Threading.Thread.Sleep(1500);
                     xml = ApiEncryptClient.GetResultString("Commons.DecryptByOaid", requestJson).Result;//调用一次代理商接口
-                    if (Torvoza.Kingshop.Commons.Common.GetSettingsValue(ConfigSettingsEnums.Debug).ToBool(false))
+                    if (Torvoza.Kingshop.Commons.Common.GetSettingsValue(ConfigSettingsEnums.IsWriteDebugLog).ToBool(false))
                     {
                         Log.Instance.SaveLog("Commons.DecryptByOaid-Agent", "请求参数：" + requestJson + "\r\n返回数据+" + xml);
                     }

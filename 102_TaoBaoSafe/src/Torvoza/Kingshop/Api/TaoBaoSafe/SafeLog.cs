@@ -60,7 +60,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
                 {
                     // CustomerUniqueID is cached after it is first read. The value is put in front
                     // of user_id to build the account id sent with every log.
-                    CacheHelper.SetCache("CustomerUniqueID", Torvoza.Common.Dal.Commons.GetOptionDataByName("CustomerUniqueID"));
+                    CacheHelper.SetCache("CustomerUniqueID", Torvoza.Fgs.DAL.OptionsSetNet.GetOptionDataByName("CustomerUniqueID"));
                 }
                 customerUniqueID = CacheHelper.GetCache("CustomerUniqueID").ToString();
                 // The operation content "登录" maps to login. Any other content is sent as logout.
