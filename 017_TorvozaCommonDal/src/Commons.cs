@@ -622,7 +622,7 @@ namespace Torvoza.Common.Dal
             string path = "/configuration/appSettings/add[@key='?']";
             string baseDir = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
             string fileName = "web.config";
-            xdoc.Load(baseDir + fileName);
+            xdoc.Load(System.IO.Path.Combine(baseDir, fileName));
             XmlNode node = xdoc.SelectSingleNode(path.Replace("?", key));
             //判断是否存在该节点
             if (node == null)
