@@ -36,6 +36,9 @@ namespace Torvoza.Common
 		WMS_RFID = 12,
 		ShoeB = 13,
 		Retail = 14,
-		Buildnew = 15
+		Buildnew = 15,
+
+		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
+		Center = 16
 	}
 }
