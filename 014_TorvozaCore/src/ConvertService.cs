@@ -156,6 +156,21 @@ namespace Torvoza.Core
         }
 
         /// <summary>
+        /// 转为 long; null 或不能转换的值为 0
+        /// </summary>
+        public static long ConvertToInt64(object value)
+        {
+            try
+            {
+                return value == null ? 0 : Convert.ToInt64(value);
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
         /// 整型转换
         /// </summary>
         /// <param name="value">需要转换的值</param>

@@ -15,7 +15,7 @@ namespace Torvoza.KingShop.BLL
     /// </summary>
     public static class Common
     {
-        public static Form MainForm;
+        public static System.Windows.Forms.Form MainForm;
 
         /// <summary>
         /// 设置AppSet值

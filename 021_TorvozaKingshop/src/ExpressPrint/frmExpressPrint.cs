@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PluginManager;
-using ReportManager;
+using Torvoza.ReportManager;
 using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Eip;

@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter }
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
 
     public class BaseControl : Control
     {
@@ -410,6 +411,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A check box editor; EditValue is ValueChecked or ValueUnchecked.</summary>
     public class CheckEdit : BaseEdit
     {
+        public bool AutoSizeInLayoutControl { get; set; }
         private readonly CheckBox checkBox = new CheckBox { Dock = DockStyle.Fill };
         private bool syncing;
 

@@ -29,6 +29,10 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) { Kind = kind; Caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, KeyShortcut shortcut, DevExpress.Utils.AppearanceObject appearance, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, bool enableImageTransparency)
+        {
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; Image = image; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
+        }
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
@@ -168,6 +172,11 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public int ImageIndex { get; set; } = -1;
         public override string ToString() { return Description; }
+    }
+
+    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    {
+        public void AddRange(RadioGroupItem[] items) { foreach (RadioGroupItem i in items) Add(i); }
     }
 
     public class RadioGroupItem
@@ -401,7 +410,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowToday { get; set; } = true;
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -433,6 +442,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
+        public bool AutoWidth { get; set; }
         public string Caption { get; set; } = "";
         public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
@@ -497,7 +507,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {
-        public Collection<RadioGroupItem> Items { get; } = new Collection<RadioGroupItem>();
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
     }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>

@@ -99,4 +99,16 @@ namespace DevExpress.XtraPrinting
     public enum PaperKind { A4, A3, Letter, Custom }
     public enum PageOrientation { Portrait, Landscape }
 }
+
+namespace DevExpress.XtraPrinting.Native
+{
+    public static class EnumerableExtensions
+    {
+        /// <summary>Runs the action on each item, in order.</summary>
+        public static void ForEach<T>(this System.Collections.Generic.IEnumerable<T> source, System.Action<T> action)
+        {
+            foreach (T item in source) action(item);
+        }
+    }
+}
 namespace DevExpress.XtraExport.Helpers { internal static class HelpersNamespace { } }

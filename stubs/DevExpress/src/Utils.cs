@@ -70,6 +70,7 @@ namespace DevExpress.Utils
     }
 
     public class AppearanceObjectEx : AppearanceObject { }
+    public class SerializableAppearanceObject : AppearanceObject { }
 
     public class ToolTipItem { public string Text { get; set; } }
     public class SuperToolTip

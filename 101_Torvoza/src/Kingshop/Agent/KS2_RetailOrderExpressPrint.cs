@@ -53,6 +53,17 @@ namespace Torvoza.Kingshop.Agent
 
             return ZipService.Decompress2DataSet(byteData);
         }
+        /// <summary>
+        /// 修改订单的快递付款方式 (PaymentTypeID, IsOnlyDeliveryPostFee of each RetailOrderID row)
+        /// </summary>
+        public static void UpdateExpressPaymentType(DataSet dsRetailOrder, string userID)
+        {
+            Service.GetResult("KS2_RetailOrderExpressPrint.UpdateExpressPaymentType", new
+            {
+                dsRetailOrder = dsRetailOrder,
+                userID = userID
+            });
+        }
         public static void UpdateSortingExpress(DataSet dsData)
         {
             byte[] byteData = ZipService.CompressFromDataSet(dsData);

@@ -1,0 +1,24 @@
+namespace Torvoza.Kingshop.Agent
+{
+    using Torvoza.Core;
+
+    /// <summary>
+    /// 网店公共取数 (the Kingshop server's KS2_Commons actions)
+    /// </summary>
+    public class KS2_Commons
+    {
+        /// <summary>
+        /// 表 tableName 中 keyField 为 keyValue 的行的 columns 列 (列名以逗号分隔)
+        /// </summary>
+        public static ResultDataSet GetCustomTableColumns(string tableName, string keyField, string keyValue, string columns)
+        {
+            return Service.GetResultDataSet("KS2_Commons.GetCustomTableColumns", new
+            {
+                tableName = tableName,
+                keyField = keyField,
+                keyValue = keyValue,
+                columns = columns
+            });
+        }
+    }
+}
