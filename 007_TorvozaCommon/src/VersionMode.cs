@@ -36,6 +36,9 @@ namespace Torvoza.Common
 		WMS_RFID = 12,
 		ShoeB = 13,
 		Retail = 14,
-		Buildnew = 15
+		Buildnew = 15,
+
+		// The mode that the online-order delivery program (004) starts in.
+		Release = 16
 	}
 }

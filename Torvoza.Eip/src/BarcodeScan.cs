@@ -1,0 +1,131 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Torvoza.Core;
+using Torvoza.Fgs.Agent;
+
+namespace Torvoza.Eip
+{
+    /// <summary>
+    /// 条码扫描: a barcode is typed or scanned and Enter looks it up; F11 switches to entering
+    /// the goods by 货号, 颜色, 内长 and 尺码. Each entry raises ScanCompleted, and Row then holds
+    /// Goods_No, ColorID, Long, Size, BarCode and Quantity (1) of what was entered.
+    /// </summary>
+    public class BarcodeScan : DevExpress.XtraEditors.XtraUserControl
+    {
+        private readonly TextBox txtBarcode = new TextBox();
+        private readonly TextBox txtGoodsNo = new TextBox();
+        private readonly TextBox txtColor = new TextBox();
+        private readonly TextBox txtLong = new TextBox();
+        private readonly TextBox txtSize = new TextBox();
+        private readonly Label lblInput = new Label();
+        private DataRow _row;
+
+        public event EventHandler<EventArgs> ScanCompleted;
+
+        public BarcodeScan()
+        {
+            lblInput.Text = "条码";
+            lblInput.AutoSize = true;
+            lblInput.Location = new Point(3, 6);
+            txtBarcode.Location = new Point(45, 3);
+            txtBarcode.Width = 160;
+            Controls.Add(lblInput);
+            Controls.Add(txtBarcode);
+            int left = 45;
+            foreach (TextBox box in new[] { txtGoodsNo, txtColor, txtLong, txtSize })
+            {
+                box.Location = new Point(left, 3);
+                box.Width = box == txtGoodsNo ? 100 : 50;
+                box.Visible = false;
+                left += box.Width + 4;
+                Controls.Add(box);
+                box.KeyDown += Input_KeyDown;
+            }
+            txtBarcode.KeyDown += Input_KeyDown;
+            Height = 28;
+        }
+
+        /// <summary>渠道: 条码按此渠道查找</summary>
+        public string CustomerID { get; set; } = "";
+
+        /// <summary>最后一次扫描的货品</summary>
+        public DataRow Row { get { return _row; } }
+
+        /// <summary>是否按条码输入 (否则按货号、颜色、内长、尺码)</summary>
+        public bool IsBarcode()
+        {
+            return txtBarcode.Visible;
+        }
+
+        /// <summary>F11 在条码输入与货号输入间切换</summary>
+        public void SwitchInput(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.F11)
+                return;
+            bool barcode = !txtBarcode.Visible;
+            txtBarcode.Visible = barcode;
+            foreach (TextBox box in new[] { txtGoodsNo, txtColor, txtLong, txtSize })
+                box.Visible = !barcode;
+            lblInput.Text = barcode ? "条码" : "货号";
+            (barcode ? txtBarcode : txtGoodsNo).Focus();
+        }
+
+        private void Input_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return)
+                return;
+            DataRow row = IsBarcode() ? FindBarcode(txtBarcode.Text.Trim()) : GoodsRow();
+            if (row == null)
+            {
+                MessageBox.Show("条码不存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            _row = row;
+            txtBarcode.Text = "";
+            ScanCompleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        private static DataTable NewRowTable()
+        {
+            DataTable dt = new DataTable("Barcode");
+            foreach (string col in new[] { "Goods_No", "ColorID", "Long", "Size", "BarCode" })
+                dt.Columns.Add(col, typeof(string));
+            dt.Columns.Add("Quantity", typeof(int));
+            return dt;
+        }
+
+        private DataRow FindBarcode(string barcode)
+        {
+            if (barcode.Length == 0)
+                return null;
+            DataSet ds = BarCode.GetBarcodeData(barcode, CustomerID);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                return null;
+            DataRow found = ds.Tables[0].Rows[0];
+            DataRow row = NewRowTable().NewRow();
+            row["Goods_No"] = ConvertService.ConvertToString(found["Goods_No"]).Trim();
+            row["ColorID"] = ConvertService.ConvertToString(found["ColorID"]).Trim();
+            row["Long"] = ConvertService.ConvertToString(found["Long"]).Trim();
+            row["Size"] = ConvertService.ConvertToString(found["Size"]).Trim();
+            row["BarCode"] = barcode;
+            row["Quantity"] = 1;
+            return row;
+        }
+
+        private DataRow GoodsRow()
+        {
+            if (txtGoodsNo.Text.Trim().Length == 0)
+                return null;
+            DataRow row = NewRowTable().NewRow();
+            row["Goods_No"] = txtGoodsNo.Text.Trim();
+            row["ColorID"] = txtColor.Text.Trim();
+            row["Long"] = txtLong.Text.Trim();
+            row["Size"] = txtSize.Text.Trim();
+            row["BarCode"] = "";
+            row["Quantity"] = 1;
+            return row;
+        }
+    }
+}
