@@ -7,7 +7,6 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Fgs.Agent;
 using DevExpress.XtraEditors;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Kingshop.Agent;
 using Regent.LocalBusiness;
 

@@ -8,7 +8,7 @@ using Torvoza.Fgs.Agent;
 using Torvoza.Core;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using ReportManager;
+using Torvoza.ReportManager;
 
 
 

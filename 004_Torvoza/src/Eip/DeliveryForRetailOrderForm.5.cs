@@ -16,22 +16,14 @@ using DevExpress.Utils;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Data;
-using Torvoza.DbProviders;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.Configuration;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Kingshop.ExpressPrint;
 using Torvoza.Kingshop.JDSafe;
 using Torvoza.KingShop.BLL;
-using Torvoza.KingShop.ComY3;
 using Regent.LocalBusiness;
 
-using ReportManager;
+using Torvoza.ReportManager;
 
 namespace Torvoza.Eip
 {

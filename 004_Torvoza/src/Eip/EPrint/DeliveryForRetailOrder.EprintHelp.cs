@@ -8,9 +8,8 @@ using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using Torvoza.Core;
 using DevExpress.XtraReports.UI;
-using Torvoza.BaseSetting.Agent;
 using Torvoza.Kingshop.Agent;
-using ReportManager;
+using Torvoza.ReportManager;
 using System.Windows.Forms;
 using
 System.Drawing.Printing;
@@ -20,7 +19,6 @@ using Torvoza.Kingshop.ExpressPrint;
 using Torvoza.Controls;
 using CaiNiaoPrintEx;
 using System.Threading;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Kingshop.JDSafe;
 
 namespace Torvoza.Eip.EPrint
