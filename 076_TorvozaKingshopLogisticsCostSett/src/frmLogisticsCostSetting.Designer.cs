@@ -14,6 +14,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Torvoza.Common;
 using Torvoza.Controls;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Fgs.Agent;

@@ -31,6 +31,8 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor: keeps EditValue, raises EditValueChanging/EditValueChanged, and shows the display text.</summary>
     public class BaseEdit : BaseControl, ISupportInitialize
     {
+        /// <summary>The bar manager whose menus the editor's context menu takes its look from.</summary>
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         private object editValue;
         private RepositoryItem properties;
         protected bool isModified;

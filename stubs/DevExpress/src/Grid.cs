@@ -26,6 +26,8 @@ namespace DevExpress.XtraGrid
     /// <summary>Shows the rows of DataSource through MainView.</summary>
     public class GridControl : UserControl, ISupportInitialize
     {
+        /// <summary>The bar manager whose menus the grid's context menus take their look from.</summary>
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = int.MinValue + 2;
