@@ -39,7 +39,7 @@ namespace Torvoza.Kingshop.Safe
             {
                 try
                 {
-                    KS2_Safe.SaveSafeLogByPlatformID(className, platformID, customerID, userID, ip, operationContent, time, orderIDs, HardwareService.GetMacAddress());
+                    KS2_Safe.SaveSafeLogByPlatformID(className, platformID, customerID, userID, ip, operationContent, time, orderIDs, GetMacAddress());
                 }
                 catch (Exception)
                 {
@@ -102,6 +102,19 @@ namespace Torvoza.Kingshop.Safe
             DataTable dt = new DataTable("RetailOrder");
             dt.Columns.Add("RetailOrderID", typeof(string));
             return dt;
+        }
+
+        private static string GetMacAddress()
+        {
+            try
+            {
+                return HardwareService.GetMacAddress();
+            }
+            catch (Exception)
+            {
+                // No WMI (a machine other than Windows): the log goes without the card's address.
+                return string.Empty;
+            }
         }
 
         private static string GetLocalIP()

@@ -9,7 +9,6 @@ namespace Torvoza.Kingshop.Agent.RegentKingshop {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="KingshopSoap", Namespace="http://tempuri.org/")]
     public partial class Kingshop : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event KS2_RetailOrderProcessUpdateWarehouseNoCompletedEventHandler KS2_RetailOrderProcessUpdateWarehouseNoCompleted;

@@ -5,7 +5,6 @@ namespace Torvoza.Kingshop.Agent.RegentKingshop {
     using System.ComponentModel;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="KingshopSoap", Namespace="http://tempuri.org/")]
     public partial class Kingshop : System.Web.Services.Protocols.SoapHttpClientProtocol {
        
         public event KS2_StockSyncGetKSStockCompletedEventHandler KS2_StockSyncGetKSStockCompleted;

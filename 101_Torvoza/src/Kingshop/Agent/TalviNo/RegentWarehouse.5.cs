@@ -6,7 +6,6 @@ namespace Torvoza.Kingshop.Agent.TalviNo {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="RegentWarehouseSoap", Namespace="http://tempuri.org/")]
     public partial class RegentWarehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event RepOfficeSaveCompletedEventHandler RepOfficeSaveCompleted;
