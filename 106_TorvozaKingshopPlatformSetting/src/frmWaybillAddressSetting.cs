@@ -4,9 +4,11 @@ using System.Data;
 using System.Linq;
 using Torvoza.Common;
 using Torvoza.Controls;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.DevGridEx;
 using Torvoza.Kingshop.Agent;
+using KS2_ExpressEBill = Torvoza.Brineren.Agent.KS2_ExpressEBill;
 using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
 

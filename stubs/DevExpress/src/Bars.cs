@@ -274,6 +274,7 @@ namespace DevExpress.XtraBars
     {
         public bool AllowQuickCustomization { get; set; } = true;
         public bool DrawDragBorder { get; set; } = true;
+        public bool DrawBorder { get; set; } = true;
         public bool UseWholeRow { get; set; }
         public bool MultiLine { get; set; }
         public bool DrawSizeGrip { get; set; }

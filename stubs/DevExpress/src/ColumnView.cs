@@ -413,6 +413,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
 
         public int GetDataSourceRowIndex(int rowHandle) { return IsData(rowHandle) ? map[rowHandle] : -1; }
+        public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(FocusedRowHandle); }
         public int GetRowHandle(int dataSourceIndex) { int h = map.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
         public int GetVisibleIndex(int rowHandle) { return visibleRows == null ? (IsData(rowHandle) ? rowHandle : -1) : visibleRows.IndexOf(rowHandle); }
         public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex < 0 || visibleIndex >= RowCount ? GridControl.InvalidRowHandle : visibleRows == null ? visibleIndex : visibleRows[visibleIndex]; }

@@ -28,7 +28,7 @@ namespace Kingshop.Tests
         {
             Assert.Equal("12345", VIPMarketPlaceSafeLog.HideValue("ReceiverPhone", "12345"));
             Assert.Equal("李", GeneralSafeLog.HideValue("ReceiverName", "李"));
-            Assert.Equal("****", GeneralSafeLog.HideValue("ReceiverAddress", "一号楼"+"3"));
+            Assert.Equal("****", GeneralSafeLog.HideValue("ReceiverAddress", "一号楼3"));
         }
 
         [Fact]

@@ -94,6 +94,13 @@ namespace Torvoza.Brineren.Agent
         {
             return Kingshop.Agent.Service.GetResult("KS2_ExpressEBill.Save", new { dsWaybillData });
         }
+        /// <summary>
+        /// 删除发货单位关联的线上发货地址 (the rows of dsWaybillData)
+        /// </summary>
+        public static Result Delete(DataSet dsWaybillData)
+        {
+            return Kingshop.Agent.Service.GetResult("KS2_ExpressEBill.Delete", new { dsWaybillData });
+        }
 
     }
 }

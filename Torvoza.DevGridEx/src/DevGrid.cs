@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Torvoza.DevGridEx
+{
+    /// <summary>
+    /// 表格列的批量设置
+    /// </summary>
+    public static class DevGrid
+    {
+        /// <summary>
+        /// 按字典设置列标题 (字段名 → 标题); hideOthers hides the columns that the dictionary does
+        /// not name, bestFit then fits the columns to their content.
+        /// </summary>
+        public static void SetCaption(GridView view, bool hideOthers, bool bestFit, IDictionary<string, string> captions)
+        {
+            foreach (GridColumn col in view.Columns)
+            {
+                string caption;
+                if (captions.TryGetValue(col.FieldName, out caption))
+                    col.Caption = caption;
+                else if (hideOthers)
+                    col.Visible = false;
+            }
+            if (bestFit)
+                view.BestFitColumns();
+        }
+
+        /// <summary>
+        /// 对指定字段名的列执行 action; names that the view has no column for are passed over.
+        /// </summary>
+        public static void ForColumns(GridView view, Action<GridColumn> action, params string[] fieldNames)
+        {
+            foreach (string name in fieldNames)
+            {
+                GridColumn col = view.Columns[name];
+                if (col != null)
+                    action(col);
+            }
+        }
+    }
+}
