@@ -38,7 +38,10 @@ namespace Torvoza.Common
 		Retail = 14,
 		Buildnew = 15,
 
+		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
+		Center = 16,
+
 		// The mode that the online-order delivery program (004) starts in.
-		Release = 16
+		Release = 17
 	}
 }

@@ -43,6 +43,7 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
+        public bool UseImage { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
     }
@@ -59,6 +60,7 @@ namespace DevExpress.Utils
         /// <summary>A style added to the font, e.g. Bold.</summary>
         public FontStyle FontStyleDelta { get { return fontStyleDelta; } set { fontStyleDelta = value; Font = new Font(Font, Font.Style | value); } }
         public TextOptions TextOptions { get; } = new TextOptions();
+        public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
 
         public void Assign(AppearanceObject source)
@@ -94,6 +96,12 @@ namespace DevExpress.Utils
     {
         public event ToolTipControllerBeforeShowEventHandler BeforeShow;
         private readonly ToolTip toolTip = new ToolTip();
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+        public int AutoPopDelay { get { return toolTip.AutoPopDelay; } set { toolTip.AutoPopDelay = value; } }
+        public bool Rounded { get; set; }
+        public bool ShowBeak { get { return toolTip.IsBalloon; } set { toolTip.IsBalloon = value; } }
+        public ToolTipLocation ToolTipLocation { get; set; }
         /// <summary>Shows the text near the point after BeforeShow, which may change or stop it.</summary>
         public void ShowHint(string text, Point screenPoint)
         {
@@ -227,6 +235,14 @@ namespace DevExpress.Data
         public bool TotalValueReady { get; set; }
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+
+    public class RowDeletedEventArgs : EventArgs
+    {
+        public RowDeletedEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+    public delegate void RowDeletedEventHandler(object sender, RowDeletedEventArgs e);
 }
 
 namespace DevExpress.Data.Filtering
