@@ -543,10 +543,17 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
+        private int selectedIndex = -1;
+        /// <summary>The chosen item: the one last selected while it still holds EditValue (items may share a value), else the first item holding it.</summary>
         public int SelectedIndex
         {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get
+            {
+                if (selectedIndex >= 0 && selectedIndex < Properties.Items.Count && Equals(Properties.Items[selectedIndex].Value, EditValue)) return selectedIndex;
+                for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i;
+                return -1;
+            }
+            set { selectedIndex = value; EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
         public event EventHandler SelectedIndexChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
     }
