@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter }
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
 
     public class BaseControl : Control
     {
@@ -32,6 +33,8 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor: keeps EditValue, raises EditValueChanging/EditValueChanged, and shows the display text.</summary>
     public class BaseEdit : BaseControl, ISupportInitialize
     {
+        /// <summary>The bar manager whose menus the editor's context menu takes its look from.</summary>
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         private object editValue;
         private RepositoryItem properties;
         protected bool isModified;
@@ -412,6 +415,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A check box editor; EditValue is ValueChecked or ValueUnchecked.</summary>
     public class CheckEdit : BaseEdit
     {
+        public bool AutoSizeInLayoutControl { get; set; }
         private readonly CheckBox checkBox = new CheckBox { Dock = DockStyle.Fill };
         private bool syncing;
 
@@ -539,10 +543,17 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
+        private int selectedIndex = -1;
+        /// <summary>The chosen item: the one last selected while it still holds EditValue (items may share a value), else the first item holding it.</summary>
         public int SelectedIndex
         {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get
+            {
+                if (selectedIndex >= 0 && selectedIndex < Properties.Items.Count && Equals(Properties.Items[selectedIndex].Value, EditValue)) return selectedIndex;
+                for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i;
+                return -1;
+            }
+            set { selectedIndex = value; EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
         public event EventHandler SelectedIndexChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
     }
