@@ -45,6 +45,14 @@ namespace Regent.Generic
         }
 
         /// <summary>
+        /// 全局参数值，参数不存在时为空串
+        /// </summary>
+        public string GetOptions(string name)
+        {
+            return GlobalRegent.CacheManager.GetOption(name);
+        }
+
+        /// <summary>
         /// 货品资料，没有时为 null
         /// </summary>
         public Goods GetGoods(string goodsID)

@@ -26,5 +26,29 @@ namespace Regent.LocalBusiness
             object value = Common.Scalar("SELECT Data FROM Options WHERE Name = @Name", "@Name", name);
             return value == null || value == System.DBNull.Value ? defaultValue : value;
         }
+
+        /// <summary>
+        /// 把表的各行写入本地库的同名表；isCreateTable 时按表的栏位先建表（已有则不动）
+        /// </summary>
+        public void WriteTableToDB(DataTable table, string tableName, bool isCreateTable = true)
+        {
+            var columns = new System.Collections.Generic.List<string>();
+            foreach (DataColumn column in table.Columns) columns.Add("[" + column.ColumnName + "]");
+            if (isCreateTable)
+                Common.Query(string.Format("CREATE TABLE IF NOT EXISTS [{0}] ({1})", tableName, string.Join(", ", columns)));
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted) continue;
+                var nameValues = new object[table.Columns.Count * 2];
+                var names = new string[table.Columns.Count];
+                for (int i = 0; i < table.Columns.Count; i++)
+                {
+                    names[i] = "@p" + i;
+                    nameValues[2 * i] = names[i];
+                    nameValues[2 * i + 1] = row[i];
+                }
+                Common.Query(string.Format("INSERT INTO [{0}] ({1}) VALUES ({2})", tableName, string.Join(", ", columns), string.Join(", ", names)), nameValues);
+            }
+        }
     }
 }
