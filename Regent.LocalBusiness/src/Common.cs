@@ -30,6 +30,7 @@ CREATE TABLE IF NOT EXISTS DictSize (Size_Class TEXT, FieldName TEXT, Size TEXT,
 CREATE TABLE IF NOT EXISTS GoodsBarcode (Barcode TEXT PRIMARY KEY, Goods_No TEXT, ColorID TEXT, Long TEXT, Size TEXT);
 CREATE TABLE IF NOT EXISTS CStock (Customer_ID TEXT, Goods_No TEXT, ColorID TEXT, Long TEXT, FieldName TEXT, Quantity NUMERIC, PRIMARY KEY (Customer_ID, Goods_No, ColorID, Long, FieldName));
 CREATE TABLE IF NOT EXISTS Stock (Warehouse_No TEXT, Goods_No TEXT, ColorID TEXT, Long TEXT, FieldName TEXT, Quantity NUMERIC, PRIMARY KEY (Warehouse_No, Goods_No, ColorID, Long, FieldName));
+CREATE TABLE IF NOT EXISTS CheckAppPay (CheckID TEXT, erp_secure_key TEXT, payment_sn TEXT, coupon_money NUMERIC, order_amount NUMERIC, payment_amount NUMERIC, payment_mode TEXT, payment_time TEXT, random_money NUMERIC, integral_money NUMERIC, integral NUMERIC, payment_status TEXT, card_no TEXT, mobile_no TEXT, prepaid_value NUMERIC, prepaid_attachedvalue NUMERIC, is_market TEXT, presale_order_no TEXT, pending_amount NUMERIC, rank_code TEXT);
 ";
 
         internal static SqliteConnection Open()

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Controls;
+using Torvoza.Eip;
+using Torvoza.Pos;
+using Xunit;
+
+namespace Pos.Tests
+{
+    /// <summary>
+    /// The point of sale's checks: Check2Form's stock check on the services' stand-in, and the App
+    /// payment's record of a check.
+    /// </summary>
+    public class PosTests
+    {
+        private readonly StringWriter log = new StringWriter();
+
+        private SoapHost Start()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "posdata"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            return host;
+        }
+
+        /// <summary>
+        /// Runs the check with any message box it opens closed at once; true when one was shown.
+        /// </summary>
+        private static bool WithMessagesClosed(Action check)
+        {
+            bool shown = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form open in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray()) { shown = true; open.Close(); }
+            };
+            timer.Start();
+            try { check(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return shown;
+        }
+
+        [Fact]
+        public void Check2Validator_PassesACheckThatTheShopsStockCovers_AndStopsOneItDoesNot()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            GlobalObject.ShopID = "A1";
+            CacheManager.MaxSizeCount = 2;
+            using (Start())
+            using (Check2Form form = new Check2Form())
+            {
+                form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "新增").PerformClick();
+                DataSet check = form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<DevGridControl>())
+                    .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == "Check").DataSet;
+                check.Tables["CheckGoods"].Rows.Add("", "CG1", "G1", "Shirt", "C");
+                DataRow sizes = check.Tables["CheckDetail"].Rows.Add("CG1", "01", "Red", "", 2, 2, 0);
+                ValidatorParameters args = new ValidatorParameters { Form = form };
+
+                Assert.True(Check2Validator.CheckStock(args));
+                Assert.Contains("StockGetCustomerStockByBill(customer_id=A1", log.ToString());
+
+                sizes["S1"] = 3;
+                sizes["Quantity"] = 3;
+                bool result = true;
+                Assert.True(WithMessagesClosed(() => result = Check2Validator.CheckStock(args)));
+                Assert.False(result);
+            }
+        }
+
+        [Fact]
+        public void TorlaVio_KeepsAPresaleOrdersAppPayment_WithTheCheckThatIsSaved()
+        {
+            Regent.LocalBusiness.Common.DataBaseName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".rg");
+            DataSet save = new DataSet();
+            Dictionary<string, object> appData = new Dictionary<string, object>
+            {
+                { "erp_secure_key", "K-1" }, { "payment_sn", "P-7" }, { "coupon_money", 0 }, { "order_amount", 120 },
+                { "payment_amount", 100 }, { "payment_mode", "wx" }, { "payment_time", "2026-12-01 10:00:00" }, { "random_money", 0 },
+                { "integral_money", 20 }, { "integral", 200 }, { "payment_status", "1" }, { "card_no", "V01" }, { "mobile_no", "138" },
+                { "presale_order_no", "PS-3" }
+            };
+
+            new TorlaVio().SaveToLocal(new Dictionary<string, object> { { "SaveDataSet", save }, { "Manual_ID", "C-5" }, { "AppData", appData } });
+
+            DataRow pay = save.Tables["CheckAppPay"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("C-5", pay["CheckID"]);
+            Assert.Equal("P-7", pay["payment_sn"]);
+            Assert.Equal(100m, Convert.ToDecimal(pay["payment_amount"]));
+            Assert.Equal(0, Regent.LocalBusiness.GenericBusiness.GetTableData("CheckAppPay", "*", "").Rows.Count);
+        }
+    }
+}
