@@ -18,7 +18,7 @@ using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Eip.BillExchange;
 using Torvoza.Fgs.Agent;
-using ReportManager;
+using Torvoza.ReportManager;
 using LanguageManager = Torvoza.Eip.LanguageManager;
 
 

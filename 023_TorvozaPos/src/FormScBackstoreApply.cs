@@ -17,7 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using ReportManager;
+using Torvoza.ReportManager;
 
 namespace Torvoza.Pos
 {

@@ -46,4 +46,7 @@ namespace Regent.Windows
     public class UserControlRegent : XtraUserControl { }
 
     public class FormDialogRegent : XtraForm { }
+
+    // 主控台窗体：模块窗体以它为父窗体打开
+    public class FormConsoleBase : XtraForm { }
 }
