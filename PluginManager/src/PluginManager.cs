@@ -10,9 +10,9 @@ namespace PluginManager
     public class PluginManager
     {
         /// <summary>
-        /// 插件程序集所在目录
+        /// 插件程序集所在目录; 未指定时为程序目录下的 Enhancement
         /// </summary>
-        public string PluginPath { get; set; }
+        public string PluginPath { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Enhancement");
 
         /// <summary>
         /// 实现了名为 interfaceName 的接口的第一个插件类的实例; 没有时为 null

@@ -15,6 +15,15 @@ using Xunit;
 
 namespace Pos.Tests
 {
+    /// <summary>An add-on that puts a button on the stock-check toolbar of the form that hosts it.</summary>
+    public class ExpandMenu : Torvoza.Pos.ICheck2Plugin.AddExpandMenu
+    {
+        public void CreateExpandMenu(ToolbarManager ToolBar, System.Windows.Forms.Form frm)
+        {
+            ToolBar.InsertToolBarItem(ToolbarItems.Print, ToolbarItems.Import).Caption = "扩展:" + frm.Name;
+        }
+    }
+
     /// <summary>
     /// The point of sale's checks: Check2Form's stock check on the services' stand-in, and the App
     /// payment's record of a check.
@@ -79,6 +88,20 @@ namespace Pos.Tests
                 Assert.True(WithMessagesClosed(() => result = Check2Validator.CheckStock(args)));
                 Assert.False(result);
             }
+        }
+
+        [Fact]
+        public void Check2Form_TakesTheButtonsOfItsAddOns_FromTheProgramsEnhancementFolder()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Enhancement");
+            Directory.CreateDirectory(folder);
+            File.Copy(typeof(PosTests).Assembly.Location, Path.Combine(folder, "Pos.Tests.dll"), true);
+            try
+            {
+                using (Check2Form form = new Check2Form())
+                    Assert.Contains(form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()), i => i.Text == "扩展:Check2Form");
+            }
+            finally { Directory.Delete(folder, true); }
         }
 
         [Fact]
