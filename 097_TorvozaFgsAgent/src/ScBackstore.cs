@@ -84,6 +84,14 @@ namespace Torvoza.Fgs.Agent
             DataSet ds = ZIP.DecompressDS(btData);
             return ds;
         }
+
+        /// <summary>
+        /// 维修退仓单的吊牌打印资料
+        /// </summary>
+        public static DataSet GetPrintGoodsLabelDataByID(string ScBackstoreID)
+        {
+            return ZIP.DecompressDS(Service.GetFgsService().ScBackstoreGetPrintGoodsLabelDataByID(ScBackstoreID));
+        }
         #endregion
 
         /// <summary>

@@ -11096,6 +11096,15 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ScBackstoreGetPrintGoodsLabelDataByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] ScBackstoreGetPrintGoodsLabelDataByID(string scBackstoreID) {
+            object[] results = this.Invoke("ScBackstoreGetPrintGoodsLabelDataByID", new object[] {
+                        scBackstoreID});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ScBackstorePost", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int ScBackstorePost(string scBackstoreID, string userNo, bool param3) {
             object[] results = this.Invoke("ScBackstorePost", new object[] {
