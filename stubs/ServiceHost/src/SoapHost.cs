@@ -103,9 +103,13 @@ namespace ServiceHost
                 XmlElement body = request.DocumentElement["Body", SoapNamespace].ChildNodes.OfType<XmlElement>().First();
                 string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
                 string service = Path.GetFileNameWithoutExtension(context.Request.Url.AbsolutePath);
+                HashSet<string> sent = new HashSet<string>(body.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName));
+                // Where several proxies hold the operation: the one whose parameters best match the elements sent, then
+                // the one of the service's name.
                 Operation operation = operations
                     .Where(o => o.Element == body.LocalName && o.Namespace == body.NamespaceURI && (action.Length == 0 || o.Action == action))
-                    .OrderBy(o => string.Equals(o.Method.DeclaringType.Name, service, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
+                    .OrderBy(o => o.RequestParameters.Length - 2 * o.RequestParameters.Count(p => sent.Contains(p.Name)))
+                    .ThenBy(o => string.Equals(o.Method.DeclaringType.Name, service, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
                     .FirstOrDefault();
                 if (operation == null) throw new InvalidOperationException("No operation for " + action + " " + body.Name);
 
