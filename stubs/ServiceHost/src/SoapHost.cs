@@ -252,9 +252,14 @@ namespace ServiceHost
         private static object Empty(Type type)
         {
             if (type == typeof(string)) return string.Empty;
-            if (type == typeof(DataSet)) return new DataSet();
             if (type == typeof(DataTable)) return new DataTable("Table");
-            if (type == typeof(byte[])) return ZIP.CompressDS(new DataSet());
+            if (type == typeof(DataSet) || type == typeof(byte[]))
+            {
+                // One table without rows, as a query that finds nothing answers: its callers read Tables[0].
+                DataSet empty = new DataSet();
+                empty.Tables.Add("Table");
+                return type == typeof(DataSet) ? (object)empty : ZIP.CompressDS(empty);
+            }
             if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
