@@ -141,20 +141,7 @@ namespace ServiceHost
         private object[] Reply(Operation operation, object[] arguments)
         {
             List<object> values = new List<object>();
-            Type returnType = operation.Method.ReturnType;
-            if (returnType != typeof(void))
-            {
-                string file = Path.Combine(dataFolder, DataName(operation, arguments));
-                if (File.Exists(file + ".txt")) values.Add(FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), returnType));
-                else if (File.Exists(file + ".xml") || File.Exists(file + ".big.xml"))
-                {
-                    bool big = File.Exists(file + ".big.xml");
-                    DataSet data = new DataSet();
-                    data.ReadXml(file + (big ? ".big.xml" : ".xml"));
-                    values.Add(FromData(data, returnType, big));
-                }
-                else values.Add(Empty(returnType));
-            }
+            if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
@@ -162,11 +149,30 @@ namespace ServiceHost
             return values.ToArray();
         }
 
+        private object Result(Operation operation, object[] arguments)
+        {
+            Type type = operation.Method.ReturnType;
+            foreach (string name in DataNames(operation, arguments))
+            {
+                string file = Path.Combine(dataFolder, name);
+                if (File.Exists(file + ".txt")) return FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), type);
+                bool big = File.Exists(file + ".big.xml");
+                if (big || File.Exists(file + ".xml"))
+                {
+                    DataSet data = new DataSet();
+                    data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    return FromData(data, type, big);
+                }
+            }
+            return Empty(type);
+        }
+
         /// <summary>
-        /// The operation's name; for an operation that calls a server method by name, that method's name: the
-        /// action of CallAction, the type's short name and the method of CommonInvokeMember.
+        /// The names of the data files for a call, the first found answers: the operation with its first argument
+        /// (a bill's ID or type), then the operation alone. For an operation that calls a server method by name,
+        /// that method's name: the action of CallAction, the type's short name and the method of CommonInvokeMember.
         /// </summary>
-        private static string DataName(Operation operation, object[] arguments)
+        private static IEnumerable<string> DataNames(Operation operation, object[] arguments)
         {
             Func<string, string> argument = name =>
             {
@@ -174,9 +180,11 @@ namespace ServiceHost
                 return index < 0 ? null : arguments[index] as string;
             };
             string action = argument("action"), type = argument("typeName"), method = argument("methodName");
-            if (action != null) return action;
-            if (type != null && method != null) return type.Substring(type.LastIndexOf('.') + 1) + "." + method;
-            return operation.Element;
+            if (action != null) return new[] { action };
+            if (type != null && method != null) return new[] { type.Substring(type.LastIndexOf('.') + 1) + "." + method };
+            string first = arguments.Length > 0 && arguments[0] is IConvertible ? Convert.ToString(arguments[0], CultureInfo.InvariantCulture) : "";
+            if (first.Length == 0 || first.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return new[] { operation.Element };
+            return new[] { operation.Element + "." + first, operation.Element };
         }
 
         /// <summary>

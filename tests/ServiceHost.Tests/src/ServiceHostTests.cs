@@ -56,6 +56,18 @@ namespace ServiceHost.Tests
         }
 
         [Fact]
+        public void ABillOfAnID_ReadsTheDataFileOfThatID_AndAnotherTheEmptyReply()
+        {
+            using (SoapHost host = Start(new StringWriter(), "testdata"))
+            {
+                Torvoza.Wms.Agent.Service.ServiceUrl = host.Url;
+
+                Assert.Equal("PR001", Torvoza.Wms.Agent.PreReceipt.SelectByID("PR001").Tables["PreReceipt"].Rows[0]["PreReceiptID"]);
+                Assert.Equal(0, Torvoza.Wms.Agent.PreReceipt.SelectByID("PR009").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
         public void AServerMethodCalledByName_ReadsTheDataFileOfThatMethod()
         {
             StringWriter log = new StringWriter();
