@@ -18,16 +18,37 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal is Browse, EditNew is New.
+            // Other names of the same states: Normal is Browse, EditNew and Insert are New, Update is Modify.
             Normal = Browse,
-            EditNew = New
+            EditNew = New,
+            Insert = New,
+            Update = Modify
         }
 
         private object dataSource;
 
+        /// <summary>
+        /// The toolbar, status bar, their images and the context menu that a derived form's
+        /// ToolbarManager fills.
+        /// </summary>
+        protected DevExpress.XtraBars.BarManager barManagerBill;
+        protected DevExpress.XtraBars.Bar barNavigation;
+        protected DevExpress.XtraBars.Bar barStatus;
+        protected ImageList imageList1;
+        protected DevExpress.XtraBars.PopupMenu popupMenuContext;
+
         public FormBill()
         {
             this.CurrentEditStatus = EditStatus.Browse;
+            this.barManagerBill = new DevExpress.XtraBars.BarManager();
+            this.barNavigation = new DevExpress.XtraBars.Bar(this.barManagerBill, "Navigation");
+            this.barStatus = new DevExpress.XtraBars.Bar(this.barManagerBill, "Status");
+            this.barNavigation.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.barStatus.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+            this.barManagerBill.StatusBar = this.barStatus;
+            this.imageList1 = new ImageList();
+            this.popupMenuContext = new DevExpress.XtraBars.PopupMenu(this.barManagerBill);
+            this.barManagerBill.Form = this;
         }
 
         public EditStatus CurrentEditStatus { get; set; }

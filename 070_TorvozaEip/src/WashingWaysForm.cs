@@ -226,7 +226,7 @@ namespace Torvoza.Eip
                         // The default button is No, so pressing Enter keeps the old picture.
                         if (XtraMessageBox.Show("长宽不一致，可能会导致打印样式异常，是否继续？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
                     }
-                    gvWashingWays.SetFocusedRowCellValue("FileContent", ImageHelper.ImageToBytes(image));
+                    gvWashingWays.SetFocusedRowCellValue("FileContent", GenericCommon.ImageToBytes(image));
                 }
             }
 
@@ -296,7 +296,7 @@ namespace Torvoza.Eip
                     {
                         if (XtraMessageBox.Show(string.Format("请确认图片{0}尺码正确（长宽必须一致，否则会导致打印样式异常）。",ConvertService.ConvertToString(dr["WashingWays_ICON"])), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.No) return;
                     }
-                    dr["FileContent"] = ImageHelper.ImageToBytes(image);     
+                    dr["FileContent"] = GenericCommon.ImageToBytes(image);     
                 }
                 // Rows that still lack a GUID get one before being sent.
                 if (String.IsNullOrWhiteSpace(ConvertService.ConvertToString(dr["WashingWays_GUID"])))

@@ -15887,5 +15887,32 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         reserveMoney,
                         inputDate});
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WashingWaysSave", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void WashingWaysSave(string userNo, byte[] zippedDataWashingWays) {
+            this.Invoke("WashingWaysSave", new object[] {
+                        userNo,
+                        zippedDataWashingWays});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WashingWaysGetGoodsWashingWays", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string WashingWaysGetGoodsWashingWays(string washingWaysGuid) {
+            object[] results = this.Invoke("WashingWaysGetGoodsWashingWays", new object[] {
+                        washingWaysGuid});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/WashingWaysGetByGoodsNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] WashingWaysGetByGoodsNo(string goodsNo) {
+            object[] results = this.Invoke("WashingWaysGetByGoodsNo", new object[] {
+                        goodsNo});
+            return ((byte[])(results[0]));
+        }
     }
 }
