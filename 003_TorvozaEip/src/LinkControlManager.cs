@@ -545,7 +545,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Base.WarehouseForm",
                         "Torvoza.Base.Warehouse.dll",
                          new Type[] {typeof(string)},
@@ -559,7 +559,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Regent.Supply.FormSupply",
                         "Supply.dll",
                         new Type[] { typeof(string) },
@@ -572,7 +572,7 @@ namespace Torvoza.Eip
                 if (AccessRightManager.IsHaveRightByUIModule("AgentCustomer"))
                 {
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.CustomerForm",
                         "Torvoza.Eip.Customer.dll",
                          new Type[] { typeof(string) },
@@ -585,7 +585,7 @@ namespace Torvoza.Eip
                 if (AccessRightManager.IsHaveRightByUIModule("WPurchase"))
                 {
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.PurchaseForm",
                         "Torvoza.Eip.Purchase.dll",
                         new Type[] { typeof(string) },
@@ -598,7 +598,7 @@ namespace Torvoza.Eip
                 if (AccessRightManager.IsHaveRightByUIModule("Arrival"))
                 {
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.WareArrivalForm",
                         "Torvoza.Eip.WareArrival.dll",
                          new Type[] {typeof(string)},
@@ -614,7 +614,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.WareDeliveryForm",
                         "Torvoza.Eip.WareDelivery.dll",
                         new Type[] { typeof(string), typeof(Torvoza.Common.HandleBillType) },
@@ -630,7 +630,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.WarePuRenoticeForm",
                         "Torvoza.Eip.WarePuRenotice.dll",
                          new Type[] {typeof(string),typeof(string)},
@@ -644,7 +644,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.RenoticeForm",
                         "Torvoza.Eip.Renotice.dll",
                         new Type[] { typeof(string), typeof(Torvoza.Common.HandleBillType) },
@@ -658,7 +658,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ApplyOutForm",
                         "Torvoza.Eip.ApplyOut.dll",
                          new Type[] {typeof(string)},
@@ -672,7 +672,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.WareLoadOutForm",
                         "Torvoza.Eip.WareLoadOut.dll",
                          new Type[] {typeof(string)},
@@ -697,7 +697,7 @@ namespace Torvoza.Eip
                     {
 
                         //固定值
-                        dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                        dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                             "Torvoza.Eip.OrdersForm",
                             "Torvoza.Eip.Orders.dll",
                             new Type[] { typeof(string), typeof(string) },
@@ -711,7 +711,7 @@ namespace Torvoza.Eip
                     {
 
                         //固定值
-                        dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                        dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                             "Torvoza.Eip.OrdersForm",
                             "Torvoza.Eip.Orders.dll",
                             new Type[] { typeof(string), typeof(string) },
@@ -726,7 +726,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.SortingForm",
                         "Torvoza.Eip.Sorting.dll",
                         new Type[]{typeof(string),typeof(Torvoza.Common.HandleBillType)},
@@ -741,7 +741,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ShopDealereturnForm",
                         "Torvoza.Eip.ShopDealereturn.dll",
                         new Type[] { typeof(string), typeof(Torvoza.Common.HandleBillType) },
@@ -755,7 +755,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ShopApplyOutForm",
                         "Torvoza.Eip.ShopApplyOut.dll",
                          new Type[] {typeof(string)},
@@ -770,7 +770,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ShopLoadOutForm",
                         "Torvoza.Eip.ShopLoadOut.dll",
                         new Type[] { typeof(string), typeof(Torvoza.Common.HandleBillType) },
@@ -785,7 +785,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ShopArrivalForm",
                         "Torvoza.Eip.ShopArrival.dll",
                          new Type[] {typeof(string)},
@@ -799,7 +799,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ShopPuRenoticeForm",
                         "Torvoza.Eip.ShopPuRenotice.dll",
                          new Type[] {typeof(string)},
@@ -814,7 +814,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.ApplyForm",
                         "Torvoza.Eip.Apply.dll",
                          new Type[] {typeof(string), typeof(Torvoza.Common.HandleBillType)},
@@ -829,7 +829,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Wms.WMS_ShelftDownAdviceForm",
                         "Torvoza.Wms.WMS_ShelftDownAdvice.dll",
                          new Type[] {typeof(string)},
@@ -844,7 +844,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Wms.WMS_ShelfUpAdviceForm",
                         "Torvoza.Wms.WMS_ShelfUpAdvice.dll",
                          new Type[] {typeof(string)},
@@ -858,7 +858,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Wms.PreReceiptNotifyForm",
                         "Torvoza.Wms.PreReceiptNotify.dll",
                          new Type[] {typeof(string)},
@@ -872,7 +872,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Wms.PreReceiptForm",
                         "Torvoza.Wms.PreReceipt.dll",
                          new Type[] {typeof(string)},
@@ -886,7 +886,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.PuReturnForm",
                         "Torvoza.Eip.PuReturn.dll",
                         new Type[] { typeof(string) },
@@ -901,7 +901,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Eip.WareReceiveReturnForm",
                         "Torvoza.Eip.WareReceiveReturn.dll",
                          new Type[] {typeof(string)},
@@ -915,7 +915,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Vip.UserVIPForm",
                         "Torvoza.Vip.UserVIP.dll",
                          new Type[] { typeof(string) },
@@ -929,7 +929,7 @@ namespace Torvoza.Eip
                 {
 
                     //固定值
-                    dialogForm = Common.BusinessCommon.OpenFormByCheckPlugin(
+                    dialogForm = BusinessCommon.OpenFormByCheckPlugin(
                         "Torvoza.Vip.GiftCardForm",
                         "Torvoza.Vip.GiftCard.dll",
                          new Type[] { typeof(string)},

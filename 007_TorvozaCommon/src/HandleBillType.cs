@@ -19,7 +19,12 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 浏览
 		/// </summary>
-		Browse = 2
+		Browse = 2,
+
+		/// <summary>
+		/// 直接编辑: 从关联链接打开时即可编辑
+		/// </summary>
+		DirectEdit = 3
 	}
 
 }

@@ -27,28 +27,9 @@ namespace Torvoza.Controls
 
         private object dataSource;
 
-        /// <summary>
-        /// The toolbar, status bar, their images and the context menu that a derived form's
-        /// ToolbarManager fills.
-        /// </summary>
-        protected DevExpress.XtraBars.BarManager barManagerBill;
-        protected DevExpress.XtraBars.Bar barNavigation;
-        protected DevExpress.XtraBars.Bar barStatus;
-        protected ImageList imageList1;
-        protected DevExpress.XtraBars.PopupMenu popupMenuContext;
-
         public FormBill()
         {
             this.CurrentEditStatus = EditStatus.Browse;
-            this.barManagerBill = new DevExpress.XtraBars.BarManager();
-            this.barNavigation = new DevExpress.XtraBars.Bar(this.barManagerBill, "Navigation");
-            this.barStatus = new DevExpress.XtraBars.Bar(this.barManagerBill, "Status");
-            this.barNavigation.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.barStatus.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
-            this.barManagerBill.StatusBar = this.barStatus;
-            this.imageList1 = new ImageList();
-            this.popupMenuContext = new DevExpress.XtraBars.PopupMenu(this.barManagerBill);
-            this.barManagerBill.Form = this;
         }
 
         public EditStatus CurrentEditStatus { get; set; }
@@ -67,5 +48,34 @@ namespace Torvoza.Controls
         }
 
         public CurrencyManager DataManager { get; private set; }
+
+        private DevExpress.XtraBars.BarManager billBarManager;
+        private DevExpress.XtraBars.Bar navigation;
+        private DevExpress.XtraBars.Bar status;
+
+        /// <summary>
+        /// The bill toolbar (top) and status bar (bottom) that ToolbarManager fills; made on first
+        /// use, so a form that has its own bars gets none from here.
+        /// </summary>
+        protected DevExpress.XtraBars.Bar barNavigation { get { this.EnsureBars(); return this.navigation; } }
+
+        protected DevExpress.XtraBars.Bar barStatus { get { this.EnsureBars(); return this.status; } }
+
+        /// <summary>
+        /// The toolbar's images, by item name, and the grid's context menu.
+        /// </summary>
+        protected ImageList imageList1 = new ImageList();
+
+        protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        private void EnsureBars()
+        {
+            if (this.billBarManager != null) return;
+            this.billBarManager = new DevExpress.XtraBars.BarManager { Form = this };
+            this.navigation = new DevExpress.XtraBars.Bar(this.billBarManager, "Navigation") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.status = new DevExpress.XtraBars.Bar(this.billBarManager, "Status") { DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom };
+            this.billBarManager.StatusBar = this.status;
+            this.popupMenuContext.Manager = this.billBarManager;
+        }
     }
 }
