@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Controls;
+using Torvoza.Eip;
+using Xunit;
+
+namespace Programs.Tests
+{
+    /// <summary>
+    /// 070's washing-ways form, through its toolbar, on the services' stand-in.
+    /// </summary>
+    public class WashingWaysFormTests
+    {
+        internal static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "programsdata"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            return host;
+        }
+
+        /// <summary>
+        /// Runs action while a timer answers each message box that it opens; returns their captions.
+        /// </summary>
+        internal static List<string> AnsweringMessages(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        private static void Click(Control form, string caption)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+        }
+
+        private static DataTable Table(Control form)
+        {
+            return (DataTable)form.Controls.OfType<DevGridControl>().Single().DataSource;
+        }
+
+        [Fact]
+        public void AnEditedSymbol_IsSavedWithTheUser_AndTheFormReturnsToBrowse()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (WashingWaysForm form = new WashingWaysForm())
+            {
+                form.Show();
+                Assert.Equal(2, Table(form).Rows.Count);
+                Click(form, "编辑(&E)");
+                Assert.Equal(FormBill.EditStatus.Update, form.CurrentEditStatus);
+                Table(form).Rows[1]["Description_EN"] = "NO IRON";
+                AnsweringMessages(() => Click(form, "保存"));
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("WashingWaysSave("));
+                Assert.Contains("userNo=SYSTEM", call);
+                Assert.Contains("<Description_EN>NO IRON</Description_EN>", call);
+                Assert.Equal(FormBill.EditStatus.Browse, form.CurrentEditStatus);
+            }
+        }
+
+        [Fact]
+        public void ARowWithoutPicture_BlocksTheSave()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (WashingWaysForm form = new WashingWaysForm())
+            {
+                form.Show();
+                Click(form, "编辑(&E)");
+                Table(form).Rows[0]["WashingWays_ICON"] = "";
+                List<string> shown = AnsweringMessages(() => Click(form, "保存"));
+
+                Assert.Single(shown);
+                Assert.DoesNotContain("WashingWaysSave(", log.ToString());
+                Assert.Equal(FormBill.EditStatus.Update, form.CurrentEditStatus);
+            }
+        }
+    }
+}
