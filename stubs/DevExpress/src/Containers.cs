@@ -41,6 +41,7 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; } = "";
         public string CustomizationFormText { get; set; } = "";
         public bool TextVisible { get; set; } = true;
+        public bool AllowHotTrack { get; set; }
         public Size Size { get; set; }
         public Point Location { get; set; }
         public Size MinSize { get; set; }
@@ -168,6 +169,7 @@ namespace DevExpress.XtraLayout
             return new BaseLayoutHitInfo { Item = item, HitPoint = pt };
         }
         public bool AllowCustomizationMenu { get; set; } = true;
+        public bool AllowCustomization { get; set; } = true;
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
         public DevExpress.XtraEditors.StyleController StyleController { get; set; }

@@ -563,6 +563,7 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageLocation { get; set; }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AutoSizeInLayoutControl { get; set; }
+        public object StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
     }
