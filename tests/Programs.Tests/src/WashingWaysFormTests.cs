@@ -12,6 +12,9 @@ using Torvoza.Controls;
 using Torvoza.Eip;
 using Xunit;
 
+// The forms share the agents' static service address, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Programs.Tests
 {
     /// <summary>
