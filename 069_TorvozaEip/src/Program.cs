@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Torvoza.Eip.AccessRightManager;
 using System.Threading;
 
 namespace Torvoza.Eip

@@ -749,10 +749,10 @@ namespace Torvoza.Eip
         private DevExpress.XtraLayout.LayoutControlItem lblRemark;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private Controls.DevGridControl dgSizeDetail;
-        private Controls.DevGridView gvSizeDetail;
-        private Controls.DevGridControl dgGoodsDetail;
-        private Controls.DevGridView gvGoodsDetail;
+        private Torvoza.Controls.DevGridControl dgSizeDetail;
+        private Torvoza.Controls.DevGridView gvSizeDetail;
+        private Torvoza.Controls.DevGridControl dgGoodsDetail;
+        private Torvoza.Controls.DevGridView gvGoodsDetail;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
         private DevExpress.XtraLayout.LayoutControlItem lciSizeDetail;
