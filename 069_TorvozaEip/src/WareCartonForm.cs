@@ -275,7 +275,7 @@ namespace Torvoza.Eip
                     return;
                 }
                 DataSet subReturnDs;
-                if (!Regent.Common.Utility.BillCheckWareStockDate(deCartonDate.DateTime.Date, bteWarehouse_No.Value))
+                if (!BusinessCommon.BillCheckWareStockDate(deCartonDate.DateTime.Date, bteWarehouse_No.Value))
                 {
                     BusinessCommon.ShowMessage(Regent.Common.LanguageManager.GetLanguage("Common", "CheckWarehouseStockDate"), "");
                     return;
@@ -661,7 +661,7 @@ namespace Torvoza.Eip
             if (!wsRegentGeneric.IsExistGoods(Regent.Generic.GlobalRegent.GlobalRegentObject.UserID, strGoodsID))
             {
                 strRowInfo = "该货号不存在或者没有该货号的权限";
-                Regent.Common.Utility.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
+                BusinessCommon.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
                 ((Excel.Range)range[1, colCount + 1]).Value2 = strRowInfo;
                 ((Excel.Range)range[1, colCount + 1]).Font.Color = Color.Blue.ToArgb();
                 return false;
@@ -673,7 +673,7 @@ namespace Torvoza.Eip
             if (!Regent.Common.Utility.CheckColorID(strGoodsID, strColorID, aryColors))
             {
                 strRowInfo = "该货号没有颜色(" + strColorID + ")";
-                Regent.Common.Utility.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
+                BusinessCommon.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
 
                 ((Excel.Range)range[1, colCount + 1]).Value2 = strRowInfo;
                 ((Excel.Range)range[1, colCount + 1]).Font.Color = Color.Blue.ToArgb();
@@ -684,7 +684,7 @@ namespace Torvoza.Eip
             if (!Regent.Common.Utility.CheckLong(strGoodsID, strLongNo, strSizes))
             {
                 strRowInfo = "该货号没有内长(" + strLongNo + ")";
-                Regent.Common.Utility.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
+                BusinessCommon.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
 
                 ((Excel.Range)range[1, colCount + 1]).Value2 = strRowInfo;
                 ((Excel.Range)range[1, colCount + 1]).Font.Color = Color.Blue.ToArgb();
@@ -692,10 +692,10 @@ namespace Torvoza.Eip
             }
 
             strSizes = GetGoodsSizeList(strGoodsID);//尺码位置信息
-            if (!Regent.Common.Utility.BillImportCheckSize(strSizes, arySizeQty))
+            if (!BusinessCommon.BillImportCheckSize(strSizes, arySizeQty))
             {
                 strRowInfo = "有数量没有对应的尺码";
-                Regent.Common.Utility.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
+                BusinessCommon.BillSetImportInfoRow(_DtImportInfo, strGoodsID, strGoodsName, strColorID, strColor, strLongNo, strRowInfo, sizeColCount, arySizeQty, strSizeClass);
 
                 ((Excel.Range)range[1, colCount + 1]).Value2 = strRowInfo;
                 ((Excel.Range)range[1, colCount + 1]).Font.Color = Color.Blue.ToArgb();
@@ -1113,7 +1113,7 @@ namespace Torvoza.Eip
             try
             {
                 DataSet ds = Torvoza.Fgs.Agent.Carton.GetPrintDataByID(this.txtCartonID.Text.Trim());
-                if (!Utility.BillIsShowDpPrice(Regent.Generic.GlobalRegent.GlobalRegentObject))
+                if (!BusinessCommon.BillIsShowDpPrice())
                 {
                     // Users who may not see prices get a print dataset with the price and amount
                     // columns removed, so the report cannot show them.
@@ -1123,7 +1123,7 @@ namespace Torvoza.Eip
 
                 // The reprint record is updated before the preview opens, so it is counted even if
                 // the user closes the preview without printing.
-                Utility.BillPrintRePrintUpdate(ds, "WCarton", txtCartonID.Text.Trim());
+                BusinessCommon.BillPrintRePrintUpdate(ds, "WCarton", txtCartonID.Text.Trim());
                 Regent.Print.ModulePrint.ShowPrintPreview(MAINTABLE, "SizeHorizontal", ds, "打印");
             }
             catch (Exception ex)
@@ -1240,7 +1240,7 @@ namespace Torvoza.Eip
                 bteWarehouse_No.Focus();
                 return false;
             }
-            else if (Utility.CheckBillDateOverNow(this.deCartonDate.DateTime))
+            else if (BusinessCommon.CheckBillDateOverNow(this.deCartonDate.DateTime))
             {
                 return false;
             }
@@ -1255,7 +1255,7 @@ namespace Torvoza.Eip
 
             // The carton date must fall in an open stock period of the chosen warehouse; otherwise
             // the save stops.
-            if (!Regent.Common.Utility.BillCheckWareStockDate(deCartonDate.DateTime, bteWarehouse_No.Value))
+            if (!BusinessCommon.BillCheckWareStockDate(deCartonDate.DateTime, bteWarehouse_No.Value))
             {
                 BusinessCommon.ShowMessage(LanguageManager.GetLanguage("Common", "CheckWarehouseStockDate"), "");
                 return false;
@@ -1666,7 +1666,7 @@ namespace Torvoza.Eip
             this.gvGoodsDetail.Columns["Quantity"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gvGoodsDetail.Columns["DpAmount"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gvGoodsDetail.Columns["DpPrice"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.gvGoodsDetail.Columns.ColumnByFieldName("DpPrice").Visible = Regent.Common.Utility.BillIsShowDpPrice(Regent.Generic.GlobalRegent.GlobalRegentObject);
+            this.gvGoodsDetail.Columns.ColumnByFieldName("DpPrice").Visible = BusinessCommon.BillIsShowDpPrice();
             // The amount column is shown only when the price column is shown, so a hidden price
             // cannot be worked out from amount and quantity.
             this.gvGoodsDetail.Columns.ColumnByFieldName("DpAmount").Visible = this.gvGoodsDetail.Columns.ColumnByFieldName("DpPrice").Visible;
@@ -1751,13 +1751,13 @@ namespace Torvoza.Eip
             if (this._CustomerTable != null) return;
 
             DataTable dtReturn = new DataTable();
-            DataSet dsFilter = Regent.Common.Utility.GetFilterDataSet();
+            DataSet dsFilter = BusinessCommon.GetFilterDataSet();
 
-            Regent.Common.Utility.AddFilter("__Userno", Regent.Generic.GlobalRegent.StaticUserID, dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("__Userno", Regent.Generic.GlobalRegent.StaticUserID, dsFilter.Tables[0]);
 
-            Regent.Common.Utility.AddFilter("IsEditRight", "1", dsFilter.Tables[0]);
-            Regent.Common.Utility.AddFilter("IsAgent", Regent.Generic.GlobalRegent.IsAgentMode ? "1" : "0", dsFilter.Tables[0]);
-            Regent.Common.Utility.AddFilter("Shutout", "0", dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("IsEditRight", "1", dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("IsAgent", Regent.Generic.GlobalRegent.IsAgentMode ? "1" : "0", dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("Shutout", "0", dsFilter.Tables[0]);
 
             DataTable dtReturn2 = Torvoza.Fgs.Agent.Customer.Find(dsFilter);
 
@@ -1770,12 +1770,12 @@ namespace Torvoza.Eip
             if (this._WarehouseTable != null) return;
 
             DataTable dtReturn = new DataTable();
-            DataSet dsFilter = Regent.Common.Utility.GetFilterDataSet();
+            DataSet dsFilter = BusinessCommon.GetFilterDataSet();
 
-            Regent.Common.Utility.AddFilter("__UserNo", Regent.Generic.GlobalRegent.StaticUserID, dsFilter.Tables[0]);
-            Regent.Common.Utility.AddFilter("IsAgent", "1", dsFilter.Tables[0]);
-            Regent.Common.Utility.AddFilter("IsEditRight", "1", dsFilter.Tables[0]);
-            Regent.Common.Utility.AddFilter("Shutout", "0", dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("__UserNo", Regent.Generic.GlobalRegent.StaticUserID, dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("IsAgent", "1", dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("IsEditRight", "1", dsFilter.Tables[0]);
+            BusinessCommon.AddFilter("Shutout", "0", dsFilter.Tables[0]);
             DataTable dtReturn2 = Torvoza.Fgs.Agent.Warehouse.Find(dsFilter);
             dtReturn = dtReturn2.DefaultView.ToTable(true, "Warehouse_No", "Warehouse_Na");
             this._WarehouseTable = dtReturn;
@@ -1798,13 +1798,13 @@ namespace Torvoza.Eip
             DataTable dtFilter = new DataTable("dtFilterSorting");
             dtFilter.Columns.Add("ID", typeof(string));
             dtFilter.Columns.Add("Data", typeof(string));
-            Regent.Common.Utility.AddFilter("__UserNo", Regent.Generic.GlobalRegent.GlobalRegentObject.UserID, dtFilter);
-            Regent.Common.Utility.AddFilter("Customer_ID", Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, dtFilter);
-            Regent.Common.Utility.AddFilter("Posted", "1", dtFilter);
-            Regent.Common.Utility.AddFilter("Flag", "0", dtFilter);
-            Regent.Common.Utility.AddFilter("IsEditRight", "1", dtFilter);
+            BusinessCommon.AddFilter("__UserNo", Regent.Generic.GlobalRegent.GlobalRegentObject.UserID, dtFilter);
+            BusinessCommon.AddFilter("Customer_ID", Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, dtFilter);
+            BusinessCommon.AddFilter("Posted", "1", dtFilter);
+            BusinessCommon.AddFilter("Flag", "0", dtFilter);
+            BusinessCommon.AddFilter("IsEditRight", "1", dtFilter);
 
-            Regent.Common.Utility.AddFilter("QuotedModule", MAINTABLE, dtFilter);
+            BusinessCommon.AddFilter("QuotedModule", MAINTABLE, dtFilter);
 
             dsFilter.Tables.Add(dtFilter);
             DataTable dtSorting = Torvoza.Fgs.Agent.BillSearch.SortingSearch(dsFilter);//支持多型版的配货单查询（颜色尺寸配货单、首要型号配货单）
@@ -2102,7 +2102,7 @@ namespace Torvoza.Eip
                         DataRow dr = _DsMain.Tables[MAINTABLE].NewRow();
                         _DsMain.Tables[MAINTABLE].Rows.Add(dr);
                     }
-                    Regent.Common.Utility.CopyDataRow(_DsMain.Tables[MAINTABLE].Rows[0], ds.Tables[MAINTABLE].Rows[0]);
+                    GenericCommon.CopyDataRow(_DsMain.Tables[MAINTABLE].Rows[0], ds.Tables[MAINTABLE].Rows[0]);
                 }
             }
             this.ShowOperatInfo();
@@ -2162,7 +2162,7 @@ namespace Torvoza.Eip
             // The size column count is fixed at load. The import report table is built with that
             // many size columns.
             _MaxSizeCount = Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount;
-            _DtImportInfo = Regent.Common.Utility.BillCreateImportInfoTable(_MaxSizeCount);
+            _DtImportInfo = BusinessCommon.BillCreateImportInfoTable(_MaxSizeCount);
 
 
 

@@ -35,5 +35,13 @@ namespace Regent.Common
             }
             return false;
         }
+
+        /// <summary>
+        /// 询问对话框: the button that the user pressed
+        /// </summary>
+        public static System.Windows.Forms.DialogResult ShowMessage(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
+        }
     }
 }
