@@ -18,11 +18,14 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal is Browse, EditNew and Insert are New, Update is Modify.
+            // Other names of the same states: Normal and View are Browse, EditNew and Insert are New,
+            // Update and Edit are Modify.
             Normal = Browse,
             EditNew = New,
             Insert = New,
-            Update = Modify
+            Update = Modify,
+            View = Browse,
+            Edit = Modify
         }
 
         private object dataSource;
