@@ -96,6 +96,14 @@ namespace DevExpress.XtraPivotGrid
     /// Sums the data fields of DataSource for each combination of the row fields' values (rows) and the column
     /// fields' values (columns), with a total per row and per column when they are on.
     /// </summary>
+    public class PivotCellDisplayTextEventArgs : EventArgs
+    {
+        public PivotCellDisplayTextEventArgs(object value, string displayText) { Value = value; DisplayText = displayText; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+    }
+    public delegate void PivotCellDisplayTextEventHandler(object sender, PivotCellDisplayTextEventArgs e);
+
     public class PivotGridControl : UserControl, ISupportInitialize
     {
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
@@ -107,7 +115,18 @@ namespace DevExpress.XtraPivotGrid
             OptionsView.Changed = RefreshData;
             Controls.Add(grid);
             grid.MouseDown += (s, e) => OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+            grid.CellFormatting += (s, e) =>
+            {
+                if (!(e.Value is decimal) || CustomCellDisplayText == null) return;
+                var args = new PivotCellDisplayTextEventArgs(e.Value, Convert.ToString(e.Value));
+                CustomCellDisplayText(this, args);
+                e.Value = args.DisplayText;
+                e.FormattingApplied = true;
+            };
         }
+
+        /// <summary>Lets the text of a data cell be changed before it shows.</summary>
+        public event PivotCellDisplayTextEventHandler CustomCellDisplayText;
 
         public PivotGridFieldCollection Fields { get; }
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
@@ -212,6 +231,8 @@ namespace DevExpress.XtraPivotGrid
         }
 
         /// <summary>Saves each field's name, area, index and visibility.</summary>
+        public void SaveLayoutToXml(string xmlFile, DevExpress.Utils.OptionsLayoutBase options) { SaveLayoutToXml(xmlFile); }
+
         public void SaveLayoutToXml(string xmlFile)
         {
             var t = new DataTable("Field");
@@ -335,18 +356,46 @@ namespace DevExpress.XtraSplashScreen
     }
 }
 
+namespace DevExpress.Spreadsheet
+{
+    public interface IWorkbook
+    {
+        void LoadDocument(string fileName);
+    }
+
+    public class Worksheet
+    {
+        public Worksheet(string name) { Name = name; }
+        public string Name { get; }
+    }
+}
+
 namespace DevExpress.XtraSpreadsheet
 {
-    /// <summary>Shows the first sheet of the document it loads, through NPOI.</summary>
-    public class SpreadsheetControl : UserControl
+    /// <summary>Shows a sheet of the document it loads, through NPOI; the box above picks the active sheet.</summary>
+    public class SpreadsheetControl : UserControl, DevExpress.Spreadsheet.IWorkbook
     {
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
-        public SpreadsheetControl() { Controls.Add(grid); }
+        private readonly ComboBox sheets = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+        private NPOI.SS.UserModel.IWorkbook book;
+        public SpreadsheetControl()
+        {
+            Controls.Add(grid);
+            Controls.Add(sheets);
+            sheets.SelectedIndexChanged += (s, e) => ShowSheet(book.GetSheetAt(sheets.SelectedIndex));
+        }
+        public bool ReadOnly { get; set; }
+        public DevExpress.Spreadsheet.IWorkbook Document { get { return this; } }
+        public DevExpress.Spreadsheet.Worksheet ActiveWorksheet { get { return new DevExpress.Spreadsheet.Worksheet(book.GetSheetName(Math.Max(sheets.SelectedIndex, 0))); } }
         public void LoadDocument(string fileName)
         {
-            NPOI.SS.UserModel.IWorkbook book;
             using (var fs = new FileStream(fileName, FileMode.Open, FileAccess.Read)) book = NPOI.SS.UserModel.WorkbookFactory.Create(fs);
-            NPOI.SS.UserModel.ISheet sheet = book.GetSheetAt(0);
+            sheets.Items.Clear();
+            for (int i = 0; i < book.NumberOfSheets; i++) sheets.Items.Add(book.GetSheetName(i));
+            sheets.SelectedIndex = 0;
+        }
+        private void ShowSheet(NPOI.SS.UserModel.ISheet sheet)
+        {
             var t = new DataTable();
             for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
             {
