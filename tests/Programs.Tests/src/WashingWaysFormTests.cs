@@ -32,6 +32,7 @@ namespace Programs.Tests
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "programsdata"), log);
             host.Start(port);
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
             return host;
         }
 
