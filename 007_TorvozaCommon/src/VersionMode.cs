@@ -36,6 +36,9 @@ namespace Torvoza.Common
 		WMS_RFID = 12,
 		ShoeB = 13,
 		Retail = 14,
-		Buildnew = 15
+		Buildnew = 15,
+
+		// Another name of FGS, which 083's Program.Main starts in.
+		Fgs = FGS
 	}
 }

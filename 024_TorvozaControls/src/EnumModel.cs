@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Toolbar button identifiers with explicit values from 0 to 26 and no gaps, so inserting or
+    /// Toolbar button identifiers with explicit values from 0 to 30 and no gaps, so inserting or
     /// renumbering a member shifts every value after it.
     /// </summary>
     public enum ToolbarItems
@@ -34,7 +34,12 @@ namespace Torvoza.Controls
         // The report button whose drop-down BusinessCommon.InitButtonItemPrint fills.
         Reports = 25,
         // The print-design button whose drop-down BusinessCommon.InitButtonItemPrint fills.
-        设计输出 = 26
+        设计输出 = 26,
+        // The service card form's own buttons (UseCardForm: top up, use, query, print template).
+        AddCard = 27,
+        UseCard = 28,
+        Query = 29,
+        Design = 30
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

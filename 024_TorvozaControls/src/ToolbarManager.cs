@@ -382,6 +382,8 @@ namespace Torvoza.Controls
                     ToolbarItems.Delete,
                     ToolbarItems.Save,
                     ToolbarItems.Cancel,
+                    ToolbarItems.Print,
+                    ToolbarItems.Export,
                     ToolbarItems.Exit
                 },
                    new ToolbarItems[]{

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Torvoza.Common.GenericCommon;
 using Regent.Report.Generic;
 
 namespace Torvoza.Vip

@@ -49,7 +49,7 @@ namespace Torvoza.Vip
             // The default start is one month back, then adjusted by the same options used again at
             // query time.
             dateBegin.DateTime = System.DateTime.Today.AddMonths(-1);
-            dateBegin.DateTime = Regent.GenericBusiness.Utility.GetFromDateByOptions(dateBegin.DateTime);
+            dateBegin.DateTime = Torvoza.Eip.BusinessCommon.GetFromDateByOptions(dateBegin.DateTime);
             dateEnd.DateTime = System.DateTime.Today;
 
             queryPanel1.QueryClick += new EventHandler(QueryButtonPanel_QueryClick);
@@ -192,7 +192,7 @@ namespace Torvoza.Vip
                 // The start date is adjusted before the conditions are built, so the filter and
                 // the export heading both use the adjusted date. A result of MinValue leaves the
                 // editor unchanged.
-                DateTime dtFrom = Regent.GenericBusiness.Utility.GetFromDateByOptions(dateBegin.DateTime);
+                DateTime dtFrom = Torvoza.Eip.BusinessCommon.GetFromDateByOptions(dateBegin.DateTime);
                 if (!dtFrom.Equals(DateTime.MinValue))
                     dateBegin.DateTime = dtFrom;
 

@@ -74,7 +74,7 @@ namespace Torvoza.Vip
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream"))) ?? this.imageList1.ImageStream;
             this.imageList1.Images.SetKeyName(0, "First");
             this.imageList1.Images.SetKeyName(1, "Previous");
             this.imageList1.Images.SetKeyName(2, "Next");

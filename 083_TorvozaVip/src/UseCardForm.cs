@@ -15,13 +15,15 @@ using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
 using Torvoza.Vip.Agent;
 using Torvoza.Controls;
-using ReportManager;
+using Torvoza.ReportManager;
 using DevExpress.XtraEditors;
 using System.IO;
 using Torvoza.Core;
 using DevExpress.XtraBars;
 using System.Data;
 using DevExpress.Utils;
+using CustomerVip = Torvoza.Vip.Agent.CustomerVip;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Vip
 {

@@ -23,6 +23,7 @@ namespace Torvoza.Vip.Agent
         private static RegentGeneric.RegentGeneric genericService;
         private static RegentWarehouse.RegentWarehouse warehouseService;
         private static RegentCommon.RegentCommon commonService;
+        private static VipService.RegentVip vipService;
 
         /// <summary>
         /// GetService
@@ -120,6 +121,20 @@ namespace Torvoza.Vip.Agent
             // Both GetTableData calls in VipGrade go through this endpoint.
             commonService.Url = CommonService.GetServerUrl(commonService.Url, ServiceUrl);
             return commonService;
+        }
+
+        /// <summary>
+        /// GetVipService
+        /// </summary>
+        public static VipService.RegentVip GetVipService()
+        {
+            if (vipService == null)
+            {
+                vipService = new VipService.RegentVip();
+                vipService.CredentialSoapHeaderValue = new VipService.CredentialSoapHeader { UserName = "001", Password = "PASSWORD_PLACEHOLDER" };
+            }
+            vipService.Url = CommonService.GetServerUrl(vipService.Url, ServiceUrl);
+            return vipService;
         }
     }
 }

@@ -35,6 +35,20 @@ namespace Regent.Common
             return null;
         }
 
+        /// <summary>
+        /// 一个模块的全部文字，以文字编号为键
+        /// </summary>
+        public static PropertyCollection GetModuleTexts(string moduleID)
+        {
+            PropertyCollection texts = new PropertyCollection();
+            foreach (DataRow row in Texts.Rows)
+            {
+                if (string.Equals(row["ModuleID"].ToString(), moduleID, StringComparison.OrdinalIgnoreCase))
+                    texts[row["TextID"].ToString()] = row["Text"].ToString();
+            }
+            return texts;
+        }
+
         private static DataTable Texts
         {
             get

@@ -486,6 +486,7 @@ namespace DevExpress.XtraBars.Docking
         public Size OriginalSize { get; set; }
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
+        public bool FloatVertical { get; set; }
         public Guid ID { get; set; } = Guid.NewGuid();
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public event EventHandler VisibilityChanged;
@@ -503,6 +504,10 @@ namespace DevExpress.XtraBars.Docking
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
         public bool AllowDockFill { get; set; } = true;
+        public bool AllowDockTop { get; set; } = true;
+        public bool AllowDockBottom { get; set; } = true;
+        public bool AllowDockLeft { get; set; } = true;
+        public bool AllowDockRight { get; set; } = true;
     }
 
     public class DockPanelCollection : Collection<DockPanel>
@@ -522,7 +527,9 @@ namespace DevExpress.XtraBars.Docking
         public ContainerControl Form { get { return form; } set { form = value; foreach (DockPanel p in RootPanels) Place(p); } }
         public DockPanelCollection RootPanels { get; }
         public DockPanelCollection Panels { get { return RootPanels; } }
-        public string[] TopZIndexControls { get; set; }
+        public List<string> TopZIndexControls { get; } = new List<string>();
+        /// <summary>The defaults of every panel's options.</summary>
+        public DockPanelOptions DockingOptions { get; } = new DockPanelOptions();
         public BarManager MenuManager { get; set; }
         internal void Place(DockPanel p) { if (form != null && p.Parent == null) form.Controls.Add(p); }
         public void BeginInit() { }

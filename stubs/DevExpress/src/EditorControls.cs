@@ -299,7 +299,7 @@ namespace DevExpress.XtraEditors
         {
             IList l = Properties.GetList();
             if (l == null) return null;
-            list = new ListBox { Width = Math.Max(Width, 120), Height = 140 };
+            list = new ListBox { Width = Math.Max(Math.Max(Width, 120), Properties.PopupWidth), Height = 140 };
             foreach (object o in l) list.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetMember(o, Properties.DisplayMember)));
             list.SelectedIndex = ItemIndex;
             list.Click += (s, e) => ClosePopup();
@@ -435,6 +435,9 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (CheckEdit other in Parent.Controls.OfType<CheckEdit>())
+                    if (other != this && other.Properties.RadioGroupIndex == Properties.RadioGroupIndex && other.Checked) other.Checked = false;
             Properties.RaiseCheckedChanged(this);
         }
         protected override void UpdateDisplay()

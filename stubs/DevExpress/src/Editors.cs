@@ -370,6 +370,17 @@ namespace DevExpress.XtraEditors.Repository
         public BestFitMode BestFitMode { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public int PopupWidth { get; set; }
+        /// <summary>The column whose values order the drop-down list.</summary>
+        public int SortColumnIndex { get; set; }
+        /// <summary>Fits the drop-down's width to the display texts of the list.</summary>
+        public void BestFit()
+        {
+            IList l = GetList();
+            if (l == null) return;
+            int width = 0;
+            foreach (object o in l) width = Math.Max(width, TextRenderer.MeasureText(Convert.ToString(GetMember(o, DisplayMember)), SystemFonts.DefaultFont).Width + 24);
+            PopupWidth = width;
+        }
         public void PopulateColumns()
         {
             Columns.Clear();
@@ -401,7 +412,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowToday { get; set; } = true;
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -437,6 +448,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
+        /// <summary>Check editors of one parent with the same index (0 or more) act as radio buttons.</summary>
+        public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
         public override string EditorTypeName { get { return "CheckEdit"; } }
