@@ -36,6 +36,9 @@ namespace Torvoza.Vip.Agent.RegentModule {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum BoolState {
+        
+        /// <remarks/>
+        Trun_True,
     }
     
     /// <remarks/>
@@ -74,6 +77,9 @@ namespace Torvoza.Vip.Agent.RegentModule {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum OrderType {
+        
+        /// <remarks/>
+        Kob,
     }
     
     /// <remarks/>

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Vip;
+using Xunit;
+
+namespace Vip.Tests
+{
+    /// <summary>
+    /// The service card form (083): a card's services and history, top-ups and spends, on the services' stand-in.
+    /// </summary>
+    public class UseCardFormTests
+    {
+        private static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "vipdata"), log);
+            host.Start(port);
+            Torvoza.Vip.Agent.Service.ServiceUrl = host.Url;
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+            return host;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs the action, answering each message box that it opens; returns their captions.
+        /// </summary>
+        private static List<string> Answering(DialogResult answer, Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        private static UseCardForm OpenWithCard(string card)
+        {
+            GlobalObject.UserID = "SYSTEM";
+            UseCardForm form = new UseCardForm();
+            form.Show();
+            Application.DoEvents();
+            Field<TextEdit>(form, "txtVipCard").Text = card;
+            Field<SimpleButton>(form, "btnQuery").PerformClick();
+            return form;
+        }
+
+        private static string Call(StringWriter log, string operation)
+        {
+            return log.ToString().Split('\n').LastOrDefault(l => l.StartsWith(operation + "("));
+        }
+
+        [Fact]
+        public void Query_ShowsTheCardsServices_AndTheHistoryOfTheFirst()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                DataTable sum = (DataTable)Field<Control>(form, "gridSum").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridSum"));
+                Assert.Equal(2, sum.Rows.Count);
+                Assert.Contains("UseCardQueryDataByVip(vip=V001)", log.ToString());
+                Assert.Equal("UseCardGetUseCardLog(vip=V001, goodsNo=G01, cardType=Year, useCardID=null)", Call(log, "UseCardGetUseCardLog").Trim());
+            }
+        }
+
+        [Fact]
+        public void TopUp_IsSavedAsMode1_WithAPositiveCount()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                Field<SimpleButton>(form, "cmdAdd").PerformClick();
+                Field<LookUpEdit>(form, "lueGoods").EditValue = "G01";
+                Field<LookUpEdit>(form, "lueCardType").EditValue = "Month";
+                Field<TextBox>(form, "txtQty").Text = "5";
+                Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+
+                string save = Call(log, "UseCardSave");
+                Assert.NotNull(save);
+                Assert.Contains("<Mode>1</Mode>", save);
+                Assert.Contains("<UseQty>5</UseQty>", save);
+                Assert.Contains("<Vip>V001</Vip>", save);
+                Assert.Contains("<ExpireDate>" + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"), save);
+                Assert.Contains("isModify=False", save);
+            }
+        }
+
+        [Fact]
+        public void Spend_IsSavedAsMode2_WithTheCountNegated()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                Field<SimpleButton>(form, "btnUse").PerformClick();
+                Field<DateEdit>(form, "dtpExpireDate").DateTime = DateTime.Today;
+                Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+
+                string save = Call(log, "UseCardSave");
+                Assert.NotNull(save);
+                Assert.Contains("<Mode>2</Mode>", save);
+                Assert.Contains("<UseQty>-1</UseQty>", save);
+                Assert.Contains("<Goods_No>G01</Goods_No>", save);
+            }
+        }
+
+        [Fact]
+        public void Spend_OfMoreThanRemains_IsRefused()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                Field<SimpleButton>(form, "btnUse").PerformClick();
+                Field<DateEdit>(form, "dtpExpireDate").DateTime = DateTime.Today;
+                Field<TextBox>(form, "txtQty").Text = "3";
+                List<string> boxes = Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+
+                Assert.Null(Call(log, "UseCardSave"));
+                Assert.Single(boxes);
+                Assert.True(Field<bool>(form, "_isShowUseCard"));
+            }
+        }
+    }
+}
