@@ -39,6 +39,8 @@ namespace Torvoza.Common
 		Buildnew = 15,
 
 		// Another name of FGS, which 083's Program.Main starts in.
-		Fgs = FGS
+		Fgs = FGS,
+		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
+		Center = 16
 	}
 }

@@ -39,7 +39,10 @@ namespace Torvoza.Controls
         AddCard = 27,
         UseCard = 28,
         Query = 29,
-        Design = 30
+        Design = 30,
+        // Other names of Other1 and Other2 where they move the focused row up and down.
+        MoveUp = Other1,
+        MoveDown = Other2
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

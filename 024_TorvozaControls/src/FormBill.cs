@@ -2,7 +2,6 @@ namespace Torvoza.Controls
 {
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraBars;
 
     /// <summary>
     /// Base of the bill and dictionary forms: it keeps the edit state that the toolbar follows and
@@ -26,30 +25,9 @@ namespace Torvoza.Controls
 
         private object dataSource;
 
-        /// <summary>
-        /// The toolbar and status bar that a ToolbarManager fills, their manager, the toolbar's
-        /// images (a derived form's designer takes them where its resources have none, and names
-        /// them) and the grids' context menu.
-        /// </summary>
-        protected BarManager barManager1;
-        protected Bar barNavigation;
-        protected Bar barStatus;
-        protected ImageList imageList1;
-        protected PopupMenu popupMenuContext;
-
         public FormBill()
         {
             this.CurrentEditStatus = EditStatus.Browse;
-            // The toolbar's glyphs are not shipped: one blank image per toolbar item, under its name.
-            this.imageList1 = new ImageList();
-            foreach (string name in System.Enum.GetNames(typeof(ToolbarItems)))
-                this.imageList1.Images.Add(name, new System.Drawing.Bitmap(16, 16));
-            this.barManager1 = new BarManager();
-            this.barNavigation = new Bar(this.barManager1, "Navigation");
-            this.barStatus = new Bar(this.barManager1, "Status") { DockStyle = BarDockStyle.Bottom };
-            this.barManager1.StatusBar = this.barStatus;
-            this.barManager1.Form = this;
-            this.popupMenuContext = new PopupMenu(this.barManager1);
         }
 
         public EditStatus CurrentEditStatus { get; set; }
@@ -68,5 +46,44 @@ namespace Torvoza.Controls
         }
 
         public CurrencyManager DataManager { get; private set; }
+
+        private DevExpress.XtraBars.BarManager billBarManager;
+        private DevExpress.XtraBars.Bar navigation;
+        private DevExpress.XtraBars.Bar status;
+
+        /// <summary>
+        /// The bill toolbar (top) and status bar (bottom) that ToolbarManager fills; made on first
+        /// use, so a form that has its own bars gets none from here.
+        /// </summary>
+        protected DevExpress.XtraBars.Bar barNavigation { get { this.EnsureBars(); return this.navigation; } }
+
+        protected DevExpress.XtraBars.Bar barStatus { get { this.EnsureBars(); return this.status; } }
+
+        /// <summary>
+        /// The toolbar's images, by item name (a derived form's designer takes them where its
+        /// resources have none, and names them), and the grid's context menu. The glyphs are not
+        /// shipped: one blank image per toolbar item.
+        /// </summary>
+        protected ImageList imageList1 = CreateToolbarImages();
+
+        protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        private static ImageList CreateToolbarImages()
+        {
+            ImageList images = new ImageList();
+            foreach (string name in System.Enum.GetNames(typeof(ToolbarItems)))
+                images.Images.Add(name, new System.Drawing.Bitmap(16, 16));
+            return images;
+        }
+
+        private void EnsureBars()
+        {
+            if (this.billBarManager != null) return;
+            this.billBarManager = new DevExpress.XtraBars.BarManager { Form = this };
+            this.navigation = new DevExpress.XtraBars.Bar(this.billBarManager, "Navigation") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.status = new DevExpress.XtraBars.Bar(this.billBarManager, "Status") { DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom };
+            this.billBarManager.StatusBar = this.status;
+            this.popupMenuContext.Manager = this.billBarManager;
+        }
     }
 }
