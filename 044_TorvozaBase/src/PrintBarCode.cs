@@ -261,7 +261,7 @@ namespace Torvoza.Base
             {
 
                 //查询条件
-                DataSet ds = Utility.GetFilterDataSet();
+                DataSet ds = BusinessCommon.GetFilterDataSet();
                 DataTable dtFilter = ds.Tables[0];
 
 
@@ -274,7 +274,7 @@ namespace Torvoza.Base
 
                     foreach (DataRow dr in dt.Rows)
                     {
-                        Utility.AddFilter("m_g_goods_no", dr["货号"], dtFilter);
+                        BusinessCommon.AddFilter("m_g_goods_no", dr["货号"], dtFilter);
                     }
                 }
 
@@ -517,10 +517,10 @@ namespace Torvoza.Base
             DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show("是否生成空状态标签?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                DataSet ds = Utility.GetFilterDataSet();
+                DataSet ds = BusinessCommon.GetFilterDataSet();
                 // IsBuildLabel=1 in the Options table is what separates this call from a plain
                 // refresh. Both calls go through the same server method.
-                Utility.AddFilter("IsBuildLabel", "1", ds.Tables[0]);
+                BusinessCommon.AddFilter("IsBuildLabel", "1", ds.Tables[0]);
                 ds.Tables[0].TableName = "Options";
                 // Any non-null _dtDetail was built by Refresh from _dtGoodsInput, so the input
                 // table is present here. It goes second, after the "Options" table, under the same

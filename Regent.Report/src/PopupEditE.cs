@@ -39,16 +39,31 @@ namespace Regent.Report.Component
         /// <summary>
         /// 已选项目
         /// </summary>
-        public object ResultValue
+        public virtual object ResultValue
         {
             get { return dataTable2 ?? (dataTable1 == null ? null : dataTable1.Clone()); }
+        }
+
+        /// <summary>
+        /// 项目显示的列
+        /// </summary>
+        protected virtual string DisplayColumn(DataTable table)
+        {
+            return "FieldCaption";
+        }
+
+        /// <summary>
+        /// 选择窗口打开前，没有可选项目时取得项目
+        /// </summary>
+        protected virtual void LoadItems()
+        {
         }
 
         private void ShowChosen()
         {
             List<string> captions = new List<string>();
             if (dataTable2 != null)
-                foreach (DataRow row in dataTable2.Rows) captions.Add(row["FieldCaption"].ToString());
+                foreach (DataRow row in dataTable2.Rows) captions.Add(row[DisplayColumn(dataTable2)].ToString());
             text.Text = string.Join(",", captions.ToArray());
         }
 
@@ -65,7 +80,10 @@ namespace Regent.Report.Component
 
         private void ShowChooser()
         {
-            if (dataTable1 == null || dataTable2 == null) return;
+            if (dataTable1 == null) LoadItems();
+            if (dataTable1 == null) return;
+            if (dataTable2 == null) DataTable2 = dataTable1.Clone();
+            string display = DisplayColumn(dataTable1);
             using (Form form = new Form { Text = Caption, Width = 520, Height = 400, StartPosition = FormStartPosition.CenterParent })
             {
                 ListBox available = new ListBox { Dock = DockStyle.Left, Width = 220 };
@@ -75,12 +93,12 @@ namespace Regent.Report.Component
                 Action fill = () =>
                 {
                     available.Items.Clear(); chosen.Items.Clear();
-                    foreach (DataRow row in dataTable1.Rows) if (row["FieldName"].ToString() != string.Empty) available.Items.Add(row["FieldCaption"]);
-                    foreach (DataRow row in dataTable2.Rows) chosen.Items.Add(row["FieldCaption"]);
+                    foreach (DataRow row in dataTable1.Rows) if (!dataTable1.Columns.Contains("FieldName") || row["FieldName"].ToString() != string.Empty) available.Items.Add(row[display]);
+                    foreach (DataRow row in dataTable2.Rows) chosen.Items.Add(row[display]);
                 };
                 Action<ListBox, DataTable> move = (list, table) =>
                 {
-                    DataRow[] rows = list.SelectedItem == null ? new DataRow[0] : table.Select("FieldCaption = '" + list.SelectedItem.ToString().Replace("'", "''") + "'");
+                    DataRow[] rows = list.SelectedItem == null ? new DataRow[0] : table.Select("[" + display + "] = '" + list.SelectedItem.ToString().Replace("'", "''") + "'");
                     if (rows.Length > 0) MoveItem(rows[0]);
                     fill();
                 };

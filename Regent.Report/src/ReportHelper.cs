@@ -10,9 +10,7 @@ namespace Regent.Report.Define
         /// </summary>
         public enum DataValueType
         {
-            String,
-            Numeric,
-            DateTime
+            生成语句
         }
 
         public const string Generic_Tip = "提示";

@@ -22,6 +22,8 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public enum ScrollVisibility { Never, Always, Auto }
+
     public partial class ColumnView : BaseView
     {
         private readonly List<GridColumn> visibleColumns = new List<GridColumn>();

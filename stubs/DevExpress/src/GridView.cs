@@ -216,8 +216,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public int TopRowIndex { get { return GridControl?.Grid.FirstDisplayedScrollingRowIndex ?? 0; } set { if (GridControl != null && IsValidRowHandle(value)) GridControl.Grid.FirstDisplayedScrollingRowIndex = value; } }
         public string PreviewFieldName { get; set; } = "";
-        public int HorzScrollVisibility { get; set; }
-        public ScrollBars VertScrollVisibility { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility HorzScrollVisibility { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
