@@ -1,53 +1,41 @@
-using System;
+using System.Data;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 namespace Torvoza.Base
 {
     /// <summary>
-    /// 条码打印设置：导出文件的输出文件夹（记在 SOFTWARE\RegentPlugin 的 OutPut，与 PrintBarCode 读取的相同）。
+    /// 条码打印设置：打印数据的各字段（PrintBarCodeFields: FieldName、Caption、IsDisPlay）是否显示，
+    /// 经代理读取与保存。
     /// </summary>
     public class SettingForm : Torvoza.Controls.Form
     {
-        private readonly TextBox txtOutPut = new TextBox { Left = 90, Top = 15, Width = 260 };
-        private readonly Button btnBrowse = new Button { Text = "...", Left = 355, Top = 14, Width = 30 };
-        private readonly Button btnOK = new Button { Text = "确定", Left = 230, Top = 50, DialogResult = DialogResult.OK };
-        private readonly Button btnCancel = new Button { Text = "取消", Left = 310, Top = 50, DialogResult = DialogResult.Cancel };
+        private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
+        private readonly Button btnOK = new Button { Text = "保存", Dock = DockStyle.Right, DialogResult = DialogResult.OK };
+        private readonly Button btnCancel = new Button { Text = "取消", Dock = DockStyle.Right, DialogResult = DialogResult.Cancel };
+        private readonly DataSet dsSetting;
 
         public SettingForm()
         {
             Text = "设置";
-            ClientSize = new System.Drawing.Size(400, 85);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
+            ClientSize = new System.Drawing.Size(420, 400);
             StartPosition = FormStartPosition.CenterParent;
-            Controls.Add(new Label { Text = "输出文件夹", Left = 10, Top = 18, AutoSize = true });
-            Controls.AddRange(new Control[] { txtOutPut, btnBrowse, btnOK, btnCancel });
+            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
+            buttons.Controls.AddRange(new Control[] { btnOK, btnCancel });
+            Controls.Add(grid);
+            Controls.Add(buttons);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
-            txtOutPut.Text = OutPut;
-            btnBrowse.Click += (s, e) =>
-            {
-                using (FolderBrowserDialog dialog = new FolderBrowserDialog { SelectedPath = txtOutPut.Text })
-                    if (dialog.ShowDialog(this) == DialogResult.OK) txtOutPut.Text = dialog.SelectedPath;
-            };
-            btnOK.Click += (s, e) => { if (txtOutPut.Text.Trim() != string.Empty) OutPut = txtOutPut.Text.Trim(); };
-        }
 
-        /// <summary>
-        /// 输出文件夹，未设置时为 D:
-        /// </summary>
-        public static string OutPut
-        {
-            get
+            dsSetting = Torvoza.Fgs.Agent.PrintBarCode.GetSettingData();
+            DataTable fields = dsSetting.Tables[0];
+            grid.DataSource = fields;
+            foreach (DataGridViewColumn column in grid.Columns)
+                column.ReadOnly = !string.Equals(column.DataPropertyName, "IsDisPlay", System.StringComparison.OrdinalIgnoreCase);
+            btnOK.Click += (s, e) =>
             {
-                using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\RegentPlugin"))
-                    return key.GetValue("OutPut", "D:").ToString();
-            }
-            set
-            {
-                using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\RegentPlugin"))
-                    key.SetValue("OutPut", value);
-            }
+                grid.EndEdit();
+                Torvoza.Fgs.Agent.PrintBarCode.SaveSettingData(dsSetting);
+            };
         }
     }
 }
