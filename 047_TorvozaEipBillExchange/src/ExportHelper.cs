@@ -2,7 +2,6 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Fgs.Agent;
 using System;
 using System.Data;

@@ -1,4 +1,3 @@
-using Torvoza.Eip.BusinessCommon;
 using System;
 using System.Configuration;
 using System.Linq;
