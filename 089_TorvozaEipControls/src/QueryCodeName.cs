@@ -156,4 +156,15 @@ namespace Torvoza.Eip.Controls
         {
         }
     }
+
+    /// <summary>
+    /// 货品查询条件控件
+    /// </summary>
+    public class QueryGoods : QueryCodeName
+    {
+        public QueryGoods()
+            : base("货品", "Goods", "Goods_No", "货号", "Goods_Name", "品名", new Torvoza.Eip.Agent.Controls.Goods())
+        {
+        }
+    }
 }

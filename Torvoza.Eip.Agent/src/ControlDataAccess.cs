@@ -60,4 +60,12 @@ namespace Torvoza.Eip.Agent.Controls
     {
         public Vip() : base("Vip") { }
     }
+
+    /// <summary>
+    /// 货品条件控件的数据访问
+    /// </summary>
+    public class Goods : ControlDataAccess
+    {
+        public Goods() : base("Goods") { }
+    }
 }
