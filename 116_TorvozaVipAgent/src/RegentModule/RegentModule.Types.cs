@@ -38,7 +38,13 @@ namespace Torvoza.Vip.Agent.RegentModule {
     public enum BoolState {
         
         /// <remarks/>
-        Trun_True,
+        All = 0,
+        
+        /// <remarks/>
+        TrueValue = 1,
+        
+        /// <remarks/>
+        FalseValue = 2,
     }
     
     /// <remarks/>
@@ -80,6 +86,9 @@ namespace Torvoza.Vip.Agent.RegentModule {
         
         /// <remarks/>
         Kob,
+        
+        /// <remarks/>
+        Shop,
     }
     
     /// <remarks/>
