@@ -97,6 +97,14 @@ namespace DevExpress.XtraBars
             strip.Tag = this;
         }
         public void ResetSuperTip() { SuperTip = null; }
+        /// <summary>A disposed item leaves the bars of its manager.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Manager != null)
+                foreach (Bar bar in Manager.Bars)
+                    foreach (BarItemLink link in bar.ItemLinks.Where(l => l.Item == this).ToList()) bar.ItemLinks.Remove(link);
+            base.Dispose(disposing);
+        }
     }
 
     public class BarButtonItem : BarItem
