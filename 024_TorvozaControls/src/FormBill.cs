@@ -65,11 +65,21 @@ namespace Torvoza.Controls
         protected DevExpress.XtraBars.Bar barStatus { get { this.EnsureBars(); return this.status; } }
 
         /// <summary>
-        /// The toolbar's images, by item name, and the grid's context menu.
+        /// The toolbar's images, by item name (a derived form's designer takes them where its
+        /// resources have none, and names them), and the grid's context menu. The glyphs are not
+        /// shipped: one blank image per toolbar item.
         /// </summary>
-        protected ImageList imageList1 = new ImageList();
+        protected ImageList imageList1 = CreateToolbarImages();
 
         protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        private static ImageList CreateToolbarImages()
+        {
+            ImageList images = new ImageList();
+            foreach (string name in System.Enum.GetNames(typeof(ToolbarItems)))
+                images.Images.Add(name, new System.Drawing.Bitmap(16, 16));
+            return images;
+        }
 
         private void EnsureBars()
         {

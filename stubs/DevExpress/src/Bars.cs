@@ -97,6 +97,14 @@ namespace DevExpress.XtraBars
             strip.Tag = this;
         }
         public void ResetSuperTip() { SuperTip = null; }
+        /// <summary>A disposed item leaves the bars of its manager.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Manager != null)
+                foreach (Bar bar in Manager.Bars)
+                    foreach (BarItemLink link in bar.ItemLinks.Where(l => l.Item == this).ToList()) bar.ItemLinks.Remove(link);
+            base.Dispose(disposing);
+        }
     }
 
     public class BarButtonItem : BarItem
@@ -494,6 +502,7 @@ namespace DevExpress.XtraBars.Docking
         public Size OriginalSize { get; set; }
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
+        public bool FloatVertical { get; set; }
         public Guid ID { get; set; } = Guid.NewGuid();
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -521,9 +530,11 @@ namespace DevExpress.XtraBars.Docking
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
         public bool AllowDockFill { get; set; } = true;
-        public bool AllowDockAsTabbedDocument { get; set; } = true;
-        public bool AllowDockBottom { get; set; } = true;
         public bool AllowDockTop { get; set; } = true;
+        public bool AllowDockBottom { get; set; } = true;
+        public bool AllowDockLeft { get; set; } = true;
+        public bool AllowDockRight { get; set; } = true;
+        public bool AllowDockAsTabbedDocument { get; set; } = true;
     }
 
     public class DockPanelCollection : Collection<DockPanel>
@@ -544,6 +555,8 @@ namespace DevExpress.XtraBars.Docking
         public DockPanelCollection RootPanels { get; }
         public DockPanelCollection Panels { get { return RootPanels; } }
         public List<string> TopZIndexControls { get; } = new List<string>();
+        /// <summary>The defaults of every panel's options.</summary>
+        public DockPanelOptions DockingOptions { get; } = new DockPanelOptions();
         public BarManager MenuManager { get; set; }
         internal void Place(DockPanel p) { if (form != null && p.Parent == null) form.Controls.Add(p); }
         public void BeginInit() { }
