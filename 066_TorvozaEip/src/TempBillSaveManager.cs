@@ -144,6 +144,11 @@ namespace Torvoza.Eip
             return bExecRes;
         }
 
+        public static int DeleteByID(string sTempBillID, string sBillID, string sUserNo, bool bDeleteTempBillReferenceID)
+        {
+            return TempBillSaveManager_Agent.DeleteByID(sTempBillID, sBillID, sUserNo, bDeleteTempBillReferenceID);
+        }
+
         /// <summary>
         /// 根据模块标识及临时单据ID更新临时单据主表数据
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Regent.Generic.WsRegentGeneric;
 
 namespace Regent.Common
@@ -34,6 +35,19 @@ namespace Regent.Common
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 表格中数值为0的单元格清空(显示为空白)；表为空时不做任何事
+        /// </summary>
+        public static void GridViewZeroClearNull(DataTable dt)
+        {
+            if (dt == null) return;
+            foreach (DataRow dr in dt.Rows)
+                foreach (DataColumn dc in dt.Columns)
+                    if ((dc.DataType == typeof(decimal) || dc.DataType.IsPrimitive && dc.DataType != typeof(bool)) && !dc.ReadOnly
+                        && dr[dc] != DBNull.Value && Convert.ToDecimal(dr[dc]) == 0)
+                        dr[dc] = DBNull.Value;
         }
     }
 }
