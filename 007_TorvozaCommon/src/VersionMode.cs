@@ -39,6 +39,8 @@ namespace Torvoza.Common
 		Buildnew = 15,
 
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
-		Center = 16
+		Center = 16,
+		// The mode that the online-order delivery program (004) starts in.
+		Release = 17
 	}
 }
