@@ -41,6 +41,8 @@ namespace Torvoza.Common
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
 		Center = 16,
 		// The mode that the online-order delivery program (004) starts in.
-		Release = 17
+		Release = 17,
+		// Shop-bound (channel attendant) installations: the batch review form (067) fixes the store to the own shop.
+		SysChannelAttendant = 18
 	}
 }

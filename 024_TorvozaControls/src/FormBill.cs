@@ -18,9 +18,13 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal is Browse, EditNew is New.
+            // Other names of the same states: Normal and None are Browse, EditNew and Add are New,
+            // Edit is Modify.
             Normal = Browse,
-            EditNew = New
+            EditNew = New,
+            None = Browse,
+            Add = New,
+            Edit = Modify
         }
 
         private object dataSource;

@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Torvoza.Eip.LanguageManager;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Torvoza.Eip;
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Fgs.Agent;
 
 namespace Torvoza.Eip
