@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Eip;
+using Xunit;
+
+namespace EipForms.Tests
+{
+    /// <summary>
+    /// The shop and warehouse form parts, on the services' stand-in.
+    /// </summary>
+    public class EipFormTests
+    {
+        private static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "eipdata"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            return host;
+        }
+
+        [Fact]
+        public void WarehouseCountDrafts_AreTheUsersOwn_NewestFirst()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            {
+                DataTable drafts = TempBillSaveManager.GetTempBillList("WPdStock", "P1", "SYSTEM");
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("GetTableDataEx("));
+                Assert.Contains("TempBillPdStock", call);
+                Assert.Contains("Operator = 'SYSTEM'", call);
+                Assert.Contains("Type = 1", call);
+                Assert.Equal(new[] { "T-NEW", "T-OLD" }, drafts.Rows.Cast<DataRow>().Select(r => r["TempBillID"].ToString()));
+            }
+        }
+
+        [Fact]
+        public void AnUnknownModule_HasNoDraftList()
+        {
+            Assert.False(TempBillSaveManager.GetModuleTableName("Delivery"));
+            Assert.Null(TempBillSaveManager.GetTempBillList("Delivery", "P1", "SYSTEM"));
+        }
+
+        [Fact]
+        public void BatchReview_FindsTheUsersVouchers_EachUnticked()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (FormBatchReview form = new FormBatchReview("TC01"))
+            {
+                typeof(FormBatchReview).GetMethod("btnFind_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("TokenCoilFind("));
+                Assert.Matches(@"<ID>RightUserNo</ID>\s*<Data>SYSTEM</Data>", call);
+                DataTable found = form.Controls.Cast<Control>().SelectMany(Descendants).OfType<DevExpress.XtraGrid.GridControl>()
+                    .Select(g => g.DataSource).OfType<DataTable>().Single();
+                Assert.Equal(2, found.Rows.Count);
+                Assert.Equal("Selected", found.Columns[0].ColumnName);
+                Assert.All(found.Rows.Cast<DataRow>(), r => Assert.False((bool)r["Selected"]));
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
+        }
+    }
+}
