@@ -2,17 +2,9 @@ using Newtonsoft.Json;
 using RestSharp;
 using System;
 using System.Data;
-using Regent.Security;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon.JsonRespond;
-using Torvoza.Eip.Model.C220;
+using Torvoza.Kingshop.Commons;
 using Torvoza.Fgs.Agent;
-using Torvoza.Common.GenericCommon.BusinessCommon;
-using RegentConsole;
-using Torvoza.Common.GenericCommon;
-using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.BusinessCommon.JsonEntity;
-using Torvoza.Eip.Model.B310.Common;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 

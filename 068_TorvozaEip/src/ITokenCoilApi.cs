@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Regent;
 using Torvoza.Core;
 
 namespace Torvoza.Eip

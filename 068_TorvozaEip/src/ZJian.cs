@@ -16,24 +16,14 @@ using System.Timers;
 using System.Net.Sockets;
 using RestSharp;
 
-using Torvoza.Agent;
-using Regent.Command;
-using Regent.Instance;
 using Regent.Generic;//添加计费类
-using Regent.TranSet;//添加导单参数类
 using System.Net.Cache;
-using RegentEncrypt;
 using Newtonsoft.Json;
 using Torvoza.Core;
-using Torvoza.Eip.Lib;
-using Regent.Lib.Generic;
 using DevExpress.XtraEditors;
 using Torvoza.Fgs.Agent;
 using Torvoza.Common;
-using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.Utility;
 using System.Collections.Concurrent;
-using Torvoza.Eip.BusinessCommon;
 
 namespace Torvoza.Eip
 {
