@@ -1,4 +1,5 @@
 using System;
+using Torvoza.Report.Core;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -18,11 +19,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Torvoza.Core;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
-using Torvoza.Core.Ex;
 using Torvoza.Eip.Properties;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using Torvoza.Eip.LanguageManager.UIProcess;
 
 namespace Torvoza.Eip
 {

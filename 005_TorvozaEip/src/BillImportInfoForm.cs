@@ -5,7 +5,6 @@ using Torvoza.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Torvoza.Common.GenericCommon;
 using DevExpress.XtraBars;
 
 namespace Torvoza.Eip

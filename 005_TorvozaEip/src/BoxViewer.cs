@@ -10,13 +10,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using RegentLibWindows;
-using RegentLibGenericBusiness;
 using Regent.LocalBusiness;
 using Torvoza.Common;
 using Torvoza.Eip.Controls;
 using Torvoza.Controls;
-using ReportManager;
 using Torvoza.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 

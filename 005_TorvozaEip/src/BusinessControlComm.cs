@@ -1317,7 +1317,7 @@ namespace Torvoza.Eip
         /// <item>if (labelViewer1 == null) labelViewer1 = BusinessControlComm.InitLabelViewerControl(this);</item>
         /// </list>
         /// </example>
-        public static LabelViewer InitLabelViewerControl(Form form)
+        public static LabelViewer InitLabelViewerControl(System.Windows.Forms.Form form)
         {
             // The label tab is created only in goods-label mode. Otherwise callers receive null.
             if (!GlobalObject.GoodsLabelMode) return null;
@@ -1363,7 +1363,7 @@ namespace Torvoza.Eip
         /// <item>if (labelViewer1 == null) labelViewer1 = BusinessControlComm.InitLabelViewerControl(this,layoutControl2,lcgsView,tabbedControlGroup1);</item>
         /// </list>
         /// </example>
-        public static LabelViewer InitLabelViewerControl(Form form, LayoutControl layoutControl2, LayoutControlGroup lcgParent, TabbedControlGroup tabbedControlGroup1)
+        public static LabelViewer InitLabelViewerControl(System.Windows.Forms.Form form, LayoutControl layoutControl2, LayoutControlGroup lcgParent, TabbedControlGroup tabbedControlGroup1)
         {
             if (!GlobalObject.GoodsLabelMode) return null;
 
@@ -1418,7 +1418,7 @@ namespace Torvoza.Eip
         /// <item>if(pmViewer1==null) pmViewer1 = BusinessControlComm.InitPmViewerControl(this);</item>
         /// </list>
         /// </example>
-        public static PmViewer InitPmViewerControl(Form form)
+        public static PmViewer InitPmViewerControl(System.Windows.Forms.Form form)
         {
             XtraTabPage TabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", form.Controls);
             XtraTabControl tabDetail = (XtraTabControl)GenericCommon.FindControl("xtraTabControl2", TabPage2.Controls);
@@ -1461,7 +1461,7 @@ namespace Torvoza.Eip
         /// <item>if(chargesViewer1==null) chargesViewer1 = BusinessControlComm.InitChargesViewerControl(this);</item>
         /// </list>
         /// </example>
-        public static ChargesViewer InitChargesViewerControl(Form form)
+        public static ChargesViewer InitChargesViewerControl(System.Windows.Forms.Form form)
         {
             XtraTabPage TabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", form.Controls);
             XtraTabControl tabDetail = (XtraTabControl)GenericCommon.FindControl("xtraTabControl2", TabPage2.Controls);

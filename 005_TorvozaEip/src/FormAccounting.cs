@@ -7,7 +7,6 @@ using Torvoza.Eip;
 using Torvoza.Core;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Torvoza.Eip.BusinessCommon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

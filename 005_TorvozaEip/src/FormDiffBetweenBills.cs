@@ -7,14 +7,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Torvoza.Core;
 using Torvoza.Eip;
-using Regent.Localbusiness;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.IO;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using RegentCommon.Agent;
 using NPOI.SS.Util;
 
 namespace Torvoza.Eip

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Regent.Common;
 using Regent.Windows;
 using DevExpress.XtraGrid.Views.Grid;
-using ScreenKeyboard;
 using Regent.Generic;
-using Regent.Common.Authentication;
 namespace Torvoza.Eip
 {
     public partial class FormMessageSend : FormDialogRegent

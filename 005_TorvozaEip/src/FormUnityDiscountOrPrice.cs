@@ -5,9 +5,7 @@ using Torvoza.Eip;
 using Torvoza.Core;
 using Torvoza.Common;
 using System.Windows.Forms;
-using Torvoza.Core.Windows;
 using Torvoza.Com.Agent;
-using Torvoza.Eip.BusinessControl;
 
 namespace Torvoza.Eip
 {

@@ -1,4 +1,5 @@
 using System;
+using Regent.LocalBusiness;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -12,13 +13,11 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
-using Dorvitec.LocalBusiness;
 using NPOI.HSSF.UserModel;
 using System.IO;
 using NPOI.HSSF.Util;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
-using Torvoza.Com.Agent.DataAccess;
 
 namespace Torvoza.Eip
 {

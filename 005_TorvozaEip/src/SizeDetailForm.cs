@@ -13,7 +13,6 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using System.Text.RegularExpressions;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Torvoza.Eip
 {

@@ -5,7 +5,7 @@ namespace Torvoza.Report.Core
     /// <summary>
     /// Pairs a grid column with the FixedStyle a menu action will apply to it.
     /// </summary>
-    class GridMenu
+    public class GridMenu
     {
         //构造函数
         public GridMenu(GridColumn column, FixedStyle style)

@@ -26,5 +26,13 @@ namespace Regent.LocalBusiness
             object value = Common.Scalar("SELECT Data FROM Options WHERE Name = @Name", "@Name", name);
             return value == null || value == System.DBNull.Value ? defaultValue : value;
         }
+
+        /// <summary>
+        /// 写本地参数（Options 的 Data），已有则覆盖
+        /// </summary>
+        public void WriteGeneric(string name, string value)
+        {
+            Common.Scalar("INSERT OR REPLACE INTO Options (Name, Data) VALUES (@Name, @Data)", "@Name", name, "@Data", value);
+        }
     }
 }

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using PluginManager;
 using Torvoza.Common;
 using Torvoza.Core;
-using Torvoza.Eip.AccessRightManager;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
