@@ -418,7 +418,7 @@ namespace Torvoza.Eip
             // The bill's goods list is sent so that the stock query covers only these items.
             DataSet commandParameter = BillGetGoodsList(dsBill);
             //从实时库存检索，目前采用从数据库检索方式
-            DataTable dtStock = Stock.GetUsableStock(Torvoza.Common.GlobalObject.UserID, warehouseNo, null, "", commandParameter, sortingID, "", "");
+            DataTable dtStock = Fgs.Agent.Stock.GetUsableStock(Torvoza.Common.GlobalObject.UserID, warehouseNo, null, "", commandParameter, sortingID, "", "");
             DataTable dt = new DataTable();
             dtoRet.Tables.Add(dt);
             string goodsNo = "";
@@ -567,7 +567,7 @@ namespace Torvoza.Eip
             DataSet dtoRet = new DataSet();
             DataSet commandParameter = BillGetGoodsList(dsBill);
             //从实时库存检索，目前采用从数据库检索方式
-            DataTable dtStock = Stock.GetUsableStock(Torvoza.Common.GlobalObject.UserID, warehouseNo, null, "", commandParameter, sortingID, "", "", registerKey);
+            DataTable dtStock = Fgs.Agent.Stock.GetUsableStock(Torvoza.Common.GlobalObject.UserID, warehouseNo, null, "", commandParameter, sortingID, "", "", registerKey);
             DataTable dt = new DataTable();
             dtoRet.Tables.Add(dt);
             string goodsNo = "";
@@ -798,7 +798,7 @@ namespace Torvoza.Eip
             DataSet dtoRet = new DataSet();
             DataSet commandParameter = BillGetGoodsList(dsBill);
             //从实时库存检索，目前采用从数据库检索方式
-            DataTable dtStock = Stock.GetWarehouseStock(warehouseNo, commandParameter);
+            DataTable dtStock = Fgs.Agent.Stock.GetWarehouseStock(warehouseNo, commandParameter);
             DataTable dt = new DataTable();
             dtoRet.Tables.Add(dt);
             string goodsNo = "";

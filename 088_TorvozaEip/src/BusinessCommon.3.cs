@@ -33,7 +33,7 @@ namespace Torvoza.Eip
             DataSet dsGoodsList = BillGetGoodsList(dsBill);
 
 
-            DataTable dtGoodsUsableStock = Stock.GetCustomerUsableStock(GlobalObject.UserID, customerID,
+            DataTable dtGoodsUsableStock = Fgs.Agent.Stock.GetCustomerUsableStock(GlobalObject.UserID, customerID,
                 null, "", dsGoodsList, renoticeID, "");
  
 

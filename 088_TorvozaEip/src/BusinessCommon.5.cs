@@ -354,7 +354,7 @@ namespace Torvoza.Eip
                 return true;
             }
 
-            DateTime stockDate = Stock.GetHStockMaxDateByCustomer(customerID);
+            DateTime stockDate = Fgs.Agent.Stock.GetHStockMaxDateByCustomer(customerID);
             // True only when the bill date is strictly after the latest stock date; the same day
             // returns false. Times are ignored.
             if (billDate.Date > stockDate.Date)

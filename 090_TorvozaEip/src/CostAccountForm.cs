@@ -21,7 +21,6 @@ using Regent.Common.Logging;
 using Regent.LanguageManager;
 using Torvoza.Common.GenericCommon;
 using System.Collections.Generic;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Torvoza.Eip
 {
