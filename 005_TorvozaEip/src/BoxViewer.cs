@@ -298,7 +298,7 @@ namespace Torvoza.Eip
                 BusinessCommon.ShowMessage("未能加载类型Torvoza.Wms.WMS_BoxAdjustForm", "");
                 return;
             }
-            Form formboxAdjust = (Form)obj;
+            System.Windows.Forms.Form formboxAdjust = (System.Windows.Forms.Form)obj;
             PropertyInfo propertyBoxNo = formboxAdjust.GetType().GetProperty("BoxNo");
             // The adjust form gets the box number only if it has a BoxNo property.
             if (propertyBoxNo != null)

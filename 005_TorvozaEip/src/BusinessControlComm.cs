@@ -127,7 +127,7 @@ namespace Torvoza.Eip
 				return false;
 			}
 			
-            Form parentForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form parentForm = gvGoodsDetail.GridControl.FindForm();
 
             // The pack-code viewer is located by fixed control names. If any one of these is
             // missing, pmViewer1 stays null and the pack-code check is skipped.
@@ -249,7 +249,7 @@ namespace Torvoza.Eip
                 return false;
             }
 
-            Form parentForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form parentForm = gvGoodsDetail.GridControl.FindForm();
 
             XtraTabPage xtraTabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", parentForm.Controls);
             XtraTabControl xtraTabControl2 = null;

@@ -193,7 +193,7 @@ namespace Torvoza.Eip
                 // column 8 is left empty.
                 if (CacheManager.GetOption("PosShowStockByExist") == "1")
                 {
-                    DataSet stockDataSet = Generic.GetTableData("StockRangeDisplay", "", " And Type=0 And UpLimit>='" + qty + "' And '" + qty + "' >=DownLimit");
+                    DataSet stockDataSet = Fgs.Agent.Generic.GetTableData("StockRangeDisplay", "", " And Type=0 And UpLimit>='" + qty + "' And '" + qty + "' >=DownLimit");
                     if (stockDataSet.Tables[0].Rows.Count > 0)
                     {
                         dataRow.CreateCell(8).SetCellValue(ConvertService.ConvertToString(stockDataSet.Tables[0].Rows[0]["Description"]));
@@ -458,11 +458,11 @@ namespace Torvoza.Eip
                 // The multi-select path instead passes the goods numbers in ds.
                 if (goodsScanNoBarcode1.Visible)
                 {
-                    usableStock = Stock.GetWarehouseUsableStock(UserID, "", dsrepos, goodsScanNoBarcode1.GoodsNo, null, goodsScanNoBarcode1.ColorID, goodsScanNoBarcode1.LongNo, goodsScanNoBarcode1.GoodsSize, _CustomerID, true, true, includeCompleteMatchProperty).Tables[0];
+                    usableStock = Fgs.Agent.Stock.GetWarehouseUsableStock(UserID, "", dsrepos, goodsScanNoBarcode1.GoodsNo, null, goodsScanNoBarcode1.ColorID, goodsScanNoBarcode1.LongNo, goodsScanNoBarcode1.GoodsSize, _CustomerID, true, true, includeCompleteMatchProperty).Tables[0];
                 }
                 else
                 {
-                    usableStock = Stock.GetWarehouseUsableStock(UserID, "", dsrepos, "", ds, "", "", "", _CustomerID, true, true, includeCompleteMatchProperty).Tables[0];
+                    usableStock = Fgs.Agent.Stock.GetWarehouseUsableStock(UserID, "", dsrepos, "", ds, "", "", "", _CustomerID, true, true, includeCompleteMatchProperty).Tables[0];
                 }
 
                 ds.Clear();
@@ -489,11 +489,11 @@ namespace Torvoza.Eip
                 DataSet dsStock = null;
                 if (goodsScanNoBarcode1.Visible)
                 {
-                    dsStock = Stock.GetWarehouseStock(UserID, goodsScanNoBarcode1.GoodsNo, goodsScanNoBarcode1.ColorID, goodsScanNoBarcode1.LongNo, goodsScanNoBarcode1.GoodsSize, dsrepos, _CustomerID, includeCompleteMatchProperty);
+                    dsStock = Fgs.Agent.Stock.GetWarehouseStock(UserID, goodsScanNoBarcode1.GoodsNo, goodsScanNoBarcode1.ColorID, goodsScanNoBarcode1.LongNo, goodsScanNoBarcode1.GoodsSize, dsrepos, _CustomerID, includeCompleteMatchProperty);
                 }
                 else
                 {
-                    dsStock = Stock.GetWarehouseStockByUser3HasCustomerPrice(GlobalObject.UserID, ds, dsrepos, _CustomerID);
+                    dsStock = Fgs.Agent.Stock.GetWarehouseStockByUser3HasCustomerPrice(GlobalObject.UserID, ds, dsrepos, _CustomerID);
                 }
                 ds.Clear();
                 if (dsStock.Tables[0].Rows.Count > 0)
@@ -656,7 +656,7 @@ namespace Torvoza.Eip
                 // The first call, with false in the fourth flag, looks up the scanned item itself
                 // to pick the row to highlight. The list comes from the second call, whose scope
                 // follows chkQueryGoodsStockByBarcode.
-                DataTable usableStock = Stock.GetWarehouseUsableStock(UserID, "", ds, barcode, _CustomerID, true, true, false, false).Tables[0];
+                DataTable usableStock = Fgs.Agent.Stock.GetWarehouseUsableStock(UserID, "", ds, barcode, _CustomerID, true, true, false, false).Tables[0];
                 if (usableStock.Rows.Count > 0)
                 {
                     DataRow row = usableStock.Rows[0];
@@ -669,7 +669,7 @@ namespace Torvoza.Eip
                     dRow["GoodsSize"] = ConvertService.ConvertToString(row["Size"]);
                 }
 
-                usableStock = Stock.GetWarehouseUsableStock(UserID, "", ds, barcode, _CustomerID, true, true, chkQueryGoodsStockByBarcode.Checked, false).Tables[0];
+                usableStock = Fgs.Agent.Stock.GetWarehouseUsableStock(UserID, "", ds, barcode, _CustomerID, true, true, chkQueryGoodsStockByBarcode.Checked, false).Tables[0];
                 foreach (DataRow drow in usableStock.Rows)
                 {
                     DataRow row2 = dt.NewRow();
@@ -691,7 +691,7 @@ namespace Torvoza.Eip
             {
                 // This path passes txtBarcode.Text as typed. When the lookup returns no rows,
                 // dtCurrentBarcodeRow keeps its earlier value.
-                dsStock = Stock.GetWarehouseBarcodeStockByUser2HasCustomerPrice(GlobalObject.UserID, txtBarcode.Text, ds, _CustomerID);
+                dsStock = Fgs.Agent.Stock.GetWarehouseBarcodeStockByUser2HasCustomerPrice(GlobalObject.UserID, txtBarcode.Text, ds, _CustomerID);
                 if (dsStock.Tables[0].Rows.Count > 0)
                 {
                     dtCurrentBarcodeRow = dsStock.Tables[0];
@@ -699,7 +699,7 @@ namespace Torvoza.Eip
 
                 // The list rows come from this second call, which receives the
                 // chkQueryGoodsStockByBarcode flag.
-                dsStock = Stock.GetWarehouseBarcodeAllStockByUser2HasCustomerPrice(GlobalObject.UserID, txtBarcode.Text, ds, _CustomerID, chkQueryGoodsStockByBarcode.Checked);
+                dsStock = Fgs.Agent.Stock.GetWarehouseBarcodeAllStockByUser2HasCustomerPrice(GlobalObject.UserID, txtBarcode.Text, ds, _CustomerID, chkQueryGoodsStockByBarcode.Checked);
                 if (dsStock.Tables[0].Rows.Count > 0)
                 {
                     foreach (DataRow drow in dsStock.Tables[0].Rows)
@@ -910,7 +910,7 @@ namespace Torvoza.Eip
                 if (CacheManager.GetOption("PosShowStockByExist") == "1")
                 {
                     int qty = ConvertService.ConvertToInt(e.Value);
-                    DataSet stockDataSet = Generic.GetTableData("StockRangeDisplay", "", " And Type=0 And UpLimit>='" + qty + "' And '" + qty + "' >=DownLimit");
+                    DataSet stockDataSet = Fgs.Agent.Generic.GetTableData("StockRangeDisplay", "", " And Type=0 And UpLimit>='" + qty + "' And '" + qty + "' >=DownLimit");
                     if (stockDataSet.Tables[0].Rows.Count > 0)
                     {
                         e.DisplayText = ConvertService.ConvertToString(stockDataSet.Tables[0].Rows[0]["Description"]);

@@ -43,6 +43,11 @@ namespace Torvoza.Common
 		// The mode that the online-order delivery program (004) starts in.
 		Release = 17,
 		// Shop-bound (channel attendant) installations: the batch review form (067) fixes the store to the own shop.
-		SysChannelAttendant = 18
+		SysChannelAttendant = 18,
+		// The modes that 005 checks: its Main starts in Taobao; single-client installations keep
+		// settings in the local database, customer (shop) installations read goods locally.
+		Taobao = 19,
+		SingleClient = 20,
+		Customer = 21
 	}
 }

@@ -1,5 +1,6 @@
 namespace Torvoza.Controls
 {
+    using System;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
 
@@ -18,13 +19,25 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal and None are Browse, EditNew and Add are New,
-            // Edit is Modify.
+            // Other names of the same states: Normal, None and VIEW are Browse, EditNew, Add and
+            // Newed are New, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
             None = Browse,
             Add = New,
-            Edit = Modify
+            Edit = Modify,
+            VIEW = Browse,
+            Newed = New,
+            MODIFY = Modify
+        }
+
+        /// <summary>
+        /// A detail window's editing level: VIEW only shows, MODIFY edits the rows.
+        /// </summary>
+        public static class ViewState
+        {
+            public const int VIEW = 0;
+            public const int MODIFY = 1;
         }
 
         private object dataSource;
@@ -34,7 +47,19 @@ namespace Torvoza.Controls
             this.CurrentEditStatus = EditStatus.Browse;
         }
 
-        public EditStatus CurrentEditStatus { get; set; }
+        private EditStatus currentEditStatus;
+
+        public EditStatus CurrentEditStatus
+        {
+            get { return this.currentEditStatus; }
+            set
+            {
+                this.currentEditStatus = value;
+                this.CurrentEditStatusChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler CurrentEditStatusChanged;
 
         /// <summary>
         /// The bound data; setting it takes its currency manager from the form's binding context.
