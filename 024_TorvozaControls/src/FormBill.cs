@@ -19,14 +19,15 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None and VIEW are Browse, EditNew, Add and
-            // Newed are New, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Add
+            // and Newed are New, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
             None = Browse,
             Add = New,
             Edit = Modify,
             VIEW = Browse,
+            View = Browse,
             Newed = New,
             MODIFY = Modify
         }

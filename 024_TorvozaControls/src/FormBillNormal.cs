@@ -2,6 +2,7 @@ namespace Torvoza.Controls
 {
     using System.Windows.Forms;
     using DevExpress.XtraBars;
+    using DevExpress.XtraEditors;
     using DevExpress.XtraTab;
 
     /// <summary>
@@ -14,6 +15,10 @@ namespace Torvoza.Controls
         public XtraTabPage xtraTabPage1;
         public XtraTabPage xtraTabPage2;
         public PopupMenu popupMenu1;
+        /// <summary>
+        /// The list tab's query panel under the list, where a derived form puts its filter.
+        /// </summary>
+        public PanelControl panelControl1;
 
         public FormBillNormal()
         {
@@ -26,6 +31,7 @@ namespace Torvoza.Controls
             this.xtraTabPage1 = new XtraTabPage();
             this.xtraTabPage2 = new XtraTabPage();
             this.popupMenu1 = new PopupMenu();
+            this.panelControl1 = new PanelControl();
             this.xtraTabControl1.Dock = DockStyle.Fill;
             this.xtraTabControl1.Name = "xtraTabControl1";
             this.xtraTabPage1.Name = "xtraTabPage1";
@@ -36,6 +42,9 @@ namespace Torvoza.Controls
             // The list grid of FormBillEx moves onto the list tab.
             this.Controls.Remove(this.devGridControl1);
             this.xtraTabPage1.Controls.Add(this.devGridControl1);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Dock = DockStyle.Bottom;
+            this.xtraTabPage1.Controls.Add(this.panelControl1);
             this.Controls.Add(this.xtraTabControl1);
             this.Name = "FormBillNormal";
         }

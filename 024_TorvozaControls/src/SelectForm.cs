@@ -156,4 +156,11 @@ namespace Torvoza.Controls
             base.ResumeLayout(false);
         }
     }
+
+    /// <summary>
+    /// The same picker under the name that the bill forms use.
+    /// </summary>
+    public class FormFilterTable : SelectForm
+    {
+    }
 }

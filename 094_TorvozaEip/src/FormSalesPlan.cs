@@ -14,8 +14,6 @@ using Torvoza.Controls;
 using Torvoza.Common;
 using Regent.Windows;
 using Regent.Generic;
-using Regent.Pos;
-using Regent.PosOne;
 using Torvoza.Fgs.Agent;
 using Torvoza.Core;
 

@@ -46,6 +46,20 @@ namespace Regent.Generic
             return GenericCommon.GetDataRowByDataTableSelect(dt, filter);
         }
 
+        /// <summary>
+        /// 输入的 "编号" 或 "编号/简称" 按表的第一列（编号）找行，得 "编号/简称"（第二列）；找不到时为空串
+        /// </summary>
+        public static string GetTheName(DataTable dt, string text)
+        {
+            string id = (text ?? "").Split('/')[0].Trim();
+            foreach (DataRow row in dt.Rows)
+            {
+                if (string.Equals(ConvertToString(row[0]).Trim(), id, StringComparison.OrdinalIgnoreCase))
+                    return ConvertToString(row[0]).Trim() + "/" + ConvertToString(row[1]).Trim();
+            }
+            return "";
+        }
+
         public static string SplitID(string text, string separator)
         {
             return GenericCommon.SplitID(text, separator);

@@ -152,6 +152,29 @@ namespace Regent.Generic
         }
 
         /// <summary>
+        /// 用户有权限（RightCust）的店铺
+        /// </summary>
+        public WsRegentGeneric.Customer[] GetCustomerListByUser(string userID)
+        {
+            DataTable rights = Call(() => Common.SelectTableDataByID("RightCust", "Customer_ID", "UserNo", userID));
+            if (rights == null) return ReturnID < 0 ? null : new WsRegentGeneric.Customer[0];
+            HashSet<string> ids = new HashSet<string>();
+            foreach (DataRow row in rights.Rows) ids.Add(GenericObject.ConvertToString(row["Customer_ID"]).Trim());
+            List<WsRegentGeneric.Customer> customers = new List<WsRegentGeneric.Customer>();
+            DataTable dt = Call(() => Common.SelectTableDataByID("Customer", "Customer_ID,Abbrev,Customer_Na", "", ""));
+            if (dt != null)
+            {
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (!ids.Contains(GenericObject.ConvertToString(row["Customer_ID"]).Trim())) continue;
+                    customers.Add(new WsRegentGeneric.Customer { CustomerId = GenericObject.ConvertToString(row["Customer_ID"]).Trim(), CustomerAbbrev = GenericObject.ConvertToString(row["Abbrev"]).Trim(), CustomerName = GenericObject.ConvertToString(row["Customer_Na"]).Trim() });
+                }
+            }
+            if (ReturnID >= 0) ReturnID = customers.Count;
+            return ReturnID < 0 ? null : customers.ToArray();
+        }
+
+        /// <summary>
         /// 字典资料（字典表 "Dict" + 类别名）
         /// </summary>
         public DataSet GetDictList(DictType dictType)

@@ -35,6 +35,16 @@ namespace Regent.Generic.WsRegentGeneric
     }
 
     /// <summary>
+    /// 店铺资料
+    /// </summary>
+    public class Customer
+    {
+        public string CustomerId { get; set; }
+        public string CustomerAbbrev { get; set; }
+        public string CustomerName { get; set; }
+    }
+
+    /// <summary>
     /// 字典类别，对应字典表 "Dict" + 类别名
     /// </summary>
     public enum DictType

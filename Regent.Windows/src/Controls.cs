@@ -31,7 +31,38 @@ namespace Regent.Windows
 
     public class MemoEditRegent : MemoEdit { }
 
-    public class ComboBoxEditRegent : ComboBoxEdit { }
+    public class ComboBoxEditRegent : ComboBoxEdit
+    {
+        /// <summary>
+        /// 下拉项取自字典 dictType（设计时已给下拉项的不读字典）
+        /// </summary>
+        public bool dictSel { get; set; }
+
+        public Regent.Generic.WsRegentGeneric.DictType dictType { get; set; }
+
+        /// <summary>
+        /// 下拉项已从字典读入
+        /// </summary>
+        public bool IsInited { get; set; }
+
+        /// <summary>
+        /// 字典只读一次，否则每次进入时重读
+        /// </summary>
+        public bool OnlyInitOneTime { get; set; }
+
+        protected override void OnEnter(System.EventArgs e)
+        {
+            if (dictSel && !(IsInited && OnlyInitOneTime) && (IsInited || Properties.Items.Count == 0))
+            {
+                System.Data.DataTable dict = new Regent.Generic.WebServiceRegentGeneric().GetDictList(dictType).Tables[0];
+                Properties.Items.Clear();
+                foreach (System.Data.DataRow row in dict.Rows)
+                    Properties.Items.Add(System.Convert.ToString(row[dict.Columns.Contains(dictType.ToString()) ? dictType.ToString() : dict.Columns[0].ColumnName]).Trim());
+                IsInited = true;
+            }
+            base.OnEnter(e);
+        }
+    }
 
     public class PictureEditRegent : PictureEdit { }
 

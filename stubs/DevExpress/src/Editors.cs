@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum EditValueChangedFiringMode { Default, Buffered }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum CheckStyles { Standard, Radio }
     public enum PopupFilterMode { Default, StartsWith, Contains }
@@ -199,6 +200,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         internal BaseEdit OwnerEdit;
         public string Name { get; set; }
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public object Tag { get; set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OwnerEdit?.OnPropertiesChanged(); } }
         private bool readOnly;
