@@ -74,6 +74,22 @@ namespace EipForms.Tests
             }
         }
 
+        [Fact]
+        public void SalesPlans_AreFoundAmongTheUsersShops()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (FormSalesPlan form = new FormSalesPlan(null))
+            {
+                typeof(FormSalesPlan).GetMethod("btnFind_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("SalesPlanFind("));
+                Assert.Matches(@"<ID>__UserNo</ID>\s*<Data>SYSTEM</Data>", call);
+                Assert.Equal("SP01", ((DataTable)form.DataSource).Rows[0]["SalesPlanID"]);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
         {
             return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
