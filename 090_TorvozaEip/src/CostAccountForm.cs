@@ -12,14 +12,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessControl;
 using Torvoza.Fgs.Agent;
 
 
 using Regent.Common;
-using Regent.Common.Logging;
-using Regent.LanguageManager;
-using Torvoza.Common.GenericCommon;
 using System.Collections.Generic;
 
 namespace Torvoza.Eip

@@ -13,9 +13,7 @@ using NPOI.SS.UserModel;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BillPrintManage;
 
-using Torvoza.Fgs.Model;
 using System.Collections.Generic;
 using System;
 using System.Data;
