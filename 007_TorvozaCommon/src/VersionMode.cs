@@ -38,6 +38,8 @@ namespace Torvoza.Common
 		Retail = 14,
 		Buildnew = 15,
 
+		// Another name of FGS, which 083's Program.Main starts in.
+		Fgs = FGS,
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
 		Center = 16,
 		// The mode that the online-order delivery program (004) starts in.

@@ -493,6 +493,7 @@ namespace DevExpress.XtraBars.Docking
         public Size OriginalSize { get; set; }
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
+        public bool FloatVertical { get; set; }
         public Guid ID { get; set; } = Guid.NewGuid();
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -520,9 +521,11 @@ namespace DevExpress.XtraBars.Docking
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
         public bool AllowDockFill { get; set; } = true;
-        public bool AllowDockAsTabbedDocument { get; set; } = true;
-        public bool AllowDockBottom { get; set; } = true;
         public bool AllowDockTop { get; set; } = true;
+        public bool AllowDockBottom { get; set; } = true;
+        public bool AllowDockLeft { get; set; } = true;
+        public bool AllowDockRight { get; set; } = true;
+        public bool AllowDockAsTabbedDocument { get; set; } = true;
     }
 
     public class DockPanelCollection : Collection<DockPanel>
@@ -543,6 +546,8 @@ namespace DevExpress.XtraBars.Docking
         public DockPanelCollection RootPanels { get; }
         public DockPanelCollection Panels { get { return RootPanels; } }
         public List<string> TopZIndexControls { get; } = new List<string>();
+        /// <summary>The defaults of every panel's options.</summary>
+        public DockPanelOptions DockingOptions { get; } = new DockPanelOptions();
         public BarManager MenuManager { get; set; }
         internal void Place(DockPanel p) { if (form != null && p.Parent == null) form.Controls.Add(p); }
         public void BeginInit() { }
