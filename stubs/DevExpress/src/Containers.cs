@@ -41,6 +41,7 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; } = "";
         public string CustomizationFormText { get; set; } = "";
         public bool TextVisible { get; set; } = true;
+        public bool AllowHotTrack { get; set; }
         public Size Size { get; set; }
         public Point Location { get; set; }
         public Size MinSize { get; set; }
@@ -65,6 +66,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
+        public Locations TextLocation { get; set; }
         /// <summary>The control the item holds; a mouse release on it raises the item's MouseUp.</summary>
         public Control Control
         {
@@ -134,7 +136,7 @@ namespace DevExpress.XtraLayout
     public class TabbedControlGroup : LayoutControlGroup
     {
         private LayoutControlGroup selected;
-        public Collection<LayoutControlGroup> TabPages { get; } = new Collection<LayoutControlGroup>();
+        public LayoutGroupCollection TabPages { get; } = new LayoutGroupCollection();
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
         public LayoutControlGroup SelectedTabPage
         {
@@ -151,11 +153,24 @@ namespace DevExpress.XtraLayout
         public int SelectedTabPageIndex { get { return TabPages.IndexOf(SelectedTabPage); } set { SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; } }
     }
 
-    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } }
+    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
+
+    /// <summary>The appearances of a layout control's disabled groups and items.</summary>
+    public class LayoutAppearanceCollection
+    {
+        public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
+        public AppearanceObject DisabledLayoutItem { get; } = new AppearanceObject();
+    }
+
+    /// <summary>A tabbed group's pages; AddRange takes the designer's items.</summary>
+    public class LayoutGroupCollection : Collection<LayoutControlGroup>
+    {
+        public void AddRange(BaseLayoutItem[] items) { foreach (BaseLayoutItem item in items) Add((LayoutControlGroup)item); }
+    }
     public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } }
 
     /// <summary>Holds controls; the root group lists the items placed on it.</summary>
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         private LayoutControlGroup root;
         public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; }
@@ -171,6 +186,7 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
         public DevExpress.XtraEditors.StyleController StyleController { get; set; }
+        public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
         public IEnumerable<BaseLayoutItem> Items { get { return AllItems(Root); } }
         private static IEnumerable<BaseLayoutItem> AllItems(LayoutControlGroup g) { foreach (BaseLayoutItem i in g.Items) { yield return i; if (i is LayoutControlGroup sub) foreach (BaseLayoutItem s in AllItems(sub)) yield return s; } }
         public LayoutControlItem GetItemByControl(Control control) { return Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control); }
@@ -188,7 +204,10 @@ namespace DevExpress.XtraLayout
 
 namespace DevExpress.XtraEditors
 {
-    public class StyleController : Component
+    /// <summary>What gives an editor its look: a style controller or a layout control.</summary>
+    public interface IStyleController { }
+
+    public class StyleController : Component, IStyleController
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -455,6 +474,17 @@ namespace DevExpress.XtraTreeList
     }
 
     /// <summary>A tree of nodes on a TreeView, built from DataSource by KeyFieldName and ParentFieldName, or appended.</summary>
+    public class TreeListHitInfo
+    {
+        public TreeListNode Node { get; internal set; }
+    }
+
+    /// <summary>The tree list's appearance, with the rows' own.</summary>
+    public class TreeListAppearanceCollection : AppearanceObject
+    {
+        public AppearanceObject Row { get; } = new AppearanceObject();
+    }
+
     public class TreeList : UserControl, ISupportInitialize
     {
         private readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
@@ -483,7 +513,14 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public string DataMember { get; set; } = "";
         public object RootValue { get; set; } = 0;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        /// <summary>Ends the cell edit: the editors write their values straight to the data.</summary>
+        public void EndCurrentEdit() { }
+        public void MoveFirst() { FocusedNode = Nodes.FirstOrDefault(); }
+        /// <summary>The node under the point.</summary>
+        public TreeListHitInfo CalcHitInfo(Point pt) { return new TreeListHitInfo { Node = view.GetNodeAt(pt)?.Tag as TreeListNode }; }
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event NodeEventHandler AfterCheckNode;
         public event NodeEventHandler AfterExpand;

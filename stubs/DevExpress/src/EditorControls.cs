@@ -33,6 +33,8 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor: keeps EditValue, raises EditValueChanging/EditValueChanged, and shows the display text.</summary>
     public class BaseEdit : BaseControl, ISupportInitialize
     {
+        public IStyleController StyleController { get; set; }
+        public object MenuManager { get; set; }
         private object editValue;
         private RepositoryItem properties;
         protected bool isModified;
@@ -565,6 +567,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        public IStyleController StyleController { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ImageAlignToText ImageLocation { get; set; }

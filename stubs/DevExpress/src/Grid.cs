@@ -27,6 +27,8 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
+        /// <summary>The navigator bar under the grid (not shown).</summary>
+        public Control EmbeddedNavigator { get; } = new Control();
         public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = int.MinValue + 2;
 

@@ -151,8 +151,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowIncrementalSearch { get; set; }
         public bool FocusLeaveOnTab { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
         public EditorShowMode EditorShowMode { get; set; }
