@@ -14,6 +14,7 @@ using Regent.LocalBusiness;
 using Torvoza.Common;
 using Torvoza.Eip.Controls;
 using Torvoza.Controls;
+using Torvoza.ReportManager;
 using Torvoza.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 
