@@ -894,7 +894,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal override void ShowPrintPreview() { Print(); }
-        internal override void Print()
+        public override void Print()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
             ExportToHtml(path);

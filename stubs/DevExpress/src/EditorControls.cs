@@ -260,7 +260,7 @@ namespace DevExpress.XtraEditors
         }
         public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
 
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); Properties.RaiseSelectedValueChanged(this); }
 
         private ListBox list;
         protected override Control CreatePopupContent()
@@ -567,6 +567,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public IStyleController StyleController { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();

@@ -274,6 +274,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        /// <summary>Enter validates the typed value.</summary>
+        public bool ValidateOnEnterKey { get; set; }
         public int MaxLength { get; set; }
         public char PasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
@@ -323,6 +325,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override BaseEdit NewEditor() { return new ComboBoxEdit(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public event EventHandler SelectedValueChanged;
+        internal void RaiseSelectedValueChanged(object sender) { SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
         public int DropDownRows { get; set; } = 7;
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }

@@ -46,6 +46,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum GridMenuType { User, Summary, Column, Group, Row }
     public enum GridGroupPanelText { }
@@ -203,6 +204,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
+        /// <summary>Recomputes the footer's totals from the rows.</summary>
+        public void UpdateTotalSummary() { RefreshData(); }
         public int IndicatorWidth { get { return GridControl?.Grid.RowHeadersWidth ?? indicatorWidth; } set { indicatorWidth = value; if (GridControl != null && value >= 4) GridControl.Grid.RowHeadersWidth = value; } }
         private int indicatorWidth = -1;
         public int RowHeight { get; set; } = -1;

@@ -307,7 +307,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void OnDataSourceChanged();
         public abstract void RefreshData();
         internal virtual void ShowPrintPreview() { }
-        internal virtual void Print() { }
+        public virtual void Print() { }
 
         public virtual void BeginInit() { IsLoading = true; }
         public virtual void EndInit() { IsLoading = false; }

@@ -53,6 +53,7 @@ namespace DevExpress.Utils
     /// <summary>Colours, font and text options of a visual element.</summary>
     public class AppearanceObject
     {
+        public ContentAlignment ImageAlign { get; set; }
         public Color BackColor { get; set; } = Color.Empty;
         public Color BackColor2 { get; set; } = Color.Empty;
         public Color ForeColor { get; set; } = Color.Empty;
