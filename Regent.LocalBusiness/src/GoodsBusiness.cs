@@ -9,6 +9,27 @@ namespace Regent.LocalBusiness
     /// </summary>
     public class GoodsBusiness
     {
+        public DataTable GetGoods(string goodsNo)
+        {
+            return Common.Query("SELECT * FROM Goods WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);
+        }
+
+        /// <summary>
+        /// 货号是否在本地库（本地库不分用户权限）
+        /// </summary>
+        public bool IsExistGoods(string userID, string goodsNo)
+        {
+            return Common.Scalar("SELECT 1 FROM Goods WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo) != null;
+        }
+
+        /// <summary>
+        /// 店铺的货品吊牌价：本地库只有货品的吊牌价（UnitPrice），各店铺相同
+        /// </summary>
+        public decimal GetGoodsDpPriceByCustomer(string customerID, string goodsNo)
+        {
+            return ConvertService.ConvertToDecimal(Common.Scalar("SELECT UnitPrice FROM Goods WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo));
+        }
+
         public DataTable GetGoodsColor(string goodsNo)
         {
             return Common.Query("SELECT ColorID, Color FROM GoodsColor WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);

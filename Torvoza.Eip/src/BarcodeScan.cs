@@ -47,6 +47,25 @@ namespace Torvoza.Eip
             Height = 28;
         }
 
+        /// <summary>可扫描的种类</summary>
+        [Flags]
+        public enum ScanEnum { Barcode = 1, Goods = 2, Label = 4 }
+
+        /// <summary>可扫描的种类（渠道参数决定是否含标签）</summary>
+        public ScanEnum ScanType { get; set; } = ScanEnum.Barcode | ScanEnum.Goods;
+
+        /// <summary>只许扫描标签</summary>
+        public bool OnlyLabelScan { get; set; }
+
+        /// <summary>扫描标签时核验标签状态</summary>
+        public bool ForceCheckLabelStatus { get; set; }
+
+        /// <summary>是否可扫描标签</summary>
+        public bool IsLableScanMode()
+        {
+            return (ScanType & ScanEnum.Label) == ScanEnum.Label;
+        }
+
         /// <summary>渠道: 条码按此渠道查找</summary>
         public string CustomerID { get; set; } = "";
 
