@@ -616,6 +616,30 @@ namespace Torvoza.Eip
         /// <param name="dsAppendFilter">附加过滤条件数据集，用于根据相关字段过滤数据</param>
         /// <param name="IsVisibleImportGoodsBtn">是否显示货品导入按钮</param>
         /// <returns></returns>
+        /// <summary>
+        /// 初始化货品多选控件：不显示停用货品，无附加过滤条件
+        /// </summary>
+        public static GoodsSelectFilter InitGoodsMultiSelectControl(ButtonEditMultiSelect multiSelectControl)
+        {
+            return InitGoodsMultiSelectControl(multiSelectControl, true);
+        }
+
+        /// <summary>
+        /// 初始化货品多选控件：无附加过滤条件
+        /// </summary>
+        public static GoodsSelectFilter InitGoodsMultiSelectControl(ButtonEditMultiSelect multiSelectControl, bool noShowDisabled)
+        {
+            return InitGoodsMultiSelectControl(multiSelectControl, noShowDisabled, null, true);
+        }
+
+        /// <summary>
+        /// 初始化仓库多选控件：不显示停用仓库，无附加过滤条件
+        /// </summary>
+        public static WarehouseSelectFilter InitWarehouseMultiSelectControl(ButtonEditMultiSelect multiSelectControl)
+        {
+            return InitWarehouseMultiSelectControl(multiSelectControl, true, null);
+        }
+
         public static GoodsSelectFilter InitGoodsMultiSelectControl(ButtonEditMultiSelect multiSelectControl, bool noShowDisabled, DataSet dsAppendFilter, Boolean IsVisibleImportGoodsBtn)
         {
             GoodsSelectFilter goodsSelectFilter = new GoodsSelectFilter();

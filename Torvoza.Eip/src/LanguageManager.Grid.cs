@@ -20,5 +20,16 @@ namespace Torvoza.Eip
                     column.Visible = false;
             }
         }
+
+        /// <summary>
+        /// 同上，字段与标题按位置对应；其他列不变
+        /// </summary>
+        public static void GridViewSetCaption(GridView gridView, string moduleID, string[] fieldNames, string[] captions)
+        {
+            Dictionary<string, string> pairs = new Dictionary<string, string>();
+            for (int i = 0; i < fieldNames.Length && i < captions.Length; i++)
+                pairs[fieldNames[i]] = captions[i];
+            GridViewSetCaption(gridView, moduleID, pairs, false);
+        }
     }
 }
