@@ -19,6 +19,8 @@ namespace DevExpress.XtraEditors.Controls
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum CheckStyles { Standard, Radio }
     public enum PopupFilterMode { Default, StartsWith, Contains }
@@ -94,7 +96,7 @@ namespace DevExpress.XtraEditors.Controls
         public InvalidValueExceptionEventArgs(string errorText, object value) { ErrorText = errorText; Value = value; }
         public string ErrorText { get; set; }
         public object Value { get; }
-        public DevExpress.XtraGrid.Views.Base.ExceptionMode ExceptionMode { get; set; } = DevExpress.XtraGrid.Views.Base.ExceptionMode.DisplayError;
+        public DevExpress.XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; } = DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError;
         public string WindowCaption { get; set; } = "Error";
         public string WindowText { get; set; } = "";
     }
@@ -410,7 +412,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public void ForceInitialize() { }
     }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {

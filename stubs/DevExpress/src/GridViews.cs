@@ -84,14 +84,13 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
     public class InvalidRowExceptionEventArgs : EventArgs
     {
         public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) { RowHandle = rowHandle; Row = row; ErrorText = errorText; }
         public int RowHandle { get; }
         public object Row { get; }
         public string ErrorText { get; set; }
-        public ExceptionMode ExceptionMode { get; set; }
+        public DevExpress.XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; }
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
