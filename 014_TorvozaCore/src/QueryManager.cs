@@ -32,7 +32,9 @@ namespace Torvoza.Common
             Contain,
             LIKE,
             EQUAL,
-            And
+            And,
+            // EQ is another name of Equal.
+            EQ = Equal
         }
 
         private readonly DataTable conditionTable;

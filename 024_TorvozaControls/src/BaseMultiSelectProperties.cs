@@ -304,7 +304,7 @@ namespace Torvoza.Controls {
         /// Marks a row selected when dt holds a row with equal values in every listed key column.
         /// Values go into the filter unquoted.
         /// </summary>
-        public void SetSelectData(DataTable dt, object[] keys) {
+        public void SetSelectData(DataTable dt, params object[] keys) {
             if (dt == null) return;
             DataRow[] drs = null;
             foreach (DataRow rw in dataSource.Rows) {

@@ -89,6 +89,12 @@ namespace Torvoza.Controls
 
         protected DevExpress.XtraBars.Bar barStatus { get { this.EnsureBars(); return this.status; } }
 
+        /// <summary>Whether the status bar shows.</summary>
+        public bool StatusBarVisible { get { return this.barStatus.Visible; } set { this.barStatus.Visible = value; } }
+
+        /// <summary>Whether the toolbar shows.</summary>
+        public bool NavigationBarVisible { get { return this.barNavigation.Visible; } set { this.barNavigation.Visible = value; } }
+
         /// <summary>
         /// The toolbar's images, by item name (a derived form's designer takes them where its
         /// resources have none, and names them), and the grid's context menu. The glyphs are not
