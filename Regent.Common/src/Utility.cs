@@ -38,6 +38,46 @@ namespace Regent.Common
         }
 
         /// <summary>
+        /// 查询条件集：一个表，栏位 ID、Data、CompareType
+        /// </summary>
+        public static DataSet GetFilterDataSet()
+        {
+            DataSet ds = new DataSet();
+            DataTable dt = ds.Tables.Add();
+            dt.Columns.Add("ID", typeof(string));
+            dt.Columns.Add("Data", typeof(string));
+            dt.Columns.Add("CompareType", typeof(int));
+            return ds;
+        }
+
+        /// <summary>
+        /// 加一个查询条件；值为空时不加
+        /// </summary>
+        public static void AddFilter(string id, object data, DataTable dtFilter)
+        {
+            string text = data == null ? "" : data.ToString().Trim();
+            if (text != "") dtFilter.Rows.Add(id, text, 0);
+        }
+
+        public static void ShowMessage(string text, string caption)
+        {
+            System.Windows.Forms.MessageBox.Show(text, caption ?? "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+        }
+
+        public static void ShowMessageError(string text, string caption)
+        {
+            System.Windows.Forms.MessageBox.Show(text, caption ?? "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// 各列按内容调整宽度
+        /// </summary>
+        public static void BestFitAllColumns(DevExpress.XtraGrid.Views.Grid.GridView gridView)
+        {
+            gridView.BestFitColumns();
+        }
+
+        /// <summary>
         /// 表格中数值为0的单元格清空(显示为空白)；表为空时不做任何事
         /// </summary>
         public static void GridViewZeroClearNull(DataTable dt)

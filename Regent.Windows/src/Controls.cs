@@ -76,7 +76,47 @@ namespace Regent.Windows
 
     public class UserControlRegent : XtraUserControl { }
 
-    public class FormDialogRegent : XtraForm { }
+    public class FormDialogRegent : XtraForm
+    {
+        private string _CaptionModuleID = "";
+
+        /// <summary>
+        /// 界面语言
+        /// </summary>
+        public string Language { get; set; }
+
+        /// <summary>
+        /// 按语言文件中模块 moduleID 的文字设置窗体及控件的标题（文字编号为控件名，窗体为 "Form"）
+        /// </summary>
+        protected void LoadCaptionsProperty(string moduleID)
+        {
+            _CaptionModuleID = moduleID;
+            System.Data.PropertyCollection texts = Regent.Common.LanguageManager.GetModuleTexts(moduleID);
+            if (texts.ContainsKey("Form")) Text = (string)texts["Form"];
+            SetCaptions(Controls, texts);
+        }
+
+        private static void SetCaptions(Control.ControlCollection controls, System.Data.PropertyCollection texts)
+        {
+            foreach (Control control in controls)
+            {
+                if (texts.ContainsKey(control.Name)) control.Text = (string)texts[control.Name];
+                SetCaptions(control.Controls, texts);
+            }
+        }
+
+        /// <summary>
+        /// 表格列标题：同一模块中以字段名为文字编号的文字
+        /// </summary>
+        protected void SetGridViewCaptions(DevExpress.XtraGrid.Views.Grid.GridView gridView)
+        {
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in gridView.Columns)
+            {
+                string text = Regent.Common.LanguageManager.FindText(_CaptionModuleID, column.FieldName);
+                if (text != null) column.Caption = text;
+            }
+        }
+    }
 
     // 主控台窗体：模块窗体以它为父窗体打开
     public class FormConsoleBase : XtraForm { }
