@@ -44,6 +44,29 @@ namespace Torvoza.Eip.Controls
             }
         }
 
+        /// <summary>
+        /// 显示货品的图片（不分颜色）
+        /// </summary>
+        public void ShowGoodsPicture(string goods_No)
+        {
+            ShowGoodsPicture(goods_No, "");
+        }
+
+        /// <summary>
+        /// 显示地址 url 处的图片
+        /// </summary>
+        public void ShowPicture(string url)
+        {
+            using (System.Net.WebClient client = new System.Net.WebClient())
+            using (MemoryStream stream = new MemoryStream(client.DownloadData(url)))
+                pictureEdit.Image = new Bitmap(Image.FromStream(stream));
+        }
+
+        public void ShowPicture(Image image)
+        {
+            pictureEdit.Image = image;
+        }
+
         public void ClearPicture()
         {
             pictureEdit.Image = null;

@@ -12,6 +12,7 @@ namespace Torvoza.Eip
         private static DataTable _DictTable;
         private static DataTable _BarcodeSetting;
         private static DataTable _WarehouseOptions;
+        private static DataTable _BoxStatus;
 
         public static string GetOption(string name)
         {
@@ -61,6 +62,21 @@ namespace Torvoza.Eip
                     sizes[number - 1] = GenericObject.ConvertToString(row["Size"]).Trim();
             }
             return sizes;
+        }
+
+        /// <summary>
+        /// 箱状态的名称（箱状态字典 DictBoxStatus：BoxStatus、BoxStatusName），没有时为空串
+        /// </summary>
+        public static string GetBoxStatus(string boxStatus)
+        {
+            if (_BoxStatus == null)
+                _BoxStatus = Torvoza.Wms.Agent.WMS_Boxes.GetBoxStatus();
+            foreach (DataRow row in _BoxStatus.Rows)
+            {
+                if (GenericObject.ConvertToString(row["BoxStatus"]).Trim() == (boxStatus ?? "").Trim())
+                    return GenericObject.ConvertToString(row["BoxStatusName"]).Trim();
+            }
+            return "";
         }
 
         /// <summary>

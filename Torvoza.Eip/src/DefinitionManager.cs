@@ -30,6 +30,24 @@ namespace Torvoza.Eip
             return Torvoza.Com.Agent.Common.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName, OldCaption, Caption",
                 " AND ModuleType = 'warehouse'", false);
         }
+
+        /// <summary>
+        /// 客户自定义项的标题改名（ModuleType 为 customer）
+        /// </summary>
+        public static DataTable GetCustomerDefinitionTable()
+        {
+            return Torvoza.Com.Agent.Common.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName, OldCaption, Caption",
+                " AND ModuleType = 'customer'", false);
+        }
+
+        /// <summary>
+        /// 会员自定义项的标题改名（ModuleType 为 vip）
+        /// </summary>
+        public static DataTable GetCustomerVIPDefinitionTable()
+        {
+            return Torvoza.Com.Agent.Common.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName, OldCaption, Caption",
+                " AND ModuleType = 'vip'", false);
+        }
     }
 
     /// <summary>
