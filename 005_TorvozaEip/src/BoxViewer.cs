@@ -10,13 +10,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using RegentLibWindows;
-using RegentLibGenericBusiness;
 using Regent.LocalBusiness;
 using Torvoza.Common;
 using Torvoza.Eip.Controls;
 using Torvoza.Controls;
-using ReportManager;
+using Torvoza.ReportManager;
 using Torvoza.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -301,7 +299,7 @@ namespace Torvoza.Eip
                 BusinessCommon.ShowMessage("未能加载类型Torvoza.Wms.WMS_BoxAdjustForm", "");
                 return;
             }
-            Form formboxAdjust = (Form)obj;
+            System.Windows.Forms.Form formboxAdjust = (System.Windows.Forms.Form)obj;
             PropertyInfo propertyBoxNo = formboxAdjust.GetType().GetProperty("BoxNo");
             // The adjust form gets the box number only if it has a BoxNo property.
             if (propertyBoxNo != null)

@@ -127,7 +127,7 @@ namespace Torvoza.Eip
 				return false;
 			}
 			
-            Form parentForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form parentForm = gvGoodsDetail.GridControl.FindForm();
 
             // The pack-code viewer is located by fixed control names. If any one of these is
             // missing, pmViewer1 stays null and the pack-code check is skipped.
@@ -249,7 +249,7 @@ namespace Torvoza.Eip
                 return false;
             }
 
-            Form parentForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form parentForm = gvGoodsDetail.GridControl.FindForm();
 
             XtraTabPage xtraTabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", parentForm.Controls);
             XtraTabControl xtraTabControl2 = null;
@@ -616,6 +616,30 @@ namespace Torvoza.Eip
         /// <param name="dsAppendFilter">附加过滤条件数据集，用于根据相关字段过滤数据</param>
         /// <param name="IsVisibleImportGoodsBtn">是否显示货品导入按钮</param>
         /// <returns></returns>
+        /// <summary>
+        /// 初始化货品多选控件：不显示停用货品，无附加过滤条件
+        /// </summary>
+        public static GoodsSelectFilter InitGoodsMultiSelectControl(ButtonEditMultiSelect multiSelectControl)
+        {
+            return InitGoodsMultiSelectControl(multiSelectControl, true);
+        }
+
+        /// <summary>
+        /// 初始化货品多选控件：无附加过滤条件
+        /// </summary>
+        public static GoodsSelectFilter InitGoodsMultiSelectControl(ButtonEditMultiSelect multiSelectControl, bool noShowDisabled)
+        {
+            return InitGoodsMultiSelectControl(multiSelectControl, noShowDisabled, null, true);
+        }
+
+        /// <summary>
+        /// 初始化仓库多选控件：不显示停用仓库，无附加过滤条件
+        /// </summary>
+        public static WarehouseSelectFilter InitWarehouseMultiSelectControl(ButtonEditMultiSelect multiSelectControl)
+        {
+            return InitWarehouseMultiSelectControl(multiSelectControl, true, null);
+        }
+
         public static GoodsSelectFilter InitGoodsMultiSelectControl(ButtonEditMultiSelect multiSelectControl, bool noShowDisabled, DataSet dsAppendFilter, Boolean IsVisibleImportGoodsBtn)
         {
             GoodsSelectFilter goodsSelectFilter = new GoodsSelectFilter();
@@ -1317,7 +1341,7 @@ namespace Torvoza.Eip
         /// <item>if (labelViewer1 == null) labelViewer1 = BusinessControlComm.InitLabelViewerControl(this);</item>
         /// </list>
         /// </example>
-        public static LabelViewer InitLabelViewerControl(Form form)
+        public static LabelViewer InitLabelViewerControl(System.Windows.Forms.Form form)
         {
             // The label tab is created only in goods-label mode. Otherwise callers receive null.
             if (!GlobalObject.GoodsLabelMode) return null;
@@ -1363,7 +1387,7 @@ namespace Torvoza.Eip
         /// <item>if (labelViewer1 == null) labelViewer1 = BusinessControlComm.InitLabelViewerControl(this,layoutControl2,lcgsView,tabbedControlGroup1);</item>
         /// </list>
         /// </example>
-        public static LabelViewer InitLabelViewerControl(Form form, LayoutControl layoutControl2, LayoutControlGroup lcgParent, TabbedControlGroup tabbedControlGroup1)
+        public static LabelViewer InitLabelViewerControl(System.Windows.Forms.Form form, LayoutControl layoutControl2, LayoutControlGroup lcgParent, TabbedControlGroup tabbedControlGroup1)
         {
             if (!GlobalObject.GoodsLabelMode) return null;
 
@@ -1418,7 +1442,7 @@ namespace Torvoza.Eip
         /// <item>if(pmViewer1==null) pmViewer1 = BusinessControlComm.InitPmViewerControl(this);</item>
         /// </list>
         /// </example>
-        public static PmViewer InitPmViewerControl(Form form)
+        public static PmViewer InitPmViewerControl(System.Windows.Forms.Form form)
         {
             XtraTabPage TabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", form.Controls);
             XtraTabControl tabDetail = (XtraTabControl)GenericCommon.FindControl("xtraTabControl2", TabPage2.Controls);
@@ -1461,7 +1485,7 @@ namespace Torvoza.Eip
         /// <item>if(chargesViewer1==null) chargesViewer1 = BusinessControlComm.InitChargesViewerControl(this);</item>
         /// </list>
         /// </example>
-        public static ChargesViewer InitChargesViewerControl(Form form)
+        public static ChargesViewer InitChargesViewerControl(System.Windows.Forms.Form form)
         {
             XtraTabPage TabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", form.Controls);
             XtraTabControl tabDetail = (XtraTabControl)GenericCommon.FindControl("xtraTabControl2", TabPage2.Controls);

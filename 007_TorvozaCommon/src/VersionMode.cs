@@ -42,8 +42,14 @@ namespace Torvoza.Common
 		Fgs = FGS,
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
 		Center = 16,
-
 		// The mode that the online-order delivery program (004) starts in.
-		Release = 17
+		Release = 17,
+		// Shop-bound (channel attendant) installations: the batch review form (067) fixes the store to the own shop.
+		SysChannelAttendant = 18,
+		// The modes that 005 checks: its Main starts in Taobao; single-client installations keep
+		// settings in the local database, customer (shop) installations read goods locally.
+		Taobao = 19,
+		SingleClient = 20,
+		Customer = 21
 	}
 }

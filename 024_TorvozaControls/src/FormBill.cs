@@ -1,5 +1,6 @@
 namespace Torvoza.Controls
 {
+    using System;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
 
@@ -18,14 +19,28 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal and View are Browse, EditNew and Insert are New,
-            // Update and Edit are Modify.
+            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
+            // Add and Newed are New, Update, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
             Insert = New,
             Update = Modify,
+            None = Browse,
+            Add = New,
+            Edit = Modify,
+            VIEW = Browse,
             View = Browse,
-            Edit = Modify
+            Newed = New,
+            MODIFY = Modify
+        }
+
+        /// <summary>
+        /// A detail window's editing level: VIEW only shows, MODIFY edits the rows.
+        /// </summary>
+        public static class ViewState
+        {
+            public const int VIEW = 0;
+            public const int MODIFY = 1;
         }
 
         private object dataSource;
@@ -35,7 +50,19 @@ namespace Torvoza.Controls
             this.CurrentEditStatus = EditStatus.Browse;
         }
 
-        public EditStatus CurrentEditStatus { get; set; }
+        private EditStatus currentEditStatus;
+
+        public EditStatus CurrentEditStatus
+        {
+            get { return this.currentEditStatus; }
+            set
+            {
+                this.currentEditStatus = value;
+                this.CurrentEditStatusChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler CurrentEditStatusChanged;
 
         /// <summary>
         /// The bound data; setting it takes its currency manager from the form's binding context.
@@ -63,6 +90,12 @@ namespace Torvoza.Controls
         protected DevExpress.XtraBars.Bar barNavigation { get { this.EnsureBars(); return this.navigation; } }
 
         protected DevExpress.XtraBars.Bar barStatus { get { this.EnsureBars(); return this.status; } }
+
+        /// <summary>Whether the status bar shows.</summary>
+        public bool StatusBarVisible { get { return this.barStatus.Visible; } set { this.barStatus.Visible = value; } }
+
+        /// <summary>Whether the toolbar shows.</summary>
+        public bool NavigationBarVisible { get { return this.barNavigation.Visible; } set { this.barNavigation.Visible = value; } }
 
         /// <summary>
         /// The toolbar's images, by item name (a derived form's designer takes them where its

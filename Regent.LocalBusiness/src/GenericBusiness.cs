@@ -28,6 +28,14 @@ namespace Regent.LocalBusiness
         }
 
         /// <summary>
+        /// 写本地参数（Options 的 Data），已有则覆盖
+        /// </summary>
+        public void WriteGeneric(string name, string value)
+        {
+            Common.Scalar("INSERT OR REPLACE INTO Options (Name, Data) VALUES (@Name, @Data)", "@Name", name, "@Data", value);
+        }
+
+        /// <summary>
         /// 把表的各行写入本地库的同名表；isCreateTable 时按表的栏位先建表（已有则不动）
         /// </summary>
         public void WriteTableToDB(DataTable table, string tableName, bool isCreateTable = true)

@@ -33,6 +33,7 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor: keeps EditValue, raises EditValueChanging/EditValueChanged, and shows the display text.</summary>
     public class BaseEdit : BaseControl, ISupportInitialize
     {
+        public IStyleController StyleController { get; set; }
         /// <summary>The bar manager whose menus the editor's context menu takes its look from.</summary>
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         private object editValue;
@@ -260,7 +261,7 @@ namespace DevExpress.XtraEditors
         }
         public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
 
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); Properties.RaiseSelectedValueChanged(this); }
 
         private ListBox list;
         protected override Control CreatePopupContent()
@@ -574,12 +575,13 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public IStyleController StyleController { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ImageAlignToText ImageLocation { get; set; }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AutoSizeInLayoutControl { get; set; }
-        public object StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
     }

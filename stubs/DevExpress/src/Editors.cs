@@ -18,6 +18,9 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum CheckStyles { Standard, Radio }
     public enum PopupFilterMode { Default, StartsWith, Contains }
@@ -29,6 +32,8 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) { Kind = kind; Caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, KeyShortcut shortcut)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, null, "", null, null, true) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, KeyShortcut shortcut, DevExpress.Utils.AppearanceObject appearance, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, bool enableImageTransparency)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; Image = image; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
@@ -91,7 +96,7 @@ namespace DevExpress.XtraEditors.Controls
         public InvalidValueExceptionEventArgs(string errorText, object value) { ErrorText = errorText; Value = value; }
         public string ErrorText { get; set; }
         public object Value { get; }
-        public DevExpress.XtraGrid.Views.Base.ExceptionMode ExceptionMode { get; set; } = DevExpress.XtraGrid.Views.Base.ExceptionMode.DisplayError;
+        public DevExpress.XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; } = DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError;
         public string WindowCaption { get; set; } = "Error";
         public string WindowText { get; set; } = "";
     }
@@ -197,6 +202,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         internal BaseEdit OwnerEdit;
         public string Name { get; set; }
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public object Tag { get; set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OwnerEdit?.OnPropertiesChanged(); } }
         private bool readOnly;
@@ -270,6 +276,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        /// <summary>Enter validates the typed value.</summary>
+        public bool ValidateOnEnterKey { get; set; }
         public int MaxLength { get; set; }
         public char PasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
@@ -319,6 +327,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override BaseEdit NewEditor() { return new ComboBoxEdit(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public event EventHandler SelectedValueChanged;
+        internal void RaiseSelectedValueChanged(object sender) { SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
         public int DropDownRows { get; set; } = 7;
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
@@ -402,7 +412,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public void ForceInitialize() { }
     }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
@@ -428,6 +437,7 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -464,6 +474,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
+        public bool FullFocusRect { get; set; }
         /// <summary>Check editors of one parent with the same index (0 or more) act as radio buttons.</summary>
         public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
@@ -531,6 +542,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
     }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>

@@ -29,6 +29,8 @@ namespace DevExpress.XtraGrid
         /// <summary>The bar manager whose menus the grid's context menus take their look from.</summary>
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         public const int InvalidRowHandle = int.MinValue;
+        /// <summary>The navigator bar under the grid (not shown).</summary>
+        public Control EmbeddedNavigator { get; } = new Control();
         public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = int.MinValue + 2;
 

@@ -84,14 +84,13 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
     public class InvalidRowExceptionEventArgs : EventArgs
     {
         public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) { RowHandle = rowHandle; Row = row; ErrorText = errorText; }
         public int RowHandle { get; }
         public object Row { get; }
         public string ErrorText { get; set; }
-        public ExceptionMode ExceptionMode { get; set; }
+        public DevExpress.XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; }
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
@@ -151,8 +150,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowIncrementalSearch { get; set; }
         public bool FocusLeaveOnTab { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
         public EditorShowMode EditorShowMode { get; set; }
@@ -307,7 +306,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void OnDataSourceChanged();
         public abstract void RefreshData();
         internal virtual void ShowPrintPreview() { }
-        internal virtual void Print() { }
+        public virtual void Print() { }
 
         public virtual void BeginInit() { IsLoading = true; }
         public virtual void EndInit() { IsLoading = false; }

@@ -9,6 +9,8 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
+    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
@@ -51,6 +53,7 @@ namespace DevExpress.Utils
     /// <summary>Colours, font and text options of a visual element.</summary>
     public class AppearanceObject
     {
+        public ContentAlignment ImageAlign { get; set; }
         public Color BackColor { get; set; } = Color.Empty;
         public Color BackColor2 { get; set; } = Color.Empty;
         public Color ForeColor { get; set; } = Color.Empty;
