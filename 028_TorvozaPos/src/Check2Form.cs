@@ -8,7 +8,7 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Pos.ICheck2Plugin;
-using Agent = Torvoza.Fgs.Agent.Check;
+using BillAgent = Torvoza.Fgs.Agent.Check;
 
 namespace Torvoza.Pos
 {
@@ -72,7 +72,7 @@ namespace Torvoza.Pos
         /// </summary>
         public void ShowData(string id)
         {
-            _DsMain = Agent.SelectByID(id);
+            _DsMain = BillAgent.SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
             SetEditStatus(EditStatus.Browse);
@@ -93,7 +93,7 @@ namespace Torvoza.Pos
             dtFilter.Columns.Add("Data", typeof(string));
             dtFilter.Columns.Add("CompareType", typeof(int));
             dtFilter.Rows.Add("__UserNo", GlobalObject.UserID, 0);
-            DataSet dsFound = Agent.Find(dsFilter);
+            DataSet dsFound = BillAgent.Find(dsFilter);
             base.DataSource = dsFound == null ? null : dsFound.Tables[0];
             devGridControl1.DataSource = base.DataSource;
         }
@@ -114,7 +114,7 @@ namespace Torvoza.Pos
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
             if (!Validate(ValidatorType.Save)) return;
-            string id = Agent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID, false);
+            string id = BillAgent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID, false);
             ShowData(id);
         }
 
@@ -122,14 +122,14 @@ namespace Torvoza.Pos
         {
             if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Agent.DeleteByID(BillID, GlobalObject.UserID);
+            BillAgent.DeleteByID(BillID, GlobalObject.UserID);
             ShowData("");
         }
 
         private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
         {
             if (!Validate(ValidatorType.Post)) return;
-            Agent.Posted(BillID, GlobalObject.UserID, true);
+            BillAgent.Posted(BillID, GlobalObject.UserID, true);
             ShowData(BillID);
         }
 
