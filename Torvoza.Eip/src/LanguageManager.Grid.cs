@@ -22,12 +22,12 @@ namespace Torvoza.Eip
         }
 
         /// <summary>
-        /// 同上，字段与标题按位置对应；其他列不变
+        /// 同上，字段与标题按位置对应；其他列不变；未给字段表时不改标题(005 的 BandGridControl 未设字段时)
         /// </summary>
         public static void GridViewSetCaption(GridView gridView, string moduleID, string[] fieldNames, string[] captions)
         {
             Dictionary<string, string> pairs = new Dictionary<string, string>();
-            for (int i = 0; i < fieldNames.Length && i < captions.Length; i++)
+            for (int i = 0; fieldNames != null && captions != null && i < fieldNames.Length && i < captions.Length; i++)
                 pairs[fieldNames[i]] = captions[i];
             GridViewSetCaption(gridView, moduleID, pairs, false);
         }
