@@ -7,10 +7,11 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
 using System.Collections.Generic;
-using Agent = Torvoza.Fgs.Agent.Purchase;
 
 namespace Torvoza.Eip
 {
+    using BillAgent = Torvoza.Fgs.Agent.Purchase;
+
     /// <summary>
     /// 生产/采购单: the purchase orders found for the user in the list, the focused order's header and
     /// goods below it; an order is read, saved, deleted and posted through the FGS agent.
@@ -74,7 +75,7 @@ namespace Torvoza.Eip
         /// </summary>
         public void ShowData(string id)
         {
-            _DsMain = Agent.SelectByID(id);
+            _DsMain = BillAgent.SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
             SetEditStatus(EditStatus.Browse);
@@ -95,7 +96,7 @@ namespace Torvoza.Eip
             dtFilter.Columns.Add("Data", typeof(string));
             dtFilter.Columns.Add("CompareType", typeof(int));
             dtFilter.Rows.Add("__UserNo", GlobalObject.UserID, 0);
-            base.DataSource = Agent.Find(dsFilter);
+            base.DataSource = BillAgent.Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
         }
 
@@ -113,7 +114,7 @@ namespace Torvoza.Eip
         {
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
-            string id = Agent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
+            string id = BillAgent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
             ShowData(id);
         }
 
@@ -121,13 +122,13 @@ namespace Torvoza.Eip
         {
             if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Agent.DeleteByID(BillID, GlobalObject.UserID);
+            BillAgent.DeleteByID(BillID, GlobalObject.UserID);
             ShowData("");
         }
 
         private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
         {
-            Agent.Post(BillID, GlobalObject.UserID);
+            BillAgent.Post(BillID, GlobalObject.UserID);
             ShowData(BillID);
         }
 
