@@ -125,9 +125,14 @@ namespace DevExpress.XtraGrid
         public void AddRange(BaseView[] views) { foreach (BaseView v in views) if (!Contains(v)) Add(v); }
     }
 
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        public void AddRange(GridLevelNode[] nodes) { foreach (GridLevelNode node in nodes) Add(node); }
+    }
+
     public class GridLevelNode
     {
-        public Collection<GridLevelNode> Nodes { get; } = new Collection<GridLevelNode>();
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
         public string RelationName { get; set; }
         public BaseView LevelTemplate { get; set; }
     }
