@@ -21,6 +21,7 @@ using DevExpress.XtraLayout.Utils;
 using System.Diagnostics;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Torvoza.Core;
 
@@ -1389,6 +1390,43 @@ namespace Torvoza.Common
                     gridView.Columns["Select"].Visible = true;
                 }
             }
+        }
+
+        /// <summary>
+        /// 把查询文字中 LIKE 的通配符与方括号包在 [] 中, 单引号写成两个, 以便放进 RowFilter 的字符串
+        /// </summary>
+        public static string ReplaceSpecialString(string value)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char ch in value ?? "")
+            {
+                if (ch == '*' || ch == '%' || ch == '[' || ch == ']')
+                    sb.Append('[').Append(ch).Append(']');
+                else if (ch == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(ch);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// 把树中选中的节点(无选中时为当前节点)的可见列复制到剪贴板: 每节点一行, 列以 Tab 分隔
+        /// </summary>
+        public static void CopyToClipboard(TreeList treeList)
+        {
+            List<TreeListNode> nodes = new List<TreeListNode>(treeList.Selection);
+            if (nodes.Count == 0 && treeList.FocusedNode != null) nodes.Add(treeList.FocusedNode);
+            if (nodes.Count == 0) return;
+            StringBuilder sb = new StringBuilder();
+            foreach (TreeListNode node in nodes)
+            {
+                List<string> cells = new List<string>();
+                foreach (TreeListColumn column in treeList.Columns)
+                    if (column.Visible) cells.Add(node.GetDisplayText(column));
+                sb.AppendLine(string.Join("\t", cells.ToArray()));
+            }
+            Clipboard.SetText(sb.ToString());
         }
         #endregion
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 
@@ -82,10 +83,34 @@ namespace PluginManager
             return CreateFirst(match, Type.EmptyTypes, new object[0]);
         }
 
+        /// <summary>
+        /// 插件中的全部选项: 每个派生自 PluginOptionInfo 的插件类的一个实例
+        /// </summary>
+        public PluginOptionInfo[] GetPluginOptionList()
+        {
+            List<PluginOptionInfo> options = new List<PluginOptionInfo>();
+            foreach (Type type in PluginTypes())
+            {
+                if (type.IsSubclassOf(typeof(PluginOptionInfo)))
+                    options.Add((PluginOptionInfo)Activator.CreateInstance(type));
+            }
+            return options.ToArray();
+        }
+
         private object CreateFirst(Func<Type, bool> match, Type[] parameterTypes, object[] parameterValues)
         {
+            foreach (Type type in PluginTypes())
+            {
+                if (match(type))
+                    return type.GetConstructor(parameterTypes ?? Type.EmptyTypes).Invoke(parameterValues ?? new object[0]);
+            }
+            return null;
+        }
+
+        private IEnumerable<Type> PluginTypes()
+        {
             if (string.IsNullOrEmpty(PluginPath) || !Directory.Exists(PluginPath))
-                return null;
+                yield break;
             foreach (string file in Directory.GetFiles(PluginPath, "*.dll"))
             {
                 Type[] types;
@@ -103,11 +128,10 @@ namespace PluginManager
                 }
                 foreach (Type type in types)
                 {
-                    if (type != null && type.IsClass && !type.IsAbstract && type.IsPublic && match(type))
-                        return type.GetConstructor(parameterTypes ?? Type.EmptyTypes).Invoke(parameterValues ?? new object[0]);
+                    if (type != null && type.IsClass && !type.IsAbstract && type.IsPublic)
+                        yield return type;
                 }
             }
-            return null;
         }
     }
 }

@@ -608,7 +608,24 @@ namespace DevExpress.XtraTreeList
             if (node == focusedNode) return;
             TreeListNode old = focusedNode;
             focusedNode = node;
+            columnErrors.Clear();
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
+        }
+
+        /// <summary>Errors of the focused node's cells; they go when the focus leaves the node.</summary>
+        private readonly Dictionary<TreeListColumn, string> columnErrors = new Dictionary<TreeListColumn, string>();
+        public void SetColumnError(TreeListColumn column, string errorText)
+        {
+            if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(column); else columnErrors[column] = errorText;
+        }
+        public bool HasColumnErrors { get { return columnErrors.Count > 0; } }
+        public void MoveNextVisible() { MoveVisible(1); }
+        public void MovePrevVisible() { MoveVisible(-1); }
+        private void MoveVisible(int step)
+        {
+            var visible = AllNodes.Where(n => n.Visible).ToList();
+            int i = visible.IndexOf(focusedNode) + step;
+            if (i >= 0 && i < visible.Count) FocusedNode = visible[i];
         }
 
         public void ExpandAll() { view.ExpandAll(); }
