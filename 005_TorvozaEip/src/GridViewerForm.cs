@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 
 namespace Torvoza.Eip
 {
@@ -10,5 +11,16 @@ namespace Torvoza.Eip
         public GridViewerForm() { }
 
         public GridViewerForm(DataTable dt) : base(dt) { }
+
+        /// <summary>
+        /// 列头文字着色(如错误信息中的行号列); 没有该列时不变
+        /// </summary>
+        public void SetColumnHeaderColor(string fieldName, Color color)
+        {
+            DevExpress.XtraGrid.Columns.GridColumn column = GridView.Columns[fieldName];
+            if (column == null) return;
+            column.AppearanceHeader.ForeColor = color;
+            column.AppearanceHeader.Options.UseForeColor = true;
+        }
     }
 }

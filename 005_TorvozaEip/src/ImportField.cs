@@ -10,6 +10,14 @@ namespace Torvoza.Eip
         /// </summary>
         public bool Select { get; set; }
         /// <summary>
+        /// 导入表中的列名
+        /// </summary>
+        public string FieldID { get; set; }
+        /// <summary>
+        /// 导入表中的列类型; null 为文本
+        /// </summary>
+        public System.Type DataType { get; set; }
+        /// <summary>
         /// 字段名
         /// </summary>
         public string FieldName { get; set; }

@@ -292,6 +292,14 @@ namespace Torvoza.Common
             return Math.Round(value, del, MidpointRounding.AwayFromZero);
         }
         /// <summary>
+        /// 文本能否读作数值(导入时以此分辨日期格式的数值单元格)
+        /// </summary>
+        public static bool IsDouble(string value)
+        {
+            double d;
+            return double.TryParse(value, out d);
+        }
+        /// <summary>
         /// IsHasRow
         /// </summary>
         /// <param name="dt">DataTable</param>
@@ -731,7 +739,7 @@ namespace Torvoza.Common
         /// </summary>
         /// <param name="gridView">GridView</param>
         /// <param name="selectFiledName">selectFiledName</param>
-        public static void GridViewAppendSelectField(GridView gridView, string selectFiledName)
+        public static void GridViewAppendSelectField(GridView gridView, string selectFiledName = "")
         {
             // The grid must be editable so the check column can be ticked. Every other column is
             // locked further below.

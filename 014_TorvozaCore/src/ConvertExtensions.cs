@@ -1,3 +1,4 @@
+using System;
 using Torvoza.Core;
 
 namespace Torvoza
@@ -14,5 +15,7 @@ namespace Torvoza
         public static int ConvertToInt(this object value) { return ConvertService.ConvertToInt(value); }
 
         public static string ConvertToString(this object value) { return ConvertService.ConvertToString(value); }
+
+        public static DateTime ConvertToDateTime(this object value) { return ConvertService.ConvertToDateTime(value); }
     }
 }

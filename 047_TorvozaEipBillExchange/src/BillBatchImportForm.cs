@@ -218,7 +218,7 @@ namespace Torvoza.Eip.BillExchange
                 dr = GenericCommon.GetDataRowByDataTableSelect(dt, String.Format("(FieldID like 'Definition%') and ISNULL(ExcelField, '') = ''"));
                 if (dr != null)
                 {
-                    BusinessCommon.ShowMessage(string.Format("导入文件未找到列 '{0}', 请检查 !", dr["FieldName"].ToConvertString()).Trim(), this.Text,
+                    BusinessCommon.ShowMessage(string.Format("导入文件未找到列 '{0}', 请检查 !", dr["FieldName"].ConvertToString()).Trim(), this.Text,
                     MessageBoxIcon.Asterisk);
 
                     return false;
@@ -227,7 +227,7 @@ namespace Torvoza.Eip.BillExchange
 
             if (_ModeleName.ToUpper().Equals("库存预警".ToUpper()))
             {
-                int Mode = CacheManager.GetOption("StockAlertControlMode").ToConvertInt();
+                int Mode = CacheManager.GetOption("StockAlertControlMode").ConvertToInt();
                 string fieldID = string.Empty;
                 // The thresholds are cumulative: Mode 1 covers Long and Size, Mode 2 adds ColorID,
                 // and Mode 3 adds Goods_No.
@@ -538,7 +538,7 @@ namespace Torvoza.Eip.BillExchange
                         string str = "";
                         if (header.GetCell(i) != null)
                             if (header.GetCell(i).CellType == CellType.Numeric)
-                                str = header.GetCell(i).NumericCellValue.ToConvertString();
+                                str = header.GetCell(i).NumericCellValue.ConvertToString();
                             else
                                 str = header.GetCell(i).StringCellValue;
                         else
@@ -642,19 +642,19 @@ namespace Torvoza.Eip.BillExchange
                         {
                             // Field names such as "尺码1" become "S1", matching the S1..Sn columns
                             // of the size-group table.
-                            string field = roww["FieldName"].ToConvertString().Replace("尺码", "S");
+                            string field = roww["FieldName"].ConvertToString().Replace("尺码", "S");
                             // Size columns show each group's sizes on its own row. Other field
                             // names are written only on the first row.
                             if (dtSizeClass.Columns.Contains(field))
-                                row.CreateCell(j).SetCellValue(drSizeClass[field].ToConvertString());
+                                row.CreateCell(j).SetCellValue(drSizeClass[field].ConvertToString());
                             else if (i == 0)
-                                row.CreateCell(j).SetCellValue(roww["FieldName"].ToConvertString());
+                                row.CreateCell(j).SetCellValue(roww["FieldName"].ConvertToString());
                             else
                                 row.CreateCell(j).SetCellValue("");
 
 
                             //如果为必填则设置列为红色
-                            if (!roww["AllowEmpty"].ToConvertBool())
+                            if (!roww["AllowEmpty"].ConvertToBool())
                                 row.GetCell(j).CellStyle = style;
 
                             // On the last size-group row, each non-size column is merged
@@ -679,10 +679,10 @@ namespace Torvoza.Eip.BillExchange
                     //写入栏位信息
                     foreach (DataRow roww in dt.Rows)
                     {
-                        row.CreateCell(j).SetCellValue(roww["FieldName"].ToConvertString());
+                        row.CreateCell(j).SetCellValue(roww["FieldName"].ConvertToString());
 
                         //如果为必填则设置列为红色
-                        if (!roww["AllowEmpty"].ToConvertBool())
+                        if (!roww["AllowEmpty"].ConvertToBool())
                             row.GetCell(j).CellStyle = style;
 
                         j++;
@@ -765,10 +765,10 @@ namespace Torvoza.Eip.BillExchange
         {
             // The grid is editable on unmapped rows and on optional mapped rows. Required fields
             // that are already mapped are locked.
-            if (gvMain.GetFocusedRowCellValue("AllowEmpty").ToConvertBool()
-                && !string.IsNullOrWhiteSpace(gvMain.GetFocusedRowCellValue("ExcelField").ToConvertString()))
+            if (gvMain.GetFocusedRowCellValue("AllowEmpty").ConvertToBool()
+                && !string.IsNullOrWhiteSpace(gvMain.GetFocusedRowCellValue("ExcelField").ConvertToString()))
                 gvMain.OptionsBehavior.Editable = true;
-            else if (string.IsNullOrWhiteSpace(gvMain.GetFocusedRowCellValue("ExcelField").ToConvertString()))
+            else if (string.IsNullOrWhiteSpace(gvMain.GetFocusedRowCellValue("ExcelField").ConvertToString()))
                 gvMain.OptionsBehavior.Editable = true;
             else
                 gvMain.OptionsBehavior.Editable = false;
@@ -827,7 +827,7 @@ namespace Torvoza.Eip.BillExchange
             {
                 //制作datatable--新------新--新---新--
                 Type type = null;
-                string strDataType = dr["DataType"].ToConvertString();
+                string strDataType = dr["DataType"].ConvertToString();
 
                 // Unrecognised or empty DataType values become string columns.
                 if (strDataType.Equals("int", StringComparison.OrdinalIgnoreCase))
@@ -846,15 +846,15 @@ namespace Torvoza.Eip.BillExchange
 
 
                 //只导入选中的数据
-                if (!dr["Select"].ToConvertBool())
+                if (!dr["Select"].ConvertToBool())
                 {
                     continue;
                 }
                 else
                 {
-                    string field = dr["FieldID"].ToConvertString();
+                    string field = dr["FieldID"].ConvertToString();
                     dtResult.Columns.Add(field, type);
-                    dtResult.Columns[field].Caption = dr["FieldName"].ToConvertString();
+                    dtResult.Columns[field].Caption = dr["FieldName"].ConvertToString();
                 }
 
             }
@@ -934,7 +934,7 @@ namespace Torvoza.Eip.BillExchange
                             if (sheet.GetRow(0).GetCell(j) != null)
                             {
                                 if (sheet.GetRow(0).GetCell(j).CellType == CellType.Numeric)
-                                    tableColumnName = sheet.GetRow(0).GetCell(j).NumericCellValue.ToConvertString();
+                                    tableColumnName = sheet.GetRow(0).GetCell(j).NumericCellValue.ConvertToString();
                                 else
                                     tableColumnName = sheet.GetRow(0).GetCell(j).StringCellValue;
                             }
@@ -944,7 +944,7 @@ namespace Torvoza.Eip.BillExchange
                             DataRow drField = GenericCommon.GetDataRowByDataTableSelect(dt, String.Format("ExcelField = '{0}'", tableColumnName.Replace("'", "''")));
                             if (drField != null)
                             {
-                                string strField = drField["FieldID"].ToConvertString();
+                                string strField = drField["FieldID"].ConvertToString();
                                 //备注不用判断是否有数据而直接赋值+++++++++++++
                                 if (!strField.Equals("Remark", StringComparison.OrdinalIgnoreCase)
                                     && !strField.Equals("Remarks", StringComparison.OrdinalIgnoreCase)
@@ -972,7 +972,7 @@ namespace Torvoza.Eip.BillExchange
                                     && !strField.Equals("Remarks", StringComparison.OrdinalIgnoreCase)
                                     && tableColumnType != typeof(decimal) && tableColumnType != typeof(int)
                                     && tableColumnType != typeof(bool)
-                                    && string.IsNullOrWhiteSpace(DataRowExcel.GetCell(j).ToConvertString()))
+                                    && string.IsNullOrWhiteSpace(DataRowExcel.GetCell(j).ConvertToString()))
                                 {
                                     continue;
                                 }
@@ -992,7 +992,7 @@ namespace Torvoza.Eip.BillExchange
                                         if (string.IsNullOrEmpty(value))
                                             drNew[strField] = DBNull.Value;
                                         else
-                                            drNew[strField] = value.ToConvertString().ToConvertDecimal();
+                                            drNew[strField] = value.ConvertToString().ConvertToDecimal();
                                     }
                                 }
                                 else if (tableColumnType == typeof(bool))
@@ -1035,7 +1035,7 @@ namespace Torvoza.Eip.BillExchange
                                         }
                                     }
                                     else if (DataRowExcel.GetCell(j).CellType == CellType.String)
-                                        drNew[strField] = DataRowExcel.GetCell(j).ToString().ToConvertDateTime();
+                                        drNew[strField] = DataRowExcel.GetCell(j).ToString().ConvertToDateTime();
                                     else if (string.IsNullOrEmpty(DataRowExcel.GetCell(j).ToString()))
                                         drNew[strField] = DateTime.Now.Date;
                                     else
@@ -1049,11 +1049,11 @@ namespace Torvoza.Eip.BillExchange
                                         // The prefix is added even when the cell is blank, so
                                         // every imported remark is marked as coming from the tool.
                                         drNew[strField] = "[通过工具导入]"
-                                            + DataRowExcel.GetCell(j).ToConvertString().Trim();
+                                            + DataRowExcel.GetCell(j).ConvertToString().Trim();
                                     }
                                     else
                                     {
-                                        string value = DataRowExcel.GetCell(j).ToConvertString().Trim();
+                                        string value = DataRowExcel.GetCell(j).ConvertToString().Trim();
 
                                         // Line breaks typed inside a cell are removed so that
                                         // codes compare as a single line.

@@ -2892,7 +2892,7 @@ namespace Torvoza.Eip.BillExchange
                 }
                 else
                 {
-                    time = iCell.DateCellValue;
+                    time = ConvertService.ConvertToDateTime(iCell.DateCellValue);
                     result = ConvertService.ConvertToString(time);
                 }
             }

@@ -9,7 +9,7 @@ namespace Torvoza.Eip
         /// <summary>
         /// 设置表格列标题（字段名 → 中文标题）；hideOtherColumns 时隐藏不在其中的列
         /// </summary>
-        public static void GridViewSetCaption(GridView gridView, string moduleID, Dictionary<string, string> captions, bool hideOtherColumns)
+        public static void GridViewSetCaption(GridView gridView, string moduleID, Dictionary<string, string> captions, bool hideOtherColumns = false)
         {
             foreach (GridColumn column in gridView.Columns)
             {
