@@ -6,7 +6,6 @@ using DevExpress.XtraTab;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BillPrintManage;
 using Torvoza.Fgs.Agent;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
@@ -64,9 +63,9 @@ namespace Torvoza.Eip
             if (!Torvoza.Common.GlobalObject.IsOffline)
                 sizeDetailForm.GoodsSizeCancelDetailTable = Torvoza.Fgs.Agent.Generic.GetDataTable("GoodsSizeCancelDetail", "Goods_No", goodsId);
             if (editStatus == FormBill.EditStatus.View)
-                sizeDetailForm.ViewState = SizeDetailForm1.EditStatus.View;
+                sizeDetailForm.ViewState = (int)SizeDetailForm1.EditStatus.View;
             else
-                sizeDetailForm.ViewState = SizeDetailForm1.EditStatus.Edit;
+                sizeDetailForm.ViewState = DetailViewState.Edit;
             sizeDetailForm.GoodsDetailIDField = goodsDetailIDField;
             sizeDetailForm.DetailID = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField));
             sizeDetailForm.SetGoodsColorEditor(BusinessCommon.GoodsGetColorList(goodsId));

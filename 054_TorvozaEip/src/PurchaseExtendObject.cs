@@ -14,7 +14,7 @@ namespace Torvoza.Eip
         /// <summary>
         /// 所属界面
         /// </summary>
-        public virtual Form Form { get; set; }
+        public virtual System.Windows.Forms.Form Form { get; set; }
 
         /// <summary>
         /// 显示数据

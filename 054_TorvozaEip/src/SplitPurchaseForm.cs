@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
-using RegentLibWindows;
 using DevExpress.XtraEditors.Controls;
 using Torvoza.Common;
 using Torvoza.Core;
@@ -165,7 +164,7 @@ namespace Torvoza.Eip
         private void gvSpiltGoods_KeyDown(object sender, KeyEventArgs e)
         {
             // Goods selection key handling applies only on the Goods_No column.
-            if (gvSpiltGoods.FocusedColumn.FieldName == "Goods_No") BusinessCommon.BusinessCommon.BillGoodsDetailKeyDown(this.gvSpiltGoods, e);
+            if (gvSpiltGoods.FocusedColumn.FieldName == "Goods_No") BusinessCommon.BillGoodsDetailKeyDown(this.gvSpiltGoods, e);
 
         }
 
@@ -179,7 +178,7 @@ namespace Torvoza.Eip
 
             if (e.Column.FieldName != "Goods_No")
             {
-                BusinessCommon.BusinessCommon.UpdateCurrentGridRow(this.gvSpiltGoods);
+                BusinessCommon.UpdateCurrentGridRow(this.gvSpiltGoods);
             }
             else if (e.Column.FieldName == "Deliver_Date")
             {
@@ -190,7 +189,7 @@ namespace Torvoza.Eip
                 DataRow currentRow = this.gvSpiltGoods.GetDataRow(e.RowHandle);
                 if (Convert.ToInt32(currentRow["Quantity"]) < Convert.ToInt32(e.Value))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("要拆分的数量不能大于订单数量!", "");
+                    BusinessCommon.ShowMessage("要拆分的数量不能大于订单数量!", "");
                     this.gvSpiltGoods.SetRowCellValue(e.RowHandle, e.Column, currentRow["Quantity"]);
                 }
             }
@@ -235,7 +234,7 @@ namespace Torvoza.Eip
                 decimal price = ConvertToDecimal(e.Value);
                 // The entered price is reformatted to the purchase price precision before it
                 // reaches the cell. This keeps later exact price comparisons per split consistent.
-                price = BusinessCommon.BusinessCommon.BillFormatPurchasePriceDecimal(price);
+                price = BusinessCommon.BillFormatPurchasePriceDecimal(price);
                 e.Value = price;
             }
         }
@@ -280,7 +279,7 @@ namespace Torvoza.Eip
         /// <param name="e"></param>
         private void btnExport_Click(object sender, EventArgs e)
         {
-            BusinessCommon.BusinessCommon.GridViewExportToExcel(this.gvOriginalGoods);
+            BusinessCommon.GridViewExportToExcel(this.gvOriginalGoods);
         }
 
         /// <summary>
@@ -388,7 +387,7 @@ namespace Torvoza.Eip
             // blanked and rejected.
             if (goodsRows == null || goodsRows.Length == 0)
             {
-                BusinessCommon.BusinessCommon.ShowMessage("不能录入原单中没有的货号", "");
+                BusinessCommon.ShowMessage("不能录入原单中没有的货号", "");
                 currentRow["Goods_No"] = "";//出错，不是指定的值，不保存
                 return false;
             }
@@ -500,7 +499,7 @@ namespace Torvoza.Eip
             // An empty split table is rejected before any per-row check.
             if (this.SplitData.Tables[0].Rows.Count == 0)
             {
-                BusinessCommon.BusinessCommon.ShowMessage("请输入拆分货品明细", "");
+                BusinessCommon.ShowMessage("请输入拆分货品明细", "");
                 return false;
             }
             DataTable dtSplitData = this.SplitData.Tables[0];
@@ -509,34 +508,34 @@ namespace Torvoza.Eip
             {
                 if (string.IsNullOrWhiteSpace(ConvertToString(row["ID"])))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("序号不允许为空", "");
+                    BusinessCommon.ShowMessage("序号不允许为空", "");
                     return false;
                 }
                 if (string.IsNullOrWhiteSpace(ConvertToString(row["Goods_No"])))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("货号不允许为空", "");
+                    BusinessCommon.ShowMessage("货号不允许为空", "");
                     return false;
                 }
                 if (string.IsNullOrWhiteSpace(ConvertToString(row["ColorID"])))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("颜色编号不允许为空", "");
+                    BusinessCommon.ShowMessage("颜色编号不允许为空", "");
                     return false;
                 }
                 if (string.IsNullOrWhiteSpace(ConvertToString(row["Long"])))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("内长不允许为空", "");
+                    BusinessCommon.ShowMessage("内长不允许为空", "");
                     return false;
                 }
                 if (string.IsNullOrWhiteSpace(ConvertToString(row["Size"])))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("尺码不允许为空", "");
+                    BusinessCommon.ShowMessage("尺码不允许为空", "");
                     return false;
                 }
                 // Only a quantity of zero is rejected here. The total per goods, colour, length
                 // and size is compared against the original quantity further down.
                 if (ConvertToInt(row["Quantity"]) == 0)
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage("数量不允许为零", "");
+                    BusinessCommon.ShowMessage("数量不允许为零", "");
                     return false;
                 }
             }
@@ -554,7 +553,7 @@ namespace Torvoza.Eip
                     // remark match an empty one.
                     if (targetDataRow.Length != dtSplitData.Select(string.Format("ID = {0} AND ISNULL(Remark,'') = '{1}'", ConvertToInt(row["ID"]), ConvertToString(targetDataRow[0]["Remark"]).Trim())).Length)
                     {
-                        BusinessCommon.BusinessCommon.ShowMessage("相同序号下，需要保持一致", "");
+                        BusinessCommon.ShowMessage("相同序号下，需要保持一致", "");
                         return false;
                     }
                     DataRow[] dataRowArray = dtSortIDGoodsNo.Select(string.Format("ID = {0}", ConvertToInt(row["ID"])));
@@ -571,7 +570,7 @@ namespace Torvoza.Eip
                                 DataRow[] dataDRA = dtSplitData.Select(string.Format("ID = {0} AND Goods_No = '{1}' AND Deliver_Date = '{2}'", ConvertToInt(row["ID"]), ConvertToString(goodsDataRowArray[0]["Goods_No"]), ConvertToString(goodsDataRowArray[0]["Deliver_Date"])));
                                 if (dataDRA != null && goodsDataRowArray.Length != dataDRA.Length)
                                 {
-                                    BusinessCommon.BusinessCommon.ShowMessage("相同序号、货号下，交货日期需要保持一致", "");
+                                    BusinessCommon.ShowMessage("相同序号、货号下，交货日期需要保持一致", "");
                                     return false;
                                 }
                                 // Within one split and goods number, every row must have the first
@@ -579,7 +578,7 @@ namespace Torvoza.Eip
                                 dataDRA = dtSplitData.Select(string.Format("ID = {0} AND Goods_No = '{1}' AND Price = {2}", ConvertToInt(row["ID"]), ConvertToString(goodsDataRowArray[0]["Goods_No"]), ConvertToDecimal(goodsDataRowArray[0]["Price"])));
                                 if (dataDRA != null && goodsDataRowArray.Length != dataDRA.Length)
                                 {
-                                    BusinessCommon.BusinessCommon.ShowMessage("相同序号、货号下，采购价需要保持一致", "");
+                                    BusinessCommon.ShowMessage("相同序号、货号下，采购价需要保持一致", "");
                                     return false;
                                 }
                             }

@@ -579,7 +579,7 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public ImageAlignToText ImageLocation { get; set; }
+        public ImageLocation ImageLocation { get; set; }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AutoSizeInLayoutControl { get; set; }
         public SuperToolTip SuperTip { get; set; }
