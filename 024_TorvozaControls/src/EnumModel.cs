@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Toolbar button identifiers with explicit values from 0 to 30 and no gaps, so inserting or
+    /// Toolbar button identifiers with explicit values from 0 to 32 and no gaps, so inserting or
     /// renumbering a member shifts every value after it.
     /// </summary>
     public enum ToolbarItems
@@ -40,6 +40,9 @@ namespace Torvoza.Controls
         UseCard = 28,
         Query = 29,
         Design = 30,
+        // The carton form's print-preview and carton-label print buttons (WareCartonForm).
+        Preview = 31,
+        XMPrint = 32,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
         MoveDown = Other2
@@ -118,6 +121,15 @@ namespace Torvoza.Controls
         sbiModiOperatorTime_Information = 64,
         sbiModiOperator_Information = 65,
         sbiPost_Operator = 66,
-        sbiPost_OperatorTime = 67
+        sbiPost_OperatorTime = 67,
+        // The carton form's status bar (WareCartonForm): operator, input date, posting user and date.
+        Operator = 68,
+        OperatorName = 69,
+        Input_Date = 70,
+        Input_DateLabel = 71,
+        PostedUser = 72,
+        PostedUserLabel = 73,
+        PostedDate = 74,
+        PostedDateLabel = 75
     }
 }

@@ -11,6 +11,14 @@ namespace Torvoza.Controls
     {
         public DevGridControl devGridControl1;
         public DevGridView devGridView1;
+        // The layout of a form that lays out its header and details (WareCartonForm): a layout
+        // control whose root group holds a tab group with the list tab and the detail tab.
+        public DevExpress.XtraLayout.LayoutControl layoutControl1;
+        public DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        public DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
+        public DevExpress.XtraLayout.LayoutControlGroup lcgList;
+        public DevExpress.XtraLayout.LayoutControlGroup lctDetail;
+        public DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
 
         public FormBillEx()
         {
@@ -22,6 +30,16 @@ namespace Torvoza.Controls
         /// Whether the list columns are fitted to their contents when data is bound.
         /// </summary>
         public bool IsAutoFitList { get; set; }
+
+        /// <summary>
+        /// The item of the context menu with this name, or null.
+        /// </summary>
+        public DevExpress.XtraBars.BarItem GetMenuItemByName(string name)
+        {
+            foreach (DevExpress.XtraBars.BarItemLink link in this.popupMenuContext.ItemLinks)
+                if (link.Item != null && link.Item.Name == name) return link.Item;
+            return null;
+        }
 
         private void devGridControl1_DataSourceChanged(object sender, System.EventArgs e)
         {
@@ -38,6 +56,12 @@ namespace Torvoza.Controls
         {
             this.devGridControl1 = new DevGridControl();
             this.devGridView1 = new DevGridView();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.tabbedControlGroup1 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.lcgList = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lctDetail = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.devGridControl1.Dock = DockStyle.Fill;
             this.devGridControl1.MainView = this.devGridView1;
             this.devGridControl1.Name = "devGridControl1";

@@ -72,6 +72,25 @@ namespace Torvoza.Eip
         /// <summary>最后一次扫描的货品</summary>
         public DataRow Row { get { return _row; } }
 
+        /// <summary>扫描的货号、货品名称、颜色、颜色名称、内长、数量 (取自 Row)</summary>
+        public string GoodsNo { get { return RowText("Goods_No"); } }
+        public string GoodsName { get { return RowText("Goods_Name"); } }
+        public string ColorID { get { return RowText("ColorID"); } }
+        public string ColorName { get { return RowText("Color"); } }
+        public string LongNo { get { return RowText("Long"); } }
+        public decimal Quantity { get { return _row == null ? 0 : ConvertService.ConvertToDecimal(_row["Quantity"]); } }
+
+        /// <summary>尺码所在的尺码列 (S1, S2 …): 条码资料给出的尺码列号</summary>
+        public string SizeFieldName { get { return "S" + RowText("Size"); } }
+
+        /// <summary>输入框所在的容器 (其控件随单据状态启用或禁用)</summary>
+        public Control GetLayoutCrl { get { return this; } }
+
+        private string RowText(string column)
+        {
+            return _row == null || !_row.Table.Columns.Contains(column) ? "" : ConvertService.ConvertToString(_row[column]);
+        }
+
         /// <summary>是否按条码输入 (否则按货号、颜色、内长、尺码)</summary>
         public bool IsBarcode()
         {
@@ -109,7 +128,7 @@ namespace Torvoza.Eip
         private static DataTable NewRowTable()
         {
             DataTable dt = new DataTable("Barcode");
-            foreach (string col in new[] { "Goods_No", "ColorID", "Long", "Size", "BarCode" })
+            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode" })
                 dt.Columns.Add(col, typeof(string));
             dt.Columns.Add("Quantity", typeof(int));
             return dt;
@@ -126,6 +145,9 @@ namespace Torvoza.Eip
             DataRow row = NewRowTable().NewRow();
             row["Goods_No"] = ConvertService.ConvertToString(found["Goods_No"]).Trim();
             row["ColorID"] = ConvertService.ConvertToString(found["ColorID"]).Trim();
+            foreach (string col in new[] { "Goods_Name", "Color" })
+                if (found.Table.Columns.Contains(col))
+                    row[col] = ConvertService.ConvertToString(found[col]).Trim();
             row["Long"] = ConvertService.ConvertToString(found["Long"]).Trim();
             row["Size"] = ConvertService.ConvertToString(found["Size"]).Trim();
             row["BarCode"] = barcode;
