@@ -207,7 +207,7 @@ namespace Torvoza.Eip
         /// </summary>
         private void InitStatusBar()
         {
-            DevExpress.XtraBars.BarButtonItem barButtonItem;
+            DevExpress.XtraBars.BarItem barButtonItem;
             barButtonItem = _BarManager.InsertToolBarItem(barStatus, "操作员:", null, null, StatusbarItems.Operator);
             barButtonItem = _BarManager.InsertToolBarItem(barStatus, "", null, null, StatusbarItems.OperatorName);
             barButtonItem = _BarManager.InsertToolBarItem(barStatus, "录入日期:", null, null, StatusbarItems.Input_Date);
@@ -377,7 +377,7 @@ namespace Torvoza.Eip
                 {  //检查是否已审核
                     return;
                 }
-                DataSet strReturnDs;
+                int strReturnDs;
 
                 strReturnDs = Torvoza.Fgs.Agent.Carton.DeleteByID(this.txtCartonID.Text.Trim(), Regent.Generic.GlobalRegent.StaticUserID);
                 BusinessCommon.DeleteListRow(devGridView1, BILLID, txtCartonID.Text);
