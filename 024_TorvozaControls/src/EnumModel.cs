@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Toolbar button identifiers with explicit values from 0 to 32 and no gaps, so inserting or
+    /// Toolbar button identifiers with explicit values from 0 to 31 and no gaps, so inserting or
     /// renumbering a member shifts every value after it.
     /// </summary>
     public enum ToolbarItems
@@ -40,12 +40,13 @@ namespace Torvoza.Controls
         UseCard = 28,
         Query = 29,
         Design = 30,
-        // The carton form's print-preview and carton-label print buttons (WareCartonForm).
-        Preview = 31,
-        XMPrint = 32,
+        // The carton form's carton-label print button (WareCartonForm).
+        XMPrint = 31,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
-        MoveDown = Other2
+        MoveDown = Other2,
+        // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
+        Preview = Print
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
