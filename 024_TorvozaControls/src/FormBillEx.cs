@@ -41,6 +41,20 @@ namespace Torvoza.Controls
             return null;
         }
 
+        /// <summary>
+        /// A form that lays its fields out in layoutControl1 gets the layout control as its body.
+        /// </summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (this.layoutControl1.Controls.Count > 0 && this.layoutControl1.Parent == null)
+            {
+                this.layoutControl1.Dock = DockStyle.Fill;
+                this.Controls.Add(this.layoutControl1);
+                this.layoutControl1.BringToFront();
+            }
+            base.OnLoad(e);
+        }
+
         private void devGridControl1_DataSourceChanged(object sender, System.EventArgs e)
         {
             if (this.IsAutoFitList) this.devGridView1.BestFitColumns();
