@@ -1,7 +1,7 @@
 namespace Torvoza.Controls
 {
     /// <summary>
-    /// Toolbar button identifiers with explicit values from 0 to 30 and no gaps, so inserting or
+    /// Toolbar button identifiers with explicit values from 0 to 31 and no gaps, so inserting or
     /// renumbering a member shifts every value after it.
     /// </summary>
     public enum ToolbarItems
@@ -40,9 +40,13 @@ namespace Torvoza.Controls
         UseCard = 28,
         Query = 29,
         Design = 30,
+        // The carton form's carton-label print button (WareCartonForm).
+        XMPrint = 31,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
-        MoveDown = Other2
+        MoveDown = Other2,
+        // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
+        Preview = Print
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -118,6 +122,15 @@ namespace Torvoza.Controls
         sbiModiOperatorTime_Information = 64,
         sbiModiOperator_Information = 65,
         sbiPost_Operator = 66,
-        sbiPost_OperatorTime = 67
+        sbiPost_OperatorTime = 67,
+        // The carton form's status bar (WareCartonForm): operator, input date, posting user and date.
+        Operator = 68,
+        OperatorName = 69,
+        Input_Date = 70,
+        Input_DateLabel = 71,
+        PostedUser = 72,
+        PostedUserLabel = 73,
+        PostedDate = 74,
+        PostedDateLabel = 75
     }
 }
