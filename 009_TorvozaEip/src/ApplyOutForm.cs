@@ -83,12 +83,8 @@ namespace Torvoza.Eip
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            DataSet dsFilter = new DataSet();
-            DataTable dtFilter = dsFilter.Tables.Add();
-            dtFilter.Columns.Add("ID", typeof(string));
-            dtFilter.Columns.Add("Data", typeof(string));
-            dtFilter.Columns.Add("CompareType", typeof(int));
-            dtFilter.Rows.Add("__UserNo", GlobalObject.UserID, 0);
+            DataSet dsFilter = Regent.Common.Utility.GetFilterDataSet();
+            dsFilter.Tables[0].Rows.Add("__UserNo", GlobalObject.UserID, 0);
             base.DataSource = BillAgent.Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
         }
