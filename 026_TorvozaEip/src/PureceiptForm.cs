@@ -17,45 +17,19 @@ namespace Torvoza.Eip
     /// 厂家来货: the receipts found for the user in the list, the focused receipt's header and
     /// goods below it; a receipt is read, saved, deleted and posted through the FGS agent.
     /// </summary>
-    public class PureceiptForm : FormBillEx
+    public class PureceiptForm : AgentBillForm
     {
-        const string MAINTABLE = "Pureceipt";
-        const string GOODDETAILTABLE = "PureceiptGoods";
-        const string GOODSDETAILID = "PureceiptGoodsID";
-        const string ModuleID = "WReceipt";
-        const string BILLID = "PureceiptID";
-        private DataSet _DsMain;
-        private ToolbarManager _BarManager;
-        private BarManager barManager1;
-        private Bar barNavigation;
-        private Bar barStatus;
-        private ImageList imageList1;
-        private PanelControl panelBill;
-        private SimpleButton btnFind;
-        private SelectControl btnArrivalID;
-        private SelectControl btnPurchase_ID;
-        private SelectControl bteDeliveryID;
+        private SelectControl btnArrivalID = new SelectControl();
+        private SelectControl btnPurchase_ID = new SelectControl();
+        private SelectControl bteDeliveryID = new SelectControl();
         private PopupMenu popupMenu1;
         private IGetDeliveryList _IGetDeliveryList;
         private PureceiptExtenBaseData _ExtendObject;
-        private DevGridControl dgMain;
-        private DevGridView gvMain;
-        private DevGridControl dgGoodsDetail;
-        private DevGridView gvGoodsDetail;
 
         public PureceiptForm()
+            : base("Pureceipt", "PureceiptGoods", "PureceiptID", "WReceipt", "厂家来货")
         {
             InitializeComponent();
-            _BarManager = new ToolbarManager(barNavigation, imageList1, barStatus);
-            _BarManager.InitToolbarNormal();
-            _BarManager.GetBarItem(ToolbarItems.New).ItemClick += ToolbarNew_Click;
-            _BarManager.GetBarItem(ToolbarItems.Modify).ItemClick += (s, e) => SetEditStatus(EditStatus.Modify);
-            _BarManager.GetBarItem(ToolbarItems.Save).ItemClick += ToolbarSave_Click;
-            _BarManager.GetBarItem(ToolbarItems.Cancel).ItemClick += (s, e) => ShowData(BillID);
-            _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
-            _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
-            this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
-            SetEditStatus(EditStatus.Browse);
             // Plug-ins may list the delivery notes and extend the toolbar and the choice of a
             // source bill.
             PluginManager.PluginManager pluginManager = new PluginManager.PluginManager();
@@ -65,121 +39,27 @@ namespace Torvoza.Eip
             _ExtendObject.ToolbarSettingExtend(_BarManager, popupMenu1, new Dictionary<string, object>());
         }
 
-        /// <summary>
-        /// The ID of the bill shown below the list; empty for a new bill.
-        /// </summary>
-        public string BillID
+        public override void ShowData(string id)
         {
-            get { return _DsMain == null || _DsMain.Tables[MAINTABLE].Rows.Count == 0 ? "" : ConvertService.ConvertToString(_DsMain.Tables[MAINTABLE].Rows[0][BILLID]); }
-        }
-
-        private string ListID
-        {
-            get { DataRow row = devGridView1.GetFocusedDataRow(); return row == null ? "" : ConvertService.ConvertToString(row[BILLID]); }
-        }
-
-        /// <summary>
-        /// The bill of the given ID, or the empty bill for "", with its header and goods bound.
-        /// </summary>
-        public void ShowData(string id)
-        {
-            _DsMain = BillAgent.SelectByID(id);
-            dgMain.DataSource = _DsMain.Tables[MAINTABLE];
-            dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
+            base.ShowData(id);
             foreach (SelectControl source in new[] { btnArrivalID, btnPurchase_ID, bteDeliveryID }) source.Value = Head(source.ValueMember);
-            SetEditStatus(EditStatus.Browse);
         }
 
-        private void SetEditStatus(EditStatus status)
+        protected override void SetEditStatus(EditStatus status)
         {
-            base.CurrentEditStatus = status;
-            gvMain.OptionsBehavior.Editable = gvGoodsDetail.OptionsBehavior.Editable = status != EditStatus.Browse;
+            base.SetEditStatus(status);
             btnArrivalID.Enabled = btnPurchase_ID.Enabled = bteDeliveryID.Enabled = status != EditStatus.Browse;
-            _BarManager.SetFunctionStatusToolbarNormal(status);
         }
 
-        private void btnFind_Click(object sender, EventArgs e)
-        {
-            DataSet dsFilter = Regent.Common.Utility.GetFilterDataSet();
-            dsFilter.Tables[0].Rows.Add("__UserNo", GlobalObject.UserID, 0);
-            base.DataSource = BillAgent.Find(dsFilter);
-            devGridControl1.DataSource = base.DataSource;
-        }
+        protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
-        private void ToolbarNew_Click(object sender, ItemClickEventArgs e)
-        {
-            ShowData("");
-            DataRow row = _DsMain.Tables[MAINTABLE].NewRow();
-            row["Operator"] = GlobalObject.UserID;
-            row["Posted"] = false;
-            _DsMain.Tables[MAINTABLE].Rows.Add(row);
-            SetEditStatus(EditStatus.New);
-        }
+        protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);
 
-        private void ToolbarSave_Click(object sender, ItemClickEventArgs e)
-        {
-            gvMain.PostEditor();
-            gvGoodsDetail.PostEditor();
-            if (!Validate(ValidatorType.Save)) return;
-            string id = BillAgent.Save(_DsMain, base.CurrentEditStatus == EditStatus.Modify, BillID, GlobalObject.UserID);
-            ShowData(id);
-        }
+        protected override string Save(bool isModify) => BillAgent.Save(_DsMain, isModify, BillID, GlobalObject.UserID);
 
-        private void ToolbarDelete_Click(object sender, ItemClickEventArgs e)
-        {
-            if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
-                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            BillAgent.DeleteByID(BillID, GlobalObject.UserID);
-            ShowData("");
-        }
+        protected override void DeleteByID(string id) => BillAgent.DeleteByID(id, GlobalObject.UserID);
 
-        private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
-        {
-            if (!Validate(ValidatorType.Post)) return;
-            BillAgent.Post(BillID, GlobalObject.UserID);
-            ShowData(BillID);
-        }
-
-        /// <summary>
-        /// The checks set for the module, its validator's among them, on the shown bill.
-        /// </summary>
-        private bool Validate(ValidatorType type)
-        {
-            ValidatorParameters p = new ValidatorParameters();
-            p.Form = this;
-            p.ModuleID = ModuleID;
-            p.DsMain = _DsMain;
-            p.ValidatorType = type;
-            p.BillIDField = BILLID;
-            p.BillID = BillID;
-            p.MainTable = MAINTABLE;
-            p.CurrentEditStatus = base.CurrentEditStatus;
-            return Validator.ValidateForSave(p, _DsMain.Tables[MAINTABLE]);
-        }
-
-        /// <summary>
-        /// A field of the shown bill's header, trimmed; empty when there is no header row.
-        /// </summary>
-        private string Head(string field)
-        {
-            DataTable dt = _DsMain.Tables[MAINTABLE];
-            return dt.Rows.Count == 0 ? "" : ConvertService.ConvertToString(dt.Rows[0][field]).Trim();
-        }
-
-        /// <summary>
-        /// True when the compared bill gave no rows; else the rows are shown and, where the user may
-        /// go on, he is asked.
-        /// </summary>
-        private static bool IsSame(DataSet dsDiff, bool mayContinue)
-        {
-            if (dsDiff == null || dsDiff.Tables.Count == 0 || dsDiff.Tables[0].Rows.Count == 0) return true;
-            FormBillEx frm = new FormBillEx();
-            frm.Text = LanguageManager.GetLanguage("", "Caption", "差异明细");
-            frm.devGridControl1.DataSource = dsDiff.Tables[0];
-            frm.ShowDialog();
-            return mayContinue && XtraMessageBox.Show(LanguageManager.GetLanguage("", "Message", "存在差异数，是否继续?"), LanguageManager.GetLanguage("Common", "Message"),
-                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-        }
+        protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
 
         /// <summary>
         /// 进货单差异比较: the received quantities against the arrival, purchase or delivery note that
@@ -264,37 +144,7 @@ namespace Torvoza.Eip
 
         private void InitializeComponent()
         {
-            this.barManager1 = new BarManager();
-            this.barNavigation = new Bar(barManager1, "Navigation");
-            this.barStatus = new Bar(barManager1, "Status");
-            this.imageList1 = new ImageList();
-            this.panelBill = new PanelControl();
-            this.btnFind = new SimpleButton();
-            this.btnArrivalID = new SelectControl();
-            this.btnPurchase_ID = new SelectControl();
-            this.bteDeliveryID = new SelectControl();
             this.popupMenu1 = new PopupMenu(this.barManager1);
-            this.dgMain = new DevGridControl();
-            this.gvMain = new DevGridView();
-            this.dgGoodsDetail = new DevGridControl();
-            this.gvGoodsDetail = new DevGridView();
-            this.barNavigation.DockStyle = BarDockStyle.Top;
-            this.barStatus.DockStyle = BarDockStyle.Bottom;
-            this.barManager1.StatusBar = this.barStatus;
-            this.btnFind.Text = "查询";
-            this.btnFind.Dock = DockStyle.Top;
-            this.btnFind.Click += new EventHandler(this.btnFind_Click);
-            this.dgMain.MainView = this.gvMain;
-            this.gvMain.GridControl = this.dgMain;
-            this.dgMain.Dock = DockStyle.Top;
-            this.dgMain.Height = 80;
-            this.dgGoodsDetail.MainView = this.gvGoodsDetail;
-            this.gvGoodsDetail.GridControl = this.dgGoodsDetail;
-            this.dgGoodsDetail.Dock = DockStyle.Fill;
-            this.panelBill.Dock = DockStyle.Bottom;
-            this.panelBill.Height = 280;
-            this.panelBill.Controls.Add(this.dgGoodsDetail);
-            this.panelBill.Controls.Add(this.dgMain);
             foreach (SelectControl source in new[] { this.bteDeliveryID, this.btnPurchase_ID, this.btnArrivalID })
             {
                 source.Dock = DockStyle.Top;
@@ -311,12 +161,6 @@ namespace Torvoza.Eip
             this.bteDeliveryID.Name = "bteDeliveryID";
             this.bteDeliveryID.ValueMember = this.bteDeliveryID.DisplayMember = "DeliveryID";
             this.bteDeliveryID.FieldList = new string[] { "DeliveryID", "Delivery_Date" };
-            this.Controls.Add(this.panelBill);
-            this.Controls.Add(this.btnFind);
-            this.barManager1.Form = this;
-            this.ClientSize = new System.Drawing.Size(900, 640);
-            this.Name = "PureceiptForm";
-            this.Text = "厂家来货";
         }
     }
 }

@@ -1,0 +1,236 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Torvoza.Common;
+using Torvoza.Controls;
+using Torvoza.Core;
+
+namespace Torvoza.Eip
+{
+    /// <summary>
+    /// A bill form of the bill programs: the bills found for the user in the list, the focused bill's
+    /// header and goods below it; a bill is read, saved, deleted and posted through its agent's bill
+    /// class, whose calls each form names.
+    /// </summary>
+    public abstract class AgentBillForm : FormBillEx
+    {
+        protected readonly string MAINTABLE;
+        protected readonly string GOODDETAILTABLE;
+        protected readonly string BILLID;
+        private readonly string _ModuleID;
+        protected DataSet _DsMain;
+        protected ToolbarManager _BarManager;
+        protected BarManager barManager1;
+        private Bar barNavigation;
+        private Bar barStatus;
+        private ImageList imageList1;
+        protected PanelControl panelBill;
+        private SimpleButton btnFind;
+        protected DevGridControl dgMain;
+        protected DevGridView gvMain;
+        protected DevGridControl dgGoodsDetail;
+        protected DevGridView gvGoodsDetail;
+
+        /// <param name="goodsTable">the goods' table, or null for a bill of one header row</param>
+        /// <param name="moduleID">the module whose checks (its validator's among them) run on save and
+        /// post, or null for a bill that has none</param>
+        protected AgentBillForm(string mainTable, string goodsTable, string billIDField, string moduleID, string caption)
+        {
+            MAINTABLE = mainTable;
+            GOODDETAILTABLE = goodsTable;
+            BILLID = billIDField;
+            _ModuleID = moduleID;
+            InitializeComponent();
+            this.Name = GetType().Name;
+            this.Text = caption;
+            _BarManager = new ToolbarManager(barNavigation, imageList1, barStatus);
+            _BarManager.InitToolbarNormal();
+            _BarManager.GetBarItem(ToolbarItems.New).ItemClick += ToolbarNew_Click;
+            _BarManager.GetBarItem(ToolbarItems.Modify).ItemClick += (s, e) => SetEditStatus(EditStatus.Modify);
+            _BarManager.GetBarItem(ToolbarItems.Save).ItemClick += ToolbarSave_Click;
+            _BarManager.GetBarItem(ToolbarItems.Cancel).ItemClick += (s, e) => ShowData(BillID);
+            _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
+            _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
+            this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
+            SetEditStatus(EditStatus.Browse);
+        }
+
+        protected abstract DataSet SelectByID(string id);
+
+        protected abstract object Find(DataSet dsFilter);
+
+        /// <returns>the saved bill's ID</returns>
+        protected abstract string Save(bool isModify);
+
+        protected abstract void DeleteByID(string id);
+
+        protected abstract void Post(string id);
+
+        /// <summary>
+        /// The ID of the bill shown below the list; empty for a new bill.
+        /// </summary>
+        public string BillID
+        {
+            get { return _DsMain == null || _DsMain.Tables[MAINTABLE].Rows.Count == 0 ? "" : ConvertService.ConvertToString(_DsMain.Tables[MAINTABLE].Rows[0][BILLID]); }
+        }
+
+        private string ListID
+        {
+            get { DataRow row = devGridView1.GetFocusedDataRow(); return row == null ? "" : ConvertService.ConvertToString(row[BILLID]); }
+        }
+
+        /// <summary>
+        /// The bill of the given ID, or the empty bill for "", with its header and goods bound.
+        /// </summary>
+        public virtual void ShowData(string id)
+        {
+            _DsMain = SelectByID(id);
+            dgMain.DataSource = _DsMain.Tables[MAINTABLE];
+            if (GOODDETAILTABLE != null) dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
+            SetEditStatus(EditStatus.Browse);
+        }
+
+        protected virtual void SetEditStatus(EditStatus status)
+        {
+            base.CurrentEditStatus = status;
+            gvMain.OptionsBehavior.Editable = gvGoodsDetail.OptionsBehavior.Editable = status != EditStatus.Browse;
+            _BarManager.SetFunctionStatusToolbarNormal(status);
+        }
+
+        /// <summary>
+        /// The header fields of a new bill.
+        /// </summary>
+        protected virtual void InitNewBill(DataRow row)
+        {
+            row["Operator"] = GlobalObject.UserID;
+            row["Posted"] = false;
+        }
+
+        private void btnFind_Click(object sender, EventArgs e)
+        {
+            DataSet dsFilter = Regent.Common.Utility.GetFilterDataSet();
+            dsFilter.Tables[0].Rows.Add("__UserNo", GlobalObject.UserID, 0);
+            base.DataSource = Find(dsFilter);
+            devGridControl1.DataSource = base.DataSource;
+        }
+
+        private void ToolbarNew_Click(object sender, ItemClickEventArgs e)
+        {
+            ShowData("");
+            DataRow row = _DsMain.Tables[MAINTABLE].NewRow();
+            InitNewBill(row);
+            _DsMain.Tables[MAINTABLE].Rows.Add(row);
+            SetEditStatus(EditStatus.New);
+        }
+
+        private void ToolbarSave_Click(object sender, ItemClickEventArgs e)
+        {
+            gvMain.PostEditor();
+            gvGoodsDetail.PostEditor();
+            if (!Validate(ValidatorType.Save)) return;
+            ShowData(Save(base.CurrentEditStatus == EditStatus.Modify));
+        }
+
+        private void ToolbarDelete_Click(object sender, ItemClickEventArgs e)
+        {
+            if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            DeleteByID(BillID);
+            ShowData("");
+        }
+
+        private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
+        {
+            if (!Validate(ValidatorType.Post)) return;
+            Post(BillID);
+            ShowData(BillID);
+        }
+
+        /// <summary>
+        /// The checks set for the module, its validator's among them, on the shown bill.
+        /// </summary>
+        private bool Validate(ValidatorType type)
+        {
+            if (_ModuleID == null) return true;
+            ValidatorParameters p = new ValidatorParameters();
+            p.Form = this;
+            p.ModuleID = _ModuleID;
+            p.DsMain = _DsMain;
+            p.ValidatorType = type;
+            p.BillIDField = BILLID;
+            p.BillID = BillID;
+            p.MainTable = MAINTABLE;
+            p.CurrentEditStatus = base.CurrentEditStatus;
+            return Validator.ValidateForSave(p, _DsMain.Tables[MAINTABLE]);
+        }
+
+        /// <summary>
+        /// A field of the shown bill's header, trimmed; empty when there is no header row.
+        /// </summary>
+        protected string Head(string field)
+        {
+            DataTable dt = _DsMain.Tables[MAINTABLE];
+            return dt.Rows.Count == 0 ? "" : ConvertService.ConvertToString(dt.Rows[0][field]).Trim();
+        }
+
+        /// <summary>
+        /// True when the compared bill gave no rows; else the rows are shown and, where the user may
+        /// go on, he is asked.
+        /// </summary>
+        protected static bool IsSame(DataSet dsDiff, bool mayContinue)
+        {
+            if (dsDiff == null || dsDiff.Tables.Count == 0 || dsDiff.Tables[0].Rows.Count == 0) return true;
+            FormBillEx frm = new FormBillEx();
+            frm.Text = LanguageManager.GetLanguage("", "Caption", "差异明细");
+            frm.devGridControl1.DataSource = dsDiff.Tables[0];
+            frm.ShowDialog();
+            return mayContinue && XtraMessageBox.Show(LanguageManager.GetLanguage("", "Message", "存在差异数，是否继续?"), LanguageManager.GetLanguage("Common", "Message"),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+        }
+
+        private void InitializeComponent()
+        {
+            this.barManager1 = new BarManager();
+            this.barNavigation = new Bar(barManager1, "Navigation");
+            this.barStatus = new Bar(barManager1, "Status");
+            this.imageList1 = new ImageList();
+            this.panelBill = new PanelControl();
+            this.btnFind = new SimpleButton();
+            this.dgMain = new DevGridControl();
+            this.gvMain = new DevGridView();
+            this.dgGoodsDetail = new DevGridControl();
+            this.gvGoodsDetail = new DevGridView();
+            this.barNavigation.DockStyle = BarDockStyle.Top;
+            this.barStatus.DockStyle = BarDockStyle.Bottom;
+            this.barManager1.StatusBar = this.barStatus;
+            this.btnFind.Text = "查询";
+            this.btnFind.Dock = DockStyle.Top;
+            this.btnFind.Click += new EventHandler(this.btnFind_Click);
+            this.dgMain.MainView = this.gvMain;
+            this.gvMain.GridControl = this.dgMain;
+            this.dgGoodsDetail.MainView = this.gvGoodsDetail;
+            this.gvGoodsDetail.GridControl = this.dgGoodsDetail;
+            this.dgGoodsDetail.Dock = DockStyle.Fill;
+            if (GOODDETAILTABLE == null)
+            {
+                this.dgMain.Dock = DockStyle.Fill;
+                this.panelBill.Height = 120;
+            }
+            else
+            {
+                this.dgMain.Dock = DockStyle.Top;
+                this.dgMain.Height = 80;
+                this.panelBill.Height = 280;
+                this.panelBill.Controls.Add(this.dgGoodsDetail);
+            }
+            this.panelBill.Dock = DockStyle.Bottom;
+            this.panelBill.Controls.Add(this.dgMain);
+            this.Controls.Add(this.panelBill);
+            this.Controls.Add(this.btnFind);
+            this.barManager1.Form = this;
+            this.ClientSize = new System.Drawing.Size(900, 640);
+        }
+    }
+}
