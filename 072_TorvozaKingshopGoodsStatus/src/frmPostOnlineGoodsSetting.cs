@@ -14,7 +14,7 @@ using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.Agent;
 using DevExpress.XtraGrid.Views.Base;
-using Torvoza.Common.DataService;
+using static Torvoza.Controls.FormBill;
 using System.Threading;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.Design;

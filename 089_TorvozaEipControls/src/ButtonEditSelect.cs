@@ -236,7 +236,7 @@ namespace Torvoza.Eip.Controls
 
         #endregion
 
-        public object GetData()
+        public DataSet GetData()
         {
             if (this.FormSelect == null) return null;
 

@@ -314,7 +314,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return parts.Count == 0 ? "" : string.Join(" AND ", parts.Select(p => "(" + p + ")"));
         }
 
-        private static string ToRowFilter(string criteria)
+        internal static string ToRowFilter(string criteria)
         {
             string s = Regex.Replace(criteria, @"Contains\(\s*(\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\s*\)", "$1 LIKE '%$2%'", RegexOptions.IgnoreCase);
             s = Regex.Replace(s, @"StartsWith\(\s*(\[[^\]]+\])\s*,\s*'((?:[^']|'')*)'\s*\)", "$1 LIKE '$2%'", RegexOptions.IgnoreCase);

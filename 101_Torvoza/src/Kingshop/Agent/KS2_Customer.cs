@@ -27,5 +27,13 @@ namespace Torvoza.Kingshop.Agent
         {
             Service.GetKingshopService().KS2_CustomerDeleteByID(ksCustomerID, userNo);
         }
+
+        /// <summary>
+        /// 用户有权限的电商渠道 (of the shop's Kingshop version)
+        /// </summary>
+        public static ResultDataSet GetRightCustomerByPlatform(string userNo, int kingshopVersion, bool isAll)
+        {
+            return Service.GetResultDataSet("KS2_Customer.GetRightCustomerByPlatform", new { userNo = userNo, kingshopVersion = kingshopVersion, isAll = isAll });
+        }
     }
 }
