@@ -46,7 +46,27 @@ namespace Torvoza.Controls
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
-        Preview = Print
+        Preview = Print,
+        // The names of the same buttons in the logistics and suite forms (075, 078): cmd… for each
+        // button, SetPrint for the print-design button, Excel for Export, NextPage for Next,
+        // LocateRecord for Query; Find for Import, which frmSuite hides to put its own import in
+        // its place, and CheckIn and CheckOut for two more buttons of its own.
+        cmdNew = New,
+        cmdModify = Modify,
+        cmdDelete = Delete,
+        cmdSave = Save,
+        cmdCancel = Cancel,
+        cmdPrint = Print,
+        cmdCopy = Copy,
+        cmdExit = Exit,
+        cmdDisabled = Disabled,
+        cmdSetPrint = 设计输出,
+        Excel = Export,
+        NextPage = Next,
+        LocateRecord = Query,
+        Find = Import,
+        CheckIn = Other3,
+        CheckOut = Other4
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

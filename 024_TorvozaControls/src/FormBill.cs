@@ -31,7 +31,12 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            // AddNew, 新增 and 修改 are New and Modify, 见光 is Browse (075, 078).
+            AddNew = New,
+            新增 = New,
+            修改 = Modify,
+            见光 = Browse
         }
 
         /// <summary>

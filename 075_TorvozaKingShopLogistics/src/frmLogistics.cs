@@ -863,7 +863,7 @@ namespace Torvoza.Kingshop.Logistics
 
             // Returns to view mode after every successful save.
             SetControlStatus(Torvoza.Controls.FormBill.EditStatus.见光);
-            BusinessCommon.RecordOperateLogData((short)Common.OperateType.操作, FileName, ModuleName, "保存（新增修改）", slcCode.Text.Trim(), "");
+            BusinessCommon.RecordOperateLogData((short)OperateType.操作, FileName, ModuleName, "保存（新增修改）", slcCode.Text.Trim(), "");
         }
 
         private void ShowOperatInfo()
@@ -878,7 +878,7 @@ namespace Torvoza.Kingshop.Logistics
 
                 // Deletes by the code shown in the detail area, not by the ticked rows.
                 KS2_Logistics.DeleteByID(slcCode.Text, GlobalObject.UserID);
-                BusinessCommon.RecordOperateLogData((short)Common.OperateType.操作, FileName, ModuleName, "删除", slcCode.Text.Trim(), "");
+                BusinessCommon.RecordOperateLogData((short)OperateType.操作, FileName, ModuleName, "删除", slcCode.Text.Trim(), "");
                 BusinessCommon.DeleteListRow(devGridView1, BILLID, slcCode.Text);
                 // With no argument, ShowData reloads whatever row the list now focuses after the
                 // removal.

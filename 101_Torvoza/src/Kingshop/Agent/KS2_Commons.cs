@@ -20,5 +20,13 @@ namespace Torvoza.Kingshop.Agent
                 columns = columns
             });
         }
+
+        /// <summary>
+        /// 更新表 tableName 中 keyFields 为 keyValues 的行的 columns 列为 values (均以逗号分隔)
+        /// </summary>
+        public static object UpdateTableColumnValue(string tableName, string keyFields, string keyValues, string columns, string values)
+        {
+            return Service.GetKingshopService().KS2_CommonsUpdateTableColumnValue(tableName, keyFields, keyValues, columns, values);
+        }
     }
 }

@@ -35,5 +35,13 @@ namespace Torvoza.Kingshop.Agent
         {
             return Service.GetResultDataSet("KS2_Customer.GetRightCustomerByPlatform", new { userNo = userNo, kingshopVersion = kingshopVersion, isAll = isAll });
         }
+
+        /// <summary>
+        /// 电商平台 (of the shop's Kingshop version)
+        /// </summary>
+        public static ResultDataSet GetPlatform(int kingshopVersion)
+        {
+            return Service.GetResultDataSet("KS2_Customer.GetPlatform", new { kingshopVersion = kingshopVersion });
+        }
     }
 }

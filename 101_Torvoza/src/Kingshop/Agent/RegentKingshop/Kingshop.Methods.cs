@@ -52,6 +52,19 @@ namespace Torvoza.Kingshop.Agent.RegentKingshop {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KS2_CommonsUpdateTableColumnValue", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public object KS2_CommonsUpdateTableColumnValue(string tableName, string keyFields, string keyValues, string columns, string values) {
+            object[] results = this.Invoke("KS2_CommonsUpdateTableColumnValue", new object[] {
+                        tableName,
+                        keyFields,
+                        keyValues,
+                        columns,
+                        values});
+            return ((object)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KS2_CustomerDeleteByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void KS2_CustomerDeleteByID(string ksCustomer_ID, string userNo) {
             this.Invoke("KS2_CustomerDeleteByID", new object[] {
