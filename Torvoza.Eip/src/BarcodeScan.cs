@@ -12,7 +12,7 @@ namespace Torvoza.Eip
     /// the goods by 货号, 颜色, 内长 and 尺码. Each entry raises ScanCompleted, and Row then holds
     /// Goods_No, ColorID, Long, Size, BarCode and Quantity (1) of what was entered.
     /// </summary>
-    public class BarcodeScan : DevExpress.XtraEditors.XtraUserControl
+    public partial class BarcodeScan : DevExpress.XtraEditors.XtraUserControl
     {
         private readonly TextBox txtBarcode = new TextBox();
         private readonly TextBox txtGoodsNo = new TextBox();
@@ -100,7 +100,7 @@ namespace Torvoza.Eip
         /// <summary>F11 在条码输入与货号输入间切换</summary>
         public void SwitchInput(KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.F11)
+            if (e.KeyCode != Keys.F11 || OnlyBarcodeScan)
                 return;
             bool barcode = !txtBarcode.Visible;
             txtBarcode.Visible = barcode;

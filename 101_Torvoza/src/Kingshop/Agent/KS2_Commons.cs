@@ -28,5 +28,13 @@ namespace Torvoza.Kingshop.Agent
         {
             return Service.GetKingshopService().KS2_CommonsUpdateTableColumnValue(tableName, keyFields, keyValues, columns, values);
         }
+
+        /// <summary>
+        /// 表 tableName 的 columnName 列中是否有 value (through the common service's IsExistsValue)
+        /// </summary>
+        public static bool ExistTableColumnValue(string tableName, string columnName, string value)
+        {
+            return Service.GetCommonService().IsExistsValue(tableName, columnName, value);
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace Torvoza.Kingshop.Agent
     /// Static wrappers over the Kingshop web service. Table arguments are compressed before
     /// sending, and byte replies are decompressed back into a DataSet or DataTable.
     /// </summary>
-    public class KS2_StockSync
+    public partial class KS2_StockSync
     {
         /// <summary>
         /// 取得库胜门市库存
