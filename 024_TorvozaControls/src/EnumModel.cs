@@ -42,6 +42,8 @@ namespace Torvoza.Controls
         Design = 30,
         // The carton form's carton-label print button (WareCartonForm).
         XMPrint = 31,
+        // Not on any bar: an item inserted before it goes to the end of the bar.
+        Custom = 32,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
         MoveDown = Other2,

@@ -19,7 +19,7 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
+            // Other names of the same states: Normal, None, VIEW, View and Origin are Browse, EditNew, Insert,
             // Add and Newed are New, Update, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
@@ -31,7 +31,8 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            Origin = Browse
         }
 
         /// <summary>

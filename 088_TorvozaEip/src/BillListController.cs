@@ -141,6 +141,7 @@ namespace Torvoza.Eip
         public FormBillNormalEx Bill
         {
             get { return _FormBill; }
+            set { _FormBill = value; }
         }
 
         public BillListController()

@@ -7,7 +7,7 @@ namespace Regent.Common
     /// <summary>
     /// 错误对话框：显示错误信息，可展开查看详细内容。
     /// </summary>
-    public class ExceptionManager
+    public partial class ExceptionManager
     {
         public static void ShowMessage(string message, string caption, string detail)
         {

@@ -55,6 +55,11 @@ namespace Regent.Generic.WsRegentGeneric
         FictitiousPerson,
         Sort,
         VipUseGroup,
-        TokenCoilType
+        TokenCoilType,
+        UnKnown,
+        ReturnMessser,
+        ReturnUserType,
+        ReturnFollowerType,
+        ReturnResult
     }
 }

@@ -31,7 +31,7 @@ namespace Regent.Windows
 
     public class MemoEditRegent : MemoEdit { }
 
-    public class ComboBoxEditRegent : ComboBoxEdit
+    public partial class ComboBoxEditRegent : ComboBoxEdit
     {
         /// <summary>
         /// 下拉项取自字典 dictType（设计时已给下拉项的不读字典）
@@ -76,7 +76,7 @@ namespace Regent.Windows
 
     public class UserControlRegent : XtraUserControl { }
 
-    public class FormDialogRegent : XtraForm
+    public partial class FormDialogRegent : XtraForm
     {
         private string _CaptionModuleID = "";
 

@@ -26,6 +26,14 @@ namespace Torvoza.Eip.Agent.Controls
             return ConvertService.ConvertToInt(Torvoza.General.Agent.General.InvokeMember(ASSEMBLY, typeName, "FindCount", queryCondition));
         }
 
+        /// <summary>
+        /// 符合条件的全部资料（不分页）
+        /// </summary>
+        public ResultDataSet Find(DataSet queryCondition)
+        {
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet(ASSEMBLY, typeName, "Find", queryCondition);
+        }
+
         public ResultDataSet FindByPageIndex(DataSet queryCondition, int pageIndex, int pageSize)
         {
             return Torvoza.General.Agent.General.InvokeMemberResultDataSet(ASSEMBLY, typeName, "FindByPageIndex", queryCondition, pageIndex, pageSize);

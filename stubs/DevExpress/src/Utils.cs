@@ -38,7 +38,10 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
+        public HKeyPrefix HotkeyPrefix { get; set; }
     }
+
+    public enum HKeyPrefix { Default, None, Show, Hide }
 
     public class AppearanceOptions
     {

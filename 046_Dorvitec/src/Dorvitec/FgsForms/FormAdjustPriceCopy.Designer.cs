@@ -28,11 +28,11 @@ namespace Dorvitec.FgsForms
         /// </summary>
         private void InitializeComponent()
         {
-            this.cboSource = new Dorvitec.Windows.ComboBoxEditDorvitec();
-            this.labelDorvitec1 = new Dorvitec.Windows.LabelDorvitec();
-            this.lblCustomer = new Dorvitec.Windows.LabelDorvitec();
-            this.btnCoy = new Dorvitec.Windows.ButtonDorvitec();
-            this.btnCancel = new Dorvitec.Windows.ButtonDorvitec();
+            this.cboSource = new Regent.Windows.ComboBoxEditRegent();
+            this.labelDorvitec1 = new Regent.Windows.LabelRegent();
+            this.lblCustomer = new Regent.Windows.LabelRegent();
+            this.btnCoy = new Regent.Windows.ButtonRegent();
+            this.btnCancel = new Regent.Windows.ButtonRegent();
             this.bteCustomer = new global::Torvoza.Eip.Controls.ButtonEditSelect();
             ((System.ComponentModel.ISupportInitialize)(this.cboSource.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bteCustomer.Properties)).BeginInit();
@@ -42,7 +42,7 @@ namespace Dorvitec.FgsForms
             // 
             this.cboSource.dictExists = false;
             this.cboSource.dictSel = true;
-            this.cboSource.dictType = Dorvitec.Generic.WsDorvitecGeneric.DictType.UnKnown;
+            this.cboSource.dictType = Regent.Generic.WsRegentGeneric.DictType.UnKnown;
             this.cboSource.IsInited = false;
             this.cboSource.Location = new System.Drawing.Point(131, 12);
             this.cboSource.Name = "cboSource";
@@ -140,11 +140,11 @@ namespace Dorvitec.FgsForms
 
         #endregion
 
-        private Dorvitec.Windows.ComboBoxEditDorvitec cboSource;
-        private Dorvitec.Windows.LabelDorvitec labelDorvitec1;
-        private Dorvitec.Windows.LabelDorvitec lblCustomer;
-        private Dorvitec.Windows.ButtonDorvitec btnCoy;
-        private Dorvitec.Windows.ButtonDorvitec btnCancel;
+        private Regent.Windows.ComboBoxEditRegent cboSource;
+        private Regent.Windows.LabelRegent labelDorvitec1;
+        private Regent.Windows.LabelRegent lblCustomer;
+        private Regent.Windows.ButtonRegent btnCoy;
+        private Regent.Windows.ButtonRegent btnCancel;
         private global::Torvoza.Eip.Controls.ButtonEditSelect bteCustomer;
 
 

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Dorvitec.Common;
-using Dorvitec.Generic;
-using Dorvitec.Windows;
+using Regent.Common;
+using Regent.Generic;
+using Regent.Windows;
 using Torvoza.Core;
 using Torvoza.Eip.Agent.Controls;
 using Torvoza.Fgs.Agent;
@@ -14,7 +14,7 @@ namespace Dorvitec.FgsForms
     /// <summary>
     /// 渠道价格复制
     /// </summary>
-    public partial class FormAdjustPriceCopy : FormDialogDorvitec
+    public partial class FormAdjustPriceCopy : FormDialogRegent
     {
         #region Declare
 
@@ -131,8 +131,8 @@ namespace Dorvitec.FgsForms
                         if (_DsNew.Tables[_MainTable].Rows.Count > 0)
                         {
                             // Server date, not the client clock, with the time part dropped.
-                            DateTime now = this._DorvitecGeneric.GetServerDate().Date;
-                            _DsNew.Tables[_MainTable].Rows[0]["Operator"] = GlobalDorvitec.StaticUserID;
+                            DateTime now = this._RegentGeneric.GetServerDate().Date;
+                            _DsNew.Tables[_MainTable].Rows[0]["Operator"] = GlobalRegent.StaticUserID;
                             _DsNew.Tables[_MainTable].Rows[0]["Adjust_Date"] = now.Date;
                         }
 
@@ -171,7 +171,7 @@ namespace Dorvitec.FgsForms
                     }
 
                     // The save result is used as the new document number in the message below.
-                    base.ReturnMessage = PriceBatchAdjust.Save(_DsNew, false, "", GlobalDorvitec.StaticUserID);
+                    base.ReturnMessage = PriceBatchAdjust.Save(_DsNew, false, "", GlobalRegent.StaticUserID);
 
                     // AcceptChanges after saving so the returned data set carries no pending
                     // changes.
@@ -223,13 +223,13 @@ namespace Dorvitec.FgsForms
             dt.Columns.Add("Customer_ID", typeof(String));
             dt.Columns.Add("CustomerAbbrev", typeof(String));
             dt.Columns.Add("Customer_Na", typeof(String));
-            WsDorvitecGeneric.Customer[] customer = this._DorvitecGeneric.GetCustomerListByUser(GlobalDorvitec.StaticUserID);
+            Regent.Generic.WsRegentGeneric.Customer[] customer = this._RegentGeneric.GetCustomerListByUser(GlobalRegent.StaticUserID);
 
             // A positive ReturnID fills the list, a negative one shows the service message, zero
             // leaves the table empty.
-            if (_DorvitecGeneric.ReturnID > 0)
+            if (_RegentGeneric.ReturnID > 0)
             {
-                foreach (WsDorvitecGeneric.Customer c in customer)
+                foreach (Regent.Generic.WsRegentGeneric.Customer c in customer)
                 {
                     DataRow dr = dt.NewRow();
                     dr["Customer_ID"] = c.CustomerId;
@@ -239,9 +239,9 @@ namespace Dorvitec.FgsForms
                     dt.Rows.Add(dr);
                 }
             }
-            else if (this._DorvitecGeneric.ReturnID < 0)
+            else if (this._RegentGeneric.ReturnID < 0)
             {
-                UICommon.Show(this._DorvitecGeneric.ReturnMessage, UICommon.GetCaptionOfCommon("Message", Language));
+                UICommon.Show(this._RegentGeneric.ReturnMessage, UICommon.GetCaptionOfCommon("Message", Language));
             }
             return dt;
         }

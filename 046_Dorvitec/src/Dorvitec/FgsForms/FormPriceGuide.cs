@@ -10,8 +10,8 @@ using DevExpress.XtraTab;
 using Regent.Common;
 using Regent.Generic;
 using Regent.Windows;
+using Torvoza;
 using Torvoza.Common;
-using Torvoza.Common.QueryManager;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
 using System.Data;
@@ -395,7 +395,7 @@ namespace Dorvitec.FgsForms
             drPriceBatchAdjust["Operator"] = GlobalRegent.StaticUserID;
             drPriceBatchAdjust["OperatorUserName"] = GlobalRegent.StaticUserName;
             drPriceBatchAdjust["OperatorUserName"] = GlobalRegent.StaticUserName;
-            string channelID = Right.GetChannelByUserNo(GlobalRegent.StaticUserID);
+            string channelID = Torvoza.Fgs.Agent.Right.GetChannelByUserNo(GlobalRegent.StaticUserID);
             drPriceBatchAdjust["ChannelID"] = channelID;
 
             //设置渠道表数据
@@ -440,15 +440,15 @@ namespace Dorvitec.FgsForms
                     // The decimal places chosen on the type page are applied to every saved price.
                     int decimalLength = int.Parse(seDecimal.Value.ToString());
                     drPriceBatchAdjustDetail["UnitPrice"] =
-                        Common.Utility.ForamtDecimalToInt(drPrice["UnitPrice"].ConvertToDecimal(), decimalLength);
+                        Regent.Common.Utility.ForamtDecimalToInt(drPrice["UnitPrice"].ConvertToDecimal(), decimalLength);
                     drPriceBatchAdjustDetail["BuPrice"] =
-                        Common.Utility.ForamtDecimalToInt(drPrice["BHPrice"].ConvertToDecimal(), decimalLength);
+                        Regent.Common.Utility.ForamtDecimalToInt(drPrice["BHPrice"].ConvertToDecimal(), decimalLength);
                     drPriceBatchAdjustDetail["QiPrice"] =
-                        Common.Utility.ForamtDecimalToInt(drPrice["QHPrice"].ConvertToDecimal(), decimalLength);
+                        Regent.Common.Utility.ForamtDecimalToInt(drPrice["QHPrice"].ConvertToDecimal(), decimalLength);
                     drPriceBatchAdjustDetail["PuPrice"] =
-                        Common.Utility.ForamtDecimalToInt(drPrice["PHPrice"].ConvertToDecimal(), decimalLength);
+                        Regent.Common.Utility.ForamtDecimalToInt(drPrice["PHPrice"].ConvertToDecimal(), decimalLength);
                     drPriceBatchAdjustDetail["MaiPrice"] =
-                        Common.Utility.ForamtDecimalToInt(drPrice["MDPrice"].ConvertToDecimal(), decimalLength);
+                        Regent.Common.Utility.ForamtDecimalToInt(drPrice["MDPrice"].ConvertToDecimal(), decimalLength);
                 }
             }
         }

@@ -10,16 +10,12 @@ using Regent.Generic;
 using Torvoza.Common;
 using Torvoza.Controls;
 using DevExpress.XtraEditors;
-using Torvoza.Eip.Agent.Controls.AccessRight;
 using Torvoza.Fgs.Agent;
 using Torvoza.Eip.Properties;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Fgs.Agent.GenericBusiness;
 using Torvoza.Core;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Torvoza.Controls.Reportor;
 using Torvoza.Report.Core;
 using NPOI;
 using NPOI.SS.Util;
@@ -31,6 +27,7 @@ using NPOI.SS.UserModel;
 using System.IO;
 using NPOI.XSSF.UserModel;
 using System.Linq;
+using Torvoza.Kingshop.OrdersProcess;
 
 
 namespace Torvoza.Eip
@@ -570,7 +567,7 @@ namespace Torvoza.Eip
                     DataTable dtResult = PriceBatchAdjust.GetRepeatData(auditId);
                     if (dtResult.Rows.Count > 0)
                     {
-                        var from = new Regent.Common.FormGridViewer(dtResult);
+                        var from = new GridViewerForm(dtResult);
                         from.IsVisibleOfExport = true;
                         from.Text = "当前单与其它单的店铺|货号|生效日期有重复记录";
                         from.FieldListStrings = "AdjustNo,Customer_id,Customer_na,Abbrev,Goods_NO," +

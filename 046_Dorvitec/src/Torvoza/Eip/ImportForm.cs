@@ -8,8 +8,6 @@ using NPOI.HSSF.UserModel;
 using System.Data.OleDb;
 using NPOI.XSSF.UserModel;
 using Torvoza.Eip.Agent.Controls;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Eip
 {

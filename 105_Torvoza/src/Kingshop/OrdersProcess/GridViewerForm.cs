@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Kingshop.OrdersProcess
 {
@@ -142,7 +141,7 @@ namespace Torvoza.Kingshop.OrdersProcess
         {
              // Nothing is exported when the grid has no rows.
              if (gvMain.RowCount <= 0) return;
-            Regent.Common.Utility.GridViewExportToExcel(gvMain);
+            BusinessCommon.GridViewExportToExcel(gvMain);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
