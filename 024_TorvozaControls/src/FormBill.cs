@@ -19,8 +19,8 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW, View and Origin are Browse, EditNew, Insert,
-            // Add and Newed are New, Update, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -32,7 +32,9 @@ namespace Torvoza.Controls
             View = Browse,
             Newed = New,
             MODIFY = Modify,
-            Origin = Browse
+            Origin = Browse,
+            SearchStatus = Browse,
+            NewAddStatus = New
         }
 
         /// <summary>

@@ -5,17 +5,17 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using Dorvitec.Common;
-using Dorvitec.Generic;
-using Dorvitec.Windows;
+using Regent.Common;
+using Regent.Generic;
+using Regent.Windows;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
 using Torvoza.Eip;
 using Torvoza.Report.Core;
-using DictType = Dorvitec.Generic.WsDorvitecGeneric.DictType;
+using DictType = Regent.Generic.WsRegentGeneric.DictType;
 
-using ObjectState = Dorvitec.Generic.WsDorvitecModule.ObjectState;
+using ObjectState = Regent.Generic.WsRegentModule.ObjectState;
 using ToolbarItems = Torvoza.Controls.ToolbarItems;
+using LanguageManager = Torvoza.Eip.LanguageManager;
 
 
 
@@ -28,7 +28,7 @@ namespace Dorvitec.Vip
         /// <summary>
         /// 调用平台库的webservice
         /// </summary>
-        private WebServiceDorvitecGeneric wsDorvitecGeneric = new WebServiceDorvitecGeneric();
+        private WebServiceRegentGeneric wsDorvitecGeneric = new WebServiceRegentGeneric();
 
         /// <summary>
         /// 读取DataSet  Dtat
@@ -38,7 +38,7 @@ namespace Dorvitec.Vip
         /// <summary>
         /// 调用当前库的webservice
         /// </summary>
-        private WebServiceDorvitecModule wsDorvitecModule = new WebServiceDorvitecModule();
+        private WebServiceRegentModule wsDorvitecModule = new WebServiceRegentModule();
 
         /// <summary>
         /// 工具栏管理对象实例
@@ -73,7 +73,7 @@ namespace Dorvitec.Vip
         /// FormRecallbar的构造函数
         /// </summary>
         /// <param name="parentForm">父窗体对象</param>
-        public FormRecallbar(Dorvitec.Windows.FormConsoleBase parentForm)
+        public FormRecallbar(Regent.Windows.FormConsoleBase parentForm)
         {
             InitializeComponent();
         }
@@ -570,8 +570,8 @@ namespace Dorvitec.Vip
         #region 窗体设计器生成的代码
 
         private System.ComponentModel.IContainer components = null;
-        private Dorvitec.Windows.TextBoxDorvitec txtVip;
-        private Dorvitec.Windows.LabelDorvitec labelDorvitec2;
+        private Regent.Windows.TextBoxRegent txtVip;
+        private Regent.Windows.LabelRegent labelDorvitec2;
         private DevExpress.XtraEditors.PanelControl panelControl3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private Torvoza.Controls.DevGridControl dgMain;
@@ -593,8 +593,8 @@ namespace Dorvitec.Vip
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormRecallbar));
-            this.txtVip = new Dorvitec.Windows.TextBoxDorvitec();
-            this.labelDorvitec2 = new Dorvitec.Windows.LabelDorvitec();
+            this.txtVip = new Regent.Windows.TextBoxRegent();
+            this.labelDorvitec2 = new Regent.Windows.LabelRegent();
             this.dgMain = new Torvoza.Controls.DevGridControl();
             this.gvMain = new Torvoza.Controls.DevGridView();
             this.reportControl1 = new Torvoza.Report.Core.ReportControl();
