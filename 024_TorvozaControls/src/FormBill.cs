@@ -19,8 +19,8 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
-            // Add and Newed are New, Update, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -36,7 +36,10 @@ namespace Torvoza.Controls
             AddNew = New,
             新增 = New,
             修改 = Modify,
-            见光 = Browse
+            见光 = Browse,
+            Origin = Browse,
+            SearchStatus = Browse,
+            NewAddStatus = New
         }
 
         /// <summary>
