@@ -41,6 +41,8 @@ namespace Torvoza.Controls
         {
             public const int VIEW = 0;
             public const int MODIFY = 1;
+            public const int Browse = VIEW;
+            public const int Edit = MODIFY;
         }
 
         private object dataSource;

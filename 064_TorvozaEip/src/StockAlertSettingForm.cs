@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using Regent.Common;
 using Torvoza.Core;
 using Torvoza.Controls;
-using Torvoza.Eip.BillExchange;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using Torvoza.Eip;

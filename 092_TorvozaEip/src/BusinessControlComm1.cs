@@ -6,24 +6,18 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using Regent.LocalBusiness;
-using Torvoza.LinkControlManager;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Eip.Controls;
 using Torvoza.Report.Core;
-using Torvoza.PluginManager;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Fgs.Agent;
 using System.Linq;
 using DevExpress.XtraEditors;
-using Torvoza.Generic.DataDictionary;
-using Torvoza.Generic.DataDictionary.WcfClient.DictCodeServiceReference;
 using Torvoza.Core;
 using Torvoza.Common;
 using System.Data.SqlClient;
 using Torvoza.Report.Agent;
-using Torvoza.Eip.Common;
 
 namespace Torvoza.Eip
 {
@@ -135,7 +129,7 @@ namespace Torvoza.Eip
             }
 
             if (string.IsNullOrEmpty(goodsId)) return false;
-            Form form = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form form = gvGoodsDetail.GridControl.FindForm();
             // The packing viewer is looked up by control name on the hosting form; when it is not
             // found, PmShow stays false and the packing check is skipped.
             XtraTabPage xtraTabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", form.Controls);

@@ -16,26 +16,19 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Controls;
-using Torvoza.Eip.BillExchange;
 
 using Torvoza.Eip.Controls;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.LanguageManager;
 using System.Text.RegularExpressions;
 using DevExpress.Utils;
 using Torvoza.Controls;
 using Torvoza.Eip;
-using Torvoza.Eip.Orders;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Eip.Controls;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Core;
-using Torvoza.Common.QueryManager;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
-using Torvoza.Fgs.Agent.BillExchange;
-using Torvoza.Eip.AccessRightManager;
 using System.Linq;
 
 namespace Torvoza.Eip
@@ -1680,7 +1673,7 @@ namespace Torvoza.Eip
             // usable-stock query.
             if (assignScalar != "1")
             {
-                stockDt = Stock.GetUsableStock(Torvoza.Common.GlobalObject.UserID,
+                stockDt = Torvoza.Fgs.Agent.Stock.GetUsableStock(Torvoza.Common.GlobalObject.UserID,
                     this.WarehouseID,null, GoodsID,null, BillID, string.Empty, string.Empty, _TempStockID);
             }
             else // 存在指定方式的仓库

@@ -15,7 +15,7 @@ namespace Torvoza.Eip
     /// holds the split lines, and rows that share an ID become one new order. ResultNewBillID is
     /// set and DialogResult becomes OK only after the split call returns.
     /// </summary>
-    public class SplitOrderForm : Torvoza.Controls.Form
+    public partial class SplitOrderForm : Torvoza.Controls.Form
     {
         private DataSet OriginalData;
         private DataSet SplitData;
@@ -52,7 +52,7 @@ namespace Torvoza.Eip
 
         private void dgOriginalGoods_DataSourceChanged(object sender, EventArgs e)
         {
-            PropertisManager.GetGridViewPropertis(this.Name, Common.GlobalObject.UserID, gvOriginalGoods, gvOriginalGoods.Name);
+            PropertisManager.GetGridViewPropertis(this.Name, Torvoza.Common.GlobalObject.UserID, gvOriginalGoods, gvOriginalGoods.Name);
             Dictionary<string, string> dict = new Dictionary<string, string>()
             {
                 {"Goods_No","货号"},
@@ -80,7 +80,7 @@ namespace Torvoza.Eip
 
         private void dgSpiltGoods_DataSourceChanged(object sender, EventArgs e)
         {
-            PropertisManager.GetGridViewPropertis(this.Name, Common.GlobalObject.UserID, gvSpiltGoods, gvSpiltGoods.Name);
+            PropertisManager.GetGridViewPropertis(this.Name, Torvoza.Common.GlobalObject.UserID, gvSpiltGoods, gvSpiltGoods.Name);
            
             Dictionary<string, string> dict = new Dictionary<string, string>()
             {
@@ -228,7 +228,7 @@ namespace Torvoza.Eip
             if (!CheckBeforeSplit())
                 return;
 
-            ResultNewBillID = Torvoza.Fgs.Agent.Orders.SplitOrder(_OrderID, SplitData, Common.GlobalObject.UserID);
+            ResultNewBillID = Torvoza.Fgs.Agent.Orders.SplitOrder(_OrderID, SplitData, Torvoza.Common.GlobalObject.UserID);
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
