@@ -50,6 +50,11 @@ namespace Torvoza.Eip
 
         public DataTable DataSource { get; set; }
 
+        /// <summary>
+        /// 数据源变更（查询或建空表后）
+        /// </summary>
+        public event EventHandler<EventArgs> DatsSourceChanged;
+
         public BaseSingleSelectProperties BaseSingleSelectProperties { set { _BaseSingleSelectProperties = value; } }
 
         public BaseMultiSelectProperties BaseMultiSelectProperties { set { _BaseMultiSelectProperties = value; } }
@@ -87,9 +92,27 @@ namespace Torvoza.Eip
             DataTable found = all.Clone();
             foreach (DataRow row in all.Rows.Cast<DataRow>().Where(IsListed))
                 found.ImportRow(row);
-            DataSource = found;
-            if (_BaseSingleSelectProperties != null) _BaseSingleSelectProperties.DataSource = found;
-            if (_BaseMultiSelectProperties != null) _BaseMultiSelectProperties.DataSource = found;
+            SetDataSource(found);
+        }
+
+        /// <summary>
+        /// 无数据源时建一张只有列的空表，使选取控件可先设定已选的行
+        /// </summary>
+        public void CreateEmptyDataSource()
+        {
+            if (DataSource != null) return;
+            DataTable empty = new DataTable(_TableName);
+            foreach (string column in ColumnNames.Split(','))
+                empty.Columns.Add(column.Trim());
+            SetDataSource(empty);
+        }
+
+        private void SetDataSource(DataTable table)
+        {
+            DataSource = table;
+            if (DatsSourceChanged != null) DatsSourceChanged(this, EventArgs.Empty);
+            if (_BaseSingleSelectProperties != null) _BaseSingleSelectProperties.DataSource = table;
+            if (_BaseMultiSelectProperties != null) _BaseMultiSelectProperties.DataSource = table;
         }
     }
 

@@ -31,7 +31,7 @@ namespace Torvoza.Common
     /// Static helpers for grids, editors, in-memory tables, images, logging and plug-in loading.
     /// Nothing here holds state but the goods copied from a bill, so every other method acts only on the arguments it is given.
     /// </summary>
-    public class GenericCommon
+    public partial class GenericCommon
     {
         /// <summary>
         /// 单据中复制的货品(表 GoodsDetail, 列 Goods_No), 3.0 以前的版本由此粘贴到选择窗体

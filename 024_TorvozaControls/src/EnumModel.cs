@@ -46,7 +46,9 @@ namespace Torvoza.Controls
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
-        Preview = Print
+        Preview = Print,
+        // Another name of Modify (the supplier policy forms).
+        Edit = Modify
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -131,6 +133,23 @@ namespace Torvoza.Controls
         PostedUser = 72,
         PostedUserLabel = 73,
         PostedDate = 74,
-        PostedDateLabel = 75
+        PostedDateLabel = 75,
+        // Other names of the same groups (the supplier policy forms): operator, input date, auditor
+        // and audit date, each a caption and its value.
+        Operator_caption = InputUserCaption,
+        Operator_value = InputUser,
+        InputDate_caption = InputDateCaption,
+        InputDate_value = InputDate,
+        Chk_Person_Caption = PostUserCaption,
+        Chk_Person_Value = PostUser,
+        Chk_Date_Caption = PostDateCaption,
+        Chk_Date_Value = PostDate,
+        OperatorValue = OperatorName,
+        ConfirmDate = Input_Date,
+        ConfirmDateValue = Input_DateLabel,
+        Auditor = PostedUser,
+        AuditorValue = PostedUserLabel,
+        AuditDate = PostedDate,
+        AuditDateValue = PostedDateLabel
     }
 }

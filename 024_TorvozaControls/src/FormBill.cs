@@ -31,7 +31,11 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            Default = Browse,
+            Browser = Browse,
+            AddNew = New
         }
 
         /// <summary>

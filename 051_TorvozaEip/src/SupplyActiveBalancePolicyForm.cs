@@ -8,9 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Fgs.Agent;
 
 namespace Torvoza.Eip

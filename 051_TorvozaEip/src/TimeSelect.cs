@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Torvoza.Core;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Eip
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data;
 using Torvoza.Fgs.Agent;
 using DevExpress.XtraEditors;
+using Torvoza.Controls;
 
 namespace Torvoza.Eip
 {

@@ -303,6 +303,7 @@ namespace DevExpress.XtraBars
         private BarDockStyle dockStyle = BarDockStyle.Top;
 
         public Bar() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo.Changed = Rebuild; }
+        public int BarItemHorzIndent { get { return Strip.Padding.Left; } set { Strip.Padding = new Padding(value, Strip.Padding.Top, value, Strip.Padding.Bottom); } }
         public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
         public Bar(BarManager manager, string name) : this(manager) { BarName = name; Text = name; }
         public BarManager Manager { get; internal set; }

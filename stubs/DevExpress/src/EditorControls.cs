@@ -654,6 +654,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public bool EnableIXtraResizeableControlInterfaceProxy { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }

@@ -272,6 +272,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool IgnoreMaskBlank { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
+        public bool ShowPlaceHolders { get; set; } = true;
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
