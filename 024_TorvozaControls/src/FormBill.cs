@@ -39,7 +39,10 @@ namespace Torvoza.Controls
             见光 = Browse,
             Origin = Browse,
             SearchStatus = Browse,
-            NewAddStatus = New
+            NewAddStatus = New,
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            Default = Browse,
+            Browser = Browse,
         }
 
         /// <summary>
