@@ -5,6 +5,7 @@ using Regent;
 using Regent.Generic;
 using Regent.Windows;
 using Regent.Generic.WsRegentGeneric;
+using Torvoza.Controls;
 
 namespace Torvoza.Eip
 {

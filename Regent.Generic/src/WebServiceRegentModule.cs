@@ -6,7 +6,7 @@ namespace Regent.Generic
     /// <summary>
     /// 模块服务的客户端：通过代理调用服务端。ReturnID 小于 0 为出错，ReturnMessage 为错误信息。
     /// </summary>
-    public class WebServiceRegentModule
+    public partial class WebServiceRegentModule
     {
         public int ReturnID { get; private set; }
 

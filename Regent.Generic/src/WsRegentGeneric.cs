@@ -55,6 +55,16 @@ namespace Regent.Generic.WsRegentGeneric
         FictitiousPerson,
         Sort,
         VipUseGroup,
-        TokenCoilType
+        TokenCoilType,
+        Range,
+        Category,
+        Pattern,
+        Item,
+        Authorisation,
+        Material,
+        Season,
+        Year,
+        Sex,
+        Unit
     }
 }
