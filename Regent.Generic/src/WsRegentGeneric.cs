@@ -60,6 +60,16 @@ namespace Regent.Generic.WsRegentGeneric
         ReturnMessser,
         ReturnUserType,
         ReturnFollowerType,
-        ReturnResult
+        ReturnResult,
+        Range,
+        Category,
+        Pattern,
+        Item,
+        Authorisation,
+        Material,
+        Season,
+        Year,
+        Sex,
+        Unit
     }
 }
