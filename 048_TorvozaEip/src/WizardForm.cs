@@ -355,19 +355,19 @@ namespace Torvoza.Eip
                     QueryManager.ConditionType ct = (QueryManager.ConditionType)dr["ConditionType"];
                     switch (ct)
                     {
-                        case QueryManager.ConditionType.Reference:
+                        case QueryManager.ConditionType.多选:
                             // Lower-cased because lookups in selectData.Tables are made by this
                             // name.
                             tableName = QueryManager.GetDataTableNameByID(selectTable.TableName, iD).ToLower();
                             break;
-                        case QueryManager.ConditionType.Range:  //根据范围条件取真正的数据表
+                        case QueryManager.ConditionType.附加:  //根据范围条件取真正的数据表
                             // A range on ID "Season" reads its values from the table "__season__".
                             tableName = string.Format("__{0}__", iD).ToLower();
                             break;
-                        case QueryManager.ConditionType.Nothing:
-                        case QueryManager.ConditionType.StartLike:
-                        case QueryManager.ConditionType.EndLike:
-                        case QueryManager.ConditionType.Mix:
+                        case QueryManager.ConditionType.单选:
+                        case QueryManager.ConditionType.范围:
+                        case QueryManager.ConditionType.日期:
+                        case QueryManager.ConditionType.年月:
                             // These types carry their value in the Data column itself, handled
                             // below.
                             tableName = "";
@@ -463,7 +463,7 @@ namespace Torvoza.Eip
             // leaves no half-filled tables.
             GetDataToSave();
             DiscountTicket.BatchAdd(_DsMain,
-                ConvertService.ConvertToInt(speCount.Value), Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.UserID);
+                ConvertService.ConvertToInt(speCount.Value), Regent.Generic.GlobalRegent.GlobalRegentObject.UserID);
             BusinessCommon.ShowMessage("已批量生成", "");
             // OK is returned only after BatchAdd returns.
             DialogResult = DialogResult.OK;

@@ -198,7 +198,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings and events that an editor, or a grid column's in-place editor, shares.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         internal BaseEdit OwnerEdit;
         public string Name { get; set; }
@@ -265,7 +265,7 @@ namespace DevExpress.XtraEditors.Repository
         public virtual void EndInit() { }
     }
 
-    public class MaskProperties
+    public partial class MaskProperties
     {
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
