@@ -20,7 +20,7 @@ namespace Torvoza.Controls
             New,
             Modify,
             // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
-            // Add and Newed are New, Update, Edit and MODIFY are Modify.
+            // Add and Newed are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -31,7 +31,8 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            Approval = Browse
         }
 
         /// <summary>

@@ -208,11 +208,11 @@ namespace Torvoza.Eip
         }
 
         #endregion
-        private Controls.DevGridControl dgTerminal;
-        private Controls.DevGridView gvTerminal;
+        private Torvoza.Controls.DevGridControl dgTerminal;
+        private Torvoza.Controls.DevGridView gvTerminal;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private Controls.DevGridControl dgPartner;
-        private Controls.DevGridView gvPartner;
+        private Torvoza.Controls.DevGridControl dgPartner;
+        private Torvoza.Controls.DevGridView gvPartner;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.Label label1;
         private DevExpress.XtraEditors.TextEdit txtApiDomainName;

@@ -22,13 +22,14 @@ using NPOI.SS.UserModel;
 using System.IO;
 using System.Threading.Tasks;
 using Torvoza.Eip.BillExchange;
+using static Torvoza.Controls.FormBill;
 
 namespace Torvoza.Eip
 {
 	/// <summary>
 	/// 利楚扫呗云秘支付信息配置
 	/// </summary>
-	public partial class LcYunMiPayTerminalManagerForm : Controls.FormBill
+	public partial class LcYunMiPayTerminalManagerForm : Torvoza.Controls.FormBill
 	{
 		#region 私有字段
 		/// <summary> 渠道账户信息表名 </summary>
@@ -272,7 +273,7 @@ namespace Torvoza.Eip
             fields.Insert(0, strCustomerName);
             try
             {
-                BillBatchImportForm form = new BillBatchImportForm(Text, $"利楚扫呗云秘渠道账户信息导入", true);
+                BillExchange.BillBatchImportForm form = new BillExchange.BillBatchImportForm(Text, $"利楚扫呗云秘渠道账户信息导入", true);
                 List<ImportField> importFields = new List<ImportField>();
                 for (int i = 0; i < fields.Count; i++)
                 {
@@ -488,7 +489,7 @@ namespace Torvoza.Eip
             fields.Insert(0, strCustomerName);
             try
             {
-                BillBatchImportForm form = new BillBatchImportForm(Text, $"利楚扫呗云秘道终端信息导入", true);
+                BillExchange.BillBatchImportForm form = new BillExchange.BillBatchImportForm(Text, $"利楚扫呗云秘道终端信息导入", true);
                 List<ImportField> importFields = new List<ImportField>();
                 for (int i = 0; i < fields.Count; i++)
                 {

@@ -265,7 +265,7 @@ namespace Torvoza.Eip
             return dt;
         }
 
-        public static DataTable GetCustomerList(string userNo, bool isEdit, string[] fields)
+        public static DataTable GetCustomerList(string userNo, bool isEdit, string[] fields = null)
         {
             return GetCustomerList(userNo, isEdit, fields, false);
         }
