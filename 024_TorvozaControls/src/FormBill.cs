@@ -20,7 +20,7 @@ namespace Torvoza.Controls
             New,
             Modify,
             // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
-            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify.
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -43,6 +43,7 @@ namespace Torvoza.Controls
             // Default and Browser are Browse, AddNew is New (the supplier policy forms).
             Default = Browse,
             Browser = Browse,
+            Approval = Browse
         }
 
         /// <summary>
