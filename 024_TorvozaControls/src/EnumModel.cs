@@ -46,7 +46,14 @@ namespace Torvoza.Controls
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
-        Preview = Print
+        Preview = Print,
+        // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
+        // Return (返回) is Exit.
+        Create = New,
+        Add = New,
+        Edit = Modify,
+        Finish = Post,
+        Return = Exit
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -31,7 +31,12 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
+            UnEdit = Browse,
+            StatusView = Browse,
+            Info = Browse,
+            NewAppend = New
         }
 
         /// <summary>

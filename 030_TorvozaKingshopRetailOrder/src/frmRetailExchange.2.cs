@@ -11,10 +11,9 @@ using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Kingshop.OrdersProcess;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors;
-using Torvoza.Kingshop.RetailExchange;
+using Torvoza.Kingshop.PostRetailOrder;
 using Torvoza.Fgs.Agent;
 
 namespace Torvoza.Kingshop.RetailOrder

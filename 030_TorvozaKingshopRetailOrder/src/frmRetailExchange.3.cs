@@ -14,7 +14,6 @@ using Torvoza.Eip;
 using Torvoza.Kingshop.Agent;
 using DevExpress.XtraEditors;
 using System.Data;
-using Torvoza.Kingshop.OrdersProcess;
 
 namespace Torvoza.Kingshop.RetailOrder
 {

@@ -121,8 +121,18 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
-    public class ComboBoxItemCollection : Collection<object>
+    /// <summary>A combo box's items; a CollectionBase, as callers cast it to clear it.</summary>
+    public class ComboBoxItemCollection : System.Collections.CollectionBase, IList<object>
     {
+        public object this[int index] { get { return List[index]; } set { List[index] = value; } }
+        public void Add(object item) { List.Add(item); }
+        public void Insert(int index, object item) { List.Insert(index, item); }
+        public bool Remove(object item) { bool found = List.Contains(item); List.Remove(item); return found; }
+        public bool Contains(object item) { return List.Contains(item); }
+        public int IndexOf(object item) { return List.IndexOf(item); }
+        public void CopyTo(object[] array, int index) { List.CopyTo(array, index); }
+        public bool IsReadOnly { get { return false; } }
+        IEnumerator<object> IEnumerable<object>.GetEnumerator() { foreach (object o in List) yield return o; }
         public void AddRange(object[] items) { foreach (object o in items) Add(o); }
         public void AddRange(System.Collections.ICollection items) { foreach (object o in items) Add(o); }
         public void BeginUpdate() { }
@@ -327,6 +337,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override BaseEdit NewEditor() { return new ComboBoxEdit(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        /// <summary>The item itself, as the online-order forms name it in a grid column's combo box.</summary>
+        public RepositoryItemComboBox Properties { get { return this; } }
         public event EventHandler SelectedValueChanged;
         internal void RaiseSelectedValueChanged(object sender) { SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
         public int DropDownRows { get; set; } = 7;
