@@ -70,7 +70,13 @@ namespace Torvoza.Controls
         CheckIn = Other3,
         CheckOut = Other4,
         // Another name of Modify (the supplier policy forms).
-        Edit = Modify
+        Edit = Modify,
+        // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
+        // Return (返回) is Exit.
+        Create = New,
+        Add = New,
+        Finish = Post,
+        Return = Exit
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -43,7 +43,12 @@ namespace Torvoza.Controls
             // Default and Browser are Browse, AddNew is New (the supplier policy forms).
             Default = Browse,
             Browser = Browse,
-            Approval = Browse
+            Approval = Browse,
+            // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
+            UnEdit = Browse,
+            StatusView = Browse,
+            Info = Browse,
+            NewAppend = New
         }
 
         /// <summary>
