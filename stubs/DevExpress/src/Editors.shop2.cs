@@ -5,9 +5,4 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool UseReadOnlyAppearance { get; set; } = true;
     }
-
-    public partial class MaskProperties
-    {
-        public bool ShowPlaceHolders { get; set; } = true;
-    }
 }
