@@ -24,7 +24,12 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 直接编辑: 从关联链接打开时即可编辑
 		/// </summary>
-		DirectEdit = 3
+		DirectEdit = 3,
+
+		/// <summary>
+		/// 由申请单生成 (a new bill filled from the request whose ID is handed in)
+		/// </summary>
+		Order = 4
 	}
 
 }

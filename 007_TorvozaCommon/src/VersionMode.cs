@@ -50,6 +50,8 @@ namespace Torvoza.Common
 		// settings in the local database, customer (shop) installations read goods locally.
 		Taobao = 19,
 		SingleClient = 20,
-		Customer = 21
+		Customer = 21,
+		// The small-shop edition, in which a POS return bill's channel is fixed (008).
+		Small = 22
 	}
 }

@@ -20,6 +20,7 @@ using Torvoza.Eip.BillExchange;
 using Torvoza.Fgs.Agent;
 using Torvoza.ReportManager;
 using LanguageManager = Torvoza.Eip.LanguageManager;
+using EnumOperateType = Torvoza.OperateType;
 
 
 namespace Torvoza.Pos

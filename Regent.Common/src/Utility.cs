@@ -7,7 +7,7 @@ namespace Regent.Common
     /// <summary>
     /// 单据导入时对货品资料的检查
     /// </summary>
-    public class Utility
+    public partial class Utility
     {
         /// <summary>
         /// 颜色是否为货品的颜色之一
