@@ -22,6 +22,11 @@ namespace Torvoza.Common
 		Browse = 2,
 
 		/// <summary>
+		/// 查看: another name of Browse (023)
+		/// </summary>
+		View = Browse,
+
+		/// <summary>
 		/// 直接编辑: 从关联链接打开时即可编辑
 		/// </summary>
 		DirectEdit = 3,

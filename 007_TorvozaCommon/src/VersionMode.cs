@@ -38,8 +38,9 @@ namespace Torvoza.Common
 		Retail = 14,
 		Buildnew = 15,
 
-		// Another name of FGS, which 083's Program.Main starts in.
+		// Other names of FGS: 083's Program.Main starts in Fgs, 023 checks FgsVersion.
 		Fgs = FGS,
+		FgsVersion = FGS,
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
 		Center = 16,
 		// The mode that the online-order delivery program (004) starts in.

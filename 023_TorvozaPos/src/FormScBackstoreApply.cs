@@ -18,6 +18,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Torvoza.ReportManager;
+using VersionMode = Torvoza.Common.VersionMode;
 
 namespace Torvoza.Pos
 {
@@ -1128,9 +1129,9 @@ namespace Torvoza.Pos
             // The follow-up return form opens for the bill focused in the list, in view mode, as a
             // child of this form's MDI parent.
             string billID = ConvertService.ConvertToString(this.devGridView1.GetFocusedDataRow()[BILLID]);
-            Form parentForm = null;
+            System.Windows.Forms.Form parentForm = null;
             parentForm = this.txtBackID.FindForm();
-            Form frmBackstore = null;
+            System.Windows.Forms.Form frmBackstore = null;
             if (AccessRightManager.IsHaveRightByUIModule("ScBackstore"))
             {
                 frmBackstore = BusinessCommon.OpenFormByCheckPlugin("Torvoza.Pos.FormScBackstore", "Torvoza.Pos.ScBackstore.dll", new Type[] { typeof(string), typeof(HandleBillType) }, new object[] { billID, HandleBillType.View }, parentForm.MdiParent, false);
@@ -1140,9 +1141,9 @@ namespace Torvoza.Pos
         //维修退仓管理
         private void ToolbarScBackstoreManage_Click(object sender, ItemClickEventArgs e)
         {
-            Form parentForm = null;
+            System.Windows.Forms.Form parentForm = null;
             parentForm = this.txtBackID.FindForm();
-            Form frmBackstore = null;
+            System.Windows.Forms.Form frmBackstore = null;
             if (AccessRightManager.IsHaveRightByUIModule("ScBackstore"))
             {
                 frmBackstore = BusinessCommon.OpenFormByCheckPlugin("Torvoza.Pos.FormScBackstore", "Torvoza.Pos.ScBackstore.dll", new Type[] { }, new object[] { }, parentForm.MdiParent, false);

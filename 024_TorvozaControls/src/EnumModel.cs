@@ -66,7 +66,9 @@ namespace Torvoza.Controls
         LocateRecord = Query,
         Find = Import,
         CheckIn = Other3,
-        CheckOut = Other4
+        CheckOut = Other4,
+        // Another name of Import, whose drop-down holds the bill exchange's import (023).
+        Exchange = Import
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -36,7 +36,9 @@ namespace Torvoza.Controls
             AddNew = New,
             新增 = New,
             修改 = Modify,
-            见光 = Browse
+            见光 = Browse,
+            // NoEdit is Browse (023).
+            NoEdit = Browse
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A command that bars and menus show.</summary>
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         private string caption = "";
         private bool enabled = true;
@@ -435,7 +435,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection(null);
     }
 
-    public class PopupMenu : PopupMenuBase, ISupportInitialize
+    public partial class PopupMenu : PopupMenuBase, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
