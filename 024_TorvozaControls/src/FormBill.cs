@@ -74,7 +74,7 @@ namespace Torvoza.Controls
         /// <summary>
         /// The bound data; setting it takes its currency manager from the form's binding context.
         /// </summary>
-        public object DataSource
+        public virtual object DataSource
         {
             get { return this.dataSource; }
             set

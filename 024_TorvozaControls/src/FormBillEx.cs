@@ -27,6 +27,19 @@ namespace Torvoza.Controls
         }
 
         /// <summary>
+        /// The form's data, which the list grid shows.
+        /// </summary>
+        public override object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                base.DataSource = value;
+                this.devGridControl1.DataSource = value;
+            }
+        }
+
+        /// <summary>
         /// Whether the list columns are fitted to their contents when data is bound.
         /// </summary>
         public bool IsAutoFitList { get; set; }
