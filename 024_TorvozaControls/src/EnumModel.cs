@@ -76,7 +76,9 @@ namespace Torvoza.Controls
         Create = New,
         Add = New,
         Finish = Post,
-        Return = Exit
+        Return = Exit,
+        // Another name of Import, whose drop-down holds the bill exchange's import (023).
+        Exchange = Import
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -48,7 +48,9 @@ namespace Torvoza.Controls
             UnEdit = Browse,
             StatusView = Browse,
             Info = Browse,
-            NewAppend = New
+            NewAppend = New,
+            // NoEdit is Browse (023).
+            NoEdit = Browse
         }
 
         /// <summary>
@@ -86,7 +88,7 @@ namespace Torvoza.Controls
         /// <summary>
         /// The bound data; setting it takes its currency manager from the form's binding context.
         /// </summary>
-        public object DataSource
+        public virtual object DataSource
         {
             get { return this.dataSource; }
             set
@@ -124,6 +126,11 @@ namespace Torvoza.Controls
         protected ImageList imageList1 = CreateToolbarImages();
 
         protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        /// <summary>
+        /// Whether a right click on the form's body shows popupMenuContext.
+        /// </summary>
+        public bool ShowContextMenu { get; set; } = true;
 
         private static ImageList CreateToolbarImages()
         {
