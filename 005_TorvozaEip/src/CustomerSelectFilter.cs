@@ -19,8 +19,16 @@ namespace Torvoza.Eip
             专柜 = 2,
             加盟 = 4,
             代理 = 8,
-            批发 = 16
+            批发 = 16,
+            // The cost account form's lookup (CostAccountForm): shops of every business mode, for
+            // a cost account, with their defined (and by the data redefined) dates.
+            IsCostAccount = 32,
+            HasDefindDate = 64,
+            IsByCennouDefindDate = 128,
+            ReDefineDateByData = 256
         }
+
+        private const CustomerMathodEnum BusinessModes = CustomerMathodEnum.自营 | CustomerMathodEnum.专柜 | CustomerMathodEnum.加盟 | CustomerMathodEnum.代理 | CustomerMathodEnum.批发;
 
         public CustomerSelectFilter() : base("Customer", "Customer_ID", "店铺编号", "Customer_Na", "店铺名称") { }
 
@@ -32,7 +40,7 @@ namespace Torvoza.Eip
         {
             CustomerMathodEnum mathod;
             string text = row.Table.Columns.Contains("Mathod") ? ConvertService.ConvertToString(row["Mathod"]).Trim() : "";
-            if (text.Length > 0 && (!Enum.TryParse(text, out mathod) || (CustomerMathod & mathod) == 0)) return false;
+            if (text.Length > 0 && (CustomerMathod & BusinessModes) != 0 && (!Enum.TryParse(text, out mathod) || (CustomerMathod & mathod) == 0)) return false;
             return base.IsListed(row);
         }
     }

@@ -48,7 +48,12 @@ namespace Torvoza.Controls
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
         Preview = Print,
         // Another name of Modify (the supplier policy forms).
-        Edit = Modify
+        Edit = Modify,
+        // The cost forms' own buttons: CostAccountForm's change of shops (PreView, beside Print),
+        // HCostForm's closing and bill update.
+        PreView = 32,
+        UpdateData = 33,
+        HCost = 34
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -150,6 +155,16 @@ namespace Torvoza.Controls
         Auditor = PostedUser,
         AuditorValue = PostedUserLabel,
         AuditDate = PostedDate,
-        AuditDateValue = PostedDateLabel
+        AuditDateValue = PostedDateLabel,
+        // Other names of the same groups (the cost closing form): operator, input date, auditor and
+        // audit date, each a caption and its value.
+        ModifyRecordManName = InputUserCaption,
+        ModifyRecordMan = InputUser,
+        ModifyRecordDateName = InputDateCaption,
+        ModifyRecordDate = InputDate,
+        AuditRecordManName = PostUserCaption,
+        AuditRecordMan = PostUser,
+        AuditRecordDateName = PostDateCaption,
+        AuditRecordDate = PostDate
     }
 }

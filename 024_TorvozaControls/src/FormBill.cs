@@ -35,7 +35,10 @@ namespace Torvoza.Controls
             // Default and Browser are Browse, AddNew is New (the supplier policy forms).
             Default = Browse,
             Browser = Browse,
-            AddNew = New
+            AddNew = New,
+            // SELECT is Browse, ADDNEW is New (the cost closing form).
+            SELECT = Browse,
+            ADDNEW = New
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Torvoza.Fgs.Agent
 	/// <summary>
 	/// 费用科目设置类
 	/// </summary>
-	public class CostAccount
+	public partial class CostAccount
 	{
 		/// <summary>
 		/// 根据ID查询

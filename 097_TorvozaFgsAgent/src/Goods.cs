@@ -11,7 +11,7 @@ namespace Torvoza.Fgs.Agent
     /// <summary>
     /// 货品资料处理
     /// </summary>
-    public class Goods
+    public partial class Goods
     {
         /// <summary>
         /// 导出未同步的条码信息

@@ -141,5 +141,11 @@ namespace Torvoza.Fgs.Agent
 
 			return ZIP.DecompressDS(returnBuf);
 		}
+
+		//Function 更新占用时间: the rows of the register key, bill type and operator stay inside Find's date window
+		public static void UpdateOccupyStockDateTime(string billType, string registerKey, string userNo)
+		{
+			Service.GetFgsService().OccupyStockUpdateOccupyStockDateTime(billType, registerKey, userNo);
+		}
 	}
 }

@@ -23,10 +23,13 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
+        // A custom formatter (FormatType.Custom): it gets the value and FormatString.
+        public IFormatProvider Format { get; set; }
 
         public string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
+            if (Format != null) return string.Format(Format, "{0" + (string.IsNullOrEmpty(FormatString) ? "" : ":" + FormatString) + "}", value);
             if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(value);
             string format = FormatString.Contains("{") ? FormatString : "{0:" + FormatString + "}";
             try { return string.Format(format, value); } catch (FormatException) { return Convert.ToString(value); }
