@@ -14,6 +14,8 @@ namespace Torvoza
 
         public static int ConvertToInt(this object value) { return ConvertService.ConvertToInt(value); }
 
+        public static long ConvertToInt64(this object value) { return ConvertService.ConvertToInt64(value); }
+
         public static string ConvertToString(this object value) { return ConvertService.ConvertToString(value); }
 
         public static DateTime ConvertToDateTime(this object value) { return ConvertService.ConvertToDateTime(value); }

@@ -69,7 +69,7 @@ namespace Torvoza.Eip
             // static property, so the table lookup is not repeated on every call.
             if (string.IsNullOrWhiteSpace(ExistsTableExTokenCoilType))
             {
-                ExistsTableExTokenCoilType = Generic.ExistTable("Ex_TokenCoilType") ? "1" : "0";
+                ExistsTableExTokenCoilType = Torvoza.Com.Agent.Common.ExistTable("Ex_TokenCoilType") ? "1" : "0";
             }
             bool ExistsTableExTokenCoilTypeValue = ConvertService.ConvertToBool(ExistsTableExTokenCoilType);
             if (ExistsTableExTokenCoilTypeValue)

@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using Torvoza.Core;
 using Torvoza.Kingshop.Commons;
+using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;

@@ -13,6 +13,7 @@ using Regent.Generic;
 using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
+using Torvoza.Kingshop.Commons;
 
 namespace Torvoza.Eip
 {

@@ -9,7 +9,7 @@ namespace Torvoza.Fgs.Agent
 	///<summary>
 	///商品条形码信息
 	///</summary>	
-	public class BarCode
+	public partial class BarCode
 	{
 		public BarCode()
 		{

@@ -10,7 +10,7 @@ namespace Torvoza.Fgs.Agent
 	/// Static pass-through to the remote service: each call fetches a proxy from
 	/// Service.GetFgsService, so no state is kept between calls.
 	/// </summary>
-	public class TokenCoil
+	public partial class TokenCoil
 	{
 		/// <summary>
 		/// 提交代币
