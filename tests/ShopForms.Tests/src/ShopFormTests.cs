@@ -115,5 +115,22 @@ namespace ShopForms.Tests
                 Assert.Contains("SYSTEM", call);
             }
         }
+
+        [Fact]
+        public void AnImportedVoucher_IsFoundByItsNumber_AndADiscountTicketIsNot()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            {
+                string ticketID;
+                Assert.True(Torvoza.Eip.Common.IsExistsCouponData((int)ReqCouponHWType.下载代用券, " W'01 ", out ticketID));
+                Assert.Equal("TC-0001", ticketID);
+                Assert.Contains("(Manual_ID = 'W''01' OR TokenCoilID = 'W''01')", log.ToString());
+
+                Assert.False(Torvoza.Eip.Common.IsExistsCouponData((int)ReqCouponHWType.下载优惠券, "W01", out ticketID));
+                Assert.Equal("", ticketID);
+                Assert.Contains("DiscountTicket", log.ToString());
+            }
+        }
     }
 }
