@@ -55,6 +55,21 @@ namespace Regent.Generic.WsRegentGeneric
         FictitiousPerson,
         Sort,
         VipUseGroup,
-        TokenCoilType
+        TokenCoilType,
+        UnKnown,
+        ReturnMessser,
+        ReturnUserType,
+        ReturnFollowerType,
+        ReturnResult,
+        Range,
+        Category,
+        Pattern,
+        Item,
+        Authorisation,
+        Material,
+        Season,
+        Year,
+        Sex,
+        Unit
     }
 }

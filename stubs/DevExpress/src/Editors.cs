@@ -32,6 +32,8 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) { Kind = kind; Caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, null) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, KeyShortcut shortcut)
             : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, null, "", null, null, true) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, KeyShortcut shortcut, DevExpress.Utils.AppearanceObject appearance, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, bool enableImageTransparency)
@@ -121,8 +123,18 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
-    public class ComboBoxItemCollection : Collection<object>
+    /// <summary>A combo box's items; a CollectionBase, as callers cast it to clear it.</summary>
+    public class ComboBoxItemCollection : System.Collections.CollectionBase, IList<object>
     {
+        public object this[int index] { get { return List[index]; } set { List[index] = value; } }
+        public void Add(object item) { List.Add(item); }
+        public void Insert(int index, object item) { List.Insert(index, item); }
+        public bool Remove(object item) { bool found = List.Contains(item); List.Remove(item); return found; }
+        public bool Contains(object item) { return List.Contains(item); }
+        public int IndexOf(object item) { return List.IndexOf(item); }
+        public void CopyTo(object[] array, int index) { List.CopyTo(array, index); }
+        public bool IsReadOnly { get { return false; } }
+        IEnumerator<object> IEnumerable<object>.GetEnumerator() { foreach (object o in List) yield return o; }
         public void AddRange(object[] items) { foreach (object o in items) Add(o); }
         public void AddRange(System.Collections.ICollection items) { foreach (object o in items) Add(o); }
         public void BeginUpdate() { }
@@ -198,7 +210,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings and events that an editor, or a grid column's in-place editor, shares.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         internal BaseEdit OwnerEdit;
         public string Name { get; set; }
@@ -265,7 +277,7 @@ namespace DevExpress.XtraEditors.Repository
         public virtual void EndInit() { }
     }
 
-    public class MaskProperties
+    public partial class MaskProperties
     {
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
@@ -328,6 +340,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override BaseEdit NewEditor() { return new ComboBoxEdit(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        /// <summary>The item itself, as the online-order forms name it in a grid column's combo box.</summary>
+        public RepositoryItemComboBox Properties { get { return this; } }
         public event EventHandler SelectedValueChanged;
         internal void RaiseSelectedValueChanged(object sender) { SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
         public int DropDownRows { get; set; } = 7;
