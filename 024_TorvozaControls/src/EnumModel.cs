@@ -71,6 +71,11 @@ namespace Torvoza.Controls
         CheckOut = Other4,
         // Another name of Modify (the supplier policy forms).
         Edit = Modify,
+        // The cost forms' own buttons: CostAccountForm's change of shops (PreView, beside Print),
+        // HCostForm's closing and bill update.
+        PreView = 33,
+        UpdateData = 34,
+        HCost = 35,
         // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
         // Return (返回) is Exit.
         Create = New,
@@ -180,6 +185,16 @@ namespace Torvoza.Controls
         Auditor = PostedUser,
         AuditorValue = PostedUserLabel,
         AuditDate = PostedDate,
-        AuditDateValue = PostedDateLabel
+        AuditDateValue = PostedDateLabel,
+        // Other names of the same groups (the cost closing form): operator, input date, auditor and
+        // audit date, each a caption and its value.
+        ModifyRecordManName = InputUserCaption,
+        ModifyRecordMan = InputUser,
+        ModifyRecordDateName = InputDateCaption,
+        ModifyRecordDate = InputDate,
+        AuditRecordManName = PostUserCaption,
+        AuditRecordMan = PostUser,
+        AuditRecordDateName = PostDateCaption,
+        AuditRecordDate = PostDate
     }
 }

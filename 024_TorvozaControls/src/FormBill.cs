@@ -43,6 +43,9 @@ namespace Torvoza.Controls
             // Default and Browser are Browse, AddNew is New (the supplier policy forms).
             Default = Browse,
             Browser = Browse,
+            // SELECT is Browse, ADDNEW is New (the cost closing form).
+            SELECT = Browse,
+            ADDNEW = New,
             Approval = Browse,
             // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
             UnEdit = Browse,
