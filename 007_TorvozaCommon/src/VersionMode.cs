@@ -50,6 +50,10 @@ namespace Torvoza.Common
 		// settings in the local database, customer (shop) installations read goods locally.
 		Taobao = 19,
 		SingleClient = 20,
-		Customer = 21
+		Customer = 21,
+		// The shop, head-office and mall-counter installations that the merged shop receipts (059, 060) and ShopMoveForm (056) tell apart.
+		Shop = 22,
+		HeadQuarter = 23,
+		MallShopping = 24
 	}
 }

@@ -8,7 +8,7 @@ namespace Torvoza.Controls
     /// Base of the bill and dictionary forms: it keeps the edit state that the toolbar follows and
     /// the currency manager of the bound data, which the toolbar's navigation buttons move.
     /// </summary>
-    public class FormBill : Form
+    public partial class FormBill : Form
     {
         /// <summary>
         /// Browse: no record is being edited; Modify: the current record is being edited; New: a

@@ -44,8 +44,8 @@ namespace Torvoza.Eip
         private const string SSGOODSDETAILID = "MergeShopTinSSGoodsID";
 
         private int PageIndex = 0;
-        private Controls.SelectControl sltCustomer;
-        private Controls.SelectControl sltWarehouse;
+        private Torvoza.Controls.SelectControl sltCustomer;
+        private Torvoza.Controls.SelectControl sltWarehouse;
         private DevExpress.XtraEditors.DateEdit deTin_Date;
         private DevExpress.XtraEditors.TextEdit txtManual_ID;
         private DevExpress.XtraEditors.ButtonEdit bteMergeShoptinID;
@@ -53,27 +53,27 @@ namespace Torvoza.Eip
         private DevExpress.XtraEditors.SimpleButton btnMergeShoptinSave;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private int _MaxSizeCount = 0;
-        private Controls.DevGridControl dgGoodsDetail;
-        private Controls.DevGridView gvGoodsDetail;
+        private Torvoza.Controls.DevGridControl dgGoodsDetail;
+        private Torvoza.Controls.DevGridView gvGoodsDetail;
         private GridView gridView2;
-        private Controls.DevGridControl dgSSGoodsDetail;
-        private Controls.DevGridView gvSSGoodsDetail;
+        private Torvoza.Controls.DevGridControl dgSSGoodsDetail;
+        private Torvoza.Controls.DevGridView gvSSGoodsDetail;
         private GridView gridView1;
         private DevExpress.XtraEditors.ButtonEdit bteDeliveryID;
-        private Controls.DevGridControl dgDiff;
-        private Controls.DevGridView gvDiff;
+        private Torvoza.Controls.DevGridControl dgDiff;
+        private Torvoza.Controls.DevGridView gvDiff;
         private DataSet _DsRefBill = null;
         private DevExpress.XtraEditors.LabelControl lblID;
-        private Controls.DevGridControl dgDeliveryList;
-        private Controls.DevGridView gvDeliveryList;
+        private Torvoza.Controls.DevGridControl dgDeliveryList;
+        private Torvoza.Controls.DevGridView gvDeliveryList;
         private GridView gridView4;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
-        private Controls.DevGridControl dgSSSizeDetail;
-        private Controls.DevGridView gvSSSizeDetail;
-        private Controls.DevGridControl dgSizeDetail;
-        private Controls.DevGridView gvSizeDetail;
-        private Controls.DevGridControl dgDeliveryListDetail;
-        private Controls.DevGridView gvDeliveryListDetail;
+        private Torvoza.Controls.DevGridControl dgSSSizeDetail;
+        private Torvoza.Controls.DevGridView gvSSSizeDetail;
+        private Torvoza.Controls.DevGridControl dgSizeDetail;
+        private Torvoza.Controls.DevGridView gvSizeDetail;
+        private Torvoza.Controls.DevGridControl dgDeliveryListDetail;
+        private Torvoza.Controls.DevGridView gvDeliveryListDetail;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Label label1;
@@ -1606,7 +1606,7 @@ namespace Torvoza.Eip
         {
             if (!CheckBeforeInputGoods())
             {
-                ((Controls.CommonCustomerEventArgs)(e)).Cancel = true;
+                ((Torvoza.Controls.CommonCustomerEventArgs)(e)).Cancel = true;
                 return;
             }
 

@@ -9,6 +9,8 @@ namespace Torvoza.Eip
         Save,
         // The approval and submit steps that WareLoadOutValidator and ShopReturnBySupplyValidator tell apart.
         Approved,
-        Submit
+        Submit,
+        // No particular step: ShopLoadInForm.CheckDifferent's default.
+        None
     }
 }

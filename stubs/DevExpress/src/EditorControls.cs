@@ -608,6 +608,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get { return tip.ToolTipTitle; } set { tip.ToolTipTitle = value; } }
         public ToolTipController ToolTipController { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
+        public IStyleController StyleController { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public void BeginInit() { }
         public void EndInit() { }
