@@ -166,7 +166,7 @@ namespace Torvoza.Common
         /// <param name="Controls">Controls.ControlCollection</param>
         /// <param name="editAbled">編輯狀態</param>
         /// <param name="noHandle">例外情況</param>
-        public static void SetControlStatus(Control.ControlCollection Controls, bool editAbled, Control[] noHandle)
+        public static void SetControlStatus(Control.ControlCollection Controls, bool editAbled, Control[] noHandle = null)
         {
             foreach (Control control in Controls)
             {

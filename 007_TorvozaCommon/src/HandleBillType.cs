@@ -24,7 +24,17 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 直接编辑: 从关联链接打开时即可编辑
 		/// </summary>
-		DirectEdit = 3
+		DirectEdit = 3,
+
+		/// <summary>
+		/// 修改: 打开单据即转到明细
+		/// </summary>
+		Modify = 4,
+
+		/// <summary>
+		/// 由来源单据新增
+		/// </summary>
+		NewBillFrom = 5
 	}
 
 }

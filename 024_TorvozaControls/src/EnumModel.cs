@@ -131,6 +131,11 @@ namespace Torvoza.Controls
         PostedUser = 72,
         PostedUserLabel = 73,
         PostedDate = 74,
-        PostedDateLabel = 75
+        PostedDateLabel = 75,
+        // ShopMoveForm's status bar: the values beside 操作员, 录入日期, 审核人 and 审核日期.
+        OperatorValue = 76,
+        InputDateValue = 77,
+        PostedUserValue = 78,
+        PostDateValue = 79
     }
 }

@@ -31,7 +31,8 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            AddNew = New
         }
 
         /// <summary>

@@ -107,6 +107,7 @@ namespace Torvoza.Controls
                 XtraMessageBox.Show("请选择记录", "提示");
                 return;
             }
+            new DataSet().Tables.Add(result);
             this.ReturnValue = result;
             this.DialogResult = DialogResult.OK;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using MultiSelectForm = Torvoza.Controls.MultiSelectForm;
 
 namespace Torvoza.Eip
 {
@@ -1068,7 +1069,7 @@ namespace Torvoza.Eip
 
         private void InitStatusBar()
         {
-            DevExpress.XtraBars.BarButtonItem item = null;
+            DevExpress.XtraBars.BarItem item = null;
 
             item = _BarManager.InsertToolBarItem(barStatus, "操作员:", null, null, Torvoza.Controls.StatusbarItems.Operator);
             item = _BarManager.InsertToolBarItem(barStatus, "", null, null, Torvoza.Controls.StatusbarItems.OperatorValue);

@@ -772,7 +772,7 @@ namespace Torvoza.Eip
         /// <param name="fields"></param>
         /// <param name="selectControl"></param>
         /// <param name="datasource"></param>
-        public static void InitSelectCustomer(string userNo, bool isEdit, string[] fields, Torvoza.Controls.SelectControl selectControl, System.Data.DataTable datasource)
+        public static void InitSelectCustomer(string userNo, bool isEdit, string[] fields, Torvoza.Controls.SelectControl selectControl, System.Data.DataTable datasource = null)
         {
             if (datasource == null)
                 datasource = GetCustomerList(userNo, isEdit, fields);

@@ -253,6 +253,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
         public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
+        public event EventHandler SelectedValueChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
 
         public int SelectedIndex
         {
