@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 namespace Torvoza.Controls {
-    public class ButtonEditMultiSelect : DevExpress.XtraEditors.ButtonEdit {
+    public partial class ButtonEditMultiSelect : DevExpress.XtraEditors.ButtonEdit {
         private bool selected;
         private FormMultiSelect frmSelect;
 

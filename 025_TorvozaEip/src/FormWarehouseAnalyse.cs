@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Torvoza.Controls;
 using Torvoza.Eip;
-using ReportManager;
-using RegentCommon;
 using Torvoza.Core;
 using Torvoza.Common;
 using DevExpress.XtraEditors;
@@ -42,10 +40,10 @@ namespace Torvoza.Eip
         private DevExpress.XtraEditors.SimpleButton buttonRegent3;
         private DevExpress.XtraEditors.PanelControl panelRegent1;
         private DevExpress.XtraTab.XtraTabControl tabControlRegent1;
-        private Controls.DevGridControl dataGridViewRegent1;
+        private Torvoza.Controls.DevGridControl dataGridViewRegent1;
         private DevExpress.XtraEditors.ButtonEdit buttonEditRegent1;
         private DevExpress.XtraEditors.TextEdit tbxCustomerName;
-        private Controls.ButtonEditMultiSelect bmsGoods;
+        private Torvoza.Controls.ButtonEditMultiSelect bmsGoods;
         //工作名,登录ID
         public string userName = String.Empty;
         public string userID = String.Empty;
