@@ -34,7 +34,17 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 由申请单生成 (a new bill filled from the request whose ID is handed in)
 		/// </summary>
-		Order = 4
+		Order = 4,
+
+		/// <summary>
+		/// 修改: 打开单据即转到明细
+		/// </summary>
+		Modify = 5,
+
+		/// <summary>
+		/// 由来源单据新增
+		/// </summary>
+		NewBillFrom = 6
 	}
 
 }

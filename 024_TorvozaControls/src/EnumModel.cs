@@ -195,6 +195,10 @@ namespace Torvoza.Controls
         AuditRecordManName = PostUserCaption,
         AuditRecordMan = PostUser,
         AuditRecordDateName = PostDateCaption,
-        AuditRecordDate = PostDate
+        AuditRecordDate = PostDate,
+        // ShopMoveForm's status bar: the values beside 操作员, 录入日期, 审核人 and 审核日期.
+        InputDateValue = 77,
+        PostedUserValue = 78,
+        PostDateValue = 79
     }
 }
