@@ -50,6 +50,8 @@ namespace Torvoza.Common
 		// settings in the local database, customer (shop) installations read goods locally.
 		Taobao = 19,
 		SingleClient = 20,
-		Customer = 21
+		Customer = 21,
+		// The mode that the retail-order back-goods program (018) starts in.
+		Basic = 22
 	}
 }
