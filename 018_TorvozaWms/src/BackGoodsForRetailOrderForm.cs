@@ -37,7 +37,7 @@ namespace Torvoza.Eip
         {
             InitializeComponent();
             _BarManager = new ToolbarManager(barNavigation, imageList1, barStatus);
-            _BarManager.InitToolbar(new[] { ToolbarItems.Save, ToolbarItems.Exit }, new[] { ToolbarItems.Save, ToolbarItems.Exit });
+            _BarManager.InitToolbar(new[] { ToolbarItems.Save, ToolbarItems.Exit }, null);
             _BarManager.GetBarItem(ToolbarItems.Save).ItemClick += ToolbarSave_Click;
             _BarManager.GetBarItem(ToolbarItems.Exit).ItemClick += (s, e) => Close();
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);

@@ -235,7 +235,7 @@ namespace DevExpress.XtraBars
             ToolStripItem s = Item.CreateStripItem(this);
             strips.Add(s);
             Item.UpdateStripItem(s);
-            s.Visible = s.Visible && Visible;
+            s.Visible = s.Available && Visible;
             return s;
         }
         internal void Update() { foreach (ToolStripItem s in strips) Item.UpdateStripItem(s); }
