@@ -34,7 +34,9 @@ namespace Torvoza.Common
             EQUAL,
             And,
             // EQ is another name of Equal.
-            EQ = Equal
+            EQ = Equal,
+            // In (one of the values picked, 049's board) is Default: a table is a multi-select, a data set attached.
+            In = Default
         }
 
         private readonly DataTable conditionTable;

@@ -5,7 +5,6 @@ using Regent.Windows;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
 using System;

@@ -6,20 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
-using RegentLibWindows.BindData;
-using RegentLibWindows.ExportData;
 using Torvoza.Common;
-using Torvoza.Common.Data;
 using Torvoza.Controls;
-using Torvoza.Eip.Components;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Fgs.Agent.Core;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using Torvoza.Core.Export;
-using Torvoza.Common.QueryManager;
 
 namespace Torvoza.Eip.GoodsDisplayBoard
 {

@@ -11,7 +11,7 @@ namespace Torvoza.Eip.Controls
     /// <summary>
     /// 报表的货品图片面板: 显示当前货品(颜色)的图片, 双击图片时引发 PictureDoubleClick(sender 为图片框)
     /// </summary>
-    public class GoodsPicture : XtraUserControl
+    public partial class GoodsPicture : XtraUserControl
     {
         public delegate void PictureDoubleClickEvent(object sender, EventArgs e);
 
@@ -32,7 +32,7 @@ namespace Torvoza.Eip.Controls
         /// </summary>
         public void ShowGoodsPicture(string goods_No, string colorID)
         {
-            PictureData data = pictures.GetGoodsPictureData(goods_No, colorID, true, true);
+            Torvoza.Report.Export.PictureData data = pictures.GetGoodsPictureData(goods_No, colorID, true, true);
             if (data == null || data.Picture == null || data.Picture.Length == 0)
             {
                 ClearPicture();

@@ -11,3 +11,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowPlaceHolders { get; set; } = true;
     }
 }
+
+namespace DevExpress.XtraEditors.Drawing
+{
+    /// <summary>Whether the mouse wheel scrolls the editor under the pointer rather than the focused one.</summary>
+    public static class MouseWheelHelper
+    {
+        public static bool SmartMouseWheelProcessing { get; set; } = true;
+    }
+}
