@@ -5,11 +5,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool UseReadOnlyAppearance { get; set; } = true;
     }
-
-    public partial class MaskProperties
-    {
-        public bool ShowPlaceHolders { get; set; } = true;
-    }
 }
 
 namespace DevExpress.XtraEditors.Drawing
