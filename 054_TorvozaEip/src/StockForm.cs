@@ -54,14 +54,14 @@ namespace Torvoza.Eip
         public void RefreshDataSource()
         {
 
-            DataSet ds = BusinessCommon.BusinessCommon.GetFilterDataSet();
+            DataSet ds = BusinessCommon.GetFilterDataSet();
             DataTable dtFilter = ds.Tables[0];
             // The current user's ID is always added, whatever the other controls hold.
-            BusinessCommon.BusinessCommon.AddFilter("UserNo", Regent.Generic.GlobalRegent.StaticUserID, dtFilter);
+            BusinessCommon.AddFilter("UserNo", Regent.Generic.GlobalRegent.StaticUserID, dtFilter);
             // This box is the channel filter (label 渠道).
             customerTreeButtonEdit1.AddFilterFromSelectData(dtFilter);
-            BusinessCommon.BusinessCommon.AddFilterFromButtonEditMultiSelect(dtFilter, "m_g_goods_no", "Goods_No", bmsGoods);
-            BusinessCommon.BusinessCommon.AddFilterFromButtonEditMultiSelect(dtFilter, "m_w_warehouse_no", "Warehouse_No", bmsWarehouse);
+            BusinessCommon.AddFilterFromButtonEditMultiSelect(dtFilter, "m_g_goods_no", "Goods_No", bmsGoods);
+            BusinessCommon.AddFilterFromButtonEditMultiSelect(dtFilter, "m_w_warehouse_no", "Warehouse_No", bmsWarehouse);
             // Only the first table of the result is shown.
             _dtStock = Torvoza.Fgs.Agent.Stock.QueryStock(ds).Tables[0];
             bandGridControl1.DataSource = _dtStock;
