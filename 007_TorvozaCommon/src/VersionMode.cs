@@ -57,6 +57,8 @@ namespace Torvoza.Common
 		// The shop, head-office and mall-counter installations that the merged shop receipts (059, 060) and ShopMoveForm (056) tell apart.
 		Shop = 23,
 		HeadQuarter = 24,
-		MallShopping = 25
+		MallShopping = 25,
+		// The mode that the retail-order back-goods program (018) starts in.
+		Basic = 26
 	}
 }
