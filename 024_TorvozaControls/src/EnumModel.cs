@@ -53,7 +53,16 @@ namespace Torvoza.Controls
         Add = New,
         Edit = Modify,
         Finish = Post,
-        Return = Exit
+        Return = Exit,
+        // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
+        // is a button of its own that the form inserts; Reverse and Refresh, which it hides, are
+        // not in this toolbar: other names of Print, which it hides too.
+        Generate = Post,
+        Audit = Post,
+        AuditBill = Post,
+        FastAllocation = 32,
+        Reverse = Print,
+        Refresh = Print
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -138,6 +147,12 @@ namespace Torvoza.Controls
         PostedUser = 72,
         PostedUserLabel = 73,
         PostedDate = 74,
-        PostedDateLabel = 75
+        PostedDateLabel = 75,
+        // The retail order form's names of BillInitStatusBar's value items: creator, input date,
+        // posting user and posting date.
+        BillCreator = sbiInputOperatTime,
+        BillCreateDate = sbiInputOperatTime_Information,
+        BillPostPeople = sbiPost_OperatorTime,
+        BillPostDate = sbiCheck_OperatorTime
     }
 }

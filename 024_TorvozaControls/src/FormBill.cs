@@ -36,7 +36,13 @@ namespace Torvoza.Controls
             UnEdit = Browse,
             StatusView = Browse,
             Info = Browse,
-            NewAppend = New
+            NewAppend = New,
+            // The retail order form's names: Append, Adding, AddNew and ADDNEW are New, Browser is Browse.
+            Append = New,
+            Adding = New,
+            AddNew = New,
+            ADDNEW = New,
+            Browser = Browse
         }
 
         /// <summary>

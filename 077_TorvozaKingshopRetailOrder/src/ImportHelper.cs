@@ -106,7 +106,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 // read the cell directly.
                 if (row.GetCell(cellIndex) == null)
                     return "";
-                else if (row.GetCell(cellIndex).CellType == NPOI.SS.UserModel.CellType.STRING)
+                else if (row.GetCell(cellIndex).CellType == NPOI.SS.UserModel.CellType.String)
                     return row.GetCell(cellIndex).ConvertToString();
                 else
                     return row.GetCell(cellIndex).DateCellValue.ConvertToString();

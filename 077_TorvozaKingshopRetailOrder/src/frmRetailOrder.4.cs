@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Core;
+using Torvoza.Common.Dal;
 using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;

@@ -267,7 +267,7 @@ namespace Torvoza.Kingshop.RetailOrder
             // fail.
             decimal settingRebate = 0;
 
-            var dt = Right.Select(Torvoza.Common.GlobalObject.UserID, "Rebate");
+            var dt = Torvoza.Fgs.Agent.Right.Select(Torvoza.Common.GlobalObject.UserID, "Rebate");
             if (dt.Rows.Count > 0)
             {
                 var rebateData = dt.Rows[0]["Rebate"].ToString();
@@ -342,7 +342,7 @@ namespace Torvoza.Kingshop.RetailOrder
             decimal settingUnitPrice = ConvertService.ConvertToDecimal(dt.Rows[0]["UnitPrice"]);
             decimal settingRebate = 0;
 
-            var dtRebate = Right.Select(Torvoza.Common.GlobalObject.UserID, "Rebate");
+            var dtRebate = Torvoza.Fgs.Agent.Right.Select(Torvoza.Common.GlobalObject.UserID, "Rebate");
             if (dtRebate.Rows.Count > 0)
             {
                 var rebateData = dtRebate.Rows[0]["Rebate"].ToString();

@@ -14,7 +14,6 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Kingshop.RetailOrder.Interface;

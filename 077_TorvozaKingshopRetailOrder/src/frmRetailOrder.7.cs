@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip;
-using Torvoza.Eip.Interfaces.generic;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.RetailOrder;
@@ -20,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Kingshop.Operate;
 using System.Text.RegularExpressions;
 using DevExpress.XtraGrid.Views.Grid.Handler;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Fgs.Agent;

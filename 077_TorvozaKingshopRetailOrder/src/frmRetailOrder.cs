@@ -394,7 +394,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 ToolbarSetting();
                 // A copied order opens as a new bill so it is saved under a new number. Any other
                 // order opens read-only.
-                base.SetControlStatus(IsCopyOrder ? EditStatus.AddNew : EditStatus.View);
+                this.SetControlStatus(IsCopyOrder ? EditStatus.AddNew : EditStatus.View);
 
                 SetYzopStatus();
                 this.InitData();

@@ -54,6 +54,9 @@ namespace Torvoza.Eip
         /// <summary>可扫描的种类（渠道参数决定是否含标签）</summary>
         public ScanEnum ScanType { get; set; } = ScanEnum.Barcode | ScanEnum.Goods;
 
+        /// <summary>Whether a negative quantity may be entered; a scan enters 1.</summary>
+        public bool IsAllowNegative { get; set; } = true;
+
         /// <summary>只许扫描标签</summary>
         public bool OnlyLabelScan { get; set; }
 

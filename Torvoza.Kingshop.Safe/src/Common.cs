@@ -15,7 +15,7 @@ namespace Torvoza.Kingshop.Safe
     /// 平台订单安全: the security log that each look at a buyer's data leaves on the Kingshop
     /// server, and the masking of a buyer's name, phones and address in lists.
     /// </summary>
-    public static class Common
+    public static partial class Common
     {
         /// <summary>
         /// 按批记录订单号的平台: their query logs carry up to 50 order numbers joined by commas.
@@ -139,7 +139,7 @@ namespace Torvoza.Kingshop.Safe
     }
 
     /// <summary>拼多多订单 (平台 29) 的脱敏与解密</summary>
-    public static class PddSafeLog
+    public static partial class PddSafeLog
     {
         public const int PlatformID = 29;
         public static string HideValue(string fieldName, string value) { return Common.HideValue(fieldName, value); }
@@ -148,7 +148,7 @@ namespace Torvoza.Kingshop.Safe
     }
 
     /// <summary>唯品会订单 (平台 35) 的脱敏与解密</summary>
-    public static class VIPMarketPlaceSafeLog
+    public static partial class VIPMarketPlaceSafeLog
     {
         public const int PlatformID = 35;
         public static string HideValue(string fieldName, string value) { return Common.HideValue(fieldName, value); }

@@ -23,10 +23,14 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
+        /// <summary>A custom formatter (ICustomFormatter) that gives the text shown.</summary>
+        public IFormatProvider Format { get; set; }
 
         public string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
+            ICustomFormatter custom = Format?.GetFormat(typeof(ICustomFormatter)) as ICustomFormatter;
+            if (custom != null) return custom.Format(FormatString, value, Format);
             if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(value);
             string format = FormatString.Contains("{") ? FormatString : "{0:" + FormatString + "}";
             try { return string.Format(format, value); } catch (FormatException) { return Convert.ToString(value); }

@@ -103,5 +103,21 @@ namespace Torvoza.Kingshop.Agent
             byte[] data = Torvoza.Core.ZipService.CompressBigData(retailOrderData);
             return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.Safe.dll", "Torvoza.Kingshop.NewBll.KS2_Safe", "OrderDecryptByPlatformID", new object[] { data, platformID, isSensitive });
         }
+
+        /// <summary>
+        /// 淘宝虚拟号延期: extends the order's virtual number (scene, OAID) by the given days
+        /// </summary>
+        public static ResultObject TaoBaoSecretExtend(string retailOrderID, long eOrderID, string oaid, string scene, int days)
+        {
+            return Service.GetResultObject("SafeController.TaoBaoSecretExtend", new { retailOrderID, eOrderID, oaid, scene, days });
+        }
+
+        /// <summary>
+        /// 拼多多密文解密: the plain text of one encrypted receiver field (type: ReceiverName, ReceiverMobile ...)
+        /// </summary>
+        public static ResultString PddDecryptText(string eOrderID, string sellerNo, string encryptText, string type)
+        {
+            return Service.GetResultString("SafeController.PddDecryptText", new { eOrderID, sellerNo, encryptText, type });
+        }
     }
 }

@@ -1,0 +1,15 @@
+using System.Data;
+
+namespace Torvoza.Eip
+{
+    public partial class BusinessCommon
+    {
+        /// <summary>
+        /// 商户档(客户): the user's shops with all their fields
+        /// </summary>
+        public static DataTable GetCustomerList(string userNo, bool isEdit)
+        {
+            return GetCustomerList(userNo, isEdit, null);
+        }
+    }
+}
