@@ -55,14 +55,11 @@ namespace Torvoza.Controls
         Finish = Post,
         Return = Exit,
         // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
-        // is a button of its own that the form inserts; Reverse and Refresh, which it hides, are
-        // not in this toolbar: other names of Print, which it hides too.
+        // is a button of its own that the form inserts.
         Generate = Post,
         Audit = Post,
         AuditBill = Post,
-        FastAllocation = 32,
-        Reverse = Print,
-        Refresh = Print
+        FastAllocation = 32
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

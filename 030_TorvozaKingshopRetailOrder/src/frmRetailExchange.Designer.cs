@@ -60,7 +60,6 @@ namespace Torvoza.Kingshop.RetailOrder
             this.cmbReceiverDistrict = new ComboBoxEdit();
             this.txtReceiverAddress = new TextEdit();
             this.txtPostFee = new TextEdit();
-            this.selectStockId.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
 
             this.layoutControlGroup2 = this.layoutControlGroup1.AddGroup("订单信息");
             this.layoutControlItem1 = Place(this.layoutControlGroup2, 0, 0, this.txtRetailOrderID, "订单号");

@@ -572,11 +572,8 @@ namespace Torvoza.Kingshop.RetailOrder
             // buttons run the same allocation action.
             _BarManager.GetBarItem(ToolbarItems.FastAllocation).ItemClick += new ItemClickEventHandler(ToolbarPost_Click);
 
-            _BarManager.GetBarItem(ToolbarItems.Reverse).Visibility = BarItemVisibility.Never;
-            _BarManager.GetBarItem(ToolbarItems.Refresh).Visibility = BarItemVisibility.Never;
             _BarManager.GetBarItem(ToolbarItems.Print).Visibility = BarItemVisibility.Never;
             _BarManager.GetBarItem(ToolbarItems.Preview).Visibility = BarItemVisibility.Never;
-            _BarManager.GetBarItem(ToolbarItems.Export).Visibility = BarItemVisibility.Never;
         }
         #endregion
 

@@ -73,7 +73,6 @@ namespace Torvoza.Kingshop.RetailOrder
             this.btnParse = new SimpleButton { Text = "智能解析" };
             this.btnCopyReceiverInfo = new SimpleButton { Text = "复制收货信息" };
             this.btnDecrypt = new DropDownButton { Text = "解密", DropDownControl = this.popupMenu1 };
-            this.selectStockId.Properties.Buttons.Add(new EditorButton());
             for (int flag = 0; flag < 6; flag++)
                 this.cmbSellerFlag.Properties.Items.Add(new ImageComboBoxItem(new[] { "无", "红", "黄", "绿", "蓝", "紫" }[flag], flag, flag));
 
