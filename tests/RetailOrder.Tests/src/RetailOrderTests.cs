@@ -19,7 +19,8 @@ namespace RetailOrder.Tests
         public void SmartParse_SplitsAPastedAddress_IntoReceiverRegionAndPhone()
         {
             DataSet areas = Replies.Table("KS2_Area", "ID,ParentID,Name,Type",
-                new object[] { 1, 0, "广东省", 3 }, new object[] { 2, 1, "深圳市", 4 }, new object[] { 3, 2, "南山区", 5 });
+                new object[] { 1, 0, "广东省", 3 }, new object[] { 2, 1, "深圳市", 4 }, new object[] { 3, 2, "南山区", 5 },
+                new object[] { 4, 0, "北京市", 3 }, new object[] { 5, 4, "北京市", 4 }, new object[] { 6, 5, "朝阳区", 5 });
             using (SoapListener server = new SoapListener(body => Replies.Zipped(body, areas)))
             {
                 Torvoza.Fgs.Agent.Service.ServiceUrl = server.Url;
