@@ -42,16 +42,39 @@ namespace Torvoza.Controls
         Design = 30,
         // The carton form's carton-label print button (WareCartonForm).
         XMPrint = 31,
+        // Not on any bar: an item inserted before it goes to the end of the bar.
+        Custom = 32,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
         Preview = Print,
-        // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
+        // The names of the same buttons in the logistics and suite forms (075, 078): cmd… for each
+        // button, SetPrint for the print-design button, Excel for Export, NextPage for Next,
+        // LocateRecord for Query; Find for Import, which frmSuite hides to put its own import in
+        // its place, and CheckIn and CheckOut for two more buttons of its own.
+        cmdNew = New,
+        cmdModify = Modify,
+        cmdDelete = Delete,
+        cmdSave = Save,
+        cmdCancel = Cancel,
+        cmdPrint = Print,
+        cmdCopy = Copy,
+        cmdExit = Exit,
+        cmdDisabled = Disabled,
+        cmdSetPrint = 设计输出,
+        Excel = Export,
+        NextPage = Next,
+        LocateRecord = Query,
+        Find = Import,
+        CheckIn = Other3,
+        CheckOut = Other4,
+        // Another name of Modify (the supplier policy forms).
+        Edit = Modify,
+        // The online-order forms' names: Create and Add are New, Finish is Post,
         // Return (返回) is Exit.
         Create = New,
         Add = New,
-        Edit = Modify,
         Finish = Post,
         Return = Exit,
         // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
@@ -59,7 +82,7 @@ namespace Torvoza.Controls
         Generate = Post,
         Audit = Post,
         AuditBill = Post,
-        FastAllocation = 32
+        FastAllocation = 33
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -145,6 +168,23 @@ namespace Torvoza.Controls
         PostedUserLabel = 73,
         PostedDate = 74,
         PostedDateLabel = 75,
+        // Other names of the same groups (the supplier policy forms): operator, input date, auditor
+        // and audit date, each a caption and its value.
+        Operator_caption = InputUserCaption,
+        Operator_value = InputUser,
+        InputDate_caption = InputDateCaption,
+        InputDate_value = InputDate,
+        Chk_Person_Caption = PostUserCaption,
+        Chk_Person_Value = PostUser,
+        Chk_Date_Caption = PostDateCaption,
+        Chk_Date_Value = PostDate,
+        OperatorValue = OperatorName,
+        ConfirmDate = Input_Date,
+        ConfirmDateValue = Input_DateLabel,
+        Auditor = PostedUser,
+        AuditorValue = PostedUserLabel,
+        AuditDate = PostedDate,
+        AuditDateValue = PostedDateLabel,
         // The retail order form's names of BillInitStatusBar's value items: creator, input date,
         // posting user and posting date.
         BillCreator = sbiInputOperatTime,

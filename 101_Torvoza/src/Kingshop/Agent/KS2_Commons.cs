@@ -22,26 +22,19 @@ namespace Torvoza.Kingshop.Agent
         }
 
         /// <summary>
-        /// 表 tableName 的 columnName 列是否有值 value
+        /// 更新表 tableName 中 keyFields 为 keyValues 的行的 columns 列为 values (均以逗号分隔)
+        /// </summary>
+        public static object UpdateTableColumnValue(string tableName, string keyFields, string keyValues, string columns, string values)
+        {
+            return Service.GetKingshopService().KS2_CommonsUpdateTableColumnValue(tableName, keyFields, keyValues, columns, values);
+        }
+
+        /// <summary>
+        /// 表 tableName 的 columnName 列中是否有 value (through the common service's IsExistsValue)
         /// </summary>
         public static bool ExistTableColumnValue(string tableName, string columnName, string value)
         {
             return Service.GetCommonService().IsExistsValue(tableName, columnName, value);
-        }
-
-        /// <summary>
-        /// 表 tableName 中 keyFields 列 (逗号分隔) 为 keyValues 的行, 其 columns 列改为 values (均以逗号分隔)
-        /// </summary>
-        public static Result UpdateTableColumnValue(string tableName, string keyFields, string keyValues, string columns, string values)
-        {
-            return Service.GetResult("KS2_Commons.UpdateTableColumnValue", new
-            {
-                tableName = tableName,
-                keyFields = keyFields,
-                keyValues = keyValues,
-                columns = columns,
-                values = values
-            });
         }
     }
 }
