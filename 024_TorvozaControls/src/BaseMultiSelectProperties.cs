@@ -8,7 +8,7 @@ namespace Torvoza.Controls {
     /// Holds the rows offered by a multi-select dialog, with a boolean selection column added at
     /// ordinal 0 that marks which rows are picked.
     /// </summary>
-    public class BaseMultiSelectProperties {
+    public partial class BaseMultiSelectProperties {
         public delegate bool DataSourceChangedEventHandler(DataTable dt);
 
         private bool useBakDataSource = true;

@@ -11,5 +11,13 @@ namespace Torvoza.Eip
         {
             return GetCustomerList(userNo, isEdit, null);
         }
+
+        /// <summary>
+        /// 记录操作日志, with no message
+        /// </summary>
+        public static void RecordOperateLogData(short logType, string fileName, string moduleName, string action, string billNo)
+        {
+            RecordOperateLogData(logType, fileName, moduleName, action, billNo, "");
+        }
     }
 }

@@ -15,7 +15,7 @@ using NPOI.SS.Formula.Functions;
 using NPOI.SS.UserModel;
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Core.Common;
+using static Torvoza.Controls.FormBill;
 using Torvoza.DevGridEx;
 using Torvoza.Eip;
 using Torvoza.Eip.Controls;

@@ -446,7 +446,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
         }
 
 
-        private void SetControlState(Torvoza.Eip.BusinessControl.EditStatus state)
+        private void SetControlState(Torvoza.Controls.FormBill.EditStatus state)
         {
 
         }

@@ -12,7 +12,6 @@ using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Kingshop.Logistics;
-using RegentLibWindows;
 
 namespace Torvoza.Kingshop.SyncStockSetting {
 

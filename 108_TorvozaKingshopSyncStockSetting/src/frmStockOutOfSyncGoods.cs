@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Torvoza.Common;
 using Torvoza.Controls;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Eip.Controls;

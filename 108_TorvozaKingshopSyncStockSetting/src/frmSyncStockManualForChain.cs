@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Torvoza.Controls;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Fgs.Agent;
 using Torvoza.Eip;

@@ -6,7 +6,7 @@ namespace Torvoza.Kingshop.Agent
     /// <summary>
     /// 线上货品 (the Kingshop server's KS2_OnlineGoods actions)
     /// </summary>
-    public class KS2_OnlineGoods
+    public partial class KS2_OnlineGoods
     {
         /// <summary>
         /// 查询渠道的线上货品同步设置
