@@ -83,7 +83,13 @@ namespace Torvoza.Controls
         Finish = Post,
         Return = Exit,
         // Another name of Import, whose drop-down holds the bill exchange's import (023).
-        Exchange = Import
+        Exchange = Import,
+        // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
+        // is a button of its own that the form inserts.
+        Generate = Post,
+        Audit = Post,
+        AuditBill = Post,
+        FastAllocation = 33
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -199,6 +205,12 @@ namespace Torvoza.Controls
         // ShopMoveForm's status bar: the values beside 操作员, 录入日期, 审核人 and 审核日期.
         InputDateValue = 77,
         PostedUserValue = 78,
-        PostDateValue = 79
+        PostDateValue = 79,
+        // The retail order form's names of BillInitStatusBar's value items: creator, input date,
+        // posting user and posting date.
+        BillCreator = sbiInputOperatTime,
+        BillCreateDate = sbiInputOperatTime_Information,
+        BillPostPeople = sbiPost_OperatorTime,
+        BillPostDate = sbiCheck_OperatorTime
     }
 }

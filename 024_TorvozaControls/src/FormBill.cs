@@ -53,7 +53,11 @@ namespace Torvoza.Controls
             Info = Browse,
             NewAppend = New,
             // NoEdit is Browse (023).
-            NoEdit = Browse
+            NoEdit = Browse,
+            // The retail order form's names: Append, Adding and ADDNEW are New.
+            Append = New,
+            Adding = New,
+            ADDNEW = New
         }
 
         /// <summary>
