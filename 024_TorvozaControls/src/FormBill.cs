@@ -19,8 +19,8 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
-            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW, View, Origin, SearchStatus and Select are Browse, EditNew, Insert,
+            // Add, AddNew, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -34,7 +34,9 @@ namespace Torvoza.Controls
             MODIFY = Modify,
             Origin = Browse,
             SearchStatus = Browse,
-            NewAddStatus = New
+            NewAddStatus = New,
+            Select = Browse,
+            AddNew = New
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ using Regent.Common;
 using Regent.Print;
 using LanguageManager = Torvoza.Eip.LanguageManager;
 using CustomerVip = Torvoza.Vip.Agent.CustomerVip;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Vip
 {

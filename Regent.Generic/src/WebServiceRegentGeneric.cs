@@ -10,7 +10,7 @@ namespace Regent.Generic
     /// <summary>
     /// 通用服务的客户端：通过代理调用服务端。ReturnID 大于 0 为成功，0 为没有资料，小于 0 为出错（ReturnMessage 为错误信息）。
     /// </summary>
-    public class WebServiceRegentGeneric
+    public partial class WebServiceRegentGeneric
     {
         public int ReturnID { get; private set; }
 
