@@ -48,7 +48,15 @@ namespace Torvoza.Controls
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
-        Preview = Print
+        Preview = Print,
+        // The bar items' own names (bbi…) for the same buttons.
+        bbiNew = New,
+        bbiModify = Modify,
+        bbiDelete = Delete,
+        bbiSave = Save,
+        bbiCancel = Cancel,
+        bbiPost = Post,
+        bbiImport = Import
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -13,7 +13,7 @@ using Torvoza.Eip;
 using Torvoza.Report.Core;
 using DictType = Regent.Generic.WsRegentGeneric.DictType;
 
-using ObjectState = Regent.Generic.WsRegentModule.ObjectState;
+using ObjectState = Torvoza.Vip.Agent.RegentWarehouse.ObjectState;
 using ToolbarItems = Torvoza.Controls.ToolbarItems;
 using LanguageManager = Torvoza.Eip.LanguageManager;
 

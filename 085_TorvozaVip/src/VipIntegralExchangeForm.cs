@@ -13,6 +13,9 @@ using NPOI.SS.UserModel;
 using Torvoza.Vip.Agent;
 using Torvoza.Fgs.Agent;
 using Torvoza.Eip;
+using CustomerVip = Torvoza.Vip.Agent.CustomerVip;
+using Generic = Torvoza.Fgs.Agent.Generic;
+using VipIntegralExchange = Torvoza.Vip.Agent.VipIntegralExchange;
 
 namespace Torvoza.Vip
 {

@@ -26,6 +26,11 @@ namespace Regent.Common
             return true;
         }
 
+        public static void ShowMessage(string text)
+        {
+            ShowMessage(text, "");
+        }
+
         /// <summary>
         /// 下拉项取自表的第一列
         /// </summary>

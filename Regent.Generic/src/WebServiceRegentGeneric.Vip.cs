@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using Torvoza.Com.Agent;
 
 namespace Regent.Generic
 {
@@ -24,6 +26,30 @@ namespace Regent.Generic
                 ReturnMessage = ex.Message;
                 return false;
             }
+        }
+
+        /// <summary>
+        /// 今天可用的代用券（未作废，在生效日期与失效日期之间），没有时为 null
+        /// </summary>
+        public WsRegentGeneric.TokenCoil GetValidTokenCoil(string shopID, string tokenCoilID)
+        {
+            DataTable dt = Call(() => Common.SelectTableDataByID("TokenCoil", "TokenCoilID,Amount,TakeEffectDt,LapseDate,Depose", "TokenCoilID", tokenCoilID));
+            if (dt == null) return null;
+            DataRow row = dt.Rows[0];
+            DateTime today = GetServerDate().Date;
+            if (GenericObject.ConvertToBoolean(row["Depose"]) || Convert.ToDateTime(row["TakeEffectDt"]).Date > today || Convert.ToDateTime(row["LapseDate"]).Date < today)
+                return null;
+            return new WsRegentGeneric.TokenCoil { TokenCoilId = GenericObject.ConvertToString(row["TokenCoilID"]).Trim(), Amount = GenericObject.ConvertToDecimal(row["Amount"]) };
+        }
+
+        /// <summary>
+        /// 会员卡资料，没有时为 null
+        /// </summary>
+        public WsRegentGeneric.CustomerVip GetCustomerVip2(string vip)
+        {
+            DataTable dt = Call(() => Common.SelectTableDataByID("CustomerVip", "VIP", "VIP", vip));
+            if (dt == null) return null;
+            return new WsRegentGeneric.CustomerVip { VipId = GenericObject.ConvertToString(dt.Rows[0]["VIP"]).Trim() };
         }
     }
 }

@@ -23,6 +23,23 @@ namespace Regent.Generic.WsRegentGeneric
     }
 
     /// <summary>
+    /// 代用券（礼券）：券号、面额
+    /// </summary>
+    public class TokenCoil
+    {
+        public string TokenCoilId { get; set; }
+        public decimal Amount { get; set; }
+    }
+
+    /// <summary>
+    /// 会员卡
+    /// </summary>
+    public class CustomerVip
+    {
+        public string VipId { get; set; }
+    }
+
+    /// <summary>
     /// 用户对一个模块的权限
     /// </summary>
     public class RightAdd
