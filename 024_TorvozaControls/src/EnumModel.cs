@@ -44,6 +44,8 @@ namespace Torvoza.Controls
         XMPrint = 31,
         // Not on any bar: an item inserted before it goes to the end of the bar.
         Custom = 32,
+        // The company form's button that grants users the company in one go.
+        BatchAuthorization = 33,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
         MoveDown = Other2,
@@ -56,7 +58,9 @@ namespace Torvoza.Controls
         bbiSave = Save,
         bbiCancel = Cancel,
         bbiPost = Post,
-        bbiImport = Import
+        bbiImport = Import,
+        // Another name of Custom: an item inserted before it starts a new group at the end.
+        Separator = Custom
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

@@ -168,6 +168,12 @@ namespace DevExpress.XtraLayout
         public void AddRange(BaseLayoutItem[] items) { foreach (BaseLayoutItem item in items) Add((LayoutControlGroup)item); }
     }
     public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } }
+    /// <summary>How the layout looks when printed: the group and item captions.</summary>
+    public class OptionsPrintControl
+    {
+        public DevExpress.Utils.AppearanceObject AppearanceGroupCaption { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; } = new DevExpress.Utils.AppearanceObject();
+    }
 
     /// <summary>Holds controls; the root group lists the items placed on it.</summary>
     public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
@@ -186,6 +192,7 @@ namespace DevExpress.XtraLayout
         public bool AllowCustomization { get; set; } = true;
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
+        public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
         public DevExpress.XtraEditors.StyleController StyleController { get; set; }
         public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
         public IEnumerable<BaseLayoutItem> Items { get { return AllItems(Root); } }
