@@ -42,14 +42,15 @@ namespace Torvoza.Controls
         }
 
         /// <summary>
-        /// A form that lays its fields out in layoutControl1 gets the layout control as its body.
+        /// A form that lays its fields out in layoutControl1 gets the layout control as its body;
+        /// it stands hidden among the form's controls until then, where derived designers order it.
         /// </summary>
         protected override void OnLoad(System.EventArgs e)
         {
-            if (this.layoutControl1.Controls.Count > 0 && this.layoutControl1.Parent == null)
+            if (this.layoutControl1.Controls.Count > 0 && this.layoutControl1.Parent == this && !this.layoutControl1.Visible)
             {
                 this.layoutControl1.Dock = DockStyle.Fill;
-                this.Controls.Add(this.layoutControl1);
+                this.layoutControl1.Visible = true;
                 this.layoutControl1.BringToFront();
             }
             base.OnLoad(e);
@@ -85,6 +86,8 @@ namespace Torvoza.Controls
             this.devGridControl1.DataSourceChanged += new System.EventHandler(this.devGridControl1_DataSourceChanged);
             this.devGridView1.FocusedRowChanged += new FocusedRowChangedEventHandler(this.devGridView1_FocusedRowChanged);
             this.Controls.Add(this.devGridControl1);
+            this.layoutControl1.Visible = false;
+            this.Controls.Add(this.layoutControl1);
             this.Name = "FormBillEx";
         }
     }

@@ -35,7 +35,7 @@ namespace Dorvitec.Vip
         {
             int returnId = 0;
             string returnMessage = "";
-            if (new Torvoza.Vip.Agent.RegentModule.RegentModule().IsExistsVipByPassword(_Vip, txtPassword.Text, ref returnId, ref returnMessage))
+            if (Torvoza.Vip.Agent.Service.GetService().IsExistsVipByPassword(_Vip, txtPassword.Text, ref returnId, ref returnMessage))
             {
                 DialogResult = DialogResult.OK;
                 return;

@@ -15,7 +15,7 @@ namespace Regent.Generic
             string returnMessage = "";
             try
             {
-                bool exists = new Torvoza.Vip.Agent.RegentGeneric.RegentGeneric().IsExistColumn(table, column, ref returnId, ref returnMessage);
+                bool exists = Torvoza.Vip.Agent.Service.GetGenericService().IsExistColumn(table, column, ref returnId, ref returnMessage);
                 ReturnID = returnId;
                 ReturnMessage = returnMessage;
                 return exists;

@@ -12,7 +12,7 @@ namespace Regent.Generic
         {
             int returnId = 0;
             string returnMessage = "";
-            Call(() => { new Torvoza.Vip.Agent.RegentModule.RegentModule().ReCallBarSave(ds, ref returnId, ref returnMessage); return null; }, ref returnId, ref returnMessage);
+            Call(() => { Torvoza.Vip.Agent.Service.GetService().ReCallBarSave(ds, ref returnId, ref returnMessage); return null; }, ref returnId, ref returnMessage);
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace Regent.Generic
         {
             int returnId = 0;
             string returnMessage = "";
-            return Call(() => new Torvoza.Vip.Agent.RegentModule.RegentModule().ReCallBarSelectByVip(vip, ref returnId, ref returnMessage), ref returnId, ref returnMessage);
+            return Call(() => Torvoza.Vip.Agent.Service.GetService().ReCallBarSelectByVip(vip, ref returnId, ref returnMessage), ref returnId, ref returnMessage);
         }
 
         /// <summary>
