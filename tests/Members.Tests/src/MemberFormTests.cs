@@ -43,6 +43,104 @@ namespace Members.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        private static string Call(StringWriter log, string operation)
+        {
+            return log.ToString().Split('\n').LastOrDefault(l => l.StartsWith(operation + "("));
+        }
+
+        /// <summary>
+        /// Runs the action, closing each message box that it opens; returns their texts.
+        /// </summary>
+        private static System.Collections.Generic.List<string> Answering(Action action)
+        {
+            System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void RecallRecords_OfACard_FillTheGrid()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Dorvitec.Vip.FormRecallbar form = new Dorvitec.Vip.FormRecallbar(null))
+            {
+                Invoke(form, "ShowData", "V001");
+
+                Assert.Contains("V001", Call(log, "ReCallBarSelectByVip"));
+                DataTable shown = (DataTable)Field<Torvoza.Controls.DevGridControl>(form, "dgMain").DataSource;
+                Assert.Equal("生日问候", shown.Rows.Cast<DataRow>().Single()["CallText"]);
+            }
+        }
+
+        [Fact]
+        public void SavingRecallRecords_DropsBlankRows_AndStampsEachWithTheCard()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Dorvitec.Vip.FormRecallbar form = new Dorvitec.Vip.FormRecallbar(null))
+            {
+                Invoke(form, "ShowData", "V001");
+                DataTable records = Field<DataSet>(form, "_DsMain").Tables[0];
+                records.Rows.Add(null, null, null, DateTime.Today, "回访满意度");
+                records.Rows.Add(null, null, null, DateTime.Today, " ");
+
+                Answering(() => Invoke(form, "ButtonSaveMethod"));
+
+                string saved = Call(log, "ReCallBarSave");
+                Assert.DoesNotContain("<CallText> </CallText>", saved);
+                Assert.Matches("<VIP>V001</VIP>.*<CallText>回访满意度</CallText>", saved);
+            }
+        }
+
+        [Fact]
+        public void ASwipedTransferOutCard_ShowsItsNumberNameAndUsablePoints()
+        {
+            using (Start(new StringWriter()))
+            using (Torvoza.Vip.IntegralTurnCardForm form = new Torvoza.Vip.IntegralTurnCardForm())
+            {
+                DevExpress.XtraEditors.TextEdit card = Field<DevExpress.XtraEditors.TextEdit>(form, "txtTurnOutCard");
+                card.Text = ";V001=4912?";
+
+                Invoke(form, "txtTurnOutCard_Validating", card, new System.ComponentModel.CancelEventArgs());
+
+                Assert.Equal("V001", card.Text);
+                Assert.Equal("张三", Field<DevExpress.XtraEditors.TextEdit>(form, "txtOutName").Text);
+                Assert.Equal("120", Field<DevExpress.XtraEditors.TextEdit>(form, "txtJiFenAmountOut").Text);
+            }
+        }
+
+        [Fact]
+        public void ATypedVoucher_ValidToday_GivesTheExchangeItsAmount()
+        {
+            using (Start(new StringWriter()))
+            using (Torvoza.Vip.VipIntegralExchangeForm form = new Torvoza.Vip.VipIntegralExchangeForm())
+            {
+                DevExpress.XtraEditors.ButtonEdit voucher = Field<DevExpress.XtraEditors.ButtonEdit>(form, "bteTokenCoilID");
+                voucher.Text = "tc01";
+                voucher.IsModified = true;
+                System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+
+                Invoke(form, "bteTokenCoilID_Validating", voucher, e);
+
+                Assert.False(e.Cancel);
+                Assert.Equal("TC01", voucher.Text);
+                Assert.Equal(50m, Field<DevExpress.XtraEditors.SpinEdit>(form, "seAmount").Value);
+            }
+        }
+
         [Fact]
         public void Forms_Open()
         {
