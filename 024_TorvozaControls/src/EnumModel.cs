@@ -60,7 +60,35 @@ namespace Torvoza.Controls
         bbiPost = Post,
         bbiImport = Import,
         // Another name of Custom: an item inserted before it starts a new group at the end.
-        Separator = Custom
+        Separator = Custom,
+        // The names of the same buttons in the logistics and suite forms (075, 078): cmd… for each
+        // button, SetPrint for the print-design button, Excel for Export, NextPage for Next,
+        // LocateRecord for Query; Find for Import, which frmSuite hides to put its own import in
+        // its place, and CheckIn and CheckOut for two more buttons of its own.
+        cmdNew = New,
+        cmdModify = Modify,
+        cmdDelete = Delete,
+        cmdSave = Save,
+        cmdCancel = Cancel,
+        cmdPrint = Print,
+        cmdCopy = Copy,
+        cmdExit = Exit,
+        cmdDisabled = Disabled,
+        cmdSetPrint = 设计输出,
+        Excel = Export,
+        NextPage = Next,
+        LocateRecord = Query,
+        Find = Import,
+        CheckIn = Other3,
+        CheckOut = Other4,
+        // Another name of Modify (the supplier policy forms).
+        Edit = Modify,
+        // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
+        // Return (返回) is Exit.
+        Create = New,
+        Add = New,
+        Finish = Post,
+        Return = Exit
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -145,6 +173,23 @@ namespace Torvoza.Controls
         PostedUser = 72,
         PostedUserLabel = 73,
         PostedDate = 74,
-        PostedDateLabel = 75
+        PostedDateLabel = 75,
+        // Other names of the same groups (the supplier policy forms): operator, input date, auditor
+        // and audit date, each a caption and its value.
+        Operator_caption = InputUserCaption,
+        Operator_value = InputUser,
+        InputDate_caption = InputDateCaption,
+        InputDate_value = InputDate,
+        Chk_Person_Caption = PostUserCaption,
+        Chk_Person_Value = PostUser,
+        Chk_Date_Caption = PostDateCaption,
+        Chk_Date_Value = PostDate,
+        OperatorValue = OperatorName,
+        ConfirmDate = Input_Date,
+        ConfirmDateValue = Input_DateLabel,
+        Auditor = PostedUser,
+        AuditorValue = PostedUserLabel,
+        AuditDate = PostedDate,
+        AuditDateValue = PostedDateLabel
     }
 }

@@ -20,7 +20,7 @@ namespace Torvoza.Controls
             New,
             Modify,
             // Other names of the same states: Normal, None, VIEW, View, Origin, SearchStatus and Select are Browse, EditNew, Insert,
-            // Add, AddNew, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify.
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -32,11 +32,24 @@ namespace Torvoza.Controls
             View = Browse,
             Newed = New,
             MODIFY = Modify,
+            // AddNew, 新增 and 修改 are New and Modify, 见光 is Browse (075, 078).
+            AddNew = New,
+            新增 = New,
+            修改 = Modify,
+            见光 = Browse,
             Origin = Browse,
             SearchStatus = Browse,
             NewAddStatus = New,
             Select = Browse,
-            AddNew = New
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            Default = Browse,
+            Browser = Browse,
+            Approval = Browse,
+            // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
+            UnEdit = Browse,
+            StatusView = Browse,
+            Info = Browse,
+            NewAppend = New
         }
 
         /// <summary>
@@ -46,6 +59,8 @@ namespace Torvoza.Controls
         {
             public const int VIEW = 0;
             public const int MODIFY = 1;
+            public const int Browse = VIEW;
+            public const int Edit = MODIFY;
         }
 
         private object dataSource;

@@ -77,6 +77,16 @@ namespace Regent.Generic.WsRegentGeneric
         ReturnMessser,
         ReturnUserType,
         ReturnFollowerType,
-        ReturnResult
+        ReturnResult,
+        Range,
+        Category,
+        Pattern,
+        Item,
+        Authorisation,
+        Material,
+        Season,
+        Year,
+        Sex,
+        Unit
     }
 }
