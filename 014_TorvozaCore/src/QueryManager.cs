@@ -33,8 +33,13 @@ namespace Torvoza.Common
             LIKE,
             EQUAL,
             And,
-            // EQ is another name of Equal.
-            EQ = Equal
+            GreatThan,
+            LessThan,
+            NotEqual,
+            // EQ is another name of Equal; Collection (a set of values) of 多选, BETWEEN of 范围.
+            EQ = Equal,
+            Collection = 多选,
+            BETWEEN = 范围
         }
 
         private readonly DataTable conditionTable;

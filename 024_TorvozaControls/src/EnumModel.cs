@@ -59,8 +59,9 @@ namespace Torvoza.Controls
         bbiCancel = Cancel,
         bbiPost = Post,
         bbiImport = Import,
-        // Another name of Custom: an item inserted before it starts a new group at the end.
+        // Other names of Custom: an item inserted before them goes to the end of the bar.
         Separator = Custom,
+        Other = Custom,
         // The names of the same buttons in the logistics and suite forms (075, 078): cmd… for each
         // button, SetPrint for the print-design button, Excel for Export, NextPage for Next,
         // LocateRecord for Query; Find for Import, which frmSuite hides to put its own import in
@@ -190,6 +191,13 @@ namespace Torvoza.Controls
         Auditor = PostedUser,
         AuditorValue = PostedUserLabel,
         AuditDate = PostedDate,
-        AuditDateValue = PostedDateLabel
+        AuditDateValue = PostedDateLabel,
+        // The stored-value policy form's names (081): input date, auditor and audit date.
+        BuildDate = Input_Date,
+        BuildDateValue = Input_DateLabel,
+        Verification = PostedUser,
+        VerificationName = PostedUserLabel,
+        VerificationDate = PostedDate,
+        VerificationDateValue = PostedDateLabel
     }
 }

@@ -19,6 +19,8 @@ using Torvoza.Fgs.Agent;
 using Torvoza.Vip.Agent;
 using Torvoza.Eip.BusinessControl;
 using System.Linq;
+using EnumOperateType = Torvoza.OperateType;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Vip
 {
@@ -282,7 +284,7 @@ namespace Torvoza.Vip
                     BusinessCommon.SetGirdViewFocusRow(this.reportControl1.GridView, "单号", billNo);
             }
 
-            SetControlsState(EditStatus.Edit);
+            SetControlsState(EditStatus.Browse);
             BusinessCommon.RecordOperateLogData((short)EnumOperateType.OperateDbAdd, "", this.Text, "保存", this.txtAddValuePolicyID.Text.Trim(), "");
         }
 
@@ -402,7 +404,7 @@ namespace Torvoza.Vip
         {
             if (XtraMessageBox.Show("记录没保存，是否撤消？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                SetControlsState(EditStatus.Edit);
+                SetControlsState(EditStatus.Browse);
 
                 if (_displayBill != "")
                 {
@@ -548,7 +550,7 @@ namespace Torvoza.Vip
             ToolbarSetting();
             InitControls(); //显示读入的数据
             InitStatusBar(); //显示工具栏数据
-            SetControlsState(EditStatus.Edit);
+            SetControlsState(EditStatus.Browse);
             promoCustomerCondition1.SetControlStatus(false);
 
             Reset();
@@ -759,7 +761,7 @@ namespace Torvoza.Vip
             _BarManager.SetBarItemStatus(state);
             switch (state)
             {
-                case EditStatus.Edit:
+                case EditStatus.Browse:
                     txtManual_ID.Properties.ReadOnly = true;
 
                     chkIsReturnTokenCoil.Enabled = false;
@@ -1445,7 +1447,7 @@ namespace Torvoza.Vip
 
         private void chkIsReturnNum_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkIsTokenCoilReturnNum.Checked && CurrentEditStatus != EditStatus.Edit)
+            if (chkIsTokenCoilReturnNum.Checked && CurrentEditStatus != EditStatus.Browse)
             {
                 this.spTokenCoilReturnNum.Enabled = true;
             }
@@ -1462,7 +1464,7 @@ namespace Torvoza.Vip
         {
             // In view (Edit) mode the date controls keep the disabled state set by
             // SetControlsState.
-            if (CurrentEditStatus != EditStatus.Edit)
+            if (CurrentEditStatus != EditStatus.Browse)
             {
                 if (radioGroup1.SelectedIndex == 0)
                 {
@@ -1605,7 +1607,7 @@ namespace Torvoza.Vip
                 this.addValuePolicyFilter1.BillNo = "";
             }
 
-            SetControlsState(EditStatus.Edit);
+            SetControlsState(EditStatus.Browse);
         }
 
         protected override void Dispose(bool disposing)

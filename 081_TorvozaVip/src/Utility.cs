@@ -6,6 +6,7 @@ using Torvoza.Core;
 using Torvoza.Eip;
 using Regent.Generic;
 using Regent.Windows;
+using Torvoza.Controls;
 using WsRegentGeneric = Regent.Generic.WsRegentGeneric;
 
 namespace Torvoza.Vip
