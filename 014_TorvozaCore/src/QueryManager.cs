@@ -33,8 +33,13 @@ namespace Torvoza.Common
             LIKE,
             EQUAL,
             And,
-            // EQ is another name of Equal.
+            GreatThan,
+            LessThan,
+            NotEqual,
+            // EQ is another name of Equal; Collection (a set of values) of 多选, BETWEEN of 范围.
             EQ = Equal,
+            Collection = 多选,
+            BETWEEN = 范围,
             // In (one of the values picked, 049's board) is Default: a table is a multi-select, a data set attached.
             In = Default
         }

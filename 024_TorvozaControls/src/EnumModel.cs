@@ -44,11 +44,24 @@ namespace Torvoza.Controls
         XMPrint = 31,
         // Not on any bar: an item inserted before it goes to the end of the bar.
         Custom = 32,
+        // The company form's button that grants users the company in one go.
+        BatchAuthorization = 33,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
         Preview = Print,
+        // The bar items' own names (bbi…) for the same buttons.
+        bbiNew = New,
+        bbiModify = Modify,
+        bbiDelete = Delete,
+        bbiSave = Save,
+        bbiCancel = Cancel,
+        bbiPost = Post,
+        bbiImport = Import,
+        // Other names of Custom: an item inserted before them goes to the end of the bar.
+        Separator = Custom,
+        Other = Custom,
         // The names of the same buttons in the logistics and suite forms (075, 078): cmd… for each
         // button, SetPrint for the print-design button, Excel for Export, NextPage for Next,
         // LocateRecord for Query; Find for Import, which frmSuite hides to put its own import in
@@ -211,6 +224,13 @@ namespace Torvoza.Controls
         BillCreator = sbiInputOperatTime,
         BillCreateDate = sbiInputOperatTime_Information,
         BillPostPeople = sbiPost_OperatorTime,
-        BillPostDate = sbiCheck_OperatorTime
+        BillPostDate = sbiCheck_OperatorTime,
+        // The stored-value policy form's names (081): input date, auditor and audit date.
+        BuildDate = Input_Date,
+        BuildDateValue = Input_DateLabel,
+        Verification = PostedUser,
+        VerificationName = PostedUserLabel,
+        VerificationDate = PostedDate,
+        VerificationDateValue = PostedDateLabel
     }
 }

@@ -19,7 +19,7 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
+            // Other names of the same states: Normal, None, VIEW, View, Origin, SearchStatus and Select are Browse, EditNew, Insert,
             // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
@@ -40,6 +40,7 @@ namespace Torvoza.Controls
             Origin = Browse,
             SearchStatus = Browse,
             NewAddStatus = New,
+            Select = Browse,
             // Default and Browser are Browse, AddNew is New (the supplier policy forms).
             Default = Browse,
             Browser = Browse,
