@@ -10,6 +10,8 @@ namespace Torvoza
     {
         public static bool ConvertToBool(this object value) { return ConvertService.ConvertToBool(value); }
 
+        public static bool ConvertToBoolean(this object value) { return ConvertService.ConvertToBool(value); }
+
         public static decimal ConvertToDecimal(this object value) { return ConvertService.ConvertToDecimal(value); }
 
         public static int ConvertToInt(this object value) { return ConvertService.ConvertToInt(value); }

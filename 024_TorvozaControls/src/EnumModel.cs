@@ -48,7 +48,12 @@ namespace Torvoza.Controls
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
         Preview = Print,
         // Another name of Modify (the supplier policy forms).
-        Edit = Modify
+        Edit = Modify,
+        // The separator before the user buttons (the integral exchange forms), and other names of
+        // the first user button Other1.
+        Split = 32,
+        User01 = Other1,
+        Usercase1 = Other1
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

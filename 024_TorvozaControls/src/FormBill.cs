@@ -32,10 +32,13 @@ namespace Torvoza.Controls
             View = Browse,
             Newed = New,
             MODIFY = Modify,
-            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms); UnEdited
+            // is Browse and Edited is Modify (the integral exchange forms).
             Default = Browse,
             Browser = Browse,
-            AddNew = New
+            AddNew = New,
+            UnEdited = Browse,
+            Edited = Modify
         }
 
         /// <summary>

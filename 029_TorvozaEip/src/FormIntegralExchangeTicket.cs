@@ -13,7 +13,6 @@ using Regent.Generic;
 using Regent.Windows;
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Eip.Business;
 using Torvoza.Fgs.Agent;
 
 namespace Torvoza.Eip
@@ -125,7 +124,7 @@ namespace Torvoza.Eip
 
         private void FormIntegralExchangeTicket_Load(object sender, EventArgs e)
         {
-            Torvoza.Eip.BusinessControl.BusinessControlComm.InitVipMultiSelectControl(bteMultiSelectVip, null, false, true);
+            BusinessControlComm.InitVipMultiSelectControl(bteMultiSelectVip, null, false, true);
             
             InitControl();
         }

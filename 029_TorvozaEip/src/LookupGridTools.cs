@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Regent;
 using Regent.Windows;
-using Torvoza.Eip.LanguageManager;
 using System.Security.Cryptography;
 using Dorvitec.FgsForms;
 using Regent.Generic;

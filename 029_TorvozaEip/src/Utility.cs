@@ -5,10 +5,11 @@ using Regent;
 using Regent.Generic;
 using Regent.Windows;
 using Regent.Generic.WsRegentGeneric;
+using Torvoza.Controls;
 
 namespace Torvoza.Eip
 {
-    class Utility
+    partial class Utility
     {
         /// <summary>
         /// One shared service client is used by every caller.

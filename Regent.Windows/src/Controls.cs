@@ -119,5 +119,5 @@ namespace Regent.Windows
     }
 
     // 主控台窗体：模块窗体以它为父窗体打开
-    public class FormConsoleBase : XtraForm { }
+    public partial class FormConsoleBase : XtraForm { }
 }

@@ -28,6 +28,8 @@ namespace DevExpress.XtraGrid
     {
         /// <summary>The bar manager whose menus the grid's context menus take their look from.</summary>
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+        /// <summary>Whether a disabled grid is painted greyed.</summary>
+        public bool UseDisabledStatePainter { get; set; } = true;
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The navigator bar under the grid (not shown).</summary>
         public Control EmbeddedNavigator { get; } = new Control();
