@@ -37,5 +37,9 @@ namespace Torvoza.Eip
         /// 备注
         /// </summary>
         public string Remark { get; set; }
+        /// <summary>
+        /// 是否主字段（按它判断导入行是否已有）
+        /// </summary>
+        public bool IsMainField { get; set; }
     }
 }

@@ -28,6 +28,22 @@ namespace Torvoza.Common.Dal
         }
 
         /// <summary>
+        /// 客户自定义项(Customer.Definition1..N)的个数; 扩展插件(CommonsExtendObject)给出时用其值
+        /// </summary>
+        public static object getCustomerDefinitionCount(string userNo)
+        {
+            PluginManager.PluginManager pluginManager = new PluginManager.PluginManager();
+            pluginManager.PluginPath = AppDomain.CurrentDomain.BaseDirectory + "bin\\Enhancement";
+            CommonsExtendObject extendObject = (CommonsExtendObject)pluginManager.GetBaseType(typeof(CommonsExtendObject).Name);
+            if (extendObject != null && ExtendCommon.MethodIsOverridden(extendObject, "GetCustomerDefinitionCountExtend"))
+                return extendObject.GetCustomerDefinitionCountExtend(userNo);
+
+            Database db = DatabaseService.NewDatabase();
+            DbCommand cmd = db.GetSqlStringCommand("SELECT COUNT(1) FROM syscolumns WHERE id = OBJECT_ID('Customer') AND name LIKE 'Definition%'");
+            return ConvertService.ConvertToInt(db.ExecuteScalar(cmd));
+        }
+
+        /// <summary>
         /// 尺码数量列(S1)的 SQL 类型, 如 INT 或 DECIMAL(18,2)
         /// </summary>
         public static string GetQuantityFieldType()

@@ -52,6 +52,9 @@ namespace Torvoza.Controls
         // The separator before the user buttons (the integral exchange forms), and other names of
         // the first user button Other1.
         Split = 32,
+        // The dictionary form's export and main-size buttons (Base_Dict).
+        Other6 = 33,
+        Other7 = 34,
         User01 = Other1,
         Usercase1 = Other1
     }

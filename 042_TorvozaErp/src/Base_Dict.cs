@@ -23,6 +23,7 @@ using Dorvitec.FgsForms;
 using Torvoza.Common;
 using System.Linq;
 using System.Text.RegularExpressions;
+using BillBatchImportForm = Torvoza.Eip.BillExchange.BillBatchImportForm;
 
 namespace Torvoza.Erp
 {
@@ -1961,10 +1962,10 @@ namespace Torvoza.Erp
                             continue;
 
                         //判断导入是否正确
+                        bool _shutOut = false;
                         if (strModelID == "DictColor")
                         {
                             bool shutOut;
-                            bool _shutOut = false;
 
                             #region 验证"停用"值是否合法
 

@@ -6,11 +6,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
-using RegentLibGeneric;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using System.ComponentModel;
-using RegentLibGenericBusiness.DataAccess;
 using Torvoza.Fgs.Agent;
 using Torvoza.Erp;
 

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using Torvoza.Controls;
 using Torvoza.Eip.Interfaces;
-using RegentLibGeneric;
 using PluginManager;
-using RegentLibGenericBusiness;
 
 namespace Torvoza.Erp
 {

@@ -5,8 +5,7 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
-using RegentLibGeneric;
-using Torvoza.Common.GenericCommon;
+using Torvoza.Common;
 using Torvoza.Core;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Eip;
@@ -39,7 +38,7 @@ namespace Torvoza.Erp
         /// </summary>
         /// <param name="dtSource"></param>
         /// <param name="checkFields"></param>
-        public static void RemoveDictEmptyRow(DataTable dtSource, string[] checkFields)
+        public static void RemoveDictEmptyRow(DataTable dtSource, params string[] checkFields)
         {
             DataRow data = null;
             // Walks backwards so deleting a row does not shift the index of rows not yet visited.

@@ -6,6 +6,7 @@ using Regent.Common;
 using Regent.Generic;
 using Torvoza.Eip;
 using PluginManager;
+using ExceptionManager = Regent.Common.ExceptionManager;
 
 namespace Torvoza.Erp
 {

@@ -13,7 +13,7 @@ namespace Torvoza.Fgs.Agent
     /// <summary>
     /// DictSize 尺寸表
     /// </summary>
-    public class DictSize
+    public partial class DictSize
     {
         /// <summary>
         /// 保存

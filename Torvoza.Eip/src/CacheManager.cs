@@ -7,7 +7,7 @@ namespace Torvoza.Eip
     /// 全局参数与尺码数，取自会话的缓存 GlobalRegent.CacheManager；
     /// 尺码字典、条码设置与仓库参数首次使用时通过服务载入。
     /// </summary>
-    public class CacheManager
+    public partial class CacheManager
     {
         private static DataTable _DictTable;
         private static DataTable _BarcodeSetting;

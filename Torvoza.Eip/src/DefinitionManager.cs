@@ -8,7 +8,7 @@ namespace Torvoza.Eip
     /// 商品自定义项：个数为 Goods 表 Definition1..N 列的个数，标题改名记在 ReportOutputItemCustomize
     /// （ModuleType 为 goods，FieldName 为 DefinitionN，OldCaption 为默认标题“自定义N”，Caption 为新标题）
     /// </summary>
-    public class DefinitionManager
+    public partial class DefinitionManager
     {
         public static int GetGoodsDefinitionCount()
         {

@@ -3529,6 +3529,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DictSizeUpdateMainSize", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DictSizeUpdateMainSize(string sizeClass, string fieldName, bool isMain, string userNo) {
+            this.Invoke("DictSizeUpdateMainSize", new object[] {
+                        sizeClass,
+                        fieldName,
+                        isMain,
+                        userNo});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DiscountTicketExBatchAdd", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string DiscountTicketExBatchAdd(byte[] param1, int count, string userNo) {
             object[] results = this.Invoke("DiscountTicketExBatchAdd", new object[] {

@@ -14,6 +14,7 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemEventFireMode { Default, Immediate, Postponed }
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
     [Flags] public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
@@ -49,6 +50,7 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public object Tag { get; set; }
         public string Hint { get; set; } = "";
+        public BarItemEventFireMode ItemClickFireMode { get; set; }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }

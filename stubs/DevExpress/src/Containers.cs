@@ -484,10 +484,12 @@ namespace DevExpress.XtraTreeList
     public class TreeListAppearanceCollection : AppearanceObject
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
     }
 
     public class TreeList : UserControl, ISupportInitialize
     {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         private readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
         private object dataSource;
         private TreeListNode focusedNode;

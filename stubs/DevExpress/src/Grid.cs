@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         /// <summary>Whether a disabled grid is painted greyed.</summary>
         public bool UseDisabledStatePainter { get; set; } = true;
+        /// <summary>Raised for the keys pressed in the grid.</summary>
+        public event KeyEventHandler ProcessGridKey;
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The navigator bar under the grid (not shown).</summary>
         public Control EmbeddedNavigator { get; } = new Control();
@@ -55,6 +57,7 @@ namespace DevExpress.XtraGrid
             Footer.Paint += OnFooterPaint;
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
+            Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }
