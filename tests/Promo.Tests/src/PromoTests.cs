@@ -1,0 +1,155 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Eip;
+using Xunit;
+
+namespace Promo.Tests
+{
+    /// <summary>
+    /// 029's program (SelectCustomer, PromoTimeSelect), 051's condition picker and 042's dictionary form, on the
+    /// services' stand-in.
+    /// </summary>
+    public class PromoTests
+    {
+        private static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "promodata"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
+            Torvoza.General.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
+            return host;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Invoke(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static DataTable Conditions()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("GroupID", typeof(int));
+            dt.Columns.Add("FieldName", typeof(string));
+            dt.Columns.Add("Value", typeof(string));
+            dt.Rows.Add(1, "Region", "华南");
+            dt.Rows.Add(2, "Mathod", "加盟");
+            return dt;
+        }
+
+        [Fact]
+        public void SelectCustomer_WritesTheChosenConditionsOverItsGroup_AndReadsThemBack()
+        {
+            DataTable conditions = Conditions();
+            DataSet chosen = new DataSet();
+            chosen.Tables.Add("Mathod").Columns.Add("Mathod");
+            chosen.Tables["Mathod"].Rows.Add("自营");
+            chosen.Tables.Add("Customer").Columns.Add("Customer_ID");
+            chosen.Tables["Customer"].Rows.Add("C001");
+            using (SelectForm select = CreateSelect.GetSelect(SelectType.Customer))
+            {
+                select.GetData(chosen, 2, conditions);
+                Assert.Equal(new[] { "1 Region 华南", "2 Mathod 自营", "2 Customer_ID C001" },
+                    conditions.Rows.Cast<DataRow>().Select(r => r["GroupID"] + " " + r["FieldName"] + " " + r["Value"]).ToArray());
+
+                DataSet back = select.ConvertDataset(2, conditions);
+                Assert.Equal("自营", back.Tables["Mathod"].Rows[0]["Mathod"]);
+                Assert.Equal("C001", back.Tables["Customer"].Rows[0]["Customer_ID"]);
+                Assert.Equal(0, back.Tables["Region"].Rows.Count);
+                Assert.Equal("店铺", select.GetFieldCaption("Customer_ID"));
+            }
+        }
+
+        [Fact]
+        public void SelectCustomer_Ok_ReturnsTheFieldsFilledIn()
+        {
+            using (SelectCustomer form = new SelectCustomer())
+            {
+                ButtonEdit mathod = Field<ButtonEdit>(form, "bteMathod");
+                DataTable picked = new DataTable { Columns = { "Mathod" } };
+                picked.Rows.Add("专柜");
+                mathod.Tag = picked;
+                mathod.Text = "专柜";
+                Invoke(form, "btnOk_Click");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("专柜", form.ReturnValue.Tables["Mathod"].Rows[0]["Mathod"]);
+                Assert.Single(form.ReturnValue.Tables.Cast<DataTable>());
+            }
+        }
+
+        [Fact]
+        public void TheStorePicker_ListsOnlyStoresOfTheChosenModes()
+        {
+            using (Start(new StringWriter()))
+            {
+                CustomerSelectFilter filter = new CustomerSelectFilter();
+                DataTable shown = null;
+                filter.DatsSourceChanged += (sender, e) => shown = ((CustomerSelectFilter)sender).DataSource;
+                filter.CustomerMathod = CustomerSelectFilter.CustomerMathodEnum.自营 | CustomerSelectFilter.CustomerMathodEnum.批发;
+                filter.Find();
+                Assert.Equal(new[] { "C001", "C003" }, shown.Rows.Cast<DataRow>().Select(r => r["Customer_ID"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void PromoTimeSelect_AddsASlot_AndRefusesOneThatCrossesIt()
+        {
+            DataTable slots = new DataTable();
+            slots.Columns.Add("TicketRuleID");
+            slots.Columns.Add("StartTime");
+            slots.Columns.Add("EndTime");
+            using (PromoTimeSelect dlg = new PromoTimeSelect { FilterTable = slots })
+            {
+                dlg.Show();
+                Field<TimeEdit>(dlg, "teBegin").EditValue = DateTime.Today.AddHours(9);
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(11);
+                Invoke(dlg, "bteAdd_Click");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gvTime");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(Field<TimeEdit>(dlg, "teBegin").Text, view.GetDataRow(view.FocusedRowHandle)["StartTime"]);
+                view.UpdateCurrentRow(); // the grid posts its new row when the focus leaves it
+
+                Field<TimeEdit>(dlg, "teBegin").EditValue = DateTime.Today.AddHours(10);
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(12);
+                string message = "";
+                Assert.False(dlg.IsValidTimeSegment(ref message));
+                Assert.Equal("时间段不能交叉", message);
+
+                Field<TimeEdit>(dlg, "teBegin").EditValue = DateTime.Today.AddHours(11);
+                Assert.True(dlg.IsValidTimeSegment(ref message));
+            }
+        }
+
+        [Fact]
+        public void BaseDict_OpensOnItsDictionaryTree()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            using (Start(new StringWriter()))
+            using (Torvoza.Erp.Base_Dict form = new Torvoza.Erp.Base_Dict())
+            {
+                form.Show();
+                DevExpress.XtraTreeList.TreeList tree = Field<DevExpress.XtraTreeList.TreeList>(form, "tvwType");
+                Assert.True(tree.Nodes.Count > 0);
+                Assert.Same(tree.Nodes[0], tree.FocusedNode);
+            }
+        }
+    }
+}
