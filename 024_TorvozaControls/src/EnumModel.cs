@@ -71,14 +71,14 @@ namespace Torvoza.Controls
         CheckOut = Other4,
         // Another name of Modify (the supplier policy forms).
         Edit = Modify,
-        // The separator before the user buttons (the integral exchange forms), and other names of
-        // the first user button Other1.
-        Split = 32,
+        // Another name of Custom, not on any bar (the integral exchange forms insert their cancel button before
+        // it), and other names of the first user button Other1.
+        Split = Custom,
+        User01 = Other1,
+        Usercase1 = Other1,
         // The dictionary form's export and main-size buttons (Base_Dict).
         Other6 = 33,
         Other7 = 34,
-        User01 = Other1,
-        Usercase1 = Other1,
         // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
         // Return (返回) is Exit.
         Create = New,
