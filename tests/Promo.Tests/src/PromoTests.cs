@@ -151,5 +151,23 @@ namespace Promo.Tests
                 Assert.Same(tree.Nodes[0], tree.FocusedNode);
             }
         }
+
+        [Fact]
+        public void SupplyBalancePolicyForm_Find_AsksTheAgentWithTheFilterEntered()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (SupplyBalancePolicyForm form = new SupplyBalancePolicyForm())
+            {
+                form.Show();
+                SupplyBalancePolicyFilter filter = Field<SupplyBalancePolicyFilter>(form, "repOfficeFilter1");
+                Field<TextEdit>(filter, "txtSupplyNo").Text = "S-17";
+                Invoke(form, "btnFind_Click");
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("SupplyBalancePolicyFind("));
+                Assert.Contains("S-17", call);
+                Assert.Contains("SYSTEM", call);
+            }
+        }
     }
 }
