@@ -86,9 +86,17 @@ namespace Torvoza.Controls
         Edit = Modify,
         // The cost forms' own buttons: CostAccountForm's change of shops (PreView, beside Print),
         // HCostForm's closing and bill update.
-        PreView = 33,
-        UpdateData = 34,
-        HCost = 35,
+        PreView = 34,
+        UpdateData = 35,
+        HCost = 36,
+        // Another name of Custom, not on any bar (the integral exchange forms insert their cancel button before
+        // it), and other names of the first user button Other1.
+        Split = Custom,
+        User01 = Other1,
+        Usercase1 = Other1,
+        // The dictionary form's export and main-size buttons (Base_Dict).
+        Other6 = 37,
+        Other7 = 38,
         // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
         // Return (返回) is Exit.
         Create = New,
@@ -102,7 +110,7 @@ namespace Torvoza.Controls
         Generate = Post,
         Audit = Post,
         AuditBill = Post,
-        FastAllocation = 33
+        FastAllocation = 39
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
