@@ -12,16 +12,8 @@ using Torvoza.Core;
 using Torvoza.DevGridEx;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Eip.Controls;
-using Torvoza.Brineren.ExpressPrint;
-using Torvoza.Brineren.JDSafe;
-using Torvoza.Brineren.RetailExchange;
-using Torvoza.Brineren.RetailOrder;
-using Torvoza.Brineren.TaoBaoSafe;
-using RegentLibGeneric;
-using RegentLibGenericBusiness;
-using RegentLibWindows;
 
-namespace Torvoza.Brineren.OrdersProcess
+namespace Torvoza.Kingshop.OrdersProcess
 {
     public partial class frmOrdersProcess : Torvoza.Controls.Form, PluginManager.IPlugin
     {

@@ -18,7 +18,7 @@ using DevExpress.XtraBars.Localization;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.DevGridEx;
 
-namespace Torvoza.Brineren.OrdersProcess
+namespace Torvoza.Kingshop.OrdersProcess
 {
     public partial class frmOrdersProcess : Torvoza.Controls.Form, PluginManager.IPlugin
     {

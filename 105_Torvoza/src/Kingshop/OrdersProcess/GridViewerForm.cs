@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Kingshop.OrdersProcess
 {

@@ -6,7 +6,6 @@ using Torvoza.Eip ;
 using Torvoza.Common ;
 using Regent.Common ;
 using Torvoza.Kingshop ;
-using Torvoza.Eip.LinkControlManager;
 using Torvoza.Core;
 
 namespace Torvoza.Kingshop.OrdersProcess

@@ -22,13 +22,8 @@ using DevExpress.XtraTreeList;
 
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.AccessRightManager;
-using RegentLibGeneric;
 using Torvoza.Kingshop.Safe;
 
-using Torvoza.Kingshop.BusinessCommon.V2;
-using Torvoza.Kingshop.DBAgents.V2;
 using Torvoza.Kingshop.OrdersProcess;
 
 namespace Torvoza.Kingshop.OrdersProcess

@@ -16,27 +16,13 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList;
 
 using RegentCommon;
-using RegentLibGeneric;
-using RegentLibWindows;
-using RegentLibGeneric.LanguageManage;
-using RegentLibGenericBusiness;
 
 using Torvoza.Core;
-using Torvoza.Core.Controls;
 using Torvoza.DataTableEx;
 using Torvoza.DevGridEx;
-using Torvoza.DevGridEx.Themes;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.BusinessControl.BusinessDevGridEx;
 using Torvoza.Eip.Controls;
-using Torvoza.Eip.Controls.SearchWindow;
-using Torvoza.Eip.Controls.SearchWindow.SearchExtension;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.LinkControlManager;
-using Torvoza.Eip.SchemeManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Kingshop.JDSafe;
@@ -44,11 +30,9 @@ using Torvoza.Kingshop.Safe;
 using Torvoza.Kingshop.TaoBaoSafe;
 using Torvoza.Report.Agent;
 
-using Card = Torvoza.Eip.LinkControlManager.Control;
 using Form = Torvoza.Controls.Form;
 using Torvoza.Kingshop.RetailOrder;
 using PluginManager;
-using Torvoza.Kingshop.RetailExchange;
 using Torvoza.Kingshop.ExpressPrint;
 
 namespace Torvoza.Kingshop.OrdersProcess

@@ -2,17 +2,12 @@ using System ;
 using System.Windows ;
 using System.Windows.Forms ;
 
-using Regent.CommonClass ;
 using Regent.Common ;
 
 using Torvoza.Controls ;
 using Torvoza.Eip ;
 using Torvoza.Common ;
 using Torvoza.Core ;
-using Torvoza.Eip.BusinessCommon ;
-using Torvoza.Eip.DynamicEditor ;
-using Torvoza.Eip.LanguageManager ;
-using Torvoza.Eip.SysControl ;
 using Torvoza.Kingshop ;
 
 using Torvoza.Eip.BusinessRule ;     //此引用为了调用通用控件取数

@@ -10,8 +10,6 @@ using DevExpress.Utils;
 using Torvoza.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Report.Global;
-using Torvoza.EntLibEx.Db;
 using Torvoza.Common;
 using Torvoza.Kingshop.Agent;
 using DevExpress.XtraEditors;
@@ -21,17 +19,10 @@ using Torvoza.Kingshop.RetailOrder;
 using Torvoza.DataTableEx;
 using Torvoza.Kingshop.ExpressPrint;
 using Torvoza.Report.Common;
-using Torvoza.Kingshop.Agent.Models;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Eip;
-using Torvoza.DataTableEx.SetQuery;
-using Torvoza.Kingshop.RetailExchange;
-using Torvoza.Kingshop.Agent.util;
 using System.Web;
 using Torvoza.Kingshop.Safe;
 using Torvoza.AM.Agent;
-using Torvoza.Kingshop.Agent.Models.MarketProcess;
-using Torvoza.Kingshop.Agent.Models.Process;
 using System.Data.Common;
 
 namespace Torvoza.Kingshop.OrdersProcess {

@@ -19,28 +19,15 @@ using Torvoza.Core;
 using Torvoza.Common;
 using Torvoza.DevGridEx;
 using Torvoza.DataTableEx;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Controls;
 using Torvoza.Eip;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Eip.Controls;
-using Torvoza.Eip.CommonProcess;
-using Torvoza.Eip.CommonControl;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Report.Common;
-using Torvoza.KingshopExpress.Common;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.SchemeManager;
-using Torvoza.Eip.EipDatasetHelper;
-using Torvoza.Report.Service;
-using Torvoza.Report.View;
 using Torvoza.Report.Agent;
-using Torvoza.Report.DataProcess;
 using Torvoza.Kingshop.OrdersProcess.Interface;
-using Torvoza.Kingshop.Common;
 
 namespace Torvoza.Kingshop.OrdersProcess
 {

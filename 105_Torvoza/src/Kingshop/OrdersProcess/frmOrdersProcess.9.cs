@@ -20,7 +20,6 @@ namespace Torvoza.Kingshop.OrdersProcess
     using System.Runtime.CompilerServices;
     using System.Web;
     using System.Windows.Forms;
-    using Torvoza.Eip.LinkControlManager;
     using Torvoza.Core;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
