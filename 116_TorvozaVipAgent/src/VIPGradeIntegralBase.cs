@@ -7,7 +7,7 @@ namespace Torvoza.Vip.Agent
 	/// <summary>
 	/// 会员等级积分换算率基本档
 	/// </summary>
-	public class VIPGradeIntegralBase
+	public partial class VIPGradeIntegralBase
 	{
 		/// <summary>
 		/// Get a VIPGradeIntegralBaseD ID

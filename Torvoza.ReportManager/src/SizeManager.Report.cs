@@ -17,11 +17,12 @@ namespace Torvoza.ReportManager
             using (Form form = CreateDataForm(reportPath, dsSource)) form.ShowDialog();
         }
 
-        /// <summary>Prints the bill's tables, one line per row, on the default printer (or the one chosen when asked).</summary>
-        public static void Print(string reportPath, DataSet dsSource, bool showPrintDialog)
+        /// <summary>Prints the bill's tables, one line per row, on the named printer (else the default one, or the one chosen when asked).</summary>
+        public static void Print(string reportPath, DataSet dsSource, bool showPrintDialog, string printerName = null)
         {
             using (PrintDocument document = new PrintDocument())
             {
+                if (!string.IsNullOrEmpty(printerName)) document.PrinterSettings.PrinterName = printerName;
                 document.DocumentName = Path.GetFileNameWithoutExtension(reportPath);
                 string[] lines = GetLines(dsSource);
                 int next = 0;

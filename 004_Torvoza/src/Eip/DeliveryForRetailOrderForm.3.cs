@@ -8,6 +8,9 @@ using Torvoza.Controls;
 using Torvoza.Fgs.Agent;
 using DevExpress.XtraEditors;
 using Torvoza.Kingshop.Agent;
+using KS2_OptionsProcess = Torvoza.Brineren.Agent.KS2_OptionsProcess;
+using KS2_RetailOrderDelivery = Torvoza.Brineren.Agent.KS2_RetailOrderDelivery;
+using VIPGradeIntegralBase = Torvoza.Vip.Agent.VIPGradeIntegralBase;
 using Regent.LocalBusiness;
 
 namespace Torvoza.Eip

@@ -294,6 +294,8 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
+        /// <summary>The value is chosen from the list and stored at once, so there is no typed text left to take over.</summary>
+        public void RefreshEditValue() { }
         public int ItemIndex
         {
             get { IList l = Properties.GetList(); object row = Properties.GetDataSourceRowByKeyValue(EditValue); return l == null || row == null ? -1 : l.IndexOf(row); }

@@ -9,6 +9,7 @@ using Torvoza.Fgs.Agent;
 using Torvoza.Core;
 using DevExpress.XtraReports.UI;
 using Torvoza.Kingshop.Agent;
+using KS2_ExpressEBill = Torvoza.Brineren.Agent.KS2_ExpressEBill;
 using Torvoza.ReportManager;
 using System.Windows.Forms;
 using
