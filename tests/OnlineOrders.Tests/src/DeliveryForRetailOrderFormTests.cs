@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Eip;
+using Torvoza.Eip.EPrint;
+using Xunit;
+
+// The forms share the agents' static service address, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace OnlineOrders.Tests
+{
+    /// <summary>
+    /// 004's delivery form for online retail orders and its waybill printing, on the services' stand-in.
+    /// </summary>
+    public class DeliveryForRetailOrderFormTests
+    {
+        internal static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "ordersdata"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url;
+            GlobalObject.UserID = "SYSTEM";
+            GlobalObject.ShopID = "000";
+            AccessRightManager.Init("SYSTEM");
+            return host;
+        }
+
+        /// <summary>
+        /// Runs action while a timer hands each modal window that it opens to answer, else closes it; returns their captions.
+        /// </summary>
+        internal static List<string> Answering(Action action, Action<System.Windows.Forms.Form> answer = null)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text);
+                        if (answer != null && box is frmRefuse) answer(box); else box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static DataTable Orders(DeliveryForRetailOrderForm form)
+        {
+            return (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
+        }
+
+        [Fact]
+        public void Opening_ListsTheShopsOrders()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("KS2_RefuseOrderFind("));
+                Assert.Contains("<ID>Customer_Id</ID> <Data>000</Data>", call);
+                Assert.Equal(new[] { "RO000001", "RO000002" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
+            }
+        }
+
+        [Fact]
+        public void RefusingABatch_RefusesTheOpenOrders_AndListsTheShippedOnes()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                DataTable orders = Orders(form);
+                foreach (DataRow row in orders.Rows) row["Selected"] = true;
+                orders.Rows[1]["CheckID"] = "CK0001";
+
+                List<string> shown = Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "btnRefuse").PerformClick(), box =>
+                {
+                    box.Controls.OfType<DevExpress.XtraEditors.MemoEdit>().Single().Text = "缺货";
+                    box.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "确定").PerformClick();
+                });
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("KS2_RefuseOrderRefuseOrder("));
+                Assert.Contains("RO000001", call);
+                Assert.Contains("缺货", call);
+                Assert.DoesNotContain("RO000002", call);
+                Assert.Contains("以下单据操作失败，因仅支持操作未接单、已接单状态的未发货订单", shown);
+            }
+        }
+
+        private static DataRow Order(string status, int eExpressType)
+        {
+            DataTable table = new DataTable();
+            foreach (string column in new[] { "RetailOrderID", "ProcessStatus", "IsPrintExpress", "LogisticsID", "ExpressNo", "EExpressType" }) table.Columns.Add(column);
+            return table.Rows.Add("RO000009", status, "false", "SF", "", eExpressType.ToString());
+        }
+
+        [Fact]
+        public void PrintingAnOrderNotYetAccepted_IsRefusedBeforeAnyWaybillIsAskedFor()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            {
+                bool printed = true;
+                List<string> shown = Answering(() => printed = new EPrintControl().EPrint(new[] { Order("未接单", 4) }, OperationMode.PRINT));
+
+                Assert.False(printed);
+                Assert.Single(shown);
+                Assert.DoesNotContain("KS2_ExpressEBillFillExpressEBill(", log.ToString());
+            }
+        }
+
+        [Fact]
+        public void PrintingAJDWaybill_AsksForJDNumbers_AndStopsOnTheServicesError()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            {
+                bool printed = true;
+                Answering(() => printed = new EPrintControl().EPrint(new[] { Order("已接单", 4) }, OperationMode.PRINT));
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("KS2_ExpressEBillFillExpressEBill("));
+                Assert.Contains("eBillType=4", call);
+                Assert.False(printed);
+                Assert.DoesNotContain("KS2_RefuseOrderModifyPrintInfo(", log.ToString());
+            }
+        }
+    }
+}
