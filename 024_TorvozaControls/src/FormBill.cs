@@ -19,8 +19,8 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
-            // Add and Newed are New, Update, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -31,7 +31,24 @@ namespace Torvoza.Controls
             VIEW = Browse,
             View = Browse,
             Newed = New,
-            MODIFY = Modify
+            MODIFY = Modify,
+            // AddNew, 新增 and 修改 are New and Modify, 见光 is Browse (075, 078).
+            AddNew = New,
+            新增 = New,
+            修改 = Modify,
+            见光 = Browse,
+            Origin = Browse,
+            SearchStatus = Browse,
+            NewAddStatus = New,
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            Default = Browse,
+            Browser = Browse,
+            Approval = Browse,
+            // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
+            UnEdit = Browse,
+            StatusView = Browse,
+            Info = Browse,
+            NewAppend = New
         }
 
         /// <summary>
@@ -41,6 +58,8 @@ namespace Torvoza.Controls
         {
             public const int VIEW = 0;
             public const int MODIFY = 1;
+            public const int Browse = VIEW;
+            public const int Edit = MODIFY;
         }
 
         private object dataSource;
