@@ -76,7 +76,13 @@ namespace Torvoza.Controls
         Create = New,
         Add = New,
         Finish = Post,
-        Return = Exit
+        Return = Exit,
+        // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
+        // is a button of its own that the form inserts.
+        Generate = Post,
+        Audit = Post,
+        AuditBill = Post,
+        FastAllocation = 32
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -178,6 +184,12 @@ namespace Torvoza.Controls
         Auditor = PostedUser,
         AuditorValue = PostedUserLabel,
         AuditDate = PostedDate,
-        AuditDateValue = PostedDateLabel
+        AuditDateValue = PostedDateLabel,
+        // The retail order form's names of BillInitStatusBar's value items: creator, input date,
+        // posting user and posting date.
+        BillCreator = sbiInputOperatTime,
+        BillCreateDate = sbiInputOperatTime_Information,
+        BillPostPeople = sbiPost_OperatorTime,
+        BillPostDate = sbiCheck_OperatorTime
     }
 }

@@ -48,7 +48,11 @@ namespace Torvoza.Controls
             UnEdit = Browse,
             StatusView = Browse,
             Info = Browse,
-            NewAppend = New
+            NewAppend = New,
+            // The retail order form's names: Append, Adding and ADDNEW are New (AddNew and Browser above).
+            Append = New,
+            Adding = New,
+            ADDNEW = New
         }
 
         /// <summary>
