@@ -16,6 +16,7 @@ using DevExpress.XtraEditors;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.RetailOrder;
+using Torvoza.Kingshop.PostRetailOrder;
 using Torvoza.DataTableEx;
 using Torvoza.Kingshop.ExpressPrint;
 using Torvoza.Report.Common;
