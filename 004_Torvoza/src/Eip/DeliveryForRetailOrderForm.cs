@@ -517,13 +517,9 @@ namespace Torvoza.Eip
                     return;
                 }
                 string retailOrderID = ConvertService.ConvertToString(row["RetailOrderID"]);
-                // ShowData is called only when nothing is loaded yet, so the cancel check and
-                // ProcessOrder below use whatever order _DsDetail last held, which is not
-                // necessarily the focused row.
-                if (_DsDetail == null)
-                {
-                    ShowData(retailOrderID);
-                }
+                // The focused order is loaded first, so the cancel check and ProcessOrder below
+                // work on it and not on the order that _DsDetail last held.
+                ShowData(retailOrderID);
                 if (CheckOXOCancelOrder())
                 {
                     BusinessCommon.ShowMessage(retailOrderID + " 已取消，不能接单！", "");

@@ -114,6 +114,49 @@ namespace OnlineOrders.Tests
             }
         }
 
+        private static void Invoke(object form, string method, params object[] arguments)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, arguments);
+        }
+
+        [Fact]
+        public void AcceptingABatch_AcceptsTheShopsNewOrders_AndListsTheOthers()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                foreach (DataRow row in Orders(form).Rows) row["Selected"] = true;
+
+                List<string> shown = Answering(() => Invoke(form, "btnProcess_ItemClick", null, null));
+
+                string[] accepted = log.ToString().Split('\n').Where(l => l.StartsWith("KS2_RefuseOrderProcessOrder(")).ToArray();
+                Assert.Single(accepted);
+                Assert.Contains("RO000001", accepted[0]);
+                Assert.Contains("以下单据操作失败", shown);
+            }
+        }
+
+        [Fact]
+        public void AcceptingTheFocusedOrder_AcceptsIt_EvenAfterAnotherOrderWasShown()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Invoke(form, "ShowData", "RO000002");
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 0;
+
+                Answering(() => Invoke(form, "btnProcess_ItemClick", null, null));
+
+                string accepted = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderProcessOrder("));
+                Assert.Contains("RO000001", accepted);
+                Assert.DoesNotContain("RO000002", accepted);
+            }
+        }
+
         private static DataRow Order(string status, int eExpressType)
         {
             DataTable table = new DataTable();
