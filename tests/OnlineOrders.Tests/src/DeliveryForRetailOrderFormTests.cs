@@ -157,6 +157,35 @@ namespace OnlineOrders.Tests
             }
         }
 
+        private static void Scan(DeliveryForRetailOrderForm form, int quantity)
+        {
+            DataTable scanned = new DataTable();
+            foreach (string column in new[] { "Goods_No", "ColorID", "Long", "Size", "Quantity" }) scanned.Columns.Add(column);
+            BarcodeScan box = Field<BarcodeScan>(form, "barcodeInput");
+            typeof(BarcodeScan).GetField("_row", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(box, scanned.Rows.Add("G001", "01", "", "M", quantity.ToString()));
+            Invoke(form, "barcodeInput_ScanCompleted", box, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void ScanningTheGoods_ChecksTheOrderOnceAllAreScanned_AndRejectsMoreThanOrdered()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Invoke(form, "ShowData", "RO000001");
+
+                Assert.Single(Answering(() => Scan(form, 3)));
+                Scan(form, 1);
+                Assert.DoesNotContain("KS2_RefuseOrderExamineSucceed(", log.ToString());
+                Scan(form, 1);
+
+                Assert.Contains("RO000001", log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderExamineSucceed(")));
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "cheExamine").Checked);
+            }
+        }
+
         private static DataRow Order(string status, int eExpressType)
         {
             DataTable table = new DataTable();
