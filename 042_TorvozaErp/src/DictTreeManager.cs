@@ -7,6 +7,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Torvoza.Fgs.Agent;
 using Torvoza.Eip;
+using Torvoza.Common.Dal;
 
 namespace Torvoza.Erp
 {

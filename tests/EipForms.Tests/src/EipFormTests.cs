@@ -82,11 +82,13 @@ namespace EipForms.Tests
             using (Start(log))
             using (FormSalesPlan form = new FormSalesPlan(null))
             {
+                form.Show();
                 typeof(FormSalesPlan).GetMethod("btnFind_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
 
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("SalesPlanFind("));
                 Assert.Matches(@"<ID>__UserNo</ID>\s*<Data>SYSTEM</Data>", call);
                 Assert.Equal("SP01", ((DataTable)form.DataSource).Rows[0]["SalesPlanID"]);
+                Assert.Contains(log.ToString().Split('\n'), l => l.StartsWith("SalesPlanSelectByID(") && l.Contains("SP01"));
             }
         }
 
