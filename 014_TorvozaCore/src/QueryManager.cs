@@ -41,7 +41,14 @@ namespace Torvoza.Common
             Collection = 多选,
             BETWEEN = 范围,
             // In (one of the values picked, 049's board) is Default: a table is a multi-select, a data set attached.
-            In = Default
+            In = Default,
+            // The smart allocation conditions (095): a value list table, a where clause, a
+            // pattern, selected rows and a single point; Like is another name of LIKE.
+            ByList = NotEqual + 1,
+            Where,
+            SelectData,
+            Point,
+            Like = LIKE
         }
 
         private readonly DataTable conditionTable;

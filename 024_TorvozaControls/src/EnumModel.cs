@@ -110,7 +110,22 @@ namespace Torvoza.Controls
         Generate = Post,
         Audit = Post,
         AuditBill = Post,
-        FastAllocation = 39
+        FastAllocation = 39,
+        // The smart allocation forms' own buttons (SmartAllocationForm, SmartAllocationPostForm),
+        // and other names of the navigation buttons.
+        Analysis = 40,
+        Assistant = 41,
+        CancelCheck = 42,
+        ExecLog = 43,
+        Batch = 44,
+        Repeal = 45,
+        Invalid = 46,
+        Refresh = 47,
+        Confirm = 48,
+        FirstRecord = First,
+        PreviousRecord = Previous,
+        NextRecord = Next,
+        LastRecord = Last
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,

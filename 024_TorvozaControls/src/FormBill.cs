@@ -55,13 +55,17 @@ namespace Torvoza.Controls
             NewAppend = New,
             // NoEdit is Browse (023).
             NoEdit = Browse,
-            // The retail order form's names: Append, Adding and ADDNEW are New.
+            // The retail order form's names: Append and Adding are New (ADDNEW above).
             Append = New,
             Adding = New,
-            ADDNEW = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
             UnEdited = Browse,
-            Edited = Modify
+            Edited = Modify,
+            // The browse states of the smart allocation result form: with data, without data and
+            // before the first query; the toolbar treats them as Browse.
+            NoEditHasData = 3,
+            NoEditNoData = 4,
+            Init = 5
         }
 
         /// <summary>

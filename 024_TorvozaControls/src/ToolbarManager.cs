@@ -716,7 +716,7 @@ namespace Torvoza.Controls
             BarItem barItemPost = GetBarItem(ToolbarItems.Post);
 
             //未處於編輯狀態
-            if (editStatus == FormBill.EditStatus.Browse)
+            if (editStatus == FormBill.EditStatus.Browse || editStatus >= FormBill.EditStatus.NoEditHasData)
             {
                 ///新增
                 SetBarItemEnable(ToolbarItems.New, true);

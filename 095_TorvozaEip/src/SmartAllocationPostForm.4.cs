@@ -17,14 +17,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
 using Torvoza.Json;
 using Torvoza.Report.Agent;
 using Torvoza.Sorting.Agent;
-using RegentLibWindows;
 using Torvoza.Report.Common;
 
 namespace Torvoza.Eip
@@ -170,7 +168,7 @@ namespace Torvoza.Eip
 				DateTime startDate = DateTime.Now.Date; ;
 				DateTime endDate = DateTime.Now.Date;
 
-				DataSet ds = SmartAllocation.SelectByID(smartAllocationID, "", GlobalObject.UserID);
+				DataSet ds = Torvoza.Sorting.Agent.SmartAllocation.SelectByID(smartAllocationID, "", GlobalObject.UserID);
 				if (ds != null && ds.Tables[0].Rows.Count > 0)
 				{
 					GetSaleDateRang(ds.Tables[0].Rows[0], ref startDate, ref endDate);

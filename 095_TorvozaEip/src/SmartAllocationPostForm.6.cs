@@ -365,7 +365,7 @@ namespace Torvoza.Eip
             // quantities when Ware_AssignScalar is "1".
             if (stockControlMode == "0")
             {
-                dt = Stock.GetWarehouseStock(warehouseNo, dsGoods);
+                dt = Torvoza.Fgs.Agent.Stock.GetWarehouseStock(warehouseNo, dsGoods);
                 stockType = "当前库存";
             }
             else
@@ -374,12 +374,12 @@ namespace Torvoza.Eip
                 if (assignScalar != "1")
                 {//获取真实可用库存(不考虑正在调拨的单据和拣货单)
                     //这个方法包含 （仓储已审核可用 - 订单占用 + 其他仓占用）
-                    dt = Stock.GetUsableStock(GlobalObject.UserID, warehouseNo, null, "", dsGoods);
+                    dt = Torvoza.Fgs.Agent.Stock.GetUsableStock(GlobalObject.UserID, warehouseNo, null, "", dsGoods, "", "", "");
                     stockType = "可用库存";
                 }
                 else
                 {//限定扫描
-                    dt = AssignScalar.GetCanAssignScalarDataByGoods(warehouseNo, dsGoods).Tables[0];
+                    dt = AssignScalar.GetCanAssignScalarDataByGoods(warehouseNo, dsGoods, "", "", "").Tables[0];
                     stockType = "可用库存";
                 }
             }
@@ -409,7 +409,7 @@ namespace Torvoza.Eip
                 };
             }
 
-            dt = Stock.GetCustomerUsableStock(GlobalObject.UserID, customerID, null, "", dsGoods);
+            dt = Torvoza.Fgs.Agent.Stock.GetCustomerUsableStock(GlobalObject.UserID, customerID, null, "", dsGoods, "", "");
             stockType = "可用库存";
 
             return new StockResult

@@ -74,7 +74,16 @@ namespace Regent.Windows
 
     public class DataGridViewRegent : GridControl { }
 
-    public class UserControlRegent : XtraUserControl { }
+    public class UserControlRegent : XtraUserControl
+    {
+        /// <summary>界面语言</summary>
+        public string Language { get; set; }
+
+        /// <summary>最近一次读资料的结果: 大于 0 成功, 0 没有资料, 小于 0 出错 (ReturnMessage 为说明)</summary>
+        public int ReturnID { get; set; }
+
+        public string ReturnMessage { get; set; }
+    }
 
     public partial class FormDialogRegent : XtraForm
     {

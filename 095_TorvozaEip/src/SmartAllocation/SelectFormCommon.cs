@@ -500,7 +500,7 @@ namespace Torvoza.Eip.SmartAllocation
         /// 获取设置过的查询条件
         /// </summary>
         /// <returns></returns>
-        public static DataTable GetConditionRecord(DataSet selectData, SelectFormType type, DataTable dtExcludeField)
+        public static DataTable GetConditionRecord(DataSet selectData, SelectFormType type, DataTable dtExcludeField = null)
         {
             DataTable result = GetEmptySelectQueryCondition();
             //存储带值的查询条件

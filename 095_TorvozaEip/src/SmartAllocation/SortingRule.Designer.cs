@@ -1,5 +1,4 @@
 using Torvoza.Controls;
-using Torvoza.Eip.BusinessCommon;
 
 namespace Torvoza.Eip.SmartAllocation
 {

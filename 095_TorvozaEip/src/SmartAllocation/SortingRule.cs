@@ -9,8 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Eip.SmartAllocation
 {
@@ -267,7 +265,7 @@ namespace Torvoza.Eip.SmartAllocation
             var captions = GetOptionsCaption();
             // An empty caption falls back to the default rule-name caption.
             captions["Caption"] = string.IsNullOrEmpty(this.OptionsCaptionTital) ? "规则名称" : OptionsCaptionTital;
-            LanguageManager.LanguageManager.GridViewSetCaption(gvOutItemFilterConditions, "", captions);
+            LanguageManager.GridViewSetCaption(gvOutItemFilterConditions, "", captions);
             gvOutItemFilterConditions.Columns["Selected"].MaxWidth = 35;
             //描述列为多行文本,设置其样式
             RepositoryItemMemoEdit memoEditability = new RepositoryItemMemoEdit();
@@ -318,9 +316,9 @@ namespace Torvoza.Eip.SmartAllocation
             bte_SelectCustomer.IsReadOnly = !edit;
             bte_SelectGoods.IsReadOnly = !edit;
             bte_SelectWarehouse.IsReadOnly = !edit;
-            GenericCommon.SetControlStatus(flowLayoutPanel1.Controls, edit);
-            GenericCommon.SetControlStatus(tableLayoutPanel4.Controls, edit);
-            GenericCommon.SetControlStatus(tableLayoutPanel5.Controls, edit);
+            GenericCommon.SetControlStatus(flowLayoutPanel1.Controls, edit, new Control[0]);
+            GenericCommon.SetControlStatus(tableLayoutPanel4.Controls, edit, new Control[0]);
+            GenericCommon.SetControlStatus(tableLayoutPanel5.Controls, edit, new Control[0]);
             this.btnDown.Enabled = edit;
             this.btnUp.Enabled = edit;
         }
@@ -347,7 +345,7 @@ namespace Torvoza.Eip.SmartAllocation
             {
                 if (!gropType.Any(a => a == SelectFormCommon.SelectFormType.Warehouse.ToString()))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage($"【{TagTitle}】的仓库条件不能为空", "提示");
+                    BusinessCommon.ShowMessage($"【{TagTitle}】的仓库条件不能为空", "提示");
                     return false;
                 }
             }
@@ -356,7 +354,7 @@ namespace Torvoza.Eip.SmartAllocation
             {
                 if (!gropType.Any(a => a == SelectFormCommon.SelectFormType.Customer.ToString()))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage($"【{TagTitle}】的渠道条件不能为空", "提示");
+                    BusinessCommon.ShowMessage($"【{TagTitle}】的渠道条件不能为空", "提示");
                     return false;
                 }
             }
@@ -367,7 +365,7 @@ namespace Torvoza.Eip.SmartAllocation
                 if (!gropType.Any(a => a == SelectFormCommon.SelectFormType.Customer.ToString())
                     && !gropType.Any(a => a == SelectFormCommon.SelectFormType.Warehouse.ToString()))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage($"【{TagTitle}】的仓库条件和渠道条件不能为空(至少二选一)", "提示");
+                    BusinessCommon.ShowMessage($"【{TagTitle}】的仓库条件和渠道条件不能为空(至少二选一)", "提示");
                     return false;
                 }
             }
@@ -378,7 +376,7 @@ namespace Torvoza.Eip.SmartAllocation
             {
                 if (!gropType.Any(a => a == SelectFormCommon.SelectFormType.Goods.ToString()))
                 {
-                    BusinessCommon.BusinessCommon.ShowMessage($"【{TagTitle}】的货号条件不能为空", "提示");
+                    BusinessCommon.ShowMessage($"【{TagTitle}】的货号条件不能为空", "提示");
                     return false;
                 }
             }

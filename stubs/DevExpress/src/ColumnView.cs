@@ -768,6 +768,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
             return true;
         }
+        /// <summary>Puts the focused row in edit, so that CancelUpdateCurrentRow undoes the changes made from here.</summary>
+        public void SetFocusedRowModified() { if (GetFocusedRow() is DataRowView drv) drv.BeginEdit(); }
         public void CancelUpdateCurrentRow() { if (GetFocusedRow() is DataRowView drv) drv.CancelEdit(); pendingNew = null; RefreshData(); }
 
         /// <summary>Adds a row to the bound list, focuses it and raises InitNewRow.</summary>

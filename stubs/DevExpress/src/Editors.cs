@@ -550,6 +550,7 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public string DisplayMember { get; set; } = "";
         public bool SelectAllItemVisible { get; set; } = true;
+        public bool AllowMultiSelect { get; set; }
         public int DropDownRows { get; set; } = 7;
         public CheckedListBoxItemCollection GetItems() { return Items; }
     }

@@ -251,6 +251,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>The repository item that shows a cell: the column's, or the one CustomRowCellEdit gives.</summary>
+        public DevExpress.XtraEditors.Repository.RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
+        {
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEdit?.Invoke(this, e);
+            return e.RepositoryItem;
+        }
+
         protected override DevExpress.XtraEditors.Repository.RepositoryItem GetCellEditor(int rowHandle, GridColumn column)
         {
             var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);

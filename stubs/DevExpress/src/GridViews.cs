@@ -190,7 +190,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowBands { get; set; } = true;
         public bool ShowFilterPanel { get; set; } = true;
-        public bool ShowButtonMode { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public bool AllowHtmlDrawHeaders { get; set; }
         public bool ShowChildrenInGroupPanel { get; set; }
         public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }

@@ -16,7 +16,7 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum ToolTipLocation { Default, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ToolTipLocation { Default, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Fixed }
 
     /// <summary>Format type and string used to turn a value into display text.</summary>
     public class FormatInfo
@@ -121,6 +121,9 @@ namespace DevExpress.Utils
         }
         public void ShowHint(string text, ToolTipLocation location, Point screenPoint) { ShowHint(text, screenPoint); }
         public void HideHint() { Form f = Form.ActiveForm; if (f != null) toolTip.Hide(f); }
+        /// <summary>The text shown over the control; the title heads every tip of the controller.</summary>
+        public void SetToolTip(Control control, string text) { toolTip.SetToolTip(control, text); }
+        public void SetTitle(Control control, string title) { toolTip.ToolTipTitle = title; }
     }
 
     public class KeyShortcut
