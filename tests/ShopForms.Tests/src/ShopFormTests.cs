@@ -30,6 +30,7 @@ namespace ShopForms.Tests
             host.Start(port);
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            Torvoza.General.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
             return host;
         }
 
@@ -130,6 +131,22 @@ namespace ShopForms.Tests
                 Assert.False(Torvoza.Eip.Common.IsExistsCouponData((int)ReqCouponHWType.下载优惠券, "W01", out ticketID));
                 Assert.Equal("", ticketID);
                 Assert.Contains("DiscountTicket", log.ToString());
+            }
+        }
+
+        [Fact]
+        public void SmartAllocationResults_AreCountedForTheUsersFilter()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (SmartAllocationPostForm form = new SmartAllocationPostForm())
+            {
+                typeof(SmartAllocationPostForm).GetMethod("btnFind_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                string call = log.ToString().Split('\n').First(l => l.Contains("methodName=FindCount"));
+                Assert.Contains("typeName=Torvoza.Fgs.BLL.SmartAllocationPost", call);
+                Assert.Matches(@"<ID>__UserNo</ID>\s*<Data>SYSTEM</Data>", call);
             }
         }
     }
