@@ -11,7 +11,6 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
-using Torvoza.Json.Path;
 using Torvoza.Report.Agent;
 using System;
 using System.Data;

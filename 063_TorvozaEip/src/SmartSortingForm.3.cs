@@ -7,13 +7,9 @@ using Torvoza.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Common.Initializers;
 using Torvoza.Eip.Controls;
 using Torvoza.Json;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.UserSettingTool;
 using Torvoza.Core;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Fgs.Agent;
 using DevExpress.XtraGrid.Views.Base;
 namespace Torvoza.Eip

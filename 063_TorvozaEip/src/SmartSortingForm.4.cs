@@ -6,8 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Torvoza.Eip.Repository;
-using LanguageLibrary = Torvoza.Eip.Repository.LanguageManager;
+using LanguageLibrary = Torvoza.Eip.LanguageManager;
 using Torvoza.Common;
 using Torvoza.Core;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,11 +15,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 using System.Linq;
-using Torvoza.Eip.Common;
 using DevExpress.Utils;
-using Torvoza.Eip.Cache;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Core.Common;
 using Torvoza.Report.Common;
 using Torvoza.Eip.UpdateOccupyStock;
 
@@ -134,7 +130,7 @@ namespace Torvoza.Eip
             {
                 frm = new WaitDialogForm();
                 frm.TopMost = false;
-                frm.Caption = Torvoza.Eip.Repository.LanguageManager.GetLanguage("","", "正在统计");
+                frm.Caption = Torvoza.Eip.LanguageManager.GetLanguage("","", "正在统计");
                 DataTable dtOrder = (DataTable)dgMain.DataSource;
                 DataSet dsGoods = (DataSet)bteGoods.GetData();
 
@@ -351,7 +347,7 @@ namespace Torvoza.Eip
                 // The wait dialog is closed even when the search throws.
                 if (frm != null)
                 {
-                    frm.Caption = Torvoza.Eip.Repository.LanguageManager.GetLanguage("", "", "完成");
+                    frm.Caption = Torvoza.Eip.LanguageManager.GetLanguage("", "", "完成");
                     frm.Close();
                 }
             }
@@ -544,7 +540,7 @@ namespace Torvoza.Eip
                 int iQt = ConvertService.ConvertToInt(e.Value);
                 if (iQt < 0)
                 {
-                    e.ErrorText = Torvoza.Eip.Repository.LanguageManager.GetLanguage("", "", "配货数不能为负数");
+                    e.ErrorText = Torvoza.Eip.LanguageManager.GetLanguage("", "", "配货数不能为负数");
                     e.Valid = false;
                     BusinessCommon.ShowMessage(e.ErrorText, MessageType.Warning);
                     return;
@@ -570,7 +566,7 @@ namespace Torvoza.Eip
                     bool OrderQtControl = BusinessCommon.GetChannelOption("Cust_SortingQtNotOverOrderQt", strCustId, "0") == "1";
                     if (OrderQtControl)
                     {
-                        e.ErrorText = Torvoza.Eip.Repository.LanguageManager.GetLanguage("", "", "配货数不能大于欠数");
+                        e.ErrorText = Torvoza.Eip.LanguageManager.GetLanguage("", "", "配货数不能大于欠数");
                         e.Valid = false;
                         BusinessCommon.ShowMessage(e.ErrorText, MessageType.Warning);
                         return;
@@ -608,7 +604,7 @@ namespace Torvoza.Eip
                     // passes.
                     if (ConvertService.ConvertToInt(this.gvDetailHorz.GetFocusedRowCellValue("UsableStockQuantity")) + ConvertService.ConvertToInt(this.gvDetailHorz.FocusedValue) < iQt)
                     {
-                        e.ErrorText = Torvoza.Eip.Repository.LanguageManager.GetLanguage("", "", "配货数不能大于可用库存");
+                        e.ErrorText = Torvoza.Eip.LanguageManager.GetLanguage("", "", "配货数不能大于可用库存");
                         e.Valid = false;
                         BusinessCommon.ShowMessage(e.ErrorText, MessageType.Warning);
                         return;

@@ -16,7 +16,6 @@ using Torvoza.Core;
 using Torvoza.Controls;
 using Torvoza.Eip.Controls;
 using Torvoza.Fgs.Agent;
-using Runtime.CacheManager;
 using System.Linq;
 using PluginManager;
 

@@ -16,8 +16,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data.Filtering;
-using Torvoza.Data;
-using Torvoza.Eip.Manager;
 using System.Collections;
 using DevExpress.XtraGrid.Views.Base;
 

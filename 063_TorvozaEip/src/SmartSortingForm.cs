@@ -9,9 +9,7 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using Torvoza.Json;
-using Torvoza.Log;
 using Torvoza.Eip.Controls;
-using Torvoza.Eip.Report;
 using Torvoza.Report.Agent;
 using Torvoza.Report.Common;
 using System;
@@ -22,9 +20,7 @@ using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Torvoza.Eip.Common;
 using Torvoza.Eip.UpdateOccupyStock;
-using Torvoza.Controls.Util.Addin;
 
 namespace Torvoza.Eip
 {

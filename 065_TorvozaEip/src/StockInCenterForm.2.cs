@@ -7,14 +7,11 @@ using DevExpress.XtraEditors;
 using Torvoza.Core;
 using Torvoza.Controls;
 using Torvoza.Common;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Wms.Agent;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Report.Common;
 using DevExpress.Utils;
 using System.IO;
-using Torvoza.Eip.SchemeManager;
 
 namespace Torvoza.Eip
 {

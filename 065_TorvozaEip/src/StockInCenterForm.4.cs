@@ -14,7 +14,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using Torvoza.Controls;
-using Torvoza.Eip.Scheme;
 
 
 namespace Torvoza.Eip

@@ -17,7 +17,6 @@ namespace Torvoza.Eip
     using Torvoza.Controls;
     using Torvoza.Core;
     using Torvoza.Fgs.Agent;
-    using Torvoza.Wms.WMS_BoxAdjust;
 
     /// <summary>
     /// 入库中心

@@ -8,7 +8,6 @@ using Torvoza.Fgs.Agent;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using  Torvoza.Core;
-using Torvoza.Eip.DpCardPrint;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Wms;
 using Torvoza.Wms.Agent;

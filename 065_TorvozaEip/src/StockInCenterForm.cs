@@ -8,17 +8,14 @@ using System.Data;
 using Torvoza.Fgs.Agent;
 using Torvoza.Common;
 using Torvoza.Core;
-using Torvoza.Fgs.Common;
 using Torvoza.Controls;
 using Torvoza.Report.Common;
 using Torvoza.Report.Core;
 using DevExpress.Utils;
-using Torvoza.Control.Plugin;
 using Torvoza.Wms;
-using Torvoza.Eip.DpCardPrint;
 namespace Torvoza.Eip
 {
-    public partial class StockInCenterForm : Controls.Form
+    public partial class StockInCenterForm : Torvoza.Controls.Form
     {
         #region 整单完成事件单
 
