@@ -67,9 +67,8 @@ namespace ShopForms.Tests
             GlobalObject.UserID = "SYSTEM";
             StringWriter log = new StringWriter();
             using (Start(log))
+            using (HCostForm form = new HCostForm())
             {
-                // the import runs on the form's bill, without its designer's images
-                HCostForm form = (HCostForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(HCostForm));
                 DataSet ds = new DataSet();
                 ds.Tables.Add("HCost").Columns.Add("ID", typeof(Guid));
                 Guid id = Guid.NewGuid();
@@ -148,6 +147,30 @@ namespace ShopForms.Tests
                 Assert.Contains("typeName=Torvoza.Fgs.BLL.SmartAllocationPost", call);
                 Assert.Matches(@"<ID>__UserNo</ID>\s*<Data>SYSTEM</Data>", call);
             }
+        }
+
+        [Fact]
+        public void StockAlertSettings_OpenAsAnEmptyGrid_WithTheSettingColumns()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (StockAlertSettingForm form = new StockAlertSettingForm())
+            {
+                typeof(StockAlertSettingForm).GetMethod("StockAlertSettingForm_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                string call = log.ToString().Split('\n').First(l => l.Contains("typeName=Torvoza.Fgs.BLL.StockAlertSetting") && l.Contains("methodName=Find,"));
+                Assert.Matches(@"<ID>ID</ID>\s*<Data>#NULL#</Data>\s*<CompareType>1</CompareType>", call);
+                DataTable grid = form.Controls.Cast<System.Windows.Forms.Control>().SelectMany(Descendants).OfType<DevExpress.XtraGrid.GridControl>()
+                    .Select(g => g.DataSource).OfType<DataTable>().Single();
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Contains("LowerLimit", grid.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> Descendants(System.Windows.Forms.Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(Descendants));
         }
     }
 }
