@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -5,13 +6,11 @@ using System.Data;
 using Aspose.Cells;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Torvoza.Controls.Common;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Regent.Common;
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.Eip.BusinessControl.PromoCondition;
 

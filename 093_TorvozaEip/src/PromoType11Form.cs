@@ -1,7 +1,7 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Torvoza.Eip.BusinessCommon;
 using Regent.Windows;
 using DevExpress.XtraEditors;
 using Torvoza.Eip.BusinessControl;

@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,8 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Torvoza.Controls;
 using Torvoza.Common;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Eip 
 {

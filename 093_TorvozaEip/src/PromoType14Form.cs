@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -16,7 +17,6 @@ using Torvoza.Common;
 using Regent.Generic;
 using Regent.BusinessControl;
 using Torvoza.Report.Core;
-using Torvoza.Common.QueryManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Vip.Agent;
 using Regent.Common;

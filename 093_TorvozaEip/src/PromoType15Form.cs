@@ -1,9 +1,9 @@
+using static Torvoza.Controls.FormBill;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Regent.Common;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;

@@ -159,8 +159,8 @@ namespace Torvoza.Eip
 
         #endregion
 
-        private Controls.DevGridControl dgPromo;
-        private Controls.DevGridView gvPromo;
+        private Torvoza.Controls.DevGridControl dgPromo;
+        private Torvoza.Controls.DevGridView gvPromo;
         private System.Windows.Forms.Label label16;
         private DevExpress.XtraEditors.ComboBoxEdit cboxPriceType;
     }

@@ -1,4 +1,5 @@
 #region Using directives
+using static Torvoza.Controls.FormBill;
 using System.Collections.Generic;
 using System;
 using System.Data;
@@ -26,7 +27,6 @@ using DevExpress.XtraLayout.Customization;
 using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
-using Torvoza.Controls.FormBill;
 using Regent.Common;
 using Regent.CommonUI;
 using Regent.Generic;
@@ -296,7 +296,7 @@ namespace Torvoza.Eip
         /// 设置界面
         /// </summary>
         /// <param name="currentEditStatus"></param>
-        public void SetControlStatus(Controls.FormBill.EditStatus currentEditStatus)
+        public void SetControlStatus(Torvoza.Controls.FormBill.EditStatus currentEditStatus)
         {
             // Any other status leaves the controls as they are.
             switch (currentEditStatus)

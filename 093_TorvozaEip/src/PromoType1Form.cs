@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -15,11 +16,9 @@ using Regent.Model;
 using Torvoza.Core;
 using Torvoza.Eip.Controls.Address.Custom;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
 using Torvoza.Controls.Address.Control;
 using Torvoza.Eip.IAccessRightManager.DataObject;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Common.GenericCommon;
 
 namespace Torvoza.Eip
 {

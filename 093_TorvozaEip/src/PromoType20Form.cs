@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,6 @@ using System.Windows.Forms;
 
 using Torvoza.Core;
 using Torvoza.Common;
-using Torvoza.Common.QueryManager;
 
 
 using Regent.Common;
@@ -15,8 +15,6 @@ using Regent.Common.Setting;
 
 using Torvoza.Controls;
 using Torvoza.Eip.Controls;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Report.Core;
 using Torvoza.Fgs.Agent;
 using Regent.Windows;

@@ -1,10 +1,10 @@
 #region
 
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Data;
 using Torvoza.Common;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
 
 #endregion
 

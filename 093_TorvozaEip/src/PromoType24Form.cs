@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -12,7 +13,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.Core.AccessRight;
 using Torvoza.Common;
@@ -25,10 +25,8 @@ using Torvoza.Eip.Common.AccessRight;
 using Torvoza.Eip.Controls;
 using Torvoza.Eip.Common.InfoForm;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.Agent;
 using Regent.Common;
-using Torvoza.Common.QueryManager;
 
 namespace Torvoza.Eip
 {

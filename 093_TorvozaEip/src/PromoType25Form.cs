@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,7 +19,6 @@ using RegentLibGeneric;
 using Torvoza.Common.BusinessControl;
 using Torvoza.Common;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
 using Torvoza.Core;
 namespace Torvoza.Eip
 {

@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +13,6 @@ using Regent.Windows;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using Torvoza.Core;
-using Torvoza.Controls.FormBill;
 using Torvoza.Common;
 
 namespace Torvoza.Eip

@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,7 +17,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Torvoza.Common;
 using DevExpress.XtraEditors.Controls;
 using Regent.Windows;
-using Torvoza.Controls.FormBill;
 using Torvoza.Controls;
 
 namespace Torvoza.Eip

@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,3 +1,4 @@
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +10,6 @@ using Torvoza.Controls;
 using Torvoza.Core;
 using Regent.Common;
 using Torvoza.Common;
-using Torvoza.Common.QueryManager;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;

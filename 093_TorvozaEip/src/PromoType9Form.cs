@@ -1,5 +1,6 @@
 #region 引用
 
+using static Torvoza.Controls.FormBill;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,10 +14,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Regent.Common;
 using Torvoza.Controls;
-using Torvoza.Controls.FormBill;
 using Torvoza.Core;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Eip.Promotion;
 using Torvoza.Fgs.Agent;
 

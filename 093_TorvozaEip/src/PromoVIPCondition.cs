@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Torvoza.Eip.LanguageManager.Controls;
 
 namespace Torvoza.Eip
 {
