@@ -25,6 +25,8 @@ namespace Regent.Promo
             {
                 if (dataSource != null && dataSource.Columns.Contains("GroupID"))
                     view.SetRowCellValue(e.RowHandle, "GroupID", GroupType);
+                if (dataSource != null && !string.IsNullOrEmpty(DetailIDField) && dataSource.Columns.Contains(DetailIDField))
+                    view.SetRowCellValue(e.RowHandle, DetailIDField, SPromoID);
             };
             Controls.Add(grid);
             SetControlStatus(false);
@@ -37,7 +39,10 @@ namespace Regent.Promo
         public string ReturnMessage { get; set; }
 
         /// <summary>单号在条件表中的字段名（不显示）</summary>
-        public string DetailIDField { get; set; }
+        public string DetailIDField { get; set; } = "SPromoID";
+
+        /// <summary>单号：新增条件行带上</summary>
+        public string SPromoID { get; set; } = "";
 
         /// <summary>新增条件所属的组</summary>
         public int GroupType { get; set; } = 1;
