@@ -31,6 +31,7 @@ namespace Promo.Tests
             host.Start(port);
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
             Torvoza.General.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
             return host;
         }
 
@@ -41,7 +42,7 @@ namespace Promo.Tests
 
         private static void Invoke(object owner, string method)
         {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, null });
         }
 
         private static DataTable Conditions()
@@ -167,6 +168,38 @@ namespace Promo.Tests
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("SupplyBalancePolicyFind("));
                 Assert.Contains("S-17", call);
                 Assert.Contains("SYSTEM", call);
+            }
+        }
+
+        private static DevExpress.XtraTreeList.Nodes.TreeListNode FindNode(DevExpress.XtraTreeList.Nodes.TreeListNodes nodes, string moduleID)
+        {
+            foreach (DevExpress.XtraTreeList.Nodes.TreeListNode node in nodes)
+            {
+                if (Convert.ToString(node.GetValue("ModuleID")).Trim() == moduleID) return node;
+                DevExpress.XtraTreeList.Nodes.TreeListNode found = FindNode(node.Nodes, moduleID);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void BaseDict_SavesTheRowsAddedToADictionary()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Torvoza.Erp.Base_Dict form = new Torvoza.Erp.Base_Dict())
+            {
+                form.Show();
+                DevExpress.XtraTreeList.TreeList tree = Field<DevExpress.XtraTreeList.TreeList>(form, "tvwType");
+                tree.FocusedNode = FindNode(tree.Nodes, "DictColor");
+                Invoke(form, "ToolbarNew_Click");
+                DataTable colors = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource;
+                Assert.Equal("红", colors.Rows[0]["Color"]);
+                colors.Rows.Add("02", "蓝", "B", false);
+                Invoke(form, "ToolbarSave_Click");
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("SaveDataSet("));
+                Assert.Contains("<Color>蓝</Color>", call);
             }
         }
     }
