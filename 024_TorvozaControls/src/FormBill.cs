@@ -8,7 +8,7 @@ namespace Torvoza.Controls
     /// Base of the bill and dictionary forms: it keeps the edit state that the toolbar follows and
     /// the currency manager of the bound data, which the toolbar's navigation buttons move.
     /// </summary>
-    public class FormBill : Form
+    public partial class FormBill : Form
     {
         /// <summary>
         /// Browse: no record is being edited; Modify: the current record is being edited; New: a
@@ -19,7 +19,7 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW, View, Origin and SearchStatus are Browse, EditNew, Insert,
+            // Other names of the same states: Normal, None, VIEW, View, Origin, SearchStatus and Select are Browse, EditNew, Insert,
             // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
@@ -40,15 +40,25 @@ namespace Torvoza.Controls
             Origin = Browse,
             SearchStatus = Browse,
             NewAddStatus = New,
+            Select = Browse,
             // Default and Browser are Browse, AddNew is New (the supplier policy forms).
             Default = Browse,
             Browser = Browse,
+            // SELECT is Browse, ADDNEW is New (the cost closing form).
+            SELECT = Browse,
+            ADDNEW = New,
             Approval = Browse,
             // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
             UnEdit = Browse,
             StatusView = Browse,
             Info = Browse,
             NewAppend = New,
+            // NoEdit is Browse (023).
+            NoEdit = Browse,
+            // The retail order form's names: Append, Adding and ADDNEW are New.
+            Append = New,
+            Adding = New,
+            ADDNEW = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
             UnEdited = Browse,
             Edited = Modify
@@ -89,7 +99,7 @@ namespace Torvoza.Controls
         /// <summary>
         /// The bound data; setting it takes its currency manager from the form's binding context.
         /// </summary>
-        public object DataSource
+        public virtual object DataSource
         {
             get { return this.dataSource; }
             set
@@ -127,6 +137,11 @@ namespace Torvoza.Controls
         protected ImageList imageList1 = CreateToolbarImages();
 
         protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        /// <summary>
+        /// Whether a right click on the form's body shows popupMenuContext.
+        /// </summary>
+        public bool ShowContextMenu { get; set; } = true;
 
         private static ImageList CreateToolbarImages()
         {

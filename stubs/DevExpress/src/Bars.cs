@@ -38,7 +38,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A command that bars and menus show.</summary>
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         private string caption = "";
         private bool enabled = true;
@@ -237,7 +237,7 @@ namespace DevExpress.XtraBars
             ToolStripItem s = Item.CreateStripItem(this);
             strips.Add(s);
             Item.UpdateStripItem(s);
-            s.Visible = s.Visible && Visible;
+            s.Visible = s.Available && Visible;
             return s;
         }
         internal void Update() { foreach (ToolStripItem s in strips) Item.UpdateStripItem(s); }
@@ -438,7 +438,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection(null);
     }
 
-    public class PopupMenu : PopupMenuBase, ISupportInitialize
+    public partial class PopupMenu : PopupMenuBase, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }

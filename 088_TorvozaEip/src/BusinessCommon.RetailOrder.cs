@@ -1,0 +1,23 @@
+using System.Data;
+
+namespace Torvoza.Eip
+{
+    public partial class BusinessCommon
+    {
+        /// <summary>
+        /// 商户档(客户): the user's shops with all their fields
+        /// </summary>
+        public static DataTable GetCustomerList(string userNo, bool isEdit)
+        {
+            return GetCustomerList(userNo, isEdit, null);
+        }
+
+        /// <summary>
+        /// 记录操作日志, with no message
+        /// </summary>
+        public static void RecordOperateLogData(short logType, string fileName, string moduleName, string action, string billNo)
+        {
+            RecordOperateLogData(logType, fileName, moduleName, action, billNo, "");
+        }
+    }
+}
