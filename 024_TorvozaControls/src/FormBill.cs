@@ -58,7 +58,6 @@ namespace Torvoza.Controls
             // The retail order form's names: Append, Adding and ADDNEW are New.
             Append = New,
             Adding = New,
-            ADDNEW = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
             UnEdited = Browse,
             Edited = Modify

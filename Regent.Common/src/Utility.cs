@@ -67,7 +67,7 @@ namespace Regent.Common
             if (text != "") dtFilter.Rows.Add(id, text, 0);
         }
 
-        public static void ShowMessage(string text, string caption = "")
+        public static void ShowMessage(string text, string caption)
         {
             System.Windows.Forms.MessageBox.Show(text, caption ?? "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
         }
