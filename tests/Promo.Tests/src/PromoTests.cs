@@ -168,6 +168,7 @@ namespace Promo.Tests
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("SupplyBalancePolicyFind("));
                 Assert.Contains("S-17", call);
                 Assert.Contains("SYSTEM", call);
+                Assert.True(((DataTable)form.DataSource).Columns.Contains("SupplyBalancePolicyID"));
             }
         }
 
