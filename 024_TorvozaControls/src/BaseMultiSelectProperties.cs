@@ -310,7 +310,7 @@ namespace Torvoza.Controls {
             foreach (DataRow rw in dataSource.Rows) {
                 string filter = "1=1";
                 foreach (string key in keys) {
-                    filter += string.Format(" and [{0}]={1}", key, rw[key]);
+                    filter += string.Format(" and [{0}]='{1}'", key, rw[key]);
                 }
                 drs = dt.Select(filter);
                 if (drs.Length == 0) continue;
