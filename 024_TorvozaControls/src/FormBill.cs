@@ -19,8 +19,8 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
-            // Add and Newed are New, Update, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW, View, Origin, SearchStatus and Select are Browse, EditNew, Insert,
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -32,7 +32,36 @@ namespace Torvoza.Controls
             View = Browse,
             Newed = New,
             MODIFY = Modify,
-            AddNew = New
+            // AddNew, 新增 and 修改 are New and Modify, 见光 is Browse (075, 078).
+            AddNew = New,
+            新增 = New,
+            修改 = Modify,
+            见光 = Browse,
+            Origin = Browse,
+            SearchStatus = Browse,
+            NewAddStatus = New,
+            Select = Browse,
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            Default = Browse,
+            Browser = Browse,
+            // SELECT is Browse, ADDNEW is New (the cost closing form).
+            SELECT = Browse,
+            ADDNEW = New,
+            Approval = Browse,
+            // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
+            UnEdit = Browse,
+            StatusView = Browse,
+            Info = Browse,
+            NewAppend = New,
+            // NoEdit is Browse (023).
+            NoEdit = Browse,
+            // The retail order form's names: Append, Adding and ADDNEW are New.
+            Append = New,
+            Adding = New,
+            ADDNEW = New,
+            // UnEdited is Browse and Edited is Modify (the integral exchange forms).
+            UnEdited = Browse,
+            Edited = Modify
         }
 
         /// <summary>
@@ -42,6 +71,8 @@ namespace Torvoza.Controls
         {
             public const int VIEW = 0;
             public const int MODIFY = 1;
+            public const int Browse = VIEW;
+            public const int Edit = MODIFY;
         }
 
         private object dataSource;
@@ -68,7 +99,7 @@ namespace Torvoza.Controls
         /// <summary>
         /// The bound data; setting it takes its currency manager from the form's binding context.
         /// </summary>
-        public object DataSource
+        public virtual object DataSource
         {
             get { return this.dataSource; }
             set
@@ -106,6 +137,11 @@ namespace Torvoza.Controls
         protected ImageList imageList1 = CreateToolbarImages();
 
         protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
+
+        /// <summary>
+        /// Whether a right click on the form's body shows popupMenuContext.
+        /// </summary>
+        public bool ShowContextMenu { get; set; } = true;
 
         private static ImageList CreateToolbarImages()
         {

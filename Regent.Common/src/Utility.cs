@@ -7,7 +7,7 @@ namespace Regent.Common
     /// <summary>
     /// 单据导入时对货品资料的检查
     /// </summary>
-    public class Utility
+    public partial class Utility
     {
         /// <summary>
         /// 颜色是否为货品的颜色之一
@@ -67,7 +67,7 @@ namespace Regent.Common
             if (text != "") dtFilter.Rows.Add(id, text, 0);
         }
 
-        public static void ShowMessage(string text, string caption)
+        public static void ShowMessage(string text, string caption = "")
         {
             System.Windows.Forms.MessageBox.Show(text, caption ?? "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
         }

@@ -28,6 +28,10 @@ namespace DevExpress.XtraGrid
     {
         /// <summary>The bar manager whose menus the grid's context menus take their look from.</summary>
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+        /// <summary>Whether a disabled grid is painted greyed.</summary>
+        public bool UseDisabledStatePainter { get; set; } = true;
+        /// <summary>Raised for the keys pressed in the grid.</summary>
+        public event KeyEventHandler ProcessGridKey;
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The navigator bar under the grid (not shown).</summary>
         public Control EmbeddedNavigator { get; } = new Control();
@@ -53,6 +57,7 @@ namespace DevExpress.XtraGrid
             Footer.Paint += OnFooterPaint;
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
+            Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }
