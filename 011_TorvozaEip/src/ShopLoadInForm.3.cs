@@ -1,6 +1,5 @@
 using System;
 using Torvoza.Controls;
-using Torvoza.Eip.LinkControlManager;
 using Torvoza.Fgs.Agent;
 using System.Data;
 using DevExpress.XtraEditors;
@@ -14,9 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using Torvoza.Eip;
 using DevExpress.Utils;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
 
 namespace Torvoza.Eip

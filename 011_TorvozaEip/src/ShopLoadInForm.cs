@@ -18,7 +18,6 @@ using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Kingshop.Agent;
-using Utility = Torvoza.Common.Utility;
 namespace Torvoza.Eip {
 	/// <summary>
 	///门店调入
