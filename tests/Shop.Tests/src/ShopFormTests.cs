@@ -96,7 +96,7 @@ namespace Shop.Tests
         }
 
         [Fact]
-        public void ShopMoveForm_FindsTheBillsOfTheShopTypedInItsFilter()
+        public void ShopMoveForm_FindsTheBillsOfTheShopTypedInItsFilter_AndShowsTheFocusedOne()
         {
             StringWriter log = new StringWriter();
             using (Start(log))
@@ -111,6 +111,7 @@ namespace Shop.Tests
                 Assert.Contains("<ID>TinShop</ID>", call);
                 Assert.Contains("<Data>A1</Data>", call);
                 Assert.Equal("Y0001", ((DataTable)form.DataSource).Rows[0]["ShopMoveID"]);
+                Assert.Equal("Y0001", Field<Control>(form, "txtShopMoveID").Text);
             }
         }
 
