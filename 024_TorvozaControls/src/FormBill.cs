@@ -55,7 +55,7 @@ namespace Torvoza.Controls
             NewAppend = New,
             // NoEdit is Browse (023).
             NoEdit = Browse,
-            // The retail order form's names: Append and Adding are New (its ADDNEW stands above).
+            // The retail order form's names: Append and Adding are New (ADDNEW above).
             Append = New,
             Adding = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
