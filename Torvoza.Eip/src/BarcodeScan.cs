@@ -49,7 +49,7 @@ namespace Torvoza.Eip
 
         /// <summary>可扫描的种类</summary>
         [Flags]
-        public enum ScanEnum { Barcode = 1, Goods = 2, Label = 4 }
+        public enum ScanEnum { Barcode = 1, Goods = 2, Label = 4, BarCode = Barcode }
 
         /// <summary>可扫描的种类（渠道参数决定是否含标签）</summary>
         public ScanEnum ScanType { get; set; } = ScanEnum.Barcode | ScanEnum.Goods;

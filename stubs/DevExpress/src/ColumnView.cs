@@ -720,6 +720,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }));
             edit.KeyDown += (s, e) =>
             {
+                GridControl?.RaiseEditorKeyDown(e);
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
                 else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
             };
@@ -1183,7 +1184,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || !c.OptionsColumn.AllowSort) return;
+            if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
             ColumnSortOrder next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             BeginSort();
             if ((Control.ModifierKeys & Keys.Shift) == 0) foreach (GridColumn other in Columns) if (other != c) other.SortOrder = ColumnSortOrder.None;

@@ -270,6 +270,7 @@ namespace DevExpress.XtraTab
         public event TabPageChangingEventHandler SelectedPageChanging;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DefaultBoolean ShowTabHeader { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { if (value != null && value.PageVisible) SelectedTab = value; } }
         public int SelectedTabPageIndex { get { return TabPages.IndexOf(SelectedTabPage); } set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; } }

@@ -582,6 +582,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ImageLocation ImageLocation { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AutoSizeInLayoutControl { get; set; }
         public SuperToolTip SuperTip { get; set; }

@@ -447,7 +447,7 @@ namespace DevExpress.XtraEditors.Repository
         public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-        public DefaultBoolean ShowClear { get; set; }
+        public bool ShowClear { get; set; } = true;
         public bool ShowToday { get; set; } = true;
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }

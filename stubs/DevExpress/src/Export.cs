@@ -90,6 +90,8 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public partial class ColumnView
     {
+        /// <summary>Whether the detail clones of the view take its settings (there are no clones here).</summary>
+        public bool SynchronizeClones { get; set; } = true;
         public DevExpress.XtraGrid.Export.BaseExportLink CreateExportLink(IExportProvider provider) { return new DevExpress.XtraGrid.Export.GridViewExportLink(this, provider); }
     }
 }

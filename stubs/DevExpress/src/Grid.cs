@@ -28,6 +28,9 @@ namespace DevExpress.XtraGrid
     {
         /// <summary>The bar manager whose menus the grid's context menus take their look from.</summary>
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+        /// <summary>A key pressed in a cell's open editor.</summary>
+        public event KeyEventHandler EditorKeyDown;
+        internal void RaiseEditorKeyDown(KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The navigator bar under the grid (not shown).</summary>
         public Control EmbeddedNavigator { get; } = new Control();
@@ -195,7 +198,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortDefault { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;

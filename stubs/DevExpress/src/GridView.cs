@@ -82,9 +82,14 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
+    [Flags]
+    public enum GridRowCellState { Default = 0, Dirty = 1, Focused = 2, Selected = 4, FocusedCell = 8, GridFocused = 16, Hot = 32, Pressed = 64 }
+
     public class RowStyleEventArgs : EventArgs
     {
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
+        public RowStyleEventArgs(int rowHandle, GridRowCellState state, AppearanceObject appearance) : this(rowHandle, appearance) { State = state; }
+        public GridRowCellState State { get; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
         public bool HighPriority { get; set; }
