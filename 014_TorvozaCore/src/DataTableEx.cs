@@ -5,7 +5,7 @@ namespace Torvoza.DataTableEx
     /// <summary>
     /// 数据表取行
     /// </summary>
-    public static class Table
+    public static partial class Table
     {
         /// <summary>
         /// 符合筛选条件(DataTable.Select 的写法)的第一行; 没有时为 null

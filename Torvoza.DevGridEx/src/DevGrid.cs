@@ -14,7 +14,7 @@ namespace Torvoza.DevGridEx
         /// 按字典设置列标题 (字段名 → 标题); hideOthers hides the columns that the dictionary does
         /// not name, bestFit then fits the columns to their content.
         /// </summary>
-        public static void SetCaption(GridView view, bool hideOthers, bool bestFit, IDictionary<string, string> captions)
+        public static void SetCaption(this GridView view, bool hideOthers, bool bestFit, IDictionary<string, string> captions)
         {
             foreach (GridColumn col in view.Columns)
             {
@@ -28,10 +28,22 @@ namespace Torvoza.DevGridEx
                 view.BestFitColumns();
         }
 
+        /// <summary>按字典设置列标题; the other columns stay as they are.</summary>
+        public static void SetCaption(this GridView view, IDictionary<string, string> captions)
+        {
+            SetCaption(view, false, false, captions);
+        }
+
+        /// <summary>显示或隐藏指定字段名的列</summary>
+        public static void SetColumnsVisible(this GridView view, bool visible, params string[] fieldNames)
+        {
+            ForColumns(view, col => col.Visible = visible, fieldNames);
+        }
+
         /// <summary>
         /// 对指定字段名的列执行 action; names that the view has no column for are passed over.
         /// </summary>
-        public static void ForColumns(GridView view, Action<GridColumn> action, params string[] fieldNames)
+        public static void ForColumns(this GridView view, Action<GridColumn> action, params string[] fieldNames)
         {
             foreach (string name in fieldNames)
             {
