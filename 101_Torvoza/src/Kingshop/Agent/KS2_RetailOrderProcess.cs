@@ -12,7 +12,7 @@ namespace Torvoza.Kingshop.Agent
     /// Static client-side facade over the remote order service; it keeps no state, and each method
     /// makes one remote call and converts the payload on the way in and out.
     /// </summary>
-    public class KS2_RetailOrderProcess
+    public partial class KS2_RetailOrderProcess
     {
         /// <summary>
         /// The condition set goes through DalZipService, not ZipService as in most methods here;
@@ -202,7 +202,7 @@ namespace Torvoza.Kingshop.Agent
         {
             return Service.GetKingshopService().KS2_RetailOrderProcessRestoreRetailOrder2(retailOrderID, userNo);
         }
-        public static void RetailOrderRemarkLog(string RetailOrderID, string Remark, string UserNo, int LogType)
+        public static void RetailOrderRemarkLog(string RetailOrderID, string Remark, string UserNo, int LogType = 0)
         {
             Service.GetKingshopService().KS2_RetailOrderProcessRetailOrderRemarkLog(RetailOrderID, Remark, UserNo, LogType);
         }
