@@ -487,6 +487,8 @@ namespace Torvoza.Eip
         public enum LinkType
         {
             Customer,
+            // The customer link under the name that the order-processing form (105) gives it.
+            CustomerLink = Customer,
             Warehouse,
             Supplier,
             Goods,

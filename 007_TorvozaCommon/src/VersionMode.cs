@@ -50,6 +50,8 @@ namespace Torvoza.Common
 		// settings in the local database, customer (shop) installations read goods locally.
 		Taobao = 19,
 		SingleClient = 20,
-		Customer = 21
+		Customer = 21,
+		// The shop installation under the name that the order-processing form (105) gives it.
+		ShopVersion = Customer
 	}
 }

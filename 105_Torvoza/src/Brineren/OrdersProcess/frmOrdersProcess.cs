@@ -39,7 +39,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                 #region 获取输出方案..
                 // Only the first scheme row is used. When the user has no scheme, _SchemeGoodsID
                 // keeps whatever value it already had.
-                DataTable dt = Report.Agent.ReportScheme.SelectSchemeByModuleIDAndUserNo(_ModuleGoodsID, GlobalObject.UserID);
+                DataTable dt = Report.Agent.ReportScheme.SelectSchemeListByModuleIDAndUserNo(_ModuleGoodsID, GlobalObject.UserID);
                 if (dt != null && dt.Rows.Count > 0)
                     _SchemeGoodsID = ConvertService.ConvertToString(dt.Rows[0]["SchemeID"]).Trim();
                 #endregion 获取输出方案..
@@ -138,7 +138,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             }
             catch (Exception ex)
             {
-                Controls.ExceptionHelper.ShowMessage("货品明细输出项目异常 !", this.Text, ex.ToString());
+                Torvoza.Controls.ExceptionHelper.ShowMessage("货品明细输出项目异常 !", this.Text, ex.ToString());
             }
         }
 

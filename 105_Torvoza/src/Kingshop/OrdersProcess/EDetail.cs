@@ -6,6 +6,10 @@ namespace Torvoza.Kingshop.OrdersProcess
     public enum EDetail 
     {
         /// <summary>
+        /// 订单
+        /// </summary>
+        KS2_RetailOrder = 0x0001,
+        /// <summary>
         /// 订单商品信息
         /// </summary>
         KS2_RetailOrderGoods = 0x0002,

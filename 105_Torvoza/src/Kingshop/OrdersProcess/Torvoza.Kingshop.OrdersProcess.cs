@@ -31,7 +31,7 @@ namespace Torvoza.Kingshop.OrdersProcess
     public partial class frmOrdersProcess : Torvoza.Controls.Form, PluginManager.IPlugin
     {
         #region 其他
-        string GetModuleDefaultSchemeID( string sModuleID, string sUserID, bool bGetDefaultOnly )
+        string GetModuleDefaultSchemeID( string sModuleID, string sUserID, bool bGetDefaultOnly = false )
         {
             // This delegates to the shared scheme manager. bGetDefaultOnly is passed through
             // unchanged.

@@ -126,7 +126,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                         //添加特殊处理
                         if (DtchecSpecial.Rows.Count > 0)
                         {
-                            Common.InitializeComboBox(checSpecial, DtchecSpecial, "Text");
+                            Torvoza.Eip.Controls.Common.InitializeComboBox(checSpecial, DtchecSpecial, "Text");
                         }
                         else
                         {
