@@ -13,7 +13,7 @@ namespace Torvoza.Fgs.Agent
     ///     本类功能与数据库表完全无关
     ///     公用方法类,方法只应该是第三方公用的。例如PDA,本机robot
     /// </summary>
-    public class Generic
+    public partial class Generic
     {
         /// <summary>
         ///     检查条码库里的条码是否在调入部门中已配
