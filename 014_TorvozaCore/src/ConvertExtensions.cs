@@ -10,9 +10,13 @@ namespace Torvoza
     {
         public static bool ConvertToBool(this object value) { return ConvertService.ConvertToBool(value); }
 
+        public static bool ConvertToBoolean(this object value) { return ConvertService.ConvertToBool(value); }
+
         public static decimal ConvertToDecimal(this object value) { return ConvertService.ConvertToDecimal(value); }
 
         public static int ConvertToInt(this object value) { return ConvertService.ConvertToInt(value); }
+
+        public static long ConvertToInt64(this object value) { return ConvertService.ConvertToInt64(value); }
 
         public static string ConvertToString(this object value) { return ConvertService.ConvertToString(value); }
 

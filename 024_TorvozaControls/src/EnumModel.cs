@@ -44,11 +44,24 @@ namespace Torvoza.Controls
         XMPrint = 31,
         // Not on any bar: an item inserted before it goes to the end of the bar.
         Custom = 32,
+        // The company form's button that grants users the company in one go.
+        BatchAuthorization = 33,
         // Other names of Other1 and Other2 where they move the focused row up and down.
         MoveUp = Other1,
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
         Preview = Print,
+        // The bar items' own names (bbi…) for the same buttons.
+        bbiNew = New,
+        bbiModify = Modify,
+        bbiDelete = Delete,
+        bbiSave = Save,
+        bbiCancel = Cancel,
+        bbiPost = Post,
+        bbiImport = Import,
+        // Other names of Custom: an item inserted before them goes to the end of the bar.
+        Separator = Custom,
+        Other = Custom,
         // The names of the same buttons in the logistics and suite forms (075, 078): cmd… for each
         // button, SetPrint for the print-design button, Excel for Export, NextPage for Next,
         // LocateRecord for Query; Find for Import, which frmSuite hides to put its own import in
@@ -71,18 +84,33 @@ namespace Torvoza.Controls
         CheckOut = Other4,
         // Another name of Modify (the supplier policy forms).
         Edit = Modify,
+        // The cost forms' own buttons: CostAccountForm's change of shops (PreView, beside Print),
+        // HCostForm's closing and bill update.
+        PreView = 34,
+        UpdateData = 35,
+        HCost = 36,
+        // Another name of Custom, not on any bar (the integral exchange forms insert their cancel button before
+        // it), and other names of the first user button Other1.
+        Split = Custom,
+        User01 = Other1,
+        Usercase1 = Other1,
+        // The dictionary form's export and main-size buttons (Base_Dict).
+        Other6 = 37,
+        Other7 = 38,
         // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
         // Return (返回) is Exit.
         Create = New,
         Add = New,
         Finish = Post,
         Return = Exit,
+        // Another name of Import, whose drop-down holds the bill exchange's import (023).
+        Exchange = Import,
         // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
         // is a button of its own that the form inserts.
         Generate = Post,
         Audit = Post,
         AuditBill = Post,
-        FastAllocation = 32
+        FastAllocation = 39
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -185,11 +213,32 @@ namespace Torvoza.Controls
         AuditorValue = PostedUserLabel,
         AuditDate = PostedDate,
         AuditDateValue = PostedDateLabel,
+        // Other names of the same groups (the cost closing form): operator, input date, auditor and
+        // audit date, each a caption and its value.
+        ModifyRecordManName = InputUserCaption,
+        ModifyRecordMan = InputUser,
+        ModifyRecordDateName = InputDateCaption,
+        ModifyRecordDate = InputDate,
+        AuditRecordManName = PostUserCaption,
+        AuditRecordMan = PostUser,
+        AuditRecordDateName = PostDateCaption,
+        AuditRecordDate = PostDate,
+        // ShopMoveForm's status bar: the values beside 操作员, 录入日期, 审核人 and 审核日期.
+        InputDateValue = 77,
+        PostedUserValue = 78,
+        PostDateValue = 79,
         // The retail order form's names of BillInitStatusBar's value items: creator, input date,
         // posting user and posting date.
         BillCreator = sbiInputOperatTime,
         BillCreateDate = sbiInputOperatTime_Information,
         BillPostPeople = sbiPost_OperatorTime,
-        BillPostDate = sbiCheck_OperatorTime
+        BillPostDate = sbiCheck_OperatorTime,
+        // The stored-value policy form's names (081): input date, auditor and audit date.
+        BuildDate = Input_Date,
+        BuildDateValue = Input_DateLabel,
+        Verification = PostedUser,
+        VerificationName = PostedUserLabel,
+        VerificationDate = PostedDate,
+        VerificationDateValue = PostedDateLabel
     }
 }

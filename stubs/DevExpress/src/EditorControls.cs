@@ -253,6 +253,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
         public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
+        public event EventHandler SelectedValueChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
 
         public int SelectedIndex
         {
@@ -611,6 +612,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get { return tip.ToolTipTitle; } set { tip.ToolTipTitle = value; } }
         public ToolTipController ToolTipController { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
+        public IStyleController StyleController { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public void BeginInit() { }
         public void EndInit() { }

@@ -31,6 +31,10 @@ namespace DevExpress.XtraGrid
         /// <summary>A key pressed in a cell's open editor.</summary>
         public event KeyEventHandler EditorKeyDown;
         internal void RaiseEditorKeyDown(KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
+        /// <summary>Whether a disabled grid is painted greyed.</summary>
+        public bool UseDisabledStatePainter { get; set; } = true;
+        /// <summary>Raised for the keys pressed in the grid.</summary>
+        public event KeyEventHandler ProcessGridKey;
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The navigator bar under the grid (not shown).</summary>
         public Control EmbeddedNavigator { get; } = new Control();
@@ -56,6 +60,7 @@ namespace DevExpress.XtraGrid
             Footer.Paint += OnFooterPaint;
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
+            Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }

@@ -27,7 +27,6 @@ using NPOI.SS.UserModel;
 using System.IO;
 using NPOI.XSSF.UserModel;
 using System.Linq;
-using Torvoza.Kingshop.OrdersProcess;
 
 
 namespace Torvoza.Eip
