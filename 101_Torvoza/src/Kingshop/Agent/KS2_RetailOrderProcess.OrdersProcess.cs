@@ -55,5 +55,12 @@ namespace Torvoza.Kingshop.Agent
         {
             return Service.GetDataTableZip("KS2_RetailOrderProcess.CheckLineCredit", new { dtRetailOrder });
         }
+
+        /// <summary>拆分订单: the lines' SplitQuantity go to a new order; an empty text means success</summary>
+        public static string Split(string retailOrderID, DataSet dsSplitGoods, string userNo)
+        {
+            ResultString result = Service.GetResultStringZip("KS2_RetailOrderProcess.Split", new { retailOrderID, dsSplitGoods, userNo });
+            return result.Code == 0 ? "" : result.Message;
+        }
     }
 }
