@@ -8,6 +8,7 @@ using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using Torvoza.Brineren.Agent;
+using KS2_VIPJITOrderProcess = Torvoza.Kingshop.Agent.KS2_VIPJITOrderProcess;
 
 namespace Torvoza.Brineren.OrdersProcess
 {

@@ -26,7 +26,7 @@ namespace Torvoza.Kingshop.OrdersProcess {
     public partial class frmOrdersProcess : Torvoza.Controls.Form, IPlugin {
         #region 初始化表体
         //初始化主表体
-        private void InitMainColumns(GridView gv, bool isEditable, bool autoSorting, bool isOwnPick = false) {
+        private void InitMainColumns(GridView gv, bool isEditable, bool autoSorting = false, bool isOwnPick = false) {
             gv.BeginUpdate();
             var d = new Dictionary<string, string> {
                 {"Selected","选择"},

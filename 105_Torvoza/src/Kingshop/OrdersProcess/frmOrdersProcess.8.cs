@@ -27,6 +27,7 @@ using NPOI.HPSF;
 using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraTreeList.Nodes;
 using System.Linq;
+using KS2_JingDongCloud = Torvoza.Brineren.Agent.KS2_JingDongCloud;
 
 namespace Torvoza.Kingshop.OrdersProcess
 {
