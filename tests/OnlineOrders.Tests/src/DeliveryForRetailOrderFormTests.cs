@@ -157,6 +157,28 @@ namespace OnlineOrders.Tests
             }
         }
 
+        [Fact]
+        public void ShippingAnAcceptedOrder_SendsItWithItsWaybill()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 1);
+                DevExpress.XtraEditors.TextEdit expressNo = Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo");
+                expressNo.EditValue = "SF100200300";
+                expressNo.DataBindings["EditValue"].WriteValue();
+
+                Answering(() => Invoke(form, "btnDelivery_ItemClick", null, null));
+
+                string shipped = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderDelivery("));
+                Assert.Contains("RO000002", shipped);
+                Assert.Contains("SF100200300", shipped);
+            }
+        }
+
         private static void Scan(DeliveryForRetailOrderForm form, int quantity)
         {
             DataTable scanned = new DataTable();
