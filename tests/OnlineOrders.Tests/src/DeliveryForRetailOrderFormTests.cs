@@ -179,6 +179,53 @@ namespace OnlineOrders.Tests
             }
         }
 
+        private static List<string> SaveWithExpressNo(DeliveryForRetailOrderForm form, string number)
+        {
+            Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+            Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 1);
+            Answering(() => Invoke(form, "btnModify_ItemClick", null, null));
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo").Text = number;
+            return Answering(() => Invoke(form, "btnSave_ItemClick", null, null));
+        }
+
+        [Fact]
+        public void SavingAnEditedOrder_SendsItsNewWaybillNumber()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                SaveWithExpressNo(form, "SF777");
+
+                string saved = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderSave("));
+                Assert.Contains("RO000002", saved);
+                Assert.Contains("SF777", saved);
+            }
+        }
+
+        [Fact]
+        public void AWaybillNumberOfAnotherOrder_BlocksTheSave()
+        {
+            string taken = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ordersdata", "GetTableDataEx.KS2_RetailOrder.xml");
+            File.WriteAllText(taken, "<NewDataSet><Table><RetailOrderID>RO000009</RetailOrderID></Table></NewDataSet>");
+            StringWriter log = new StringWriter();
+            try
+            {
+                using (Start(log))
+                using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+                {
+                    Answering(() => form.Show());
+                    Assert.Single(SaveWithExpressNo(form, "SF777"));
+                    Assert.DoesNotContain("KS2_RefuseOrderSave(", log.ToString());
+                }
+            }
+            finally
+            {
+                File.Delete(taken);
+            }
+        }
+
         private static void Scan(DeliveryForRetailOrderForm form, int quantity)
         {
             DataTable scanned = new DataTable();
