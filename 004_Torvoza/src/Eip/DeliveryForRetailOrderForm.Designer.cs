@@ -210,7 +210,7 @@ namespace Torvoza.Eip
             this.barButtonItem3.Caption = "barButtonItem3";
             this.barButtonItem3.Id = 7;
             this.barButtonItem3.Name = "barButtonItem3";
-            this.barPrint.Caption = "打印";
+            this.barPrint.Caption = "电子面单";
             this.barPrint.Id = 8;
             this.barPrint.Name = "barPrint";
             this.barButtonItem5.Caption = "barButtonItem5";

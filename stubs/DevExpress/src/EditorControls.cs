@@ -433,6 +433,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
         internal override Control InnerControl { get { return checkBox; } }
+        /// <summary>The box shows the caption that was set before it was created.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); if (checkBox.Text.Length == 0) checkBox.Text = Properties.Caption; }
 
         public bool Checked
         {
