@@ -179,7 +179,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             this.groupControl1.Size = new System.Drawing.Size(1322, 275);
             this.groupControl1.TabIndex = 11;
             this.groupControl1.Text = "查询条件︽";
-            this.groupControl1.Click += new System.EventHandler(this.btnFold_Click);
+            this.groupControl1.Click += new System.EventHandler(this.btnShrinkExpand_Click);
             // 
             // tableLayoutPanel5
             // 
