@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using KS2_JingDongCloud = Torvoza.Brineren.Agent.KS2_JingDongCloud;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
