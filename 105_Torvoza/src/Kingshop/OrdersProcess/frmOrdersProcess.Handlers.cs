@@ -24,20 +24,10 @@ namespace Torvoza.Kingshop.OrdersProcess
             return (MainGridViewType)Math.Max(0, radioGroup_OrderState.SelectedIndex);
         }
 
-        /// <summary>全选 / 反选 / 取消选择 of the orders that the list shows.</summary>
-        private void barBtnSelectAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { SelectRows(row => true); }
-        private void barBtnInverseSelect_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { SelectRows(row => !ConvertService.ConvertToBool(row["Selected"])); }
-        private void barBtnCancelAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { SelectRows(row => false); }
-
-        private void SelectRows(Func<DataRow, bool> selected)
-        {
-            gridView_All.CloseEditor();
-            for (int i = 0; i < gridView_All.RowCount; i++)
-            {
-                DataRow row = gridView_All.GetDataRow(i);
-                if (row != null) row["Selected"] = selected(row);
-            }
-        }
+        /// <summary>全选 / 反选 / 取消选择 of the orders that the list shows (GridViewSelect: 1 all, 2 invert, 0 none).</summary>
+        private void barBtnSelectAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { GridViewSelect(1); }
+        private void barBtnInverseSelect_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { GridViewSelect(2); }
+        private void barBtnCancelAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { GridViewSelect(0); }
 
         /// <summary>A value put between quotes in a DataTable.Select filter.</summary>
         private static string StringEscaping(string value)

@@ -96,6 +96,10 @@ namespace Torvoza.Kingshop.OrdersProcess
         public frmOrdersProcess()
         {
             InitializeComponent();
+            // The list's handlers that the designer's pieces do not hook.
+            devGridControl_All.DataSourceChanged += GridView_All_DataSourceChanged;
+            gridView_All.FocusedRowChanged += RetailOrderViewFocusedRowChanged;
+            radioGroup_OrderState.SelectedIndexChanged += RadioGroup_OrderState_SelectedIndexChanged;
         }
     }
 }
