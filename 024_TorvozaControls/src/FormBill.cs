@@ -60,7 +60,12 @@ namespace Torvoza.Controls
             Adding = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
             UnEdited = Browse,
-            Edited = Modify
+            Edited = Modify,
+            // The browse states of the smart allocation result form: with data, without data and
+            // before the first query; the toolbar treats them as Browse.
+            NoEditHasData = 3,
+            NoEditNoData = 4,
+            Init = 5
         }
 
         /// <summary>
