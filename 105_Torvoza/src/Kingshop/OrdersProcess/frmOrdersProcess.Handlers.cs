@@ -35,6 +35,39 @@ namespace Torvoza.Kingshop.OrdersProcess
             return (value ?? "").Replace("'", "''");
         }
 
+        /// <summary>订单详细: opens the focused order, as a double click on the list does.</summary>
+        private void btnOrderEdit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            devGridControl_All_DoubleClick(sender, e);
+        }
+
+        /// <summary>导出Excel: the list as it shows.</summary>
+        private void btnExportExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Torvoza.Eip.BusinessCommon.GridViewExportToExcel(gridView_All);
+        }
+
+        /// <summary>JITX订单改仓工单: applies for another warehouse for the focused VIP JITX order, then queries again.</summary>
+        private void btnJITXChangeWarhouse_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            DataRow row = gridView_All.GetFocusedDataRow();
+            if (row == null) return;
+            string customer = ConvertService.ConvertToString(row["KSCustomer_ID"]).Trim();
+            if (ConvertService.ConvertToString(row["PlatformID"]) != "17" || ConvertService.ConvertToInt(row["IsJitx"]) != 1
+                || ConvertService.ConvertToInt(Torvoza.Brineren.Agent.KS2_OptionsProcess.GetOptionsData(customer, "KS2_VipJITModule")) < 1)
+            {
+                Torvoza.Eip.BusinessCommon.ShowMessage("仅唯品会JITX的单才能操作", Text);
+                return;
+            }
+            using (Torvoza.Brineren.OrdersProcess.frmJITXChangeWarhouse form = new Torvoza.Brineren.OrdersProcess.frmJITXChangeWarhouse())
+            {
+                form.RetailOrderID = ConvertService.ConvertToString(row["RetailOrderID"]);
+                form.ksCustomerID = customer;
+                form.EorderID = ConvertService.ConvertToString(row["EOrderID"]);
+                if (form.ShowDialog() == DialogResult.OK) btnQuery_ItemClick(null, null);
+            }
+        }
+
         private void tableLayoutPanel5_Paint(object sender, PaintEventArgs e)
         {
         }
