@@ -68,6 +68,12 @@ namespace Torvoza.Kingshop.OrdersProcess
             }
         }
 
+        /// <summary>换货 (in the return menu): the order exchange that 订单换货 opens.</summary>
+        private void btnExchange_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            btnHuanhuo_ItemClick(sender, e);
+        }
+
         private void tableLayoutPanel5_Paint(object sender, PaintEventArgs e)
         {
         }
