@@ -74,6 +74,12 @@ namespace Torvoza.Kingshop.OrdersProcess
             btnHuanhuo_ItemClick(sender, e);
         }
 
+        /// <summary>The duplicate-order scan again, every timer3 interval (KS_FindRepeatOrderInterval), unless one still runs.</summary>
+        private void timer3_Tick(object sender, EventArgs e)
+        {
+            if (!refreshworkerOrderRepeat.IsBusy) refreshworkerOrderRepeat.RunWorkerAsync();
+        }
+
         private void tableLayoutPanel5_Paint(object sender, PaintEventArgs e)
         {
         }
