@@ -13,7 +13,7 @@ namespace Dorvitec.FgsForms
       
 
         private Regent.Generic.GlobalRegent _GlobalRegent;
-        private Generic.WebServiceRegentGeneric wsRegentGeneric = new Generic.WebServiceRegentGeneric();
+        private Regent.Generic.WebServiceRegentGeneric wsRegentGeneric = new Regent.Generic.WebServiceRegentGeneric();
         
         public FindUnPostApply(Regent.Generic.GlobalRegent globalRegent)
 		{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Dorvitec.Generic;
+using Regent.Generic;
 namespace Dorvitec.FgsForms
 {
     public partial class frmBillTypeSelect : DevExpress.XtraEditors.XtraForm
@@ -45,7 +45,7 @@ namespace Dorvitec.FgsForms
             // A table already passed in through ModuleData is reused. The server is queried only
             // when it is null or has no rows.
             if (rsUIModuleData == null || rsUIModuleData.Rows.Count == 0)
-                rsUIModuleData = Torvoza.Fgs.Agent.UnPostApply.GetUnPostBillType(GlobalDorvitec.StaticUserID);//得到未过账单据类型
+                rsUIModuleData = Torvoza.Fgs.Agent.UnPostApply.GetUnPostBillType(GlobalRegent.StaticUserID);//得到未过账单据类型
             FilterSoftType(rsUIModuleData);
         }
         private void InitTree(TreeNodeCollection Nds, string parentId)
