@@ -22,9 +22,29 @@ namespace Torvoza.Common
 		Browse = 2,
 
 		/// <summary>
+		/// 查看: another name of Browse (023)
+		/// </summary>
+		View = Browse,
+
+		/// <summary>
 		/// 直接编辑: 从关联链接打开时即可编辑
 		/// </summary>
-		DirectEdit = 3
+		DirectEdit = 3,
+
+		/// <summary>
+		/// 由申请单生成 (a new bill filled from the request whose ID is handed in)
+		/// </summary>
+		Order = 4,
+
+		/// <summary>
+		/// 修改: 打开单据即转到明细
+		/// </summary>
+		Modify = 5,
+
+		/// <summary>
+		/// 由来源单据新增
+		/// </summary>
+		NewBillFrom = 6
 	}
 
 }

@@ -39,7 +39,9 @@ namespace Torvoza.Common
             // EQ is another name of Equal; Collection (a set of values) of 多选, BETWEEN of 范围.
             EQ = Equal,
             Collection = 多选,
-            BETWEEN = 范围
+            BETWEEN = 范围,
+            // In (one of the values picked, 049's board) is Default: a table is a multi-select, a data set attached.
+            In = Default
         }
 
         private readonly DataTable conditionTable;

@@ -84,12 +84,33 @@ namespace Torvoza.Controls
         CheckOut = Other4,
         // Another name of Modify (the supplier policy forms).
         Edit = Modify,
+        // The cost forms' own buttons: CostAccountForm's change of shops (PreView, beside Print),
+        // HCostForm's closing and bill update.
+        PreView = 34,
+        UpdateData = 35,
+        HCost = 36,
+        // Another name of Custom, not on any bar (the integral exchange forms insert their cancel button before
+        // it), and other names of the first user button Other1.
+        Split = Custom,
+        User01 = Other1,
+        Usercase1 = Other1,
+        // The dictionary form's export and main-size buttons (Base_Dict).
+        Other6 = 37,
+        Other7 = 38,
         // The online-order forms' names: Create and Add are New, Edit is Modify, Finish is Post,
         // Return (返回) is Exit.
         Create = New,
         Add = New,
         Finish = Post,
-        Return = Exit
+        Return = Exit,
+        // Another name of Import, whose drop-down holds the bill exchange's import (023).
+        Exchange = Import,
+        // The retail order form's: Generate (配货), Audit and AuditBill are Post; FastAllocation (快速配货)
+        // is a button of its own that the form inserts.
+        Generate = Post,
+        Audit = Post,
+        AuditBill = Post,
+        FastAllocation = 39
     }
     /// <summary>
     /// Status bar fields come in groups per action, each a caption followed by its value fields,
@@ -192,6 +213,26 @@ namespace Torvoza.Controls
         AuditorValue = PostedUserLabel,
         AuditDate = PostedDate,
         AuditDateValue = PostedDateLabel,
+        // Other names of the same groups (the cost closing form): operator, input date, auditor and
+        // audit date, each a caption and its value.
+        ModifyRecordManName = InputUserCaption,
+        ModifyRecordMan = InputUser,
+        ModifyRecordDateName = InputDateCaption,
+        ModifyRecordDate = InputDate,
+        AuditRecordManName = PostUserCaption,
+        AuditRecordMan = PostUser,
+        AuditRecordDateName = PostDateCaption,
+        AuditRecordDate = PostDate,
+        // ShopMoveForm's status bar: the values beside 操作员, 录入日期, 审核人 and 审核日期.
+        InputDateValue = 77,
+        PostedUserValue = 78,
+        PostDateValue = 79,
+        // The retail order form's names of BillInitStatusBar's value items: creator, input date,
+        // posting user and posting date.
+        BillCreator = sbiInputOperatTime,
+        BillCreateDate = sbiInputOperatTime_Information,
+        BillPostPeople = sbiPost_OperatorTime,
+        BillPostDate = sbiCheck_OperatorTime,
         // The stored-value policy form's names (081): input date, auditor and audit date.
         BuildDate = Input_Date,
         BuildDateValue = Input_DateLabel,

@@ -9,7 +9,7 @@ using Torvoza.Controls;
 
 namespace Torvoza.Eip
 {
-    class Utility
+    partial class Utility
     {
         /// <summary>
         /// One shared service client is used by every caller.

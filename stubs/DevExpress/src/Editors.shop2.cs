@@ -6,3 +6,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseReadOnlyAppearance { get; set; } = true;
     }
 }
+
+namespace DevExpress.XtraEditors.Drawing
+{
+    /// <summary>Whether the mouse wheel scrolls the editor under the pointer rather than the focused one.</summary>
+    public static class MouseWheelHelper
+    {
+        public static bool SmartMouseWheelProcessing { get; set; } = true;
+    }
+}
