@@ -146,7 +146,7 @@ namespace Members.Tests
         {
             using (Start(new StringWriter()))
             {
-                foreach (Form form in new Form[] { new Dorvitec.Vip.FormRecallbar(null), new Torvoza.Vip.IntegralTurnCardForm(), new Torvoza.Vip.VipIntegralExchangeForm(), new Torvoza.Eip.AdjustPriceForm(), new Torvoza.Base.CompanyForm() })
+                foreach (Form form in new Form[] { new Dorvitec.Vip.FormRecallbar(null), new Torvoza.Vip.IntegralTurnCardForm(), new Torvoza.Vip.VipIntegralExchangeForm(), new Torvoza.Eip.AdjustPriceForm(), new Torvoza.Base.CompanyForm(), new Torvoza.Vip.AddValuePolicyForm() })
                 {
                     form.Show();
                     Application.DoEvents();
