@@ -16,5 +16,8 @@ namespace PluginManager
 
         /// <summary>插件中替代它的检查类名称</summary>
         string PluginValidatorName();
+
+        /// <summary>与权限检查共用的模块键</summary>
+        string MappingID { get; }
     }
 }

@@ -3,7 +3,6 @@ using Torvoza.Eip;
 using RegentConsole;
 using System.Windows.Forms;
 using Torvoza.Fgs.Agent;
-using Torvoza.Eip.AccessRightManager;
 
 namespace Enhancement
 {

@@ -7,28 +7,19 @@ using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Common;
 using DevExpress.XtraEditors;
 using Regent.LocalBusiness;
-using Torvoza.Controls.FormBill;
+using static Torvoza.Controls.FormBill;
 using Torvoza.Fgs.Agent;
 using Torvoza.Controls;
 using DevExpress.XtraGrid.Columns;
 using Torvoza.Core;
 using Torvoza.Eip.Controls;
 using Torvoza.Eip.Agent.Controls;
-using Torvoza.Common.QueryManager;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.BusinessCommon;
-using Torvoza.Eip.LinkControlManager;
-using Torvoza.Common.GenericCommon;
 using Torvoza.Eip.UpdateOccupyStock;
 using RegentConsole;
 using Torvoza.Report.Core;
-using Torvoza.Eip.BillPrintManage;
-using Torvoza.Eip.Controls.FormControl;
 using System.Drawing;
-using RegentCommon;
 using Torvoza.Eip.BillExchange;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Controls.FormControl;
 
 namespace Torvoza.Eip
 {
@@ -73,7 +64,7 @@ namespace Torvoza.Eip
 
             if (string.IsNullOrEmpty(goodsNo)) return false;
 
-            Form parentForm = gvGoodsDetail.GridControl.FindForm();
+            System.Windows.Forms.Form parentForm = gvGoodsDetail.GridControl.FindForm();
             // These lookups assume the parent form holds the named tab page and tab control; if
             // the page is missing, the next lookup dereferences null.
             DevExpress.XtraTab.XtraTabPage xtabCtl = (DevExpress.XtraTab.XtraTabPage)GenericCommon.FindControl("xtraTabPage2", parentForm.Controls);

@@ -14,7 +14,6 @@ using Torvoza.Core;
 using Torvoza.Eip.Agent.Controls;
 
 using Torvoza.Fgs.Agent;
-using Torvoza.Common.QueryManager;
 using Torvoza.Controls;
 using System.Data.Common;
 using RegentConsole;
@@ -29,6 +28,8 @@ using DevExpress.XtraGrid.Views.Layout;
 
 namespace Torvoza.Eip
 {
+    using Stock = Torvoza.Fgs.Agent.Stock;
+
     /// <summary>
     /// 尺码明细编辑界面
     /// </summary>
