@@ -29,6 +29,7 @@ namespace Members.Tests
             Torvoza.Vip.Agent.Service.ServiceUrl = host.Url;
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+            Torvoza.Report.Agent.Service.ServiceUrl = host.Url;
             GlobalObject.UserID = "SYSTEM";
             return host;
         }
@@ -138,6 +139,48 @@ namespace Members.Tests
                 Assert.False(e.Cancel);
                 Assert.Equal("TC01", voucher.Text);
                 Assert.Equal(50m, Field<DevExpress.XtraEditors.SpinEdit>(form, "seAmount").Value);
+            }
+        }
+
+        [Fact]
+        public void BatchAuthorization_GrantsTheCompanyToTheTickedUsersOnly()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Torvoza.Eip.AuthorizationByBatchForm form = new Torvoza.Eip.AuthorizationByBatchForm("公司编号", "公司简称", "C01", "总公司", false) { FormType = 0 })
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<DataTable>(form, "_DtUser").Rows[1]["Select"] = true;
+
+                Answering(() => Invoke(form, "btnOK_Click", null, EventArgs.Empty));
+
+                string saved = Call(log, "OrganizationSaveCustOrWareRight");
+                Assert.Contains("intType=0, id=C01, isBrow=True, isEdit=False", saved);
+                Assert.Contains("U02", saved);
+                Assert.DoesNotContain("U01", saved);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void PriceAdjustList_IsQueriedWithTheUserAndTheBillNumber()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Torvoza.Eip.AdjustPriceForm form = new Torvoza.Eip.AdjustPriceForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                object filter = Field<object>(form, "adjustPriceFilter1");
+                Field<DevExpress.XtraEditors.TextEdit>(filter, "txtAdjustNo").Text = "PB001";
+
+                Answering(() => Invoke(form, "btnQuery_Click", null, EventArgs.Empty));
+
+                string query = Call(log, "Query");
+                Assert.Contains("moduleID=Torvoza.Fgs.DAL.PriceBatchAdjustFind, userNo=SYSTEM", query);
+                Assert.Matches(@"<ID>AdjustNo</ID>\s*<Data>PB001</Data>", query);
+                Assert.Equal("PB001", Field<Torvoza.Report.Core.ReportControl>(form, "reportControl1").GridView.GetDataRow(0)["单号"]);
             }
         }
 
