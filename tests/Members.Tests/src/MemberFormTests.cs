@@ -180,7 +180,7 @@ namespace Members.Tests
                 string query = Call(log, "Query");
                 Assert.Contains("moduleID=Torvoza.Fgs.DAL.PriceBatchAdjustFind, userNo=SYSTEM", query);
                 Assert.Matches(@"<ID>AdjustNo</ID>\s*<Data>PB001</Data>", query);
-                Assert.Equal("PB001", Field<Torvoza.Report.Core.ReportControl>(form, "reportControl1").GridView.GetDataRow(0)["单号"]);
+                Assert.Equal("PB001", ((DataTable)form.DataSource).Rows[0]["单号"]);
             }
         }
 
