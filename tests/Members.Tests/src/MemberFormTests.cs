@@ -52,7 +52,7 @@ namespace Members.Tests
         /// <summary>
         /// Runs the action, closing each message box that it opens; returns their texts.
         /// </summary>
-        private static System.Collections.Generic.List<string> Answering(Action action)
+        private static System.Collections.Generic.List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
         {
             System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -62,7 +62,7 @@ namespace Members.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         shown.Add(box.Text);
-                        box.DialogResult = DialogResult.OK;
+                        box.DialogResult = answer;
                     }
                 };
                 timer.Start();
@@ -181,6 +181,35 @@ namespace Members.Tests
                 Assert.Contains("moduleID=Torvoza.Fgs.DAL.PriceBatchAdjustFind, userNo=SYSTEM", query);
                 Assert.Matches(@"<ID>AdjustNo</ID>\s*<Data>PB001</Data>", query);
                 Assert.Equal("PB001", ((DataTable)form.DataSource).Rows[0]["单号"]);
+            }
+        }
+
+        [Fact]
+        public void AnAllocationOverStock_IsTrimmedToStock_WhenTheUserAgrees()
+        {
+            using (Start(new StringWriter()))
+            {
+                Torvoza.Eip.CacheManager.MaxSizeCount = 2;
+                DataSet diff = new DataSet();
+                DataTable d = diff.Tables.Add();
+                foreach (string c in new[] { "Goods_No", "ColorID", "Long", "库存数$S1", "库存数$S2" }) d.Columns.Add(c);
+                d.Rows.Add("G1", "01", "", "3", "0");
+                DataSet bill = new DataSet();
+                DataTable goods = bill.Tables.Add("SortingGoods");
+                goods.Columns.Add("SortingGoodsID"); goods.Columns.Add("Goods_no"); goods.Columns.Add("Quantity", typeof(decimal));
+                goods.Rows.Add("SG1", "G1", 10m);
+                DataTable sizes = bill.Tables.Add("SortingDetail");
+                foreach (string c in new[] { "SortingGoodsID", "ColorID", "Long", "S1", "S2" }) sizes.Columns.Add(c);
+                sizes.Columns.Add("Quantity", typeof(int));
+                sizes.Rows.Add("SG1", "01", "", "5", "5", 10);
+
+                bool go = false;
+                Answering(() => go = Torvoza.Eip.BusinessControlComm1.CheckStockOption(diff, false, false, "1", ref bill, true, "SO1"), DialogResult.Yes);
+
+                Assert.True(go);
+                DataRow size = bill.Tables["SortingDetail"].Rows[0];
+                Assert.Equal(new object[] { "3", "0", 3 }, new[] { size["S1"], size["S2"], size["Quantity"] });
+                Assert.Equal(3m, bill.Tables["SortingGoods"].Rows[0]["Quantity"]);
             }
         }
 
