@@ -57,10 +57,13 @@ namespace Torvoza.Controls
         /// <summary>
         /// A form that lays its fields out in layoutControl1 gets the layout control as its body;
         /// it stands hidden among the form's controls until then, where derived designers order it.
+        /// A designer that puts it in a container of its own shows it there.
         /// </summary>
         protected override void OnLoad(System.EventArgs e)
         {
-            if (this.layoutControl1.Controls.Count > 0 && this.layoutControl1.Parent == this && !this.layoutControl1.Visible)
+            if (this.layoutControl1.Parent != this)
+                this.layoutControl1.Visible = true;
+            else if (this.layoutControl1.Controls.Count > 0 && !this.layoutControl1.Visible)
             {
                 this.layoutControl1.Dock = DockStyle.Fill;
                 this.layoutControl1.Visible = true;

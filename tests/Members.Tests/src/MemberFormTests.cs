@@ -216,15 +216,27 @@ namespace Members.Tests
         [Fact]
         public void Forms_Open()
         {
-            using (Start(new StringWriter()))
+            StringWriter log = new StringWriter();
+            System.Collections.Generic.List<string> failed = new System.Collections.Generic.List<string>();
+            System.Threading.ThreadExceptionEventHandler record = (o, e) => failed.Add(e.Exception.ToString());
+            Application.ThreadException += record;
+            try
             {
-                foreach (Form form in new Form[] { new Dorvitec.Vip.FormRecallbar(null), new Torvoza.Vip.IntegralTurnCardForm(), new Torvoza.Vip.VipIntegralExchangeForm(), new Torvoza.Eip.AdjustPriceForm(), new Torvoza.Base.CompanyForm(), new Torvoza.Vip.AddValuePolicyForm() })
+                using (Start(log))
                 {
-                    form.Show();
-                    Application.DoEvents();
-                    form.Close();
+                    foreach (Form form in new Form[] { new Dorvitec.Vip.FormRecallbar(null), new Torvoza.Vip.IntegralTurnCardForm(), new Torvoza.Vip.VipIntegralExchangeForm(), new Torvoza.Eip.AdjustPriceForm(), new Torvoza.Base.CompanyForm(), new Torvoza.Vip.AddValuePolicyForm() })
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        form.Close();
+                    }
                 }
             }
+            finally
+            {
+                Application.ThreadException -= record;
+            }
+            Assert.True(failed.Count == 0, string.Join("\n=====\n", failed) + log);
         }
     }
 }
