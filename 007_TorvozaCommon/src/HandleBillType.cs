@@ -27,6 +27,11 @@ namespace Torvoza.Common
 		View = Browse,
 
 		/// <summary>
+		/// 浏览: another name of Browse (063)
+		/// </summary>
+		Browser = Browse,
+
+		/// <summary>
 		/// 直接编辑: 从关联链接打开时即可编辑
 		/// </summary>
 		DirectEdit = 3,

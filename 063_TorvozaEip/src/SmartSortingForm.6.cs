@@ -663,8 +663,8 @@ namespace Torvoza.Eip
                         // warning has been confirmed.
                         if (!isCredit.Equals("1"))
                         {
-                            bool isSuperPowerRight = Right.HasSuperPowerRight(GlobalObject.UserID);
-                            bool isHasOverCreditPower = Right.IsHasOverCreditPower(GlobalObject.UserID);
+                            bool isSuperPowerRight = Torvoza.Fgs.Agent.Right.HasSuperPowerRight(GlobalObject.UserID);
+                            bool isHasOverCreditPower = Torvoza.Fgs.Agent.Right.IsHasOverCreditPower(GlobalObject.UserID);
 
                             if (!isSuperPowerRight && !isHasOverCreditPower)
                             {

@@ -56,7 +56,7 @@ namespace Torvoza.Eip
         private string _OrderType = string.Empty;
         private DataSet _DsOrderID = null;
         private DataTable _dtOriginalOtherInfo = null; //记录打开订单时的配货项目
-        private readonly Torvoza.Report.Agent.ReportService.ReportService reportService = Service.GetReportService(false);
+        private readonly Torvoza.Report.Agent.ReportService.ReportService reportService = Torvoza.Report.Agent.Service.GetReportService(false);
         DevExpress.Utils.SuperToolTip graduationBatchSuperToolTip;
         private System.Windows.Forms.Form _MdiParent;
         private bool _IsChageOrderID = false;

@@ -9,7 +9,7 @@ namespace Torvoza.Fgs.Agent
 	/// (StockGetUsableStock3, 4, 5, 6, 7) belong to the overloads that add trailing parameters, so
 	/// each overload has to stay paired with its own service method.
 	/// </summary>
-	public class Stock
+	public partial class Stock
 	{
         /// <summary>
         /// Stock ī方法返回DataTable数据集

@@ -7,7 +7,7 @@ namespace Torvoza.Fgs.Agent
 	/// WareOut 形成当前客户端要使用的数据以及类
 	/// 创建日期：2009-2-16
 	/// </summary>
-	public class WareOut
+	public partial class WareOut
 	{
         /// <summary>
         /// Every routed call in this class passes 8. That is a different business type from

@@ -180,7 +180,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Clicks a button of the editor, as the user does.</summary>
         public void PerformClick(EditorButton button) { if (button != null && button.Enabled) OnClickButton(button); }
-        protected virtual void OnClickButton(EditorButton button) { Properties.RaiseButtonClick(this, button); }
+        protected virtual void OnClickButton(EditorButton button) { button.RaiseClick(this); Properties.RaiseButtonClick(this, button); }
 
         internal override void OnPropertiesChanged() { CreateButtons(); base.OnPropertiesChanged(); }
 

@@ -51,6 +51,8 @@ namespace DevExpress.XtraEditors.Controls
         public bool IsLeft { get; set; }
         public int Index { get; internal set; }
         public KeyShortcut Shortcut { get; set; }
+        public event EventHandler Click;
+        internal void RaiseClick(object editor) { Click?.Invoke(this, EventArgs.Empty); }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
