@@ -37,6 +37,11 @@ namespace Torvoza.Common
 		DirectEdit = 3,
 
 		/// <summary>
+		/// 编辑: another name of DirectEdit (062)
+		/// </summary>
+		Edit = DirectEdit,
+
+		/// <summary>
 		/// 由申请单生成 (a new bill filled from the request whose ID is handed in)
 		/// </summary>
 		Order = 4,

@@ -675,7 +675,7 @@ namespace Torvoza.Eip
                     if (IsOverCredit(customerID))
                     {
                         //提示余额已超信用额度, 是否继续下数
-                        if (XtraMessageBox.Show(LanguageManager.GetLanguage("FormSorting", "BalanceAmountBeyondXYAmount"), Torvoza.Core.LanguageManager.GetLanguage("Common", "Message"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
+                        if (XtraMessageBox.Show(LanguageManager.GetLanguage("FormSorting", "BalanceAmountBeyondXYAmount"), LanguageManager.GetLanguage("Common", "Message"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                             return false;
 
                         //是否允许当铺货订单余额超信用额度时保存

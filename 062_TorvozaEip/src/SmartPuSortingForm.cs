@@ -118,7 +118,7 @@ namespace Torvoza.Eip
         private DataSet _DsSortingRuleDetail = null;
         private DataTable _DtGoodsSizeCancel = null;
         private List<string> ExcludeColumnList = null;
-        private readonly ReportService reportService = Service.GetReportService(false);
+        private readonly ReportService reportService = Torvoza.Report.Agent.Service.GetReportService(false);
         private string _SchemeID = string.Empty;
         string strReportDll = "Torvoza.Fgs.DAL.SmartPuSorting";
         string strModuleID = "Torvoza.Fgs.DAL.SmartPuSortingFind";

@@ -37,4 +37,12 @@ namespace Torvoza.Eip
             Save = Torvoza.OperateType.Save
         }
     }
+
+    /// <summary>
+    /// 操作日志的类别 (062): Submit is another name of Save
+    /// </summary>
+    public enum OperatorTypeDef : short
+    {
+        Submit = Torvoza.OperateType.Save
+    }
 }

@@ -6,7 +6,7 @@ namespace Torvoza.Fgs.Agent
     /// <summary>
     /// 配货单
     /// </summary>
-    public class SmartPuSorting
+    public partial class SmartPuSorting
     {
         /// <summary>
         /// 获取入配分货数据集合

@@ -1222,9 +1222,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             Font font = GridControl?.Grid.Font ?? Control.DefaultFont;
             int width = TextRenderer.MeasureText(c.GetCaption(), font).Width + 16;
-            for (int h = 0; h < Math.Min(map.Count, 1000); h++) width = Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(h, c), font).Width + 10);
+            for (int h = 0; h < Math.Min(map.Count, BestFitMaxRowCount > 0 ? BestFitMaxRowCount : 1000); h++) width = Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(h, c), font).Width + 10);
             c.Width = c.MaxWidth > 0 ? Math.Min(width, c.MaxWidth) : width;
         }
+        /// <summary>The rows that a best fit measures; all (up to 1000) when not above 0.</summary>
+        public int BestFitMaxRowCount { get; set; } = -1;
         public void BestFitColumns() { foreach (GridColumn c in ShownColumns) if (!c.OptionsColumn.FixedWidth) BestFitColumn(c); }
 
         #endregion
