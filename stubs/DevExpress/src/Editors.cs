@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(value is CheckedListBoxItem item ? item : new CheckedListBoxItem(value)); }
+        public void Add(object value) { base.Add(value is CheckedListBoxItem item ? item : new CheckedListBoxItem(value)); }
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }

@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Eip;
+using Xunit;
+
+// The forms share the agents' static service address, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ShopParts.Tests
+{
+    /// <summary>
+    /// The shop parts' forms (018, 048, 049) and the customer picker, on the services' stand-in.
+    /// </summary>
+    public class ShopPartsTests
+    {
+        private static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "shopdata"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+            return host;
+        }
+
+        /// <summary>Runs action while a timer closes each message box that it opens; returns their texts.</summary>
+        private static List<string> AnsweringMessages(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text + " " + string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static void Click(Control form, string caption)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+        }
+
+        [Fact]
+        public void BackGoods_ListsTheOrdersSentBack_AndSavesTheFocusedOrdersGoodsWithTheUser()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            GlobalObject.ShopID = "000";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (BackGoodsForRetailOrderForm form = new BackGoodsForRetailOrderForm())
+            {
+                form.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnFind").PerformClick();
+
+                string find = log.ToString().Split('\n').First(l => l.StartsWith("KS2_CheckGetKS2_RetailOrder("));
+                Assert.Contains("customer_ID=000", find);
+                Assert.Contains("type=2", find);
+                Assert.Equal(2, ((DataTable)form.devGridControl1.DataSource).Rows.Count);
+                Assert.Equal("RO0001", form.BillID);
+                Assert.Equal("G001", ((DataTable)Field<Control>(form, "dgGoodsDetail").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "dgGoodsDetail"))).Rows[0]["Goods_No"]);
+
+                List<string> shown = AnsweringMessages(() => Click(form, "保存"));
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("KS2_CheckSave("));
+                Assert.Contains("userNo=SYSTEM", save);
+                Assert.Contains("<Goods_No>G001</Goods_No>", save);
+                Assert.Single(shown);
+            }
+        }
+
+        [Fact]
+        public void DiscountTicketWizard_TurnsTheGoodsSelection_IntoConditionRows()
+        {
+            QueryManager query = new QueryManager("Goods");
+            DataTable brands = new DataTable();
+            brands.Columns.Add("Brand");
+            brands.Rows.Add("B1");
+            brands.Rows.Add("B2");
+            query.AddCondition("Brand", "品牌", brands, QueryManager.ConditionType.Default);
+            query.AddCondition("Season", "季节", "S1", QueryManager.ConditionType.Default);
+            query.AddCondition("Color", "颜色", "Red", QueryManager.ConditionType.Default);
+            DataTable fields = new DataTable();
+            fields.Columns.Add("SelectFieldName");
+            fields.Columns.Add("ShowFieldName");
+            fields.Rows.Add("Brand", "Brand");
+            fields.Rows.Add("Season", "Season");
+            DataTable condition = new DataTable();
+            condition.Columns.Add("GroupID", typeof(int));
+            condition.Columns.Add("FieldName");
+            condition.Columns.Add("Value");
+
+            WizardForm.AddConditionRecord(condition, query.QueryCondition, 1, fields);
+
+            Assert.Equal(new[] { "Brand=B1", "Brand=B2", "Season=S1" }, condition.Rows.Cast<DataRow>().Select(r => r["FieldName"] + "=" + r["Value"]).ToArray());
+        }
+
+        [Fact]
+        public void CustomerPicker_FiltersByEachPickedCustomer()
+        {
+            DataTable picked = new DataTable();
+            picked.Columns.Add("Customer_ID");
+            picked.Rows.Add("C001");
+            picked.Rows.Add("C002");
+            DataTable filter = Regent.Common.Utility.GetFilterDataSet().Tables[0];
+            CustomerTreeButtonEdit edit = new CustomerTreeButtonEdit { SelectData = picked };
+
+            edit.AddFilterFromSelectData(filter);
+
+            Assert.Equal(new[] { "m_customer_id=C001", "m_customer_id=C002" }, filter.Rows.Cast<DataRow>().Select(r => r["ID"] + "=" + r["Data"]).ToArray());
+        }
+
+        [Fact]
+        public void GoodsBoard_DateMenu_SetsTheClickedPanelsDates()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Torvoza.Eip.GoodsDisplayBoard.frmGoodsDisplayBoard form = new Torvoza.Eip.GoodsDisplayBoard.frmGoodsDisplayBoard())
+            {
+                form.Show();
+                LinkLabel link = Field<LinkLabel>(form, "lk_PASBA");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "bbiLastMonth").PerformClick();
+
+                Assert.Equal(new DateTime(2026, 11, 1), Field<DevExpress.XtraEditors.DateEdit>(form, "deBegin_PASBA").DateTime);
+                Assert.Equal(new DateTime(2026, 11, 30), Field<DevExpress.XtraEditors.DateEdit>(form, "deEnd_PASBA").DateTime);
+                Assert.Contains("GlobalDisplayBoard", log.ToString());
+            }
+        }
+    }
+}
