@@ -153,5 +153,27 @@ namespace ShopParts.Tests
                 Assert.Contains("GlobalDisplayBoard", log.ToString());
             }
         }
+
+        [Fact]
+        public void OrderCancelGoodsFilter_QueriesTheOrdersGoodsNotDisabled_OnLoad()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Form host = new Form())
+            {
+                GoodsSelectFilterForOrderCancel filter = new GoodsSelectFilterForOrderCancel { OrderID = "OR001", ClickOK = true };
+                int changed = 0;
+                filter.DatsSourceChanged += (s, e) => changed++;
+                host.Controls.Add(filter);
+                host.Show();
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("OrderCancelSearchData("));
+                Assert.Contains("<ID>OrderID</ID> <Data>OR001</Data>", call);
+                Assert.Contains("<ID>ShutOut</ID> <Data>0</Data>", call);
+                Assert.Equal(2, filter.DataSource.Rows.Count);
+                Assert.Equal(1, changed);
+            }
+        }
     }
 }
