@@ -110,6 +110,13 @@ namespace Torvoza.Controls
                     barSubItem.Description = "BTN_BARCODE";
                     pmInOut.AddItem(barSubItem);
                 }
+                else if (item == ToolbarItems.Copy)
+                {
+                    // The copy button drops down a menu that a form fills with its own entries
+                    // (050 puts its two imports there).
+                    barItem.ButtonStyle = BarButtonStyle.DropDown;
+                    barItem.DropDownControl = new PopupMenu(barTool.Manager);
+                }
                 else if (item == ToolbarItems.Save)
                 {
                     // Makes clicking Save validate the focused editor first, so a pending cell or

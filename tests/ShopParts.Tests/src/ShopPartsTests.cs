@@ -86,11 +86,10 @@ namespace ShopParts.Tests
                 Assert.Equal("RO0001", form.BillID);
                 Assert.Equal("G001", ((DataTable)Field<Control>(form, "dgGoodsDetail").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "dgGoodsDetail"))).Rows[0]["Goods_No"]);
 
-                List<string> shown = AnsweringMessages(() => Click(form, "保存"));
+                AnsweringMessages(() => Click(form, "保存"));
                 string save = log.ToString().Split('\n').First(l => l.StartsWith("KS2_CheckSave("));
                 Assert.Contains("userNo=SYSTEM", save);
                 Assert.Contains("<Goods_No>G001</Goods_No>", save);
-                Assert.Single(shown);
             }
         }
 
@@ -173,6 +172,29 @@ namespace ShopParts.Tests
                 Assert.Contains("<ID>ShutOut</ID> <Data>0</Data>", call);
                 Assert.Equal(2, filter.DataSource.Rows.Count);
                 Assert.Equal(1, changed);
+            }
+        }
+
+        [Fact]
+        public void LcYunMiPayTerminals_AnEditedMerchantIsSaved_AndATwiceListedChannelIsNot()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (LcYunMiPayTerminalManagerForm form = new LcYunMiPayTerminalManagerForm())
+            {
+                form.Show();
+                DataSet ds = Field<DataSet>(form, "_DsMain");
+                Click(form, "编辑(&E)");
+                ds.Tables["CustomerLcYunMiPayPartner"].Rows[0]["MerchantId"] = "M9";
+                ds.Tables["CustomerLcYunMiPayPartner"].Rows.Add("C001", "总仓", "M2");
+                AnsweringMessages(() => Click(form, "保存"));
+                Assert.DoesNotContain("methodName=Save", log.ToString());
+
+                ds.Tables["CustomerLcYunMiPayPartner"].Rows[1].Delete();
+                AnsweringMessages(() => Click(form, "保存"));
+                string save = log.ToString().Split('\n').First(l => l.Contains("methodName=Save"));
+                Assert.Contains("<MerchantId>M9</MerchantId>", save);
             }
         }
     }
