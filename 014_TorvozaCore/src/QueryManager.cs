@@ -33,10 +33,22 @@ namespace Torvoza.Common
             LIKE,
             EQUAL,
             And,
-            // EQ is another name of Equal.
+            GreatThan,
+            LessThan,
+            NotEqual,
+            // EQ is another name of Equal; Collection (a set of values) of 多选, BETWEEN of 范围.
             EQ = Equal,
+            Collection = 多选,
+            BETWEEN = 范围,
             // In (one of the values picked, 049's board) is Default: a table is a multi-select, a data set attached.
-            In = Default
+            In = Default,
+            // The smart allocation conditions (095): a value list table, a where clause, a
+            // pattern, selected rows and a single point; Like is another name of LIKE.
+            ByList = NotEqual + 1,
+            Where,
+            SelectData,
+            Point,
+            Like = LIKE
         }
 
         private readonly DataTable conditionTable;

@@ -16,17 +16,20 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum ToolTipLocation { Default, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ToolTipLocation { Default, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Fixed }
 
     /// <summary>Format type and string used to turn a value into display text.</summary>
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
+        // A custom formatter (FormatType.Custom): it gets the value and FormatString.
+        public IFormatProvider Format { get; set; }
 
         public string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
+            if (Format != null) return string.Format(Format, "{0" + (string.IsNullOrEmpty(FormatString) ? "" : ":" + FormatString) + "}", value);
             if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(value);
             string format = FormatString.Contains("{") ? FormatString : "{0:" + FormatString + "}";
             try { return string.Format(format, value); } catch (FormatException) { return Convert.ToString(value); }
@@ -118,6 +121,9 @@ namespace DevExpress.Utils
         }
         public void ShowHint(string text, ToolTipLocation location, Point screenPoint) { ShowHint(text, screenPoint); }
         public void HideHint() { Form f = Form.ActiveForm; if (f != null) toolTip.Hide(f); }
+        /// <summary>The text shown over the control; the title heads every tip of the controller.</summary>
+        public void SetToolTip(Control control, string text) { toolTip.SetToolTip(control, text); }
+        public void SetTitle(Control control, string title) { toolTip.ToolTipTitle = title; }
     }
 
     public class KeyShortcut
