@@ -367,7 +367,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 object v = value;
-                if (v is string s) v = decimal.TryParse(s, out decimal d) ? (object)d : base.EditValue;
+                if (v is string s) v = s.Trim().Length == 0 ? null : decimal.TryParse(s, out decimal d) ? (object)d : base.EditValue;
                 else if (v != null && !(v is DBNull)) v = Convert.ToDecimal(v);
                 if (v is decimal dec && Properties.MaxValue > Properties.MinValue) v = Math.Min(Math.Max(dec, Properties.MinValue), Properties.MaxValue);
                 base.EditValue = v;

@@ -197,5 +197,35 @@ namespace ShopParts.Tests
                 Assert.Contains("<MerchantId>M9</MerchantId>", save);
             }
         }
+
+        [Fact]
+        public void DiscountTicketWizard_GeneratesTheTickets_ForTheChosenShops()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (WizardForm form = new WizardForm())
+            {
+                form.Show();
+                DataSet ds = Field<DataSet>(form, "_DsMain");
+                ds.Tables["DiscountTicketAdd"].Rows.Add(null, "1", "0.5", "0.8");
+                Field<Torvoza.Controls.SelectControl>(form, "sltSendCustomer").Value = "C001";
+                DataTable shops = new DataTable();
+                shops.Columns.Add("Customer_ID");
+                shops.Rows.Add("C002");
+                CustomerTreeButtonEdit tree = Field<CustomerTreeButtonEdit>(form, "treeCustomer");
+                tree.SelectData = shops;
+                tree.Text = "C002";
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "speCount").Value = 3;
+                AnsweringMessages(() => Field<DevExpress.XtraEditors.SimpleButton>(form, "btnCompute").PerformClick());
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("DiscountTicketExBatchAdd("));
+                Assert.Contains("count=3", call);
+                Assert.Contains("<DiscountTicketCust> <Customer_ID>C002</Customer_ID>", call);
+                Assert.Contains("<SendCustomer_ID>C001</SendCustomer_ID>", call);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
     }
 }
