@@ -12,5 +12,7 @@ namespace Torvoza
         public static void SetControlStatus(this Control.ControlCollection controls, bool editAbled, Control[] noHandle) { GenericCommon.SetControlStatus(controls, editAbled, noHandle); }
 
         public static void GridViewBestFitColumns(this GridView gridView) { GenericCommon.GridViewBestFitColumns(gridView); }
+
+        public static bool GridViewIsExistsSameRecord(this GridView gridView, string[] fields, string value) { return GenericCommon.GridViewIsExistsSameRecord(gridView, fields, value); }
     }
 }

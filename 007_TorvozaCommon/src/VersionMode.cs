@@ -43,6 +43,8 @@ namespace Torvoza.Common
 		FgsVersion = FGS,
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
 		Center = 16,
+		// Report is Center (the promotion condition pages check it with IsRegentReport).
+		Report = Center,
 		// The mode that the online-order delivery program (004) starts in.
 		Release = 17,
 		// Shop-bound (channel attendant) installations: the batch review form (067) fixes the store to the own shop.

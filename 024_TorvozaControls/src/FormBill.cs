@@ -55,6 +55,9 @@ namespace Torvoza.Controls
             NewAppend = New,
             // NoEdit is Browse (023).
             NoEdit = Browse,
+            // Create and Modified are New and Modify (the promotion forms).
+            Create = New,
+            Modified = Modify,
             // The retail order form's names: Append and Adding are New (ADDNEW above).
             Append = New,
             Adding = New,

@@ -129,8 +129,16 @@ namespace Torvoza.Eip
         {
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
-            if (!Validate(ValidatorType.Save)) return;
+            if (!CheckBeforeSave() || !Validate(ValidatorType.Save)) return;
             ShowData(Save(base.CurrentEditStatus == EditStatus.Modify));
+        }
+
+        /// <summary>
+        /// The form's own checks of the entered bill before its module's; false stops the save.
+        /// </summary>
+        protected virtual bool CheckBeforeSave()
+        {
+            return true;
         }
 
         private void ToolbarDelete_Click(object sender, ItemClickEventArgs e)

@@ -23,6 +23,12 @@ namespace Torvoza.Eip.Controls
         private readonly TextEdit txtName = new TextEdit { Name = "txtName", Dock = DockStyle.Fill };
         private readonly CheckEdit chkExclude = new CheckEdit { Name = "chkExclude", Text = "排除所选", Dock = DockStyle.Fill };
 
+        protected bool ExcludeVisible
+        {
+            get { return chkExclude.Visible; }
+            set { chkExclude.Visible = value; if (!value) chkExclude.Checked = false; }
+        }
+
         public event EventHandler InitializeDataCompleted;
 
         protected QueryCodeName(string moduleName, string conditionTableName, string idField, string idCaption,
@@ -154,6 +160,15 @@ namespace Torvoza.Eip.Controls
         public QueryVip()
             : base("会员", QueryManager.CONDITION_TABLENAME_VIP, "VIP", "会员卡号", "Name", "会员姓名", new Torvoza.Eip.Agent.Controls.Vip())
         {
+        }
+
+        /// <summary>
+        /// 不给"排除所选"(促销的会员条件只取所选)
+        /// </summary>
+        public bool IsHidePartControl
+        {
+            get { return !ExcludeVisible; }
+            set { ExcludeVisible = !value; }
         }
     }
 

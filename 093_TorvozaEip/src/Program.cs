@@ -1,5 +1,3 @@
-using Regent.AccessRightManager;
-using Regent.LanguageManager;
 using System;
 using System.Windows.Forms;
 

@@ -2,27 +2,10 @@ using static Torvoza.Controls.FormBill;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
-using Regent.Forms;
 using Torvoza.Controls;
-using Torvoza.Controls.Inputer;
 using Torvoza.Core;
-using Torvoza.Core.DataAccess;
-using Torvoza.Core.Report;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.BusinessControl.Report;
-using Torvoza.Eip.BusinessControl.ToolsBox;
 using Torvoza.Eip.Controls;
-using Torvoza.Fgs.Agents;
-using Torvoza.Vip.Agent.Agents;
-using Torvoza.Vip.Com;
-using Torvoza.Vip.Lib;
-using RegentBusiness.Business;
-using RegentBusiness.Repositories;
-using RegentBusiness.Repositories.Impl;
-using RegentLibGeneric.Common;
-using RegentLibGeneric.Report;
-using RegentLibGenericBusiness.Common;
-using RegentLibWindows.Common;
 using System.Data;
 
 namespace Torvoza.Eip

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Regent.Common.DAO;
 
 namespace Torvoza.Eip
 {

@@ -12,12 +12,8 @@ using DevExpress.XtraLayout;
 
 using Regent.Generic;
 using Regent.Common;
-using Regent.Model;
 using Torvoza.Core;
-using Torvoza.Eip.Controls.Address.Custom;
 using Torvoza.Controls;
-using Torvoza.Controls.Address.Control;
-using Torvoza.Eip.IAccessRightManager.DataObject;
 using Torvoza.Eip.BusinessControl;
 
 namespace Torvoza.Eip

@@ -5,7 +5,7 @@ using Torvoza.Fgs.Agent.FgsService;
 
 namespace Torvoza.Fgs.Agent
 {
-    public class SPromoEx
+    public partial class SPromoEx
     {
         #region SPromoExType
 
