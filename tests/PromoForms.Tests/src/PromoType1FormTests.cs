@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Eip;
+using Xunit;
+
+namespace PromoForms.Tests
+{
+    /// <summary>
+    /// 093's program: PromoType1Form (buy n, get m) on PromoMainForm, on the services' stand-in with its own data files.
+    /// </summary>
+    public class PromoType1FormTests
+    {
+        private static SoapHost Start(TextWriter log)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), log);
+            host.Start(port);
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
+            return host;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            typeof(AgentBillForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, null });
+        }
+
+        /// <summary>
+        /// Runs action while a timer closes each message box that it opens; returns their texts.
+        /// </summary>
+        private static List<string> AnsweringMessages(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        private static string SaveCall(StringWriter log)
+        {
+            return log.ToString().Split('\n').FirstOrDefault(l => l.StartsWith("SPromoExSave("));
+        }
+
+        [Fact]
+        public void ANewPromotion_IsSavedThroughItsAgent_AsEntered()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                Assert.Equal("买一送一", form.Text);
+                Click(form, "ToolbarNew_Click");
+                DataTable method = (DataTable)Field<GridControl>(form, "dgPromo").DataSource;
+                method.Rows.Add(null, 2m, 0m, 1m);
+                Field<ComboBoxEdit>(form, "cboxPrictType").SelectedIndex = 2;
+                Field<CheckEdit>(form, "chkLoopCalculate").Checked = true;
+                Click(form, "ToolbarSave_Click");
+
+                string call = SaveCall(log);
+                Assert.Contains("isModify=False", call);
+                Assert.Contains("<SPromoTypeID>1</SPromoTypeID>", call);
+                Assert.Contains("<Operator>SYSTEM</Operator>", call);
+                Assert.Contains("<ConditionQuantity>2</ConditionQuantity>", call);
+                Assert.Contains("<SPromoQuantity>1</SPromoQuantity>", call);
+                Assert.Contains("<Name>PriceType</Name><Caption>价格计算类型</Caption><Value>2</Value>", call.Replace(" ", ""));
+                Assert.Contains("<Name>LoopCalculate</Name><Caption>循环计算</Caption><Value>1</Value>", call.Replace(" ", ""));
+            }
+        }
+
+        [Fact]
+        public void APromotionWithoutItsQuantities_OrWithMaxPayAndGiftSortBoth_IsNotSaved()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                Click(form, "ToolbarNew_Click");
+                DataTable method = (DataTable)Field<GridControl>(form, "dgPromo").DataSource;
+                method.Rows.Add(null, 2m, 0m, 0m);
+                Assert.Equal(new[] { "数据检查" }, AnsweringMessages(() => Click(form, "ToolbarSave_Click")));
+                Assert.Null(SaveCall(log));
+
+                method.Rows[0]["SPromoQuantity"] = 1m;
+                DataTable options = (DataTable)Field<GridControl>(form, "dgOptions").DataSource;
+                foreach (DataRow option in options.Select("Name IN ('MaxPay', 'PriceGiftSortType')")) option["Value"] = "True";
+                Assert.Equal(new[] { "数据检查" }, AnsweringMessages(() => Click(form, "ToolbarSave_Click")));
+                Assert.Null(SaveCall(log));
+            }
+        }
+    }
+}
