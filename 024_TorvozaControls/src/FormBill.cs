@@ -58,6 +58,16 @@ namespace Torvoza.Controls
             // Create and Modified are New and Modify (the promotion forms).
             Create = New,
             Modified = Modify,
+            // The promotion forms' other names: Viewing, Brow, Empty and GetData are Browse, AddData is New, Modifing,
+            // Modifying and ModifyData are Modify.
+            Viewing = Browse,
+            Brow = Browse,
+            Empty = Browse,
+            GetData = Browse,
+            AddData = New,
+            Modifing = Modify,
+            Modifying = Modify,
+            ModifyData = Modify,
             // The retail order form's names: Append and Adding are New (ADDNEW above).
             Append = New,
             Adding = New,
@@ -68,7 +78,9 @@ namespace Torvoza.Controls
             // before the first query; the toolbar treats them as Browse.
             NoEditHasData = 3,
             NoEditNoData = 4,
-            Init = 5
+            Init = 5,
+            // A bill copied from another and being edited (the promotion forms).
+            Copy = 6
         }
 
         /// <summary>

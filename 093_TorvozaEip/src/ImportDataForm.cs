@@ -12,7 +12,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using Torvoza.Core.Report;
 using NPOI.HSSF.UserModel;
 
 namespace Torvoza.Eip

@@ -27,6 +27,7 @@ namespace Torvoza.Eip
         protected internal XtraTabControl tcDetail;
         protected XtraTabPage tpDetail;
         protected XtraTabControl xtraTabControl1;
+        protected XtraTabPage xtraTabPage1;
         protected XtraTabPage xtraTabPage2;
         protected PopupMenu popupMenu1;
         protected PopupMenu popupMenuContext;
@@ -151,9 +152,15 @@ namespace Torvoza.Eip
             this.imageList1 = new ImageList();
             this.dgOptions = new DevGridControl();
             this.gvOptions = new DevGridView();
+            this.xtraTabPage1 = new XtraTabPage();
             this.tpDetail.Text = "促销方式";
             this.tcDetail.TabPages.Add(this.tpDetail);
             this.tcDetail.Dock = DockStyle.Fill;
+            this.dgMain.Dock = DockStyle.Top;
+            this.dgMain.Height = 80;
+            this.xtraTabPage1.Text = "促销单";
+            this.xtraTabPage1.Controls.Add(this.tcDetail);
+            this.xtraTabPage1.Controls.Add(this.dgMain);
             this.xtraTabPage2.Text = "促销参数";
             this.dgOptions.MainView = this.gvOptions;
             this.gvOptions.GridControl = this.dgOptions;
@@ -161,15 +168,11 @@ namespace Torvoza.Eip
             this.gvOptions.CustomRowCellEdit += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gvOptions_CustomRowCellEdit);
             this.dgOptions.Dock = DockStyle.Fill;
             this.xtraTabPage2.Controls.Add(this.dgOptions);
+            this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
-            this.xtraTabControl1.Dock = DockStyle.Right;
-            this.xtraTabControl1.Width = 260;
-            this.dgMain.Dock = DockStyle.Top;
-            this.dgMain.Height = 80;
-            this.panelBill.Controls.Add(this.tcDetail);
+            this.xtraTabControl1.Dock = DockStyle.Fill;
             this.panelBill.Controls.Add(this.xtraTabControl1);
-            this.tcDetail.BringToFront();
-            this.panelBill.Height = 400;
+            this.panelBill.Height = 440;
         }
     }
 }

@@ -1,6 +1,5 @@
 using Torvoza.Eip.BusinessControl;
 
-using Torvoza.Eip.BusinessControl.PromoCondition;
 
 namespace Torvoza.Eip
 {

@@ -12,7 +12,6 @@ using Regent.Common;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessControl.PromoCondition;
 
 namespace Torvoza.Eip {
     /// <summary>

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using Torvoza.Core;
 using Torvoza.Controls;
-using Torvoza.Eip.BusinessObject;
 using DevExpress.XtraEditors.Repository;
 namespace Torvoza.Eip
 {

@@ -10,19 +10,16 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 
 using Torvoza.Controls;
-using Regent.Ultility;
 using Torvoza.Core;
 using Torvoza.Common;
 
 using Regent.Generic;
-using Regent.BusinessControl;
 using Torvoza.Report.Core;
 using Torvoza.Fgs.Agent;
 using Torvoza.Vip.Agent;
 using Regent.Common;
 using Regent.Windows;
 using Regent.Generic.WsRegentGeneric;
-using Regent.Pos;
 
 namespace Torvoza.Eip
 {

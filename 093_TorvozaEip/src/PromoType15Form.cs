@@ -6,12 +6,11 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Regent.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
+using Torvoza.Common;
 using Torvoza.Fgs.Agent;
-using Torvoza.Fgs.Agent.Main.Promotion;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Torvoza.Eip.BusinessControl.Promotion;
 
 namespace Torvoza.Eip
 {

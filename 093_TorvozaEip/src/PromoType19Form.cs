@@ -28,7 +28,6 @@ using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
 using Regent.Common;
-using Regent.CommonUI;
 using Regent.Generic;
 using Torvoza.Report.Core;
 #endregion

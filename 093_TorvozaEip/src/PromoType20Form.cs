@@ -10,8 +10,6 @@ using Torvoza.Common;
 
 
 using Regent.Common;
-using Regent.Common.Attributes;
-using Regent.Common.Setting;
 
 using Torvoza.Controls;
 using Torvoza.Eip.Controls;

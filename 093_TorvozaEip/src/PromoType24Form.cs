@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Core.AccessRight;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using Torvoza.Vip.Agent;

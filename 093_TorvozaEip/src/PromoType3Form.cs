@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Torvoza.Core;
 
-using Regent.Windows.Model.Entity;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;

@@ -6,8 +6,6 @@ using Regent.Windows;
 using Regent.Common;
 using Torvoza.Common;
 using System.Data;
-using Regent.Collections;
-using Torvoza.Eip.BusinessControl.PromoGrammar;
 
 namespace Torvoza.Eip
 {

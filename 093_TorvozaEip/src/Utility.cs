@@ -9,17 +9,6 @@ using Torvoza.Core;
 namespace Torvoza.Eip.Promotion
 {
     /// <summary>
-    /// 促销窗体的页签：条件页按此序号插入明细页签
-    /// </summary>
-    public enum PromoTabPage
-    {
-        PromoCustomerConditionPage = 0,
-        PromoGoodsConditionPage = 1,
-        PromoGoodsContentPage = 2,
-        PromoVipPage = 4
-    }
-
-    /// <summary>
     /// 促销单的公用方法：促销参数(SPromoExProp)的读写、条件与选择窗体条件的转换、把条件页放上促销窗体的页签
     /// </summary>
     public class Utility : Regent.Common.Utility
@@ -195,6 +184,17 @@ namespace Torvoza.Eip.Promotion
 
 namespace Torvoza.Eip
 {
+    /// <summary>
+    /// 促销窗体的页签：条件页按此序号插入明细页签
+    /// </summary>
+    public enum PromoTabPage
+    {
+        PromoCustomerConditionPage = 0,
+        PromoGoodsConditionPage = 1,
+        PromoGoodsContentPage = 2,
+        PromoVipPage = 4
+    }
+
     /// <summary>
     /// 本程序窗体所用的 Utility：即促销的公用方法
     /// </summary>

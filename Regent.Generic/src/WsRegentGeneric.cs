@@ -32,6 +32,15 @@ namespace Regent.Generic.WsRegentGeneric
     }
 
     /// <summary>
+    /// 零售付款方式
+    /// </summary>
+    public class RetailPayment
+    {
+        public string PaymentId { get; set; }
+        public string PaymentName { get; set; }
+    }
+
+    /// <summary>
     /// 会员卡
     /// </summary>
     public class CustomerVip

@@ -285,6 +285,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool IgnoreMaskBlank { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public bool ShowPlaceHolders { get; set; } = true;
+        public bool BeepOnError { get; set; }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -469,7 +470,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemColorEdit : RepositoryItemPopupBase { }
     public class RepositoryItemFontEdit : RepositoryItemComboBox { }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit { }
+    public class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
     {
         protected override BaseEdit NewEditor() { return new SpinEdit(); }
         public decimal MinValue { get; set; }
