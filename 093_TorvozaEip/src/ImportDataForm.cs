@@ -165,7 +165,7 @@ namespace Torvoza.Eip
                     // A new style and font is created per header cell; all header cells get the
                     // same centred 9-point font.
                     ICellStyle styletitle = workbook.CreateCellStyle();
-                    styletitle.Alignment = HorizontalAlignment.CENTER;
+                    styletitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
                     IFont fonttitle = workbook.CreateFont();
                     fonttitle.FontName = "宋体";
                     fonttitle.FontHeightInPoints = 9;
@@ -381,15 +381,15 @@ namespace Torvoza.Eip
                 return null;
             switch (cell.CellType)
             {
-                case CellType.BLANK: //空型
+                case CellType.Blank: //空型
                     return null;
-                case CellType.BOOLEAN: //布尔日期
+                case CellType.Boolean: //布尔日期
                     return cell.BooleanCellValue;
-                case CellType.ERROR:   //错误
+                case CellType.Error:   //错误
                     return cell.ErrorCellValue;
-                case CellType.NUMERIC: //数值日期
+                case CellType.Numeric: //数值日期
                     return cell.NumericCellValue;
-                case CellType.STRING: //字符型
+                case CellType.String: //字符型
                     return cell.StringCellValue;
             }
             // Any cell type not listed above is treated as a formula and returned as its text with

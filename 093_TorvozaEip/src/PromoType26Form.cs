@@ -486,7 +486,7 @@ namespace Torvoza.Eip
         private void InitEditors(string value)
         {
             //颜色
-            Regent.Common.Dictionary dic = new Regent.Common.Dictionary();
+            Dictionary dic = new Dictionary();
             string goodsId = value;
             DevExpress.XtraEditors.Repository.RepositoryItemComboBox ricbColor
                     = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
@@ -878,7 +878,7 @@ namespace Torvoza.Eip
 
                 if (dtRepeat.Rows.Count > 0)
                 {
-                    Regent.Common.FormGridViewer fm = new Regent.Common.FormGridViewer(dtRepeat);
+                    GridViewerForm fm = new GridViewerForm(dtRepeat);
                     fm.Text = "导入重复货号颜色(一个货号颜色多条记录)";
                     fm.FieldListStrings =  "Goods_No,ColorID," + (dtBefore.Columns.Contains("Discount") ? "Discount" : "UnitPrice");
                     fm.FieldCaptionListStrings ="货号,颜色编号," + (dtBefore.Columns.Contains("Discount") ? "折扣" : "零售价");
@@ -926,7 +926,7 @@ namespace Torvoza.Eip
                 // never overwritten by an import.
                 if (dtCopy.Rows.Count > 0)
                 {
-                    Regent.Common.FormGridViewer fm = new Regent.Common.FormGridViewer(dtCopy);
+                    GridViewerForm fm = new GridViewerForm(dtCopy);
                     fm.Text = "导入重复货号颜色(原网格已存在该货号颜色)";
                     fm.FieldListStrings = "Goods_No,ColorID";
                     fm.FieldCaptionListStrings = "货号,颜色编号";
@@ -970,7 +970,7 @@ namespace Torvoza.Eip
                 // Unknown pairs abort the import after they are listed with their imported value.
                 if (dtErrorGoodsColor.Rows.Count > 0)
                 {
-                    Regent.Common.FormGridViewer fm = new Regent.Common.FormGridViewer(dtErrorGoodsColor);
+                    GridViewerForm fm = new GridViewerForm(dtErrorGoodsColor);
                     fm.Text = "货号不存在或颜色不存在";
                     fm.FieldListStrings =  "Goods_No,ColorID," + (dtBefore.Columns.Contains("Discount") ? "Discount" : "UnitPrice");
                     fm.FieldCaptionListStrings = "货号,颜色编号," + (dtBefore.Columns.Contains("Discount") ? "折扣" : "零售价");

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using Regent.Generic;
+using WsRegentGeneric = Regent.Generic.WsRegentGeneric;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Torvoza.Fgs.Agent;
@@ -830,7 +831,7 @@ namespace Torvoza.Eip
                 // Duplicates are only reported here; the import continues with the remaining rows.
                 if (dtOut.Rows.Count > 0)
                 {
-                    FormGridViewer frmGV = new FormGridViewer(dtOut);
+                    GridViewerForm frmGV = new GridViewerForm(dtOut);
                     frmGV.Text = "导入重复SKU(一个货号内长颜色尺码多条记录)";
                     frmGV.FieldListStrings = "Goods_No,Long,ColorID,Size," + (hasDiscount ? "Discount" : "UnitPrice");
                     frmGV.FieldCaptionListStrings = "货号,内长,颜色编号,尺码," + (hasDiscount ? "折扣" : "零售价");
@@ -863,7 +864,7 @@ namespace Torvoza.Eip
                 //提示重复的货号
                 if (dtGoodsFilterInCurrentForm.Rows.Count > 0)
                 {
-                    FormGridViewer frmGV2 = new FormGridViewer(dtGoodsFilterInCurrentForm);
+                    GridViewerForm frmGV2 = new GridViewerForm(dtGoodsFilterInCurrentForm);
                     frmGV2.Text = "导入重复SKU(原网格已存在该SKU)";
                     frmGV2.FieldListStrings = "Goods_No,ColorID,Long,Size";
                     frmGV2.FieldCaptionListStrings = "货号,颜色编号,内长,尺码";
@@ -905,7 +906,7 @@ namespace Torvoza.Eip
                     if (dtInputGoodsNo.Rows.Count > 0)
                     {
                         //提示不存在的货号
-                        FormGridViewer frmGV = new FormGridViewer(dtInputGoodsNo);
+                        GridViewerForm frmGV = new GridViewerForm(dtInputGoodsNo);
                         frmGV.Text = "货号不存在或内长不存在或颜色不存在或尺码";
                         frmGV.FieldListStrings = "Goods_No,Long,ColorID,Size," + (hasDiscount?"Discount":"UnitPrice");
                         frmGV.FieldCaptionListStrings = "货号,内长,颜色编号,尺码," + (hasDiscount ? "折扣" : "零售价");

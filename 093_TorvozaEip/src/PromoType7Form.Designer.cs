@@ -1152,7 +1152,7 @@ namespace Torvoza.Eip
 
                 if (dtTmp.Rows.Count > 0)
                 {
-                    Regent.Common.FormGridViewer viewer = new Regent.Common.FormGridViewer(dtTmp);
+                    GridViewerForm viewer = new GridViewerForm(dtTmp);
                     viewer.Text = "导入重复货号(一个货号多条记录)";
                     viewer.FieldListStrings = "Goods_No," + (isDiscount ? "Discount" : "UnitPrice");
                     viewer.FieldCaptionListStrings = "货号," + (isDiscount ? "折扣" : "零售价");
@@ -1190,7 +1190,7 @@ namespace Torvoza.Eip
 
                 if (dtExcelCopy.Rows.Count > 0)
                 {
-                    Regent.Common.FormGridViewer viewer = new Regent.Common.FormGridViewer(dtExcelCopy);
+                    GridViewerForm viewer = new GridViewerForm(dtExcelCopy);
                     viewer.Text = "货号不存在";
                     viewer.FieldListStrings = "Goods_No," + (isDiscount ? "Discount" : "UnitPrice");
                     viewer.FieldCaptionListStrings = "货号," + (isDiscount ? "折扣" : "零售价");

@@ -5,7 +5,7 @@ using NPOI.SS.Util;
 
 namespace Aspose.Cells
 {
-    public class Cells
+    public partial class Cells
     {
         private readonly Workbook workbook;
         private readonly ISheet sheet;
