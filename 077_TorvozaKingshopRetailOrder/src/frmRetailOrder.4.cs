@@ -441,7 +441,7 @@ namespace Torvoza.Kingshop.RetailOrder
                     // saved. A non-empty message cancels the whole save and the error export.
                     if (dt.Rows.Count > 0)
                     {
-                        if (_KingshopExtendObject != null && ExtendCommon.MethodIsOverridden(_KingshopExtendObject, "ImportRetailOrderAfterCheck"))
+                        if (_KingshopExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(_KingshopExtendObject, "ImportRetailOrderAfterCheck"))
                         {
                             _KingshopExtendObject.Form = this;
                             string errMessage = _KingshopExtendObject.ImportRetailOrderAfterCheck(dt, null);

@@ -29,6 +29,7 @@ namespace Members.Tests
             Torvoza.Vip.Agent.Service.ServiceUrl = host.Url;
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+            Torvoza.Report.Agent.Service.ServiceUrl = host.Url;
             GlobalObject.UserID = "SYSTEM";
             return host;
         }
@@ -51,7 +52,7 @@ namespace Members.Tests
         /// <summary>
         /// Runs the action, closing each message box that it opens; returns their texts.
         /// </summary>
-        private static System.Collections.Generic.List<string> Answering(Action action)
+        private static System.Collections.Generic.List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
         {
             System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -61,7 +62,7 @@ namespace Members.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         shown.Add(box.Text);
-                        box.DialogResult = DialogResult.OK;
+                        box.DialogResult = answer;
                     }
                 };
                 timer.Start();
@@ -142,17 +143,100 @@ namespace Members.Tests
         }
 
         [Fact]
-        public void Forms_Open()
+        public void BatchAuthorization_GrantsTheCompanyToTheTickedUsersOnly()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Torvoza.Eip.AuthorizationByBatchForm form = new Torvoza.Eip.AuthorizationByBatchForm("公司编号", "公司简称", "C01", "总公司", false) { FormType = 0 })
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<DataTable>(form, "_DtUser").Rows[1]["Select"] = true;
+
+                Answering(() => Invoke(form, "btnOK_Click", null, EventArgs.Empty));
+
+                string saved = Call(log, "OrganizationSaveCustOrWareRight");
+                Assert.Contains("intType=0, id=C01, isBrow=True, isEdit=False", saved);
+                Assert.Contains("U02", saved);
+                Assert.DoesNotContain("U01", saved);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void PriceAdjustList_IsQueriedWithTheUserAndTheBillNumber()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Torvoza.Eip.AdjustPriceForm form = new Torvoza.Eip.AdjustPriceForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                object filter = Field<object>(form, "adjustPriceFilter1");
+                Field<DevExpress.XtraEditors.TextEdit>(filter, "txtAdjustNo").Text = "PB001";
+
+                Answering(() => Invoke(form, "btnQuery_Click", null, EventArgs.Empty));
+
+                string query = Call(log, "Query");
+                Assert.Contains("moduleID=Torvoza.Fgs.DAL.PriceBatchAdjustFind, userNo=SYSTEM", query);
+                Assert.Matches(@"<ID>AdjustNo</ID>\s*<Data>PB001</Data>", query);
+                Assert.Equal("PB001", ((DataTable)form.DataSource).Rows[0]["单号"]);
+            }
+        }
+
+        [Fact]
+        public void AnAllocationOverStock_IsTrimmedToStock_WhenTheUserAgrees()
         {
             using (Start(new StringWriter()))
             {
-                foreach (Form form in new Form[] { new Dorvitec.Vip.FormRecallbar(null), new Torvoza.Vip.IntegralTurnCardForm(), new Torvoza.Vip.VipIntegralExchangeForm(), new Torvoza.Eip.AdjustPriceForm(), new Torvoza.Base.CompanyForm() })
+                Torvoza.Eip.CacheManager.MaxSizeCount = 2;
+                DataSet diff = new DataSet();
+                DataTable d = diff.Tables.Add();
+                foreach (string c in new[] { "Goods_No", "ColorID", "Long", "库存数$S1", "库存数$S2" }) d.Columns.Add(c);
+                d.Rows.Add("G1", "01", "", "3", "0");
+                DataSet bill = new DataSet();
+                DataTable goods = bill.Tables.Add("SortingGoods");
+                goods.Columns.Add("SortingGoodsID"); goods.Columns.Add("Goods_no"); goods.Columns.Add("Quantity", typeof(decimal));
+                goods.Rows.Add("SG1", "G1", 10m);
+                DataTable sizes = bill.Tables.Add("SortingDetail");
+                foreach (string c in new[] { "SortingGoodsID", "ColorID", "Long", "S1", "S2" }) sizes.Columns.Add(c);
+                sizes.Columns.Add("Quantity", typeof(int));
+                sizes.Rows.Add("SG1", "01", "", "5", "5", 10);
+
+                bool go = false;
+                Answering(() => go = Torvoza.Eip.BusinessControlComm1.CheckStockOption(diff, false, false, "1", ref bill, true, "SO1"), DialogResult.Yes);
+
+                Assert.True(go);
+                DataRow size = bill.Tables["SortingDetail"].Rows[0];
+                Assert.Equal(new object[] { "3", "0", 3 }, new[] { size["S1"], size["S2"], size["Quantity"] });
+                Assert.Equal(3m, bill.Tables["SortingGoods"].Rows[0]["Quantity"]);
+            }
+        }
+
+        [Fact]
+        public void Forms_Open()
+        {
+            StringWriter log = new StringWriter();
+            System.Collections.Generic.List<string> failed = new System.Collections.Generic.List<string>();
+            System.Threading.ThreadExceptionEventHandler record = (o, e) => failed.Add(e.Exception.ToString());
+            Application.ThreadException += record;
+            try
+            {
+                using (Start(log))
                 {
-                    form.Show();
-                    Application.DoEvents();
-                    form.Close();
+                    foreach (Form form in new Form[] { new Dorvitec.Vip.FormRecallbar(null), new Torvoza.Vip.IntegralTurnCardForm(), new Torvoza.Vip.VipIntegralExchangeForm(), new Torvoza.Eip.AdjustPriceForm(), new Torvoza.Base.CompanyForm(), new Torvoza.Vip.AddValuePolicyForm() })
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        form.Close();
+                    }
                 }
             }
+            finally
+            {
+                Application.ThreadException -= record;
+            }
+            Assert.True(failed.Count == 0, string.Join("\n=====\n", failed) + log);
         }
     }
 }
