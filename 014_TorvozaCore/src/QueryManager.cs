@@ -48,7 +48,13 @@ namespace Torvoza.Common
             Where,
             SelectData,
             Point,
-            Like = LIKE
+            Like = LIKE,
+            // The promotion goods conditions' names (093): a basic condition is a multi-select table, a user's an
+            // attached data set, a typed-in one a single value, picked goods selected rows.
+            ConditionBasic = 多选,
+            CondtionUSER = 附加,
+            ConditionDiy = 单选,
+            ConditionGoods = SelectData
         }
 
         private readonly DataTable conditionTable;

@@ -28,5 +28,13 @@ namespace Torvoza.Fgs.Agent
         {
             return RegentZip.ZIP.DecompressDS(Service.GetFgsService().SPromoExGetVIPDataByGroupID(sPromoID, groupID));
         }
+
+        /// <summary>
+        /// 促销单一组货品条件(条件表 conditionTable)所选中的货品
+        /// </summary>
+        public static DataSet GetGoodsDataByGroupID(string sPromoID, int groupID, string conditionTable, string idField)
+        {
+            return RegentZip.ZIP.DecompressDS(Service.GetFgsService().SPromoExGetGoodsDataByGroupID(sPromoID, groupID, conditionTable, idField));
+        }
     }
 }

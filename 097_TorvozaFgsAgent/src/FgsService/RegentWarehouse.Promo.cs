@@ -34,5 +34,17 @@ namespace Torvoza.Fgs.Agent.FgsService {
                         groupID});
             return ((byte[])(results[0]));
         }
+    
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SPromoExGetGoodsDataByGroupID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] SPromoExGetGoodsDataByGroupID(string sPromoID, int groupID, string conditionTable, string idField) {
+            object[] results = this.Invoke("SPromoExGetGoodsDataByGroupID", new object[] {
+                        sPromoID,
+                        groupID,
+                        conditionTable,
+                        idField});
+            return ((byte[])(results[0]));
+        }
     }
 }
