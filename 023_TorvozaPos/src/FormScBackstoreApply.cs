@@ -223,7 +223,7 @@ namespace Torvoza.Pos
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += new ItemClickEventHandler(ToolbarPost_Click);
             _BarManager.GetBarItem(ToolbarItems.Preview).ItemClick += new ItemClickEventHandler(ToolbarPrintPreview_Click);
             _BarManager.GetBarItem(ToolbarItems.Exchange).ItemClick += new ItemClickEventHandler(ToolbarImport_Click);
-            _BarManager.GetBarItem(ToolbarItems.AssignSize).ItemClick += new ItemClickEventHandler(ToolbarBarcode_Click);
+            _BarManager.GetBarItem(ToolbarItems.Barcode).ItemClick += new ItemClickEventHandler(ToolbarBarcode_Click);
             _BarManager.GetBarItem(ToolbarItems.Other1).ItemClick += new ItemClickEventHandler(ToolbarOther1_Click);
             // A toolbar button may have no drop-down menu. The null checks skip wiring in that
             // case.

@@ -31,8 +31,9 @@ namespace Torvoza.Controls
         Other3 = 22,
         Other4 = 23,
         Other5 = 24,
-        // The report button whose drop-down BusinessCommon.InitButtonItemPrint fills.
-        Reports = 25,
+        // The print button under the name BusinessCommon.InitButtonItemPrint reads: its drop-down
+        // gets the module's print templates (008).
+        Reports = Print,
         // The print-design button whose drop-down BusinessCommon.InitButtonItemPrint fills.
         设计输出 = 26,
         // The service card form's own buttons (UseCardForm: top up, use, query, print template).

@@ -638,7 +638,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Two panels with a splitter between them.</summary>
     public class SplitContainerControl : SplitContainer
     {
-        public SplitContainerControl() { }
+        public SplitContainerControl() { AttachPanels(); }
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         protected override void OnCreateControl() { base.OnCreateControl(); AttachPanels(); }

@@ -30,6 +30,7 @@ namespace KingshopSettings.Tests
             host.Start(port);
             Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
             return host;
         }
 
