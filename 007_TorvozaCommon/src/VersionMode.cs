@@ -53,6 +53,12 @@ namespace Torvoza.Common
 		SingleClient = 20,
 		Customer = 21,
 		// The small-shop edition, in which a POS return bill's channel is fixed (008).
-		Small = 22
+		Small = 22,
+		// The shop, head-office and mall-counter installations that the merged shop receipts (059, 060) and ShopMoveForm (056) tell apart.
+		Shop = 23,
+		HeadQuarter = 24,
+		MallShopping = 25,
+		// The mode that the retail-order back-goods program (018) starts in.
+		Basic = 26
 	}
 }

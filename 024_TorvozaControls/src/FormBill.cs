@@ -8,7 +8,7 @@ namespace Torvoza.Controls
     /// Base of the bill and dictionary forms: it keeps the edit state that the toolbar follows and
     /// the currency manager of the bound data, which the toolbar's navigation buttons move.
     /// </summary>
-    public class FormBill : Form
+    public partial class FormBill : Form
     {
         /// <summary>
         /// Browse: no record is being edited; Modify: the current record is being edited; New: a
@@ -19,8 +19,8 @@ namespace Torvoza.Controls
             Browse,
             New,
             Modify,
-            // Other names of the same states: Normal, None, VIEW and View are Browse, EditNew, Insert,
-            // Add and Newed are New, Update, Edit and MODIFY are Modify.
+            // Other names of the same states: Normal, None, VIEW, View, Origin, SearchStatus and Select are Browse, EditNew, Insert,
+            // Add, Newed and NewAddStatus are New, Update, Edit and MODIFY are Modify; Approval (a saved bill shown) is Browse.
             Normal = Browse,
             EditNew = New,
             Insert = New,
@@ -37,8 +37,31 @@ namespace Torvoza.Controls
             新增 = New,
             修改 = Modify,
             见光 = Browse,
+            Origin = Browse,
+            SearchStatus = Browse,
+            NewAddStatus = New,
+            Select = Browse,
+            // Default and Browser are Browse, AddNew is New (the supplier policy forms).
+            Default = Browse,
+            Browser = Browse,
+            // SELECT is Browse, ADDNEW is New (the cost closing form).
+            SELECT = Browse,
+            ADDNEW = New,
+            Approval = Browse,
+            // The online-order forms' names: UnEdit, StatusView and Info are Browse, NewAppend is New.
+            UnEdit = Browse,
+            StatusView = Browse,
+            Info = Browse,
+            NewAppend = New,
             // NoEdit is Browse (023).
-            NoEdit = Browse
+            NoEdit = Browse,
+            // The retail order form's names: Append, Adding and ADDNEW are New.
+            Append = New,
+            Adding = New,
+            ADDNEW = New,
+            // UnEdited is Browse and Edited is Modify (the integral exchange forms).
+            UnEdited = Browse,
+            Edited = Modify
         }
 
         /// <summary>
@@ -48,6 +71,8 @@ namespace Torvoza.Controls
         {
             public const int VIEW = 0;
             public const int MODIFY = 1;
+            public const int Browse = VIEW;
+            public const int Edit = MODIFY;
         }
 
         private object dataSource;

@@ -253,6 +253,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
         public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
+        public event EventHandler SelectedValueChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
 
         public int SelectedIndex
         {
@@ -294,6 +295,8 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
+        /// <summary>The value is chosen from the list and stored at once, so there is no typed text left to take over.</summary>
+        public void RefreshEditValue() { }
         public int ItemIndex
         {
             get { IList l = Properties.GetList(); object row = Properties.GetDataSourceRowByKeyValue(EditValue); return l == null || row == null ? -1 : l.IndexOf(row); }
@@ -608,6 +611,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get { return tip.ToolTipTitle; } set { tip.ToolTipTitle = value; } }
         public ToolTipController ToolTipController { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
+        public IStyleController StyleController { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public void BeginInit() { }
         public void EndInit() { }
@@ -654,6 +658,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public bool EnableIXtraResizeableControlInterfaceProxy { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
