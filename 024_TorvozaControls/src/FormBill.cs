@@ -55,10 +55,9 @@ namespace Torvoza.Controls
             NewAppend = New,
             // NoEdit is Browse (023).
             NoEdit = Browse,
-            // The retail order form's names: Append, Adding and ADDNEW are New.
+            // The retail order form's names: Append, Adding and ADDNEW (above) are New.
             Append = New,
             Adding = New,
-            ADDNEW = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
             UnEdited = Browse,
             Edited = Modify
@@ -137,11 +136,6 @@ namespace Torvoza.Controls
         protected ImageList imageList1 = CreateToolbarImages();
 
         protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
-
-        /// <summary>
-        /// Whether a right click on the form's body shows popupMenuContext.
-        /// </summary>
-        public bool ShowContextMenu { get; set; } = true;
 
         private static ImageList CreateToolbarImages()
         {
