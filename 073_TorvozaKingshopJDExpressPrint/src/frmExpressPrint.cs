@@ -20,7 +20,7 @@ using Torvoza.Fgs.Agent;
 using Torvoza.Controls;
 using Torvoza.Eip;
 using Torvoza.KingShop.BLL;
-using ReportManager;
+using Torvoza.ReportManager;
 using Torvoza.Kingshop.JDSafe;
 using Torvoza.Kingshop.Safe;
 using Newtonsoft.Json.Linq;
