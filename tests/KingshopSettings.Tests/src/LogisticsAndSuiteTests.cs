@@ -51,6 +51,26 @@ namespace KingshopSettings.Tests
         }
 
         [Fact]
+        public void ANewCourierWhoseCodeExists_IsNotSaved()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (frmLogistics form = new frmLogistics())
+            {
+                Host.Run(form, "frmLogistics_Load", null, EventArgs.Empty);
+                Host.Answering(DialogResult.Cancel, () => Host.Run(form, "ToolbarNew_Click", null, null));
+                Host.Field<Control>(form, "slcCode").Text = "SF";
+                Host.Field<Control>(form, "txtName").Text = "顺丰速运";
+
+                var shown = Host.Answering(DialogResult.OK, () => Host.Run(form, "ToolbarSave_Click", null, null));
+
+                Assert.Contains("fieldName=LogisticsID, value=SF", Host.Calls(log, "IsExistsValue(").Single());
+                Assert.Single(shown);
+                Assert.Empty(Host.Calls(log, "KS2_LogisticsSave("));
+            }
+        }
+
+        [Fact]
         public void TheSuiteOpensWithItsImportAndStockButtons_AndStockStatisticsSetEachShopsQuantityByItsScale()
         {
             GlobalObject.UserID = "SYSTEM";
