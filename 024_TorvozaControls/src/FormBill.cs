@@ -142,6 +142,11 @@ namespace Torvoza.Controls
 
         protected DevExpress.XtraBars.PopupMenu popupMenuContext = new DevExpress.XtraBars.PopupMenu();
 
+        /// <summary>
+        /// Whether a right click on the form's body shows popupMenuContext.
+        /// </summary>
+        public bool ShowContextMenu { get; set; } = true;
+
         private static ImageList CreateToolbarImages()
         {
             ImageList images = new ImageList();
