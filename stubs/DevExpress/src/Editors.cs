@@ -287,6 +287,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool IgnoreMaskBlank { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public bool ShowPlaceHolders { get; set; } = true;
+        public bool BeepOnError { get; set; }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -471,7 +472,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemColorEdit : RepositoryItemPopupBase { }
     public class RepositoryItemFontEdit : RepositoryItemComboBox { }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit { }
+    public class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
     {
         protected override BaseEdit NewEditor() { return new SpinEdit(); }
         public decimal MinValue { get; set; }
