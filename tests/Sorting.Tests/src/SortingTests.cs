@@ -111,5 +111,31 @@ namespace Sorting.Tests
                 Assert.Contains("stockWarehouse_no=W01", select);
             }
         }
+    
+        [Fact]
+        public void SmartPuSorting_Save_ShowsTheRowsOverTheUsableStock_AndSavesNothing()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            CacheManager.MaxSizeCount = 1;
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (SmartPuSortingForm form = new SmartPuSortingForm())
+            {
+                List<string> shown = AnsweringMessages(() =>
+                {
+                    form.Show();
+                    Field<Torvoza.Controls.SelectControl>(form, "sltWarehouse").Value = "W01";
+                    form.GetType().GetMethod("btnSerchDetail_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    // 7 asked of size 1 against a usable stock of 5, as an edit of the loaded rows.
+                    DataTable detail = (DataTable)Field<Torvoza.Controls.DevGridControl>(form, "dgDetail").DataSource;
+                    detail.AcceptChanges();
+                    detail.Rows[0]["S1"] = 7;
+                    form.GetType().GetMethod("btnSaveSorting_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                });
+
+                Assert.Contains(shown, text => text.StartsWith("配货数超出可用库存"));
+                Assert.DoesNotContain(log.ToString().Split('\n'), l => l.StartsWith("SmartPuSortingSave"));
+            }
+        }
     }
 }
