@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Agents.Tests;
+using RetailOrder.Tests;
+using Torvoza.Core;
+using Torvoza.Kingshop.SyncStockSetting;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SyncStock.Tests
+{
+    public class SyncStockTests
+    {
+        private static SoapListener Server(object actionResult)
+        {
+            SoapListener server = new SoapListener(body => body.LocalName == "CallAction" ? Replies.Action(actionResult) : "");
+            Torvoza.Kingshop.Agent.Service.ServiceUrl = server.Url;
+            Torvoza.Fgs.Agent.Service.ServiceUrl = server.Url;
+            Torvoza.Com.Agent.Service.ServiceUrl = server.Url;
+            return server;
+        }
+
+        private static List<XmlElement> Actions(SoapListener server)
+        {
+            return server.Requests.Select(r => (XmlElement)r.GetElementsByTagName("CallAction")[0]).Where(b => b != null).ToList();
+        }
+
+        private static void Invoke(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+        }
+
+        [Fact]
+        public void DownloadingOnlineGoods_AsksTheServerForTheChannel_AndSaysItWorked()
+        {
+            using (SoapListener server = Server(new Result { Code = 1 }))
+            using (frmDownOnlineGoods form = new frmDownOnlineGoods { strKSCustomerID = "TB01", strSellerNo = "A1 淘宝店" })
+            {
+                form.DtKSCustomer = Replies.Table("KS2_Customer", "KSCustomer_ID,SellerNo,PlatformID", new object[] { "TB01", "A1 淘宝店", "1" }).Tables[0];
+                Replies.Messages(form.Show);
+
+                List<string> messages = Replies.Messages(() => Invoke(form, "BtnOK_Click"));
+
+                XmlElement download = Actions(server).Single(b => SoapListener.Arg(b, "action").StartsWith("KS2_OnlineGoods."));
+                Assert.Equal("KS2_OnlineGoods.DownOnLineGoodsWithResultByExtendParas", SoapListener.Arg(download, "action"));
+                Assert.Contains("\"KSCustomer_ID\":\"TB01\"", SoapListener.Arg(download, "valueStr"));
+                Assert.Contains("下载成功", messages.Single());
+            }
+        }
+
+        [Fact]
+        public void DownloadingForAnOfflineShop_IsRefused_AndNothingIsAsked()
+        {
+            using (SoapListener server = Server(new Result { Code = 1 }))
+            using (frmDownOnlineGoods form = new frmDownOnlineGoods { strKSCustomerID = "A1", strSellerNo = "门店" })
+            {
+                form.DtKSCustomer = Replies.Table("KS2_Customer", "KSCustomer_ID,SellerNo,PlatformID", new object[] { "A1", "门店", "0" }).Tables[0];
+                Replies.Messages(form.Show);
+
+                List<string> messages = Replies.Messages(() => Invoke(form, "BtnOK_Click"));
+
+                Assert.Contains("线下店铺不能下载货品", messages.Single());
+                Assert.Empty(Actions(server));
+            }
+        }
+
+        [Fact]
+        public void SavingOutOfSyncGoods_SendsTheChangedRowsKeys_AsEditedRows()
+        {
+            using (SoapListener server = Server(new Result { Code = 0 }))
+            {
+                frmStockOutOfSyncGoods form = (frmStockOutOfSyncGoods)Activator.CreateInstance(typeof(frmStockOutOfSyncGoods));
+                DataSet main = Replies.Table("KS2_StockOutOfSyncGoods", "Id,KSCustomer_ID,Type,StockID,BarCode,Goods_name");
+                main.AcceptChanges();
+                main.Tables[0].Rows.Add("1", "TB01", "2", "W01", "690001", "T恤");
+                typeof(frmStockOutOfSyncGoods).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, main);
+
+                List<string> messages = Replies.Messages(() => Invoke(form, "btnSave_ItemClick"));
+
+                XmlElement save = Actions(server).Single();
+                Assert.Equal("KS2_StockOutOfSyncGoods.Save", SoapListener.Arg(save, "action"));
+                string sent = SoapListener.Arg(save, "valueStr");
+                Assert.Contains("690001", sent);
+                Assert.DoesNotContain("T恤", sent);
+                Assert.Contains("\"saveType\":1", sent);
+                Assert.Contains("保存成功", messages.Last());
+            }
+        }
+    }
+}
