@@ -34,6 +34,19 @@ namespace RetailOrder.Tests
             return ds;
         }
 
+        /// <summary>Runs the job, answering the dialog of type T that it opens.</summary>
+        public static void Answering<T>(Action job, Action<T> answer) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList())
+                    answer(dialog);
+            };
+            timer.Start();
+            try { job(); } finally { timer.Stop(); }
+        }
+
         /// <summary>Runs the job, closing each message box it shows; gives back their texts.</summary>
         public static List<string> Messages(Action job)
         {

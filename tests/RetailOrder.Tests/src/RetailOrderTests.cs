@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -120,6 +121,27 @@ namespace RetailOrder.Tests
 
             Assert.False(passed);
             Assert.Contains("订单号不能为空", messages.Single());
+        }
+
+        [Fact]
+        public void EnterOnTheBuyersNick_OffersTheirEarlierOrders_AndCopiesTheChosenReceiver()
+        {
+            DataSet earlier = Replies.Table("KS2_RetailOrder", "RetailOrderID,ReceiverName,ReceiverState,ReceiverCity,ReceiverDistrict,ReceiverStreet,ReceiverAddress,ReceiverZip,ReceiverMobile,ReceiverPhone",
+                new object[] { "R1", "李四", "广东省", "深圳市", "南山区", "", "科技园路1号", "518000", "13900139000", "" });
+            DataSet noAreas = Replies.Table("KS2_Area", "Name");
+            using (SoapListener server = new SoapListener(body => body.LocalName == "CallAction" ? Replies.Action(new ResultDataSet { Result = noAreas }) : Replies.Zipped(body, earlier)))
+            using (frmRetailOrder form = new frmRetailOrder())
+            {
+                Torvoza.Kingshop.Agent.Service.ServiceUrl = server.Url;
+                Func<string, Control> field = name => (Control)typeof(frmRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                field("txtBuyerNick").Text = "buyer1";
+
+                Replies.Answering<frmReceiveInfo>(() => typeof(frmRetailOrder).GetMethod("txtBuyerNick_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) }), dialog => dialog.Confirm());
+
+                Assert.Equal("buyer1", SoapListener.Arg((XmlElement)server.Requests[0].GetElementsByTagName("KS2_RetailOrderSelectByBuyerNo")[0], "buyerNo"));
+                Assert.Equal(new[] { "李四", "13900139000", "科技园路1号" }, new[] { field("txtReceiverName").Text, field("txtReceiverMobile").Text, field("txtReceiverAddress").Text });
+            }
         }
     }
 }
