@@ -38,8 +38,9 @@ namespace Torvoza.Common
 		Retail = 14,
 		Buildnew = 15,
 
-		// Another name of FGS, which 083's Program.Main starts in.
+		// Other names of FGS: 083's Program.Main starts in Fgs, 023 checks FgsVersion.
 		Fgs = FGS,
+		FgsVersion = FGS,
 		// The head-office (center) mode, in which the report flag GlobalObject.IsRegentReport applies.
 		Center = 16,
 		// The mode that the online-order delivery program (004) starts in.
@@ -50,6 +51,14 @@ namespace Torvoza.Common
 		// settings in the local database, customer (shop) installations read goods locally.
 		Taobao = 19,
 		SingleClient = 20,
-		Customer = 21
+		Customer = 21,
+		// The small-shop edition, in which a POS return bill's channel is fixed (008).
+		Small = 22,
+		// The shop, head-office and mall-counter installations that the merged shop receipts (059, 060) and ShopMoveForm (056) tell apart.
+		Shop = 23,
+		HeadQuarter = 24,
+		MallShopping = 25,
+		// The mode that the retail-order back-goods program (018) starts in.
+		Basic = 26
 	}
 }

@@ -112,7 +112,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public LayoutType DefaultLayoutType { get; set; }
         public bool Expanded { get; set; } = true;
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
@@ -168,6 +168,12 @@ namespace DevExpress.XtraLayout
         public void AddRange(BaseLayoutItem[] items) { foreach (BaseLayoutItem item in items) Add((LayoutControlGroup)item); }
     }
     public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } }
+    /// <summary>How the layout looks when printed: the group and item captions.</summary>
+    public class OptionsPrintControl
+    {
+        public DevExpress.Utils.AppearanceObject AppearanceGroupCaption { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; } = new DevExpress.Utils.AppearanceObject();
+    }
 
     /// <summary>Holds controls; the root group lists the items placed on it.</summary>
     public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
@@ -186,6 +192,7 @@ namespace DevExpress.XtraLayout
         public bool AllowCustomization { get; set; } = true;
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
+        public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
         public DevExpress.XtraEditors.StyleController StyleController { get; set; }
         public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
         public IEnumerable<BaseLayoutItem> Items { get { return AllItems(Root); } }
@@ -484,10 +491,12 @@ namespace DevExpress.XtraTreeList
     public class TreeListAppearanceCollection : AppearanceObject
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
     }
 
     public class TreeList : UserControl, ISupportInitialize
     {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         private readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
         private object dataSource;
         private TreeListNode focusedNode;
