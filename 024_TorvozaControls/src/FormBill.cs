@@ -55,10 +55,9 @@ namespace Torvoza.Controls
             NewAppend = New,
             // NoEdit is Browse (023).
             NoEdit = Browse,
-            // The retail order form's names: Append, Adding and ADDNEW are New.
+            // The retail order form's names: Append and Adding are New.
             Append = New,
             Adding = New,
-            ADDNEW = New,
             // UnEdited is Browse and Edited is Modify (the integral exchange forms).
             UnEdited = Browse,
             Edited = Modify

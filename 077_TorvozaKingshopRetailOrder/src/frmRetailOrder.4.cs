@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Core;
-using Torvoza.Common.Dal;
 using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;

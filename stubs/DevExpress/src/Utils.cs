@@ -83,7 +83,12 @@ namespace DevExpress.Utils
     public class AppearanceObjectEx : AppearanceObject { }
     public class SerializableAppearanceObject : AppearanceObject { }
 
-    public class ToolTipItem { public string Text { get; set; } }
+    public class ToolTipItem
+    {
+        public string Text { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public Image Image { get; set; }
+    }
     public class SuperToolTip
     {
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
