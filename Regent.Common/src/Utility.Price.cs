@@ -13,6 +13,19 @@ namespace Regent.Common
             return GenericCommon.ForamtDecimal(value, decimalLength);
         }
 
+        /// <summary>
+        /// 参数 BillDateNotOverCurDate 为 "1" 时，单据日期不能大于服务器当天：大于时提示并返回 true
+        /// </summary>
+        public static bool CheckBillDateOverNow(DateTime billDate)
+        {
+            if (Regent.Generic.GlobalRegent.CacheManager.GetOption("BillDateNotOverCurDate").Trim() != "1" || Regent.Generic.GenericObject.IsOffline)
+                return false;
+            if (billDate.Date <= new Regent.Generic.WebServiceRegentGeneric().GetServerDate().Date)
+                return false;
+            ShowMessage(LanguageManager.GetLanguage("", "单据日期不能大于当前日期"), "");
+            return true;
+        }
+
         public static void ShowMessage(string text)
         {
             ShowMessage(text, "");
