@@ -59,6 +59,8 @@ namespace Torvoza.Common
 		HeadQuarter = 24,
 		MallShopping = 25,
 		// The mode that the retail-order back-goods program (018) starts in.
-		Basic = 26
+		Basic = 26,
+		// The shop installation under the name that the order-processing form (105) gives it.
+		ShopVersion = Shop
 	}
 }
