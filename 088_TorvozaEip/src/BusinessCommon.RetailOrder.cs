@@ -13,11 +13,11 @@ namespace Torvoza.Eip
         }
 
         /// <summary>
-        /// 记录操作日志, with no message
+        /// 记录操作日志 of a log type given as a number, with no message
         /// </summary>
-        public static void RecordOperateLogData(short logType, string fileName, string moduleName, string action, string billNo)
+        public static void RecordOperateLogData(int logType, string fileName, string moduleName, string action, string billNo)
         {
-            RecordOperateLogData(logType, fileName, moduleName, action, billNo, "");
+            RecordOperateLogData((short)logType, fileName, moduleName, action, billNo, "");
         }
     }
 }
