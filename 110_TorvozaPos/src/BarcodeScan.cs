@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Regent.Pos;
 using Regent.Generic;
 using Regent.Common;
 using Regent.LocalBusiness;

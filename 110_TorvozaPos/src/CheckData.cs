@@ -3,11 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using Regent.Generic;
 using Torvoza.Eip;
-using Torvoza.Eip.TokenCoilApi.Java;
-using Regent.Generic.GlobalRegent;
 using Torvoza.Fgs.Agent;
 using Regent.LocalBusiness;
-using Regent.Generic.Constant;
 using Torvoza.Core;
 
 namespace Torvoza.Pos

@@ -1,4 +1,3 @@
-using PosInterface;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +8,6 @@ using System.Windows.Forms;
 using Torvoza.Pos;
 using Regent.Common;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Agents.Com;
 
 namespace Torvoza.Pos
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Regent.Generic;
-using Regent.Generic.Constant;
 
 namespace Torvoza.Pos
 {

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.IO;
 using DevExpress.XtraEditors;
-using Torvoza.Eip.TokenCoilApi.Java;
 using Torvoza.Core;
-using Regent.Generic.GlobalRegent;
 using Torvoza.Taobao.Agent.TaobaoService;
 using Torvoza.Fgs.Agent;
 

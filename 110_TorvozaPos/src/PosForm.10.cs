@@ -20,7 +20,6 @@ using PluginManager;
 using Regent.Common;
 using Regent.Generic;
 using Regent.LocalBusiness;
-using Regent.PosOne.Core;
 using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
 using System.IO;
@@ -28,20 +27,10 @@ using Print = Regent.Print;
 using Torvoza.Common;
 using DevExpress.XtraGrid;
 using Torvoza.Core;
-using Regent.Report;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.UnionPay;
-using Torvoza.Pos.KuaiQianPay;
-using Torvoza.Pos.LcYunMiPay;
-using Torvoza.Pos.TorlaVio;
 using Torvoza.Taobao.Agent;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.ServerUtility;
-using Regent.PosOne;
-using Regent.Pos.GiftCard;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Vip.Agent;
 namespace Torvoza.Pos
 {

@@ -9,17 +9,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using MessageManager;
-using PosInterface;
 using Regent.Generic;
 using Regent.LocalBusiness;
-using Regent.PosOne;
 using Torvoza.Common;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Fgs.Agent;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Pos.LcYunMiPay;
-using Torvoza.Pos.UnionPay;
 using Torvoza.Taobao.Agent;
 
 using PosOne = Regent.PosOne;

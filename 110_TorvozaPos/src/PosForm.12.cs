@@ -3,32 +3,18 @@
 using System;
 using System.Windows.Forms;
 
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.RoleAccessRight.Common;
-using Torvoza.Print;
 using Torvoza.Common;
-using Torvoza.Core.POS;
 using Torvoza.Core;
 
 using System.Data;
 using Regent.Generic;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Pos.UnionPay;
 using Regent.Print;
 using Regent.LocalBusiness;
-using Regent.Generic.GlobalRegent;
 using System.Threading;
 using DevExpress.XtraEditors;
-using Regent.Print.e4.Generic;
 using System.IO;
-using Regent.PosOne.Full;
-using DataTools.SyncData;
-using DataTools.SyncData.PrintData;
-using Regent.PosOne;
 using Regent.Report.Define;
-using Torvoza.Pos.Sale;
 
 #endregion
 

@@ -1,16 +1,12 @@
 using DevExpress.XtraEditors;
 using PluginManager;
-using PosInterface;
 using Regent.Generic;
-using Regent.Interface;
 using Regent.LocalBusiness;
-using Regent.PosOne;
 using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;
-using Torvoza.RegentPos;
 using Torvoza.Taobao.Agent;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using PosIO;
 using Torvoza.Pos;
-using Torvoza.Pos.TorlaVio;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Eip.Interfaces;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using Regent.Generic;
 using Regent.LocalBusiness;
 using Regent.Windows;
-using Regent.PosOne;
 
 using Torvoza.Common;
 using Torvoza.Core;

@@ -5,15 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using AlienLibrary;
-using PosInterface;
 using Regent.Generic;
 using Regent.Common;
-using Regent.Define;
-using Regent.PosOne;
-using Regent.BaseData;
-using Regent.Biz;
-using Regent.Entity;
 using Torvoza.Core;
 
 namespace Torvoza.Pos

@@ -12,21 +12,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
-using Regent.Pos;
-using Regent.PosOne;
 using Regent.Windows;
-using Regent.PosTwo;
 using Regent.Common;
-using Regent.Report;
 using Regent.Generic;
 using Regent.Business;
 using Regent.LocalBusiness;
-using Regent.PosAssistant;
 using Torvoza.Eip.Interfaces;
-using Regent.Reports.Business;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Pos.TorlaVio;
 using Torvoza.Core;
 
 namespace Torvoza.Pos

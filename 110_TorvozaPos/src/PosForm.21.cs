@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 using Regent.Generic;
-using Regent.PosOne;
 using Regent.Common;
-using Regent.Pos;
 using Regent.Windows;
 using DevExpress.XtraEditors;
 using SaleData=Regent.LocalBusiness.SaleData;
@@ -20,26 +18,11 @@ using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Vip;
-using Torvoza.Vip.Common;
-using Torvoza.Vip.UserVIP;
-using Regent.Printer;
-using RegentVip;
-using Regent.PosOne.Printing;
 using System.Reflection;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Vip.Agent;
-using Regent.Kingshop.Interface;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Generic;
-using Regent.Taobao.Agent.Service;
 using Torvoza.Common;
-using Torvoza.Eip.StorageDenyManager;
-using Torvoza.Eip.CodeRuleBase;
-using Torvoza.Eip.StatusManager;
-using RegentWrapper.Server.Double;
 using Torvoza.Fgs.Agent;
-using Torvoza.Vip.Repository.RepositoryLayer.Sender;
 namespace Torvoza.Pos
 {
     /// <summary>

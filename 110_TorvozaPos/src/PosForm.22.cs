@@ -8,35 +8,19 @@ using Regent.Common;
 using Regent.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using Regent.Common.Control;
 using Torvoza.Common;
 using Torvoza.Pos;
-using Torvoza.Pos.Generic;
 using Torvoza.Eip;
 using Torvoza.Controls;
 using Torvoza.Fgs.Agent;
 using Torvoza.Core;
-using RegentVIP;
 using Torvoza.Com.Agent;
 using DevExpress.XtraLayout.Customization;
-using Regent.PosOne;
 using Torvoza.Taobao.Agent;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.TokenCoilApi;
-using Regent.Generic.GlobalRegent;
-using Torvoza.Eip.VipPointCoilApi;
-using Regent.Generic.Enums;
-using Regent.Generic.ScalesLibrary;
 using PluginManager;
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Eip.CustomerVipApi;
-using Torvoza.Eip.WxPayApi;
-using Torvoza.Eip.DefaultPackageApi;
-using Torvoza.Com.Agent.VipInate;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Pos
 {

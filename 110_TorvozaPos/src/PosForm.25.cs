@@ -5,33 +5,17 @@ namespace Torvoza.Pos
     using DevExpress.XtraEditors.Controls;
     using Newtonsoft.Json;
     using Regent.Generic;
-    using Regent.GenericBusiness;
-    using Regent.GenericBusiness.Access;
     using Regent.LocalBusiness;
     using Torvoza.AM.Agent;
     using Torvoza.Core;
     using Torvoza.Core.BarCode;
     using Torvoza.Core.Managers;
     using Torvoza.Core.Models;
-    using Torvoza.Core.Pay.Impl;
-    using Torvoza.Core.Pay.Model;
     using Torvoza.EIP.Interfaces;
-    using Torvoza.Eip.AccessRightManager;
-    using Torvoza.Eip.BusinessCommon;
-    using Torvoza.Eip.BusinessCommon.Print;
     using Torvoza.Eip.BusinessControl;
-    using Torvoza.Eip.CustomerVipApi;
-    using Torvoza.Eip.LanguageManager;
     using Torvoza.Pos.Business;
-    using Torvoza.Pos.TorlaVio;
-    using Torvoza.Pos.LcYunMiPay;
     using Torvoza.Taobao.Agent;
-    using Torvoza.Vip.UserVIP;
     using RegentConsole;
-    using RegentLibWindows;
-    using RegentLibWindows.Classes;
-    using RegentLibWindows.Services;
-    using RegentPos;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -110,7 +94,6 @@ namespace Torvoza.Pos
             }
         }
 
-        private delegate void SetControlEnabledDelegate(Form form, Control ctl, bool enabled);
 
         private delegate void ShowMessagedelegate(string message);
 

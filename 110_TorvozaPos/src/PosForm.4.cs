@@ -4,20 +4,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Regent.Common.BarcodeScans;
 using Regent.LocalBusiness;
 using Torvoza.Eip;
-using RegentPos;
 using PluginManager;
 using Torvoza.Com.Agent;
 using Torvoza.Core;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Regent.Common;
-using Torvoza.Vip.UserVip;
-using RegentPosOne;
 using Regent.Generic;
-using Regent.Generic.GlobalRegent;
 
 namespace  Torvoza.Pos
 {

@@ -4,8 +4,6 @@ using Regent.Generic;
 using Regent.LocalBusiness;
 using System.Data;
 using Regent.Common;
-using Torvoza.Eip.BusinessControl.Base;
-using Torvoza.Vip.Abstract;
 using Regent.Generic.WsRegentGeneric;
 using DevExpress.XtraEditors.DXErrorProvider;
 

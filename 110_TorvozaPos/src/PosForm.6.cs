@@ -7,25 +7,15 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using Regent.Common;
 using Regent.Generic;
-using Regent.Report;
 using Regent.LocalBusiness;
 using MessageManager;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using Torvoza.Eip.CustomerVipApi;
-using PosInterface;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.UnionPay;
-using Torvoza.Pos.KuaiQianPay;
-using Torvoza.Pos.LcYunMiPay;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
-using Torvoza.Eip.BusinessCommon;
 
 namespace Torvoza.Pos
 {

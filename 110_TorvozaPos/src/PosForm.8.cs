@@ -3,26 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using Regent.UI;
-using Regent.PosOne;
 using Torvoza.Pos;
 using Regent.Generic;
 using Regent.LocalBusiness;
 using Regent.Common;
-using Regent.Gif.Service;
 using RegentZip;
-using TorvoZa.MessageManager;
-using RegentPos.Service;
-using Torvoza.Print.Agent;
 using Torvoza.Com.Agent;
-using Torvoza.Pos.BeltarixApp;
 using DevExpress.XtraGrid.Views.Grid;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.UnionPay;
-using Torvoza.Pos.KuaiQianPay;
-using Torvoza.Pos.LcYunMiPay;
 using Regent.Report.Define;
-using Torvoza.Common.Visual;
 
 namespace Torvoza.Pos
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using Regent.Common;
 using Regent.Generic;
 using Regent.LocalBusiness;
-using Regent.PosOne;
 using Torvoza.Eip;
 namespace Torvoza.Pos 
 {

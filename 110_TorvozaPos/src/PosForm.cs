@@ -19,10 +19,7 @@ using Torvoza.Kingshop.Agent;
 using Torvoza.Controls;
 using Regent.LocalBusiness;
 using Regent.Generic;
-using Regent.PosOne;
 using MessageManager;
-using Torvoza.Vip.UserVIP;
-using AlienLibrary;
 using Newtonsoft.Json;
 using Torvoza.AM.Agent;
 
