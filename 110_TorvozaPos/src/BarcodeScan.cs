@@ -15,6 +15,8 @@ using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using Torvoza.Com.Agent;
 using DevExpress.XtraEditors.Mask;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using LanguageManager = Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Pos
 {
@@ -26,7 +28,7 @@ namespace Torvoza.Pos
         private WebServiceRegentGeneric _WsRegentGeneric = null;//ws
         private string _GoodsName = "";
         private string _CustomerID = "";
-        private Goods _GoodsObject = null;
+        private Regent.Generic.WsRegentGeneric.Goods _GoodsObject = null;
         private string _Salesman = "";
         private LocalBusiness _LocalBusiness = new LocalBusiness();
 

@@ -6,6 +6,7 @@ using Torvoza.Eip;
 using Torvoza.Fgs.Agent;
 using Regent.LocalBusiness;
 using Torvoza.Core;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 namespace Torvoza.Pos
 {

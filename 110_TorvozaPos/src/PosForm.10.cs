@@ -32,6 +32,7 @@ using Torvoza.Taobao.Agent;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Vip.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>

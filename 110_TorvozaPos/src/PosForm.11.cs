@@ -18,6 +18,7 @@ using Torvoza.Taobao.Agent;
 
 using PosOne = Regent.PosOne;
 using LocalBusiness = Regent.LocalBusiness;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 #endregion
 

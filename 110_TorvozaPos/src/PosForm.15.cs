@@ -306,7 +306,7 @@ namespace Torvoza.Pos
         {
             // Only one goods-select window is kept. An open one is brought forward instead of
             // opening a second.
-            foreach (Form frm1 in MdiParent.MdiChildren)
+            foreach (System.Windows.Forms.Form frm1 in MdiParent.MdiChildren)
             {
                 if (frm1 is PosGoodsSelect)
                 {
@@ -593,7 +593,7 @@ namespace Torvoza.Pos
 			// The day-end form opens only after the upload reports no error.
 			if (DoUpload() == false) return;
 			
-            Form form = null;
+            System.Windows.Forms.Form form = null;
             PluginManager.PluginManager ipm = new PluginManager.PluginManager(); 
             // A plugin may supply its own day-end form. Otherwise the standard one is used.
             object obj = ipm.GetInstanceByReplaceModule(typeof(Regent.PosOne.PosDayBalance), new Type[0], null);
@@ -603,7 +603,7 @@ namespace Torvoza.Pos
             }
             else 
             {
-                form = (Form)obj;
+                form = (System.Windows.Forms.Form)obj;
             }
             form.ShowDialog();
         }

@@ -22,6 +22,7 @@ using DevExpress.XtraPrintingLinks;
 using Regent.Common;
 using System.Reflection;
 using Torvoza.Vip.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
+using AlienLibrary;
 using Regent.Generic;
 using Regent.Common;
 using Torvoza.Core;

@@ -10,6 +10,7 @@ using Regent.Generic;
 using Regent.LocalBusiness;
 using Torvoza.Controls;
 using Torvoza.Fgs.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 
 namespace Torvoza.Pos

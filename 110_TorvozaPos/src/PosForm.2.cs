@@ -13,6 +13,8 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using LanguageManager = Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Pos
 {

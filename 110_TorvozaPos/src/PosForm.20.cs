@@ -12,6 +12,7 @@ using Newtonsoft.Json.Linq;
 using Torvoza.Core;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 namespace Torvoza.Pos
 {

@@ -23,6 +23,7 @@ using Torvoza.Vip.Agent;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>

@@ -21,6 +21,7 @@ using Torvoza.Eip.Interfaces;
 using Torvoza.Eip.BusinessControl;
 using PluginManager;
 using Torvoza.Kingshop.Agent;
+using CustomerVip = Torvoza.Com.Agent.CustomerVip;
 
 namespace Torvoza.Pos
 {

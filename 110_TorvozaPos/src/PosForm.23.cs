@@ -31,6 +31,7 @@ using Torvoza.Controls;
 using System.Runtime.Serialization.Formatters.Binary;//二进制关键库3
 using System.Xml.Serialization; //XML关键库
 using PluginManager;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>

@@ -8,12 +8,7 @@ namespace Torvoza.Pos
     using Regent.LocalBusiness;
     using Torvoza.AM.Agent;
     using Torvoza.Core;
-    using Torvoza.Core.BarCode;
-    using Torvoza.Core.Managers;
-    using Torvoza.Core.Models;
-    using Torvoza.EIP.Interfaces;
     using Torvoza.Eip.BusinessControl;
-    using Torvoza.Pos.Business;
     using Torvoza.Taobao.Agent;
     using RegentConsole;
     using System;

@@ -7,6 +7,7 @@ using Regent.Common;
 using Regent.Generic;
 using Regent.LocalBusiness;
 using Torvoza.Eip;
+using LanguageManager = Torvoza.Eip.LanguageManager;
 namespace Torvoza.Pos 
 {
     public partial class PosForm:XtraForm

@@ -22,6 +22,7 @@ using Regent.Generic;
 using MessageManager;
 using Newtonsoft.Json;
 using Torvoza.AM.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 namespace Torvoza.Pos
 {
@@ -133,7 +134,7 @@ namespace Torvoza.Pos
         private BarcodeBusiness localBarcode = new BarcodeBusiness();
         private GoodsBusiness localGoods = new GoodsBusiness();
         private BuisnessManBusiness localBuisnessMan = new BuisnessManBusiness();
-        private CustomerVip localCustomerVip = new CustomerVip();
+        private Regent.LocalBusiness.CustomerVip localCustomerVip = new Regent.LocalBusiness.CustomerVip();
 
         private SaleInfo _SaleInof = new SaleInfo();
         private DataTable _DtPayFromDeposit = null;

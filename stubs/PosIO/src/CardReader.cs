@@ -9,6 +9,16 @@ namespace PosIO
         /// The card number in the text that was swiped or typed
         /// </summary>
         string GetCardNo(string text);
+
+        /// <summary>
+        /// The card number that the reader read from the card on it
+        /// </summary>
+        string GetCardNo();
+
+        /// <summary>
+        /// Whether the last read found a card
+        /// </summary>
+        bool IsSucceed { get; }
     }
 
     /// <summary>
@@ -24,5 +34,16 @@ namespace PosIO
             int end = cardNo.IndexOfAny(new[] { '=', '?' });
             return end >= 0 ? cardNo.Substring(0, end) : cardNo;
         }
+
+        /// <summary>
+        /// The reader types into the box and is not read on its own: no card is read
+        /// </summary>
+        public string GetCardNo()
+        {
+            IsSucceed = false;
+            return "";
+        }
+
+        public bool IsSucceed { get; private set; }
     }
 }
