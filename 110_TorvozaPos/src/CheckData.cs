@@ -7,6 +7,7 @@ using Torvoza.Fgs.Agent;
 using Regent.LocalBusiness;
 using Torvoza.Core;
 using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using static Regent.Generic.GlobalRegent;
 
 namespace Torvoza.Pos
 {

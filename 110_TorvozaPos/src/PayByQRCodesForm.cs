@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using Torvoza.Core;
 using Torvoza.Taobao.Agent.TaobaoService;
 using Torvoza.Fgs.Agent;
+using static Regent.Generic.GlobalRegent;
 
 namespace Torvoza.Pos
 {

@@ -15,6 +15,7 @@ using System.Threading;
 using DevExpress.XtraEditors;
 using System.IO;
 using Regent.Report.Define;
+using static Regent.Generic.GlobalRegent;
 
 #endregion
 

@@ -193,7 +193,7 @@ namespace Torvoza.Pos
 			}
 			// An extension that overrides DisposeNotInComePrice replaces the whole built-in
 			// spreading below.
-			if (this._PosExtendObject != null && ExtendCommon.MethodIsOverridden(this._PosExtendObject, "DisposeNotInComePrice"))
+			if (this._PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(this._PosExtendObject, "DisposeNotInComePrice"))
 			{
 				Dictionary<string, object> dictionary = new Dictionary<string, object>
 				{

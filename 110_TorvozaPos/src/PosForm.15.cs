@@ -239,7 +239,7 @@ namespace Torvoza.Pos
                     }
                     else
                     {
-                        WsRegentGeneric.Goods _Goods = null;
+                        Regent.Generic.WsRegentGeneric.Goods _Goods = null;
                         bool FindFromServerOfLocalNoHave = (_WsRegentGeneric.GetOptions("FindFromServerOfLocalNoHave") == "1");
                         
                         // The local lookup is skipped when prices must come only from the server.

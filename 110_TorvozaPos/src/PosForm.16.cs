@@ -211,7 +211,7 @@ namespace Torvoza.Pos
 
                 // An extension object that overrides Upload replaces the built-in upload
                 // completely.
-                if (_PosExtendObject != null && ExtendCommon.MethodIsOverridden(_PosExtendObject, "Upload"))
+                if (_PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(_PosExtendObject, "Upload"))
                     _PosExtendObject.Upload(null);
                 else
                     Upload("");

@@ -573,7 +573,7 @@ namespace Torvoza.Pos
                     GetMarketData(dt.Rows[0]);
                 }
                 bool isCheckOrderDetailSale = _WsRegentGeneric.GetOptions("PosImportCheckOrderDetail") == "1";
-                if (_PosExtendObject != null && Torvoza.Eip.ExtendCommon.MethodIsOverridden(_PosExtendObject, "SetSaleList"))
+                if (_PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(_PosExtendObject, "SetSaleList"))
                 {
                     _PosExtendObject.SetSaleList(ds, _DtCheckOrderDetail, this, null);
                 }

@@ -22,6 +22,7 @@ using Torvoza.Eip.BusinessControl;
 using PluginManager;
 using Torvoza.Kingshop.Agent;
 using CustomerVip = Torvoza.Com.Agent.CustomerVip;
+using static Regent.Generic.GlobalRegent;
 
 namespace Torvoza.Pos
 {
@@ -204,7 +205,7 @@ namespace Torvoza.Pos
             }
 
             // An overriding extension replaces the local phone match entirely.
-            if (_PosExtendObject != null && Torvoza.Eip.ExtendCommon.MethodIsOverridden(_PosExtendObject, "ReplaceVip"))
+            if (_PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(_PosExtendObject, "ReplaceVip"))
             {
                 // The typed phone is saved and restored after VIPCustomer, so the field keeps what
                 // the cashier entered.

@@ -13,6 +13,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Regent.Common;
 using Regent.Generic;
+using static Regent.Generic.GlobalRegent;
 
 namespace  Torvoza.Pos
 {

@@ -32,7 +32,7 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
     /// <summary>An item of a layout: its visibility shows or hides what it holds.</summary>
-    public class BaseLayoutItem : Component, ISupportInitialize
+    public partial class BaseLayoutItem : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -63,7 +63,7 @@ namespace DevExpress.XtraLayout
         protected virtual void OnVisibilityChanged() { }
     }
 
-    public class LayoutControlItem : BaseLayoutItem
+    public partial class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
         public Locations TextLocation { get; set; }
@@ -73,9 +73,9 @@ namespace DevExpress.XtraLayout
             get { return control; }
             set
             {
-                if (control != null) control.MouseUp -= OnControlMouseUp;
+                if (control != null) { control.MouseUp -= OnControlMouseUp; control.Click -= OnClick; }
                 control = value;
-                if (control != null) control.MouseUp += OnControlMouseUp;
+                if (control != null) { control.MouseUp += OnControlMouseUp; control.Click += OnClick; }
                 OnVisibilityChanged();
             }
         }

@@ -1,0 +1,43 @@
+// Stand-in for DevExpress.XtraLayout (the library is served by no registry): moving a layout item
+// beside another, an item's width, and a click on the control that an item holds.
+using System;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum InsertType { Left, Right, Top, Bottom }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public partial class BaseLayoutItem
+    {
+        public int Width
+        {
+            get { return Size.Width; }
+            set { Size = new System.Drawing.Size(value, Size.Height); }
+        }
+
+        /// <summary>
+        /// Takes the item out of its group and puts it into the target's group, before the target
+        /// (Left, Top) or after it (Right, Bottom)
+        /// </summary>
+        public void Move(BaseLayoutItem target, InsertType insertType)
+        {
+            if (target == null || target == this) return;
+            if (Parent != null) Parent.Items.Remove(this);
+            LayoutControlGroup group = target.Parent;
+            if (group == null) return;
+            int index = group.Items.IndexOf(target);
+            if (insertType == InsertType.Right || insertType == InsertType.Bottom) index++;
+            group.Items.Insert(index, this);
+        }
+    }
+
+    public partial class LayoutControlItem
+    {
+        public event EventHandler Click;
+
+        private void OnClick(object sender, EventArgs e) { Click?.Invoke(this, e); }
+    }
+}
