@@ -107,7 +107,7 @@ namespace Torvoza.Pos
 
                         // With no stock row returned, Quantity stays 0, so any positive detail
                         // total counts as over stock.
-                        DataTable dtStock = Stock.GetWarehouseUsableStock(GlobalRegentObject.UserID, Warehouse_No, null, Goods_No, null, Color_NO,
+                        DataTable dtStock = Torvoza.Fgs.Agent.Stock.GetWarehouseUsableStock(GlobalRegentObject.UserID, Warehouse_No, null, Goods_No, null, Color_NO,
                             GoodsLong, GoodsSize, GlobalRegentObject.ShopID, false, true, false, true, true).Tables[0];
                         if (dtStock.Rows.Count > 0)
                         {

@@ -152,7 +152,7 @@ namespace Torvoza.Pos
 					if (dtToDealCheckList.Rows.Count > 0)
 					{
 						//获取服务器最大的库存日期
-						DateTime dtmax = Stock.GetHStockMaxDateByCustomer(GlobalRegent.GlobalRegentObject.ShopID);
+						DateTime dtmax = Torvoza.Fgs.Agent.Stock.GetHStockMaxDateByCustomer(GlobalRegent.GlobalRegentObject.ShopID);
 						//是否改变核销单日期上传
 						bool isChangeCheckDate = ((_WsRegentGeneric.GetOptions("NotChangeDateToStockDate") != "1") ? true : false);
  

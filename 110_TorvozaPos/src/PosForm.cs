@@ -369,7 +369,7 @@ namespace Torvoza.Pos
             // Warehouse_No columns keep their default editors, and no change handler is attached.
             if (GenericObject.IsOffline) return;
 
-            DataTable dtSaleType = Common.GetTableData("DictSaleType");
+            DataTable dtSaleType = Torvoza.Com.Agent.Common.GetTableData("DictSaleType");
 
             // Users without the right cannot pick presale direct ship, ID 1, either in the header
             // or in the detail grid.
@@ -475,7 +475,7 @@ namespace Torvoza.Pos
             // when both of those fail.
             bool isCheckStockWhenPreSale = (_WsRegentGeneric.GetOptions("IsBookingCheckStock") == "1" ||
                                  ChannelOptions.GetCustomerValue(GlobalRegent.GlobalRegentObject.ShopID, "Cust_NotCheckStockWhenPreSale") != "1");
-            DataTable dt = Stock.GetWarehouseUsableStock(GlobalRegent.GlobalRegentObject.UserID, warehouse_No,
+            DataTable dt = Torvoza.Fgs.Agent.Stock.GetWarehouseUsableStock(GlobalRegent.GlobalRegentObject.UserID, warehouse_No,
                 null, goods_No, null, colorID, glong, size, GlobalRegent.GlobalRegentObject.ShopID,
                 false, true, false, isCheckStockWhenPreSale, isCheckStockWhenPreSale).Tables[0];
             // Without the stock check, the picker also lists warehouses that have no usable stock,

@@ -5,7 +5,7 @@ namespace Regent.LocalBusiness
     /// <summary>
     /// 本地库的通用读取
     /// </summary>
-    public class GenericBusiness
+    public partial class GenericBusiness
     {
         /// <summary>
         /// 读表：where 为以 AND 开头的条件，与服务端 GetTableData 的写法相同
