@@ -38,3 +38,22 @@ namespace Torvoza.Pos
         public const string lSale = "lSale";
     }
 }
+
+namespace Torvoza.Pos
+{
+    /// <summary>
+    /// The online retail order that a sale line comes from
+    /// </summary>
+    public static class RetailOrderData
+    {
+        /// <summary>
+        /// The names of the retail order's columns on the sale detail
+        /// </summary>
+        public static class ColumnName
+        {
+            public const string RetailOrderID = "RetailOrderID";
+            public const string SplitRetailOrderID = "SplitRetailOrderID";
+            public const string SplitRetailOrderAutoID = "SplitRetailOrderAutoID";
+        }
+    }
+}

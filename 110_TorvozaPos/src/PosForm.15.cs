@@ -411,12 +411,12 @@ namespace Torvoza.Pos
                 }
 				//挂单
                 sHangsList(ff.NumbID);
-				Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂入)", "", "");
+				Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂入)", "", "");
 			}
 			else if (DialogResult.Yes == dr)
 			{
 				eHangsList(ff.NumbID);//取单
-				Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂出)", "", "");
+				Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂出)", "", "");
 			}
 			
         }

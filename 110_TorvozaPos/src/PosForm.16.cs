@@ -71,7 +71,7 @@ namespace Torvoza.Pos
 
                         // The log entry is written before the rows are removed, so a failure later
                         // in the removal still leaves it in the system log.
-                        Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+                        Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                       ModuleName,
                                                       "取消单行记录",
                                                       "",
@@ -182,7 +182,7 @@ namespace Torvoza.Pos
                     {
                         // Cancelling the whole bill logs the action and then resets the form, with
                         // no per-line cleanup.
-                        Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+                        Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                   ModuleName,
                                                   "取消单据",
                                                   "",
@@ -218,7 +218,7 @@ namespace Torvoza.Pos
 
                 // Refreshes the count of bills still waiting to be dealt with after the upload.
                 OnUpdateNotDealBillCount();
-                Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+                Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                            ModuleName,
                                                            "上传",
                                                            "",
@@ -268,7 +268,7 @@ namespace Torvoza.Pos
             DownloadAll();
 
 
-            Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+            Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                       ModuleName,
                                                       "下载",
                                                       "",

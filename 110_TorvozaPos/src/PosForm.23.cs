@@ -212,7 +212,7 @@ namespace Torvoza.Pos
 
                 // Reset runs only after the bill has been saved and printed.
                 Reset();
-                Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID, ModuleName, "订金结算", "", "");
+                Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID, ModuleName, "订金结算", "", "");
             }
         }
 

@@ -1149,7 +1149,7 @@ namespace Torvoza.Pos
                     }
                     #endregion
 
-                    Regent.GenericBusiness.Utility.WriteSysLog(
+                    Torvoza.Eip.BusinessCommon.WriteSysLog(
                              GlobalRegent.GlobalRegentObject.UserID,
                              ModuleName,
                              "结算",

@@ -22,6 +22,7 @@ using Regent.Generic;
 using MessageManager;
 using Newtonsoft.Json;
 using Torvoza.AM.Agent;
+using Regent.PosOne;
 using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 namespace Torvoza.Pos
@@ -163,7 +164,7 @@ namespace Torvoza.Pos
         private DataTable _DtTagListFromRFID;
         private DateTime starInputVip;
         private DateTime endInputVip;
-        private Dictionary dictionary = new Dictionary();
+        private Regent.PosOne.Dictionary dictionary = new Regent.PosOne.Dictionary();
         private MessageManager.MessageCenter _MessageCenter = null;
         private DataTable _dtCustomer = null;
         private DataTable _dtVipInfo = null;
