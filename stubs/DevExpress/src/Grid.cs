@@ -28,6 +28,9 @@ namespace DevExpress.XtraGrid
     {
         /// <summary>The bar manager whose menus the grid's context menus take their look from.</summary>
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+        /// <summary>A key pressed in a cell's open editor.</summary>
+        public event KeyEventHandler EditorKeyDown;
+        internal void RaiseEditorKeyDown(KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
         /// <summary>Whether a disabled grid is painted greyed.</summary>
         public bool UseDisabledStatePainter { get; set; } = true;
         /// <summary>Raised for the keys pressed in the grid.</summary>
@@ -200,7 +203,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortDefault { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
