@@ -16,7 +16,7 @@ namespace Regent.Common
         {
             foreach (GoodsColor color in colors)
             {
-                if (string.Equals(color.ColorID.Trim(), (colorID ?? "").Trim(), StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(color.ColorId.Trim(), (colorID ?? "").Trim(), StringComparison.OrdinalIgnoreCase))
                     return true;
             }
             return false;

@@ -62,7 +62,7 @@ namespace Regent.Generic
             DataRow row = dt.Rows[0];
             return new Goods
             {
-                GoodsID = GenericObject.ConvertToString(row["Goods_No"]),
+                GoodsId = GenericObject.ConvertToString(row["Goods_No"]),
                 GoodsName = GenericObject.ConvertToString(row["Goods_Name"]),
                 Pattern = GenericObject.ConvertToString(row["Pattern"]),
                 Item = GenericObject.ConvertToString(row["Item"]),
@@ -91,7 +91,7 @@ namespace Regent.Generic
             if (dt != null)
             {
                 foreach (DataRow row in dt.Rows)
-                    colors.Add(new GoodsColor { ColorID = GenericObject.ConvertToString(row["ColorID"]), Color = GenericObject.ConvertToString(row["Color"]) });
+                    colors.Add(new GoodsColor { ColorId = GenericObject.ConvertToString(row["ColorID"]), ColorName = GenericObject.ConvertToString(row["Color"]) });
             }
             return ReturnID < 0 ? null : colors.ToArray();
         }

@@ -5,12 +5,37 @@ namespace Regent.Generic.WsRegentGeneric
     /// </summary>
     public class Goods
     {
-        public string GoodsID { get; set; }
+        public string GoodsId { get; set; }
         public string GoodsName { get; set; }
         public string Pattern { get; set; }
         public string Item { get; set; }
         public decimal UnitPrice { get; set; }
         public string SizeClass { get; set; }
+        public decimal RetailPrice { get; set; }
+        public decimal SpecPrice { get; set; }
+        public string Brand { get; set; }
+        public string Reserve1 { get; set; }
+    }
+
+    /// <summary>
+    /// 条码对应的货品：货号、颜色、长度、尺码与价格
+    /// </summary>
+    public class Goods2
+    {
+        public string Barcode { get; set; }
+        public string GoodsId { get; set; }
+        public string GoodsName { get; set; }
+        public string ColorId { get; set; }
+        public string ColorName { get; set; }
+        public string GoodsLong { get; set; }
+        public string GoodsSize { get; set; }
+        public string SizeClass { get; set; }
+        public string Item { get; set; }
+        public string Brand { get; set; }
+        public string Reserve1 { get; set; }
+        public decimal UnitPrice { get; set; }
+        public decimal RetailPrice { get; set; }
+        public decimal SpecPrice { get; set; }
     }
 
     /// <summary>
@@ -18,8 +43,8 @@ namespace Regent.Generic.WsRegentGeneric
     /// </summary>
     public class GoodsColor
     {
-        public string ColorID { get; set; }
-        public string Color { get; set; }
+        public string ColorId { get; set; }
+        public string ColorName { get; set; }
     }
 
     /// <summary>

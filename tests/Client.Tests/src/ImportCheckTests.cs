@@ -9,7 +9,7 @@ namespace Client.Tests
         [Fact]
         public void ImportedColourAndLength_MustBeAmongTheGoods_AndGoodsWithoutLengthsTakeOnlyAnEmptyOne()
         {
-            GoodsColor[] colors = { new GoodsColor { ColorID = "01 ", Color = "黑" }, new GoodsColor { ColorID = "A2", Color = "白" } };
+            GoodsColor[] colors = { new GoodsColor { ColorId = "01 ", ColorName = "黑" }, new GoodsColor { ColorId = "A2", ColorName = "白" } };
             Assert.True(Utility.CheckColorID("G1", "a2", colors));
             Assert.False(Utility.CheckColorID("G1", "03", colors));
 
