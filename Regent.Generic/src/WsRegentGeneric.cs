@@ -62,6 +62,11 @@ namespace Regent.Generic.WsRegentGeneric
     public class CustomerVip
     {
         public string VipId { get; set; }
+        public string VipName { get; set; }
+        public string MobileTel { get; set; }
+        public string VipGrade { get; set; }
+        public System.DateTime BirthDate { get; set; }
+        public bool IsExchange { get; set; }
     }
 
     /// <summary>
@@ -84,6 +89,8 @@ namespace Regent.Generic.WsRegentGeneric
         public string CustomerId { get; set; }
         public string CustomerAbbrev { get; set; }
         public string CustomerName { get; set; }
+        public bool AllowMinusStock { get; set; }
+        public bool NotIntegral { get; set; }
     }
 
     /// <summary>
