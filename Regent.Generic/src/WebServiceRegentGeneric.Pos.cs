@@ -61,5 +61,21 @@ namespace Regent.Generic
                 IsExchange = GenericObject.ConvertToBoolean(row["isExchange"])
             };
         }
+
+        /// <summary>
+        /// 货品尺码类别中该尺码的栏位名（S1、S2……），没有时为空串
+        /// </summary>
+        public string GetSizeFieldName(string goodsID, string size)
+        {
+            WsRegentGeneric.Goods goods = GetGoods(goodsID);
+            if (goods == null) return "";
+            foreach (DataRow row in Common.GetTableData("DictSize").Rows)
+            {
+                if (GenericObject.ConvertToString(row["Size_Class"]).Trim() == goods.SizeClass.Trim()
+                    && GenericObject.ConvertToString(row["Size"]).Trim() == (size ?? "").Trim())
+                    return GenericObject.ConvertToString(row["FieldName"]).Trim();
+            }
+            return "";
+        }
     }
 }
