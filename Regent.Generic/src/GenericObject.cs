@@ -9,7 +9,7 @@ namespace Regent.Generic
     /// <summary>
     /// 通用方法：类型转换与屏幕键盘；表格与字串的方法取自 GenericCommon。
     /// </summary>
-    public class GenericObject
+    public partial class GenericObject
     {
         /// <summary>
         /// 是否离线模式
