@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraLayout (the library is served by no registry): moving a layout item
-// beside another, an item's width, and a click on the control that an item holds.
+// beside another, an item's width and height, a splitter's alignment, and a click on the control that
+// an item holds.
 using System;
 using DevExpress.XtraLayout.Utils;
 
@@ -18,6 +19,12 @@ namespace DevExpress.XtraLayout
             set { Size = new System.Drawing.Size(value, Size.Height); }
         }
 
+        public int Height
+        {
+            get { return Size.Height; }
+            set { Size = new System.Drawing.Size(Size.Width, value); }
+        }
+
         /// <summary>
         /// Takes the item out of its group and puts it into the target's group, before the target
         /// (Left, Top) or after it (Right, Bottom)
@@ -32,6 +39,11 @@ namespace DevExpress.XtraLayout
             if (insertType == InsertType.Right || insertType == InsertType.Bottom) index++;
             group.Items.Insert(index, this);
         }
+    }
+
+    public partial class SplitterItem
+    {
+        public System.Drawing.ContentAlignment ControlAlignment { get; set; }
     }
 
     public partial class LayoutControlItem

@@ -94,7 +94,7 @@ namespace DevExpress.XtraLayout
 
     public class EmptySpaceItem : BaseLayoutItem { }
     public class SimpleSeparator : BaseLayoutItem { }
-    public class SplitterItem : BaseLayoutItem { }
+    public partial class SplitterItem : BaseLayoutItem { }
     public class SimpleLabelItem : BaseLayoutItem { }
 
     public class LayoutGroupItemCollection : Collection<BaseLayoutItem>

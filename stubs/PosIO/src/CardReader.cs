@@ -19,6 +19,11 @@ namespace PosIO
         /// Whether the last read found a card
         /// </summary>
         bool IsSucceed { get; }
+
+        /// <summary>
+        /// Why the last read found no card
+        /// </summary>
+        string ErrorMessage { get; }
     }
 
     /// <summary>
@@ -41,8 +46,11 @@ namespace PosIO
         public string GetCardNo()
         {
             IsSucceed = false;
+            ErrorMessage = "No card was read";
             return "";
         }
+
+        public string ErrorMessage { get; private set; }
 
         public bool IsSucceed { get; private set; }
     }
