@@ -503,7 +503,7 @@ namespace Torvoza.Pos
 				// Return lines, or all lines when the load-parked-data option is on, are imported
 				// unchanged into both tables, which keeps them index-aligned. Other lines are
 				// rescanned, and the code treats the last grid row as the one the scan added.
-				if (Regent.PosOne.Utility.IsReturnSaleStatus(GenericObject.ConvertToString(_dr["lSale"])) ||
+				if (Torvoza.Eip.BusinessCommon.IsReturnSaleStatus(GenericObject.ConvertToString(_dr["lSale"])) ||
                     CacheManager.GetOption("PosLoadBillLoadingData") == "1")
 				{
                     promoManager.DtTemp.ImportRow(_dr);

@@ -401,7 +401,7 @@ namespace Torvoza.Pos
 
         public bool IsReturnGood(string saleStatus)
         {
-            return Regent.PosOne.Utility.IsReturnSaleStatus(saleStatus);
+            return Torvoza.Eip.BusinessCommon.IsReturnSaleStatus(saleStatus);
         }
 
         private decimal GetPromoRetailPrice(string goodsNo)
