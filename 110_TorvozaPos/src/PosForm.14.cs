@@ -207,7 +207,7 @@ namespace Torvoza.Pos
                 balancePrice = 0;
                 if (_WsRegentGeneric.GetOptions("RecalDiscountPriceByNotInCome") == "1")
                 {
-                    balancePrice = Regent.Common.Utility.GetBalancePrice(dr, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(dr["lSale"]));
+                    balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(dr["lSale"]));
                 }
                 else
                 {
@@ -219,7 +219,7 @@ namespace Torvoza.Pos
                     tempDataRow.ItemArray = dr.ItemArray;
                     tempDataRow["DiscountPrice"] = GetDiscountPriceByOptions(price);
                     tempDataRow["Discount"] = Regent.Generic.GenericObject.ConvertToDecimal(tempDataRow["RetailPrice"]) == 0 ? "1" : GetDiscountDigitByOptions(Regent.Generic.GenericObject.ConvertToDecimal(tempDataRow["DiscountPrice"]) / Regent.Generic.GenericObject.ConvertToDecimal(tempDataRow["RetailPrice"]));
-                    balancePrice = Regent.Common.Utility.GetBalancePrice(tempDataRow, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(tempDataRow["lSale"]));
+                    balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(tempDataRow, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(tempDataRow["lSale"]));
                 }
                 // BalancePrice is kept to 4 decimal places.
                 balancePrice = Math.Round(balancePrice, 4);
@@ -244,7 +244,7 @@ namespace Torvoza.Pos
                 balancePrice = 0;
                 if (_WsRegentGeneric.GetOptions("RecalDiscountPriceByNotInCome") == "1")
                 {
-                    balancePrice = Regent.Common.Utility.GetBalancePrice(dr, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(dr["lSale"]));
+                    balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(dr["lSale"]));
                 }
                 else
                 {
@@ -252,7 +252,7 @@ namespace Torvoza.Pos
                     tempDataRow.ItemArray = dr.ItemArray;
                     tempDataRow["DiscountPrice"] = GetDiscountPriceByOptions(price);
                     tempDataRow["Discount"] = Regent.Generic.GenericObject.ConvertToDecimal(tempDataRow["RetailPrice"]) == 0 ? "1" : GetDiscountDigitByOptions(Regent.Generic.GenericObject.ConvertToDecimal(tempDataRow["DiscountPrice"]) / Regent.Generic.GenericObject.ConvertToDecimal(tempDataRow["RetailPrice"]));
-                    balancePrice = Regent.Common.Utility.GetBalancePrice(tempDataRow, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(tempDataRow["lSale"]));
+                    balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(tempDataRow, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, Regent.Generic.GenericObject.ConvertToString(tempDataRow["lSale"]));
                 }
                 balancePrice = Math.Round(balancePrice, 4);
                 dr["BalancePrice"] = balancePrice;
@@ -800,7 +800,7 @@ namespace Torvoza.Pos
                 dr["Discount"] = GetDiscountDigitByOptions(retailPriceUp / Regent.Generic.GenericObject.ConvertToDecimal(dr["RetailPrice"]));
                 amount = Regent.Generic.GenericObject.ConvertToDecimal(retailPriceUp * Regent.Generic.GenericObject.ConvertToDecimal(dr["Quantity"]));
                 dr["Amount"] = amount;
-                balancePrice = Regent.Common.Utility.GetBalancePrice(dr, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, lSale);
+                balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, lSale);
                 dr["BalancePrice"] = balancePrice;
                 dr["DpDiscount"] = GetDpDiscount(dr["RetailPriceUP"],dr["UnitPrice"]);
 

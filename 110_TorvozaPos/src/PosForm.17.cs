@@ -113,7 +113,7 @@ namespace Torvoza.Pos
 
                 // BalancePrice reads the row, so it must come after the new price and discount are
                 // written.
-                balancePrice = Regent.Common.Utility.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
+                balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
                 row["BalancePrice"] = Math.Round(balancePrice, 4);
                 row["Amount"] = Math.Round(GenericObject.ConvertToDecimal(row["RetailPriceUP"]) * GenericObject.ConvertToDecimal(row["Quantity"]), DIGITS);
                 row["DpDiscount"] = GetDpDiscount(row["RetailPriceUP"], row["UnitPrice"]);
@@ -225,7 +225,7 @@ namespace Torvoza.Pos
                 row["RetailPriceUP"] = row["DiscountPrice"];
                 row["Discount"] = GetDiscountDigitByOptions(discount);
 
-                balancePrice = Regent.Common.Utility.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
+                balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
                 row["BalancePrice"] = Math.Round(balancePrice, 4);
                 row["Amount"] = Math.Round(GenericObject.ConvertToDecimal(row["RetailPriceUP"]) * GenericObject.ConvertToDecimal(row["Quantity"]), DIGITS);
                 row["DpDiscount"] = GetDpDiscount(row["RetailPriceUP"], row["UnitPrice"]);

@@ -223,7 +223,7 @@ namespace Torvoza.Pos
                     
                     // Computed from the whole data row, so it must follow the price and amount
                     // writes above. It is rounded to 4 places.
-                    decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                    decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                     balancePrice = Math.Round(balancePrice, 4);
 
                     gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);
@@ -696,7 +696,7 @@ namespace Torvoza.Pos
                     decimal dpDiscount = GetDpDiscount((object)gvSales.GetRowCellValue(rowHandle, "RetailPriceUP"), (object)gvSales.GetRowCellValue(rowHandle, "UnitPrice"));
                     gvSales.SetRowCellValue(rowHandle, "DpDiscount", dpDiscount);
                     //财务实销价计算
-                    decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                    decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                     balancePrice = Math.Round(balancePrice, 4);
 
                     gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);
@@ -844,7 +844,7 @@ namespace Torvoza.Pos
                         decimal amount = retailPriceUP * qty;
                         gvSales.SetRowCellValue(rowHandle, "Amount", amount.ToString(digTisStringF));
                         //财务实销价计算
-                        decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                        decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                         balancePrice = Math.Round(balancePrice, 4);
 
                         gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);

@@ -181,7 +181,7 @@ namespace Torvoza.Pos
                     }
                     else
                     {
-                        row["BalancePrice"] = Regent.Common.Utility.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, row["lSale"].ToString());
+                        row["BalancePrice"] = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, row["lSale"].ToString());
                     }
                     if (i > 0 && GenericObject.ConvertToDecimal(table.Rows[i - 1]["RetailPriceUP"]) == GenericObject.ConvertToDecimal(table.Rows[i]["RetailPriceUP"])
                         && GenericObject.ConvertToDecimal(table.Rows[i - 1]["UnitPrice"]) == GenericObject.ConvertToDecimal(table.Rows[i]["UnitPrice"]))

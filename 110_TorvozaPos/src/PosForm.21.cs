@@ -461,7 +461,7 @@ namespace Torvoza.Pos
             // RetailPrice makes this decimal division throw.
             drs[ColumnName.Discount] = GetDiscountDigitByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]) / GenericObject.ConvertToDecimal(drs[ColumnName.RetailPrice]));
             drs[ColumnName.DiscountPrice] = GetDiscountDigitByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]));
-            decimal balancePrice = Regent.Common.Utility.GetBalancePrice(drs, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(drs[ColumnName.lSale]));
+            decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(drs, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(drs[ColumnName.lSale]));
             // Balance prices are kept to 4 decimals.
             balancePrice = Math.Round(balancePrice, 4);
             drs[ColumnName.BalancePrice] = balancePrice;
@@ -497,7 +497,7 @@ namespace Torvoza.Pos
                 gvSales.SetRowCellValue(i, ColumnName.DiscountPrice, discountPrice);
                 decimal quantity = Convert.ToDecimal(gvSales.GetRowCellValue(i, ColumnName.Quantity));
                 gvSales.SetRowCellValue(i, ColumnName.Amount, Math.Round(discountPrice * quantity, DIGITS));
-                decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(i), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(i, ColumnName.lSale).ToString().Trim());
+                decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(i), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(i, ColumnName.lSale).ToString().Trim());
                 balancePrice = Math.Round(balancePrice, 4);
                 gvSales.SetRowCellValue(i, ColumnName.BalancePrice, balancePrice);
                 decimal dpDiscount = GetDpDiscount(gvSales.GetRowCellValue(i, ColumnName.RetailPriceUP), gvSales.GetRowCellValue(i, ColumnName.UnitPrice));

@@ -308,7 +308,7 @@ namespace Torvoza.Pos
                     drDetail["Amount"] = Math.Round(amount, DIGITS);
                     //平台结算价取值
                     //赠送的情况下传入行明细，其他情况仍然使用货号同步
-                    balancePrice = (balancePrice == 0) ? Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(i), Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(i, "lSale").ToString().Trim()) : balancePrice;
+                    balancePrice = (balancePrice == 0) ? Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(i), Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(i, "lSale").ToString().Trim()) : balancePrice;
                     balancePrice = Math.Round(balancePrice,4);
                     drDetail["BalancePrice"] = balancePrice;
                     //股东折扣

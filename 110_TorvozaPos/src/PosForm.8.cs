@@ -183,7 +183,7 @@ namespace Torvoza.Pos
                         dr["DpDiscount"] = GetDpDiscount(dr["RetailPriceUP"], dr["UnitPrice"]);
                         // The balance price is worked out only after the row's prices and Amount
                         // have been rewritten, so it is given the updated row.
-                        balancePrice = Utility.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
+                        balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
                             GenericObject.ConvertToString(dr["lSale"]));
                         dr["BalancePrice"] = balancePrice;
                         #endregion
@@ -216,7 +216,7 @@ namespace Torvoza.Pos
                     retailPriceUP = GenericObject.ConvertToDecimal(dr["RetailPriceUP"]) * GenericObject.ConvertToDecimal(dr["Quantity"]);
                     dr["Amount"] = Math.Round(retailPriceUP, DIGITS);
                     dr["DpDiscount"] = GetDpDiscount(dr["RetailPriceUP"], dr["UnitPrice"]);
-                    balancePrice = Utility.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
+                    balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
                             GenericObject.ConvertToString(dr["lSale"]));
                     dr["BalancePrice"] = balancePrice;
                     #endregion
