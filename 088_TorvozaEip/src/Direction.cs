@@ -8,6 +8,10 @@ namespace Torvoza.Eip
         /// <summary>
         /// Down is listed first, so it is the default zero value.
         /// </summary>
-        Down, Up
+        Down, Up,
+        /// <summary>
+        /// The names of the promotion list's buttons: the next row is the one below.
+        /// </summary>
+        Next = Down, Prior = Up
     }
 }
