@@ -726,7 +726,7 @@ namespace Torvoza.Pos
                     string whNo = GenericObject.ConvertToString(e.Value);
                     // An empty warehouse is allowed. Any other number needs the current user's
                     // warehouse right.
-                    if (whNo != "" && !Right.HasRightForWarehouse(GlobalRegent.GlobalRegentObject.UserID, whNo, true))
+                    if (whNo != "" && !Torvoza.Fgs.Agent.Right.HasRightForWarehouse(GlobalRegent.GlobalRegentObject.UserID, whNo, true))
                     {
                         e.Valid = false;
                         e.ErrorText = "仓库编号不正确或没有编辑权限";

@@ -1,4 +1,5 @@
 using System.Data;
+using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Eip;
 
 namespace Torvoza.Pos
@@ -11,6 +12,17 @@ namespace Torvoza.Pos
         public static void MoveDataTableRow(this DataTable dtSource, int currentIndex, Direction downOrUp)
         {
             BusinessCommon.MoveDataTableRow(dtSource, currentIndex, downOrUp);
+        }
+    }
+
+    /// <summary>
+    /// The till captions a grid's columns by their fields
+    /// </summary>
+    public static class GridViewExtensions
+    {
+        public static void GridViewSetCaption(this GridView gridView, string moduleID, string[] fieldNames, string[] captions)
+        {
+            LanguageManager.GridViewSetCaption(gridView, moduleID, fieldNames, captions);
         }
     }
 }
