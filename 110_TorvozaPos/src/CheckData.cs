@@ -3,12 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using Regent.Generic;
 using Torvoza.Eip;
-using Torvoza.Eip.TokenCoilApi.Java;
-using Regent.Generic.GlobalRegent;
 using Torvoza.Fgs.Agent;
 using Regent.LocalBusiness;
-using Regent.Generic.Constant;
 using Torvoza.Core;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using static Regent.Generic.GlobalRegent;
 
 namespace Torvoza.Pos
 {
@@ -108,7 +107,7 @@ namespace Torvoza.Pos
 
                         // With no stock row returned, Quantity stays 0, so any positive detail
                         // total counts as over stock.
-                        DataTable dtStock = Stock.GetWarehouseUsableStock(GlobalRegentObject.UserID, Warehouse_No, null, Goods_No, null, Color_NO,
+                        DataTable dtStock = Torvoza.Fgs.Agent.Stock.GetWarehouseUsableStock(GlobalRegentObject.UserID, Warehouse_No, null, Goods_No, null, Color_NO,
                             GoodsLong, GoodsSize, GlobalRegentObject.ShopID, false, true, false, true, true).Tables[0];
                         if (dtStock.Rows.Count > 0)
                         {

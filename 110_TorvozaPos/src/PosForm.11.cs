@@ -9,21 +9,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using MessageManager;
-using PosInterface;
 using Regent.Generic;
 using Regent.LocalBusiness;
-using Regent.PosOne;
 using Torvoza.Common;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Fgs.Agent;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Pos.LcYunMiPay;
-using Torvoza.Pos.UnionPay;
 using Torvoza.Taobao.Agent;
 
 using PosOne = Regent.PosOne;
 using LocalBusiness = Regent.LocalBusiness;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 #endregion
 
@@ -157,7 +152,7 @@ namespace Torvoza.Pos
 					if (dtToDealCheckList.Rows.Count > 0)
 					{
 						//获取服务器最大的库存日期
-						DateTime dtmax = Stock.GetHStockMaxDateByCustomer(GlobalRegent.GlobalRegentObject.ShopID);
+						DateTime dtmax = Torvoza.Fgs.Agent.Stock.GetHStockMaxDateByCustomer(GlobalRegent.GlobalRegentObject.ShopID);
 						//是否改变核销单日期上传
 						bool isChangeCheckDate = ((_WsRegentGeneric.GetOptions("NotChangeDateToStockDate") != "1") ? true : false);
  

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using Regent.Generic;
 using Regent.LocalBusiness;
 using Regent.Windows;
-using Regent.PosOne;
 
 using Torvoza.Common;
 using Torvoza.Core;
@@ -240,7 +239,7 @@ namespace Torvoza.Pos
                     }
                     else
                     {
-                        WsRegentGeneric.Goods _Goods = null;
+                        Regent.Generic.WsRegentGeneric.Goods _Goods = null;
                         bool FindFromServerOfLocalNoHave = (_WsRegentGeneric.GetOptions("FindFromServerOfLocalNoHave") == "1");
                         
                         // The local lookup is skipped when prices must come only from the server.
@@ -307,7 +306,7 @@ namespace Torvoza.Pos
         {
             // Only one goods-select window is kept. An open one is brought forward instead of
             // opening a second.
-            foreach (Form frm1 in MdiParent.MdiChildren)
+            foreach (System.Windows.Forms.Form frm1 in MdiParent.MdiChildren)
             {
                 if (frm1 is PosGoodsSelect)
                 {
@@ -412,12 +411,12 @@ namespace Torvoza.Pos
                 }
 				//挂单
                 sHangsList(ff.NumbID);
-				Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂入)", "", "");
+				Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂入)", "", "");
 			}
 			else if (DialogResult.Yes == dr)
 			{
 				eHangsList(ff.NumbID);//取单
-				Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂出)", "", "");
+				Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.StaticUserID, ModuleName, "挂单(挂出)", "", "");
 			}
 			
         }
@@ -504,7 +503,7 @@ namespace Torvoza.Pos
 				// Return lines, or all lines when the load-parked-data option is on, are imported
 				// unchanged into both tables, which keeps them index-aligned. Other lines are
 				// rescanned, and the code treats the last grid row as the one the scan added.
-				if (Regent.PosOne.Utility.IsReturnSaleStatus(GenericObject.ConvertToString(_dr["lSale"])) ||
+				if (Torvoza.Eip.BusinessCommon.IsReturnSaleStatus(GenericObject.ConvertToString(_dr["lSale"])) ||
                     CacheManager.GetOption("PosLoadBillLoadingData") == "1")
 				{
                     promoManager.DtTemp.ImportRow(_dr);
@@ -594,7 +593,7 @@ namespace Torvoza.Pos
 			// The day-end form opens only after the upload reports no error.
 			if (DoUpload() == false) return;
 			
-            Form form = null;
+            System.Windows.Forms.Form form = null;
             PluginManager.PluginManager ipm = new PluginManager.PluginManager(); 
             // A plugin may supply its own day-end form. Otherwise the standard one is used.
             object obj = ipm.GetInstanceByReplaceModule(typeof(Regent.PosOne.PosDayBalance), new Type[0], null);
@@ -604,7 +603,7 @@ namespace Torvoza.Pos
             }
             else 
             {
-                form = (Form)obj;
+                form = (System.Windows.Forms.Form)obj;
             }
             form.ShowDialog();
         }

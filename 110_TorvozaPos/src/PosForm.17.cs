@@ -6,14 +6,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using AlienLibrary;
-using PosInterface;
 using Regent.Generic;
 using Regent.Common;
-using Regent.Define;
-using Regent.PosOne;
-using Regent.BaseData;
-using Regent.Biz;
-using Regent.Entity;
 using Torvoza.Core;
 
 namespace Torvoza.Pos
@@ -119,7 +113,7 @@ namespace Torvoza.Pos
 
                 // BalancePrice reads the row, so it must come after the new price and discount are
                 // written.
-                balancePrice = Regent.Common.Utility.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
+                balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
                 row["BalancePrice"] = Math.Round(balancePrice, 4);
                 row["Amount"] = Math.Round(GenericObject.ConvertToDecimal(row["RetailPriceUP"]) * GenericObject.ConvertToDecimal(row["Quantity"]), DIGITS);
                 row["DpDiscount"] = GetDpDiscount(row["RetailPriceUP"], row["UnitPrice"]);
@@ -231,7 +225,7 @@ namespace Torvoza.Pos
                 row["RetailPriceUP"] = row["DiscountPrice"];
                 row["Discount"] = GetDiscountDigitByOptions(discount);
 
-                balancePrice = Regent.Common.Utility.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
+                balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(row["lSale"]));
                 row["BalancePrice"] = Math.Round(balancePrice, 4);
                 row["Amount"] = Math.Round(GenericObject.ConvertToDecimal(row["RetailPriceUP"]) * GenericObject.ConvertToDecimal(row["Quantity"]), DIGITS);
                 row["DpDiscount"] = GetDpDiscount(row["RetailPriceUP"], row["UnitPrice"]);

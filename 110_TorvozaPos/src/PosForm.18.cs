@@ -10,6 +10,7 @@ using Regent.Generic;
 using Regent.LocalBusiness;
 using Torvoza.Controls;
 using Torvoza.Fgs.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 
 namespace Torvoza.Pos
@@ -222,7 +223,7 @@ namespace Torvoza.Pos
                     
                     // Computed from the whole data row, so it must follow the price and amount
                     // writes above. It is rounded to 4 places.
-                    decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                    decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                     balancePrice = Math.Round(balancePrice, 4);
 
                     gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);
@@ -695,7 +696,7 @@ namespace Torvoza.Pos
                     decimal dpDiscount = GetDpDiscount((object)gvSales.GetRowCellValue(rowHandle, "RetailPriceUP"), (object)gvSales.GetRowCellValue(rowHandle, "UnitPrice"));
                     gvSales.SetRowCellValue(rowHandle, "DpDiscount", dpDiscount);
                     //财务实销价计算
-                    decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                    decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                     balancePrice = Math.Round(balancePrice, 4);
 
                     gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);
@@ -725,7 +726,7 @@ namespace Torvoza.Pos
                     string whNo = GenericObject.ConvertToString(e.Value);
                     // An empty warehouse is allowed. Any other number needs the current user's
                     // warehouse right.
-                    if (whNo != "" && !Right.HasRightForWarehouse(GlobalRegent.GlobalRegentObject.UserID, whNo, true))
+                    if (whNo != "" && !Torvoza.Fgs.Agent.Right.HasRightForWarehouse(GlobalRegent.GlobalRegentObject.UserID, whNo, true))
                     {
                         e.Valid = false;
                         e.ErrorText = "仓库编号不正确或没有编辑权限";
@@ -843,7 +844,7 @@ namespace Torvoza.Pos
                         decimal amount = retailPriceUP * qty;
                         gvSales.SetRowCellValue(rowHandle, "Amount", amount.ToString(digTisStringF));
                         //财务实销价计算
-                        decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                        decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                         balancePrice = Math.Round(balancePrice, 4);
 
                         gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);

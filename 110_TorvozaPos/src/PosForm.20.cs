@@ -8,14 +8,11 @@ using DevExpress.XtraGrid.Views.Base;
 using Regent.Common;
 using System.Data;
 using Regent.LocalBusiness;
-using Regent.BusinessCommon;
-using RegentPos;
 using Newtonsoft.Json.Linq;
-using Regent.ResourceCommon;
-using Torvoza.Pos.VipPromo;
 using Torvoza.Core;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 namespace Torvoza.Pos
 {

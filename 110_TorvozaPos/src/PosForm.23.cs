@@ -15,47 +15,23 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using Regent.Generic;
-using Regent.GenericBusiness;
 using Regent.LocalBusiness;
-using Regent.PosOne;
-using Regent.PosOne.UC;
-using Regent.Pos_io;
-using Regent.RegentConsole;
-using Regent.Common.Print;
 using Regent.Generic.WsRegentModule;
-using Regent.Pos.Support;
-using Regent.LocalBusiness.LocalEntry;
-using Regent.Pos;
 using Regent.Common;
 using Torvoza.Fgs.Agent;
 using Torvoza.Stock.Agent;
-using Torvoza.Eip.Entry;
 using Torvoza.Vip.Agent;
-using Torvoza.Eip.CustomerVipApi;
 using Torvoza.Eip;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Core;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Eip.Logistics;
 using Torvoza.Com.Agent;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Eip.USBsystem;
 using RegentZip;
 using Torvoza.Controls;
-using PosInterface;
-using Torvoza.Vip.Service;
-using Torvoza.Am.Agent;
-using Torvoza.Eip.Virtual.Library;
-using Torvoza.Eip.BusinessCommon;
 using System.Runtime.Serialization.Formatters.Binary;//二进制关键库3
 using System.Xml.Serialization; //XML关键库
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.UnionPay;
-using Torvoza.Pos.KuaiQianPay;
-using Torvoza.Pos.LcYunMiPay;
-using Torvoza.Pos.RePrint;
 using PluginManager;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>
@@ -236,7 +212,7 @@ namespace Torvoza.Pos
 
                 // Reset runs only after the bill has been saved and printed.
                 Reset();
-                Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID, ModuleName, "订金结算", "", "");
+                Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID, ModuleName, "订金结算", "", "");
             }
         }
 

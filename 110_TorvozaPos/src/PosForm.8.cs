@@ -3,26 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using Regent.UI;
-using Regent.PosOne;
 using Torvoza.Pos;
 using Regent.Generic;
 using Regent.LocalBusiness;
 using Regent.Common;
-using Regent.Gif.Service;
 using RegentZip;
-using TorvoZa.MessageManager;
-using RegentPos.Service;
-using Torvoza.Print.Agent;
 using Torvoza.Com.Agent;
-using Torvoza.Pos.BeltarixApp;
 using DevExpress.XtraGrid.Views.Grid;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.UnionPay;
-using Torvoza.Pos.KuaiQianPay;
-using Torvoza.Pos.LcYunMiPay;
 using Regent.Report.Define;
-using Torvoza.Common.Visual;
 
 namespace Torvoza.Pos
 {
@@ -195,7 +183,7 @@ namespace Torvoza.Pos
                         dr["DpDiscount"] = GetDpDiscount(dr["RetailPriceUP"], dr["UnitPrice"]);
                         // The balance price is worked out only after the row's prices and Amount
                         // have been rewritten, so it is given the updated row.
-                        balancePrice = Utility.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
+                        balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
                             GenericObject.ConvertToString(dr["lSale"]));
                         dr["BalancePrice"] = balancePrice;
                         #endregion
@@ -228,7 +216,7 @@ namespace Torvoza.Pos
                     retailPriceUP = GenericObject.ConvertToDecimal(dr["RetailPriceUP"]) * GenericObject.ConvertToDecimal(dr["Quantity"]);
                     dr["Amount"] = Math.Round(retailPriceUP, DIGITS);
                     dr["DpDiscount"] = GetDpDiscount(dr["RetailPriceUP"], dr["UnitPrice"]);
-                    balancePrice = Utility.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
+                    balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID,
                             GenericObject.ConvertToString(dr["lSale"]));
                     dr["BalancePrice"] = balancePrice;
                     #endregion

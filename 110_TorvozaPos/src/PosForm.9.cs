@@ -6,8 +6,8 @@ using DevExpress.XtraEditors;
 using Regent.Common;
 using Regent.Generic;
 using Regent.LocalBusiness;
-using Regent.PosOne;
 using Torvoza.Eip;
+using LanguageManager = Torvoza.Eip.LanguageManager;
 namespace Torvoza.Pos 
 {
     public partial class PosForm:XtraForm
@@ -1149,7 +1149,7 @@ namespace Torvoza.Pos
                     }
                     #endregion
 
-                    Regent.GenericBusiness.Utility.WriteSysLog(
+                    Torvoza.Eip.BusinessCommon.WriteSysLog(
                              GlobalRegent.GlobalRegentObject.UserID,
                              ModuleName,
                              "结算",
