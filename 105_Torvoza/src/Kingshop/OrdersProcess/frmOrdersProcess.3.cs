@@ -76,7 +76,7 @@ namespace Torvoza.Kingshop.OrdersProcess
         private TextEdit txtDevBuisnessManName;
         private TextEdit txtMaiBuisnessManName;
 
-        private IDictionary<string, int> _dicDetail;
+        private IDictionary<string, int> _dicDetail = new Dictionary<string, int>();
         private DataSet _DsMain;
         private DataTable DtOld;
 

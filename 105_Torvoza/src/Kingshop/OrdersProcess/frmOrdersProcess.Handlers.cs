@@ -38,7 +38,7 @@ namespace Torvoza.Kingshop.OrdersProcess
         /// <summary>订单详细: opens the focused order, as a double click on the list does.</summary>
         private void btnOrderEdit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            devGridControl_All_DoubleClick(sender, e);
+            devGridControl_All_DoubleClick(devGridControl_All, e);
         }
 
         /// <summary>导出Excel: the list as it shows.</summary>
