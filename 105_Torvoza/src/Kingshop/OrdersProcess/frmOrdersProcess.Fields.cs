@@ -3,7 +3,7 @@ namespace Torvoza.Kingshop.OrdersProcess
     // The designer's fields: one for each control that InitializeComponent creates.
     partial class frmOrdersProcess
     {
-        private System.ComponentModel.IContainer components = null;
+        private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarButtonItem btnQuery;

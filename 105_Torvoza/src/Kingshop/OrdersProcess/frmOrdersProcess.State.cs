@@ -100,6 +100,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             devGridControl_All.DataSourceChanged += GridView_All_DataSourceChanged;
             gridView_All.FocusedRowChanged += RetailOrderViewFocusedRowChanged;
             radioGroup_OrderState.SelectedIndexChanged += RadioGroup_OrderState_SelectedIndexChanged;
+            pageBar1.GetData += pageBar1_GetData;
         }
     }
 }
