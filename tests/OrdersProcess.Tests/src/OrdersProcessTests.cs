@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using DevExpress.XtraEditors;
+using ServiceHost;
+using Torvoza.Kingshop.OrdersProcess;
+using Xunit;
+
+// The form shares the agents' static service addresses, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace OrdersProcess.Tests
+{
+    /// <summary>105's program: the order processing form, opened on the services' stand-in and its four orders.</summary>
+    public class OrdersProcessTests
+    {
+        private static void WithForm(Action<frmOrdersProcess, Func<string, object>, StringWriter> job)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            StringWriter log = new StringWriter();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log))
+            {
+                host.Start(port);
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+                Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Report.Agent.Service.ServiceUrl = host.Url;
+                using (frmOrdersProcess form = new frmOrdersProcess())
+                {
+                    RetailOrder.Tests.Replies.Messages(form.Show);
+                    job(form, name => typeof(frmOrdersProcess).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), log);
+                }
+            }
+        }
+
+        private static List<object> Shown(Func<string, object> field)
+        {
+            Torvoza.Controls.DevGridView view = (Torvoza.Controls.DevGridView)field("gridView_All");
+            return Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["RetailOrderID"]).ToList();
+        }
+
+        [Fact]
+        public void EachStateTab_ListsTheOrdersInThatState()
+        {
+            WithForm((form, field, log) =>
+            {
+                RadioGroup tabs = (RadioGroup)field("radioGroup_OrderState");
+                Assert.Equal(4, Shown(field).Count);
+                tabs.SelectedIndex = 1;
+                Assert.Equal(new object[] { "RO000001" }, Shown(field));
+                tabs.SelectedIndex = 3;
+                Assert.Equal(new object[] { "RO000003" }, Shown(field));
+                tabs.SelectedIndex = 5;
+                Assert.Equal(new object[] { "RO000004" }, Shown(field));
+            });
+        }
+
+        [Fact]
+        public void RefusedOrderRestore_RestoresOnlyTheRefusedOrdersThroughTheAgent()
+        {
+            WithForm((form, field, log) =>
+            {
+                DataTable orders = ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"];
+                foreach (DataRow row in orders.Select("RetailOrderID IN ('RO000001', 'RO000003')")) row["Selected"] = true;
+                MethodInfo restore = typeof(frmOrdersProcess).GetMethod("btnRefuseOrder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                List<string> messages = RetailOrder.Tests.Replies.Messages(() => restore.Invoke(form, new object[] { null, null }));
+
+                Assert.Contains("retailOrderID=RO000003", log.ToString());
+                Assert.DoesNotContain("retailOrderID=RO000001", log.ToString());
+                Assert.Contains("RO000001: 不是拒单的订单", messages.Single());
+            });
+        }
+    }
+}
