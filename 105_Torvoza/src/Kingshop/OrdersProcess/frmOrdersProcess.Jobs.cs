@@ -140,7 +140,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             {
                 _dicTaskRetailOrderID.Clear();
                 foreach (string table in new[] { "KS2_RetailOrderGoods", "KS2_RetailOrderPromotion", GetTreeViewSelectTableName() })
-                    if (!string.IsNullOrEmpty(table) && !table.StartsWith("Page_Invoice")) _dicTaskRetailOrderID[table] = currentRetailOrderID;
+                    if (Enum.IsDefined(typeof(EDetail), table)) _dicTaskRetailOrderID[table] = currentRetailOrderID;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                 task = _dicTaskRetailOrderID.First();
                 _dicTaskRetailOrderID.Remove(task.Key);
             }
-            int bit = (int)Enum.Parse(typeof(EDetail), task.Key == "Page_DeliveryInfo" ? "Page_DeliveryInfo" : task.Key);
+            int bit = (int)Enum.Parse(typeof(EDetail), task.Key);
             int loaded;
             if (_dicDetail.TryGetValue(task.Value, out loaded) && (loaded & bit) == bit)
                 refreshworker_RunWorkerCompleted(refreshworker, new RunWorkerCompletedEventArgs(new { tbName = task.Key, dtResult = (DataTable)null }, null, false));
@@ -171,6 +171,13 @@ namespace Torvoza.Kingshop.OrdersProcess
         {
             DataRow row = gridView_All.GetFocusedDataRow();
             if (row != null && ConvertService.ConvertToString(row["RetailOrderID"]).Trim() != currentRetailOrderID) LoadOrderDetail(row);
+        }
+
+        /// <summary>Another node of the tree shows its table of the focused order.</summary>
+        private void treeList_DataAnalysis_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
+        {
+            DataRow row = gridView_All.GetFocusedDataRow();
+            if (row != null) LoadOrderDetail(row);
         }
 
         private void refreshworker_DoWork(object sender, DoWorkEventArgs e)

@@ -101,6 +101,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             gridView_All.FocusedRowChanged += RetailOrderViewFocusedRowChanged;
             radioGroup_OrderState.SelectedIndexChanged += RadioGroup_OrderState_SelectedIndexChanged;
             pageBar1.GetData += pageBar1_GetData;
+            treeList_DataAnalysis.FocusedNodeChanged += treeList_DataAnalysis_FocusedNodeChanged;
         }
     }
 }
