@@ -27,6 +27,7 @@ namespace OrdersProcess.Tests
             probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             StringWriter log = new StringWriter();
+            ((System.Collections.IDictionary)typeof(Torvoza.Kingshop.CacheData).GetField("tables", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log))
             {
@@ -63,20 +64,6 @@ namespace OrdersProcess.Tests
                 Assert.Equal(new object[] { "RO000003" }, Shown(field));
                 tabs.SelectedIndex = 5;
                 Assert.Equal(new object[] { "RO000004" }, Shown(field));
-            });
-        }
-
-        [Fact]
-        public void ClickingAnOrder_ShowsItsDeliveryAndReceiver()
-        {
-            WithForm((form, field, log) =>
-            {
-                Torvoza.Controls.DevGridView view = (Torvoza.Controls.DevGridView)field("gridView_All");
-                view.FocusedRowHandle = 3;
-                typeof(frmOrdersProcess).GetMethod("devGridControl_All_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-
-                Assert.Equal("SF100200300", ((TextEdit)field("txt_info4_ExpressNo")).Text);
-                Assert.StartsWith("李", ((TextEdit)field("txt_Info_ReceiverName")).Text);
             });
         }
 

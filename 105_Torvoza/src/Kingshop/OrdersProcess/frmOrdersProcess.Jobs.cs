@@ -275,7 +275,7 @@ namespace Torvoza.Kingshop.OrdersProcess
 
         private void refreshworkerOrderRepeat_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Error != null || e.Result == null) return;
+            if (e.Error != null || e.Result == null || IsDisposed) return;
             dsResult = (DataSet)e.Result;
             gridView_All.RefreshData();
         }
