@@ -27,9 +27,19 @@ namespace Torvoza.Common
 		View = Browse,
 
 		/// <summary>
+		/// 浏览: another name of Browse (063)
+		/// </summary>
+		Browser = Browse,
+
+		/// <summary>
 		/// 直接编辑: 从关联链接打开时即可编辑
 		/// </summary>
 		DirectEdit = 3,
+
+		/// <summary>
+		/// 编辑: another name of DirectEdit (062)
+		/// </summary>
+		Edit = DirectEdit,
 
 		/// <summary>
 		/// 由申请单生成 (a new bill filled from the request whose ID is handed in)

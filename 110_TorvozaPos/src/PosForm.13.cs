@@ -1,16 +1,12 @@
 using DevExpress.XtraEditors;
 using PluginManager;
-using PosInterface;
 using Regent.Generic;
-using Regent.Interface;
 using Regent.LocalBusiness;
-using Regent.PosOne;
 using Torvoza.Common;
 using Torvoza.Core;
 using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;
-using Torvoza.RegentPos;
 using Torvoza.Taobao.Agent;
 using System;
 using System.Collections.Generic;
@@ -197,7 +193,7 @@ namespace Torvoza.Pos
 			}
 			// An extension that overrides DisposeNotInComePrice replaces the whole built-in
 			// spreading below.
-			if (this._PosExtendObject != null && ExtendCommon.MethodIsOverridden(this._PosExtendObject, "DisposeNotInComePrice"))
+			if (this._PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(this._PosExtendObject, "DisposeNotInComePrice"))
 			{
 				Dictionary<string, object> dictionary = new Dictionary<string, object>
 				{

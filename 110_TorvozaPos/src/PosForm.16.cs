@@ -5,19 +5,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.BusinessControl.Interface;
-using Torvoza.Pos.KuaiQianPay;
-using Regent;
 using Regent.Generic;
-using posIO;
-using Regent.GenericBusiness;
-using Regent.Generic.SystemDefined;
-using Regent.PosOne;
 using Torvoza.Common;
 using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
-using Torvoza.Eip.LanguageManager;
-using Regent.Pos;
 using System.Data;
 using System.Threading;
 using DevExpress.XtraGrid.Views.Grid;
@@ -26,20 +17,12 @@ using Torvoza.Fgs.Agent;
 using DevExpress.Utils;
 using System.Linq;
 using Regent.LocalBusiness;
-using Torvoza.Eip.SystemMessagesHistory;
 using Torvoza.Com.Agent;
-using Regent.PromotionManager;
-using Torvoza.Eip.Interfaces.Promotion_CrossStore_Services;
 using DevExpress.XtraPrintingLinks;
-using Torvoza.Eip.Interfaces.PrintControl_Sevices;
 using Regent.Common;
-using Torvoza.Vip.UserVIP;
 using System.Reflection;
 using Torvoza.Vip.Agent;
-using Torvoza.Eip.Interfaces.Promatering_Field_Sevices;
-using Torvoza.Eip.Interfaces.NewPassport_Sevices;
-using Torvoza.Eip.Interfaces.Sale;
-using Torvoza.Eip.Interfaces.Promo;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>
@@ -88,7 +71,7 @@ namespace Torvoza.Pos
 
                         // The log entry is written before the rows are removed, so a failure later
                         // in the removal still leaves it in the system log.
-                        Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+                        Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                       ModuleName,
                                                       "取消单行记录",
                                                       "",
@@ -199,7 +182,7 @@ namespace Torvoza.Pos
                     {
                         // Cancelling the whole bill logs the action and then resets the form, with
                         // no per-line cleanup.
-                        Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+                        Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                   ModuleName,
                                                   "取消单据",
                                                   "",
@@ -228,14 +211,14 @@ namespace Torvoza.Pos
 
                 // An extension object that overrides Upload replaces the built-in upload
                 // completely.
-                if (_PosExtendObject != null && ExtendCommon.MethodIsOverridden(_PosExtendObject, "Upload"))
+                if (_PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(_PosExtendObject, "Upload"))
                     _PosExtendObject.Upload(null);
                 else
                     Upload("");
 
                 // Refreshes the count of bills still waiting to be dealt with after the upload.
                 OnUpdateNotDealBillCount();
-                Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+                Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                            ModuleName,
                                                            "上传",
                                                            "",
@@ -285,7 +268,7 @@ namespace Torvoza.Pos
             DownloadAll();
 
 
-            Regent.GenericBusiness.Utility.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
+            Torvoza.Eip.BusinessCommon.WriteSysLog(GlobalRegent.GlobalRegentObject.UserID,
                                                       ModuleName,
                                                       "下载",
                                                       "",

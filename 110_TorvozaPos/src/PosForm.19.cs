@@ -12,21 +12,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
-using Regent.Pos;
-using Regent.PosOne;
 using Regent.Windows;
-using Regent.PosTwo;
 using Regent.Common;
-using Regent.Report;
 using Regent.Generic;
 using Regent.Business;
 using Regent.LocalBusiness;
-using Regent.PosAssistant;
 using Torvoza.Eip.Interfaces;
-using Regent.Reports.Business;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Pos.TorlaVio;
 using Torvoza.Core;
 
 namespace Torvoza.Pos
@@ -189,7 +181,7 @@ namespace Torvoza.Pos
                     }
                     else
                     {
-                        row["BalancePrice"] = Regent.Common.Utility.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, row["lSale"].ToString());
+                        row["BalancePrice"] = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, row["lSale"].ToString());
                     }
                     if (i > 0 && GenericObject.ConvertToDecimal(table.Rows[i - 1]["RetailPriceUP"]) == GenericObject.ConvertToDecimal(table.Rows[i]["RetailPriceUP"])
                         && GenericObject.ConvertToDecimal(table.Rows[i - 1]["UnitPrice"]) == GenericObject.ConvertToDecimal(table.Rows[i]["UnitPrice"]))
@@ -581,7 +573,7 @@ namespace Torvoza.Pos
                     GetMarketData(dt.Rows[0]);
                 }
                 bool isCheckOrderDetailSale = _WsRegentGeneric.GetOptions("PosImportCheckOrderDetail") == "1";
-                if (_PosExtendObject != null && Torvoza.Eip.ExtendCommon.MethodIsOverridden(_PosExtendObject, "SetSaleList"))
+                if (_PosExtendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(_PosExtendObject, "SetSaleList"))
                 {
                     _PosExtendObject.SetSaleList(ds, _DtCheckOrderDetail, this, null);
                 }

@@ -3,24 +3,18 @@ using Regent.Generic;
 using Regent.LocalBusiness;
 using Torvoza.Common;
 using Torvoza.Eip;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Fgs.Agent;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Pos.AllInPay;
-using Torvoza.Pos.TorlaVio;
-using Torvoza.Pos.KuaiQianPay;
-using Torvoza.Pos.LcYunMiPay;
-using Torvoza.Pos.UnionPay;
 using Torvoza.Vip.Agent;
-using Torvoza.Vip.UserVIP;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using LanguageManager = Torvoza.Eip.LanguageManager;
 
 namespace Torvoza.Pos
 {

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 using Regent.Generic;
-using Regent.PosOne;
 using Regent.Common;
-using Regent.Pos;
 using Regent.Windows;
 using DevExpress.XtraEditors;
 using SaleData=Regent.LocalBusiness.SaleData;
@@ -20,26 +18,12 @@ using Torvoza.Eip;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Eip.BusinessControl;
 using Torvoza.Vip;
-using Torvoza.Vip.Common;
-using Torvoza.Vip.UserVIP;
-using Regent.Printer;
-using RegentVip;
-using Regent.PosOne.Printing;
 using System.Reflection;
-using Torvoza.Eip.AccessRightManager;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Vip.Agent;
-using Regent.Kingshop.Interface;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Generic;
-using Regent.Taobao.Agent.Service;
 using Torvoza.Common;
-using Torvoza.Eip.StorageDenyManager;
-using Torvoza.Eip.CodeRuleBase;
-using Torvoza.Eip.StatusManager;
-using RegentWrapper.Server.Double;
 using Torvoza.Fgs.Agent;
-using Torvoza.Vip.Repository.RepositoryLayer.Sender;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 namespace Torvoza.Pos
 {
     /// <summary>
@@ -477,7 +461,7 @@ namespace Torvoza.Pos
             // RetailPrice makes this decimal division throw.
             drs[ColumnName.Discount] = GetDiscountDigitByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]) / GenericObject.ConvertToDecimal(drs[ColumnName.RetailPrice]));
             drs[ColumnName.DiscountPrice] = GetDiscountDigitByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]));
-            decimal balancePrice = Regent.Common.Utility.GetBalancePrice(drs, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(drs[ColumnName.lSale]));
+            decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(drs, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(drs[ColumnName.lSale]));
             // Balance prices are kept to 4 decimals.
             balancePrice = Math.Round(balancePrice, 4);
             drs[ColumnName.BalancePrice] = balancePrice;
@@ -513,7 +497,7 @@ namespace Torvoza.Pos
                 gvSales.SetRowCellValue(i, ColumnName.DiscountPrice, discountPrice);
                 decimal quantity = Convert.ToDecimal(gvSales.GetRowCellValue(i, ColumnName.Quantity));
                 gvSales.SetRowCellValue(i, ColumnName.Amount, Math.Round(discountPrice * quantity, DIGITS));
-                decimal balancePrice = Regent.Common.Utility.GetBalancePrice(gvSales.GetDataRow(i), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(i, ColumnName.lSale).ToString().Trim());
+                decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(i), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(i, ColumnName.lSale).ToString().Trim());
                 balancePrice = Math.Round(balancePrice, 4);
                 gvSales.SetRowCellValue(i, ColumnName.BalancePrice, balancePrice);
                 decimal dpDiscount = GetDpDiscount(gvSales.GetRowCellValue(i, ColumnName.RetailPriceUP), gvSales.GetRowCellValue(i, ColumnName.UnitPrice));

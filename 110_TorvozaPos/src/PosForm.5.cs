@@ -4,8 +4,6 @@ using Regent.Generic;
 using Regent.LocalBusiness;
 using System.Data;
 using Regent.Common;
-using Torvoza.Eip.BusinessControl.Base;
-using Torvoza.Vip.Abstract;
 using Regent.Generic.WsRegentGeneric;
 using DevExpress.XtraEditors.DXErrorProvider;
 
@@ -403,7 +401,7 @@ namespace Torvoza.Pos
 
         public bool IsReturnGood(string saleStatus)
         {
-            return Regent.PosOne.Utility.IsReturnSaleStatus(saleStatus);
+            return Torvoza.Eip.BusinessCommon.IsReturnSaleStatus(saleStatus);
         }
 
         private decimal GetPromoRetailPrice(string goodsNo)

@@ -19,12 +19,11 @@ using Torvoza.Kingshop.Agent;
 using Torvoza.Controls;
 using Regent.LocalBusiness;
 using Regent.Generic;
-using Regent.PosOne;
 using MessageManager;
-using Torvoza.Vip.UserVIP;
-using AlienLibrary;
 using Newtonsoft.Json;
 using Torvoza.AM.Agent;
+using Regent.PosOne;
+using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
 
 namespace Torvoza.Pos
 {
@@ -136,7 +135,7 @@ namespace Torvoza.Pos
         private BarcodeBusiness localBarcode = new BarcodeBusiness();
         private GoodsBusiness localGoods = new GoodsBusiness();
         private BuisnessManBusiness localBuisnessMan = new BuisnessManBusiness();
-        private CustomerVip localCustomerVip = new CustomerVip();
+        private Regent.LocalBusiness.CustomerVip localCustomerVip = new Regent.LocalBusiness.CustomerVip();
 
         private SaleInfo _SaleInof = new SaleInfo();
         private DataTable _DtPayFromDeposit = null;
@@ -165,7 +164,7 @@ namespace Torvoza.Pos
         private DataTable _DtTagListFromRFID;
         private DateTime starInputVip;
         private DateTime endInputVip;
-        private Dictionary dictionary = new Dictionary();
+        private Regent.PosOne.Dictionary dictionary = new Regent.PosOne.Dictionary();
         private MessageManager.MessageCenter _MessageCenter = null;
         private DataTable _dtCustomer = null;
         private DataTable _dtVipInfo = null;
@@ -371,7 +370,7 @@ namespace Torvoza.Pos
             // Warehouse_No columns keep their default editors, and no change handler is attached.
             if (GenericObject.IsOffline) return;
 
-            DataTable dtSaleType = Common.GetTableData("DictSaleType");
+            DataTable dtSaleType = Torvoza.Com.Agent.Common.GetTableData("DictSaleType");
 
             // Users without the right cannot pick presale direct ship, ID 1, either in the header
             // or in the detail grid.
@@ -477,7 +476,7 @@ namespace Torvoza.Pos
             // when both of those fail.
             bool isCheckStockWhenPreSale = (_WsRegentGeneric.GetOptions("IsBookingCheckStock") == "1" ||
                                  ChannelOptions.GetCustomerValue(GlobalRegent.GlobalRegentObject.ShopID, "Cust_NotCheckStockWhenPreSale") != "1");
-            DataTable dt = Stock.GetWarehouseUsableStock(GlobalRegent.GlobalRegentObject.UserID, warehouse_No,
+            DataTable dt = Torvoza.Fgs.Agent.Stock.GetWarehouseUsableStock(GlobalRegent.GlobalRegentObject.UserID, warehouse_No,
                 null, goods_No, null, colorID, glong, size, GlobalRegent.GlobalRegentObject.ShopID,
                 false, true, false, isCheckStockWhenPreSale, isCheckStockWhenPreSale).Tables[0];
             // Without the stock check, the picker also lists warehouses that have no usable stock,

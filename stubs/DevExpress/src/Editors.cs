@@ -51,6 +51,8 @@ namespace DevExpress.XtraEditors.Controls
         public bool IsLeft { get; set; }
         public int Index { get; internal set; }
         public KeyShortcut Shortcut { get; set; }
+        public event EventHandler Click;
+        internal void RaiseClick(object editor) { Click?.Invoke(this, EventArgs.Empty); }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -173,7 +175,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(value is CheckedListBoxItem item ? item : new CheckedListBoxItem(value)); }
+        public void Add(object value) { base.Add(value is CheckedListBoxItem item ? item : new CheckedListBoxItem(value)); }
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
@@ -285,6 +287,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool IgnoreMaskBlank { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public bool ShowPlaceHolders { get; set; } = true;
+        public bool BeepOnError { get; set; }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -469,7 +472,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemColorEdit : RepositoryItemPopupBase { }
     public class RepositoryItemFontEdit : RepositoryItemComboBox { }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit { }
+    public class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
     {
         protected override BaseEdit NewEditor() { return new SpinEdit(); }
         public decimal MinValue { get; set; }
