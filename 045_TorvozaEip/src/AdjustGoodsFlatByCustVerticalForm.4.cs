@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Layout;
 
 using Torvoza.Core;
 using Torvoza.Controls;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.Controls;
 
 using Torvoza.Report.Agent;

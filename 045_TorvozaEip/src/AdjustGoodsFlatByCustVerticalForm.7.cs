@@ -18,25 +18,17 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 using Torvoza.Common;
 using Torvoza.Core;
-using Torvoza.Eip.AccessRightManager;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.BusinessControl.GridColumnEdit;
 using Torvoza.Eip.Controls;
-using Torvoza.Eip.Controls.Barcode;
-using Torvoza.Eip.Controls.Prints;
-using Torvoza.Eip.Controls.Validator;
-using Torvoza.Eip.Controls.Validator.Rules;
-using Torvoza.Eip.LanguageManager;
 using Torvoza.Fgs.Agent;
 using Torvoza.Report.Agent;
 using System.Collections;
 
-using Torvoza.Eip.SmartPuSorting;
 using System.Globalization;
 #endregion
 namespace Torvoza.Eip
@@ -448,7 +440,7 @@ namespace Torvoza.Eip
         /// <param name="logAbstract"></param>
         /// <param name="logContent"></param>
         /// <param name="logType"></param>
-        private static void AddAdjustLog(DataTable dtAdjustLog, object outStockType, object outStockID, object inStockType, object inStockID, object goods_No, object colorID, object objLong, object size, string logAbstract, string logContent, int logType = 0)
+        private static void AddAdjustLog(DataTable dtAdjustLog, object outStockType, object outStockID, object inStockType, object inStockID, object goods_No, object colorID, object objLong, object size, string logAbstract, string logContent = "", int logType = 0)
         {
             if (dtAdjustLog != null)
             {

@@ -16,8 +16,6 @@ namespace Torvoza.Eip
     using Torvoza.Common;
     using Torvoza.Controls;
     using Torvoza.Core;
-    using Torvoza.Eip.BusinessCommon;
-    using Torvoza.Eip.BusinessControl.ContextMenu;
     using Torvoza.Eip.Controls;
     using Torvoza.Fgs.Agent;
     using Torvoza.Report.Agent;
@@ -45,7 +43,7 @@ namespace Torvoza.Eip
         private List<string> FixColumns = null;//固定列
         private DataSet _DsMain = null;
         private DataTable _DtGoodsSizeCancel = null;//商品尺寸明码对照表
-        private readonly Torvoza.Report.Agent.ReportService.ReportService reportService = Service.GetReportService(false);
+        private readonly Torvoza.Report.Agent.ReportService.ReportService reportService = Torvoza.Report.Agent.Service.GetReportService(false);
         RepositoryItemSpinEdit riteMoveQty = null; //调货数量列编辑
         private readonly ContextMenuManager contextMenuManager;
         private BackgroundWorker autoAdjustWorker;
