@@ -6,6 +6,13 @@ namespace Torvoza.Common
     public class GlobalObject
     {
         /// <summary>
+        /// 操作日志的模块类型 (RecordOperateLogData's first argument)
+        /// </summary>
+        public enum OperateModuleType : short
+        {
+            KS_Module = 0
+        }
+        /// <summary>
         /// Backing field for ExtVersionString. Writing it directly would leave _IsRetail stale.
         /// </summary>
         private static string _ExtVersionString = "";

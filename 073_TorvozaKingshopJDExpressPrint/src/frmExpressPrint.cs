@@ -23,6 +23,8 @@ using Torvoza.KingShop.BLL;
 using Torvoza.ReportManager;
 using Torvoza.Kingshop.JDSafe;
 using Torvoza.Kingshop.Safe;
+using Torvoza.Kingshop.OrdersProcess;
+using KS2_ExpressEBill = Torvoza.Brineren.Agent.KS2_ExpressEBill;
 using Newtonsoft.Json.Linq;
 using System.IO;
 
