@@ -14,8 +14,13 @@ namespace AdjustGoods.Tests
     /// </summary>
     public class AdjustGoodsTests
     {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
         [Fact]
-        public void AdjustGoodsFlat_Opens_OnItsConditionsTab()
+        public void AdjustGoodsFlat_Opens_OnItsConditionsTab_AndRemembersTheFixedColumnsSetting()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -26,6 +31,8 @@ namespace AdjustGoods.Tests
             host.Start(port);
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Report.Agent.Service.ServiceUrl = host.Url;
+            // The form keeps its fixed-columns setting in the program folder; start with none.
+            File.Delete(Path.Combine(Application.StartupPath, "LocalData.xml"));
             Exception shown = null;
             Application.ThreadException += (s, e) => shown = shown ?? e.Exception;
             using (AdjustGoodsFlatByCustVerticalForm form = new AdjustGoodsFlatByCustVerticalForm())
@@ -35,7 +42,17 @@ namespace AdjustGoods.Tests
                 Assert.Null(shown);
                 DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)form.Controls[0];
                 Assert.Equal(0, tabs.SelectedTabPageIndex);
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chkFixLeftColumn").Checked = true;
+                form.Close();
             }
+            using (AdjustGoodsFlatByCustVerticalForm form = new AdjustGoodsFlatByCustVerticalForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Null(shown);
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "chkFixLeftColumn").Checked);
+            }
+            host.Dispose();
         }
     }
 }
