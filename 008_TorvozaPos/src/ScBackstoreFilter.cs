@@ -7,7 +7,8 @@ namespace Torvoza.Pos
 {
     /// <summary>
     /// 维修退仓的查询条件: bill number, channel, date range and posted state, as the filter DataSet
-    /// (ID, Data, CompareType) that the agent's Find takes, for the user in UserID.
+    /// (ID, Data, CompareType) that the agent's Find takes, for the user in UserID; 023's apply filter asks the same
+    /// under its bill's field names.
     /// </summary>
     public class ScBackstoreFilter : Torvoza.Controls.UserControl
     {
@@ -16,9 +17,19 @@ namespace Torvoza.Pos
         private readonly DateEdit deBegin = new DateEdit();
         private readonly DateEdit deEnd = new DateEdit();
         private readonly ComboBoxEdit cboPosted = new ComboBoxEdit();
+        private readonly string _BillIDField;
+        private readonly string _DateField;
 
-        public ScBackstoreFilter()
+        public ScBackstoreFilter() : this("BackID", "Back_Date")
         {
+        }
+
+        /// <param name="billIDField">the bill number's filter ID</param>
+        /// <param name="dateField">the bill date's filter ID, before Begin and End</param>
+        protected ScBackstoreFilter(string billIDField, string dateField)
+        {
+            _BillIDField = billIDField;
+            _DateField = dateField;
             cboPosted.Properties.Items.AddRange(new object[] { "全部", "已审核", "未审核" });
             cboPosted.SelectedIndex = 0;
             TableLayoutPanel panel = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4 };
@@ -48,10 +59,10 @@ namespace Torvoza.Pos
             DataSet ds = BusinessCommon.GetFilterDataSet();
             DataTable dt = ds.Tables[0];
             BusinessCommon.AddFilter("__UserNo", UserID ?? Torvoza.Common.GlobalObject.UserID, 0, dt);
-            BusinessCommon.AddFilter("BackID", txtBillID.Text, 0, dt);
+            BusinessCommon.AddFilter(_BillIDField, txtBillID.Text, 0, dt);
             BusinessCommon.AddFilter("Customer_ID", txtCustomer.Text, 1, dt);
-            if (deBegin.EditValue != null) BusinessCommon.AddFilter("Back_DateBegin", deBegin.DateTime.ToShortDateString(), 0, dt);
-            if (deEnd.EditValue != null) BusinessCommon.AddFilter("Back_DateEnd", deEnd.DateTime.ToShortDateString(), 0, dt);
+            if (deBegin.EditValue != null) BusinessCommon.AddFilter(_DateField + "Begin", deBegin.DateTime.ToShortDateString(), 0, dt);
+            if (deEnd.EditValue != null) BusinessCommon.AddFilter(_DateField + "End", deEnd.DateTime.ToShortDateString(), 0, dt);
             if (cboPosted.SelectedIndex > 0) BusinessCommon.AddFilter("Posted", cboPosted.SelectedIndex == 1 ? "1" : "0", 1, dt);
             return ds;
         }
