@@ -515,7 +515,11 @@ namespace Torvoza.Eip
             WareReceiveReturn,
             VIP,
             GiftCard,
-            Demo
+            Demo,
+            // The shop receipt form (011) names its links after their controls: a shop selector
+            // holds a customer, the transfer-out bill box a shop load-out bill.
+            SelectControl = Customer,
+            ButtonEdit = ShopLoadOut
         }
 
         /// <summary>

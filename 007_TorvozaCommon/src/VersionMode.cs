@@ -63,6 +63,13 @@ namespace Torvoza.Common
 		// The mode that the retail-order back-goods program (018) starts in.
 		Basic = 26,
 		// The shop installation under the name that the order-processing form (105) gives it.
-		ShopVersion = Shop
+		ShopVersion = Shop,
+		// The modes that the shop receipt form (011) tells apart: Multi is Multiple (several
+		// shops), OnlyOneStore a single-shop installation, Franchise and Direct the franchised
+		// and the company's own shops.
+		Multi = Multiple,
+		OnlyOneStore = 27,
+		Franchise = 28,
+		Direct = 29
 	}
 }

@@ -275,7 +275,7 @@ namespace Torvoza.Eip
                     labelViewer1.AppendFieldList = dic;
                 }
                 BusinessCommon.InitBillExgendInteface(ref _IBillExtend, "CMoveIn", this);
-                base.ToolbarSetting();
+                this.ToolbarSetting();
                 SetControlStatus(base.CurrentEditStatus);
                 this.SetGridViewState();
                 this.xtraTabControl1.SelectedTabPageIndex = 0;
@@ -339,7 +339,7 @@ namespace Torvoza.Eip
 
         private void devGridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            base.ShowData("");
+            this.ShowData("");
         }
 
         #region 保存/审核相关 ========================================================================
@@ -422,7 +422,7 @@ namespace Torvoza.Eip
             if (string.IsNullOrEmpty(this.bteShopToutID.Text))
             {
                 DataRow dr = GenericCommon.GetDataRowByDataTableSelect(this.sltToutShop.DataSource, "Customer_ID = '" + this.sltToutShop.Value + "'");
-                if (!Right.HasRightForCustomer(GlobalObject.UserID, this.sltToutShop.Value, true) && dr == null)
+                if (!Fgs.Agent.Right.HasRightForCustomer(GlobalObject.UserID, this.sltToutShop.Value, true) && dr == null)
                 {
                     BusinessCommon.ShowMessage(LanguageManager.GetLanguage("Common", "NoCustomerEidtRight"));
                     return false;
@@ -482,7 +482,7 @@ namespace Torvoza.Eip
                 this.OnHandleBill();
             }
             base.CurrentEditStatus = FormBill.EditStatus.None;
-            base.SetControlStatus(base.CurrentEditStatus);
+            this.SetControlStatus(base.CurrentEditStatus);
             if (_IsJzModify)
             {
                 this.ShowOperatInfo();
@@ -534,7 +534,7 @@ namespace Torvoza.Eip
             }
 
             base.CurrentEditStatus = FormBill.EditStatus.New;
-            base.SetControlStatus(base.CurrentEditStatus);
+            this.SetControlStatus(base.CurrentEditStatus);
             xtraTabControl1.SelectedTabPageIndex = 1;
             this.xtraTabControl2.SelectedTabPage = this.xtraTabPage4;
             // Exactly one header row is kept. The save reads Rows[0] of the main table.
@@ -578,7 +578,7 @@ namespace Torvoza.Eip
                 return;
             }
             base.CurrentEditStatus = FormBill.EditStatus.Modify;
-            base.SetControlStatus(base.CurrentEditStatus);
+            this.SetControlStatus(base.CurrentEditStatus);
             this.xtraTabControl1.SelectedTabPageIndex = 1;
             txtManual_ID.Focus();
             this.IsGoodsLabelControlUnitShowMessage = true;
@@ -591,7 +591,7 @@ namespace Torvoza.Eip
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 base.CurrentEditStatus = FormBill.EditStatus.None;
-                base.SetControlStatus(base.CurrentEditStatus);
+                this.SetControlStatus(base.CurrentEditStatus);
                 // Rejecting changes only undoes edits made since the last AcceptChanges.
                 this._DsMain.RejectChanges();
                 this.Reset();

@@ -14,6 +14,8 @@ using DevExpress.XtraBars;
 using Torvoza.Eip;
 using DevExpress.Utils;
 using Torvoza.Eip.BusinessControl;
+using Torvoza.Eip.BillExchange;
+using FormEditStatus = Torvoza.Controls.FormBill.EditStatus;
 
 namespace Torvoza.Eip
 {
@@ -82,7 +84,7 @@ namespace Torvoza.Eip
         /// </summary>
         private void ToolbarHorizontalExport_Click(object sender, ItemClickEventArgs e)
         {
-            BusinessCommon.BillExportHorz(Export());
+            ExportHelper.BillExportHorz(Export());
 
             BusinessCommon.RecordOperateLogData(0, FileName, ModuleName, "横排导出", txtShopTinID.Text.Trim(), "");
         }
@@ -92,7 +94,7 @@ namespace Torvoza.Eip
         /// </summary>
         private void ToolbarVerticalExport_Click(object sender, ItemClickEventArgs e)
         {
-            BusinessCommon.BillExportVertical(Export());
+            ExportHelper.BillExportVertical(Export());
 
             BusinessCommon.RecordOperateLogData(0, FileName, ModuleName, "竖排导出", txtShopTinID.Text.Trim(), "");
         }
@@ -143,7 +145,7 @@ namespace Torvoza.Eip
             if (!CheckBeforeInputGoods())
                 return;
 
-            if (!BusinessCommon.BillImport(Export()))
+            if (!ImportHelper.BillImport(Export()))
             {
                 return;
             }

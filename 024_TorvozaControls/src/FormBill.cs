@@ -80,7 +80,10 @@ namespace Torvoza.Controls
             NoEditNoData = 4,
             Init = 5,
             // A bill copied from another and being edited (the promotion forms).
-            Copy = 6
+            Copy = 6,
+            // NULL and ReadOnly are Browse (the shop receipt form, 011).
+            NULL = Browse,
+            ReadOnly = Browse
         }
 
         /// <summary>

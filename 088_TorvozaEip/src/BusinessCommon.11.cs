@@ -24,7 +24,7 @@ namespace Torvoza.Eip
         /// <param name="dtGoods">商品资料Table</param>
         /// <param name="dtDelSize">商品尺码删除</param>
         /// <param name="noHandle">初始化时启用的文本框</param>
-        public static void BillResetSelectBill(DataTable dtGoods, DataTable dtDelSize, Control[] noHandle)
+        public static void BillResetSelectBill(DataTable dtGoods, DataTable dtDelSize, params Control[] noHandle)
         {
             ////清空商品、删除尺码
             GenericCommon.DataTableDeleteAllRows(dtGoods);

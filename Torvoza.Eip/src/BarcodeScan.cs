@@ -117,15 +117,22 @@ namespace Torvoza.Eip
         {
             if (e.KeyCode != Keys.Return)
                 return;
-            DataRow row = IsBarcode() ? FindBarcode(txtBarcode.Text.Trim()) : GoodsRow();
+            Barcode = IsBarcode() ? txtBarcode.Text.Trim() : "";
+            IsLabelScan = false;
+            DtLable = null;
+            DataRow row = IsBarcode() ? (FindLabel(Barcode) ?? FindBarcode(Barcode)) : GoodsRow();
             if (row == null)
             {
                 MessageBox.Show("条码不存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            if (!CheckLabelStatus())
+                return;
             _row = row;
+            if (!OnScanBefore())
+                return;
             txtBarcode.Text = "";
-            ScanCompleted?.Invoke(this, EventArgs.Empty);
+            ScanCompleted?.Invoke(this, new Torvoza.Controls.CommonCustomerEventArgs());
         }
 
         private static DataTable NewRowTable()
