@@ -1239,8 +1239,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal ViewFilter(ColumnView view) { this.view = view; }
         public bool IsEmpty { get { return string.IsNullOrEmpty(view.ActiveFilterString) && view.Columns.All(c => string.IsNullOrEmpty(c.FilterInfo.FilterString)); } }
         public void Clear() { view.ClearColumnsFilter(); }
-        /// <summary>Filters the column by the condition.</summary>
-        public void Add(GridColumn column, ColumnFilterInfo filter) { column.FilterInfo = filter; }
+        /// <summary>Filters the column by the condition; a view not bound yet has no column to filter.</summary>
+        public void Add(GridColumn column, ColumnFilterInfo filter) { if (column != null) column.FilterInfo = filter; }
         public string Expression { get { return view.ActiveFilterString; } }
     }
 }
