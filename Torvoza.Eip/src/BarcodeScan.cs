@@ -97,15 +97,19 @@ namespace Torvoza.Eip
         /// <summary>是否按条码输入 (否则按货号、颜色、内长、尺码)</summary>
         public bool IsBarcode()
         {
-            return txtBarcode.Visible;
+            return _isBarcodeInput;
         }
+
+        // Visible is false too while the form or tab holding the control is not shown.
+        private bool _isBarcodeInput = true;
 
         /// <summary>F11 在条码输入与货号输入间切换</summary>
         public void SwitchInput(KeyEventArgs e)
         {
             if (e.KeyCode != Keys.F11 || OnlyBarcodeScan)
                 return;
-            bool barcode = !txtBarcode.Visible;
+            bool barcode = !_isBarcodeInput;
+            _isBarcodeInput = barcode;
             txtBarcode.Visible = barcode;
             foreach (TextBox box in new[] { txtGoodsNo, txtColor, txtLong, txtSize })
                 box.Visible = !barcode;
@@ -128,6 +132,7 @@ namespace Torvoza.Eip
             }
             if (!CheckLabelStatus())
                 return;
+            row["SizeFieldName"] = "S" + ConvertService.ConvertToString(row["Size"]);
             _row = row;
             if (!OnScanBefore())
                 return;
@@ -138,9 +143,12 @@ namespace Torvoza.Eip
         private static DataTable NewRowTable()
         {
             DataTable dt = new DataTable("Barcode");
-            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode" })
+            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode", "Size_Class" })
                 dt.Columns.Add(col, typeof(string));
             dt.Columns.Add("Quantity", typeof(int));
+            // The bills read the size column (S1, S2 …) and the tag price of what was scanned.
+            dt.Columns.Add("SizeFieldName", typeof(string));
+            dt.Columns.Add("DpPrice", typeof(decimal));
             return dt;
         }
 
@@ -155,9 +163,11 @@ namespace Torvoza.Eip
             DataRow row = NewRowTable().NewRow();
             row["Goods_No"] = ConvertService.ConvertToString(found["Goods_No"]).Trim();
             row["ColorID"] = ConvertService.ConvertToString(found["ColorID"]).Trim();
-            foreach (string col in new[] { "Goods_Name", "Color" })
+            foreach (string col in new[] { "Goods_Name", "Color", "Size_Class" })
                 if (found.Table.Columns.Contains(col))
                     row[col] = ConvertService.ConvertToString(found[col]).Trim();
+            if (found.Table.Columns.Contains("DpPrice"))
+                row["DpPrice"] = ConvertService.ConvertToDecimal(found["DpPrice"]);
             row["Long"] = ConvertService.ConvertToString(found["Long"]).Trim();
             row["Size"] = ConvertService.ConvertToString(found["Size"]).Trim();
             row["BarCode"] = barcode;

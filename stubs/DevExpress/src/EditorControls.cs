@@ -98,10 +98,11 @@ namespace DevExpress.XtraEditors
             base.OnValidating(e);
             PropertiesCore.RaiseValidating(this, e);
             if (!e.Cancel || InvalidValue == null) return;
-            var args = new InvalidValueExceptionEventArgs(ErrorText, EditValue);
+            var args = new InvalidValueExceptionEventArgs(string.IsNullOrEmpty(ErrorText) ? "Invalid value" : ErrorText, EditValue);
             InvalidValue(this, args);
         }
-        public string ErrorText { get; set; } = "Invalid value";
+        /// <summary>The error shown beside the editor; empty while it has none.</summary>
+        public string ErrorText { get; set; } = "";
 
         public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
         public void SelectAll() { (InnerControl as TextBox)?.SelectAll(); }

@@ -37,13 +37,50 @@ namespace ShopLoadIn.Tests
             Torvoza.General.Agent.Service.ServiceUrl = host.Url;
             GlobalObject.UserID = "SYSTEM";
             GlobalObject.ShopID = "A1";
+            GlobalObject.VersionMode = VersionMode.Direct;
             CacheManager.MaxSizeCount = 2;
+            AccessRightManager.Init("SYSTEM");
             return host;
         }
 
         private static T Field<T>(object form, string name)
         {
             return (T)typeof(ShopLoadInForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Runs action while a timer gives each message box it opens the answer; returns their texts.</summary>
+        private static List<string> Answering(DialogResult answer, Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text + " " + string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)));
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        private static void Click(Form form, string caption)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+        }
+
+        private static string Call(StringWriter log, string operation)
+        {
+            return log.ToString().Split('\n').FirstOrDefault(l => l.StartsWith(operation + "("));
+        }
+
+        private static DataTable Table(ShopLoadInForm form, string grid)
+        {
+            return (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
         }
 
         [Fact]
@@ -63,6 +100,121 @@ namespace ShopLoadIn.Tests
                 Assert.Contains("<Data>A1</Data>", call);
                 Assert.Equal(2, ((DataTable)form.DataSource).Rows.Count);
                 Assert.Equal("SI0001", Field<Control>(form, "txtShopTinID").Text);
+            }
+        }
+
+        [Fact]
+        public void NewBillFromATransferOut_TakesItsShopsAndGoods()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm("ST0001", HandleBillType.NewBillFrom))
+            {
+                Answering(DialogResult.Yes, () => { form.Show(); Application.DoEvents(); });
+                DataRow goods = Table(form, "dgSSGoodsDetail").Rows[0];
+                Assert.Equal("G001", goods["Goods_No"]);
+                Assert.Equal(70m, goods["BalancePrice"]);
+                Assert.Equal(75m, goods["OutPrice"]);
+                Assert.Equal("A2", Field<Torvoza.Controls.SelectControl>(form, "sltToutShop").Value);
+            }
+        }
+
+        [Fact]
+        public void Save_SendsTheEditedBillBackAsAModification()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Field<SimpleButton>(form, "btnFind").PerformClick();
+                Click(form, "修改");
+                Field<TextEdit>(form, "txtManual_ID").Text = "M2";
+                Answering(DialogResult.Yes, () => Click(form, "保存"));
+
+                string save = Call(log, "MathodRoutingSave");
+                Assert.Contains("=59, ", save);
+                Assert.Contains("<Manual_ID>M2</Manual_ID>", save);
+                Assert.Contains("=True, ", save);
+                Assert.Equal(Torvoza.Controls.FormBill.EditStatus.Browse, form.CurrentEditStatus);
+            }
+        }
+
+        [Fact]
+        public void Scan_AddsTheScannedGoodsToANewBill_AtTheBatchPricesOfBothShops()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Field<Torvoza.Controls.SelectControl>(form, "sltTinShop").Value = "A1";
+                Field<Torvoza.Controls.SelectControl>(form, "sltToutShop").Value = "A2";
+                BarcodeScan scan = Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").barcodeScan1;
+                TextBox barcode = (TextBox)typeof(BarcodeScan).GetField("txtBarcode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scan);
+                barcode.Text = "BC001";
+                typeof(BarcodeScan).GetMethod("Input_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scan, new object[] { barcode, new KeyEventArgs(Keys.Return) });
+
+                DataRow goods = Table(form, "dgSSGoodsDetail").Rows.Cast<DataRow>().Single(r => (string)r["Goods_No"] == "G001");
+                Assert.Equal(60m, goods["BalancePrice"]);
+                Assert.Equal(65m, goods["OutPrice"]);
+                Assert.Equal(0.5m, goods["Discount"]);
+                Assert.Equal(1, Table(form, "dgSSSizeDetail").Rows.Cast<DataRow>().Sum(r => Convert.ToInt32(r["S2"])));
+            }
+        }
+
+        [Fact]
+        public void Post_PostsTheShownBill_OnceConfirmed()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Field<SimpleButton>(form, "btnFind").PerformClick();
+                Answering(DialogResult.No, () => Click(form, "審核"));
+                Assert.Null(Call(log, "MathodRoutingPost"));
+
+                Answering(DialogResult.Yes, () => Click(form, "審核"));
+                Assert.Contains("=59, ", Call(log, "MathodRoutingPost"));
+                Assert.Contains("=SI0001, ", Call(log, "MathodRoutingPost"));
+            }
+        }
+
+        [Fact]
+        public void Filter_HoldsTheUserAndEachFilledBox()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            ShopLoadInFilter filter = new ShopLoadInFilter();
+            filter.Controls.Cast<Control>().First(c => c.Name == "ShopToutID").Text = " ST0001 ";
+            DataTable rows = filter.GetFilter().Tables[0];
+            Assert.Equal(new[] { "__UserNo=SYSTEM", "ShopToutID=ST0001" }, rows.Rows.Cast<DataRow>().Select(r => r["ID"] + "=" + r["Data"]).ToArray());
+        }
+
+        [Fact]
+        public void Validator_AsksForTheTransferOutBill_ItsDateAndThatNoOtherReceiptQuotesIt()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                ValidatorParameters args = new ValidatorParameters { Form = form };
+                ButtonEdit slip = Field<ButtonEdit>(form, "bteShopToutID");
+                Assert.Contains(Answering(DialogResult.OK, () => Assert.False(ShopLoadInValidator.CheckShopToutID(args))), s => s.Length > 0);
+                slip.Text = "ST0001";
+                Assert.True(ShopLoadInValidator.CheckShopToutID(args));
+
+                DateEdit date = Field<DateEdit>(form, "deTin_Date");
+                date.DateTime = new DateTime(2026, 12, 8);
+                Answering(DialogResult.OK, () => Assert.False(ShopLoadInValidator.CheckLoadInDate(args)));
+                date.DateTime = new DateTime(2026, 12, 9);
+                Assert.True(ShopLoadInValidator.CheckLoadInDate(args));
+
+                Assert.True(ShopLoadInValidator.ShopToutIDIsBeQuoted(args));
+                form.CurrentEditStatus = Torvoza.Controls.FormBill.EditStatus.New;
+                Answering(DialogResult.OK, () => Assert.False(ShopLoadInValidator.ShopToutIDIsBeQuoted(args)));
             }
         }
     }
