@@ -11,7 +11,7 @@ namespace Torvoza.Eip
     /// 标签明细：单据货品每个颜色、内长、尺码字段一行（Goods_No、ColorID、Long、FieldName、Quantity），
     /// 随货品明细增删
     /// </summary>
-    public class LabelViewer : Torvoza.Controls.UserControl
+    public partial class LabelViewer : Torvoza.Controls.UserControl
     {
         public GridControl gridControl1 = new GridControl();
         public GridView gridView1 = new GridView();

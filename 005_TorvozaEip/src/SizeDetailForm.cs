@@ -317,6 +317,8 @@ namespace Torvoza.Eip
             // Both sides are trimmed. GoodsDetailIDField and DetailID must be set before the form
             // loads, or the filter matches nothing useful.
             string filter = string.Format("TRIM({0}) = TRIM('{1}')", this._GoodsDetailIDField, this._DetailID);
+            foreach (var field in this.GoodsDetailIDField2)
+                filter += string.Format(" AND TRIM({0}) = TRIM('{1}')", field.Key, ConvertService.ConvertToString(field.Value).Replace("'", "''"));
             this.gvGoodsColor.ActiveFilterString = filter;
 
             splitContainer1.Select();
@@ -1063,7 +1065,14 @@ namespace Torvoza.Eip
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // Edits are already in the bound DataTable, so OK only closes.
+            // Edits are already in the bound DataTable, so OK only closes; with nothing changed the table can be
+            // put back as it came.
+            if (this.IsClickOkRestoreWhenNoChanges && !dtChanges)
+            {
+                DataTable changedDt = (DataTable)gcGoodsColor.DataSource;
+                changedDt.Clear();
+                changedDt.Merge(_BackUp);
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -52,6 +52,8 @@ namespace Torvoza.Controls
         MoveDown = Other2,
         // Another name of Print, whose drop-down holds preview and design (WareCartonForm).
         Preview = Print,
+        // Another name of Preview, whose drop-down holds a list's output schemes (StockInCenterForm).
+        SchemeDtl = Preview,
         // The bar items' own names (bbi…) for the same buttons.
         bbiNew = New,
         bbiModify = Modify,

@@ -12,6 +12,7 @@ using Torvoza.Wms.Agent;
 using Torvoza.Report.Common;
 using DevExpress.Utils;
 using System.IO;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Torvoza.Eip
 {

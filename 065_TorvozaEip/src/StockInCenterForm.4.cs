@@ -14,6 +14,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using Torvoza.Controls;
+using Generic = Torvoza.Fgs.Agent.Generic;
+using ReceiveStockWork = Torvoza.Stock.Agent.ReceiveStockWork;
 
 
 namespace Torvoza.Eip

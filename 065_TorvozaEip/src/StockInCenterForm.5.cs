@@ -17,6 +17,7 @@ namespace Torvoza.Eip
     using Torvoza.Controls;
     using Torvoza.Core;
     using Torvoza.Fgs.Agent;
+    using ReceiveStockWork = Torvoza.Stock.Agent.ReceiveStockWork;
 
     /// <summary>
     /// 入库中心

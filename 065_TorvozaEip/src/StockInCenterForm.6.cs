@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Wms;
 using Torvoza.Wms.Agent;
 using Torvoza.Report.Agent;
+using ReceiveStockWork = Torvoza.Stock.Agent.ReceiveStockWork;
 
 
 namespace Torvoza.Eip

@@ -13,6 +13,9 @@ using Torvoza.Report.Common;
 using Torvoza.Report.Core;
 using DevExpress.Utils;
 using Torvoza.Wms;
+using Torvoza.Control.Plugin;
+using Torvoza.Eip.DpCardPrint;
+using ReceiveStockWork = Torvoza.Stock.Agent.ReceiveStockWork;
 namespace Torvoza.Eip
 {
     public partial class StockInCenterForm : Torvoza.Controls.Form

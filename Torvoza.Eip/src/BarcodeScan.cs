@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
+using Torvoza.Controls;
 
 namespace Torvoza.Eip
 {
@@ -44,6 +45,7 @@ namespace Torvoza.Eip
                 box.KeyDown += Input_KeyDown;
             }
             txtBarcode.KeyDown += Input_KeyDown;
+            AddQuantity();
             Height = 28;
         }
 
@@ -84,7 +86,7 @@ namespace Torvoza.Eip
         public decimal Quantity { get { return _row == null ? 0 : ConvertService.ConvertToDecimal(_row["Quantity"]); } }
 
         /// <summary>尺码所在的尺码列 (S1, S2 …): 条码资料给出的尺码列号</summary>
-        public string SizeFieldName { get { return "S" + RowText("Size"); } }
+        public string SizeFieldName { get { return RowText("SizeFieldName").Length > 0 ? RowText("SizeFieldName") : "S" + RowText("Size"); } }
 
         /// <summary>输入框所在的容器 (其控件随单据状态启用或禁用)</summary>
         public Control GetLayoutCrl { get { return this; } }
@@ -125,14 +127,23 @@ namespace Torvoza.Eip
             }
             _row = row;
             txtBarcode.Text = "";
-            ScanCompleted?.Invoke(this, EventArgs.Empty);
+            if (!IsBarcode() && txtSize.Text.Trim().Length == 0 && ScanCompletedByFastGoodsNo != null)
+            {
+                ScanCompletedByFastGoodsNo(this, EventArgs.Empty);
+                return;
+            }
+            CommonCustomerEventArgs before = new CommonCustomerEventArgs();
+            ScanBefore?.Invoke(this, before);
+            if (!before.Cancel)
+                ScanCompleted?.Invoke(this, new CommonCustomerEventArgs());
         }
 
         private static DataTable NewRowTable()
         {
             DataTable dt = new DataTable("Barcode");
-            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode" })
+            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode", "SizeFieldName", "Size_Class", "Item" })
                 dt.Columns.Add(col, typeof(string));
+            dt.Columns.Add("DpPrice", typeof(decimal));
             dt.Columns.Add("Quantity", typeof(int));
             return dt;
         }
@@ -148,13 +159,13 @@ namespace Torvoza.Eip
             DataRow row = NewRowTable().NewRow();
             row["Goods_No"] = ConvertService.ConvertToString(found["Goods_No"]).Trim();
             row["ColorID"] = ConvertService.ConvertToString(found["ColorID"]).Trim();
-            foreach (string col in new[] { "Goods_Name", "Color" })
-                if (found.Table.Columns.Contains(col))
-                    row[col] = ConvertService.ConvertToString(found[col]).Trim();
+            foreach (string col in new[] { "Goods_Name", "Color", "SizeFieldName", "Size_Class", "Item", "DpPrice" })
+                if (found.Table.Columns.Contains(col) && !found.IsNull(col))
+                    row[col] = col == "DpPrice" ? found[col] : ConvertService.ConvertToString(found[col]).Trim();
             row["Long"] = ConvertService.ConvertToString(found["Long"]).Trim();
             row["Size"] = ConvertService.ConvertToString(found["Size"]).Trim();
             row["BarCode"] = barcode;
-            row["Quantity"] = 1;
+            row["Quantity"] = ScanQuantity;
             return row;
         }
 
@@ -168,7 +179,7 @@ namespace Torvoza.Eip
             row["Long"] = txtLong.Text.Trim();
             row["Size"] = txtSize.Text.Trim();
             row["BarCode"] = "";
-            row["Quantity"] = 1;
+            row["Quantity"] = ScanQuantity;
             return row;
         }
     }

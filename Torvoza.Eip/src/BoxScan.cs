@@ -7,7 +7,7 @@ namespace Torvoza.Eip
     /// <summary>
     /// 箱号扫描: a box number is typed or scanned; Enter keeps it in BoxNo and raises ScanCompletedByBox.
     /// </summary>
-    public class BoxScan : DevExpress.XtraEditors.XtraUserControl
+    public partial class BoxScan : DevExpress.XtraEditors.XtraUserControl
     {
         private readonly TextBox txtBoxNo = new TextBox { Location = new Point(45, 3), Width = 140 };
 
@@ -22,9 +22,11 @@ namespace Torvoza.Eip
                 if (e.KeyCode != Keys.Return || txtBoxNo.Text.Trim().Length == 0) return;
                 BoxNo = txtBoxNo.Text.Trim();
                 txtBoxNo.Text = "";
+                if (!LoadBox()) return;
                 ScanCompletedByBox?.Invoke(this, EventArgs.Empty);
             };
-            Width = 190;
+            AddRemoveBox();
+            Width = 250;
             Height = 28;
         }
 

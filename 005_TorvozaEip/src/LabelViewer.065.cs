@@ -1,0 +1,69 @@
+using System.Data;
+using System.Linq;
+using Torvoza.Core;
+
+namespace Torvoza.Eip
+{
+    // The label rows of a packing bench (入库工作台): each label (LabelNo) or unlabelled quantity in a box (BoxNo).
+    public partial class LabelViewer
+    {
+        /// <summary>清空标签行</summary>
+        public void Reset()
+        {
+            if (DataSource != null) DataSource.Rows.Clear();
+        }
+
+        /// <summary>是否有标签行 (a row holding a label number)</summary>
+        public bool IsHaveLabelRow()
+        {
+            return DataSource != null && DataSource.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && ConvertService.ConvertToString(r["LabelNo"]).Trim().Length > 0);
+        }
+
+        /// <summary>并入扫描的标签行</summary>
+        public void MergeDataSource(DataTable labels)
+        {
+            if (labels == null) return;
+            if (DataSource == null) DataSource = labels.Copy();
+            else DataSource.Merge(labels, false, MissingSchemaAction.Ignore);
+        }
+
+        /// <summary>A label can be taken off (negative scan) only when it was scanned here.</summary>
+        public bool IsLabelCanNegative(string labelNo, string moduleName, string orderID)
+        {
+            if (DataSource != null && DataSource.Select(string.Format("LabelNo = '{0}'", (labelNo ?? "").Replace("'", "''"))).Length > 0) return true;
+            BusinessCommon.ShowMessage(string.Format("标签 [{0}] 未在本{1}扫描, 不能冲减", labelNo, moduleName), "");
+            return false;
+        }
+
+        /// <summary>A plain barcode can be taken off only from the unlabelled quantity of its goods, colour, length and size.</summary>
+        public bool IsBarCodeCanNegative(string goodsNo, string colorID, string longNo, string size)
+        {
+            if (DataSource == null) return true;
+            string filter = string.Format("ISNULL(LabelNo, '') = '' AND Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), longNo.Replace("'", "''"), size.Replace("'", "''"));
+            if (ConvertService.ConvertToInt(DataSource.Compute("SUM(Quantity)", filter)) > 0) return true;
+            BusinessCommon.ShowMessage("该条码没有可冲减的数量(已按标签扫描)", "");
+            return false;
+        }
+
+        /// <summary>一箱的标签行 (GoodsLabel)</summary>
+        public DataTable GetLabelTableByBoxNo(string boxNo)
+        {
+            DataTable table = DataSource.Clone();
+            table.TableName = "GoodsLabel";
+            foreach (DataRow row in DataSource.Select(string.Format("ISNULL(LabelNo, '') <> '' AND BoxNo = '{0}'", (boxNo ?? "").Replace("'", "''"))))
+                table.ImportRow(row);
+            return table;
+        }
+
+        /// <summary>一箱的标签所属单据 (GoodsLabelBill: LabelNo, AccBillType)</summary>
+        public DataTable GetLabelBillTableByBoxNo(string boxNo, string accBillType)
+        {
+            DataTable table = new DataTable("GoodsLabelBill");
+            table.Columns.Add("LabelNo", typeof(string));
+            table.Columns.Add("AccBillType", typeof(string));
+            foreach (DataRow row in GetLabelTableByBoxNo(boxNo).Rows)
+                table.Rows.Add(row["LabelNo"], accBillType);
+            return table;
+        }
+    }
+}
