@@ -35,12 +35,13 @@ namespace Torvoza.Eip
             return false;
         }
 
-        /// <summary>A plain barcode can be taken off only from the unlabelled quantity of its goods, colour, length and size.</summary>
+        /// <summary>Goods scanned by their labels cannot be taken off by a plain barcode: only their unlabelled quantity can.</summary>
         public bool IsBarCodeCanNegative(string goodsNo, string colorID, string longNo, string size)
         {
             if (DataSource == null) return true;
-            string filter = string.Format("ISNULL(LabelNo, '') = '' AND Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), longNo.Replace("'", "''"), size.Replace("'", "''"));
-            if (ConvertService.ConvertToInt(DataSource.Compute("SUM(Quantity)", filter)) > 0) return true;
+            string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), longNo.Replace("'", "''"), size.Replace("'", "''"));
+            if (ConvertService.ConvertToInt(DataSource.Compute("SUM(Quantity)", "ISNULL(LabelNo, '') <> '' AND " + filter)) == 0
+                || ConvertService.ConvertToInt(DataSource.Compute("SUM(Quantity)", "ISNULL(LabelNo, '') = '' AND " + filter)) > 0) return true;
             BusinessCommon.ShowMessage("该条码没有可冲减的数量(已按标签扫描)", "");
             return false;
         }

@@ -162,6 +162,7 @@ namespace Torvoza.Eip
             this.pageBar1 = new PageBar();
             this.frmOutputItemSelect1 = new FormOutputItemSelect();
             this.goodsIntegrateInputer1 = new GoodsIntegrateInputer();
+            this.labelViewer1 = new LabelViewer();
             this.bteBill = new ButtonEdit();
             this.bteOrderID = new ButtonEdit();
             this.sltInItem = new SelectControl();
@@ -297,6 +298,8 @@ namespace Torvoza.Eip
             this.xtraTabPageDiff.Controls.Add(this.dgDiff);
             this.xtraTabPageLableViewer.Name = "xtraTabPageLableViewer";
             this.xtraTabPageLableViewer.Text = "标签";
+            this.labelViewer1.Dock = DockStyle.Fill;
+            this.xtraTabPageLableViewer.Controls.Add(this.labelViewer1);
             this.xtraTabControl2.Name = "xtraTabControl2";
             this.xtraTabControl2.Dock = DockStyle.Fill;
             this.xtraTabControl2.TabPages.Add(this.xtraTabPageSizeDetail);

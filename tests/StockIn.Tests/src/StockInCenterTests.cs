@@ -1,0 +1,207 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Torvoza.Eip;
+using Xunit;
+
+namespace StockIn.Tests
+{
+    /// <summary>
+    /// The stock-in bench (入库工作台) on the services' stand-in: notice AR0001 (an arrival notice of 4 S and 6 M of
+    /// G001 for warehouse W01) with box B0001 (2 S) packed.
+    /// </summary>
+    public class StockInCenterTests
+    {
+        private const string OnNotice = "6900000000002", OffNotice = "6900000000019";
+
+        // The bench as the user finds it: loaded, the notices searched, the first notice chosen.
+        private static StockInCenterForm Open(params string[] warehouseOptions)
+        {
+            DataTable options = new DataTable();
+            foreach (string c in new[] { "ChannelID", "Name", "Data" }) options.Columns.Add(c);
+            for (int i = 0; i < warehouseOptions.Length; i += 2) options.Rows.Add("W01", warehouseOptions[i], warehouseOptions[i + 1]);
+            typeof(CacheManager).GetField("_WarehouseOptions", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, warehouseOptions.Length == 0 ? null : options);
+            StockInCenterForm form = new StockInCenterForm();
+            form.Show();
+            Host.Run(form, "btnSearch_Click", null, null);
+            Host.Run(form, "gvBillData_DoubleClick", null, EventArgs.Empty);
+            return form;
+        }
+
+        private static void Scan(StockInCenterForm form, string barcode, int quantity = 1)
+        {
+            BarcodeScan scan = Host.Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").barcodeScan1;
+            scan.GetQtSpinEdit.Value = quantity;
+            Host.Field<TextBox>(scan, "txtBarcode").Text = barcode;
+            Host.Run(scan, "Input_KeyDown", null, new KeyEventArgs(Keys.Return));
+        }
+
+        private static DataTable Table(StockInCenterForm form, string grid)
+        {
+            return (DataTable)Host.Field<GridControl>(form, grid).DataSource;
+        }
+
+        private static int Sum(StockInCenterForm form, string grid, string column, string filter)
+        {
+            return Convert.ToInt32(Table(form, grid).Compute("SUM(" + column + ")", filter));
+        }
+
+        private static string Status(StockInCenterForm form)
+        {
+            return Host.Field<DataSet>(form, "_DsMain").Tables[0].Rows[0]["状态"].ToString();
+        }
+
+        [Fact]
+        public void Searching_PagesTheNoticeList_AndChoosingANotice_ShowsItsBoxesAndDifference()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Assert.Single(Host.Calls(log, "ReceiveStockWorkFindCount("));
+                Assert.Contains("pageIndex=1, pageSize=", Host.Calls(log, "ReceiveStockWorkFindByPageIndex(")[0]);
+                Assert.Equal("AR0001", Host.Field<ButtonEdit>(form, "bteBill").Text);
+                Assert.Equal("W01", Host.Field<string>(form, "WarehouseNo"));
+                Assert.Contains("billType=WareArrival, billID=AR0001", Host.Calls(log, "ReceiveStockWorkSelectDataByID(")[0]);
+                Assert.Equal("B0001", Table(form, "dgMain").Rows[0]["BoxNo"]);
+                Assert.Equal(10, Sum(form, "dgDiff", "ImportQty", ""));
+                Assert.Equal(2, Sum(form, "dgDiff", "CurrentQty", ""));
+            }
+        }
+
+        [Fact]
+        public void ScanningABarcode_PutsItInTheOpenBox_AndCountsItAgainstTheNotice()
+        {
+            using (Host.Start(new StringWriter()))
+            using (StockInCenterForm form = Open())
+            {
+                Assert.Empty(Host.Answering(DialogResult.OK, () => { Scan(form, OnNotice); Scan(form, OnNotice); }));
+                DataRow open = Table(form, "dgSizeDetail").Select("BoxNo = ''").Single();
+                Assert.Equal(2, Convert.ToInt32(open["S2"]));
+                Assert.Equal(2, Sum(form, "dgMain", "Quantity", "BoxNo = ''"));
+                Assert.Equal(2, Sum(form, "dgDiff", "CurrentQty", "Size = 'M'"));
+                Assert.Equal("2", Host.Field<TextEdit>(form, "txtBoxGoodsCount").Text);
+            }
+        }
+
+        [Fact]
+        public void CompletingTheBox_SavesItAsANewBox_WithTheNextManualNumber()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Assert.Empty(Host.Answering(DialogResult.OK, () => { Scan(form, OnNotice); Host.Run(form, "bbiCompleteBox_ItemClick", null, null); }));
+                Assert.Single(Host.Calls(log, "BoxesSaveBoxes("));
+                Assert.Empty(Table(form, "dgSizeDetail").Select("BoxNo = ''"));
+                DataRow box = Table(form, "dgMain").Select("BoxNo = 'B0002'").Single();
+                Assert.Equal("00002", box["Manual_ID"]);
+                Assert.Equal(1, Convert.ToInt32(box["Quantity"]));
+            }
+        }
+
+        [Fact]
+        public void CompletingTheBill_RecordsTheReceipt_AndLocksTheBench_UntilReverted()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Answering(DialogResult.Yes, () => Host.Run(form, "bbiCompleteBill_ItemClick", null, null));
+                Assert.Contains("billType=12, billID=AR0001", Host.Calls(log, "ReceiveStockWorkCompleteBill(").Single());
+                Assert.Equal("已处理", Status(form));
+                Assert.Equal("PR0001", Host.Field<DataSet>(form, "_DsMain").Tables[0].Rows[0]["收货单"]);
+                Assert.False(Host.Field<DevExpress.XtraBars.BarButtonItem>(form, "bbiCompleteBox").Enabled);
+
+                Host.Answering(DialogResult.Yes, () => Host.Run(form, "bbiCompleteBillRevert_ItemClick", null, null));
+                Assert.Single(Host.Calls(log, "ReceiveStockWorkUpdateBuildBoxFlag("));
+                Assert.Equal("未处理", Status(form));
+                Assert.True(Host.Field<DevExpress.XtraBars.BarButtonItem>(form, "bbiCompleteBox").Enabled);
+            }
+        }
+
+        [Fact]
+        public void DeletingTheNoticesBoxes_EmptiesTheBench()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Answering(DialogResult.Yes, () => Host.Run(form, "bbiDeleteBox_ItemClick", null, null));
+                Assert.Contains("billType=WareArrival, billID=AR0001", Host.Calls(log, "ReceiveStockWorkDeleteBill(").Single());
+                Assert.Equal(0, Table(form, "dgMain").Rows.Count);
+                Assert.Equal(0, Table(form, "dgSizeDetail").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void VoidingABox_FlagsIt_AndTakesItOffTheBench()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Answering(DialogResult.Yes, () => Host.Run(form, "bbiFlagBox_ItemClick", null, null));
+                Assert.Contains("boxNo=B0001, isFlag=True", Host.Calls(log, "BoxesUpdateBoxFlag(").Single());
+                Assert.Single(Host.Calls(log, "BoxesUpdateBoxStatus("));
+                Assert.Empty(Table(form, "dgSizeDetail").Select("BoxNo = 'B0001'"));
+                Assert.Equal(0, Sum(form, "dgDiff", "CurrentQty", ""));
+            }
+        }
+
+        [Fact]
+        public void AnUnfinishedBox_StopsTheBillFromBeingCompleted()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                var shown = Host.Answering(DialogResult.Yes, () => { Scan(form, OnNotice); Host.Run(form, "bbiCompleteBill_ItemClick", null, null); });
+                Assert.Contains(shown, s => s.Contains("存在未完成的箱"));
+                Assert.Empty(Host.Calls(log, "ReceiveStockWorkCompleteBill("));
+            }
+        }
+
+        [Fact]
+        public void WithDifferencesNotAllowed_ANoticeThatDiffersFromThePacking_IsNotCompleted()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open("Ware_PureceiptAndArrivalDifference", "2"))
+            {
+                Host.Answering(DialogResult.Yes, () => Host.Run(form, "bbiCompleteBill_ItemClick", null, null));
+                Assert.Empty(Host.Calls(log, "ReceiveStockWorkCompleteBill("));
+                Assert.Equal("未处理", Status(form));
+            }
+        }
+
+        [Fact]
+        public void WithDifferencesNotAllowed_GoodsOffTheNotice_AreNotScanned()
+        {
+            using (Host.Start(new StringWriter()))
+            using (StockInCenterForm form = Open("Ware_PureceiptAndArrivalDifference", "2"))
+            {
+                var shown = Host.Answering(DialogResult.OK, () => Scan(form, OffNotice));
+                Assert.Contains(shown, s => s.Contains("当前通知单不存在该条码"));
+                Assert.Empty(Table(form, "dgSizeDetail").Select("Goods_No = 'G002'"));
+            }
+        }
+
+        [Fact]
+        public void TakingOffGoodsThatAreNotInTheOpenBox_IsRefused()
+        {
+            using (Host.Start(new StringWriter()))
+            using (StockInCenterForm form = Open())
+            {
+                var shown = Host.Answering(DialogResult.OK, () => Scan(form, OnNotice, -1));
+                Assert.Contains(shown, s => s.Contains("冲减不允许负数"));
+                Assert.Empty(Table(form, "dgSizeDetail").Select("BoxNo = ''"));
+            }
+        }
+    }
+}
