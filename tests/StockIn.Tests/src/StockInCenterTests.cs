@@ -41,6 +41,13 @@ namespace StockIn.Tests
             Host.Run(scan, "Input_KeyDown", null, new KeyEventArgs(Keys.Return));
         }
 
+        private static void ScanBox(StockInCenterForm form, string boxNo)
+        {
+            TextBox input = Host.Field<TextBox>(Host.Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").boxScan1, "txtBoxNo");
+            input.Text = boxNo;
+            Host.Run(input, "OnKeyDown", new KeyEventArgs(Keys.Return));
+        }
+
         private static DataTable Table(StockInCenterForm form, string grid)
         {
             return (DataTable)Host.Field<GridControl>(form, grid).DataSource;
@@ -201,6 +208,88 @@ namespace StockIn.Tests
                 var shown = Host.Answering(DialogResult.OK, () => Scan(form, OnNotice, -1));
                 Assert.Contains(shown, s => s.Contains("冲减不允许负数"));
                 Assert.Empty(Table(form, "dgSizeDetail").Select("BoxNo = ''"));
+            }
+        }
+
+        [Fact]
+        public void ScanningABoxOfTheNotice_AddsItsGoods_AndSavesItToBeStocked()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Assert.Empty(Host.Answering(DialogResult.OK, () => ScanBox(form, "B0009")));
+                Assert.Equal(2, Sum(form, "dgMain", "Quantity", "BoxNo = 'B0009'"));
+                Assert.Equal(4, Sum(form, "dgDiff", "CurrentQty", ""));
+                Assert.Single(Host.Calls(log, "BoxesSaveBoxes("));
+            }
+        }
+
+        [Fact]
+        public void ABoxOfAnotherNotice_IsNotTaken()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Assert.Contains(Host.Answering(DialogResult.OK, () => ScanBox(form, "B0008")), s => s.Contains("该箱不属于当前单据"));
+                Assert.Empty(Table(form, "dgMain").Select("BoxNo = 'B0008'"));
+                Assert.Empty(Host.Calls(log, "BoxesSaveBoxes("));
+            }
+        }
+
+        [Fact]
+        public void AdjustingABox_OpensTheFocusedBox_AndShowsTheBoxesAgain()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                int shownBefore = Host.Calls(log, "ReceiveStockWorkSelectDataByID(").Length;
+                Assert.Contains(Host.Answering(DialogResult.Cancel, () => Host.Run(form, "bbiBoxAdjust_ItemClick", null, null)), s => s.StartsWith("箱调整 B0001"));
+                Assert.Contains("boxNo=B0001", Host.Calls(log, "BoxesSelectByID(").Last());
+                Assert.Equal(shownBefore + 1, Host.Calls(log, "ReceiveStockWorkSelectDataByID(").Length);
+            }
+        }
+
+        [Fact]
+        public void PrintingTheBoxList_PreviewsTheTickedBoxes()
+        {
+            using (Host.Start(new StringWriter()))
+            using (StockInCenterForm form = Open())
+            {
+                Assert.Contains(Host.Answering(DialogResult.OK, () => Host.Run(form, "bbiPrintBoxDetail_ItemClick", null, null)), s => s.Contains("未选择箱"));
+                Host.Run(form, "barButtonSelectAll_ItemClick", null, null);
+                Assert.Contains(Host.Answering(DialogResult.Cancel, () => Host.Run(form, "bbiPrintBoxDetail_ItemClick", null, null)), s => s.Contains("BoxDetail"));
+            }
+        }
+
+        [Fact]
+        public void TagPrinting_OpensTheTagsOfTheTickedBoxes()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Run(form, "barButtonSelectAll_ItemClick", null, null);
+                Host.Run(form, "bbiDpCardPrint_ItemClick", null, null);
+                Form tags = Application.OpenForms.Cast<Form>().Single(f => f is Torvoza.Eip.DpCardPrint.DpCardPrintForm);
+                tags.Close();
+                Assert.Contains("B0001", Host.Calls(log, "CommonInvokeMember(assemblyName=Torvoza.Fgs.BLL.dll, typeName=Torvoza.Fgs.BLL.DpCardPrint, methodName=SelectGoodsLabelDataByID").Single());
+            }
+        }
+
+        [Fact]
+        public void SavingTheOutputScheme_SavesTheChosenFieldsAsTheModulesScheme()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Run(form, "barPopupMenuSchemeDtlSave_Click", null, null);
+                string saved = Host.Calls(log, "CallAction(action=Torvoza.Report.Server.BLL.ReportScheme.SaveAsScheme").Single();
+                Assert.Contains("Torvoza.Fgs.DAL.ReceiveStockWorkFind", saved);
+                Assert.Contains("ReceiveItemID", saved);
             }
         }
     }
