@@ -292,5 +292,24 @@ namespace StockIn.Tests
                 Assert.Contains("ReceiveItemID", saved);
             }
         }
+
+        [Fact]
+        public void MergingBoxes_SavesTheirGoodsAsOneNewBox_AndVoidsTheOldOnes()
+        {
+            StringWriter log = new StringWriter();
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Answering(DialogResult.OK, () => ScanBox(form, "B0009"));
+                Torvoza.Controls.DevGridView boxes = Host.Field<Torvoza.Controls.DevGridView>(form, "gvMain");
+                boxes.SelectAll();
+                // The merge ends by printing the new box's list, which fails where no printer is installed.
+                Host.Answering(DialogResult.Yes, () => { try { Host.Run(form, "bbiMergeBox_ItemClick", null, null); } catch (System.Drawing.Printing.InvalidPrinterException) { } });
+                Assert.Equal(2, Host.Calls(log, "BoxesUpdateBoxFlag(").Length);
+                DataRow merged = Table(form, "dgMain").Rows.Cast<DataRow>().Single();
+                Assert.Equal("B0002", merged["BoxNo"]);
+                Assert.Equal(4, Convert.ToInt32(merged["Quantity"]));
+            }
+        }
     }
 }
