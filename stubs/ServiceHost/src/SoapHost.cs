@@ -9,6 +9,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
@@ -58,6 +59,16 @@ namespace ServiceHost
         public int OperationCount { get { return operations.Count; } }
 
         public string Url { get; private set; }
+
+        /// <summary>Starts on a port that no other listener holds.</summary>
+        public void Start()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Start(port);
+        }
 
         public void Start(int port)
         {

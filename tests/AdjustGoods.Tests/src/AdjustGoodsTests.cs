@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using ServiceHost;
 using Torvoza.Eip;
@@ -22,13 +20,9 @@ namespace AdjustGoods.Tests
         [Fact]
         public void AdjustGoodsFlat_Opens_OnItsConditionsTab_AndRemembersTheFixedColumnsSetting()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), TextWriter.Null);
-            host.Start(port);
+            host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Report.Agent.Service.ServiceUrl = host.Url;
             // The form keeps its fixed-columns setting in the program folder; start with none.

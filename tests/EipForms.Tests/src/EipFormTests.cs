@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using ServiceHost;
@@ -20,13 +18,9 @@ namespace EipForms.Tests
     {
         private static SoapHost Start(TextWriter log)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "eipdata"), log);
-            host.Start(port);
+            host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             return host;
         }

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using ServiceHost;
 using Torvoza.Kingshop.JDExpressPrint;
@@ -18,15 +16,11 @@ namespace JDExpressPrint.Tests
         [Fact]
         public void Query_ListsTheJingDongOrdersTheServiceReturns()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new StringWriter()))
             {
-                host.Start(port);
+                host.Start();
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
                 Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";

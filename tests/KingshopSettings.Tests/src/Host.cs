@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using ServiceHost;
@@ -21,13 +19,9 @@ namespace KingshopSettings.Tests
         {
             // Windows Forms opens the display here rather than in a form's static initializer.
             new Form().Dispose();
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "ksdata"), log);
-            host.Start(port);
+            host.Start();
             Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using DevExpress.XtraEditors;
 using ServiceHost;
@@ -21,17 +19,13 @@ namespace OrdersProcess.Tests
     {
         private static void WithForm(Action<frmOrdersProcess, Func<string, object>, StringWriter> job)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             StringWriter log = new StringWriter();
             ((System.Collections.IDictionary)typeof(Torvoza.Kingshop.CacheData).GetField("tables", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log))
             {
-                host.Start(port);
+                host.Start();
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
                 Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";

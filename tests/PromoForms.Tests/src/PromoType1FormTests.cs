@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -23,13 +21,9 @@ namespace PromoForms.Tests
     {
         private static SoapHost Start(TextWriter log)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), log);
-            host.Start(port);
+            host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
             return host;
         }

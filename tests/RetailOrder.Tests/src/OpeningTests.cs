@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using DevExpress.XtraEditors;
 using ServiceHost;
@@ -21,15 +19,11 @@ namespace RetailOrder.Tests
         [Fact]
         public void OpeningTheOrderForm_LoadsTheShopsStatusesAndProvinces()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new StringWriter()))
             using (frmRetailOrder form = new frmRetailOrder())
             {
-                host.Start(port);
+                host.Start();
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
                 Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";

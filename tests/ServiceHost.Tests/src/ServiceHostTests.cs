@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 namespace ServiceHost.Tests
@@ -11,13 +9,9 @@ namespace ServiceHost.Tests
     {
         private static SoapHost Start(TextWriter log, string data)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, data), log);
-            host.Start(port);
+            host.Start();
             return host;
         }
 

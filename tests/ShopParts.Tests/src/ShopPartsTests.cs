@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using ServiceHost;
@@ -24,13 +22,9 @@ namespace ShopParts.Tests
     {
         private static SoapHost Start(TextWriter log)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "shopdata"), log);
-            host.Start(port);
+            host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
             Torvoza.General.Agent.Service.ServiceUrl = host.Url;
