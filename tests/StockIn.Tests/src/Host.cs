@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using ServiceHost;
@@ -20,13 +18,9 @@ namespace StockIn.Tests
         public static SoapHost Start(TextWriter log)
         {
             new Form().Dispose();
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), log);
-            host.Start(port);
+            host.Start();
             Torvoza.Common.GlobalObject.UserID = "SYSTEM";
             Torvoza.Common.GlobalObject.ServiceUrl = host.Url;
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
