@@ -11,7 +11,7 @@ namespace Torvoza.Eip
     /// <summary>
     /// 条码扫描: a barcode is typed or scanned and Enter looks it up; F11 switches to entering
     /// the goods by 货号, 颜色, 内长 and 尺码. Each entry raises ScanCompleted, and Row then holds
-    /// Goods_No, ColorID, Long, Size, BarCode and Quantity (1) of what was entered.
+    /// Goods_No, ColorID, Long, Size, BarCode and Quantity (the quantity box, 1 unless changed) of what was entered.
     /// </summary>
     public partial class BarcodeScan : DevExpress.XtraEditors.XtraUserControl
     {
@@ -56,7 +56,7 @@ namespace Torvoza.Eip
         /// <summary>可扫描的种类（渠道参数决定是否含标签）</summary>
         public ScanEnum ScanType { get; set; } = ScanEnum.Barcode | ScanEnum.Goods;
 
-        /// <summary>Whether a negative quantity may be entered; a scan enters 1.</summary>
+        /// <summary>Whether a negative quantity may be entered; a scan enters the quantity box's value.</summary>
         public bool IsAllowNegative { get; set; } = true;
 
         /// <summary>只许扫描标签</summary>

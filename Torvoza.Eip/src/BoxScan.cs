@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Torvoza.Eip
 {
     /// <summary>
-    /// 箱号扫描: a box number is typed or scanned; Enter keeps it in BoxNo and raises ScanCompletedByBox.
+    /// 箱号扫描: a box number is typed or scanned; Enter keeps it in BoxNo, loads the box (DsBox), raises ScanBefore and, unless cancelled, ScanCompletedByBox.
     /// </summary>
     public partial class BoxScan : DevExpress.XtraEditors.XtraUserControl
     {
