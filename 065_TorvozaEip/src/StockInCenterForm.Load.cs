@@ -64,15 +64,6 @@ namespace Torvoza.Eip
 
             pageBar1.Initialize();
             deDate.DateTime = DateTime.Today;
-            SetCompleteStatusNoBill();
-        }
-
-        // Before a notice is chosen nothing can be packed.
-        private void SetCompleteStatusNoBill()
-        {
-            goodsIntegrateInputer1.SetControlStatus(false);
-            foreach (BarItem item in new BarItem[] { bbiCompleteBox, bbiCompleteBill, bbiCompleteBillRevert, bbiDeleteBox, bbiFlagBox, bbiMergeBox, bbiBoxAdjust, bbiScanFromFile })
-                item.Enabled = false;
         }
 
         private void InvokeSetGridDatasource(GridControl grid, DataTable dataSource)

@@ -311,5 +311,18 @@ namespace StockIn.Tests
                 Assert.Equal(4, Convert.ToInt32(merged["Quantity"]));
             }
         }
+
+        [Fact]
+        public void ClosingWithAnUnfinishedBox_AsksFirst_AndNoKeepsTheBenchOpen()
+        {
+            using (Host.Start(new StringWriter()))
+            using (StockInCenterForm form = Open())
+            {
+                Host.Answering(DialogResult.OK, () => Scan(form, OnNotice));
+                Assert.Contains(Host.Answering(DialogResult.No, () => form.Close()), s => s.Contains("存在未完成的箱"));
+                Assert.False(form.IsDisposed);
+                Assert.True(form.Visible);
+            }
+        }
     }
 }
