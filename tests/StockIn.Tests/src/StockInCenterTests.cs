@@ -324,5 +324,37 @@ namespace StockIn.Tests
                 Assert.True(form.Visible);
             }
         }
+
+        [Fact]
+        public void ReadingAFile_PacksItsBarcodesIntoANewBox()
+        {
+            StringWriter log = new StringWriter();
+            string file = Path.Combine(Path.GetTempPath(), "stockin-scan.txt");
+            File.WriteAllText(file, "条形码,数量\n6900000000002,3\n", System.Text.Encoding.Default);
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            using (Timer pick = new Timer { Interval = 200 })
+            {
+                // The file is picked in the open-file dialog; the wait dialog closes.
+                pick.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        System.Collections.Generic.List<Control> all = new System.Collections.Generic.List<Control>();
+                        Action<Control> walk = null;
+                        walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
+                        walk(dialog);
+                        ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*"));
+                        if (name != null) { name.Text = file; all.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick(); }
+                        else dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                pick.Start();
+                Host.Run(form, "bbiScanFromFile_ItemClick", null, null);
+                string saved = Host.Calls(log, "BoxesSaveBoxes(").Single();
+                Assert.Contains("<Goods_No>G001</Goods_No>", saved);
+                Assert.Contains("<S2>3</S2>", saved);
+            }
+        }
     }
 }
