@@ -440,9 +440,9 @@ namespace Torvoza.Eip
                             string packageno = bteBill.Text;
                             string ordernumber = "";
 
-                            // ordernumber takes the file's number only when that number is empty.
-                            // Every other case falls back to the selected customer.
-                            if (billNo != -1 && dsText.Tables[0].Rows[i]["编号"].ConvertToString() == "")
+                            // ordernumber takes the file's number where the line gives one, else the
+                            // selected customer.
+                            if (billNo != -1 && dsText.Tables[0].Rows[i]["编号"].ConvertToString() != "")
                             {
                                 ordernumber = dsText.Tables[0].Rows[i]["编号"].ConvertToString();
                             }

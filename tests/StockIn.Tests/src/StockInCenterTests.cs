@@ -326,11 +326,11 @@ namespace StockIn.Tests
         }
 
         [Fact]
-        public void ReadingAFile_PacksItsBarcodesIntoANewBox()
+        public void ReadingAFile_PacksItsBarcodesIntoANewBox_ForTheShopThatEachLineNames()
         {
             StringWriter log = new StringWriter();
             string file = Path.Combine(Path.GetTempPath(), "stockin-scan.txt");
-            File.WriteAllText(file, "条形码,数量\n6900000000002,3\n", System.Text.Encoding.Default);
+            File.WriteAllText(file, "编号,条形码,数量\n\"C01\",6900000000002,3\n", System.Text.Encoding.Default);
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             using (Timer pick = new Timer { Interval = 200 })
@@ -354,6 +354,7 @@ namespace StockIn.Tests
                 string saved = Host.Calls(log, "BoxesSaveBoxes(").Single();
                 Assert.Contains("<Goods_No>G001</Goods_No>", saved);
                 Assert.Contains("<S2>3</S2>", saved);
+                Assert.Contains("<Customer_ID>C01</Customer_ID>", saved);
             }
         }
     }
