@@ -34,5 +34,28 @@ namespace Regent.LocalBusiness
         {
             return Common.Scalar("SELECT 1 FROM GoodsBarcode WHERE Barcode = @Barcode", "@Barcode", barcode) != null;
         }
+
+        /// <summary>
+        /// 各品牌条码的最大时间戳（Brand、UpdateTimeStamp），品牌取自货品
+        /// </summary>
+        public DataTable GetMaxTimestampByBrand(string shopID)
+        {
+            LocalTable.AddColumns("Goods", "Brand TEXT, Timestamp INTEGER");
+            LocalTable.AddColumns("GoodsBarcode", "Timestamp INTEGER");
+            return Common.Query("SELECT g.Brand, MAX(b.Timestamp) AS UpdateTimeStamp FROM GoodsBarcode b INNER JOIN Goods g ON g.Goods_No = b.Goods_No WHERE g.Brand IS NOT NULL GROUP BY g.Brand");
+        }
+
+        /// <summary>
+        /// 写入下载的条码（Barcode 表），同一条码的旧行被替换；isReplaceAll 时先清空本地条码
+        /// </summary>
+        public void WriteBarcode(DataSet ds, bool isReplaceAll, string shopID)
+        {
+            DataTable table = ds.Tables["Barcode"];
+            if (isReplaceAll) Common.Query("DELETE FROM GoodsBarcode");
+            foreach (DataRow row in table.Rows)
+                if (row.RowState != DataRowState.Deleted)
+                    Common.Query("DELETE FROM GoodsBarcode WHERE Barcode = @Barcode", "@Barcode", System.Convert.ToString(row["Barcode"]));
+            LocalTable.Insert("GoodsBarcode", table);
+        }
     }
 }

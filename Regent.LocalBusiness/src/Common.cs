@@ -70,5 +70,15 @@ CREATE TABLE IF NOT EXISTS CheckAppPay (CheckID TEXT, erp_secure_key TEXT, payme
             DataTable table = Query(sql, nameValues);
             return table.Rows.Count == 0 ? null : table.Rows[0][0];
         }
+
+        /// <summary>
+        /// 活动会员价（MarkeyVipPrice：货号、价格）；货品不在会员活动中时为 decimal.MinValue
+        /// </summary>
+        public static decimal GetMarkeyVipPrice(string goodsNo)
+        {
+            LocalTable.Ensure("MarkeyVipPrice", "Goods_No TEXT PRIMARY KEY, Price NUMERIC");
+            object value = Scalar("SELECT Price FROM MarkeyVipPrice WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);
+            return value == null || value == DBNull.Value ? decimal.MinValue : Convert.ToDecimal(value);
+        }
     }
 }

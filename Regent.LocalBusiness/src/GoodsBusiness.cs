@@ -148,5 +148,54 @@ namespace Regent.LocalBusiness
             }
             return 0;
         }
+
+        /// <summary>
+        /// 本地货品的最大时间戳（brand 为空时不分品牌），没有货品时为 -1
+        /// </summary>
+        public long GetMaxGoodsTimestamp(string brand = null)
+        {
+            LocalTable.AddColumns("Goods", "Brand TEXT, Timestamp INTEGER");
+            object value = brand == null ? Common.Scalar("SELECT MAX(Timestamp) FROM Goods")
+                : Common.Scalar("SELECT MAX(Timestamp) FROM Goods WHERE Brand = @Brand", "@Brand", brand);
+            return value == null || value == System.DBNull.Value ? -1 : System.Convert.ToInt64(value);
+        }
+
+        /// <summary>
+        /// 各品牌货品的最大时间戳（Brand、UpdateTimeStamp）
+        /// </summary>
+        public DataTable GetMaxTimestampByBrand(string shopID)
+        {
+            LocalTable.AddColumns("Goods", "Brand TEXT, Timestamp INTEGER");
+            return Common.Query("SELECT Brand, MAX(Timestamp) AS UpdateTimeStamp FROM Goods WHERE Brand IS NOT NULL GROUP BY Brand");
+        }
+
+        /// <summary>
+        /// 写入下载的货品（Goods 表，及有则 GoodsColor、GoodsLong），同一货号的旧行被替换；isReplaceAll 时先清空本地货品
+        /// </summary>
+        public void WriteGoods(DataSet ds, bool isReplaceAll, string shopID)
+        {
+            foreach (string tableName in new[] { "Goods", "GoodsColor", "GoodsLong" })
+            {
+                if (!ds.Tables.Contains(tableName)) continue;
+                DataTable table = ds.Tables[tableName];
+                if (isReplaceAll) Common.Query(string.Format("DELETE FROM [{0}]", tableName));
+                else
+                {
+                    HashSet<string> goodsNos = new HashSet<string>();
+                    foreach (DataRow row in table.Rows)
+                        if (row.RowState != DataRowState.Deleted && goodsNos.Add(ConvertService.ConvertToString(row["Goods_No"])))
+                            Common.Query(string.Format("DELETE FROM [{0}] WHERE Goods_No = @Goods_No", tableName), "@Goods_No", ConvertService.ConvertToString(row["Goods_No"]));
+                }
+                LocalTable.Insert(tableName, table);
+            }
+        }
+
+        /// <summary>
+        /// 吊牌价归零（参数 IsZeroDpPrice：门店不显示吊牌价）
+        /// </summary>
+        public void ZeroDpPrice()
+        {
+            Common.Query("UPDATE Goods SET UnitPrice = 0");
+        }
     }
 }

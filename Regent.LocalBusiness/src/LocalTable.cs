@@ -18,6 +18,20 @@ namespace Regent.LocalBusiness
             Common.Query(string.Format("CREATE TABLE IF NOT EXISTS [{0}] ({1})", tableName, columns));
         }
 
+        /// <summary>
+        /// 补上表中没有的栏位（“栏位名 类型”，以逗号分隔）
+        /// </summary>
+        internal static void AddColumns(string tableName, string columns)
+        {
+            List<string> existing = ColumnsOf(tableName).ConvertAll(c => c.Key.ToLowerInvariant());
+            foreach (string column in columns.Split(','))
+            {
+                string[] parts = column.Trim().Split(' ');
+                if (!existing.Contains(parts[0].ToLowerInvariant()))
+                    Common.Query(string.Format("ALTER TABLE [{0}] ADD COLUMN [{1}] {2}", tableName, parts[0], parts[1]));
+            }
+        }
+
         private static Type TypeOf(string declared)
         {
             switch ((declared ?? "").ToUpperInvariant())
