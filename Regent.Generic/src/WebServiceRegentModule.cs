@@ -6,12 +6,8 @@ namespace Regent.Generic
     /// <summary>
     /// 模块服务的客户端：通过代理调用服务端。ReturnID 小于 0 为出错，ReturnMessage 为错误信息。
     /// </summary>
-    public partial class WebServiceRegentModule
+    public partial class WebServiceRegentModule : WebServiceRegentBase
     {
-        public int ReturnID { get; private set; }
-
-        public string ReturnMessage { get; private set; }
-
         /// <summary>
         /// 用户有权限的公司
         /// </summary>
