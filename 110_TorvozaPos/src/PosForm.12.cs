@@ -16,6 +16,7 @@ using DevExpress.XtraEditors;
 using System.IO;
 using Regent.Report.Define;
 using static Regent.Generic.GlobalRegent;
+using Utility = Regent.PosOne.Utility;
 
 #endregion
 

@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using PosCheck = Regent.PosOne.PosCheck;
 
 namespace Torvoza.Pos
 {

@@ -620,7 +620,7 @@ namespace Torvoza.Pos
                             }
                             discount = Torvoza.Core.ConvertService.ConvertToDecimal(GetDiscountDigitByOptions(discount));
 
-                            dtIntegralPolicy = Regent.LocalBusiness.VIPGradeIntegralBase.GetIntegralPolicy(txtVip.Text, Regent.Generic.GenericObject.ConvertToString(dr["GoodsId"]), discount).Tables[0];
+                            dtIntegralPolicy = Torvoza.Vip.Agent.VIPGradeIntegralBase.GetIntegralPolicy(txtVip.Text, Regent.Generic.GenericObject.ConvertToString(dr["GoodsId"]), discount).Tables[0];
                         }
 
                         decimal newIntegral = 0;

@@ -15,6 +15,7 @@ using Torvoza.Core;
 using Torvoza.Eip;
 
 using Torvoza.Controls;
+using PosCheck = Regent.PosOne.PosCheck;
 
 
 namespace Torvoza.Pos

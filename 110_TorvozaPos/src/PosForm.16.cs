@@ -466,7 +466,7 @@ namespace Torvoza.Pos
 
                 wdf.Caption = "正在下载VIP会员政策...";
                 // VIP grades are downloaded in full on every run, with no timestamp.
-                var vipGrades = new VipGrade();
+                var vipGrades = new Regent.LocalBusiness.VipGrade();
                 dsResult = Com.Agent.Common.GetTableData("VipGrade", true).DataSet;
                 vipGrades.WriteVipGrade(dsResult); 
 

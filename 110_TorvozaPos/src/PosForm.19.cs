@@ -284,7 +284,7 @@ namespace Torvoza.Pos
                         if (frmPosConfirmUserDiscount.DialogResult == DialogResult.OK)
                         {
                             decEditDiscount = _WsRegentModule.GetUserDiscount(frmPosConfirmUserDiscount.UserNo);
-                            RightBusiness RgBns = new RightBusiness();
+                            Regent.LocalBusiness.RightBusiness RgBns = new Regent.LocalBusiness.RightBusiness();
                             GoodsBusiness GdBns = new GoodsBusiness();
                             // Offline, both checks run and the second error text overwrites the
                             // first. Online, the shop check runs only if the goods check passed.
@@ -635,7 +635,7 @@ namespace Torvoza.Pos
 
                                 SetMarketDiscount(currGoodsNo, currRow, "", "");
 
-                                currRow["BalancePrice"] = Regent.Common.Utility.GetBalancePriceOffline(currRow, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(currRow["lSale"]));
+                                currRow["BalancePrice"] = Torvoza.Eip.BusinessCommon.GetBalancePrice(currRow, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(currRow["lSale"]));
                                 // The row is also copied into the promotion temp table, which
                                 // gvSales_CellValueChanged keeps in step by ID.
                                 promoManager.DtTemp.ImportRow(currRow);

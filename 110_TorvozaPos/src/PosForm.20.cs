@@ -121,7 +121,7 @@ namespace Torvoza.Pos
                             {
                                 decimal stockColorQuantity;
                                 decimal stockQuantity = new decimal(0, 0, 0, false, 2);
-                                DataSet dsStock = Stock.GetCustomerUsableStock(GlobalRegent.GlobalRegentObject.ShopID, strGoodsNo);
+                                DataSet dsStock = Torvoza.Fgs.Agent.Stock.GetCustomerUsableStock(GlobalRegent.GlobalRegentObject.ShopID, strGoodsNo);
                                 DataTable dtStock = dsStock.Tables[0];
 
                                 stockColorQuantity = 0;

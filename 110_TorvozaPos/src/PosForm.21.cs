@@ -9,8 +9,6 @@ using Regent.Generic;
 using Regent.Common;
 using Regent.Windows;
 using DevExpress.XtraEditors;
-using SaleData=Regent.LocalBusiness.SaleData;
-using SaleDataItem = Regent.LocalBusiness.SaleDataItem;
 using Regent.LocalBusiness;
 using System.Runtime.InteropServices;
 using Torvoza.Core;

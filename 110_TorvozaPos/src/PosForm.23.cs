@@ -32,6 +32,7 @@ using System.Runtime.Serialization.Formatters.Binary;//二进制关键库3
 using System.Xml.Serialization; //XML关键库
 using PluginManager;
 using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using PosCheck = Regent.PosOne.PosCheck;
 namespace Torvoza.Pos
 {
     /// <summary>

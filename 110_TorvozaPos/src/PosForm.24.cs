@@ -599,7 +599,7 @@ namespace Torvoza.Pos
                 // this method. Its data is refreshed on every call.
                 if (_PosShowForm == null)
                 {
-                    if (System.Windows.Forms.Application.OpenForms[typeof(PosShowForm).Name] == null)
+                    if (System.Windows.Forms.Application.OpenForms[typeof(PosShowFormEx).Name] == null)
                     {
                         _PosShowForm = new PosShowFormEx();
                         _PosShowForm.Show();

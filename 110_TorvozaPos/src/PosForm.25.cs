@@ -373,7 +373,7 @@ namespace Torvoza.Pos
             {
                 row2["CurrentShopID"] = GlobalRegent.GlobalRegentObject.ShopID.Trim();
             }
-            DataSet set = SPromoEx.Exec(dtPromoList, dtSource, vip, GenericObject.ConvertToInt(customerValue), GenericObject.ConvertToInt(discountPriceOptions), ref discountAmount);
+            DataSet set = Torvoza.Fgs.Agent.SPromoEx.Exec(dtPromoList, dtSource, vip, GenericObject.ConvertToInt(customerValue), GenericObject.ConvertToInt(discountPriceOptions), ref discountAmount);
             if (dtSource.Columns.Contains("CurrentShopID"))
             {
                 dtSource.Columns.Remove("CurrentShopID");

@@ -16,6 +16,7 @@ using Torvoza.Eip.Interfaces;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
+using RegentCore = Regent.Generic;
 
 namespace Torvoza.Pos
 {
@@ -93,7 +94,7 @@ namespace Torvoza.Pos
                 dpDiscount = Core.ConvertService.ConvertToDecimal(GetDiscountDigitByOptions(dpDiscount));
                 
                 //获取VIP可用多少积分，积分抵现VIP B类要使用
-                DataTable dr = VIPGradeIntegralBase.GetIntegralPolicy(txtVip.Text, GenericObject.ConvertToString(curRow["GoodsId"]), dpDiscount).Tables[0];
+                DataTable dr = Torvoza.Vip.Agent.VIPGradeIntegralBase.GetIntegralPolicy(txtVip.Text, GenericObject.ConvertToString(curRow["GoodsId"]), dpDiscount).Tables[0];
                 if (dr != null && dr.Rows.Count > 0)
                 {
                     // The member policy price is the policy Discount times the row's stored

@@ -11,6 +11,8 @@ using RegentZip;
 using Torvoza.Com.Agent;
 using DevExpress.XtraGrid.Views.Grid;
 using Regent.Report.Define;
+using SPromoEx = Regent.LocalBusiness.SPromoEx;
+using CustomerVip = Regent.LocalBusiness.CustomerVip;
 
 namespace Torvoza.Pos
 {

@@ -8,6 +8,7 @@ using Regent.Generic;
 using Regent.LocalBusiness;
 using Torvoza.Eip;
 using LanguageManager = Torvoza.Eip.LanguageManager;
+using PosCheck = Regent.PosOne.PosCheck;
 namespace Torvoza.Pos 
 {
     public partial class PosForm:XtraForm
