@@ -63,6 +63,22 @@ namespace Regent.Windows
         }
 
         /// <summary>
+        /// 主控台中只留本工作区（不带查询列表等工具）
+        /// </summary>
+        public void ClearWorkToolsEx()
+        {
+            ClearWorkTools();
+        }
+
+        /// <summary>
+        /// 打开时获得焦点的控件
+        /// </summary>
+        public virtual Control ActiveCtrl()
+        {
+            return ActiveControl;
+        }
+
+        /// <summary>
         /// 把本工作区放入主控台
         /// </summary>
         protected void LoadWorkTools()
