@@ -3,7 +3,7 @@ namespace Torvoza.Com.Agent
     using Torvoza.Core;
     using System.Data;
 
-    public class SPromoEx
+    public partial class SPromoEx
     {
         /// <summary>
         /// Uses ZipService.DecompressBigData rather than ZIP.DecompressDS, so this reply is in a

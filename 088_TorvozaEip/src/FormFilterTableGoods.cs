@@ -17,11 +17,21 @@ namespace Torvoza.Eip
             FilterFieldID = "GoodsID";
         }
 
+        private readonly string _UserID;
+
+        /// <summary>
+        /// 零售中选货：货品按 globalRegent 的用户取
+        /// </summary>
+        public FormFilterTableGoods(Regent.Generic.GlobalRegent globalRegent) : this()
+        {
+            _UserID = globalRegent.UserID;
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (FilterTable == null)
             {
-                DataTable goods = Torvoza.Fgs.Agent.Goods.SelectByUser(GlobalObject.UserID, "");
+                DataTable goods = Torvoza.Fgs.Agent.Goods.SelectByUser(_UserID ?? GlobalObject.UserID, "");
                 if (!goods.Columns.Contains("GoodsID"))
                     goods.Columns.Add("GoodsID", typeof(string), "Goods_No");
                 FilterTable = goods;

@@ -23,6 +23,7 @@ using Regent.Common;
 using System.Reflection;
 using Torvoza.Vip.Agent;
 using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using PosConfirmUserDiscount = Regent.Pos.PosConfirmUserDiscount;
 namespace Torvoza.Pos
 {
     /// <summary>

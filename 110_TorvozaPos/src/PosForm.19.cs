@@ -20,6 +20,7 @@ using Regent.LocalBusiness;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Core;
+using PosConfirmUserDiscount = Regent.Pos.PosConfirmUserDiscount;
 
 namespace Torvoza.Pos
 {

@@ -22,6 +22,7 @@ using Torvoza.Kingshop.Agent;
 using Torvoza.Common;
 using Torvoza.Fgs.Agent;
 using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using PosConfirmUserDiscount = Regent.Pos.PosConfirmUserDiscount;
 namespace Torvoza.Pos
 {
     /// <summary>

@@ -23,6 +23,7 @@ using PluginManager;
 using Torvoza.Kingshop.Agent;
 using CustomerVip = Torvoza.Com.Agent.CustomerVip;
 using static Regent.Generic.GlobalRegent;
+using CheckByMsmForm = Regent.PosOne.CheckByMsmForm;
 
 namespace Torvoza.Pos
 {

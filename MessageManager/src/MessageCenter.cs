@@ -8,14 +8,16 @@ namespace MessageManager
     /// <summary>
     /// 消息中心: a user's messages through the message service (Torvoza.Message.Agent)
     /// </summary>
-    public class MessageCenter
+    public partial class MessageCenter
     {
         private readonly string userID;
+        private readonly int interval;
 
         /// <param name="interval">seconds between looks for new messages</param>
         public MessageCenter(string userID, int interval, string userName)
         {
             this.userID = userID;
+            this.interval = interval;
         }
 
         /// <summary>

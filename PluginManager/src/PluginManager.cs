@@ -43,6 +43,36 @@ namespace PluginManager
         }
 
         /// <summary>
+        /// 替换模块: 派生自 moduleType 的第一个插件类, 以无参构造函数创建; 没有时为 null
+        /// </summary>
+        public object GetInstanceByReplaceModule(Type moduleType)
+        {
+            return GetInstanceByReplaceModule(moduleType, Type.EmptyTypes, null);
+        }
+
+        /// <summary>
+        /// 全名为 typeFullName 的插件类, 以 args 创建, 再把 parameters 中与其公共属性同名的值赋给它; 没有时为 null
+        /// </summary>
+        public object GetInstance(string typeFullName, object[] args, Dictionary<string, object> parameters)
+        {
+            foreach (Type type in PluginTypes())
+            {
+                if (type.FullName != typeFullName) continue;
+                object instance = Activator.CreateInstance(type, args);
+                if (parameters != null)
+                {
+                    foreach (KeyValuePair<string, object> parameter in parameters)
+                    {
+                        PropertyInfo property = type.GetProperty(parameter.Key);
+                        if (property != null && property.CanWrite) property.SetValue(instance, parameter.Value, null);
+                    }
+                }
+                return instance;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// 替换模块: 派生自全名为 moduleTypeName 的类的第一个插件类, 以 parameterTypes 对应的构造函数创建; 没有时为 null
         /// </summary>
         public object GetInstanceByReplaceModule(string moduleTypeName, Type[] parameterTypes, object[] parameterValues)

@@ -14,6 +14,11 @@ namespace Regent.Generic
         private DataTable _DtRight;
 
         /// <summary>
+        /// 较新版本加入的权限项：权限表中还没有此项时视为有权限
+        /// </summary>
+        public static readonly System.Collections.Generic.HashSet<string> CompatibleIDList = new System.Collections.Generic.HashSet<string>();
+
+        /// <summary>
         /// 已载入的权限表，未载入时为 null
         /// </summary>
         public DataTable DtRight
@@ -35,7 +40,7 @@ namespace Regent.Generic
         public bool IsHaveModuleRight(string moduleID)
         {
             DataRow row = FindRow(moduleID);
-            if (row == null) return false;
+            if (row == null) return CompatibleIDList.Contains(moduleID);
             foreach (string field in RightFields)
             {
                 if (row.Table.Columns.Contains(field) && GenericObject.ConvertToBoolean(row[field]))

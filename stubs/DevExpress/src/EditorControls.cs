@@ -162,6 +162,7 @@ namespace DevExpress.XtraEditors
         public string SelectedText { get { return textBox.SelectedText; } set { textBox.SelectedText = value; } }
         public void DeselectAll() { textBox.DeselectAll(); }
         public void ScrollToCaret() { textBox.ScrollToCaret(); }
+        public void Select(int start, int length) { textBox.Select(start, length); }
         public new bool Focus() { return textBox.Focus(); }
     }
 

@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
@@ -408,7 +409,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-        public TextEditStyles SearchMode { get; set; }
+        public SearchMode SearchMode { get; set; }
         public BestFitMode BestFitMode { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public int PopupWidth { get; set; }
