@@ -12,6 +12,24 @@ namespace Torvoza.Pos
     public partial class PosForm
     {
         /// <summary>
+        /// Opening the till: the sale extension plug-in, the buttons, the classic or goods-button layout,
+        /// the sale data and settings (Init), sale types, remarks, column rules, the message box and the
+        /// warehouse selector
+        /// </summary>
+        private void PosForm_Load(object sender, EventArgs e)
+        {
+            GetPosSaleExtendInteface();
+            AddControl();
+            EnableNewDesignForm();
+            Init();
+            SetUseSaleType();
+            InitRemark();
+            SetColumnsByColumnRules();
+            InitMessage();
+            InitSelectWarehouse();
+        }
+
+        /// <summary>
         /// Ctrl+Q: the salesman cell of the current line is edited
         /// </summary>
         private void SetSaleManFocus()
