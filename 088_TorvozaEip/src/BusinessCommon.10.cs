@@ -135,7 +135,7 @@ namespace Torvoza.Eip
             // Gift and gift-return lines always get a price of 0 and never query the level price.
             if (status != "赠送" && status != "赠送退货")
             {
-                price = Torvoza.Fgs.Agent.Price.GetBalancePriceByRetail(customerID, ConvertService.ConvertToString(dr["Goods_No"]), "", "", "");
+                price = Torvoza.Fgs.Agent.Price.GetBalancePriceByRetail(customerID, ConvertService.ConvertToString(dr[dr.Table.Columns.Contains("Goods_No") ? "Goods_No" : "GoodsId"]), "", "", "");
                 // A return of -1 means no level price was found, so the price is derived from the
                 // line: DiscountPrice 100 × MarketPlaceDiscount 0.8 gives 80.
                 if (price == -1)

@@ -380,7 +380,7 @@ namespace Torvoza.Pos
                     if (lSale != "退货" || _DsReturnByBill == null)
                     {
                         //财务实销价计算
-                        decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(row, GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
+                        decimal balancePrice = Regent.Common.Utility.GetBalancePriceOffline(row, GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());
                         balancePrice = Math.Round(balancePrice, 4);
 
                         gvSales.SetRowCellValue(rowHandle, "BalancePrice", balancePrice);

@@ -636,7 +636,7 @@ namespace Torvoza.Pos
 
                                 SetMarketDiscount(currGoodsNo, currRow, "", "");
 
-                                currRow["BalancePrice"] = Torvoza.Eip.BusinessCommon.GetBalancePrice(currRow, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(currRow["lSale"]));
+                                currRow["BalancePrice"] = Regent.Common.Utility.GetBalancePriceOffline(currRow, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(currRow["lSale"]));
                                 // The row is also copied into the promotion temp table, which
                                 // gvSales_CellValueChanged keeps in step by ID.
                                 promoManager.DtTemp.ImportRow(currRow);

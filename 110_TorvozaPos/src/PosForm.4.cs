@@ -311,7 +311,7 @@ namespace  Torvoza.Pos
                     // The market discount is written into eRow before the balance price is
                     // computed from the same row.
                     SetMarketDiscount(goodsno, eRow, GenericObject.ConvertToString(barcodeScan1.Row["Brand"]), GenericObject.ConvertToString(barcodeScan1.Row["Reserve1"]));
-                    eRow["BalancePrice"] = Torvoza.Eip.BusinessCommon.GetBalancePrice(eRow, GlobalRegentObject.ShopID, strSaleStatus);
+                    eRow["BalancePrice"] = Utility.GetBalancePriceOffline(eRow, GlobalRegentObject.ShopID, strSaleStatus);
 
                     eRow["DpDiscount"] = GetDpDiscount(eRow["RetailPriceUP"], eRow["UnitPrice"]);//吊牌折扣                   
                     eRow["PurchasePrice"] = GetPurchasePrice(goodsno, GenericObject.ConvertToDecimal(eRow["RetailPriceUP"]),
@@ -726,7 +726,7 @@ namespace  Torvoza.Pos
 
                             }
 
-                        dcBalancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dtNewSource.Rows[i], GlobalRegentObject.ShopID, lSale);
+                        dcBalancePrice = Utility.GetBalancePriceOffline(dtNewSource.Rows[i], GlobalRegentObject.ShopID, lSale);
 
                         // The balance price is kept to 4 decimal places.
                         dcBalancePrice = Math.Round(dcBalancePrice, 4);

@@ -86,7 +86,7 @@ namespace Torvoza.Pos
                             if (GenericObject.ConvertToDecimal(dr["BalanceDiscount"]) == decimal.One)
                             {
                                 SetMarketDiscount(GenericObject.ConvertToString(dr["GoodsID"]), dr, "", "");
-                                dcPrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(dr, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(dr["lSale"]));
+                                dcPrice = Utility.GetBalancePriceOffline(dr, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(dr["lSale"]));
                             }
                             else
                             {

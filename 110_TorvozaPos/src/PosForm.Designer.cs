@@ -126,6 +126,8 @@ namespace Torvoza.Pos
             this.layoutControlItem37 = new DevExpress.XtraLayout.LayoutControlItem();
             this.simpleSeparator5 = new DevExpress.XtraLayout.SimpleSeparator();
             this.SuspendLayout();
+            // the buttons' images (ImageIndex up to 26): the images themselves are not in the source, so blank ones
+            for (int i = 0; i <= 26; i++) this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16));
             // layout: groups, tab pages and the control each item holds
             this.layoutControl1.Root = this.layoutControlGroup1;
             this.lytButtons.Root = this.Root;

@@ -74,6 +74,16 @@ namespace Regent.Common
         }
 
         /// <summary>
+        /// 零售行的财务实销价（离线，不问服务端的等级价）：赠送、赠送退货为 0，其余为折后价乘商场扣率，
+        /// 如 DiscountPrice 100 × MarketPlaceDiscount 0.8 为 80，保留两位小数
+        /// </summary>
+        public static decimal GetBalancePriceOffline(DataRow row, string customerID, string status)
+        {
+            if (status == "赠送" || status == "赠送退货") return 0;
+            return Math.Round(GenericObject.ConvertToDecimal(row["DiscountPrice"]) * GenericObject.ConvertToDecimal(row["MarketPlaceDiscount"]), 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
         /// 打开钱箱
         /// </summary>
         public static void SetCashBox()

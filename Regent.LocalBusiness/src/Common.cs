@@ -22,7 +22,7 @@ namespace Regent.LocalBusiness
         private const string Schema = @"
 CREATE TABLE IF NOT EXISTS Options (Name TEXT PRIMARY KEY, Data TEXT);
 CREATE TABLE IF NOT EXISTS ChannelOptions (OptionType TEXT, ChannelID TEXT, Name TEXT, Data TEXT, PRIMARY KEY (OptionType, ChannelID, Name));
-CREATE TABLE IF NOT EXISTS Customer (Customer_ID TEXT PRIMARY KEY, Customer_Na TEXT);
+CREATE TABLE IF NOT EXISTS Customer (Customer_ID TEXT PRIMARY KEY, Customer_Na TEXT, SPromoBeforeVip INTEGER);
 CREATE TABLE IF NOT EXISTS Goods (Goods_No TEXT PRIMARY KEY, Goods_Name TEXT, Size_Class TEXT, UnitPrice NUMERIC, ShutOut INTEGER);
 CREATE TABLE IF NOT EXISTS GoodsColor (Goods_No TEXT, ColorID TEXT, Color TEXT, PRIMARY KEY (Goods_No, ColorID));
 CREATE TABLE IF NOT EXISTS GoodsLong (Goods_No TEXT, Long TEXT, PRIMARY KEY (Goods_No, Long));
