@@ -227,5 +227,22 @@ namespace Till.Tests
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal("M100/MV1/", string.Join("/", form.DataSource.Rows[0].ItemArray));
         }
+
+        [Fact]
+        public void SalesScaleIsHandedBackOnlyWhenTheSalesmenShareTheWholeSale()
+        {
+            PosCheckScale form = new PosCheckScale(GlobalRegent.GlobalRegentObject);
+            form.Show();
+            DataTable shown = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgScale").DataSource;
+            shown.Rows[0]["Scale"] = 0.6m;
+            Assert.True(Run(form, "btnOK_Click"));
+            Assert.Null(form.DataSource);
+
+            shown.Rows[1]["Scale"] = 0.4m;
+            Assert.False(Run(form, "btnOK_Click"));
+            form.Close();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("S01:0.6,S02:0.4", string.Join(",", form.DataSource.Rows.Cast<DataRow>().Select(r => r["Employee"] + ":" + r["Scale"])));
+        }
     }
 }
