@@ -11,6 +11,9 @@ using ServiceHost;
 using Torvoza.Pos;
 using Xunit;
 
+// The test classes each point the agents at their own services' stand-in and close the message boxes they open.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Till.Tests
 {
     /// <summary>
@@ -86,6 +89,7 @@ namespace Till.Tests
             goods.Rows.Add("G1", "Shirt", 100m, 0);
             goods.Rows.Add("G2", "Shoe", 80m, 1);
             new GenericBusiness().WriteTableToDB(goods, "Goods");
+            mdi.Show();
             Form till = new Form { MdiParent = mdi };
             BarcodeScan scan = new BarcodeScan();
             scan.ScanCompleted += (s, e) => entered.Add((string)scan.Row["Goods_No"]);
@@ -193,7 +197,6 @@ namespace Till.Tests
             List<string> entered = new List<string>();
             using (Form mdi = new Form { IsMdiContainer = true })
             {
-                mdi.Show();
                 Till(mdi, entered);
                 PosGoodsSelect form = new PosGoodsSelect(GlobalRegent.GlobalRegentObject) { MdiParent = mdi };
                 form.Show();
