@@ -11,6 +11,9 @@ using ServiceHost;
 using Torvoza.Pos;
 using Xunit;
 
+// The test classes each point the agents at their own services' stand-in and close the message boxes they open.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Till.Tests
 {
     /// <summary>
@@ -86,6 +89,7 @@ namespace Till.Tests
             goods.Rows.Add("G1", "Shirt", 100m, 0);
             goods.Rows.Add("G2", "Shoe", 80m, 1);
             new GenericBusiness().WriteTableToDB(goods, "Goods");
+            mdi.Show();
             Form till = new Form { MdiParent = mdi };
             BarcodeScan scan = new BarcodeScan();
             scan.ScanCompleted += (s, e) => entered.Add((string)scan.Row["Goods_No"]);
@@ -193,7 +197,6 @@ namespace Till.Tests
             List<string> entered = new List<string>();
             using (Form mdi = new Form { IsMdiContainer = true })
             {
-                mdi.Show();
                 Till(mdi, entered);
                 PosGoodsSelect form = new PosGoodsSelect(GlobalRegent.GlobalRegentObject) { MdiParent = mdi };
                 form.Show();
@@ -226,6 +229,23 @@ namespace Till.Tests
             Run(form, "btnOK_Click");
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal("M100/MV1/", string.Join("/", form.DataSource.Rows[0].ItemArray));
+        }
+
+        [Fact]
+        public void SalesScaleIsHandedBackOnlyWhenTheSalesmenShareTheWholeSale()
+        {
+            PosCheckScale form = new PosCheckScale(GlobalRegent.GlobalRegentObject);
+            form.Show();
+            DataTable shown = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgScale").DataSource;
+            shown.Rows[0]["Scale"] = 0.6m;
+            Assert.True(Run(form, "btnOK_Click"));
+            Assert.Null(form.DataSource);
+
+            shown.Rows[1]["Scale"] = 0.4m;
+            Assert.False(Run(form, "btnOK_Click"));
+            form.Close();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("S01:0.6,S02:0.4", string.Join(",", form.DataSource.Rows.Cast<DataRow>().Select(r => r["Employee"] + ":" + r["Scale"])));
         }
     }
 }
