@@ -294,7 +294,7 @@ namespace Torvoza.Pos
             System.Windows.Forms.FlowLayoutPanel receiverBar = Bar(System.Windows.Forms.DockStyle.Bottom, 34,
                 this.txtReceiverName, this.txtReceiverMobile, this.txtReceiverPhone, this.cmbReceiverState, this.cmbReceiverCity, this.cmbReceiverDistrict,
                 this.txtReceiverAddress, this.txtReceiverZip, this.dePostTime, this.txtPostFee);
-            this.barcodeScan1.Width = 420;
+            this.barcodeScan1.MinimumSize = new System.Drawing.Size(420, 30);
             this.lytButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lytButtons.Height = 120;
             this.pcPluginPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
