@@ -57,8 +57,14 @@ namespace Till.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray()) { shown = true; open.Close(); }
             };
             timer.Start();
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-            timer.Stop();
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return shown;
         }
 
@@ -177,6 +183,20 @@ namespace Till.Tests
             DataTable figures = (DataTable)Field<GridControl>(work, "dgTryOn").DataSource;
             Assert.Equal("12", figures.Rows[0]["TryCustomerCount"]);
             Assert.Contains("Customer_ID", log.ToString());
+        }
+
+        [Fact]
+        public void DiscountTicketGivesTheCouponsTermsAndItsMember()
+        {
+            IDiscountTicket ticket = new PosDiscountTicket(GlobalRegent.GlobalRegentObject) { Vip = "V1", GoodsTable = new DataSet().Tables.Add("Goods") };
+            Field<Control>(ticket, "txtTicketNo").Text = "TK0";
+            Assert.True(Run(ticket, "btnOK_Click"));
+
+            Field<Control>(ticket, "txtTicketNo").Text = "TK1";
+            Assert.False(Run(ticket, "btnOK_Click"));
+            Assert.Equal(DialogResult.OK, ((Form)ticket).DialogResult);
+            Assert.Equal(new object[] { "TK1", "M1", 1, 0.8m, 2, "V5" }, new object[] { ticket.DiscountTicketNo, ticket.DiscountTicketManualID, ticket.PriceType, ticket.Discount, ticket.GoodsQuantity, ticket.Vip });
+            Assert.Equal("G1", ticket.DsDiscountTIcketInfo.Tables["Goods"].Rows[0]["Goods_No"]);
         }
 
         [Fact]
