@@ -1,73 +1,73 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Regent.Generic;
 
 namespace Torvoza.Pos
 {
     /// <summary>
-    /// 电子扣券：按券号向服务取券的折扣（对本单货品与会员），确定时给出券的折扣方式与可用货品；
-    /// 券绑定会员时 Vip 为该会员
+    /// 折扣券：输入券号，按本单货品与会员从服务端取券的折扣（Pos 代理的 DiscountTicket.GetInfo）
     /// </summary>
-    public partial class PosDiscountTicket : XtraForm, IDiscountTicket
+    public class PosDiscountTicket : DevExpress.XtraEditors.XtraForm, IDiscountTicket
     {
         private readonly GlobalRegent _GlobalRegent;
+        private readonly TextBox txtTicketNo = new TextBox();
 
         public DataTable GoodsTable { get; set; }
-
         public string Vip { get; set; }
-
         public DataSet DsTokencoil { get; set; }
-
         public string DiscountTicketNo { get; set; }
-
         public string DiscountTicketManualID { get; private set; }
-
         public DataSet DsDiscountTIcketInfo { get; private set; }
-
         public int PriceType { get; private set; }
-
         public decimal Discount { get; private set; }
-
         public int DiscountByUnitPrice { get; private set; }
-
         public int PriceOrder { get; private set; }
-
         public int GoodsQuantity { get; private set; }
 
         public PosDiscountTicket(GlobalRegent globalRegent)
         {
-            InitializeComponent();
             _GlobalRegent = globalRegent;
+            Text = "折扣券";
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(300, 90);
+            FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            panel.Controls.Add(new Label { Text = "券号", AutoSize = true });
+            panel.Controls.Add(txtTicketNo);
+            Button btnOK = new Button { Text = "确定" };
+            btnOK.Click += (s, e) => { if (ReadTicket(txtTicketNo.Text.Trim())) DialogResult = DialogResult.OK; };
+            Button btnCancel = new Button { Text = "取消", DialogResult = DialogResult.Cancel };
+            panel.Controls.Add(btnOK);
+            panel.Controls.Add(btnCancel);
+            Controls.Add(panel);
+            AcceptButton = btnOK;
+            CancelButton = btnCancel;
         }
 
-        private void PosDiscountTicket_Load(object sender, EventArgs e)
+        /// <summary>
+        /// 取券号 manualID 对本单货品的折扣；没有此券时提示并返回 false
+        /// </summary>
+        public bool ReadTicket(string manualID)
         {
-            txtTicketNo.Text = DiscountTicketNo;
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            string ticketNo = txtTicketNo.Text.Trim();
-            DataSet info = ticketNo == "" ? null : Torvoza.Pos.Agent.DiscountTicket.GetInfo(ticketNo, "", _GlobalRegent.ShopID, Vip, Convert.ToDateTime(_GlobalRegent.ShopDate), GoodsTable == null ? null : GoodsTable.DataSet);
+            DataSet dsGoods = new DataSet();
+            if (GoodsTable != null) dsGoods.Tables.Add(GoodsTable.Copy());
+            DataSet info = Torvoza.Pos.Agent.DiscountTicket.GetInfo("", manualID, _GlobalRegent.ShopID, Vip ?? "", Convert.ToDateTime(_GlobalRegent.ShopDate), dsGoods);
             if (info == null || info.Tables.Count == 0 || info.Tables[0].Rows.Count == 0)
             {
-                XtraMessageBox.Show("无效的电子扣券！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
+                Regent.Common.Utility.ShowMessage("没有此折扣券", Text);
+                return false;
             }
             DataRow row = info.Tables[0].Rows[0];
-            DiscountTicketNo = ticketNo;
-            DiscountTicketManualID = GenericObject.ConvertToString(row["ManualID"]);
-            PriceType = GenericObject.ConvertToInt(row["PriceType"]);
+            DsDiscountTIcketInfo = info;
+            DiscountTicketManualID = manualID;
+            DiscountTicketNo = GenericObject.ConvertToString(row["DiscountTicketID"]).Trim();
             Discount = GenericObject.ConvertToDecimal(row["Discount"]);
+            PriceType = GenericObject.ConvertToInt(row["PriceType"]);
             DiscountByUnitPrice = GenericObject.ConvertToInt(row["DiscountByUnitPrice"]);
             PriceOrder = GenericObject.ConvertToInt(row["PriceOrder"]);
             GoodsQuantity = GenericObject.ConvertToInt(row["GoodsQuantity"]);
-            if (row.Table.Columns.Contains("Vip") && GenericObject.ConvertToString(row["Vip"]) != "")
-                Vip = GenericObject.ConvertToString(row["Vip"]);
-            DsDiscountTIcketInfo = info;
-            DialogResult = DialogResult.OK;
+            return true;
         }
     }
 }

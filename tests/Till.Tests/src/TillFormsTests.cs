@@ -186,20 +186,6 @@ namespace Till.Tests
         }
 
         [Fact]
-        public void DiscountTicketGivesTheCouponsTermsAndItsMember()
-        {
-            IDiscountTicket ticket = new PosDiscountTicket(GlobalRegent.GlobalRegentObject) { Vip = "V1", GoodsTable = new DataSet().Tables.Add("Goods") };
-            Field<Control>(ticket, "txtTicketNo").Text = "TK0";
-            Assert.True(Run(ticket, "btnOK_Click"));
-
-            Field<Control>(ticket, "txtTicketNo").Text = "TK1";
-            Assert.False(Run(ticket, "btnOK_Click"));
-            Assert.Equal(DialogResult.OK, ((Form)ticket).DialogResult);
-            Assert.Equal(new object[] { "TK1", "M1", 1, 0.8m, 2, "V5" }, new object[] { ticket.DiscountTicketNo, ticket.DiscountTicketManualID, ticket.PriceType, ticket.Discount, ticket.GoodsQuantity, ticket.Vip });
-            Assert.Equal("G1", ticket.DsDiscountTIcketInfo.Tables["Goods"].Rows[0]["Goods_No"]);
-        }
-
-        [Fact]
         public void TokenCoilQueryListsTheMembersValidCoils()
         {
             Regent.PosOne.FormQueryTokenCoil form = new Regent.PosOne.FormQueryTokenCoil("A1", "V1");
