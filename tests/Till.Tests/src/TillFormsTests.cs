@@ -12,6 +12,9 @@ using ServiceHost;
 using Torvoza.Pos;
 using Xunit;
 
+// Both test classes point the agents' static service addresses at their own stand-in.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Till.Tests
 {
     /// <summary>
