@@ -101,8 +101,14 @@ namespace Till.Tests
         [Fact]
         public void ParkedSaleIsListedAndRecalledWithItsLinesAndMember()
         {
-            DataTable sale = Sale();
-            sale.Rows.Add("G1", "01", "", "M", "销售", 2m, 200m);
+            DataTable sale;
+            using (PosForm till = new PosForm(null, false))
+                sale = (DataTable)typeof(PosForm).GetMethod("GetDataSource", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(till, null);
+            DataRow line = sale.Rows.Add();
+            line["GoodsId"] = "G1";
+            line["GoodsSize"] = "M";
+            line["Quantity"] = 2m;
+            line["Amount"] = 200m;
             PosHangsListNew park = new PosHangsListNew(sale, "");
             Run(park, "btnHangIn_Click");
             Assert.Equal(DialogResult.OK, park.DialogResult);
