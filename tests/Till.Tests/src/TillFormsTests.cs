@@ -12,9 +12,6 @@ using ServiceHost;
 using Torvoza.Pos;
 using Xunit;
 
-// Both test classes point the agents' static service addresses at their own stand-in.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Till.Tests
 {
     /// <summary>
