@@ -57,8 +57,14 @@ namespace Till.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray()) { shown = true; open.Close(); }
             };
             timer.Start();
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-            timer.Stop();
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return shown;
         }
 
