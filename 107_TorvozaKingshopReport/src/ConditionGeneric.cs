@@ -8,6 +8,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using Torvoza.Kingshop.Agent;
 using Regent.Generic;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
+using RegentReport = Torvoza.Kingshop.Agent.RegentReport;
 
 namespace Torvoza.Kingshop.Report
 {
@@ -373,7 +375,7 @@ namespace Torvoza.Kingshop.Report
         /// Rebuilds all pivot fields from the table's columns, one field per column. Any field
         /// layout set up earlier is discarded.
         /// </summary>
-        public static void SetGridHandStyle(DataTable dt, Regent.Report.Component.PivotGridEx pivotGridControl1)
+        public static void SetGridHandStyle(DataTable dt, Torvoza.Report.Core.PivotGridEx pivotGridControl1)
         {
             pivotGridControl1.Fields.Clear();
 
@@ -409,9 +411,9 @@ namespace Torvoza.Kingshop.Report
         {
             DateTime initialDate;
             if (dateBegin.Checked)
-                initialDate = Regent.GenericBusiness.Utility.GetFromDateByOptions(dateBegin.DateTime);
+                initialDate = Torvoza.Eip.BusinessCommon.GetFromDateByOptions(dateBegin.DateTime);
             else
-                initialDate = Regent.GenericBusiness.Utility.GetFromDateByOptions(DateTime.MinValue);
+                initialDate = Torvoza.Eip.BusinessCommon.GetFromDateByOptions(DateTime.MinValue);
 
             if (!(initialDate.Equals(DateTime.MinValue)))
             {
@@ -428,7 +430,7 @@ namespace Torvoza.Kingshop.Report
         /// </summary>
         public static void SetDateTimeControl(DateEdit dateBegin, DateEdit dateEnd, bool isInitialize = false)
         {
-            DateTime initialDate = Regent.GenericBusiness.Utility.GetFromDateByOptions(dateBegin.DateTime);
+            DateTime initialDate = Torvoza.Eip.BusinessCommon.GetFromDateByOptions(dateBegin.DateTime);
             if (!(initialDate.Equals(DateTime.MinValue)))
                 dateBegin.DateTime = initialDate;
             if (isInitialize)
@@ -441,7 +443,7 @@ namespace Torvoza.Kingshop.Report
         /// </summary>
         public static void SetDateTimeControl(DateTimePicker dateBegin, DateTimePicker dateEnd, bool isInitialize = false)
         {
-            DateTime initialDate = Regent.GenericBusiness.Utility.GetFromDateByOptions(dateBegin.Value);
+            DateTime initialDate = Torvoza.Eip.BusinessCommon.GetFromDateByOptions(dateBegin.Value);
             if (!(initialDate.Equals(DateTime.MinValue)))
                 dateBegin.Value = initialDate;
             if (isInitialize)

@@ -17,9 +17,9 @@ using Regent.Report.Component;
 using Regent.Report.Define;
 using Regent.Report.Generic;
 using RegentControls;
-using Torvoza.Eip.BusinessControl.ChartControl;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Fgs.Agent;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 namespace Torvoza.Kingshop.Report
 {

@@ -13,6 +13,7 @@ using System.Data;
 using DevExpress.Data;
 
 using Torvoza.Fgs.Agent;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 namespace Torvoza.Kingshop.Report
 {
@@ -103,7 +104,7 @@ namespace Torvoza.Kingshop.Report
                 ConditionGeneric.SetDateTimeControl(dateDeliveryBegin, dateDeliveryEnd, false);
 
                 DataSet ds = this.GetConditionDataSet();
-                DataSet ds1 = Agent.KS2_Report.GetRptData(Module_Name, ds, ReportHelper.Operator);
+                DataSet ds1 = KS2_Report.GetRptData(Module_Name, ds, ReportHelper.Operator);
                 // A reply with no tables leaves the grid showing its previous rows.
                 if (ds1.Tables.Count > 0)
                 {
@@ -161,7 +162,7 @@ namespace Torvoza.Kingshop.Report
             // Clone copies only the schema, so the arranged list starts empty and receives rows
             // solely from the saved scheme.
             DataTable dtDestScheme = dt.Clone();
-            DataTable dt中有保存 = Agent.KS2_Report.GetSavedOutItem(ReportHelper.Operator, Module_Name);
+            DataTable dt中有保存 = KS2_Report.GetSavedOutItem(ReportHelper.Operator, Module_Name);
 
             // The saved items are walked in their stored order, so dtDestScheme rebuilds the
             // user's saved column order.

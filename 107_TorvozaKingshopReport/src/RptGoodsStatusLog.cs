@@ -14,7 +14,8 @@ namespace Torvoza.Kingshop.Report
     using Torvoza.Common;
     using Torvoza.Kingshop.Agent;
     using RegentControls;
-    using RegentLibGenericBusiness;
+    using DateEdit = DevExpress.XtraEditors.DateEdit;
+    using KS2_GoodsProcess = Torvoza.Brineren.Agent.KS2_GoodsProcess;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

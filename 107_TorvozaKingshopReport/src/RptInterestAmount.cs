@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Regent.Generic;
-using Regent.Definition;
 using Regent.Report.Define;
-using Regent.Report.Export;
 using Regent.Report.Generic;
-using Regent.Report.Warehouse.Generic;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 namespace Torvoza.Kingshop.Report
 {
@@ -86,7 +84,7 @@ namespace Torvoza.Kingshop.Report
                 // bounds.
                 Torvoza.Kingshop.Report.ConditionGeneric.SetDateTimeControl(dateBegin, dateEnd, false);
                 System.Data.DataSet dsCondition = GetConditionDataSet();
-                dsResult = Torvoza.Kingshop.Agent.KS2_Report.GetRptData(Module_Name, dsCondition, ReportHelper.Operator);
+                dsResult = KS2_Report.GetRptData(Module_Name, dsCondition, ReportHelper.Operator);
                 // When no table comes back, the grid keeps its previous contents.
                 if (dsResult.Tables.Count > 0)
                 {
@@ -191,7 +189,7 @@ namespace Torvoza.Kingshop.Report
 
 			//暂存用规则
 			System.Data.DataTable dtTwo=dtOne.Clone();
-			System.Data.DataTable dt=Torvoza.Kingshop.Agent.KS2_Report.GetSavedOutItem(ReportHelper.Operator,Module_Name);
+			System.Data.DataTable dt=KS2_Report.GetSavedOutItem(ReportHelper.Operator,Module_Name);
 			// Moving each matched row from the unselected list to the selected list keeps every
 			// item in only one list. The selected list keeps the saved order.
 			foreach(System.Data.DataRow dr in dt.Rows)

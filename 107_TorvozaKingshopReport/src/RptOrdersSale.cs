@@ -8,10 +8,10 @@ using System.Data;
 using Regent.Report.Define;
 using Regent.Report.Component;
 using Regent.Report.Generic;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Fgs.Agent;
 using Torvoza.Controls;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 #endregion
 

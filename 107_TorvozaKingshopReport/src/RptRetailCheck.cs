@@ -2,22 +2,18 @@ using System;
 using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Docking;
-using Dorvitec.Generic;
-using Dorvitec.Report.Generic;
-using Dorvitec.Report.Component;
-using DorvitecPublicRT;
-using DorvitecControls;
+using Regent.Generic;
+using Regent.Report.Generic;
+using Regent.Report.Component;
+using RegentControls;
 
 
-using Dorvitec.Report.Define;
-using Dorvitec.Report.WarehouseGeneric;
-using Torvoza.Agent;
+using Regent.Report.Define;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Fgs.Agent;
-using Torvoza.Core.FindAid;
-using Torvoza.Core.Common;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 
 namespace Torvoza.Kingshop.Report
@@ -46,7 +42,7 @@ namespace Torvoza.Kingshop.Report
         /// 必需的设计器变量。
         /// </summary>
         /// 
-        private DorvitecControls.ReportQueryPanel queryPanel1;
+        private RegentControls.ReportQueryPanel queryPanel1;
         private System.ComponentModel.Container components = null;
 
         public RptRetailCheck()
@@ -277,13 +273,13 @@ namespace Torvoza.Kingshop.Report
             this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.lblOutput = new DevExpress.XtraEditors.LabelControl();
-            this.popupEditE1 = new Dorvitec.Report.Component.PopupEditE();
+            this.popupEditE1 = new Regent.Report.Component.PopupEditE();
             this.cbbPlatform = new DevExpress.XtraEditors.ComboBoxEdit();
             this.dateEnd = new DevExpress.XtraEditors.DateEdit();
             this.dateBegin = new DevExpress.XtraEditors.DateEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.label1 = new System.Windows.Forms.Label();
-            this.queryPanel1 = new DorvitecControls.ReportQueryPanel();
+            this.queryPanel1 = new RegentControls.ReportQueryPanel();
             ((System.ComponentModel.ISupportInitialize)(this.dockManager1)).BeginInit();
             this.dockPanel1.SuspendLayout();
             this.dockPanel1_Container.SuspendLayout();

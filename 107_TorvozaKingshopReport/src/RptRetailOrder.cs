@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Torvoza.Kingshop.Agent;
-using Torvoza.Kingshop.Agent.Interface;
 using Torvoza.Controls;
 using Regent.Report.Generic;
-using RegentLibGenericBusiness;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RegentControls;
 using System.Windows.Forms;
@@ -15,6 +13,8 @@ using DevExpress.XtraEditors;
 using System.IO;
 using Torvoza.Eip;
 using Regent.Report.Define;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Kingshop.Report
 {

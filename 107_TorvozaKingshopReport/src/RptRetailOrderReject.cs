@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using Torvoza.Kingshop.Agent;
 using Regent.Report.Define;
 using System.Data;
-using Torvoza.Libraries.Generic;
 using Regent.Report.Generic;
 using DevExpress.XtraPrinting;
 using RegentControls;
@@ -15,6 +14,8 @@ using System.Linq;
 using Regent.Generic;
 using Torvoza.Fgs.Agent;
 using Torvoza.Common;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
+using KS2_Customer = Torvoza.Brineren.Agent.KS2_Customer;
 
 namespace Torvoza.Kingshop.Report
 {

@@ -9,6 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Kingshop.Agent;
 using Regent.Report.Define;
 using Regent.Report.Generic;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Kingshop.Report
 {

@@ -9,6 +9,8 @@ using RegentControls;
 using Torvoza.Eip;
 using System.Collections.Generic;
 using Regent.Generic;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
+using Generic = Torvoza.Fgs.Agent.Generic;
 
 namespace Torvoza.Kingshop.Report
 {

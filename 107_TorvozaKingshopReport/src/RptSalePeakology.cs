@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 namespace Torvoza.Kingshop.Report
 {
 	//导致客户流失的销售额高峰报表
@@ -130,7 +131,7 @@ namespace Torvoza.Kingshop.Report
         /// <returns></returns>
         private DataTable GetOrderStatusData()
         {
-            DataTable dt = Agent.Generic.GetTableData("KS2_OrderStatus");
+            DataTable dt = Torvoza.Fgs.Agent.Generic.GetTableData("KS2_OrderStatus");
             return dt;
         }
 

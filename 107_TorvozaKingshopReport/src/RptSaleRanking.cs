@@ -15,6 +15,7 @@ using Torvoza.Eip;
 using Regent.Report.Generic;
 using Torvoza.Controls;
 using Torvoza.Kingshop.Agent;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 namespace Torvoza.Kingshop.Report
 {

@@ -9,6 +9,7 @@ using Torvoza.Kingshop.Agent;
 using Torvoza.Controls;
 using RegentControls;
 using Torvoza.Core;
+using KS2_Report = Torvoza.Brineren.Agent.KS2_Report;
 
 namespace Torvoza.Kingshop.Report
 {
@@ -187,7 +188,7 @@ namespace Torvoza.Kingshop.Report
         private DataTable GetOrderTypeData()
         {
             // The order types come from the DictMode table at form load.
-            DataTable dt = Kingshop.Agent.Generic.GetTableData("DictMode");
+            DataTable dt = Torvoza.Fgs.Agent.Generic.GetTableData("DictMode");
             return dt;
         }
 
@@ -271,7 +272,7 @@ namespace Torvoza.Kingshop.Report
 
             if (!string.IsNullOrEmpty(strWarehouse_No))
             {
-                DataTable dtWarehouse = Kingshop.Agent.Generic.SelectTableDataByID("Warehouse", "Warehouse_Na", "Warehouse_No", strWarehouse_No);
+                DataTable dtWarehouse = Torvoza.Fgs.Agent.Generic.SelectTableDataByID("Warehouse", "Warehouse_Na", "Warehouse_No", strWarehouse_No);
                 if (dtWarehouse != null)
                 {
                     if (dtWarehouse.Rows.Count > 0) this.txtWarehouse_Name.Text = ConvertService.ConvertToString(dtWarehouse.Rows[0][0]);
@@ -287,7 +288,7 @@ namespace Torvoza.Kingshop.Report
         {
             string strWarehouse_No = string.Empty;
             if (popupWarehouse.ResultValue != null) strWarehouse_No = (string)popupWarehouse.ResultValue;
-            DataTable dtData = Kingshop.Agent.Generic.GetDataTable("AssignScalar", "Warehouse_No", strWarehouse_No);
+            DataTable dtData = Torvoza.Fgs.Agent.Generic.GetDataTable("AssignScalar", "Warehouse_No", strWarehouse_No);
             System.Collections.Generic.List<DataColumn> keepColumns = new System.Collections.Generic.List<DataColumn>();
             // IndexOf returns -1 when a column is missing, and no real index equals -1. Every
             // column is then kept for removal.

@@ -10,7 +10,16 @@ namespace Regent.Report.Define
         /// </summary>
         public enum DataValueType
         {
-            生成语句
+            生成语句,
+            ID,
+            Name,
+            Both,
+            String,
+            StringType,
+            StringArray,
+            NormalValue,
+            ValueCaption,
+            com_Text
         }
 
         public const string Generic_Tip = "提示";

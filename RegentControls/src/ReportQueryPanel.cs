@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace RegentControls
 {
@@ -48,10 +49,16 @@ namespace RegentControls
     }
 
     /// <summary>
-    /// 报表表格：XlsHeader 为导出时表格上方的标题行（查询条件）。
+    /// 报表表格（多层表头的视图）：XlsHeader 为导出时表格上方的标题行（查询条件）。
     /// </summary>
-    public class ReportGridControl : GridControl
+    public class ReportGridControl : BaseGridControl
     {
+        public ReportGridControl()
+        {
+            MainView = new AdvBandedGridView();
+        }
+
+        public new AdvBandedGridView GridView { get { return (AdvBandedGridView)MainView; } }
         public List<string> XlsHeader { get; } = new List<string>();
 
         public new void ExportToXls(string filePath)

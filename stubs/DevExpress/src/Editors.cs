@@ -352,10 +352,15 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
     }
 
+    public class ImageComboBoxItemCollection : Collection<ImageComboBoxItem>
+    {
+        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) Add(i); }
+    }
+
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         protected override BaseEdit NewEditor() { return new ImageComboBoxEdit(); }
-        public new Collection<ImageComboBoxItem> Items { get; } = new Collection<ImageComboBoxItem>();
+        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
         public override string GetDisplayText(object editValue)
         {
@@ -557,6 +562,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowMultiSelect { get; set; }
         public int DropDownRows { get; set; } = 7;
         public CheckedListBoxItemCollection GetItems() { return Items; }
+        /// <summary>The values of the checked items, joined by the separator.</summary>
+        public object GetCheckedItems() { return string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == System.Windows.Forms.CheckState.Checked).Select(i => Convert.ToString(i.Value))); }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

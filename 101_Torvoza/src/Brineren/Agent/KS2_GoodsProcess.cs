@@ -102,10 +102,10 @@ namespace Torvoza.Brineren.Agent
         public static DataSet FindGoodsStatusLog(DataSet dsFilter,DataSet dsGoods)
         {
             // Both sets are compressed separately and sent as two arguments; their order must
-            // match the service signature.
+            // match the service signature. Without a goods filter none is sent.
             var data1 = ZipService.CompressFromDataSet(dsFilter);
 
-            var data2 = ZipService.CompressFromDataSet(dsGoods);
+            var data2 = dsGoods == null ? null : ZipService.CompressFromDataSet(dsGoods);
 
             var data3 = Kingshop.Agent.Service.GetKingshopService().KS2_GoodsProcessFindGoodsStatusLog(data1,data2);
 

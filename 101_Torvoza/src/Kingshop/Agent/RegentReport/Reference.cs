@@ -99,6 +99,9 @@ namespace Torvoza.Kingshop.Agent.RegentReport {
         
         /// <remarks/>
         AddIn,
+        
+        /// <remarks/>
+        Packing,
     }
     
     /// <remarks/>
