@@ -164,6 +164,8 @@ namespace ServiceHost
                     return FromData(data, type, big);
                 }
             }
+            // A date that no file gives is the server's date: this machine's.
+            if (type == typeof(DateTime)) return DateTime.Now;
             return Empty(type);
         }
 
