@@ -133,7 +133,7 @@ namespace Till.Tests
             using (Open())
             {
                 Assert.Contains("WritePosBalanceDate", log.ToString());
-                Assert.Empty(new PosDayBalanceBusiness().GetPosDayBalanceDateDataTable("A1").Rows);
+                Assert.Empty(new PosDayBalanceBusiness().GetPosDayBalanceDateDataTable("A1", false).Rows);
             }
         }
 
