@@ -22,7 +22,7 @@ namespace Regent.LocalBusiness
         private const string Schema = @"
 CREATE TABLE IF NOT EXISTS Options (Name TEXT PRIMARY KEY, Data TEXT);
 CREATE TABLE IF NOT EXISTS ChannelOptions (OptionType TEXT, ChannelID TEXT, Name TEXT, Data TEXT, PRIMARY KEY (OptionType, ChannelID, Name));
-CREATE TABLE IF NOT EXISTS Customer (Customer_ID TEXT PRIMARY KEY, Customer_Na TEXT);
+CREATE TABLE IF NOT EXISTS Customer (Customer_ID TEXT PRIMARY KEY, Customer_Na TEXT, SPromoBeforeVip INTEGER);
 CREATE TABLE IF NOT EXISTS Goods (Goods_No TEXT PRIMARY KEY, Goods_Name TEXT, Size_Class TEXT, UnitPrice NUMERIC, ShutOut INTEGER);
 CREATE TABLE IF NOT EXISTS GoodsColor (Goods_No TEXT, ColorID TEXT, Color TEXT, PRIMARY KEY (Goods_No, ColorID));
 CREATE TABLE IF NOT EXISTS GoodsLong (Goods_No TEXT, Long TEXT, PRIMARY KEY (Goods_No, Long));
@@ -69,6 +69,16 @@ CREATE TABLE IF NOT EXISTS CheckAppPay (CheckID TEXT, erp_secure_key TEXT, payme
         {
             DataTable table = Query(sql, nameValues);
             return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+
+        /// <summary>
+        /// 活动会员价（MarkeyVipPrice：货号、价格）；货品不在会员活动中时为 decimal.MinValue
+        /// </summary>
+        public static decimal GetMarkeyVipPrice(string goodsNo)
+        {
+            LocalTable.Ensure("MarkeyVipPrice", "Goods_No TEXT PRIMARY KEY, Price NUMERIC");
+            object value = Scalar("SELECT Price FROM MarkeyVipPrice WHERE Goods_No = @Goods_No", "@Goods_No", goodsNo);
+            return value == null || value == DBNull.Value ? decimal.MinValue : Convert.ToDecimal(value);
         }
     }
 }

@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
@@ -352,10 +353,15 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
     }
 
+    public class ImageComboBoxItemCollection : Collection<ImageComboBoxItem>
+    {
+        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) Add(i); }
+    }
+
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         protected override BaseEdit NewEditor() { return new ImageComboBoxEdit(); }
-        public new Collection<ImageComboBoxItem> Items { get; } = new Collection<ImageComboBoxItem>();
+        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
         public override string GetDisplayText(object editValue)
         {
@@ -408,7 +414,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-        public TextEditStyles SearchMode { get; set; }
+        public SearchMode SearchMode { get; set; }
         public BestFitMode BestFitMode { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public int PopupWidth { get; set; }
@@ -557,6 +563,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowMultiSelect { get; set; }
         public int DropDownRows { get; set; } = 7;
         public CheckedListBoxItemCollection GetItems() { return Items; }
+        /// <summary>The values of the checked items, joined by the separator.</summary>
+        public object GetCheckedItems() { return string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == System.Windows.Forms.CheckState.Checked).Select(i => Convert.ToString(i.Value))); }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
