@@ -239,15 +239,27 @@ namespace StockIn.Tests
         }
 
         [Fact]
-        public void AdjustingABox_OpensTheFocusedBox_AndShowsTheBoxesAgain()
+        public void AdjustingABox_SavesTheFocusedBoxsNewQuantities_AndShowsTheBoxesAgain()
         {
             StringWriter log = new StringWriter();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
+            using (Timer adjust = new Timer { Interval = 200 })
             {
+                adjust.Tick += (s, e) =>
+                {
+                    foreach (Torvoza.Wms.WMS_BoxAdjustForm box in Application.OpenForms.OfType<Torvoza.Wms.WMS_BoxAdjustForm>().ToList())
+                    {
+                        Host.Field<DataSet>(box, "_DsBox").Tables["BoxDetail"].Rows[0]["S1"] = 3;
+                        Host.Field<SimpleButton>(box, "btnSave").PerformClick();
+                    }
+                };
+                adjust.Start();
                 int shownBefore = Host.Calls(log, "ReceiveStockWorkSelectDataByID(").Length;
-                Assert.Contains(Host.Answering(DialogResult.Cancel, () => Host.Run(form, "bbiBoxAdjust_ItemClick", null, null)), s => s.StartsWith("箱调整 B0001"));
-                Assert.Contains("boxNo=B0001", Host.Calls(log, "BoxesSelectByID(").Last());
+                Host.Run(form, "bbiBoxAdjust_ItemClick", null, null);
+                string saved = Host.Calls(log, "BoxesSaveBoxes(").Single();
+                Assert.Contains("<S1>3</S1>", saved);
+                Assert.Contains("isModify=True, boxNo=B0001", saved);
                 Assert.Equal(shownBefore + 1, Host.Calls(log, "ReceiveStockWorkSelectDataByID(").Length);
             }
         }
