@@ -23,6 +23,7 @@ using Regent.Common;
 using System.Reflection;
 using Torvoza.Vip.Agent;
 using ChannelOptions = Regent.LocalBusiness.ChannelOptions;
+using PosConfirmUserDiscount = Regent.Pos.PosConfirmUserDiscount;
 namespace Torvoza.Pos
 {
     /// <summary>
@@ -466,7 +467,7 @@ namespace Torvoza.Pos
 
                 wdf.Caption = "正在下载VIP会员政策...";
                 // VIP grades are downloaded in full on every run, with no timestamp.
-                var vipGrades = new VipGrade();
+                var vipGrades = new Regent.LocalBusiness.VipGrade();
                 dsResult = Com.Agent.Common.GetTableData("VipGrade", true).DataSet;
                 vipGrades.WriteVipGrade(dsResult); 
 

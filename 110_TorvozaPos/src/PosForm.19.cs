@@ -20,6 +20,7 @@ using Regent.LocalBusiness;
 using Torvoza.Eip.Interfaces;
 using Torvoza.Kingshop.Agent;
 using Torvoza.Core;
+using PosConfirmUserDiscount = Regent.Pos.PosConfirmUserDiscount;
 
 namespace Torvoza.Pos
 {
@@ -284,7 +285,7 @@ namespace Torvoza.Pos
                         if (frmPosConfirmUserDiscount.DialogResult == DialogResult.OK)
                         {
                             decEditDiscount = _WsRegentModule.GetUserDiscount(frmPosConfirmUserDiscount.UserNo);
-                            RightBusiness RgBns = new RightBusiness();
+                            Regent.LocalBusiness.RightBusiness RgBns = new Regent.LocalBusiness.RightBusiness();
                             GoodsBusiness GdBns = new GoodsBusiness();
                             // Offline, both checks run and the second error text overwrites the
                             // first. Online, the shop check runs only if the goods check passed.

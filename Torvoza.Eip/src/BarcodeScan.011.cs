@@ -9,12 +9,6 @@ namespace Torvoza.Eip
 {
     public partial class BarcodeScan
     {
-        /// <summary>扫描前: Row, Barcode and Quantity hold the scan; Cancel drops it before ScanCompleted</summary>
-        public event EventHandler<CommonCustomerEventArgs> ScanBefore;
-
-        /// <summary>最后扫描的条码或标签号</summary>
-        public string Barcode { get; private set; } = "";
-
         /// <summary>最后扫描的是货品标签</summary>
         public bool IsLabelScan { get; private set; }
 
@@ -57,16 +51,8 @@ namespace Torvoza.Eip
             if (!IsLabelScan || !ForceCheckLabelStatus || ConvertService.ConvertToString(DtLable.Rows[0]["LabelStatus"]).Trim() == ScanLabelStatus)
                 return true;
             if (ShowCheckLabelStatusMsg)
-                MessageBox.Show(string.Format("标签{0}的状态不符！", Barcode), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(string.Format("标签{0}的状态不符！", DtLable.Rows[0]["LabelNo"]), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return false;
-        }
-
-        /// <summary>ScanBefore's handlers may cancel the scan.</summary>
-        private bool OnScanBefore()
-        {
-            CommonCustomerEventArgs args = new CommonCustomerEventArgs();
-            ScanBefore?.Invoke(this, args);
-            return !args.Cancel;
         }
     }
 }

@@ -4,13 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Torvoza.Core;
 using Torvoza.Fgs.Agent;
+using Torvoza.Controls;
 
 namespace Torvoza.Eip
 {
     /// <summary>
     /// 条码扫描: a barcode is typed or scanned and Enter looks it up; F11 switches to entering
     /// the goods by 货号, 颜色, 内长 and 尺码. Each entry raises ScanCompleted, and Row then holds
-    /// Goods_No, ColorID, Long, Size, BarCode and Quantity (1) of what was entered.
+    /// Goods_No, ColorID, Long, Size, BarCode and Quantity (the quantity box, 1 unless changed) of what was entered.
     /// </summary>
     public partial class BarcodeScan : DevExpress.XtraEditors.XtraUserControl
     {
@@ -44,6 +45,7 @@ namespace Torvoza.Eip
                 box.KeyDown += Input_KeyDown;
             }
             txtBarcode.KeyDown += Input_KeyDown;
+            AddQuantity();
             Height = 28;
         }
 
@@ -54,7 +56,7 @@ namespace Torvoza.Eip
         /// <summary>可扫描的种类（渠道参数决定是否含标签）</summary>
         public ScanEnum ScanType { get; set; } = ScanEnum.Barcode | ScanEnum.Goods;
 
-        /// <summary>Whether a negative quantity may be entered; a scan enters 1.</summary>
+        /// <summary>Whether a negative quantity may be entered; a scan enters the quantity box's value.</summary>
         public bool IsAllowNegative { get; set; } = true;
 
         /// <summary>只许扫描标签</summary>
@@ -84,7 +86,7 @@ namespace Torvoza.Eip
         public decimal Quantity { get { return _row == null ? 0 : ConvertService.ConvertToDecimal(_row["Quantity"]); } }
 
         /// <summary>尺码所在的尺码列 (S1, S2 …): 条码资料给出的尺码列号</summary>
-        public string SizeFieldName { get { return "S" + RowText("Size"); } }
+        public string SizeFieldName { get { return RowText("SizeFieldName").Length > 0 ? RowText("SizeFieldName") : "S" + RowText("Size"); } }
 
         /// <summary>输入框所在的容器 (其控件随单据状态启用或禁用)</summary>
         public Control GetLayoutCrl { get { return this; } }
@@ -121,10 +123,9 @@ namespace Torvoza.Eip
         {
             if (e.KeyCode != Keys.Return)
                 return;
-            Barcode = IsBarcode() ? txtBarcode.Text.Trim() : "";
             IsLabelScan = false;
             DtLable = null;
-            DataRow row = IsBarcode() ? (FindLabel(Barcode) ?? FindBarcode(Barcode)) : GoodsRow();
+            DataRow row = IsBarcode() ? (FindLabel(txtBarcode.Text.Trim()) ?? FindBarcode(txtBarcode.Text.Trim())) : GoodsRow();
             if (row == null)
             {
                 MessageBox.Show("条码不存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -132,23 +133,28 @@ namespace Torvoza.Eip
             }
             if (!CheckLabelStatus())
                 return;
-            row["SizeFieldName"] = "S" + ConvertService.ConvertToString(row["Size"]);
+            if (ConvertService.ConvertToString(row["SizeFieldName"]) == "")
+                row["SizeFieldName"] = "S" + ConvertService.ConvertToString(row["Size"]);
             _row = row;
-            if (!OnScanBefore())
-                return;
             txtBarcode.Text = "";
-            ScanCompleted?.Invoke(this, new Torvoza.Controls.CommonCustomerEventArgs());
+            if (!IsBarcode() && txtSize.Text.Trim().Length == 0 && ScanCompletedByFastGoodsNo != null)
+            {
+                ScanCompletedByFastGoodsNo(this, EventArgs.Empty);
+                return;
+            }
+            CommonCustomerEventArgs before = new CommonCustomerEventArgs();
+            ScanBefore?.Invoke(this, before);
+            if (!before.Cancel)
+                ScanCompleted?.Invoke(this, new CommonCustomerEventArgs());
         }
 
         private static DataTable NewRowTable()
         {
             DataTable dt = new DataTable("Barcode");
-            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode", "Size_Class" })
+            foreach (string col in new[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "BarCode", "SizeFieldName", "Size_Class", "Item" })
                 dt.Columns.Add(col, typeof(string));
-            dt.Columns.Add("Quantity", typeof(int));
-            // The bills read the size column (S1, S2 …) and the tag price of what was scanned.
-            dt.Columns.Add("SizeFieldName", typeof(string));
             dt.Columns.Add("DpPrice", typeof(decimal));
+            dt.Columns.Add("Quantity", typeof(int));
             return dt;
         }
 
@@ -163,15 +169,13 @@ namespace Torvoza.Eip
             DataRow row = NewRowTable().NewRow();
             row["Goods_No"] = ConvertService.ConvertToString(found["Goods_No"]).Trim();
             row["ColorID"] = ConvertService.ConvertToString(found["ColorID"]).Trim();
-            foreach (string col in new[] { "Goods_Name", "Color", "Size_Class" })
-                if (found.Table.Columns.Contains(col))
-                    row[col] = ConvertService.ConvertToString(found[col]).Trim();
-            if (found.Table.Columns.Contains("DpPrice"))
-                row["DpPrice"] = ConvertService.ConvertToDecimal(found["DpPrice"]);
+            foreach (string col in new[] { "Goods_Name", "Color", "SizeFieldName", "Size_Class", "Item", "DpPrice" })
+                if (found.Table.Columns.Contains(col) && !found.IsNull(col))
+                    row[col] = col == "DpPrice" ? found[col] : ConvertService.ConvertToString(found[col]).Trim();
             row["Long"] = ConvertService.ConvertToString(found["Long"]).Trim();
             row["Size"] = ConvertService.ConvertToString(found["Size"]).Trim();
             row["BarCode"] = barcode;
-            row["Quantity"] = 1;
+            row["Quantity"] = ScanQuantity;
             return row;
         }
 
@@ -185,7 +189,7 @@ namespace Torvoza.Eip
             row["Long"] = txtLong.Text.Trim();
             row["Size"] = txtSize.Text.Trim();
             row["BarCode"] = "";
-            row["Quantity"] = 1;
+            row["Quantity"] = ScanQuantity;
             return row;
         }
     }
