@@ -20,14 +20,8 @@ namespace Torvoza.Eip
         /// <summary>附加栏位: goods detail field → caption, copied onto the label rows</summary>
         public Dictionary<string, string> AppendFieldList { get; set; } = new Dictionary<string, string>();
 
-        /// <summary>The bill's labels are loaded.</summary>
-        public bool IsInit { get { return DataSource != null; } }
-
-        /// <summary>Another bill: its labels are loaded again on next use.</summary>
-        public void Reset()
-        {
-            DataSource = null;
-        }
+        /// <summary>The bill's labels are loaded (a table was set since the last Reset).</summary>
+        public bool IsInit { get; private set; }
 
         /// <summary>Whether the bill holds scanned labels (rows with a LabelNo).</summary>
         public bool IsHaveLabelRow()
@@ -54,7 +48,7 @@ namespace Torvoza.Eip
         /// <summary>Adds the scanned labels (GoodsLabel rows) that the bill does not hold yet.</summary>
         public void MergeDataSource(DataTable dtLabel)
         {
-            if (DataSource == null) GetGoodsLabelData?.Invoke(this, new CommonCustomerEventArgs());
+            if (!IsInit) GetGoodsLabelData?.Invoke(this, new CommonCustomerEventArgs());
             if (DataSource == null) DataSource = dtLabel.Clone();
             foreach (string column in new[] { "LabelNo", "FieldName" })
                 if (!DataSource.Columns.Contains(column)) DataSource.Columns.Add(column, typeof(string));

@@ -11,20 +11,8 @@ namespace Torvoza.Eip
         public void Reset()
         {
             if (DataSource != null) DataSource.Rows.Clear();
-        }
-
-        /// <summary>是否有标签行 (a row holding a label number)</summary>
-        public bool IsHaveLabelRow()
-        {
-            return DataSource != null && DataSource.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && ConvertService.ConvertToString(r["LabelNo"]).Trim().Length > 0);
-        }
-
-        /// <summary>并入扫描的标签行</summary>
-        public void MergeDataSource(DataTable labels)
-        {
-            if (labels == null) return;
-            if (DataSource == null) DataSource = labels.Copy();
-            else DataSource.Merge(labels, false, MissingSchemaAction.Ignore);
+            // Another bill: its saved labels are loaded on next use. IsHaveLabelRow and MergeDataSource: LabelViewer.011.cs.
+            IsInit = false;
         }
 
         /// <summary>A label can be taken off (negative scan) only when it was scanned here.</summary>

@@ -28,7 +28,7 @@ namespace Torvoza.Eip
         public DataTable DataSource
         {
             get { return gridControl1.DataSource as DataTable; }
-            set { gridControl1.DataSource = value; }
+            set { gridControl1.DataSource = value; IsInit = value != null; }
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Torvoza.Eip
         public void AddRowsFromGoodsDetail(DataRow goodsRow, DataTable dtGoodsDetail, DataTable dtSizeDetail, string goodsDetailID, bool isDelete)
         {
             if (goodsRow == null) return;
-            if (DataSource == null) GetGoodsLabelData?.Invoke(this, new Torvoza.Controls.CommonCustomerEventArgs());
+            if (!IsInit) GetGoodsLabelData?.Invoke(this, new Torvoza.Controls.CommonCustomerEventArgs());
             if (DataSource == null)
             {
                 DataTable labels = new DataTable("GoodsLabel");
