@@ -217,5 +217,22 @@ namespace ShopLoadIn.Tests
                 Answering(DialogResult.OK, () => Assert.False(ShopLoadInValidator.ShopToutIDIsBeQuoted(args)));
             }
         }
+
+        [Fact]
+        public void Validator_RefusesANegativeQuantity_WithoutTheRightToIt()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Field<SimpleButton>(form, "btnFind").PerformClick();
+                ValidatorParameters args = new ValidatorParameters { Form = form };
+                Assert.True(ShopLoadInValidator.IsAllowNegative(args));
+
+                Field<DataSet>(form, "_DsMain").Tables["ShopTinDetail"].Rows[0]["S1"] = -1;
+                Answering(DialogResult.OK, () => Assert.False(ShopLoadInValidator.IsAllowNegative(args)));
+            }
+        }
     }
 }
