@@ -8,14 +8,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Regent.Common;
-using Regent.Generic.GlobalRegent;
+using static Regent.Generic.GlobalRegent;
 using Regent.LocalBusiness;
 using Torvoza.Core;
 using Torvoza.Common;
-using Torvoza.Eip.LanguageManager;
-using Torvoza.Pos.Sale;
 using Torvoza.Pos.PosAlert;
-using Torvoza.Eip.BusinessCommon;
 
 namespace Torvoza.Eip
 {
@@ -342,7 +339,7 @@ namespace Torvoza.Eip
                 // The best sellers and slow sellers lists cover one month back from the shop date.
                 // For example, a shop date of 15 March gives 15 February to 15 March. The other
                 // items take only the shop date.
-                DataSet dsSalesRankingList = Torvoza.Fgs.Agent.KPI.BestSellersRankingList(GlobalRegentObject.ShopID, ShopDate.AddMonths(-1), ShopDate);
+                DataSet dsSalesRankingList = Torvoza.Pos.Agent.KPI.BestSellersRankingList(GlobalRegentObject.ShopID, ShopDate.AddMonths(-1), ShopDate);
                 // The table is renamed before it is copied, so the copy carries the name the
                 // progress handler looks up.
                 dsSalesRankingList.Tables[0].TableName = "SalesRankingList";
@@ -354,7 +351,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("Objective"))
             {
-                DataSet dsObjective = Torvoza.Fgs.Agent.KPI.SalesTargetEfficiency(GlobalRegentObject.ShopID, ShopDate);
+                DataSet dsObjective = Torvoza.Pos.Agent.KPI.SalesTargetEfficiency(GlobalRegentObject.ShopID, ShopDate);
                 dsObjective.Tables[0].TableName = "Objective";
                 _DsKPI.Tables.Add(dsObjective.Tables[0].Copy());
             }
@@ -362,7 +359,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("Overstorage"))
             {
-                DataSet dsOverstorage = Torvoza.Fgs.Agent.KPI.UnsalableRankingList(GlobalRegentObject.ShopID, ShopDate.AddMonths(-1), ShopDate);
+                DataSet dsOverstorage = Torvoza.Pos.Agent.KPI.UnsalableRankingList(GlobalRegentObject.ShopID, ShopDate.AddMonths(-1), ShopDate);
                 dsOverstorage.Tables[0].TableName = "Overstorage";
                 _DsKPI.Tables.Add(dsOverstorage.Tables[0].Copy());
             }
@@ -370,7 +367,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("SalesmanAchievement"))
             {
-                DataSet dsSalesmanAchievement = Torvoza.Fgs.Agent.KPI.SalesmanPerformance(GlobalRegentObject.ShopID, ShopDate);
+                DataSet dsSalesmanAchievement = Torvoza.Pos.Agent.KPI.SalesmanPerformance(GlobalRegentObject.ShopID, ShopDate);
                 dsSalesmanAchievement.Tables[0].TableName = "SalesmanAchievement";
                 _DsKPI.Tables.Add(dsSalesmanAchievement.Tables[0].Copy());
             }
@@ -378,7 +375,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("SalesStructure"))
             {
-                DataSet dsSalesStructure = Torvoza.Fgs.Agent.KPI.SaleStruct(GlobalRegentObject.ShopID, ShopDate);
+                DataSet dsSalesStructure = Torvoza.Pos.Agent.KPI.SaleStruct(GlobalRegentObject.ShopID, ShopDate);
                 dsSalesStructure.Tables[0].TableName = "SalesStructure";
                 _DsKPI.Tables.Add(dsSalesStructure.Tables[0].Copy());
             }
@@ -386,7 +383,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("SalesAnalysis"))
             {
-                DataSet dsSalesAnalysis = Torvoza.Fgs.Agent.KPI.SaleAnalysis(GlobalRegentObject.ShopID, ShopDate);
+                DataSet dsSalesAnalysis = Torvoza.Pos.Agent.KPI.SaleAnalysis(GlobalRegentObject.ShopID, ShopDate);
                 dsSalesAnalysis.Tables[0].TableName = "SalesAnalysis";
                 _DsKPI.Tables.Add(dsSalesAnalysis.Tables[0].Copy());
             }
@@ -394,7 +391,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("MoneyStatus"))
             {
-                DataSet dsMoneyStatus = Torvoza.Fgs.Agent.KPI.FundsStatus(GlobalRegentObject.ShopID, ShopDate);
+                DataSet dsMoneyStatus = Torvoza.Pos.Agent.KPI.FundsStatus(GlobalRegentObject.ShopID, ShopDate);
                 dsMoneyStatus.Tables[0].TableName = "MoneyStatus";
                 _DsKPI.Tables.Add(dsMoneyStatus.Tables[0].Copy());
             }
@@ -402,7 +399,7 @@ namespace Torvoza.Eip
 
             if (IsShowKpiItem("VipConsume"))
             {
-                DataSet dsVipConsume = Torvoza.Fgs.Agent.KPI.VipConsume(GlobalRegentObject.ShopID, ShopDate);
+                DataSet dsVipConsume = Torvoza.Pos.Agent.KPI.VipConsume(GlobalRegentObject.ShopID, ShopDate);
                 dsVipConsume.Tables[0].TableName = "VipConsume";
                 _DsKPI.Tables.Add(dsVipConsume.Tables[0].Copy());
             }

@@ -14,8 +14,7 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
 using Torvoza.Eip.BusinessControl;
-using Regent.Generic.BasicData;
-using Regent.Generic.GlobalRegent;
+using static Regent.Generic.GlobalRegent;
 
 namespace Torvoza.Eip
 {
@@ -229,7 +228,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.SalesTargetEfficiencyByCycle(GlobalRegentObject.ShopID, beginData, endDate);
+                var dsKpi = Torvoza.Pos.Agent.KPI.SalesTargetEfficiencyByCycle(GlobalRegentObject.ShopID, beginData, endDate);
                 // Only the first table returned is bound.
                 this.dgObjectiveDay.DataSource = dsKpi.Tables[0];
 
@@ -264,7 +263,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.SalesmanPerformanceByCycle(GlobalRegentObject.ShopID, beginDate, endDate);
+                var dsKpi = Torvoza.Pos.Agent.KPI.SalesmanPerformanceByCycle(GlobalRegentObject.ShopID, beginDate, endDate);
                 this.dgSalesmanAchievementDay.DataSource = dsKpi.Tables[0];
 
                 LanguageManager.GridViewSetCaption(this.gvSalesmanAchievementDay,
@@ -290,7 +289,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.SaleStructByCycle(GlobalRegentObject.ShopID,
+                var dsKpi = Torvoza.Pos.Agent.KPI.SaleStructByCycle(GlobalRegentObject.ShopID,
                     beginDate, endDate);
                 this.dgSalesStructureDay.DataSource = dsKpi.Tables[0];
 
@@ -322,7 +321,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.SaleAnalysisByCycle(
+                var dsKpi = Torvoza.Pos.Agent.KPI.SaleAnalysisByCycle(
                     GlobalRegentObject.ShopID, beginDate, endDate);           
                 this.dgSalesAnalysisDay.DataSource = dsKpi.Tables[0];
 
@@ -348,7 +347,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.FundsStatusByCycle(
+                var dsKpi = Torvoza.Pos.Agent.KPI.FundsStatusByCycle(
                     GlobalRegentObject.ShopID, beginDate, endDate);
                 this.dgMoneyStatusDay.DataSource = dsKpi.Tables[0];
 
@@ -372,7 +371,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.VipConsumeByCycle(
+                var dsKpi = Torvoza.Pos.Agent.KPI.VipConsumeByCycle(
                     GlobalRegentObject.ShopID, beginDate, endDate);
                 this.dgVipConsumeDay.DataSource = dsKpi.Tables[0];
 
@@ -404,7 +403,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.BestSellersRankingList(GlobalRegentObject.ShopID, beginDate, endDate);
+                var dsKpi = Torvoza.Pos.Agent.KPI.BestSellersRankingList(GlobalRegentObject.ShopID, beginDate, endDate);
                 this.dgSalesRankingListDay.DataSource = dsKpi.Tables[0];
 
                 LanguageManager.GridViewSetCaption(this.gvSalesRankingListDay,
@@ -427,7 +426,7 @@ namespace Torvoza.Eip
         {
             if (this.IsShowKpiItemDay(itemName))
             {
-                var dsKpi = Torvoza.Fgs.Agent.KPI.UnsalableRankingList(GlobalRegentObject.ShopID, beginDate, endDate);
+                var dsKpi = Torvoza.Pos.Agent.KPI.UnsalableRankingList(GlobalRegentObject.ShopID, beginDate, endDate);
                 this.dgOverstorageDay.DataSource = dsKpi.Tables[0];
 
                 LanguageManager.GridViewSetCaption(this.gvOverstorageDay,

@@ -9,26 +9,19 @@ using PluginManager;
 using DevExpress.XtraEditors;
 using Torvoza.Core;
 using DevExpress.XtraEditors.Repository;
-using Regent.Local.Business.Item;
 using DevExpress.XtraGrid.Views.Base;
-using Regent.Generic.Linq.Mapping;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Torvoza.Fgs.Agent;
 using DevExpress.XtraGrid;
-using Torvoza.Accessright;
-using Regent.Local.Business.MessageCenter;
 using MessageManager;
-using Regent.ModuleCommon.Messaging;
 using Torvoza.Pos;
 using Torvoza.Pos.PosAlert;
-using Regent.Generic.Cache;
 using DevExpress.Data.Filtering;
-using Torvoza.Core.Security;
 namespace Torvoza.Eip
 {
-    public partial class BusinessCenterForm : Controls.Form
+    public partial class BusinessCenterForm : Torvoza.Controls.Form
     {
         private void GetAlertData()
         {
@@ -204,7 +197,7 @@ namespace Torvoza.Eip
             // The begin date shown is the end date minus the entered day count: an end of the 20th
             // with 7 days shows the 13th, and the same value is recomputed for the query below.
             deVipConsumeDayBegin.DateTime = deVipConsumeDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtVipConsumeDay.Text));
-            DataSet db = Fgs.Agent.KPI.VipConsumeByCycle(GlobalRegent.GlobalRegentObject.ShopID, deVipConsumeDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtVipConsumeDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.VipConsumeByCycle(GlobalRegent.GlobalRegentObject.ShopID, deVipConsumeDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtVipConsumeDay.Text)), endDate);
             dgVipConsumeDay.DataSource = db.Tables[0];
 
 
@@ -217,7 +210,7 @@ namespace Torvoza.Eip
             // Each period panel follows the same pattern: begin = end minus the typed day count,
             // shown in the begin editor and passed with the end date to the KPI query.
             deMoneyStatusDayBegin.DateTime = deMoneyStatusDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtMoneyStatusDay.Text));
-            DataSet db = Fgs.Agent.KPI.FundsStatusByCycle(GlobalRegent.GlobalRegentObject.ShopID, deMoneyStatusDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtMoneyStatusDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.FundsStatusByCycle(GlobalRegent.GlobalRegentObject.ShopID, deMoneyStatusDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtMoneyStatusDay.Text)), endDate);
             dgMoneyStatusDay.DataSource = db.Tables[0];
         }
 
@@ -226,7 +219,7 @@ namespace Torvoza.Eip
             //销售分析
             DateTime endDate = deSalesAnalysisDay.DateTime;
             deSalesAnalysisDayBegin.DateTime = deSalesAnalysisDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesAnalysisDay.Text));
-            DataSet db = Fgs.Agent.KPI.SaleAnalysisByCycle(GlobalRegent.GlobalRegentObject.ShopID, deSalesAnalysisDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesAnalysisDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.SaleAnalysisByCycle(GlobalRegent.GlobalRegentObject.ShopID, deSalesAnalysisDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesAnalysisDay.Text)), endDate);
             dgSalesAnalysisDay.DataSource = db.Tables[0];
         }
 
@@ -235,7 +228,7 @@ namespace Torvoza.Eip
             //销售结构
             DateTime endDate = deSalesStructureDay.DateTime;
             deSalesStructureDayBegin.DateTime = deSalesStructureDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesStructureDay.Text));
-            DataSet db = Fgs.Agent.KPI.SaleStructByCycle(GlobalRegent.GlobalRegentObject.ShopID, deSalesStructureDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesStructureDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.SaleStructByCycle(GlobalRegent.GlobalRegentObject.ShopID, deSalesStructureDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesStructureDay.Text)), endDate);
             dgSalesStructureDay.DataSource = db.Tables[0];
         }
 
@@ -244,7 +237,7 @@ namespace Torvoza.Eip
             //销售员业绩
             DateTime endDate = deSalesmanAchievementDay.DateTime;
             deSalesmanAchievementDayBegin.DateTime = deSalesmanAchievementDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesmanAchievementDay.Text));
-            DataSet db = Fgs.Agent.KPI.SalesmanPerformanceByCycle(GlobalRegent.GlobalRegentObject.ShopID, deSalesmanAchievementDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesmanAchievementDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.SalesmanPerformanceByCycle(GlobalRegent.GlobalRegentObject.ShopID, deSalesmanAchievementDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesmanAchievementDay.Text)), endDate);
             dgSalesmanAchievementDay.DataSource = db.Tables[0];
         }
 
@@ -253,7 +246,7 @@ namespace Torvoza.Eip
             //销售目标效能
             DateTime endDate = deObjectiveDay.DateTime;
             deObjectiveDayBegin.DateTime = deObjectiveDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtObjectiveDay.Text));
-            DataSet db = Fgs.Agent.KPI.SalesTargetEfficiencyByCycle(GlobalRegent.GlobalRegentObject.ShopID, deObjectiveDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtObjectiveDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.SalesTargetEfficiencyByCycle(GlobalRegent.GlobalRegentObject.ShopID, deObjectiveDay.DateTime.AddDays(-ConvertService.ConvertToInt(txtObjectiveDay.Text)), endDate);
             dgObjectiveDay.DataSource = db.Tables[0];
         }
         private void btnSalesRankingListDay_Click(object sender, EventArgs e)
@@ -263,7 +256,7 @@ namespace Torvoza.Eip
             // Ranking panels use their own end editors, named with "End" rather than "Day", which
             // the shared period button also updates.
             deSalesRankingListDayBegin.DateTime = deSalesRankingListEnd.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesRankingListDay.Text));
-            DataSet db = Fgs.Agent.KPI.BestSellersRankingList(GlobalRegent.GlobalRegentObject.ShopID, deSalesRankingListEnd.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesRankingListDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.BestSellersRankingList(GlobalRegent.GlobalRegentObject.ShopID, deSalesRankingListEnd.DateTime.AddDays(-ConvertService.ConvertToInt(txtSalesRankingListDay.Text)), endDate);
             dgSalesRankingListDay.DataSource = db.Tables[0];
         }
         private void btnOverstorageDay_Click(object sender, EventArgs e)
@@ -271,7 +264,7 @@ namespace Torvoza.Eip
             //滞销品排行
             DateTime endDate = deOverstorageEnd.DateTime;
             deOverstorageBegin.DateTime = deOverstorageEnd.DateTime.AddDays(-ConvertService.ConvertToInt(txtOverstorageDay.Text));
-            DataSet db = Fgs.Agent.KPI.UnsalableRankingList(GlobalRegent.GlobalRegentObject.ShopID, deOverstorageEnd.DateTime.AddDays(-ConvertService.ConvertToInt(txtOverstorageDay.Text)), endDate);
+            DataSet db = Pos.Agent.KPI.UnsalableRankingList(GlobalRegent.GlobalRegentObject.ShopID, deOverstorageEnd.DateTime.AddDays(-ConvertService.ConvertToInt(txtOverstorageDay.Text)), endDate);
             dgOverstorageDay.DataSource = db.Tables[0];
         }
 

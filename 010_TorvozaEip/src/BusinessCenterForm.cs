@@ -7,10 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Fgs.Agent;
 using System.Data;
-using Torvoza.Eip.BusinessCommon;
-using Regent.Generic.GenericStaticBusiness;
-using Regent.Generic.GenericBusiness;
-using Regent.Generic.Global;
 namespace Torvoza.Eip
 {
     public partial class BusinessCenterForm : Form

@@ -1,11 +1,7 @@
 using Regent;
-using Regent.BusinessForm;
 using Regent.Generic;
 using Torvoza.Common;
-using Torvoza.Eip.BusinessCommon;
 using Torvoza.Eip.BusinessControl;
-using Torvoza.Eip.LanguageManager;
-using RegentCommon.Classes.LanguageResource;
 using System.Windows.Forms;
 using System;
 
@@ -43,7 +39,7 @@ namespace Torvoza.Eip
             GenericObject.IsOffline = false;
 
             GlobalObject.UserID = "SYSTEM";
-            GlobalObject.VersionMode = VersionMode.Standard;
+            GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
             // Rights are loaded for the same user as the session before the main window opens.
             AccessRightManager.Init("SYSTEM");
             Application.Run(new BusinessCenterForm());

@@ -33,7 +33,7 @@ namespace DevExpress.XtraLayout
         {
             if (target == null || target == this) return;
             if (Parent != null) Parent.Items.Remove(this);
-            LayoutControlGroup group = target.Parent;
+            LayoutGroup group = target.Parent;
             if (group == null) return;
             int index = group.Items.IndexOf(target);
             if (insertType == InsertType.Right || insertType == InsertType.Bottom) index++;

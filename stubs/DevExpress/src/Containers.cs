@@ -42,6 +42,7 @@ namespace DevExpress.XtraLayout
         public string CustomizationFormText { get; set; } = "";
         public bool TextVisible { get; set; } = true;
         public bool AllowHotTrack { get; set; }
+        public bool ShowInCustomizationForm { get; set; } = true;
         public Size Size { get; set; }
         public Point Location { get; set; }
         public Size MinSize { get; set; }
@@ -50,7 +51,7 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
-        public LayoutControlGroup Parent { get; internal set; }
+        public LayoutGroup Parent { get; internal set; }
         internal LayoutControl OwnerCore;
         /// <summary>The layout control the item is placed in.</summary>
         public LayoutControl Owner { get { for (BaseLayoutItem i = this; i != null; i = i.Parent) if (i.OwnerCore != null) return i.OwnerCore; return null; } }
@@ -99,17 +100,17 @@ namespace DevExpress.XtraLayout
 
     public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
     {
-        private readonly LayoutControlGroup group;
-        internal LayoutGroupItemCollection(LayoutControlGroup group) { this.group = group; }
+        private readonly LayoutGroup group;
+        internal LayoutGroupItemCollection(LayoutGroup group) { this.group = group; }
         public void AddRange(BaseLayoutItem[] items) { foreach (BaseLayoutItem i in items) Add(i); }
         public BaseLayoutItem FindByName(string name) { return this.FirstOrDefault(i => i.Name == name); }
         protected override void InsertItem(int index, BaseLayoutItem item) { base.InsertItem(index, item); item.Parent = group; }
     }
 
     /// <summary>A group of layout items; hiding it hides its items.</summary>
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutGroup : BaseLayoutItem
     {
-        public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
+        public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
@@ -130,7 +131,7 @@ namespace DevExpress.XtraLayout
         public LayoutGroup Page { get; }
     }
     public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
-    public class LayoutGroup : LayoutControlGroup { }
+    public class LayoutControlGroup : LayoutGroup { }
 
     /// <summary>Groups shown one at a time; selecting one hides the others' controls and raises SelectedPageChanged.</summary>
     public class TabbedControlGroup : LayoutControlGroup
@@ -196,7 +197,7 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraEditors.StyleController StyleController { get; set; }
         public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
         public IEnumerable<BaseLayoutItem> Items { get { return AllItems(Root); } }
-        private static IEnumerable<BaseLayoutItem> AllItems(LayoutControlGroup g) { foreach (BaseLayoutItem i in g.Items) { yield return i; if (i is LayoutControlGroup sub) foreach (BaseLayoutItem s in AllItems(sub)) yield return s; } }
+        private static IEnumerable<BaseLayoutItem> AllItems(LayoutGroup g) { foreach (BaseLayoutItem i in g.Items) { yield return i; if (i is LayoutGroup sub) foreach (BaseLayoutItem s in AllItems(sub)) yield return s; } }
         public LayoutControlItem GetItemByControl(Control control) { return Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control); }
         public void BeginInit() { }
         public void EndInit() { }
