@@ -42,7 +42,29 @@ namespace Torvoza.Eip
             GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
             // Rights are loaded for the same user as the session before the main window opens.
             AccessRightManager.Init("SYSTEM");
-            Application.Run(new BusinessCenterForm());
+            BusinessCenterForm businessCenterForm = new BusinessCenterForm();
+            businessCenterForm.OpenFormByType += OpenFormByType;
+            Application.Run(businessCenterForm);
+        }
+
+        /// <summary>
+        /// 打开经营中心要的模块窗体：不另开时激活已打开的同类窗体；构造参数取默认值（无父窗体）
+        /// </summary>
+        internal static void OpenFormByType(object sender, OpenFormByTypeEventArgs e)
+        {
+            foreach (Form openForm in Application.OpenForms)
+            {
+                if (!e.IsOpenNewForm && openForm.GetType() == e.FormType)
+                {
+                    openForm.Activate();
+                    return;
+                }
+            }
+            System.Reflection.ConstructorInfo constructor = e.FormType.GetConstructors()[0];
+            object[] parameters = Array.ConvertAll(constructor.GetParameters(), p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null);
+            Form form = (Form)constructor.Invoke(parameters);
+            form.Text = e.Caption;
+            form.Show();
         }
 
         static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)

@@ -1,0 +1,190 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using Regent.Generic;
+using ServiceHost;
+using Torvoza.Common;
+using ButtonEditCheckedMultiSelect = Torvoza.Controls.ButtonEditCheckedMultiSelect;
+using Torvoza.Eip;
+using Torvoza.Pos;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BusinessCenter.Tests
+{
+    /// <summary>
+    /// The business centre of shop A1 on the services' stand-in: three alerts (未审核单据 5 bills, 渠道未收货 2,
+    /// 未读信件 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
+    /// and of its 7-day cycle panel (ObjectiveDay) from the tests' own data.
+    /// </summary>
+    public class BusinessCenterTests
+    {
+        private static readonly StringWriter log = new StringWriter();
+        private static readonly SoapHost host = Start();
+
+        private static SoapHost Start()
+        {
+            new Form().Dispose();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost soapHost = new SoapHost(folder, Path.Combine(folder, "data"), log);
+            soapHost.Start();
+            GlobalObject.ServiceUrl = soapHost.Url;
+            Torvoza.Fgs.Agent.Service.ServiceUrl = soapHost.Url;
+            Torvoza.Com.Agent.Service.ServiceUrl = soapHost.Url;
+            Torvoza.Message.Agent.Service.ServiceUrl = soapHost.Url;
+            Torvoza.General.Agent.Service.ServiceUrl = soapHost.Url.TrimEnd('/');
+            return soapHost;
+        }
+
+        // The form as Main opens it: the SYSTEM session at shop A1, rights loaded; shown, and its workers done.
+        private static BusinessCenterForm Open()
+        {
+            GlobalRegent session = new GlobalRegent { UserID = "SYSTEM", UserName = "SYSTEM Name", ShopID = "A1", ShopDate = DateTime.Now.ToShortDateString() };
+            GlobalRegent.StaticUserID = "SYSTEM";
+            GlobalRegent.GlobalRegentObject = session;
+            GenericObject.IsOffline = false;
+            GlobalObject.UserID = "SYSTEM";
+            GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
+            Torvoza.Eip.AccessRightManager.Init("SYSTEM");
+            BusinessCenterForm form = new BusinessCenterForm();
+            form.Show();
+            DateTime until = DateTime.Now.AddSeconds(30);
+            while (DateTime.Now < until && (Field<GridControl>(form, "dgAlert").DataSource == null || Field<GridControl>(form, "dgMoneySummary").DataSource == null
+                   || Field<System.ComponentModel.BackgroundWorker>(form, "WorkKPIData").IsBusy))
+                Application.DoEvents();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static void Run(object form, string method, params object[] args)
+        {
+            try { form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args); }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+        }
+
+        private static string[] Calls(string operation)
+        {
+            lock (log) return log.ToString().Split('\n').Where(l => l.StartsWith(operation + "(")).ToArray();
+        }
+
+        [Fact]
+        public void OpeningShowsTheAlertsMostBillsFirstTheSummariesAndTheChosenPanels()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                GridView alerts = Field<GridView>(form, "gvAlert");
+                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "Message" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
+                Assert.Equal("查看", alerts.GetRowCellValue(0, "Action"));
+                DataTable money = (DataTable)Field<GridControl>(form, "dgMoneySummary").DataSource;
+                Assert.Equal("0", money.Select("ItemKey = 'ReserveMoney'")[0]["Amount"]);
+                Assert.Equal(DateTime.Now.ToShortDateString(), Field<LabelControl>(form, "lblCheckDate").Text);
+
+                Assert.Equal(LayoutVisibility.Always, Field<LayoutControlItem>(form, "lciObjective").Visibility);
+                Assert.Equal(LayoutVisibility.Never, Field<LayoutControlItem>(form, "lciSalesRankingList").Visibility);
+                Assert.Equal("5000", ((DataTable)Field<GridControl>(form, "dgObjective").DataSource).Rows[0]["DayTarget"]);
+                Assert.Equal(LayoutVisibility.Always, Field<LayoutControlGroup>(form, "lcgObjectiveDay").Visibility);
+                Assert.Equal(LayoutVisibility.Never, Field<LayoutControlGroup>(form, "lcgVipConsumeDay").Visibility);
+                Assert.Equal("7", Field<TextEdit>(form, "txtObjectiveDay").Text);
+                Assert.Equal(Field<DateEdit>(form, "deObjectiveDay").DateTime.AddDays(-7), Field<DateEdit>(form, "deObjectiveDayBegin").DateTime);
+                Assert.Single(Calls("KPIGetData").Where(c => c.Contains("module=SalesTargetEfficiencyByCycle")));
+                Assert.Empty(Calls("KPIGetData").Where(c => c.Contains("module=BestSellersRankingList")));
+            }
+        }
+
+        [Fact]
+        public void ThePosButtonAsksForTheTillByItsType()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                OpenFormByTypeEventArgs asked = null;
+                form.OpenFormByType += (s, e) => asked = e;
+                Field<SimpleButton>(form, "btnPos").PerformClick();
+                Assert.Equal(typeof(PosForm), asked.FormType);
+                Assert.False(asked.IsOpenNewForm);
+                Assert.Equal("POS", asked.Caption);
+            }
+        }
+
+        [Fact]
+        public void TheMessageAlertOpensTheUnreadMessagesAndMarksThemRead()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                GridView alerts = Field<GridView>(form, "gvAlert");
+                alerts.FocusedRowHandle = 2;
+                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                Form messages = Application.OpenForms.Cast<Form>().Single(f => f.Text == "信件中心");
+                Assert.Equal(1, ((DataTable)messages.Controls.OfType<DataGridView>().Single().DataSource).Rows.Count);
+                Assert.Contains(Calls("MessageUpdateReaded"), c => c.Contains("M0001"));
+                messages.Close();
+            }
+        }
+
+        [Fact]
+        public void ThePanelChoiceIsSavedAndClearingItDeletesIt()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                ButtonEditCheckedMultiSelect choice = Field<ButtonEditCheckedMultiSelect>(form, "bcsKpiSetting");
+                Run(form, "bcsKpiSetting_ButtonClick", choice, new ButtonPressedEventArgs(choice.Properties.Buttons[0]));
+                string saved = Calls("SaveOutSettingData").Last();
+                Assert.Contains("<ModuleName>BusinessCenter</ModuleName>", saved);
+                Assert.Contains("<Caption>Objective</Caption>", saved);
+
+                choice.SelectProperties.UnSelectAll();
+                Run(form, "bcsKpiSetting_ButtonClick", choice, new ButtonPressedEventArgs(choice.Properties.Buttons[0]));
+                Assert.Contains("DeleteOutSettingData(userNo=SYSTEM, moduleName=BusinessCenter)", Calls("DeleteOutSettingData").Last());
+            }
+        }
+
+        [Fact]
+        public void ACyclePanelAndTheSharedCycleReloadFromTheEndDateBackTheDaysGiven()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                DateTime end = new DateTime(2026, 3, 15);
+                Field<DateEdit>(form, "deObjectiveDay").DateTime = end;
+                Field<TextEdit>(form, "txtObjectiveDay").Text = "3";
+                Run(form, "btnObjectiveDay_Click", null, EventArgs.Empty);
+                Assert.Equal(new DateTime(2026, 3, 12), Field<DateEdit>(form, "deObjectiveDayBegin").DateTime);
+                Assert.Contains("<Id>BeginDate</Id> <Data>03/12/2026", Calls("KPIGetData").Last());
+
+                Field<DateEdit>(form, "deEndPi").DateTime = end;
+                Field<TextEdit>(form, "txtZhouQi").Text = "2";
+                Run(form, "btnShuaPi_Click", null, EventArgs.Empty);
+                Assert.Equal("2", Field<TextEdit>(form, "txtVipConsumeDay").Text);
+                Assert.Equal(end, Field<DateEdit>(form, "deSalesRankingListEnd").DateTime);
+                Assert.Equal(new DateTime(2026, 3, 13), Field<DateEdit>(form, "deOverstorageBegin").DateTime);
+                Assert.Contains("<Id>BeginDate</Id> <Data>03/13/2026", Calls("KPIGetData").Last(c => c.Contains("SalesTargetEfficiencyByCycle")));
+            }
+        }
+
+        [Fact]
+        public void RefreshReadsTheAlertsAndSummariesAgain()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                int alerts = Calls("WarningGetBusinessWarening").Length, sales = Calls("WarningGetSaleInformation").Length;
+                Field<SimpleButton>(form, "btnRefind").PerformClick();
+                Assert.Equal(alerts + 1, Calls("WarningGetBusinessWarening").Length);
+                Assert.Equal(sales + 1, Calls("WarningGetSaleInformation").Length);
+                Assert.Equal(3, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
+            }
+        }
+    }
+}
