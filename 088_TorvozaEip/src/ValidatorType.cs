@@ -11,6 +11,9 @@ namespace Torvoza.Eip
         Approved,
         Submit,
         // No particular step: ShopLoadInForm.CheckDifferent's default.
-        None
+        None,
+        // Other names of Post and Save (053's WareDeliveryValidator).
+        PostValidator = Post,
+        SaveValidator = Save
     }
 }
