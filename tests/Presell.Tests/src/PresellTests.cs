@@ -162,7 +162,7 @@ namespace Presell.Tests
                 Assert.Contains("<Data>RA0001</Data>", Calls("KS2_RetailOrderProcessFindRenoticeApply").Single());
                 Assert.Equal("RO0001", ((DataTable)((Torvoza.Controls.DevGridControl)form.Controls["grid"]).DataSource).Rows[0]["RetailOrderID"]);
 
-                ((Torvoza.Controls.SelectControl)form.Controls["sltBuisnessManID"]).Value = "B02";
+                ((Torvoza.Controls.SelectControl)form.Controls["sltBuisnessManID"]).SetValue("B02");
                 DevExpress.XtraEditors.SimpleButton receive = form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "收货");
                 Answering(DialogResult.OK, () => receive.PerformClick());
                 string call = Calls("KS2_RetailOrderProcessCustomerRenotice").Single();
