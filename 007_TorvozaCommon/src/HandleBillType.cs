@@ -54,7 +54,17 @@ namespace Torvoza.Common
 		/// <summary>
 		/// 由来源单据新增
 		/// </summary>
-		NewBillFrom = 6
+		NewBillFrom = 6,
+
+		/// <summary>
+		/// 办理: another name of NewBillFrom (027: a bill made from the alert's source bill)
+		/// </summary>
+		Add = NewBillFrom,
+
+		/// <summary>
+		/// 处理: another name of Modify (027: the alert's bill opened to act on it)
+		/// </summary>
+		Handle = Modify
 	}
 
 }

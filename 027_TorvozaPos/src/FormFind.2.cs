@@ -6,22 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using Regent.Controls;
-using Regent.Databases;
 using Regent.Generic;
-using Regent.Generic.Control;
-using Regent.Generic.GenericCommon;
-using Regent.License;
-using Regent.Progress;
 using Regent.Report;
-using Regent.Report.Condition;
-using Regent.Report.Control;
 using Regent.Report.Define;
-using Regent.Report.Function;
-using Regent.Report.Master;
-using Regent.Report.Template;
 using Regent.Windows;
-using Regent.Windows.Control;
 using Torvoza.Core;
 
 namespace Torvoza.Pos

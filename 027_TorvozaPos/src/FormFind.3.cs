@@ -11,6 +11,7 @@ using System.Reflection;
 using Regent.Report.Component;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Controls;
+using BillFilter = Torvoza.Vip.Agent.RegentModule.BillFilter;
 
 namespace Torvoza.Pos
 {

@@ -1,31 +1,16 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Dorvitec.Generic;
-using Dorvitec.Report.Component;
-using Dorvitec.Report.Define;
-using Torvoza.Pos.Vip;
-using Dorvitec.Windows.UserControl;
-using Dorvitec.Business.Drug.Query;
-using Dorvitec.LocalBusiness;
-using Torvoza.Fgs.Globle;
+using Regent.Generic;
 using System.Data.SqlClient;
 using PluginManager;
-using Torvoza.Eip.ShopDealereturn;
-using Torvoza.Eip.DeliveryForRetailOrder;
-using Torvoza.Pos.ScBackstoreApply;
-using Torvoza.Eip.ShopReturnBySupply;
-using Torvoza.PosForRenren;
-using Torvoza.Pos.Globle;
 using System.Linq;
-using Torvoza.Common.GenericCommon;
-using Torvoza.Eip.ShopPdStock;
-using Torvoza.Eip.ShopLoadOut;
+using Torvoza.Fgs.Globle;
 
 
 namespace Torvoza.Pos
 {
-	public partial class FormFind:Dorvitec.Windows.FormDialogDorvitec
+	public partial class FormFind:Regent.Windows.FormDialogRegent
 	{
         /// <summary>
         /// Loads the list for the alert type in Type into gvUnPost and, for most types, writes its
@@ -44,7 +29,7 @@ namespace Torvoza.Pos
                     // The day count is the whole days between begin and end, truncated by the int
                     // cast; a span of 36 hours gives 1. The end date is passed as the anchor, so
                     // the range is taken backwards from it.
-                    dsLocalAlert = dorvitecGeneric.GetUnaffectedPriceAdjust(Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.ShopID,
+                    dsLocalAlert = regentGeneric.GetUnaffectedPriceAdjust(GlobalRegent.GlobalRegentObject.ShopID,
                         dtReCallBarEnd.DateTime.Date, (int)(this.dtReCallBarEnd.DateTime - this.dtReCallBarBegin.DateTime).TotalDays);
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     caption = GenericObject.ConvertToString(gvModule.GetFocusedRowCellValue("ModuleName"));
@@ -52,12 +37,12 @@ namespace Torvoza.Pos
                     break;
                 case "UnaffectedPromo":
                 case "近期促销信息":
-                    dsLocalAlert = dorvitecGeneric.GetUnaffectedPromo(Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.ShopID,
+                    dsLocalAlert = regentGeneric.GetUnaffectedPromo(GlobalRegent.GlobalRegentObject.ShopID,
                         dtReCallBarEnd.DateTime.Date, (int)(this.dtReCallBarEnd.DateTime - this.dtReCallBarBegin.DateTime).TotalDays);
                     // Reduces the promotion rows to distinct SpromoID values so each promotion is
                     // checked locally only once.
                     DataTable dtRemoteSpromoEx = dsLocalAlert.Tables[0].DefaultView.ToTable(true, "SpromoID");
-                    DataTable dtLocalSpromoEx = Dorvitec.LocalBusiness.SPromoEx.CheckSpromoExExist(dtRemoteSpromoEx);
+                    DataTable dtLocalSpromoEx = Regent.LocalBusiness.SPromoEx.CheckSpromoExExist(dtRemoteSpromoEx);
                     // The column is added only when absent, because the returned table may already
                     // carry it.
                     if (!dsLocalAlert.Tables[0].Columns.Contains("IsExistLocal"))
@@ -79,7 +64,7 @@ namespace Torvoza.Pos
                     break;
                 case "渠道未调入":
                 case "ShopNoLoadIn":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnreceiptedShoptout(this._GlobalDorvitec.ShopID,
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnreceiptedShoptout(this._GlobalRegent.ShopID,
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date).DataSet;
                     // The grid binds to the table's columns, so the Action column has to exist
                     // before DataSource is set and before SetActionColumn configures it.
@@ -95,7 +80,7 @@ namespace Torvoza.Pos
                     break;
                 case "渠道未收货":
                 case "ShopNoReceiver":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnreceiptedDelivery(Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.ShopID, 
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnreceiptedDelivery(GlobalRegent.GlobalRegentObject.ShopID, 
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
@@ -107,8 +92,8 @@ namespace Torvoza.Pos
                 case "库存异常信息":
                     // Unlike the other lists, this one ignores the chosen date range and uses the
                     // shop's business date alone.
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetExceptionStock(this._GlobalDorvitec.ShopID, 
-                        Torvoza.Core.ConvertService.ConvertToDateTime(_GlobalDorvitec.ShopDate));
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetExceptionStock(this._GlobalRegent.ShopID, 
+                        Torvoza.Core.ConvertService.ConvertToDateTime(_GlobalRegent.ShopDate));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     caption = GenericObject.ConvertToString(gvModule.GetFocusedRowCellValue("ModuleName"));
                     gvModule.SetRowCellValue(gvModule.FocusedRowHandle, "Caption", caption + "(" + gvUnPost.RowCount.ToString() + ")");
@@ -117,7 +102,7 @@ namespace Torvoza.Pos
                 case "ShopNoLoadOut":
                     // This call takes the user ID first and the shop ID last, which differs from
                     // the argument order of the neighbouring calls.
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNotLoadOut(this._GlobalDorvitec.UserID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.ShopID).DataSet;
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNotLoadOut(this._GlobalRegent.UserID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, GlobalRegent.GlobalRegentObject.ShopID).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     SetActionColumn(dsLocalAlert.Tables[0], this.gvUnPost);
@@ -126,7 +111,7 @@ namespace Torvoza.Pos
                     break;
                 case "AlertOutInDiffQuantity":
                 case "收货异常":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetAlertOutInDiffQuantity(Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.ShopID, 
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetAlertOutInDiffQuantity(GlobalRegent.GlobalRegentObject.ShopID, 
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date).DataSet;
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     caption = GenericObject.ConvertToString(gvModule.GetFocusedRowCellValue("ModuleName"));
@@ -140,7 +125,7 @@ namespace Torvoza.Pos
                     break;
                 case "UnfinishedRenotice":
                 case "未完成退货通知":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnfinishedRenotice(_GlobalDorvitec.ShopID, 
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnfinishedRenotice(_GlobalRegent.ShopID, 
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
@@ -151,7 +136,7 @@ namespace Torvoza.Pos
                 case "ShopNoDealereturn":
                     // This call returns a DataSet directly, with no .DataSet access as in the
                     // wrapped results above.
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNoDealereturn(_GlobalDorvitec.ShopID, 
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNoDealereturn(_GlobalRegent.ShopID, 
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date);
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
@@ -161,7 +146,7 @@ namespace Torvoza.Pos
                     break;
                 case "UnfinishedShopApplyout":
                 case "未完成调出通知":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnfinishedShopApplyout(this._GlobalDorvitec.ShopID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date).DataSet;
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnfinishedShopApplyout(this._GlobalRegent.ShopID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     SetActionColumn(dsLocalAlert.Tables[0], this.gvUnPost);
@@ -171,7 +156,7 @@ namespace Torvoza.Pos
                 case "VipBack":
                 case "vip退回":
                     // Returned members are listed per user, with no date range or shop.
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetBackWarningList(this._GlobalDorvitec.UserID).DataSet;
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetBackWarningList(this._GlobalRegent.UserID).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     // The refresh makes the columns exist before their captions are set by name
@@ -199,7 +184,7 @@ namespace Torvoza.Pos
                     gvModule.SetRowCellValue(gvModule.FocusedRowHandle, "Caption", caption + "(" + gvUnPost.RowCount.ToString() + ")");
                     break;
                 case "KS2_RetailOrderSend":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS2_RetailOrder(_GlobalDorvitec.UserID, _GlobalDorvitec.ShopID, 
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS2_RetailOrder(_GlobalRegent.UserID, _GlobalRegent.ShopID, 
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, KS2_RetailOrder_Type.Send);
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     // Online orders to send get a second command column, Cancel, besides Action;
@@ -211,7 +196,7 @@ namespace Torvoza.Pos
                     gvModule.SetRowCellValue(gvModule.FocusedRowHandle, "Caption", caption + "(" + gvUnPost.RowCount.ToString() + ")");
                     break;
                 case "KS2_RetailOrderBack":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS2_RetailOrder(_GlobalDorvitec.UserID, _GlobalDorvitec.ShopID, 
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS2_RetailOrder(_GlobalRegent.UserID, _GlobalRegent.ShopID, 
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, KS2_RetailOrder_Type.Back);
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
@@ -220,7 +205,7 @@ namespace Torvoza.Pos
                     gvModule.SetRowCellValue(gvModule.FocusedRowHandle, "Caption", caption + "(" + gvUnPost.RowCount.ToString() + ")");
                     break;
                 case "KS_ReturnByOffLine":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS_ReturnByOffLine(_GlobalDorvitec.UserID, _GlobalDorvitec.ShopID,
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS_ReturnByOffLine(_GlobalRegent.UserID, _GlobalRegent.ShopID,
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date);
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
@@ -229,7 +214,7 @@ namespace Torvoza.Pos
                     gvModule.SetRowCellValue(gvModule.FocusedRowHandle, "Caption", caption + "(" + gvUnPost.RowCount.ToString() + ")");
                     break;
                 case "KS2_Delivery":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS2_Delivery(_GlobalDorvitec.UserID, _GlobalDorvitec.ShopID,
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetKS2_Delivery(_GlobalRegent.UserID, _GlobalRegent.ShopID,
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date);
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
@@ -238,7 +223,7 @@ namespace Torvoza.Pos
                     gvModule.SetRowCellValue(gvModule.FocusedRowHandle, "Caption", caption + "(" + gvUnPost.RowCount.ToString() + ")");
                     break;
                 case "UnfinishedCheck":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnfinishedCheck(_GlobalDorvitec.UserID,_GlobalDorvitec.ShopID,
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetUnfinishedCheck(_GlobalRegent.UserID,_GlobalRegent.ShopID,
                         this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date);
                     // Select starts as false on every row instead of DBNull, so a check box column
                     // shows a clear unchecked state.
@@ -259,7 +244,7 @@ namespace Torvoza.Pos
 
                 case "CustNotReceipt":
                 case "渠道采购未收货":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNotReceipt(this._GlobalDorvitec.UserID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, _GlobalDorvitec.ShopID).DataSet;
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNotReceipt(this._GlobalRegent.UserID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, _GlobalRegent.ShopID).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     SetActionColumn(dsLocalAlert.Tables[0], this.gvUnPost);
@@ -268,7 +253,7 @@ namespace Torvoza.Pos
                     break;
                 case "CustPuRenotice":
                 case "未完成采购退货通知":
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNotPuReNotice(this._GlobalDorvitec.UserID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, _GlobalDorvitec.ShopID).DataSet;
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetShopNotPuReNotice(this._GlobalRegent.UserID, this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, _GlobalRegent.ShopID).DataSet;
                     dsLocalAlert.Tables[0].Columns.Add("Action", typeof(System.String));
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     SetActionColumn(dsLocalAlert.Tables[0], this.gvUnPost);
@@ -279,7 +264,7 @@ namespace Torvoza.Pos
                 case "当天生日会员":
                     // Birthdays are for the current day only: no date range is passed, and no
                     // caption count is written.
-                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetBirthdayVip(_GlobalDorvitec.ShopID);
+                    dsLocalAlert = Torvoza.Fgs.Agent.Warning.GetBirthdayVip(_GlobalRegent.ShopID);
                     this.dgUnPost.DataSource = dsLocalAlert.Tables[0];
                     break;
                 default:
@@ -293,7 +278,7 @@ namespace Torvoza.Pos
                         var service = (IAppendAlertData)oPlugin;
                         // The plugin receives both grids and this form, so any binding and caption
                         // update is up to the plugin. The returned DataSet is not used here.
-                        DataSet ds = service.GetAppendDetaulData(GlobalDorvitec.GlobalDorvitecObject.ShopID, _GlobalDorvitec.UserID,
+                        DataSet ds = service.GetAppendDetaulData(GlobalRegent.GlobalRegentObject.ShopID, _GlobalRegent.UserID,
                                                                  this.dtReCallBarBegin.DateTime.Date, this.dtReCallBarEnd.DateTime.Date, this.gvUnPost, this.gvModule, 
                                                                  this, Type,null);
                     }

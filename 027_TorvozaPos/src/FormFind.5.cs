@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Regent.Windows;
 using Regent.Generic;
-using Torvoza.Kingshop.OrdersProcess.OrdersProcess;
-using Torvoza.Pos.ScBackstoreApply;
-using Torvoza.Vip.UserVIP;
-using Torvoza.Eip.PresellDelivery;
+using WsRegentModule = Regent.Generic.WsRegentModule;
 
 namespace Torvoza.Pos
 {

@@ -479,6 +479,11 @@ namespace Torvoza.Fgs.Agent
             return btData.Decompress2DataSet();
         } // GetKS2_RetailOrder
 
+        public static DataSet GetKS2_RetailOrder(string userNo, string customer_ID, DateTime beginDate, DateTime endDate, Torvoza.Fgs.Globle.KS2_RetailOrder_Type type)
+        {
+            return GetKS2_RetailOrder(userNo, customer_ID, beginDate, endDate, (int)type);
+        }
+
         /// <summary>
         /// 获取未执行发货单
         /// </summary>

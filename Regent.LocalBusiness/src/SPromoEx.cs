@@ -95,6 +95,17 @@ namespace Regent.LocalBusiness
         }
 
         /// <summary>
+        /// 表中（SpromoID 列）已下载到本地库的促销
+        /// </summary>
+        public static DataTable CheckSpromoExExist(DataTable dtSpromoID)
+        {
+            DataTable result = Select("SPromoEx", "1 = 0");
+            foreach (DataRow row in dtSpromoID.Rows)
+                result.Merge(Select("SPromoEx", "SPromoID = @ID", "@ID", ConvertService.ConvertToString(row["SpromoID"]).Trim()));
+            return result;
+        }
+
+        /// <summary>
         /// 门店本地促销的最大时间戳，没有时为 -1
         /// </summary>
         public static long GetMaxSPromoExTimestamp(string shopID)

@@ -10,7 +10,7 @@ namespace Regent.Report.Component
     /// 输出项目选择：DataTable1 为可选项目，DataTable2 为已选项目（次序即输出次序）；
     /// 框中显示已选项目的标题，按钮打开选择窗口。
     /// </summary>
-    public class PopupEditE : UserControl
+    public partial class PopupEditE : UserControl
     {
         private readonly Label label = new Label { Dock = DockStyle.Left, AutoSize = true, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
         private readonly TextBox text = new TextBox { Dock = DockStyle.Fill, ReadOnly = true };
@@ -80,9 +80,10 @@ namespace Regent.Report.Component
 
         private void ShowChooser()
         {
+            bool loaded = dataTable1 == null;
             if (dataTable1 == null) LoadItems();
             if (dataTable1 == null) return;
-            if (dataTable2 == null) DataTable2 = dataTable1.Clone();
+            if (dataTable2 == null || loaded && !PopupForm.MultiSelect2.RetainData2) DataTable2 = dataTable1.Clone();
             string display = DisplayColumn(dataTable1);
             using (Form form = new Form { Text = Caption, Width = 520, Height = 400, StartPosition = FormStartPosition.CenterParent })
             {

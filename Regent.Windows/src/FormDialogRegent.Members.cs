@@ -19,6 +19,16 @@ namespace Regent.Windows
         {
             return Regent.Common.LanguageManager.GetLanguage(_CaptionModuleID, id);
         }
+
+        protected static string ConvertToString(object value)
+        {
+            return Regent.Generic.GenericObject.ConvertToString(value);
+        }
+
+        protected static int ConvertToInt(object value)
+        {
+            return Regent.Generic.GenericObject.ConvertToInt(value);
+        }
     }
 
     public partial class ComboBoxEditRegent

@@ -30,6 +30,14 @@ namespace Torvoza.Vip.Agent.RegentModule {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class BillFilter {
+        public System.DateTime? BeginBillDate { get; set; }
+        public System.DateTime? EndBillDate { get; set; }
+        public System.DateTime? BeginPostedDate { get; set; }
+        public System.DateTime? EndPostedDate { get; set; }
+        public System.DateTime? BeginInputDate { get; set; }
+        public System.DateTime? EndInputDate { get; set; }
+        public bool Posted { get; set; }
+        public bool UnPosted { get; set; }
     }
     
     /// <remarks/>

@@ -162,14 +162,18 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(LookUpColumnInfo[] columns) { foreach (LookUpColumnInfo c in columns) Add(c); }
     }
 
-    public class CheckedListBoxItem
+    public class ListBoxItem
+    {
+        public object Value { get; set; }
+    }
+    public class CheckedListBoxItem : ListBoxItem
     {
         public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value) { Value = value; }
         public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public CheckedListBoxItem(object value, CheckState checkState) { Value = value; CheckState = checkState; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public CheckedListBoxItem(object value, string description, CheckState checkState) : this(value, description) { CheckState = checkState; }
-        public object Value { get; set; }
         public string Description { get; set; }
         public CheckState CheckState { get; set; }
         public override string ToString() { return Description ?? Convert.ToString(Value); }
@@ -560,6 +564,7 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public string DisplayMember { get; set; } = "";
         public bool SelectAllItemVisible { get; set; } = true;
+        public string SelectAllItemCaption { get; set; }
         public bool AllowMultiSelect { get; set; }
         public int DropDownRows { get; set; } = 7;
         public CheckedListBoxItemCollection GetItems() { return Items; }
