@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Regent.Generic;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Eip;
+using Torvoza.Pos;
+using Xunit;
+
+// The form and the agents share static settings, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PosFind.Tests
+{
+    /// <summary>
+    /// 027's FormFind, the shop's alert list that the business centre opens for one alert type, on the
+    /// services' stand-in.
+    /// </summary>
+    public class FormFindTests : IDisposable
+    {
+        private readonly StringWriter log = new StringWriter();
+        private readonly SoapHost host;
+
+        public FormFindTests()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            host = new SoapHost(folder, Path.Combine(folder, "finddata"), log);
+            host.Start();
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            Torvoza.Vip.Agent.Service.ServiceUrl = host.Url;
+            Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+            GlobalObject.UserID = "SYSTEM";
+            GlobalObject.ShopID = "A1";
+            GlobalObject.VersionMode = Torvoza.Common.VersionMode.Direct;
+            CacheManager.MaxSizeCount = 2;
+            AccessRightManager.Init("SYSTEM");
+            GlobalRegent.GlobalRegentObject = new GlobalRegent { UserID = "SYSTEM", ShopID = "A1", ShopDate = "2026-12-16" };
+            GlobalRegent.GlobalRegentObject.RightListObject.Init("SYSTEM", new WebServiceRegentGeneric());
+        }
+
+        public void Dispose()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToArray()) open.Dispose();
+            host.Dispose();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)typeof(FormFind).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>
+        /// The form of the alert type as the business centre opens it, with its module row (name and
+        /// caption) in the module grid.
+        /// </summary>
+        private static FormFind Open(string itemKey, string moduleName, out DataTable modules)
+        {
+            FormFind form = new FormFind(itemKey, GlobalRegent.GlobalRegentObject, null);
+            modules = new DataTable();
+            modules.Columns.Add("ModuleName");
+            modules.Columns.Add("Caption");
+            modules.Rows.Add(moduleName, moduleName);
+            Field<DevExpress.XtraGrid.GridControl>(form, "dgModule").DataSource = modules;
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Clicks the focused row's Action link; returns the texts of the message boxes it opened.</summary>
+        private static List<string> ClickAction(FormFind form, int row, DialogResult answer)
+        {
+            Field<GridView>(form, "gvUnPost").FocusedRowHandle = row;
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)));
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                typeof(FormFind).GetMethod("riHyperLinkEdit_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void TransfersNotReceived_AreListedFromTheServiceForTheLastThreeDays_AndCountedInTheModuleCaption()
+        {
+            using (FormFind form = Open("ShopNoLoadIn(2)", "渠道未调入", out DataTable modules))
+            {
+                GridView gv = Field<GridView>(form, "gvUnPost");
+                Assert.Equal(2, gv.RowCount);
+                Assert.Equal("ST0002", gv.GetRowCellValue(1, "ShopToutID"));
+                Assert.Equal("马上操作", gv.GetRowCellValue(0, "Action"));
+                Assert.Equal(0, gv.Columns["Action"].VisibleIndex);
+                Assert.Equal("渠道未调入(2)", modules.Rows[0]["Caption"]);
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("WarningGetUnreceiptedShoptout("));
+                Assert.Contains("customer_ID=A1, beginDate=12/13/2026 00:00:00, endDate=12/16/2026 00:00:00", call);
+            }
+        }
+
+        [Fact]
+        public void ActionOnATransferNotReceived_OpensTheShopLoadInMadeFromIt()
+        {
+            using (FormFind form = Open("ShopNoLoadIn", "渠道未调入", out _))
+            {
+                ClickAction(form, 0, DialogResult.Yes);
+                ShopLoadInForm loadIn = Application.OpenForms.OfType<ShopLoadInForm>().Single();
+                Application.DoEvents();
+                Assert.Equal("ST0001", loadIn.Controls.Find("bteShopToutID", true).Single().Text);
+            }
+        }
+
+        [Fact]
+        public void ActionWithoutTheAddRightOfItsModule_IsRefused_AndOpensNothing()
+        {
+            using (FormFind form = Open("ShopNoReceiver", "渠道未收货", out _))
+            {
+                Assert.Equal(1, Field<GridView>(form, "gvUnPost").RowCount);
+                Assert.Single(ClickAction(form, 0, DialogResult.OK));
+                Assert.Equal(new[] { form }, Application.OpenForms.Cast<Form>().ToArray());
+            }
+        }
+    }
+}
