@@ -25,6 +25,11 @@ namespace Torvoza.Eip
         {
         }
 
+        public ShopDealereturnForm(string billID, HandleBillType handleBillType) : this()
+        {
+            OpenBill(billID, handleBillType, "RenoticeID");
+        }
+
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
         protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);

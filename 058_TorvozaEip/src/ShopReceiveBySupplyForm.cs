@@ -22,6 +22,11 @@ namespace Torvoza.Eip
         {
         }
 
+        public ShopReceiveBySupplyForm(string billID, HandleBillType handleBillType) : this()
+        {
+            OpenBill(billID, handleBillType, "ArrivalID");
+        }
+
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
         protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);

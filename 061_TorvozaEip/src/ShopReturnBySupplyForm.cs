@@ -24,6 +24,11 @@ namespace Torvoza.Eip
         {
         }
 
+        public ShopReturnBySupplyForm(string billID, HandleBillType handleBillType) : this()
+        {
+            OpenBill(billID, handleBillType, "PuReNoticeID");
+        }
+
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
         protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);

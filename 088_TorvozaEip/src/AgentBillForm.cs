@@ -57,6 +57,23 @@ namespace Torvoza.Eip
             SetEditStatus(EditStatus.Browse);
         }
 
+        /// <summary>
+        /// The bill that a link (027's alert list) opens: for NewBillFrom a new bill made from the source bill
+        /// whose ID is written in the header's sourceField; else the bill of that ID, to be edited at once for
+        /// DirectEdit.
+        /// </summary>
+        protected void OpenBill(string id, HandleBillType type, string sourceField)
+        {
+            if (type == HandleBillType.NewBillFrom)
+            {
+                ToolbarNew_Click(null, null);
+                _DsMain.Tables[MAINTABLE].Rows[0][sourceField] = id;
+                return;
+            }
+            ShowData(id);
+            if (type == HandleBillType.DirectEdit) SetEditStatus(EditStatus.Modify);
+        }
+
         protected abstract DataSet SelectByID(string id);
 
         protected abstract object Find(DataSet dsFilter);

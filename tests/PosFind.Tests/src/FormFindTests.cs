@@ -122,6 +122,20 @@ namespace PosFind.Tests
         }
 
         [Fact]
+        public void ActionOnASupplierArrivalNotReceived_StartsANewShopReceiptFromIt()
+        {
+            using (FormFind form = Open("CustNotReceipt", "渠道采购未收货", out _))
+            {
+                ClickAction(form, 0, DialogResult.OK);
+                ShopReceiveBySupplyForm receipt = Application.OpenForms.OfType<ShopReceiveBySupplyForm>().Single();
+                DataTable header = receipt.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Torvoza.Controls.DevGridControl>())
+                    .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == "ShopTin");
+                Assert.Equal("AR0001", header.Rows[0]["ArrivalID"]);
+                Assert.Equal(Torvoza.Controls.FormBill.EditStatus.New, receipt.CurrentEditStatus);
+            }
+        }
+
+        [Fact]
         public void ActionWithoutTheAddRightOfItsModule_IsRefused_AndOpensNothing()
         {
             using (FormFind form = Open("ShopNoReceiver", "渠道未收货", out _))
