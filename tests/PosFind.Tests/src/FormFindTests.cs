@@ -110,6 +110,22 @@ namespace PosFind.Tests
         }
 
         [Fact]
+        public void UnpostedBills_AreAskedForTheCheckedBillTypesOfThisShopOnly_UnpostedByDefault()
+        {
+            using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
+            {
+                Assert.Equal(1, Field<GridView>(form, "gvUnPost").RowCount);
+                Assert.False(Field<Control>(form, "pemCustomer").Enabled);
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("GetBillList("));
+                Assert.Contains("userNo=SYSTEM", call);
+                Assert.Contains("<BillType>渠道收货</BillType>", call);
+                Assert.Contains("<BillType>渠道采购退货</BillType>", call);
+                Assert.Contains("dsCustomer=<NewDataSet> <Table1> <店铺编号>A1</店铺编号>", call);
+                Assert.Contains("Posted=False, UnPosted=True", call);
+            }
+        }
+
+        [Fact]
         public void ActionOnATransferNotReceived_OpensTheShopLoadInMadeFromIt()
         {
             using (FormFind form = Open("ShopNoLoadIn", "渠道未调入", out _))
