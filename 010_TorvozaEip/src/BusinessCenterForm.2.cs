@@ -12,7 +12,6 @@ using static Regent.Generic.GlobalRegent;
 using Regent.LocalBusiness;
 using Torvoza.Core;
 using Torvoza.Common;
-using Torvoza.Pos.PosAlert;
 
 namespace Torvoza.Eip
 {

@@ -17,7 +17,6 @@ using Torvoza.Fgs.Agent;
 using DevExpress.XtraGrid;
 using MessageManager;
 using Torvoza.Pos;
-using Torvoza.Pos.PosAlert;
 using DevExpress.Data.Filtering;
 namespace Torvoza.Eip
 {
