@@ -85,6 +85,7 @@ namespace BusinessCenter.Tests
         [Fact]
         public void OpeningShowsTheAlertsMostBillsFirstTheSummariesAndTheChosenPanels()
         {
+            int cycleReads = Calls("KPIGetData").Count(c => c.Contains("module=SalesTargetEfficiencyByCycle"));
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
@@ -101,8 +102,8 @@ namespace BusinessCenter.Tests
                 Assert.Equal(LayoutVisibility.Never, Field<LayoutControlGroup>(form, "lcgVipConsumeDay").Visibility);
                 Assert.Equal("7", Field<TextEdit>(form, "txtObjectiveDay").Text);
                 Assert.Equal(Field<DateEdit>(form, "deObjectiveDay").DateTime.AddDays(-7), Field<DateEdit>(form, "deObjectiveDayBegin").DateTime);
-                Assert.Single(Calls("KPIGetData").Where(c => c.Contains("module=SalesTargetEfficiencyByCycle")));
-                Assert.Empty(Calls("KPIGetData").Where(c => c.Contains("module=BestSellersRankingList")));
+                Assert.Equal(cycleReads + 1, Calls("KPIGetData").Count(c => c.Contains("module=SalesTargetEfficiencyByCycle")));
+                Assert.DoesNotContain(Calls("KPIGetData"), c => c.Contains("module=BestSellersRankingList"));
             }
         }
 
@@ -132,6 +133,19 @@ namespace BusinessCenter.Tests
                 Assert.Equal(1, ((DataTable)messages.Controls.OfType<DataGridView>().Single().DataSource).Rows.Count);
                 Assert.Contains(Calls("MessageUpdateReaded"), c => c.Contains("M0001"));
                 messages.Close();
+            }
+        }
+
+        [Fact]
+        public void ABillAlertOpensTheFinderOfItsKind()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                Field<GridView>(form, "gvAlert").FocusedRowHandle = 1;
+                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                FormFind find = Application.OpenForms.OfType<FormFind>().Single();
+                Assert.Equal("渠道未收货", find.Text);
+                find.Dispose();
             }
         }
 
