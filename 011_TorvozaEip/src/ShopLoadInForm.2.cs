@@ -327,10 +327,10 @@ namespace Torvoza.Eip
                         this.gvSSGoodsDetail.OptionsBehavior.Editable = false;
                     }
                 }
-                else if (this._HandleBillType == HandleBillType.Modify)
+                else if (this._HandleBillType == HandleBillType.Modify || this._HandleBillType == HandleBillType.Edit)
                 {
-                    // Opening a bill for modification adds it to the list, focuses it and switches
-                    // to the detail tab.
+                    // Opening a bill for modification (or to edit, as the alert list opens an unposted
+                    // one) adds it to the list, focuses it and switches to the detail tab.
                     this.AddNewRecordToView(this._HandleBillID);
                     this.xtraTabControl1.SelectedTabPageIndex = 1;
                 }

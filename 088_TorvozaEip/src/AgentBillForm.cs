@@ -69,6 +69,12 @@ namespace Torvoza.Eip
         protected abstract void Post(string id);
 
         /// <summary>
+        /// Raised once a bill is saved, deleted or posted, so that the list which opened the form reads its
+        /// bills again.
+        /// </summary>
+        public event EventHandler<EventArgs> HandleBill;
+
+        /// <summary>
         /// The ID of the bill shown below the list; empty for a new bill.
         /// </summary>
         public string BillID
@@ -110,8 +116,17 @@ namespace Torvoza.Eip
 
         private void btnFind_Click(object sender, EventArgs e)
         {
+            FindBills("");
+        }
+
+        /// <summary>
+        /// Lists the bills found for the user, or only the bill of the given ID.
+        /// </summary>
+        private void FindBills(string id)
+        {
             DataSet dsFilter = Regent.Common.Utility.GetFilterDataSet();
             dsFilter.Tables[0].Rows.Add("__UserNo", GlobalObject.UserID, 0);
+            if (id != "") dsFilter.Tables[0].Rows.Add(BILLID, id, 0);
             base.DataSource = Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
         }
@@ -130,7 +145,11 @@ namespace Torvoza.Eip
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
             if (!CheckBeforeSave() || !Validate(ValidatorType.Save)) return;
-            ShowData(Save(base.CurrentEditStatus == EditStatus.Modify));
+            string id = Save(base.CurrentEditStatus == EditStatus.Modify);
+            // A bill saved while no list is found is listed alone, so that it can be posted.
+            if (base.DataSource == null) FindBills(id);
+            ShowData(id);
+            HandleBill?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -147,6 +166,7 @@ namespace Torvoza.Eip
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
             DeleteByID(BillID);
             ShowData("");
+            HandleBill?.Invoke(this, EventArgs.Empty);
         }
 
         private void ToolbarPost_Click(object sender, ItemClickEventArgs e)
@@ -154,6 +174,7 @@ namespace Torvoza.Eip
             if (!Validate(ValidatorType.Post)) return;
             Post(BillID);
             ShowData(BillID);
+            HandleBill?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -181,6 +202,50 @@ namespace Torvoza.Eip
         {
             DataTable dt = _DsMain.Tables[MAINTABLE];
             return dt.Rows.Count == 0 ? "" : ConvertService.ConvertToString(dt.Rows[0][field]).Trim();
+        }
+
+        /// <summary>
+        /// The bill that a link or an alert hands in: a bill to edit opens for modification; any other ID is
+        /// that of the bill which a new bill is made from.
+        /// </summary>
+        protected void OpenHandedBill(string id, HandleBillType type)
+        {
+            if (string.IsNullOrEmpty(id)) return;
+            if (type == HandleBillType.Edit)
+            {
+                FindBills(id);
+                ShowData(id);
+                SetEditStatus(EditStatus.Modify);
+                return;
+            }
+            _BarManager.GetBarItem(ToolbarItems.New).PerformClick();
+            NewBillFrom(id);
+        }
+
+        /// <summary>
+        /// Fills the new bill from the bill of the given ID that it is made from.
+        /// </summary>
+        protected virtual void NewBillFrom(string sourceID)
+        {
+        }
+
+        /// <summary>
+        /// Adds the source bill's goods to the new bill (the columns that both hold), and their sizes.
+        /// </summary>
+        protected void FillGoodsFrom(DataTable sourceGoods, DataTable sourceDetail, string sourceGoodsID, string detailTable, string goodsID)
+        {
+            DataTable goods = _DsMain.Tables[GOODDETAILTABLE];
+            foreach (DataRow from in sourceGoods.Rows)
+            {
+                DataRow row = goods.NewRow();
+                foreach (DataColumn column in goods.Columns)
+                {
+                    if (sourceGoods.Columns.Contains(column.ColumnName)) row[column] = from[column.ColumnName];
+                }
+                row[goodsID] = from[sourceGoodsID];
+                goods.Rows.Add(row);
+            }
+            BusinessCommon.BillFillDetail(_DsMain.Tables[detailTable], sourceDetail, CacheManager.MaxSizeCount, goodsID, sourceGoodsID);
         }
 
         /// <summary>
@@ -216,6 +281,8 @@ namespace Torvoza.Eip
             this.btnFind.Text = "查询";
             this.btnFind.Dock = DockStyle.Top;
             this.btnFind.Click += new EventHandler(this.btnFind_Click);
+            this.dgMain.Name = "dgMain";
+            this.dgGoodsDetail.Name = "dgGoodsDetail";
             this.dgMain.MainView = this.gvMain;
             this.gvMain.GridControl = this.dgMain;
             this.dgGoodsDetail.MainView = this.gvGoodsDetail;

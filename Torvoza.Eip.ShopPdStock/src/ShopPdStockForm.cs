@@ -1,0 +1,42 @@
+using System;
+using System.Data;
+using Torvoza.Common;
+
+namespace Torvoza.Eip
+{
+    using BillAgent = Torvoza.Fgs.Agent.ShopPdStock;
+
+    /// <summary>
+    /// 店铺盘点 (written form): a shop's stock-take. The stock-takes found for the user in the list, the focused
+    /// stock-take's header and counted goods below it; a stock-take is read, saved, deleted and posted through the
+    /// FGS agent. Opened with a stock-take's ID to edit, that stock-take.
+    /// </summary>
+    public class ShopPdStockForm : AgentBillForm
+    {
+        private readonly string _HandleBillID;
+        private readonly HandleBillType _HandleBillType;
+
+        public ShopPdStockForm(string billID, HandleBillType handleBillType)
+            : base("PdStock", "PdStockGoods", "PdStockID", "CPdStock", "店铺盘点")
+        {
+            _HandleBillID = billID;
+            _HandleBillType = handleBillType;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            OpenHandedBill(_HandleBillID, _HandleBillType);
+        }
+
+        protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
+
+        protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);
+
+        protected override string Save(bool isModify) => BillAgent.Save(_DsMain, isModify, BillID, GlobalObject.UserID);
+
+        protected override void DeleteByID(string id) => BillAgent.DeleteByID(id, GlobalObject.UserID);
+
+        protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
+    }
+}

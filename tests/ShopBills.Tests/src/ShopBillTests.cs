@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ServiceHost;
+using Torvoza.Common;
+using Torvoza.Controls;
+using Torvoza.Eip;
+using Xunit;
+using Form = System.Windows.Forms.Form;
+
+// The forms and the agents share static settings, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ShopBills.Tests
+{
+    /// <summary>
+    /// The shop bills that the alert list opens (店铺收货, 店铺调出, 店铺盘点), as it opens them, on the services' stand-in.
+    /// </summary>
+    public class ShopBillTests
+    {
+        private static SoapHost Start(TextWriter log)
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "billsdata"), log);
+            host.Start();
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            GlobalObject.UserID = "SYSTEM";
+            CacheManager.MaxSizeCount = 2;
+            return host;
+        }
+
+        private static Form Open(Type formType, string id, HandleBillType type)
+        {
+            return BusinessCommon.OpenFormByCheckPlugin(formType, new Type[] { typeof(string), typeof(HandleBillType) }, new object[] { id, type }, null, false);
+        }
+
+        private static DataTable Table(Form form, string grid)
+        {
+            return (DataTable)((DevGridControl)typeof(AgentBillForm).GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource;
+        }
+
+        private static void Click(Form form, string caption)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+        }
+
+        private static string Call(StringWriter log, string operation)
+        {
+            return log.ToString().Split('\n').FirstOrDefault(l => l.StartsWith(operation + "("));
+        }
+
+        /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
+        private static List<string> Answering(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text + ":" + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box));
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void ShopReceive_FromADeliveryNotYetReceived_IsANewReceiptOfItsGoods_SavedWithTheDelivery()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Form form = Open(typeof(ShopReceiveForm), "D0001", HandleBillType.NewBillFrom))
+            {
+                DataRow head = Table(form, "dgMain").Rows[0];
+                Assert.Equal("D0001", head["DeliveryID"]);
+                Assert.Equal("A1", head["TinShop"]);
+                Assert.Equal(FormBill.EditStatus.New, ((FormBill)form).CurrentEditStatus);
+                Assert.Equal("3", Table(form, "dgGoodsDetail").Rows.Cast<DataRow>().Single(r => (string)r["Goods_No"] == "G001")["ShopTinGoodsID"]);
+
+                Click(form, "保存");
+                string save = Call(log, "MathodRoutingSave");
+                Assert.Contains("=54, ", save);
+                Assert.Contains("<DeliveryID>D0001</DeliveryID>", save);
+                Assert.Contains("<S2>2</S2>", save);
+            }
+        }
+
+        [Fact]
+        public void ShopLoadOut_OpenedToEdit_ReadsTheBill_AndPostsItAsSentOnItsApplyOut_TellingTheList()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Form form = Open(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Edit))
+            {
+                int handled = 0;
+                form.GetType().GetEvent("HandleBill").AddEventHandler(form, new EventHandler<EventArgs>((s, e) => handled++));
+                Assert.Contains("=58, ", Call(log, "MathodRoutingSelectByID"));
+                Assert.Equal("ST0001", Table(form, "dgMain").Rows[0]["ShopToutID"]);
+                Assert.Equal(FormBill.EditStatus.Modify, ((FormBill)form).CurrentEditStatus);
+
+                Click(form, "保存");
+                Assert.Contains("=True, ", Call(log, "MathodRoutingSave"));
+                Click(form, "審核");
+                string post = Call(log, "ShopToutPost");
+                Assert.Contains("=ST0001, ", post);
+                Assert.Contains("=True", post);
+                Assert.Equal(2, handled);
+            }
+        }
+
+        [Fact]
+        public void ShopPdStock_OpenedToEdit_IsSavedOnlyWhenItsModuleChecksPass()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Form form = Open(typeof(ShopPdStockForm), "PD0001", HandleBillType.Edit))
+            {
+                Assert.Contains("=63, ", Call(log, "MathodRoutingSelectByID"));
+                DataRow head = Table(form, "dgMain").Rows[0];
+                head["Customer_ID"] = "";
+                Assert.Contains(Answering(() => Click(form, "保存")), m => m.Contains("请输入盘点店铺"));
+                Assert.Null(Call(log, "MathodRoutingSave"));
+
+                head["Customer_ID"] = "A1";
+                Click(form, "保存");
+                Assert.Contains("=PD0001, ", Call(log, "MathodRoutingSave"));
+            }
+        }
+    }
+}
