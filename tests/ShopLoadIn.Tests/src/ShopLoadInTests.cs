@@ -120,6 +120,18 @@ namespace ShopLoadIn.Tests
         }
 
         [Fact]
+        public void ABillHandedToEdit_IsListedAndShown()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm("SI0001", HandleBillType.Edit))
+            {
+                Answering(DialogResult.Yes, () => { form.Show(); Application.DoEvents(); });
+                Assert.Equal("SI0001", Field<Control>(form, "txtShopTinID").Text);
+            }
+        }
+
+        [Fact]
         public void Save_SendsTheEditedBillBackAsAModification()
         {
             StringWriter log = new StringWriter();
