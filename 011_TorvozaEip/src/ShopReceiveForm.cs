@@ -14,20 +14,9 @@ namespace Torvoza.Eip
     /// </summary>
     public class ShopReceiveForm : AgentBillForm
     {
-        private readonly string _HandleBillID;
-        private readonly HandleBillType _HandleBillType;
-
         public ShopReceiveForm(string billID, HandleBillType handleBillType)
-            : base("ShopTin", "ShopTinGoods", "ShopTinID", "Crecive", "店铺收货")
+            : base("ShopTin", "ShopTinGoods", "ShopTinID", "Crecive", "店铺收货", billID, handleBillType)
         {
-            _HandleBillID = billID;
-            _HandleBillType = handleBillType;
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            OpenHandedBill(_HandleBillID, _HandleBillType);
         }
 
         /// <summary>

@@ -20,6 +20,8 @@ namespace Torvoza.Eip
         protected readonly string GOODDETAILTABLE;
         protected readonly string BILLID;
         private readonly string _ModuleID;
+        private readonly string _HandedID;
+        private readonly HandleBillType _HandedType;
         protected DataSet _DsMain;
         protected ToolbarManager _BarManager;
         protected BarManager barManager1;
@@ -55,6 +57,20 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
             SetEditStatus(EditStatus.Browse);
+        }
+
+        /// <param name="handedID">the bill that a link or an alert hands in: see OpenHandedBill</param>
+        protected AgentBillForm(string mainTable, string goodsTable, string billIDField, string moduleID, string caption, string handedID, HandleBillType handedType)
+            : this(mainTable, goodsTable, billIDField, moduleID, caption)
+        {
+            _HandedID = handedID;
+            _HandedType = handedType;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            OpenHandedBill(_HandedID, _HandedType);
         }
 
         protected abstract DataSet SelectByID(string id);
@@ -208,7 +224,7 @@ namespace Torvoza.Eip
         /// The bill that a link or an alert hands in: a bill to edit opens for modification; any other ID is
         /// that of the bill which a new bill is made from.
         /// </summary>
-        protected void OpenHandedBill(string id, HandleBillType type)
+        private void OpenHandedBill(string id, HandleBillType type)
         {
             if (string.IsNullOrEmpty(id)) return;
             if (type == HandleBillType.Edit)

@@ -14,25 +14,14 @@ namespace Torvoza.Eip
     /// </summary>
     public class ShopLoadOutForm : AgentBillForm
     {
-        private readonly string _HandleBillID;
-        private readonly HandleBillType _HandleBillType;
-
         public ShopLoadOutForm(string shopApplyOutID)
             : this(shopApplyOutID, HandleBillType.New)
         {
         }
 
         public ShopLoadOutForm(string billID, HandleBillType handleBillType)
-            : base("ShopTout", "ShopToutGoods", "ShopToutID", "CMoveOut", "店铺调出")
+            : base("ShopTout", "ShopToutGoods", "ShopToutID", "CMoveOut", "店铺调出", billID, handleBillType)
         {
-            _HandleBillID = billID;
-            _HandleBillType = handleBillType;
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            OpenHandedBill(_HandleBillID, _HandleBillType);
         }
 
         /// <summary>

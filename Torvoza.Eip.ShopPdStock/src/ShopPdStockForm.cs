@@ -13,20 +13,9 @@ namespace Torvoza.Eip
     /// </summary>
     public class ShopPdStockForm : AgentBillForm
     {
-        private readonly string _HandleBillID;
-        private readonly HandleBillType _HandleBillType;
-
         public ShopPdStockForm(string billID, HandleBillType handleBillType)
-            : base("PdStock", "PdStockGoods", "PdStockID", "CPdStock", "店铺盘点")
+            : base("PdStock", "PdStockGoods", "PdStockID", "CPdStock", "店铺盘点", billID, handleBillType)
         {
-            _HandleBillID = billID;
-            _HandleBillType = handleBillType;
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            OpenHandedBill(_HandleBillID, _HandleBillType);
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
