@@ -15,20 +15,20 @@ namespace Torvoza.Eip
     public class ShopReceiveForm : AgentBillForm
     {
         public ShopReceiveForm(string billID, HandleBillType handleBillType)
-            : base("ShopTin", "ShopTinGoods", "ShopTinID", "Crecive", "店铺收货", billID, handleBillType)
+            : base("ShopTin", "ShopTinGoods", "ShopTinID", "Crecive", "店铺收货")
         {
+            OpenBill(billID, handleBillType, "DeliveryID");
         }
 
         /// <summary>
         /// The delivery's shop, manual number, remark and goods; a delivery not found leaves the bill empty.
         /// </summary>
-        protected override void NewBillFrom(string deliveryID)
+        protected override void FillFromSource(string deliveryID)
         {
             DataSet delivery = Torvoza.Fgs.Agent.WareOut.SelectByID(deliveryID);
             if (delivery == null || delivery.Tables["Delivery"].Rows.Count == 0) return;
             DataRow from = delivery.Tables["Delivery"].Rows[0];
             DataRow head = _DsMain.Tables[MAINTABLE].Rows[0];
-            head["DeliveryID"] = from["DeliveryID"];
             head["TinShop"] = from["Customer_ID"];
             head["Manual_ID"] = from["Manual_ID"];
             head["Remark"] = from["Remark"];

@@ -20,8 +20,6 @@ namespace Torvoza.Eip
         protected readonly string GOODDETAILTABLE;
         protected readonly string BILLID;
         private readonly string _ModuleID;
-        private readonly string _HandedID;
-        private readonly HandleBillType _HandedType;
         protected DataSet _DsMain;
         protected ToolbarManager _BarManager;
         protected BarManager barManager1;
@@ -59,18 +57,23 @@ namespace Torvoza.Eip
             SetEditStatus(EditStatus.Browse);
         }
 
-        /// <param name="handedID">the bill that a link or an alert hands in: see OpenHandedBill</param>
-        protected AgentBillForm(string mainTable, string goodsTable, string billIDField, string moduleID, string caption, string handedID, HandleBillType handedType)
-            : this(mainTable, goodsTable, billIDField, moduleID, caption)
+        /// <summary>
+        /// The bill that a link (027's alert list) opens: for NewBillFrom a new bill made from the source bill
+        /// whose ID is written in the header's sourceField (and that FillFromSource reads); else the bill of that
+        /// ID, listed alone so that it can be posted, and edited at once for DirectEdit.
+        /// </summary>
+        protected void OpenBill(string id, HandleBillType type, string sourceField)
         {
-            _HandedID = handedID;
-            _HandedType = handedType;
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            OpenHandedBill(_HandedID, _HandedType);
+            if (type == HandleBillType.NewBillFrom)
+            {
+                ToolbarNew_Click(null, null);
+                _DsMain.Tables[MAINTABLE].Rows[0][sourceField] = id;
+                FillFromSource(id);
+                return;
+            }
+            FindBills(id);
+            ShowData(id);
+            if (type == HandleBillType.DirectEdit) SetEditStatus(EditStatus.Modify);
         }
 
         protected abstract DataSet SelectByID(string id);
@@ -221,27 +224,9 @@ namespace Torvoza.Eip
         }
 
         /// <summary>
-        /// The bill that a link or an alert hands in: a bill to edit opens for modification; any other ID is
-        /// that of the bill which a new bill is made from.
+        /// Fills the new bill from the bill of the given ID that it is made from, beyond that ID.
         /// </summary>
-        private void OpenHandedBill(string id, HandleBillType type)
-        {
-            if (string.IsNullOrEmpty(id)) return;
-            if (type == HandleBillType.Edit)
-            {
-                FindBills(id);
-                ShowData(id);
-                SetEditStatus(EditStatus.Modify);
-                return;
-            }
-            _BarManager.GetBarItem(ToolbarItems.New).PerformClick();
-            NewBillFrom(id);
-        }
-
-        /// <summary>
-        /// Fills the new bill from the bill of the given ID that it is made from.
-        /// </summary>
-        protected virtual void NewBillFrom(string sourceID)
+        protected virtual void FillFromSource(string sourceID)
         {
         }
 

@@ -15,25 +15,26 @@ namespace Torvoza.Eip
     public class ShopLoadOutForm : AgentBillForm
     {
         public ShopLoadOutForm(string shopApplyOutID)
-            : this(shopApplyOutID, HandleBillType.New)
+            : this(shopApplyOutID, HandleBillType.NewBillFrom)
         {
         }
 
         public ShopLoadOutForm(string billID, HandleBillType handleBillType)
-            : base("ShopTout", "ShopToutGoods", "ShopToutID", "CMoveOut", "店铺调出", billID, handleBillType)
+            : base("ShopTout", "ShopToutGoods", "ShopToutID", "CMoveOut", "店铺调出")
         {
+            OpenBill(billID, handleBillType, "ShopApplyOutID");
         }
 
         /// <summary>
         /// The apply-out's shops, manual number, remark and goods; a notice not found leaves the bill empty.
         /// </summary>
-        protected override void NewBillFrom(string shopApplyOutID)
+        protected override void FillFromSource(string shopApplyOutID)
         {
             DataSet applyOut = Torvoza.Fgs.Agent.ShopApplyOut.SelectByID(shopApplyOutID);
             if (applyOut == null || applyOut.Tables["ShopApplyOut"].Rows.Count == 0) return;
             DataRow from = applyOut.Tables["ShopApplyOut"].Rows[0];
             DataRow head = _DsMain.Tables[MAINTABLE].Rows[0];
-            foreach (string field in new[] { "ShopApplyOutID", "ToutShop", "TinShop", "Manual_ID", "Remark" })
+            foreach (string field in new[] { "ToutShop", "TinShop", "Manual_ID", "Remark" })
             {
                 head[field] = from[field];
             }

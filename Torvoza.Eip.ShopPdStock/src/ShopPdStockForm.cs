@@ -14,8 +14,9 @@ namespace Torvoza.Eip
     public class ShopPdStockForm : AgentBillForm
     {
         public ShopPdStockForm(string billID, HandleBillType handleBillType)
-            : base("PdStock", "PdStockGoods", "PdStockID", "CPdStock", "店铺盘点", billID, handleBillType)
+            : base("PdStock", "PdStockGoods", "PdStockID", "CPdStock", "店铺盘点")
         {
+            OpenBill(billID, handleBillType, null);
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);

@@ -79,7 +79,7 @@ namespace ShopBills.Tests
         {
             StringWriter log = new StringWriter();
             using (Start(log))
-            using (Form form = Open(typeof(ShopReceiveForm), "D0001", HandleBillType.NewBillFrom))
+            using (Form form = Open(typeof(ShopReceiveForm), "D0001", HandleBillType.Add))
             {
                 DataRow head = Table(form, "dgMain").Rows[0];
                 Assert.Equal("D0001", head["DeliveryID"]);
