@@ -138,5 +138,24 @@ namespace ShopApplyOut.Tests
                 Assert.Contains("=SA0001, ", Calls("MathodRoutingSave").Single());
             }
         }
+
+        [Fact]
+        public void ShopApplyOutStockCheck_PostsOnlyWhatTheSendingShopHolds()
+        {
+            Register("2:CheckStock");
+            using (Start())
+            using (Form form = BusinessCommon.OpenFormByCheckPlugin(typeof(ShopApplyOutForm), new[] { typeof(string) }, new object[] { "SA0001" }, null, false))
+            {
+                // A2 holds one of each size; the notice asks for two of S2.
+                Assert.Contains(Answering(() => Click(form, "審核")), m => m.Contains("库存不足"));
+                Assert.Contains("A2", Calls("StockGetCustomerStockByBill").Single());
+                Assert.Empty(Calls("MathodRoutingPost"));
+
+                DataSet bill = (DataSet)typeof(AgentBillForm).GetField("_DsMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                bill.Tables["ShopApplyOutDetail"].Rows[0]["S2"] = 1;
+                Click(form, "審核");
+                Assert.Contains("=SA0001, ", Calls("MathodRoutingPost").Single());
+            }
+        }
     }
 }
