@@ -12,9 +12,10 @@ namespace Torvoza.Eip
     /// <summary>
     /// A bill form of the bill programs: the bills found for the user in the list, the focused bill's
     /// header and goods below it; a bill is read, saved, deleted and posted through its agent's bill
-    /// class, whose calls each form names.
+    /// class, whose calls each form names. It is a FormBillNormalEx, as 027's alert list takes the promotion
+    /// forms, though its list and bill stand on the form and not on FormBillNormal's tabs.
     /// </summary>
-    public abstract class AgentBillForm : FormBillEx
+    public abstract class AgentBillForm : FormBillNormalEx
     {
         protected readonly string MAINTABLE;
         protected readonly string GOODDETAILTABLE;
@@ -94,11 +95,13 @@ namespace Torvoza.Eip
         public event EventHandler<EventArgs> HandleBill;
 
         /// <summary>
-        /// The ID of the bill shown below the list; empty for a new bill.
+        /// The ID of the bill shown below the list; empty for a new bill. Set (as 027's alert list sets it by
+        /// reflection), the bill of that ID is listed alone and shown.
         /// </summary>
         public string BillID
         {
             get { return _DsMain == null || _DsMain.Tables[MAINTABLE].Rows.Count == 0 ? "" : ConvertService.ConvertToString(_DsMain.Tables[MAINTABLE].Rows[0][BILLID]); }
+            set { OpenBill(value, HandleBillType.Browse, null); }
         }
 
         private string ListID
@@ -210,6 +213,7 @@ namespace Torvoza.Eip
             p.BillIDField = BILLID;
             p.BillID = BillID;
             p.MainTable = MAINTABLE;
+            p.Controls = this.Controls;
             p.CurrentEditStatus = base.CurrentEditStatus;
             return Validator.ValidateForSave(p, _DsMain.Tables[MAINTABLE]);
         }
@@ -304,6 +308,10 @@ namespace Torvoza.Eip
             this.panelBill.Dock = DockStyle.Bottom;
             this.panelBill.Controls.Add(this.dgMain);
             this.Controls.Add(this.panelBill);
+            // The list stays on the form itself, not on FormBillNormal's tabs.
+            this.Controls.Remove(this.xtraTabControl1);
+            this.Controls.Add(this.devGridControl1);
+            this.devGridControl1.BringToFront();
             this.Controls.Add(this.btnFind);
             this.barManager1.Form = this;
             this.ClientSize = new System.Drawing.Size(900, 640);

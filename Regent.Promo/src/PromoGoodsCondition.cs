@@ -8,7 +8,7 @@ namespace Regent.Promo
     /// <summary>
     /// 促销的货品条件页：以表格编辑条件表，每行属一组（GroupID）；单号列（DetailIDField）不显示
     /// </summary>
-    public class PromoGoodsCondition : Regent.Windows.UserControlRegent
+    public partial class PromoGoodsCondition : Regent.Windows.UserControlRegent
     {
         private readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
         private readonly GridView view = new GridView();
@@ -29,6 +29,7 @@ namespace Regent.Promo
                     view.SetRowCellValue(e.RowHandle, DetailIDField, SPromoID);
             };
             Controls.Add(grid);
+            InitToolbar();
             SetControlStatus(false);
         }
 
@@ -74,6 +75,7 @@ namespace Regent.Promo
         public void SetControlStatus(bool edit)
         {
             view.OptionsBehavior.Editable = edit;
+            toolbar.Enabled = edit;
         }
 
         /// <summary>清空条件</summary>

@@ -449,6 +449,7 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public string Name { get; set; } = "";
+        public DevExpress.Utils.DefaultBoolean ShowNavigationHeader { get; set; }
         public bool Visible { get; private set; }
         public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;

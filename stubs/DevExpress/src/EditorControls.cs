@@ -598,7 +598,10 @@ namespace DevExpress.XtraEditors
     {
         public object DropDownControl { get; set; }
         public object MenuManager { get; set; }
+        public DropDownArrowStyle DropDownArrowStyle { get; set; }
     }
+
+    public enum DropDownArrowStyle { Default, SplitButton, Show, Hide }
 
     public class CheckButton : SimpleButton
     {

@@ -99,6 +99,24 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void ATypeSevenPromotion_OpenedFromItsDllAsTheAlertListOpensIt_ShowsItsGoodsPrices()
+        {
+            using (Start(new StringWriter()))
+            {
+                Assembly dll = Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torvoza.Eip.Promotion.dll"));
+                using (Form form = (Form)dll.CreateInstance("Torvoza.Eip.PromoType7Form", true, BindingFlags.Default, null, null, null, null))
+                {
+                    form.GetType().GetProperty("BillID").SetValue(form, "P7", null);
+                    form.Show();
+                    DataTable prices = (DataTable)Field<GridControl>(form, "dgPromo").DataSource;
+                    Assert.Equal("G001", prices.Rows[0]["Goods_No"]);
+                    Assert.Equal(399m, prices.Rows[0]["UnitPrice"]);
+                    Assert.Equal("P7", form.GetType().GetProperty("BillID").GetValue(form, null));
+                }
+            }
+        }
+
+        [Fact]
         public void APromotionWithoutItsQuantities_OrWithMaxPayAndGiftSortBoth_IsNotSaved()
         {
             StringWriter log = new StringWriter();

@@ -11,8 +11,8 @@ using Torvoza.Fgs.Agent;
 namespace Torvoza.Eip
 {
     /// <summary>
-    /// 促销单的基础窗体：促销单(表头 SPromoEx)经 SPromoEx 代理读、存、删、审；明细页签放各类促销自己的明细(tpDetail)和条件页，
-    /// 参数页签列促销参数(SPromoExProp)；各类促销的窗体经 PromoAbstraction 做其所需
+    /// 促销单的基础窗体：促销单(表头 SPromoEx)经 SPromoEx 代理读、存、删、审；列表下的页签(FormBillNormal 的 xtraTabControl1)：明细页签放
+    /// 各类促销自己的明细(tpDetail)和条件页，参数页签列促销参数(SPromoExProp)；各类促销的窗体经 PromoAbstraction 做其所需
     /// </summary>
     public class PromoMainForm : AgentBillForm
     {
@@ -26,10 +26,6 @@ namespace Torvoza.Eip
         protected string SpromoType;
         protected internal XtraTabControl tcDetail;
         protected XtraTabPage tpDetail;
-        protected XtraTabControl xtraTabControl1;
-        protected XtraTabPage xtraTabPage1;
-        protected XtraTabPage xtraTabPage2;
-        protected PopupMenu popupMenu1;
         protected PopupMenu popupMenuContext;
         protected ImageList imageList1;
         private DevGridControl dgOptions;
@@ -50,7 +46,7 @@ namespace Torvoza.Eip
             loaded = true;
             if (!string.IsNullOrEmpty(SpromoType))
                 this.Text = SpromoType;
-            ShowData("");
+            ShowData(BillID);
         }
 
         protected override DataSet SelectByID(string id)
@@ -145,20 +141,17 @@ namespace Torvoza.Eip
         {
             this.tcDetail = new XtraTabControl();
             this.tpDetail = new XtraTabPage();
-            this.xtraTabControl1 = new XtraTabControl();
-            this.xtraTabPage2 = new XtraTabPage();
-            this.popupMenu1 = new PopupMenu();
             this.popupMenuContext = new PopupMenu();
             this.imageList1 = new ImageList();
             this.dgOptions = new DevGridControl();
             this.gvOptions = new DevGridView();
-            this.xtraTabPage1 = new XtraTabPage();
             this.tpDetail.Text = "促销方式";
             this.tcDetail.TabPages.Add(this.tpDetail);
             this.tcDetail.Dock = DockStyle.Fill;
             this.dgMain.Dock = DockStyle.Top;
             this.dgMain.Height = 80;
             this.xtraTabPage1.Text = "促销单";
+            this.xtraTabPage1.Controls.Clear();
             this.xtraTabPage1.Controls.Add(this.tcDetail);
             this.xtraTabPage1.Controls.Add(this.dgMain);
             this.xtraTabPage2.Text = "促销参数";
@@ -168,11 +161,12 @@ namespace Torvoza.Eip
             this.gvOptions.CustomRowCellEdit += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gvOptions_CustomRowCellEdit);
             this.dgOptions.Dock = DockStyle.Fill;
             this.xtraTabPage2.Controls.Add(this.dgOptions);
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
-            this.xtraTabControl1.Dock = DockStyle.Fill;
-            this.panelBill.Controls.Add(this.xtraTabControl1);
-            this.panelBill.Height = 440;
+            // The tabs fill the form under the list, in the bill panel's place.
+            this.Controls.Remove(this.panelBill);
+            this.devGridControl1.Dock = DockStyle.Top;
+            this.devGridControl1.Height = 160;
+            this.Controls.Add(this.xtraTabControl1);
+            this.xtraTabControl1.BringToFront();
         }
     }
 }
