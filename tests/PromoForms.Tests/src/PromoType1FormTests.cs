@@ -117,6 +117,23 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void DeletingAGoodsConditionGroupOfATypeSevenPromotion_DeletesItsPricesToo()
+        {
+            using (Start(new StringWriter()))
+            using (PromoType7Form form = new PromoType7Form())
+            {
+                form.BillID = "P7";
+                form.Show();
+                typeof(PromoMainForm).GetMethod("SetEditStatus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Torvoza.Controls.FormBill.EditStatus.Modify });
+                PromoGoodsCondition page = Field<PromoGoodsCondition>(form, "promoGoodsCondition1");
+                page.gvDetail.FocusedRowHandle = 0;
+                page.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "删除").PerformClick();
+                Assert.Empty(page.DataSource.Rows);
+                Assert.Empty(((DataTable)Field<GridControl>(form, "dgPromo").DataSource).Rows);
+            }
+        }
+
+        [Fact]
         public void APromotionWithoutItsQuantities_OrWithMaxPayAndGiftSortBoth_IsNotSaved()
         {
             StringWriter log = new StringWriter();
