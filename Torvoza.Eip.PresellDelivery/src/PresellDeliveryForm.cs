@@ -20,20 +20,11 @@ namespace Torvoza.Eip
     {
         const string GOODSDETAILID = "DeliveryGoodsID";
 
-        /// <summary>
-        /// Raised once a delivery is posted, so that the list that opened the form reloads.
-        /// </summary>
-        public event EventHandler<EventArgs> HandleBill;
-
-        /// <param name="deliveryID">the delivery shown first (027's alert row)</param>
+        /// <param name="deliveryID">the delivery shown first (027's alert row), listed alone so that it can be posted</param>
         public PresellDeliveryForm(string deliveryID)
             : base("Delivery", "DeliveryGoods", "DeliveryID", "WareDelivery", "预售出货")
         {
-            ShowData(deliveryID);
-            // The list holds the opened delivery, so that it may be modified and posted.
-            base.DataSource = _DsMain.Tables[MAINTABLE].Copy();
-            devGridControl1.DataSource = base.DataSource;
-            SetEditStatus(EditStatus.Browse);
+            OpenBill(deliveryID, HandleBillType.Browse, null);
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
@@ -44,11 +35,7 @@ namespace Torvoza.Eip
 
         protected override void DeleteByID(string id) => BillAgent.DeleteByID(id, GlobalObject.UserID, DeliveryBillType.Delivery);
 
-        protected override void Post(string id)
-        {
-            BillAgent.Post(id, GlobalObject.UserID, DeliveryBillType.Delivery);
-            if (HandleBill != null) HandleBill(this, EventArgs.Empty);
-        }
+        protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID, DeliveryBillType.Delivery);
 
         /// <summary>
         /// 是否选择单据: the delivery names the sorting bill it ships.
