@@ -23,6 +23,12 @@ namespace Torvoza.Eip
             // afterwards.
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // The agents' addresses from the config's WebServiceUrl, as the suite's other Mains set them.
+            if (!BusinessControlComm.SetWebServiceUrl(Torvoza.Common.VersionMode.Standard))
+            {
+                return;
+            }
+
             GlobalRegent newGlobalRegent = new GlobalRegent();
 
             newGlobalRegent.UserID = "SYSTEM";
@@ -41,6 +47,7 @@ namespace Torvoza.Eip
             GlobalObject.UserID = "SYSTEM";
             GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
             // Rights are loaded for the same user as the session before the main window opens.
+            newGlobalRegent.RightListObject.Init("SYSTEM", new WebServiceRegentGeneric());
             AccessRightManager.Init("SYSTEM");
             BusinessCenterForm businessCenterForm = new BusinessCenterForm();
             businessCenterForm.OpenFormByType += OpenFormByType;

@@ -9,7 +9,7 @@ namespace Torvoza.Controls
 
     /// <summary>
     /// One grid of the selection data source, where each row is checked or unchecked in the
-    /// selection column (SelColName); the other columns are read-only.
+    /// selection column (SelColName); the other columns are read-only but those in AllowEditColumns.
     /// </summary>
     public class BaseCheckedMultiSelect : XtraUserControl
     {
@@ -42,9 +42,9 @@ namespace Torvoza.Controls
             if (dt == null) return true;
             foreach (GridColumn col in this.gridView1.Columns)
             {
-                // Only the selection column can be edited; with a column list, only the listed
-                // fields and the selection column are shown.
-                col.OptionsColumn.AllowEdit = col.FieldName == this.selectProperties.SelColName;
+                // Only the selection column and the columns the caller allows can be edited; with a
+                // column list, only the listed fields and the selection column are shown.
+                col.OptionsColumn.AllowEdit = col.FieldName == this.selectProperties.SelColName || this.selectProperties.AllowEditColumns.Contains(col.FieldName);
                 if (this.selectProperties.UseVisibleColumns && col.FieldName != this.selectProperties.SelColName)
                     col.Visible = this.selectProperties.VisibleColumns.Contains(col.FieldName);
                 if (this.selectProperties.DataSourceCaptions != null && this.selectProperties.DataSourceCaptions.ContainsKey(col.FieldName))

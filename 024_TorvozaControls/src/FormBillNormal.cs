@@ -7,7 +7,9 @@ namespace Torvoza.Controls
 
     /// <summary>
     /// Bill form on two tabs: the list of bills (xtraTabPage1, holding the list grid) and the bill
-    /// being shown or edited (xtraTabPage2). popupMenu1 is the list's context menu.
+    /// being shown or edited (xtraTabPage2). popupMenu1 is the list's context menu, with its three list
+    /// operations (the focused bill's detail, export of the list, the list's columns) before those a
+    /// derived form adds.
     /// </summary>
     public class FormBillNormal : FormBillEx
     {
@@ -46,7 +48,21 @@ namespace Torvoza.Controls
             this.panelControl1.Dock = DockStyle.Bottom;
             this.xtraTabPage1.Controls.Add(this.panelControl1);
             this.Controls.Add(this.xtraTabControl1);
+            this.AddListItem("查看明细", () => this.xtraTabControl1.SelectedTabPageIndex = 1);
+            this.AddListItem("导出列表", () =>
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel|*.xlsx" })
+                    if (dialog.ShowDialog() == DialogResult.OK) this.devGridView1.ExportToXlsx(dialog.FileName);
+            });
+            this.AddListItem("列设置", () => this.devGridView1.ShowCustomization());
             this.Name = "FormBillNormal";
+        }
+
+        private void AddListItem(string caption, System.Action action)
+        {
+            BarButtonItem item = new BarButtonItem { Caption = caption };
+            item.ItemClick += (s, e) => action();
+            this.popupMenu1.AddItem(item);
         }
     }
 

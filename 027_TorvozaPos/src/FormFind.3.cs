@@ -233,7 +233,7 @@ namespace Torvoza.Pos
                     // built from the row's promotion type, giving for example
                     // "Torvoza.Eip.PromoType7Form" for type 7. Only type 7 reaches this branch.
                     FormBillNormalEx form = (FormBillNormalEx)assemblyDll.CreateInstance("Torvoza.Eip.PromoType" + SPromoTypeID + "Form", true, BindingFlags.Default, null, null, null, null);
-                    form.Icon = this._MdiParent.Icon;
+                    form.Icon = this._MdiParent?.Icon;
                     // BillID is set by reflection, so the form type must expose a public settable
                     // BillID property that takes a string.
                     form.GetType().GetProperty("BillID").SetValue(form, SPromoID, null);

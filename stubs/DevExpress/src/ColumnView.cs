@@ -946,6 +946,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnWidthChanged += OnColumnWidthChanged;
             g.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
             g.CellDoubleClick += OnCellDoubleClick;
+            g.CellClick += OnCellClick;
             g.CellPainting += OnCellPainting;
             g.KeyDown += OnGridKeyDown;
             g.KeyUp += OnGridKeyUp;
@@ -969,7 +970,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = hooked;
                 g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
-                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
+                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellClick -= OnCellClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
                 g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
                 g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
@@ -1181,6 +1182,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int h = GetVisibleRowHandle(e.RowIndex);
             if (IsGroupRow(h)) SetGroupExpanded(h, !GroupExpanded(h), false);
+        }
+
+        /// <summary>A click on an editable cell of a hyperlink editor opens the link: the editor's Click.</summary>
+        private void OnCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (e.RowIndex >= 0 && c?.ColumnEdit is RepositoryItemHyperLinkEdit link && !GridControl.Grid.Columns[e.ColumnIndex].ReadOnly) link.RaiseClick(link);
         }
 
         private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
