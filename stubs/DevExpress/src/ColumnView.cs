@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int updateLevel;
         private DataGridView hooked;
 
-        public ColumnView() { Columns = CreateColumnCollection(); }
+        public ColumnView() { Columns = CreateColumnCollection(); OptionsBehavior.Changed = SyncReadOnly; }
 
         protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -1012,7 +1012,6 @@ namespace DevExpress.XtraGrid.Views.Base
                         dc.HeaderText = c.GetCaption();
                         dc.Width = Math.Max(c.Width, 20);
                         dc.Tag = c;
-                        dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                         g.Columns.Add(dc);
@@ -1026,7 +1025,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 GridControl.Footer.Visible = OptionsView.ShowFooter && this is DevExpress.XtraGrid.Views.Grid.GridView;
                 GridControl.Footer.Invalidate();
-                g.ReadOnly = !Editable;
+                SyncReadOnlyCore(g);
                 g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
@@ -1034,6 +1033,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Invalidate();
             }
             finally { gridUpdating = false; }
+        }
+
+        /// <summary>The cells take typed text as Editable and each column's AllowEdit and ReadOnly say now.</summary>
+        internal void SyncReadOnly() { DataGridView g = GridControl?.Grid; if (g != null) SyncReadOnlyCore(g); }
+        private void SyncReadOnlyCore(DataGridView g)
+        {
+            g.ReadOnly = !Editable;
+            foreach (DataGridViewColumn dc in g.Columns) if (dc.Tag is GridColumn c) dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
 
         private void SyncCurrentCell() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncCurrentCellCore(g); } finally { gridUpdating = false; } }

@@ -200,8 +200,11 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        private bool allowEdit = true, readOnly;
+        /// <summary>Tells the column's view that AllowEdit or ReadOnly changed, so that its cells follow.</summary>
+        internal Action Changed;
+        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(); } }
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortDefault { get; set; }
@@ -314,7 +317,7 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public RepositoryItem RealColumnEdit { get { return ColumnEdit ?? new RepositoryItemTextEdit(); } }
         public GridColumnSummaryItem SummaryItem { get; }
-        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
+        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; OptionsColumn.Changed = () => ViewCore?.SyncReadOnly(); }
         /// <summary>The footer text: the summary value in the summary's display format.</summary>
         /// <summary>The footer text: SummaryItem's, else the Summary items' texts one after another.</summary>
         public string SummaryText

@@ -144,8 +144,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        private bool editable = true, readOnly;
+        /// <summary>Tells the view that Editable or ReadOnly changed, so that its cells follow.</summary>
+        internal Action Changed;
+        public bool Editable { get { return editable; } set { editable = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(); } }
         public bool AutoSelectAllInEditor { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public bool FocusLeaveOnTab { get; set; }

@@ -136,5 +136,32 @@ namespace ShopBills.Tests
                 Assert.Contains("=PD0001, ", Call(log, "MathodRoutingSave"));
             }
         }
+
+        /// <summary>Types the text into the grid's cell of the field on the first row, as a user would; false when the cell takes no text.</summary>
+        private static bool Type(Form form, string grid, string field, string text)
+        {
+            DataGridView g = ((Control)typeof(AgentBillForm).GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Controls.OfType<DataGridView>().Single();
+            g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == field).Index, 0];
+            if (!g.BeginEdit(true)) return false;
+            g.EditingControl.Text = text;
+            g.EndEdit();
+            return true;
+        }
+
+        [Fact]
+        public void ShopLoadOut_ShownBill_TakesTypedTextOnlyAfterModify_AndSavesIt()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (Form form = Open(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Browse))
+            {
+                form.Show();
+                Assert.False(Type(form, "dgMain", "Remark", "typed"));
+                Click(form, "修改");
+                Assert.True(Type(form, "dgMain", "Remark", "typed"));
+                Click(form, "保存");
+                Assert.Contains("<Remark>typed</Remark>", Call(log, "MathodRoutingSave"));
+            }
+        }
     }
 }
