@@ -497,6 +497,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null || !IsData(rowHandle)) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             SetListValue(map[rowHandle], column, column.FieldName, value);
+            // The open editor of that cell shows the value set.
+            if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
         }
@@ -702,7 +704,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItem item = GetCellEditor(rowHandle, column);
             DataGridView g = GridControl?.Grid;
             if (item == null || item is RepositoryItemCheckEdit || g == null) return false;
-            RemoveEditor();
+            // The editor of the cell left (by Tab or a click) writes its value before the next one opens.
+            if (activeEditor != null) CloseEditor();
             DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor();
             editorRow = rowHandle;
             editorColumn = column;
@@ -724,7 +727,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
                 else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
             };
-            edit.Focus();
+            // Enter and Escape reach the editor, before the DataGridView takes them as its dialog keys.
+            (edit.InnerControl ?? edit).PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) e.IsInputKey = true; };
+            (edit.InnerControl ?? edit).Focus();
             ShownEditor?.Invoke(this, EventArgs.Empty);
             return true;
         }
@@ -1124,6 +1129,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            // A cell made current while the view rebuilds the grid opens no editor: only the user opens one.
+            if (gridUpdating) { e.Cancel = true; return; }
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
