@@ -23,6 +23,8 @@ namespace OrdersProcess.Tests
             StringWriter log = new StringWriter();
             ((System.Collections.IDictionary)typeof(Torvoza.Kingshop.CacheData).GetField("tables", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            // The form's Load saves the user's sort choice in the program's Data folder, which the test host lacks.
+            Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, "Data"));
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log))
             {
                 host.Start();
