@@ -181,9 +181,10 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// The names of the data files for a call, the first found answers: the operation with its first argument
-        /// (a bill's ID or type), then the operation alone. For an operation that calls a server method by name,
-        /// that method's name: the action of CallAction, the type's short name and the method of CommonInvokeMember.
+        /// The names of the data files for a call, the first found answers: the operation with its first two
+        /// arguments (a bill's kind and ID), then with its first argument (a bill's ID or kind), then the operation
+        /// alone. For an operation that calls a server method by name, that method's name: the action of CallAction,
+        /// the type's short name and the method of CommonInvokeMember.
         /// </summary>
         private static IEnumerable<string> DataNames(Operation operation, object[] arguments)
         {
@@ -195,9 +196,11 @@ namespace ServiceHost
             string action = argument("action"), type = argument("typeName"), method = argument("methodName");
             if (action != null) return new[] { action };
             if (type != null && method != null) return new[] { type.Substring(type.LastIndexOf('.') + 1) + "." + method };
-            string first = arguments.Length > 0 && arguments[0] is IConvertible ? Convert.ToString(arguments[0], CultureInfo.InvariantCulture) : "";
+            Func<int, string> at = i => arguments.Length > i && arguments[i] is IConvertible ? Convert.ToString(arguments[i], CultureInfo.InvariantCulture) : "";
+            string first = at(0), second = at(1);
             if (first.Length == 0 || first.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return new[] { operation.Element };
-            return new[] { operation.Element + "." + first, operation.Element };
+            if (second.Length == 0 || second.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return new[] { operation.Element + "." + first, operation.Element };
+            return new[] { operation.Element + "." + first + "." + second, operation.Element + "." + first, operation.Element };
         }
 
         /// <summary>
