@@ -1029,7 +1029,10 @@ namespace Torvoza.Common
             if (File.Exists(fileName))
             {
                 System.Reflection.Assembly dll = null;
-                dll = System.Reflection.Assembly.LoadFile(fileName);
+                // The running program's own assembly (a validator in its exe) is the loaded one, so that the
+                // validator's casts of the form hold: Mono's LoadFile would load the file a second time.
+                string name = AssemblyName.GetAssemblyName(fileName).FullName;
+                dll = Array.Find(AppDomain.CurrentDomain.GetAssemblies(), a => a.FullName == name) ?? System.Reflection.Assembly.LoadFile(fileName);
                 if (dll != null)
                 {
                     result = dll.CreateInstance(typeFullName,

@@ -29,6 +29,7 @@ namespace Torvoza.Eip
             Regent.Generic.GlobalRegent.GlobalRegentObject = globalRegent;
             Regent.Generic.GenericObject.IsOffline = false;
             Torvoza.Common.GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
             AccessRightManager.Init("SYSTEM");
             ReportManager.SizeManager.SizeCount = Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount;
             Application.Run(new PurchaseForm());

@@ -22,7 +22,7 @@ namespace Torvoza.Eip
         private PurchaseExtendObject _ExtendObject;
 
         public PurchaseForm()
-            : base("Purchase", "PurchaseGoods", "Purchase_ID", null, "生产/采购单")
+            : base("Purchase", "PurchaseGoods", "Purchase_ID", "WPurchase", "生产/采购单")
         {
             this.popupMenu1 = new PopupMenu(this.barManager1);
             // An add-on may extend the toolbar and the goods grid, and show a bill through the form.

@@ -24,6 +24,7 @@ namespace Torvoza.Eip
             Regent.Generic.GlobalRegent.GlobalRegentObject = Global;
             Regent.Generic.GenericObject.IsOffline = false;                       // for offline Using
             Regent.Generic.GlobalRegent.VersionMode = Regent.Generic.VersionMode.ECHOST;
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
 
             // Rights are loaded from the web service before the form opens, so the form starts
             // with the system user's rights in place.

@@ -18,7 +18,7 @@ namespace Torvoza.Eip
     public class ShopArrivalForm : AgentBillForm
     {
         public ShopArrivalForm()
-            : base("Arrival", "ArrivalGoods", "ArrivalID", null, "店铺采购收货通知")
+            : base("Arrival", "ArrivalGoods", "ArrivalID", "ShopArrivalBySupply", "店铺采购收货通知")
         {
         }
 

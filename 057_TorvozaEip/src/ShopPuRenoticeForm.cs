@@ -18,7 +18,7 @@ namespace Torvoza.Eip
     public class ShopPuRenoticeForm : AgentBillForm
     {
         public ShopPuRenoticeForm()
-            : base("Purenotice", "PurenoticeGoods", "PurenoticeID", null, "店铺采购退货通知")
+            : base("Purenotice", "PurenoticeGoods", "PurenoticeID", "ShopRenoticeBySupply", "店铺采购退货通知")
         {
         }
 

@@ -18,7 +18,7 @@ namespace Torvoza.Eip
     public class ShopReceiveBySupplyForm : AgentBillForm
     {
         public ShopReceiveBySupplyForm()
-            : base("ShopTin", "ShopTinGoods", "ShopTinID", null, "店铺采购收货")
+            : base("ShopTin", "ShopTinGoods", "ShopTinID", "ShopReceiveBySupply", "店铺采购收货")
         {
         }
 

@@ -172,12 +172,31 @@ namespace ServiceHost
                 {
                     DataSet data = new DataSet();
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    KeepRowsOfKey(operation, arguments, data);
                     return FromData(data, type, big);
                 }
             }
             // A date that no file gives is the server's date: this machine's.
             if (type == typeof(DateTime)) return DateTime.Now;
             return Empty(type);
+        }
+
+        /// <summary>
+        /// For rows read by a key (SelectTableDataByID's idFieldName and idValue), only the rows of that key, as the
+        /// server's query gives them.
+        /// </summary>
+        private static void KeepRowsOfKey(Operation operation, object[] arguments, DataSet data)
+        {
+            int field = Array.FindIndex(operation.RequestParameters, p => p.Name == "idFieldName");
+            int value = Array.FindIndex(operation.RequestParameters, p => p.Name == "idValue");
+            if (field < 0 || value < 0) return;
+            foreach (DataTable table in data.Tables)
+            {
+                DataColumn column = table.Columns[arguments[field] as string ?? ""];
+                if (column == null) continue;
+                foreach (DataRow row in table.Select().Where(r => Convert.ToString(r[column], CultureInfo.InvariantCulture) != arguments[value] as string)) row.Delete();
+                table.AcceptChanges();
+            }
         }
 
         /// <summary>

@@ -1,18 +1,24 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ServiceHost;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Eip;
 using Xunit;
+using Form = System.Windows.Forms.Form;
+
+// The forms and the agents share static settings, so one test runs at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Forms.Tests
 {
     /// <summary>
-    /// The bill programs' forms, through their toolbars, on the services' stand-in.
+    /// The written bill programs' forms, as their Mains open them, through their toolbars on the services' stand-in.
     /// </summary>
     public class BillFormTests
     {
@@ -22,39 +28,95 @@ namespace Forms.Tests
             SoapHost host = new SoapHost(folder, Path.Combine(folder, "formsdata"), log);
             host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            GlobalObject.UserID = "SYSTEM";
             return host;
         }
 
         private static void Click(Control form, string caption)
         {
-            ToolStripItem item = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
-            item.PerformClick();
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
         }
 
-        [Theory]
-        [InlineData(typeof(ShopArrivalForm), "MathodRoutingSave", "Arrival")]
-        [InlineData(typeof(ShopPuRenoticeForm), "MathodRoutingSave", "Purenotice")]
-        [InlineData(typeof(ShopReceiveBySupplyForm), "MathodRoutingSave", "ShopTin")]
-        [InlineData(typeof(RenoticeForm), "MathodRoutingSave", "Renotice")]
-        [InlineData(typeof(PaymentsForm), "PaymentsSave", "Payments")]
-        public void ANewBill_IsSavedThroughItsAgent_AsTheUserEnteredIt(Type formType, string operation, string mainTable)
+        private static DataTable Header(Form form)
         {
-            GlobalObject.UserID = "SYSTEM";
+            return (DataTable)((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource;
+        }
+
+        /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
+        private static List<string> Answering(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box)));
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// A new bill: refused while the field that its module requires is empty, then saved through its agent with
+        /// the header as typed and the user as its operator.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ApplyOutForm), "MathodRoutingSave", "Warehouse_No", "请输入调出仓库")]
+        [InlineData(typeof(WareLoadOutForm), "MathodRoutingSave", "ToWarehouse_No", "请输入调入仓库")]
+        [InlineData(typeof(PaymentsForm), "PaymentsSave", null, null)]
+        [InlineData(typeof(PureceiptForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
+        [InlineData(typeof(Torvoza.Pos.Check2Form), "CheckSave", "BuisnessManID", "请选择营业员")]
+        [InlineData(typeof(ShopDealereturnForm), "MathodRoutingSave", null, null)]
+        [InlineData(typeof(RenoticeForm), "MathodRoutingSave", null, null)]
+        [InlineData(typeof(PurchaseForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
+        [InlineData(typeof(ShopArrivalForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
+        [InlineData(typeof(ShopPuRenoticeForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
+        [InlineData(typeof(ShopReceiveBySupplyForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
+        [InlineData(typeof(ShopReturnBySupplyForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
+        public void ANewBill_IsCheckedByItsModule_AndSavedThroughItsAgent_AsTheUserEnteredIt(Type formType, string operation, string required, string message)
+        {
             StringWriter log = new StringWriter();
             using (Start(log))
-            using (FormBill form = (FormBill)Activator.CreateInstance(formType))
+            using (Form form = (Form)Activator.CreateInstance(formType))
             {
                 Click(form, "新增");
-                DataTable header = form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<DevGridControl>())
-                    .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == mainTable);
+                DataTable header = Header(form);
                 header.Rows[0]["Manual_ID"] = "M-17";
+                if (required != null)
+                {
+                    Assert.Contains(message, Answering(() => Click(form, "保存")));
+                    Assert.DoesNotContain(operation + "(", log.ToString());
+                    header.Rows[0][required] = "X9";
+                }
                 Click(form, "保存");
 
                 string call = log.ToString().Split('\n').First(l => l.StartsWith(operation + "("));
                 Assert.Contains("<Manual_ID>M-17</Manual_ID>", call);
                 Assert.Contains("<Operator>SYSTEM</Operator>", call);
-                Assert.Equal(FormBill.EditStatus.Browse, form.CurrentEditStatus);
+                if (required != null) Assert.Contains("<" + required + ">X9</" + required + ">", call);
+                Assert.Equal(FormBill.EditStatus.Browse, ((FormBill)form).CurrentEditStatus);
             }
+        }
+
+        /// <summary>
+        /// A module's check that lives in the running program (009's ApplyOutValidator) is made from the program's
+        /// loaded assembly, so that it can take the program's form as its own.
+        /// </summary>
+        [Fact]
+        public void AValidatorInTheRunningProgram_IsMadeFromItsLoadedAssembly()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "009_TorvozaEip.exe");
+
+            object validator = GenericCommon.GetObjectFromDll(exe, "Torvoza.Eip.ApplyOutValidator", null);
+
+            Assert.IsType<ApplyOutValidator>(validator);
         }
     }
 }
