@@ -320,6 +320,7 @@ namespace Torvoza.Eip
             this.barDelivery_DesignOXO.Caption = "设计(OXO)";
             this.barDelivery_DesignOXO.Id = 38;
             this.barDelivery_DesignOXO.Name = "barDelivery_DesignOXO";
+            this.barDelivery_DesignOXO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barDelivery_Design_ItemClick);
             this.bar_NotiyPinJun.Caption = "通知品骏";
             this.bar_NotiyPinJun.Id = 39;
             this.bar_NotiyPinJun.Name = "bar_NotiyPinJun";

@@ -44,7 +44,10 @@ namespace DevExpress.XtraEditors.Controls
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        private bool enabled = true;
+        /// <summary>Enabling or disabling a button redraws its editor's buttons.</summary>
+        public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; EnabledChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler EnabledChanged;
         public object Tag { get; set; }
         public Image Image { get; set; }
         public string ToolTip { get; set; }
@@ -60,7 +63,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public event CollectionChangeEventHandler CollectionChanged;
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(CollectionChangeAction.Add, item); }
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.EnabledChanged += (b, e) => { if (Contains(item)) Changed?.Invoke(this, EventArgs.Empty); }; Renumber(CollectionChangeAction.Add, item); }
         protected override void RemoveItem(int index) { EditorButton item = this[index]; base.RemoveItem(index); Renumber(CollectionChangeAction.Remove, item); }
         protected override void ClearItems() { base.ClearItems(); Renumber(CollectionChangeAction.Refresh, null); }
         private void Renumber(CollectionChangeAction action, EditorButton item)

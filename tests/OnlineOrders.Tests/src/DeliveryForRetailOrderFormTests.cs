@@ -78,7 +78,7 @@ namespace OnlineOrders.Tests
 
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("KS2_RefuseOrderFind("));
                 Assert.Contains("<ID>Customer_Id</ID> <Data>000</Data>", call);
-                Assert.Equal(new[] { "RO000001", "RO000002" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
+                Assert.Equal(new[] { "RO000001", "RO000002", "RO000021" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
             }
         }
 
