@@ -78,7 +78,7 @@ namespace OnlineOrders.Tests
 
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("KS2_RefuseOrderFind("));
                 Assert.Contains("<ID>Customer_Id</ID> <Data>000</Data>", call);
-                Assert.Equal(new[] { "RO000001", "RO000002" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
+                Assert.Equal(new[] { "RO000001", "RO000002", "RO000021" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
             }
         }
 
@@ -246,6 +246,58 @@ namespace OnlineOrders.Tests
 
                 Assert.Contains("RO000001", log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderExamineSucceed(")));
                 Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "cheExamine").Checked);
+            }
+        }
+
+        [Fact]
+        public void DesigningTheOXODeliveryNote_OpensTheOXOTemplate()
+        {
+            using (Start(new StringWriter()))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+
+                List<string> shown = Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "barDelivery_DesignOXO").PerformClick());
+
+                Assert.Equal(new[] { "KSCusDeliveryOXO.repx" }, shown);
+            }
+        }
+
+        [Fact]
+        public void PreviewingTheTickedOrdersDeliveryNote_AsksForThatOrderOnly()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Orders(form).Rows[1]["Selected"] = true;
+
+                List<string> shown = Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "barDelivery_View").PerformClick());
+
+                string call = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_DeliveryGetDeliveryPrintData("));
+                Assert.Contains("RO000002", call);
+                Assert.DoesNotContain("RO000001", call);
+                Assert.Equal(new[] { "KSCusDelivery.repx" }, shown);
+            }
+        }
+
+        [Fact]
+        public void NotifyingTheCourierOfTheLastOrder_SendsTheOXOOrderShownInTheDetail()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "btnLast").PerformClick());
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txt_PackageNo").Text = "PK0021";
+
+                Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "bar_NotiyPinJun").PerformClick());
+
+                Assert.Contains("<RetailOrderID>RO000021</RetailOrderID>", log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderNotifyPinJun(")));
+                Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(form, "bar_NotiyPinJun").Enabled);
             }
         }
 
