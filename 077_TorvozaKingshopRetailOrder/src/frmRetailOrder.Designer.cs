@@ -165,6 +165,13 @@ namespace Torvoza.Kingshop.RetailOrder
             this.devGridControl_BillInfo = NewGrid(this.Page_BillInfo, this.gridView_BillInfo = new GridView());
             this.devGridControl_ReturnInfo = NewGrid(this.Page_ReturnInfo, this.gridView_ReturnInfo = new GridView());
             this.devGridControl_PromotionInfo = NewGrid(this.Page_PromotionInfo, this.gridView_PromotionInfo = new DevGridView());
+            AddColumns(this.gridView_CustomerInfo, "RetailOrderID", "Customer_ID", "Abbrev", "Scale");
+            AddColumns(this.gridView_QuantityInfo, "AutoID", "RetailOrderID", "Goods_No", "WebGoodsName", "ColorID", "Long", "Size", "Barcode", "Quantity", "Remark", "Operator", "UserName", "ModifyTime");
+            AddColumns(this.gridView_Remark, "AutoID", "RetailOrderID", "Remark", "Operator", "UserName", "ModifyTime");
+            AddColumns(this.gridView_Log, "ItemName", "OldValue", "NewValue", "Operator", "UserName", "ModifyTime", "AutoID", "RetailOrderID");
+            AddColumns(this.gridView_BillInfo, "DisplayIndex", "BillTypeID", "BillType", "BillID", "Manual_ID", "BillDate");
+            AddColumns(this.gridView_ReturnInfo, "RenoticeID", "Esti_Date", "Remark", "Goods_No", "Goods_Name", "ColorID", "Long", "Size", "Quantity", "UnitPrice", "Discount", "BalancePrice", "Warehouse_No", "Warehouse_Na", "Receipt_Date", "PuReceiptID", "RetailOrderID", "ReceivedQuantity");
+            AddColumns(this.gridView_PromotionInfo, "PromotionName", "DiscountAmount", "GiftItemName", "GiftItemQuantity", "AutoID", "RetailOrderID");
             foreach (GridView view in new GridView[] { this.gridView_QuantityInfo, this.gridView_Remark, this.gridView_Log, this.gridView_HistoryInfo, this.gridView_BillInfo, this.gridView_ReturnInfo, this.gridView_PromotionInfo })
                 view.OptionsBehavior.Editable = false;
             this.xtraTabControl2 = new XtraTabControl { Dock = DockStyle.Fill };
@@ -191,6 +198,8 @@ namespace Torvoza.Kingshop.RetailOrder
             this.barcodeInput.ScanCompleted += new System.EventHandler<System.EventArgs>(this.barcodeInput_ScanCompleted);
             this.selectStockId.ButtonClick += new ButtonPressedEventHandler(this.selectStockId_ButtonClick);
             this.selectSellerNo.ButtonClick += new ButtonPressedEventHandler(this.selectSellerNo_ButtonClick);
+            this.btnParse.Click += new System.EventHandler(this.btnParse_Click);
+            this.btnCopyReceiverInfo.Click += new System.EventHandler(this.btnCopyReceiverInfo_Click);
             this.btnDecrypt.Click += new System.EventHandler(this.btnDecrypt_Click);
             this.btnSecretExtend.ItemClick += new ItemClickEventHandler(this.btnSecretExtend_ItemClick);
             this.xtraTabControl2.SelectedPageChanged += new TabPageChangedEventHandler(this.xtraTabControl2_SelectedPageChanged);
@@ -220,6 +229,13 @@ namespace Torvoza.Kingshop.RetailOrder
             panel.Controls.Add(label);
             panel.Controls.Add(editor);
             return label;
+        }
+
+        /// <summary>The grid's columns, as the designer lays them out before any data is bound.</summary>
+        private static void AddColumns(GridView view, params string[] fieldNames)
+        {
+            foreach (string fieldName in fieldNames)
+                view.Columns.AddVisible(fieldName);
         }
 
         private static DevGridControl NewGrid(XtraTabPage page, GridView view)

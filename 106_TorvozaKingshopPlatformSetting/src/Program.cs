@@ -15,6 +15,8 @@ namespace Torvoza.Kingshop.PlatformSetting
             // the classic style.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The user that the suite's shell would hand in, named on every save and delete.
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
             // Blocks until the settings window closes, and that ends the process.
             Application.Run(new frmPlatformSetting());
         }

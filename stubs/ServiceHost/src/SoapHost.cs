@@ -183,7 +183,7 @@ namespace ServiceHost
         /// <summary>
         /// The names of the data files for a call, the first found answers: the operation with its first argument
         /// (a bill's ID or type), then the operation alone. For an operation that calls a server method by name,
-        /// that method's name: the action of CallAction, the type's short name and the method of CommonInvokeMember.
+        /// that method's name: the action of CallAction (first with the first value that it is sent), the type's short name and the method of CommonInvokeMember.
         /// </summary>
         private static IEnumerable<string> DataNames(Operation operation, object[] arguments)
         {
@@ -193,7 +193,12 @@ namespace ServiceHost
                 return index < 0 ? null : arguments[index] as string;
             };
             string action = argument("action"), type = argument("typeName"), method = argument("methodName");
-            if (action != null) return new[] { action };
+            if (action != null)
+            {
+                // Keyed first by the first value it is sent (an order's ID, empty for a new one), then alone.
+                Match key = Regex.Match(argument("valueStr") ?? "", "^\\{\"[^\"]*\":\"([^\"\\\\/:*?<>|]*)\"");
+                return key.Success ? new[] { action + "." + key.Groups[1].Value, action } : new[] { action };
+            }
             if (type != null && method != null) return new[] { type.Substring(type.LastIndexOf('.') + 1) + "." + method };
             string first = arguments.Length > 0 && arguments[0] is IConvertible ? Convert.ToString(arguments[0], CultureInfo.InvariantCulture) : "";
             if (first.Length == 0 || first.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return new[] { operation.Element };

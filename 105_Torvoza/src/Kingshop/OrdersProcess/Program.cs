@@ -21,6 +21,10 @@ namespace Torvoza.Kingshop.OrdersProcess
             // Both calls must run before any window is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The session that the suite's shell would hand in: the SYSTEM user in shop A1, with its rights.
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
+            Torvoza.Common.GlobalObject.ShopID = "A1";
+            Torvoza.Eip.AccessRightManager.Init("SYSTEM");
             // Blocks until the order form closes.
             Application.Run(new frmOrdersProcess());
         }

@@ -263,7 +263,5 @@ namespace Torvoza.Kingshop.OrdersProcess
         private System.Windows.Forms.Timer timer2;
         private System.Windows.Forms.Timer timer3;
         private DevExpress.XtraBars.PopupMenu popupMenu3;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }
