@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Xml;
 using Agents.Tests;
@@ -41,6 +42,24 @@ namespace KingshopForms.Tests
                 XmlElement save = (XmlElement)server.Requests.Find(r => r.GetElementsByTagName("KS2_CustomerSave").Count > 0).GetElementsByTagName("KS2_CustomerSave")[0];
                 Assert.Equal("true", SoapListener.Arg(save, "isModify"));
                 Assert.Equal("TB01", SoapListener.Arg(save, "ksCustomer_ID"));
+            }
+        }
+
+        [Fact]
+        public void NewThenSave_WithNoID_SaysTheIDIsNeeded_AndSavesNothing()
+        {
+            using (SoapListener server = new SoapListener(body => "<" + body.LocalName + "Result>" + (body.LocalName == "KS2_CustomerSave" ? "" :
+                Convert.ToBase64String(RegentZip.ZIP.CompressDS(SoapListener.Arg(body, "ksCustomer_ID") == "" ? Shops() : Shops("TB01", "JD01")))) + "</" + body.LocalName + "Result>"))
+            {
+                Torvoza.Kingshop.Agent.Service.ServiceUrl = server.Url;
+                frmPlatformSetting form = new frmPlatformSetting();
+                form.Query();
+                typeof(frmPlatformSetting).GetMethod("NewCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+                var messages = RetailOrder.Tests.Replies.Messages(() => typeof(frmPlatformSetting).GetMethod("SaveCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+
+                Assert.Contains("电商渠道编号不能为空", messages.Single());
+                Assert.DoesNotContain(server.Requests, r => r.GetElementsByTagName("KS2_CustomerSave").Count > 0);
             }
         }
 

@@ -17,7 +17,7 @@ namespace OrdersProcess.Tests
     /// <summary>105's program: the order processing form, opened on the services' stand-in and its four orders.</summary>
     public class OrdersProcessTests
     {
-        private static void WithForm(Action<frmOrdersProcess, Func<string, object>, StringWriter> job)
+        private static void WithForm(Action<frmOrdersProcess, Func<string, object>, StringWriter> job, Action setup = null)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             StringWriter log = new StringWriter();
@@ -33,6 +33,7 @@ namespace OrdersProcess.Tests
                 Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
                 Torvoza.General.Agent.Service.ServiceUrl = host.Url;
                 Torvoza.Report.Agent.Service.ServiceUrl = host.Url;
+                if (setup != null) setup();
                 using (frmOrdersProcess form = new frmOrdersProcess())
                 {
                     RetailOrder.Tests.Replies.Messages(form.Show);
@@ -77,6 +78,39 @@ namespace OrdersProcess.Tests
                 Assert.Contains("retailOrderID=RO000003", log.ToString());
                 Assert.DoesNotContain("retailOrderID=RO000001", log.ToString());
                 Assert.Contains("RO000001: 不是拒单的订单", messages.Single());
+            });
+        }
+
+        [Fact]
+        public void Lock_WithTheRightsThatTheMainLoads_LocksTheTickedOrderThroughTheAgent()
+        {
+            WithForm((form, field, log) =>
+            {
+                Assert.True(((DevExpress.XtraBars.BarItem)field("btnLock")).Enabled);
+                DataTable orders = ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"];
+                orders.Select("RetailOrderID = 'RO000002'")[0]["Selected"] = true;
+                MethodInfo lockOrders = typeof(frmOrdersProcess).GetMethod("btnLock_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                List<string> messages = RetailOrder.Tests.Replies.Messages(() => lockOrders.Invoke(form, new object[] { null, null }));
+
+                Assert.Contains("KS2_RetailOrderProcessUpdateIsLock(retailOrderID=RO000002, isLock=True)", log.ToString());
+                Assert.Contains("锁单成功", messages.Single());
+                Assert.Equal(1, Convert.ToInt32(orders.Select("RetailOrderID = 'RO000002'")[0]["IsLock"]));
+            }, () => { Torvoza.Common.GlobalObject.UserID = "SYSTEM"; Torvoza.Eip.AccessRightManager.Init("SYSTEM"); });
+        }
+
+        [Fact]
+        public void Close_ClosesEachTickedOrderByItsID_AndSaysSo()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000001'")[0]["Selected"] = true;
+                MethodInfo close = typeof(frmOrdersProcess).GetMethod("btnCloseOrder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                List<string> messages = RetailOrder.Tests.Replies.Messages(() => close.Invoke(form, new object[] { null, null }));
+
+                Assert.Contains("action=KS2_RetailOrderProcess.CloseRetailOrderByID, valueStr={\"RetailOrderID\":\"RO000001\"", log.ToString());
+                Assert.Contains("关闭成功", messages.First());
             });
         }
     }
