@@ -39,8 +39,10 @@ namespace Torvoza.Eip
             GenericObject.IsOffline = false;
 
             GlobalObject.UserID = "SYSTEM";
+            GlobalObject.ShopID = "A1";
             GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
             // Rights are loaded for the same user as the session before the main window opens.
+            newGlobalRegent.RightListObject.Init("SYSTEM", new WebServiceRegentGeneric());
             AccessRightManager.Init("SYSTEM");
             BusinessCenterForm businessCenterForm = new BusinessCenterForm();
             businessCenterForm.OpenFormByType += OpenFormByType;

@@ -341,6 +341,7 @@ namespace Torvoza.Pos
                 // Single quotes are doubled so the shop ID stays one string literal inside the
                 // filter built below.
                 string shopId = Convert.ToString(GlobalRegent.GlobalRegentObject.ShopID).Replace("'", "''");
+                GetDtCustomer();
                 check_dt = Regent.LocalBusiness.GenericBusiness.GetTableData("Customer", "SPromoBeforeVip", "AND  TRIM(Customer_ID)='" + shopId + "'");
 
                 // This reads the first row without checking, so the local Customer table must hold

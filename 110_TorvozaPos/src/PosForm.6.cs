@@ -558,6 +558,7 @@ namespace Torvoza.Pos
                 if (_dtCustomer.Rows.Count == 0 && !GenericObject.IsOffline)
                 {
                     _dtCustomer = Torvoza.Fgs.Agent.Generic.SelectTableDataByID("Customer", "*", "Customer_ID", GlobalRegent.GlobalRegentObject.ShopID);
+                    _LocalGeneric.WriteTableToDB(_dtCustomer, "Customer", false);
                 }
             }
         }

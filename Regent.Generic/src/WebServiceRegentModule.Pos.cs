@@ -124,8 +124,8 @@ namespace Regent.Generic
         }
 
         /// <summary>
-        /// 各品牌（dsKeyTimestamp 的 Key、UpdateTimeStamp）时间戳之后的货品（压缩）；还没有品牌时间戳时，
-        /// useAllBrand 取全部货品
+        /// 各品牌（dsKeyTimestamp 的 Key、UpdateTimeStamp）时间戳之后的货品（压缩）；还没有品牌时间戳时
+        /// （本地库初次下载），从头取全部货品
         /// </summary>
         public byte[] GetGoodsDataSetByCustomerBrandTimestamp(DataSet dsKeyTimestamp, bool useAllBrand, string customerID, string userID)
         {
@@ -148,7 +148,7 @@ namespace Regent.Generic
         {
             DataTable keys = dsKeyTimestamp.Tables[0];
             if (keys.Rows.Count == 0)
-                return useAllBrand ? all(-1) : Torvoza.Core.ZipService.CompressBigData(Empty(tableName));
+                return all(-1);
             DataSet result = null;
             foreach (DataRow key in keys.Rows)
             {

@@ -46,7 +46,7 @@ namespace Regent.LocalBusiness
         }
 
         /// <summary>
-        /// 写入下载的条码（Barcode 表），同一条码的旧行被替换；isReplaceAll 时先清空本地条码
+        /// 写入下载的条码（Barcode 表），同一条码的旧行被替换，各品牌的下载时间戳随之前移；isReplaceAll 时先清空本地条码
         /// </summary>
         public void WriteBarcode(DataSet ds, bool isReplaceAll, string shopID)
         {
@@ -56,6 +56,10 @@ namespace Regent.LocalBusiness
                 if (row.RowState != DataRowState.Deleted)
                     Common.Query("DELETE FROM GoodsBarcode WHERE Barcode = @Barcode", "@Barcode", System.Convert.ToString(row["Barcode"]));
             LocalTable.Insert("GoodsBarcode", table);
+            LocalTable.AddColumns("Goods", "Brand TEXT, Timestamp INTEGER");
+            LocalTable.AddColumns("GoodsBarcode", "Timestamp INTEGER");
+            Common.Query("INSERT OR REPLACE INTO UpdateTimeList (ModuleID, Customer_ID, [Key], UpdateTimeStamp) SELECT 'Barcode', @Shop, g.Brand, MAX(b.Timestamp)" +
+                " FROM GoodsBarcode b INNER JOIN Goods g ON g.Goods_No = b.Goods_No WHERE g.Brand IS NOT NULL GROUP BY g.Brand", "@Shop", shopID);
         }
     }
 }

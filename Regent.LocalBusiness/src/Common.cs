@@ -23,13 +23,19 @@ namespace Regent.LocalBusiness
 CREATE TABLE IF NOT EXISTS Options (Name TEXT PRIMARY KEY, Data TEXT);
 CREATE TABLE IF NOT EXISTS ChannelOptions (OptionType TEXT, ChannelID TEXT, Name TEXT, Data TEXT, PRIMARY KEY (OptionType, ChannelID, Name));
 CREATE TABLE IF NOT EXISTS Customer (Customer_ID TEXT PRIMARY KEY, Customer_Na TEXT, SPromoBeforeVip INTEGER);
-CREATE TABLE IF NOT EXISTS Goods (Goods_No TEXT PRIMARY KEY, Goods_Name TEXT, Size_Class TEXT, UnitPrice NUMERIC, ShutOut INTEGER);
+CREATE TABLE IF NOT EXISTS Goods (Goods_No TEXT PRIMARY KEY, Goods_Name TEXT, Size_Class TEXT, UnitPrice NUMERIC, ShutOut INTEGER, Brand TEXT, Reserve1 TEXT, Supply_No TEXT, Timestamp INTEGER);
 CREATE TABLE IF NOT EXISTS GoodsColor (Goods_No TEXT, ColorID TEXT, Color TEXT, PRIMARY KEY (Goods_No, ColorID));
 CREATE TABLE IF NOT EXISTS GoodsLong (Goods_No TEXT, Long TEXT, PRIMARY KEY (Goods_No, Long));
 CREATE TABLE IF NOT EXISTS DictSize (Size_Class TEXT, FieldName TEXT, Size TEXT, PRIMARY KEY (Size_Class, FieldName));
 CREATE TABLE IF NOT EXISTS GoodsBarcode (Barcode TEXT PRIMARY KEY, Goods_No TEXT, ColorID TEXT, Long TEXT, Size TEXT);
 CREATE TABLE IF NOT EXISTS CStock (Customer_ID TEXT, Goods_No TEXT, ColorID TEXT, Long TEXT, FieldName TEXT, Quantity NUMERIC, PRIMARY KEY (Customer_ID, Goods_No, ColorID, Long, FieldName));
 CREATE TABLE IF NOT EXISTS Stock (Warehouse_No TEXT, Goods_No TEXT, ColorID TEXT, Long TEXT, FieldName TEXT, Quantity NUMERIC, PRIMARY KEY (Warehouse_No, Goods_No, ColorID, Long, FieldName));
+CREATE TABLE IF NOT EXISTS UpdateTimeList (ModuleID TEXT, Customer_ID TEXT, [Key] TEXT, UpdateTimeStamp INTEGER, PRIMARY KEY (ModuleID, Customer_ID, [Key]));
+CREATE TABLE IF NOT EXISTS Supply (Supply_No TEXT PRIMARY KEY, [Type] TEXT, Rebate NUMERIC, RebateCalculateType TEXT, Timestamp INTEGER);
+CREATE TABLE IF NOT EXISTS SupplyRebate (Supply_No TEXT, RebateType TEXT, Rebate NUMERIC);
+CREATE TABLE IF NOT EXISTS SPromoEx (SPromoID TEXT PRIMARY KEY, SPromoType TEXT, SPromoTypeID TEXT, Manual_ID TEXT, Description TEXT, Remark TEXT, Priority INTEGER, SameID TEXT, BalanceDiscount NUMERIC, IsManual INTEGER, BeginDate DATETIME, EndDate DATETIME, Timestamp INTEGER);
+CREATE TABLE IF NOT EXISTS SPromoExCustomer (SPromoID TEXT, Customer_ID TEXT);
+CREATE TABLE IF NOT EXISTS SPromoExProp (SPromoID TEXT, Name TEXT, Value TEXT);
 CREATE TABLE IF NOT EXISTS CheckAppPay (CheckID TEXT, erp_secure_key TEXT, payment_sn TEXT, coupon_money NUMERIC, order_amount NUMERIC, payment_amount NUMERIC, payment_mode TEXT, payment_time TEXT, random_money NUMERIC, integral_money NUMERIC, integral NUMERIC, payment_status TEXT, card_no TEXT, mobile_no TEXT, prepaid_value NUMERIC, prepaid_attachedvalue NUMERIC, is_market TEXT, presale_order_no TEXT, pending_amount NUMERIC, rank_code TEXT);
 ";
 

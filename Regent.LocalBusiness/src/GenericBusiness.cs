@@ -36,7 +36,7 @@ namespace Regent.LocalBusiness
         }
 
         /// <summary>
-        /// 把表的各行写入本地库的同名表；isCreateTable 时按表的栏位先建表（已有则不动）
+        /// 把表的各行写入本地库的同名表；isCreateTable 时按表的栏位先建表（已有则不动），表中没有的栏位先加上
         /// </summary>
         public void WriteTableToDB(DataTable table, string tableName, bool isCreateTable = true)
         {
@@ -44,19 +44,7 @@ namespace Regent.LocalBusiness
             foreach (DataColumn column in table.Columns) columns.Add("[" + column.ColumnName + "]");
             if (isCreateTable)
                 Common.Query(string.Format("CREATE TABLE IF NOT EXISTS [{0}] ({1})", tableName, string.Join(", ", columns)));
-            foreach (DataRow row in table.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted) continue;
-                var nameValues = new object[table.Columns.Count * 2];
-                var names = new string[table.Columns.Count];
-                for (int i = 0; i < table.Columns.Count; i++)
-                {
-                    names[i] = "@p" + i;
-                    nameValues[2 * i] = names[i];
-                    nameValues[2 * i + 1] = row[i];
-                }
-                Common.Query(string.Format("INSERT INTO [{0}] ({1}) VALUES ({2})", tableName, string.Join(", ", columns), string.Join(", ", names)), nameValues);
-            }
+            LocalTable.Insert(tableName, table);
         }
     }
 }

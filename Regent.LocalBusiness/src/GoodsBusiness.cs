@@ -170,24 +170,29 @@ namespace Regent.LocalBusiness
         }
 
         /// <summary>
-        /// 写入下载的货品（Goods 表，及有则 GoodsColor、GoodsLong），同一货号的旧行被替换；isReplaceAll 时先清空本地货品
+        /// 写入下载的货品（Goods 表，及有则 GoodsColor、GoodsLong 与货品的尺码类别 DictSize），同一货号（尺码类别）的旧行被替换，各品牌的下载时间戳（UpdateTimeList）随之前移；isReplaceAll 时先清空本地货品
         /// </summary>
         public void WriteGoods(DataSet ds, bool isReplaceAll, string shopID)
         {
-            foreach (string tableName in new[] { "Goods", "GoodsColor", "GoodsLong" })
+            foreach (string tableName in new[] { "Goods", "GoodsColor", "GoodsLong", "DictSize" })
             {
                 if (!ds.Tables.Contains(tableName)) continue;
                 DataTable table = ds.Tables[tableName];
+                string key = tableName == "DictSize" ? "Size_Class" : "Goods_No";
                 if (isReplaceAll) Common.Query(string.Format("DELETE FROM [{0}]", tableName));
                 else
                 {
-                    HashSet<string> goodsNos = new HashSet<string>();
+                    HashSet<string> keys = new HashSet<string>();
                     foreach (DataRow row in table.Rows)
-                        if (row.RowState != DataRowState.Deleted && goodsNos.Add(ConvertService.ConvertToString(row["Goods_No"])))
-                            Common.Query(string.Format("DELETE FROM [{0}] WHERE Goods_No = @Goods_No", tableName), "@Goods_No", ConvertService.ConvertToString(row["Goods_No"]));
+                        if (row.RowState != DataRowState.Deleted && keys.Add(ConvertService.ConvertToString(row[key])))
+                            Common.Query(string.Format("DELETE FROM [{0}] WHERE [{1}] = @Key", tableName, key), "@Key", ConvertService.ConvertToString(row[key]));
                 }
                 LocalTable.Insert(tableName, table);
             }
+            // 下一批从各品牌已写入的最大时间戳之后取
+            LocalTable.AddColumns("Goods", "Brand TEXT, Timestamp INTEGER");
+            Common.Query("INSERT OR REPLACE INTO UpdateTimeList (ModuleID, Customer_ID, [Key], UpdateTimeStamp) SELECT 'Goods', @Shop, Brand, MAX(Timestamp)" +
+                " FROM Goods WHERE Brand IS NOT NULL GROUP BY Brand", "@Shop", shopID);
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraLayout (the library is served by no registry): moving a layout item
-// beside another, an item's width and height, a splitter's alignment, and a click on the control that
-// an item holds.
+// beside another, an item's width and height, a splitter's alignment, and an item's Click (a click on its
+// caption, which the stand-in does not draw: a click on the control it holds is the control's own).
 using System;
 using DevExpress.XtraLayout.Utils;
 
@@ -49,7 +49,5 @@ namespace DevExpress.XtraLayout
     public partial class LayoutControlItem
     {
         public event EventHandler Click;
-
-        private void OnClick(object sender, EventArgs e) { Click?.Invoke(this, e); }
     }
 }

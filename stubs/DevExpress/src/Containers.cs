@@ -74,9 +74,9 @@ namespace DevExpress.XtraLayout
             get { return control; }
             set
             {
-                if (control != null) { control.MouseUp -= OnControlMouseUp; control.Click -= OnClick; }
+                if (control != null) { control.MouseUp -= OnControlMouseUp; }
                 control = value;
-                if (control != null) { control.MouseUp += OnControlMouseUp; control.Click += OnClick; }
+                if (control != null) { control.MouseUp += OnControlMouseUp; }
                 OnVisibilityChanged();
             }
         }

@@ -312,7 +312,12 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit { get { return ColumnEdit ?? new RepositoryItemTextEdit(); } }
+        private RepositoryItem defaultEdit;
+        /// <summary>The column's editor: ColumnEdit, else the default one of its type (a check editor for a bool field).</summary>
+        public RepositoryItem RealColumnEdit
+        {
+            get { return ColumnEdit ?? (defaultEdit = defaultEdit ?? (ColumnType == typeof(bool) ? (RepositoryItem)new RepositoryItemCheckEdit() : new RepositoryItemTextEdit())); }
+        }
         public GridColumnSummaryItem SummaryItem { get; }
         public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
         /// <summary>The footer text: the summary value in the summary's display format.</summary>
