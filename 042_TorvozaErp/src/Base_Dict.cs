@@ -1095,6 +1095,7 @@ namespace Torvoza.Erp
 			if (dictbase == null) return;
 
 			dictbase.InitGridView(dgBase);
+			base.DataSource = dgBase.DataSource;
 			if (gvBase.Columns.Count > 0)
 			{
 				gvBase.Columns[0].Width = 120;
@@ -1363,6 +1364,7 @@ namespace Torvoza.Erp
 			}
 
 			InitGridView();
+			SetControlStatus(CurrentEditStatus);
 
 			ShowTip("");
 			// The tip area is cleared first, then filled only when the dictionary type implements

@@ -319,7 +319,10 @@ namespace DevExpress.XtraTreeList.Columns
         public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
-        public bool Visible { get; set; } = true;
+        /// <summary>Whether the column shows; the tree's node labels follow it.</summary>
+        public bool Visible { get { return visible; } set { visible = value; TreeList?.RefreshView(); } }
+        private bool visible = true;
+        internal DevExpress.XtraTreeList.TreeList TreeList;
         public int VisibleIndex { get; set; }
         public int Width { get; set; } = 75;
         public int AbsoluteIndex { get; internal set; }
@@ -337,7 +340,8 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
         public TreeListColumn AddVisible(string fieldName) { return AddField(fieldName); }
         public void AddRange(TreeListColumn[] columns) { foreach (TreeListColumn c in columns) Add(c); }
-        protected override void InsertItem(int index, TreeListColumn item) { base.InsertItem(index, item); for (int i = 0; i < Count; i++) this[i].AbsoluteIndex = i; }
+        internal DevExpress.XtraTreeList.TreeList Owner;
+        protected override void InsertItem(int index, TreeListColumn item) { base.InsertItem(index, item); item.TreeList = Owner; for (int i = 0; i < Count; i++) this[i].AbsoluteIndex = i; }
     }
 }
 
@@ -507,6 +511,7 @@ namespace DevExpress.XtraTreeList
         public TreeList()
         {
             Nodes = new TreeListNodes(this, null);
+            Columns.Owner = this;
             Controls.Add(view);
             view.AfterSelect += (s, e) => { TreeListNode n = e.Node?.Tag as TreeListNode; if (!OptionsSelection.MultiSelect) Selection.Set(n); else if (n != null && !Selection.Contains(n)) Selection.Add(n); SetFocused(n); };
             view.AfterCheck += (s, e) => { if (e.Node.Tag is TreeListNode n) AfterCheckNode?.Invoke(this, new NodeEventArgs(n)); };
@@ -565,8 +570,10 @@ namespace DevExpress.XtraTreeList
             IList list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList;
             if (list != null)
             {
+                // The key and parent fields get no column unless PopulateServiceColumns asks for them.
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns)
-                    foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list)) Columns.AddField(pd.Name);
+                    foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list))
+                        if (OptionsBehavior.PopulateServiceColumns || (pd.Name != KeyFieldName && pd.Name != ParentFieldName)) Columns.AddField(pd.Name);
                 var byKey = new Dictionary<string, TreeListNode>();
                 var created = new List<TreeListNode>();
                 foreach (object r in list)
