@@ -45,6 +45,7 @@ namespace Torvoza.Eip
             GenericObject.IsOffline = false;
 
             GlobalObject.UserID = "SYSTEM";
+            GlobalObject.ShopID = "A1";
             GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
             // Rights are loaded for the same user as the session before the main window opens.
             newGlobalRegent.RightListObject.Init("SYSTEM", new WebServiceRegentGeneric());
