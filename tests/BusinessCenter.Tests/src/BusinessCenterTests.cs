@@ -23,8 +23,8 @@ using Xunit;
 namespace BusinessCenter.Tests
 {
     /// <summary>
-    /// The business centre of shop A1 on the services' stand-in: three alerts (未审核单据 5 bills, 渠道未收货 2,
-    /// 未读信件 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
+    /// The business centre of shop A1 on the services' stand-in: seven alerts (未审核单据 5 bills, 渠道未收货 2,
+    /// then 未读信件 and four more of 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
     /// and of its 7-day cycle panel (ObjectiveDay) from the tests' own data.
     /// </summary>
     public class BusinessCenterTests
@@ -55,6 +55,7 @@ namespace BusinessCenter.Tests
             GenericObject.IsOffline = false;
             GlobalObject.UserID = "SYSTEM";
             GlobalObject.VersionMode = Torvoza.Common.VersionMode.Standard;
+            session.RightListObject.Init("SYSTEM", new WebServiceRegentGeneric());
             Torvoza.Eip.AccessRightManager.Init("SYSTEM");
             BusinessCenterForm form = new BusinessCenterForm();
             form.Show();
@@ -89,7 +90,7 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "Message" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
+                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
                 Assert.Equal("查看", alerts.GetRowCellValue(0, "Action"));
                 DataTable money = (DataTable)Field<GridControl>(form, "dgMoneySummary").DataSource;
                 Assert.Equal("0", money.Select("ItemKey = 'ReserveMoney'")[0]["Amount"]);
@@ -167,6 +168,54 @@ namespace BusinessCenter.Tests
         }
 
         [Fact]
+        public void TheCycleOfAChosenPanelIsEditedInTheChoiceAndSavedWithIt()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                ButtonEditCheckedMultiSelect choice = Field<ButtonEditCheckedMultiSelect>(form, "bcsKpiDaySetting");
+                GridView grid = Descendants(choice.FormCheckedMultiSelect).OfType<Torvoza.Controls.BaseCheckedMultiSelect>().Single().gridView1;
+                Assert.True(grid.Columns["Cycle"].OptionsColumn.AllowEdit);
+                Assert.False(grid.Columns["ItemCaption"].OptionsColumn.AllowEdit);
+
+                choice.SelectProperties.DataSource.Select("ItemName = 'ObjectiveDay'")[0]["Cycle"] = 3;
+                Run(form, "bcsKpiDaySetting_ButtonClick", choice, new ButtonPressedEventArgs(choice.Properties.Buttons[0]));
+                string saved = Calls("SaveOutSettingData").Last();
+                Assert.Contains("<ModuleName>BusinessCenterDay</ModuleName> <Caption>ObjectiveDay</Caption>", saved);
+                Assert.Contains("<area>3</area>", saved);
+            }
+        }
+
+        [Fact]
+        public void ADeliveryNotReceivedOpensFromItsFinderAsANewReceiptThatCarriesItsSizeQuantities()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                Field<GridView>(form, "gvAlert").FocusedRowHandle = 1;
+                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                using (FormFind find = Application.OpenForms.OfType<FormFind>().Single())
+                {
+                    Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                    using (ShopReceiveForm receipt = Application.OpenForms.OfType<ShopReceiveForm>().Single())
+                    {
+                        receipt.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "保存").PerformClick();
+                        string saved = Calls("MathodRoutingSave").Last();
+                        Assert.Contains("<DeliveryID>D0001</DeliveryID>", saved);
+                        Assert.Contains("<Quantity>3.00</Quantity> <S1>1</S1> <S2>2</S2>", saved);
+                    }
+                }
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in Descendants(child)) yield return inner;
+            }
+        }
+
+        [Fact]
         public void ACyclePanelAndTheSharedCycleReloadFromTheEndDateBackTheDaysGiven()
         {
             using (BusinessCenterForm form = Open())
@@ -197,7 +246,7 @@ namespace BusinessCenter.Tests
                 Field<SimpleButton>(form, "btnRefind").PerformClick();
                 Assert.Equal(alerts + 1, Calls("WarningGetBusinessWarening").Length);
                 Assert.Equal(sales + 1, Calls("WarningGetSaleInformation").Length);
-                Assert.Equal(3, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
+                Assert.Equal(7, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
             }
         }
     }

@@ -114,7 +114,7 @@ namespace PosFind.Tests
         {
             using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
             {
-                Assert.Equal(1, Field<GridView>(form, "gvUnPost").RowCount);
+                Assert.Equal(4, Field<GridView>(form, "gvUnPost").RowCount);
                 Assert.False(Field<Control>(form, "pemCustomer").Enabled);
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("GetBillList("));
                 Assert.Contains("userNo=SYSTEM", call);
