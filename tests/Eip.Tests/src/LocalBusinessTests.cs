@@ -19,7 +19,7 @@ namespace Eip.Tests
             File.WriteAllBytes(file, new byte[0]);   // like the shipped empty client_bak.rg
             Common.DataBaseName = file;
             new DictSizeBusiness().GetMaxSizeCount(); // first open lays out the tables
-            Execute("INSERT INTO Goods VALUES ('G1', 'Shirt', 'C1', 99, 0);" +
+            Execute("INSERT INTO Goods (Goods_No, Goods_Name, Size_Class, UnitPrice, ShutOut) VALUES ('G1', 'Shirt', 'C1', 99, 0);" +
                     "INSERT INTO GoodsColor VALUES ('G1', '01', 'Red');" +
                     "INSERT INTO DictSize VALUES ('C1', 'S1', 'M'), ('C1', 'S2', 'L');" +
                     "INSERT INTO GoodsBarcode VALUES ('B-M', 'G1', '01', '', 'M'), ('B-L', 'G1', '01', '', 'L'), ('B-X', 'G1', '02', '', 'M');" +
