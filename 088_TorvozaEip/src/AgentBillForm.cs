@@ -51,7 +51,7 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.New).ItemClick += ToolbarNew_Click;
             _BarManager.GetBarItem(ToolbarItems.Modify).ItemClick += (s, e) => SetEditStatus(EditStatus.Modify);
             _BarManager.GetBarItem(ToolbarItems.Save).ItemClick += ToolbarSave_Click;
-            _BarManager.GetBarItem(ToolbarItems.Cancel).ItemClick += (s, e) => ShowData(BillID);
+            _BarManager.GetBarItem(ToolbarItems.Cancel).ItemClick += (s, e) => ShowData(ListID);
             _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
