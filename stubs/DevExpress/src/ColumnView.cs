@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int updateLevel;
         private DataGridView hooked;
 
-        public ColumnView() { Columns = CreateColumnCollection(); }
+        public ColumnView() { Columns = CreateColumnCollection(); OptionsBehavior.Changed = SyncReadOnly; }
 
         protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -497,6 +497,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null || !IsData(rowHandle)) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             SetListValue(map[rowHandle], column, column.FieldName, value);
+            // The open editor of that cell shows the value set.
+            if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
         }
@@ -702,7 +704,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItem item = GetCellEditor(rowHandle, column);
             DataGridView g = GridControl?.Grid;
             if (item == null || item is RepositoryItemCheckEdit || g == null) return false;
-            RemoveEditor();
+            // The editor of the cell left (by Tab or a click) writes its value before the next one opens.
+            if (activeEditor != null) CloseEditor();
             DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor();
             editorRow = rowHandle;
             editorColumn = column;
@@ -724,7 +727,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
                 else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
             };
-            edit.Focus();
+            // Enter and Escape reach the editor, before the DataGridView takes them as its dialog keys.
+            (edit.InnerControl ?? edit).PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) e.IsInputKey = true; };
+            (edit.InnerControl ?? edit).Focus();
             ShownEditor?.Invoke(this, EventArgs.Empty);
             return true;
         }
@@ -1012,7 +1017,6 @@ namespace DevExpress.XtraGrid.Views.Base
                         dc.HeaderText = c.GetCaption();
                         dc.Width = Math.Max(c.Width, 20);
                         dc.Tag = c;
-                        dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                         g.Columns.Add(dc);
@@ -1026,7 +1030,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 GridControl.Footer.Visible = OptionsView.ShowFooter && this is DevExpress.XtraGrid.Views.Grid.GridView;
                 GridControl.Footer.Invalidate();
-                g.ReadOnly = !Editable;
+                SyncReadOnlyCore(g);
                 g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
@@ -1034,6 +1038,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Invalidate();
             }
             finally { gridUpdating = false; }
+        }
+
+        /// <summary>The cells take typed text as Editable and each column's AllowEdit and ReadOnly say now.</summary>
+        internal void SyncReadOnly() { DataGridView g = GridControl?.Grid; if (g != null) SyncReadOnlyCore(g); }
+        private void SyncReadOnlyCore(DataGridView g)
+        {
+            g.ReadOnly = !Editable;
+            foreach (DataGridViewColumn dc in g.Columns) if (dc.Tag is GridColumn c) dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
 
         private void SyncCurrentCell() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncCurrentCellCore(g); } finally { gridUpdating = false; } }
@@ -1117,6 +1129,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            // A cell made current while the view rebuilds the grid opens no editor: only the user opens one.
+            if (gridUpdating) { e.Cancel = true; return; }
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;

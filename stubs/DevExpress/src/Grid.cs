@@ -200,8 +200,11 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        private bool allowEdit = true, readOnly;
+        /// <summary>Tells the column's view that AllowEdit or ReadOnly changed, so that its cells follow.</summary>
+        internal Action Changed;
+        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(); } }
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortDefault { get; set; }
@@ -312,9 +315,14 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit { get { return ColumnEdit ?? new RepositoryItemTextEdit(); } }
+        private RepositoryItem defaultEdit;
+        /// <summary>The column's editor: ColumnEdit, else the default one of its type (a check editor for a bool field).</summary>
+        public RepositoryItem RealColumnEdit
+        {
+            get { return ColumnEdit ?? (defaultEdit = defaultEdit ?? (ColumnType == typeof(bool) ? (RepositoryItem)new RepositoryItemCheckEdit() : new RepositoryItemTextEdit())); }
+        }
         public GridColumnSummaryItem SummaryItem { get; }
-        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
+        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; OptionsColumn.Changed = () => ViewCore?.SyncReadOnly(); }
         /// <summary>The footer text: the summary value in the summary's display format.</summary>
         /// <summary>The footer text: SummaryItem's, else the Summary items' texts one after another.</summary>
         public string SummaryText
