@@ -112,7 +112,8 @@ namespace Forms.Tests
         [Fact]
         public void AValidatorInTheRunningProgram_IsMadeFromItsLoadedAssembly()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "009_TorvozaEip.exe");
+            // Named as Validator names it: the program's folder, a backslash and the file.
+            string exe = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "\\009_TorvozaEip.exe";
 
             object validator = GenericCommon.GetObjectFromDll(exe, "Torvoza.Eip.ApplyOutValidator", null);
 
