@@ -14,7 +14,8 @@ namespace Torvoza.Pos
         /// <summary>
         /// Opening the till: the sale extension plug-in, the buttons, the classic or goods-button layout,
         /// the sale data and settings (Init), sale types, remarks, column rules, the message box and the
-        /// warehouse selector
+        /// warehouse selector; then the sale is made ready as after each sale (Reset: the empty bill, its
+        /// promotion list and the promotion engine's source, which saving a sale reads)
         /// </summary>
         private void PosForm_Load(object sender, EventArgs e)
         {
@@ -27,6 +28,7 @@ namespace Torvoza.Pos
             SetColumnsByColumnRules();
             InitMessage();
             InitSelectWarehouse();
+            Reset();
         }
 
         /// <summary>

@@ -75,6 +75,8 @@ namespace Regent.PosOne
             GlobalRegent globalRegent, SaleInfo saleInfo, decimal surcharge)
         {
             _Amount = GenericObject.ConvertToDecimal(amount) + surcharge;
+            // 此窗口在收款时不另给折扣：货品按单据金额结算（销售窗口按它与明细金额之差分摊付款折扣）
+            PayAmount = GenericObject.ConvertToDecimal(amount);
             _ShopID = shopID;
             _Vip = vip;
             _SaleInfo = saleInfo;
