@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new VirtualGrid
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AutoGenerateColumns = false, AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 30,
@@ -184,6 +184,15 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
         public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+    /// <summary>
+    /// The grid's rows, drawn from the view (virtual mode): a binding context reaching it leaves its current row as it
+    /// is (Mono's grid rebinds then and moves to the first row, which focused the first order whenever a form first
+    /// bound its other controls).
+    /// </summary>
+    internal class VirtualGrid : DataGridView
+    {
+        protected override void OnBindingContextChanged(EventArgs e) { if (DataSource != null) base.OnBindingContextChanged(e); }
     }
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {

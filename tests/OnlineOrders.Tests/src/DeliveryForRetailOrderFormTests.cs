@@ -250,6 +250,21 @@ namespace OnlineOrders.Tests
         }
 
         [Fact]
+        public void OpeningTheDetailPage_ShowsTheFocusedOrder()
+        {
+            using (Start(new StringWriter()))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 1;
+
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+
+                Assert.Equal("RO000002", Field<DevExpress.XtraEditors.TextEdit>(form, "txtDRetailOrderID").Text);
+            }
+        }
+
+        [Fact]
         public void DesigningTheOXODeliveryNote_OpensTheOXOTemplate()
         {
             using (Start(new StringWriter()))
