@@ -491,11 +491,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public object FocusedValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
-        /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        /// <summary>A value that the user typed or picked in a cell: CellValueChanging, then written as SetRowCellValue writes it.</summary>
+        private void CommitCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !IsData(rowHandle)) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            SetRowCellValue(rowHandle, column, value);
+        }
+
+        /// <summary>Writes the value into the bound row and raises CellValueChanged (CellValueChanging is the user's edit only).</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null || !IsData(rowHandle)) return;
             SetListValue(map[rowHandle], column, column.FieldName, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
@@ -681,7 +688,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     return false;
                 }
                 activeEditor.IsModified = false;
-                SetRowCellValue(editorRow, editorColumn, ve.Value);
+                CommitCellValue(editorRow, editorColumn, ve.Value);
                 return true;
             }
             DataGridView g = GridControl?.Grid;
@@ -1119,7 +1126,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
                 return;
             }
-            SetRowCellValue(h, c, ve.Value);
+            CommitCellValue(h, c, ve.Value);
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
