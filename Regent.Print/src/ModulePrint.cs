@@ -6,7 +6,7 @@ using Torvoza.ReportManager;
 namespace Regent.Print
 {
     /// <summary>
-    /// 模块单据打印：模块的打印模板（PrintSchema\ReportSchema\模块[_尺码排列].repx）与单据数据交给报表打印。
+    /// 模块单据打印：模块的打印模板（PrintSchema\ReportSchema\模块[尺码排列].repx）与单据数据交给报表打印。
     /// </summary>
     public class ModulePrint
     {
@@ -15,8 +15,7 @@ namespace Regent.Print
         /// </summary>
         public static string GetTemplateFile(string module, string sizeLayout)
         {
-            string name = string.IsNullOrEmpty(sizeLayout) ? module : module + "_" + sizeLayout;
-            return Path.Combine(Application.StartupPath, "PrintSchema", "ReportSchema", name + ".repx");
+            return Path.Combine(Application.StartupPath, "PrintSchema", "ReportSchema", module + sizeLayout + ".repx");
         }
 
         public static void ShowPrintPreview(string module, string sizeLayout, DataSet dsPrint, string title)

@@ -40,7 +40,23 @@ namespace DevExpress.XtraEditors
         private RepositoryItem properties;
         protected bool isModified;
 
-        public BaseEdit() { Size = new Size(100, 20); }
+        public BaseEdit() { Size = new Size(100, 20); DataBindings.CollectionChanged += OnBindingAdded; }
+
+        /// <summary>
+        /// A bound editor shows a value written into its column of the current row: Mono's binding, made while its
+        /// list was empty, never pushes it (a new bill's number written into its new row).
+        /// </summary>
+        private void OnBindingAdded(object sender, CollectionChangeEventArgs e)
+        {
+            Binding binding = e.Element as Binding;
+            DataView view = binding == null || e.Action != CollectionChangeAction.Add ? null : ListBindingHelper.GetList(binding.DataSource, binding.BindingMemberInfo.BindingPath) as DataView;
+            if (view == null) return;
+            view.Table.ColumnChanged += (s, args) =>
+            {
+                DataRowView current = binding.BindingManagerBase?.Position >= 0 ? binding.BindingManagerBase.Current as DataRowView : null;
+                if (current != null && current.Row == args.Row && args.Column.ColumnName == binding.BindingMemberInfo.BindingField) binding.ReadValue();
+            };
+        }
 
         protected RepositoryItem PropertiesCore { get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; } }
 

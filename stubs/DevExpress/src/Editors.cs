@@ -43,8 +43,11 @@ namespace DevExpress.XtraEditors.Controls
         }
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        private bool visible = true, enabled = true;
+        public bool Visible { get { return visible; } set { visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool Enabled { get { return enabled; } set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        /// <summary>Raised when the button is shown, hidden, enabled or disabled, so that its editor redraws it.</summary>
+        internal event EventHandler Changed;
         public object Tag { get; set; }
         public Image Image { get; set; }
         public string ToolTip { get; set; }
@@ -60,7 +63,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public event CollectionChangeEventHandler CollectionChanged;
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(CollectionChangeAction.Add, item); }
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.Changed += (s, e) => Changed?.Invoke(this, EventArgs.Empty); Renumber(CollectionChangeAction.Add, item); }
         protected override void RemoveItem(int index) { EditorButton item = this[index]; base.RemoveItem(index); Renumber(CollectionChangeAction.Remove, item); }
         protected override void ClearItems() { base.ClearItems(); Renumber(CollectionChangeAction.Refresh, null); }
         private void Renumber(CollectionChangeAction action, EditorButton item)
@@ -312,6 +315,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override BaseEdit NewEditor() { return new ButtonEdit(); }
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => OwnerEdit?.OnPropertiesChanged(); }
+        /// <summary>The buttons that a designer adds between BeginInit and EndInit take the place of the default one.</summary>
+        public override void BeginInit() { if (Buttons.Count == 1) { defaultButton = Buttons[0]; Buttons.Clear(); } }
+        public override void EndInit() { if (Buttons.Count == 0 && defaultButton != null) Buttons.Add(defaultButton); defaultButton = null; }
+        private EditorButton defaultButton;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public int ActionButtonIndex { get; set; }
         public TextEditStyles TextEditStyle { get { return style; } set { style = value; OwnerEdit?.OnPropertiesChanged(); } }

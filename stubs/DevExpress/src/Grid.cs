@@ -61,6 +61,8 @@ namespace DevExpress.XtraGrid
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
             Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
+            // A press on the grid's rows is the grid control's own MouseDown, as its handlers expect.
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }

@@ -29,5 +29,26 @@ namespace Programs.Tests
                 Assert.Equal(items.IndexOf("打印") + 1, items.IndexOf("箱唛"));
             }
         }
+
+        [Fact]
+        public void New_WithTheCartonRight_ShowsTheServersNewCartonNumber_AndTheServerDate()
+        {
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (WashingWaysFormTests.Start(log))
+            using (WareCartonForm form = new WareCartonForm())
+            {
+                AccessRightManager.Init("SYSTEM");
+                WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                ToolStripItem newItem = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "新增");
+                Assert.True(newItem.Enabled);
+                WashingWaysFormTests.AnsweringMessages(() => newItem.PerformClick());
+
+                Assert.Contains("GetNewBillNo(pre=B, tableName=Carton, fieldName=CartonID", log.ToString());
+                Assert.Contains("GetServerDate()", log.ToString());
+                Assert.Equal("B0007", form.Controls.Find("txtCartonID", true).Single().Text);
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using ServiceHost;
 using Torvoza.Common;
 using Torvoza.Vip;
@@ -142,6 +143,46 @@ namespace Vip.Tests
                 Assert.Null(Call(log, "UseCardSave"));
                 Assert.Single(boxes);
                 Assert.True(Field<bool>(form, "_isShowUseCard"));
+            }
+        }
+
+        [Fact]
+        public void RightClick_OffersModifyAndPrint_OnlyOnATopUp_AndPrintPreviewsTheRecordThroughItsTemplate()
+        {
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                // The template that 083's build ships beside the program, in the folder where the program looks.
+                string templates = Path.Combine(Application.StartupPath, "PrintSchema", "ReportSchema");
+                Directory.CreateDirectory(templates);
+                string template = Path.Combine(templates, "UseCard.repx");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintSchema", "ReportSchema", "UseCard.repx"), template, true);
+                try
+                {
+                    Field<CheckEdit>(form, "chkPrintBill").Checked = false;
+                    GridView history = Field<GridView>(form, "gvUseCard");
+                    ContextMenuStrip menu = Field<ContextMenuStrip>(form, "contextMenuStrip1");
+                    Control rows = Field<Control>(form, "gridUseCard").Controls.OfType<DataGridView>().Single();
+                    Action rightClick = () => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+
+                    history.FocusedRowHandle = 1;
+                    rightClick();
+                    Assert.False(menu.Visible);
+                    history.FocusedRowHandle = 0;
+                    rightClick();
+                    Assert.True(menu.Visible);
+                    menu.Close();
+
+                    List<string> shown = Answering(DialogResult.OK, () => Field<ToolStripMenuItem>(form, "mnuPrint").PerformClick());
+                    Assert.Equal("UseCardSelectPrintByID(useCardID=U1, userNo=SYSTEM)", Call(log, "UseCardSelectPrintByID").Trim());
+                    Assert.Equal(new[] { "UseCard.repx" }, shown);
+                }
+                finally
+                {
+                    File.Delete(template);
+                }
             }
         }
     }
