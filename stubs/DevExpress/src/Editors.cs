@@ -43,19 +43,11 @@ namespace DevExpress.XtraEditors.Controls
         }
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
-<<<<<<< HEAD
         private bool visible = true, enabled = true;
-        public bool Visible { get { return visible; } set { visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool Enabled { get { return enabled; } set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        /// <summary>Raised when the button is shown, hidden, enabled or disabled, so that its editor redraws it.</summary>
-        internal event EventHandler Changed;
-=======
-        public bool Visible { get; set; } = true;
-        private bool enabled = true;
-        /// <summary>Enabling or disabling a button redraws its editor's buttons.</summary>
-        public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; EnabledChanged?.Invoke(this, EventArgs.Empty); } }
-        internal event EventHandler EnabledChanged;
->>>>>>> main
+        /// <summary>Showing, hiding, enabling or disabling a button redraws its editor's buttons.</summary>
+        public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; StateChanged?.Invoke(this, EventArgs.Empty); } }
+        public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; StateChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler StateChanged;
         public object Tag { get; set; }
         public Image Image { get; set; }
         public string ToolTip { get; set; }
@@ -71,11 +63,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public event CollectionChangeEventHandler CollectionChanged;
-<<<<<<< HEAD
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.Changed += (s, e) => Changed?.Invoke(this, EventArgs.Empty); Renumber(CollectionChangeAction.Add, item); }
-=======
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.EnabledChanged += (b, e) => { if (Contains(item)) Changed?.Invoke(this, EventArgs.Empty); }; Renumber(CollectionChangeAction.Add, item); }
->>>>>>> main
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.StateChanged += (b, e) => { if (Contains(item)) Changed?.Invoke(this, EventArgs.Empty); }; Renumber(CollectionChangeAction.Add, item); }
         protected override void RemoveItem(int index) { EditorButton item = this[index]; base.RemoveItem(index); Renumber(CollectionChangeAction.Remove, item); }
         protected override void ClearItems() { base.ClearItems(); Renumber(CollectionChangeAction.Refresh, null); }
         private void Renumber(CollectionChangeAction action, EditorButton item)
