@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new VirtualGrid
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AutoGenerateColumns = false, AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 30,
@@ -61,6 +61,8 @@ namespace DevExpress.XtraGrid
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
             Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
+            // A press on the grid's rows is the grid control's own MouseDown, as its handlers expect.
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }
@@ -184,6 +186,15 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
         public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+    /// <summary>
+    /// The grid's rows, drawn from the view (virtual mode): a binding context reaching it leaves its current row as it
+    /// is (Mono's grid rebinds then and moves to the first row, which focused the first order whenever a form first
+    /// bound its other controls).
+    /// </summary>
+    internal class VirtualGrid : DataGridView
+    {
+        protected override void OnBindingContextChanged(EventArgs e) { if (DataSource != null) base.OnBindingContextChanged(e); }
     }
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {
