@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Regent.Generic;
+using Regent.LocalBusiness;
+using ServiceHost;
+using Torvoza.Pos;
+using Xunit;
+
+namespace Till.Tests
+{
+    /// <summary>
+    /// The till as 010's POS button opens it, on the services' stand-in with its shipped data and an empty local
+    /// store: the download, a sale entered by barcode and paid in cash, an unknown barcode.
+    /// </summary>
+    public class TillStartTests : IDisposable
+    {
+        private const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        private readonly StringWriter log = new StringWriter();
+        private readonly SoapHost host;
+        private readonly PosForm till;
+
+        public TillStartTests()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            host = new SoapHost(folder, Path.Combine(folder, "data"), log);
+            host.Start();
+            Torvoza.Fgs.Agent.Service.ServiceUrl = Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+            Torvoza.Vip.Agent.Service.ServiceUrl = Torvoza.Pos.Agent.Service.ServiceUrl = Torvoza.Common.GlobalObject.ServiceUrl = host.Url;
+            GlobalRegent.GlobalRegentObject = new GlobalRegent { UserID = "SYSTEM", ShopID = "A1", ShopDate = DateTime.Now.ToShortDateString() };
+            GlobalRegent.GlobalRegentObject.RightListObject.Init("SYSTEM", new WebServiceRegentGeneric());
+            Torvoza.Common.GlobalObject.ShopID = "A1";
+            Common.DataBaseName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".rg");
+            till = new PosForm(null, false);
+            Closing(till.Show);
+            Closing(() => Call("btnDownload_Click", null, EventArgs.Empty));
+        }
+
+        public void Dispose()
+        {
+            till.Dispose();
+            host.Dispose();
+        }
+
+        private object Call(string method, params object[] args)
+        {
+            return typeof(PosForm).GetMethod(method, Members).Invoke(till, args);
+        }
+
+        private T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Members).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs the action; the payment window is paid in cash, every other window it opens modally is closed and counted.
+        /// </summary>
+        private static int Closing(Action action, decimal cash = 0)
+        {
+            int shown = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    if (open is Regent.PosOne.PosCheck pay)
+                    {
+                        pay.dt.Rows[0]["Amount"] = cash;
+                        pay.Settle();
+                    }
+                    else { shown++; open.Close(); }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return shown;
+        }
+
+        private int Scan(string barcode)
+        {
+            BarcodeScan scan = Field<BarcodeScan>(till, "barcodeScan1");
+            Field<DevExpress.XtraEditors.TextEdit>(scan, "txtBarcode").Text = barcode;
+            return Closing(() => typeof(BarcodeScan).GetMethod("txtBarcode_KeyDown", Members).Invoke(scan, new object[] { null, new KeyEventArgs(Keys.Return) }));
+        }
+
+        private DataTable Sale()
+        {
+            return (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+        }
+
+        [Fact]
+        public void TheDownloadFillsAnEmptyStoreAndEachBrandsTimestampMovesOn()
+        {
+            Assert.Single(new CustomerBusiness().GetCustomer("A1").Rows);
+            Assert.True(new BarcodeBusiness().IsExistBarcode("SYSTEM", "6900000000019"));
+            Assert.Equal(102L, GenericBusiness.GetTableData("UpdateTimeList", "UpdateTimeStamp", "AND ModuleID = 'Goods' AND [Key] = 'B1'").Rows[0][0]);
+            Assert.Contains("GetGoodsDataSetByBrandTimestamp(brand=B1, timestamp=102", log.ToString());
+            Assert.Equal(2, GenericBusiness.GetTableData("BuisnessMan", "*", "").Rows.Count);
+        }
+
+        [Fact]
+        public void GoodsScannedByBarcodeAreSoldAndTheCashSaleIsSavedWithItsChange()
+        {
+            foreach (string barcode in new[] { "6900000000002", "6900000000002", "6900000000019" })
+                Assert.Equal(0, Scan(barcode));
+            Assert.Equal(327m, Sale().AsEnumerable().Sum(r => (decimal)r["Amount"]));
+            Closing(() => Call("btnPay_Click", null, EventArgs.Empty), 330m);
+            // the sale is kept in the local store until it is uploaded: its change, and each line at its price
+            Assert.Equal(3m, Convert.ToDecimal(GenericBusiness.GetTableData("LocalCheck", "Money", "").Rows.Cast<DataRow>().Single()[0]));
+            DataTable lines = GenericBusiness.GetTableData("LocalCheckDetail", "GoodsID, RetailPriceUP, Amount", "ORDER BY GoodsID");
+            Assert.Equal(new[] { 99m, 99m, 129m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+            Assert.Empty(Sale().Rows);
+        }
+
+        [Fact]
+        public void AnUnknownBarcodeIsRefusedAndTheBillStaysAsItWas()
+        {
+            Assert.Equal(0, Scan("6900000000019"));
+            Assert.Equal(1, Scan("6999999999999"));
+            Assert.Single(Sale().Rows);
+        }
+    }
+}
