@@ -23,6 +23,12 @@ namespace Torvoza.Eip
             // afterwards.
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // The agents' addresses from the config's WebServiceUrl, as the suite's other Mains set them.
+            if (!BusinessControlComm.SetWebServiceUrl(Torvoza.Common.VersionMode.Standard))
+            {
+                return;
+            }
+
             GlobalRegent newGlobalRegent = new GlobalRegent();
 
             newGlobalRegent.UserID = "SYSTEM";

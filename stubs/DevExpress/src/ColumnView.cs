@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int updateLevel;
         private DataGridView hooked;
 
-        public ColumnView() { Columns = CreateColumnCollection(); }
+        public ColumnView() { Columns = CreateColumnCollection(); OptionsBehavior.Changed = SyncReadOnly; }
 
         protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -491,12 +491,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public object FocusedValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
-        /// <summary>Writes the value into the bound row and raises CellValueChanging and CellValueChanged.</summary>
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        /// <summary>A value that the user typed or picked in a cell: CellValueChanging, then written as SetRowCellValue writes it.</summary>
+        private void CommitCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !IsData(rowHandle)) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            SetRowCellValue(rowHandle, column, value);
+        }
+
+        /// <summary>Writes the value into the bound row and raises CellValueChanged (CellValueChanging is the user's edit only).</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null || !IsData(rowHandle)) return;
             SetListValue(map[rowHandle], column, column.FieldName, value);
+            // The open editor of that cell shows the value set.
+            if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
         }
@@ -681,7 +690,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     return false;
                 }
                 activeEditor.IsModified = false;
-                SetRowCellValue(editorRow, editorColumn, ve.Value);
+                CommitCellValue(editorRow, editorColumn, ve.Value);
                 return true;
             }
             DataGridView g = GridControl?.Grid;
@@ -702,7 +711,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItem item = GetCellEditor(rowHandle, column);
             DataGridView g = GridControl?.Grid;
             if (item == null || item is RepositoryItemCheckEdit || g == null) return false;
-            RemoveEditor();
+            // The editor of the cell left (by Tab or a click) writes its value before the next one opens.
+            if (activeEditor != null) CloseEditor();
             DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor();
             editorRow = rowHandle;
             editorColumn = column;
@@ -724,7 +734,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
                 else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
             };
-            edit.Focus();
+            // Enter and Escape reach the editor, before the DataGridView takes them as its dialog keys.
+            (edit.InnerControl ?? edit).PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) e.IsInputKey = true; };
+            (edit.InnerControl ?? edit).Focus();
             ShownEditor?.Invoke(this, EventArgs.Empty);
             return true;
         }
@@ -946,6 +958,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnWidthChanged += OnColumnWidthChanged;
             g.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
             g.CellDoubleClick += OnCellDoubleClick;
+            g.CellClick += OnCellClick;
             g.CellPainting += OnCellPainting;
             g.KeyDown += OnGridKeyDown;
             g.KeyUp += OnGridKeyUp;
@@ -969,7 +982,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = hooked;
                 g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
-                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
+                g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellClick -= OnCellClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
                 g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
                 g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
@@ -1012,7 +1025,6 @@ namespace DevExpress.XtraGrid.Views.Base
                         dc.HeaderText = c.GetCaption();
                         dc.Width = Math.Max(c.Width, 20);
                         dc.Tag = c;
-                        dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                         g.Columns.Add(dc);
@@ -1026,7 +1038,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 GridControl.Footer.Visible = OptionsView.ShowFooter && this is DevExpress.XtraGrid.Views.Grid.GridView;
                 GridControl.Footer.Invalidate();
-                g.ReadOnly = !Editable;
+                SyncReadOnlyCore(g);
                 g.EditMode = OptionsBehavior.EditorShowMode == EditorShowMode.Default ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
                 g.RowCount = g.Columns.Count == 0 ? 0 : RowCount;
                 SyncCurrentCellCore(g);
@@ -1034,6 +1046,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Invalidate();
             }
             finally { gridUpdating = false; }
+        }
+
+        /// <summary>The cells take typed text as Editable and each column's AllowEdit and ReadOnly say now.</summary>
+        internal void SyncReadOnly() { DataGridView g = GridControl?.Grid; if (g != null) SyncReadOnlyCore(g); }
+        private void SyncReadOnlyCore(DataGridView g)
+        {
+            g.ReadOnly = !Editable;
+            foreach (DataGridViewColumn dc in g.Columns) if (dc.Tag is GridColumn c) dc.ReadOnly = !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
 
         private void SyncCurrentCell() { DataGridView g = GridControl?.Grid; if (g == null || gridUpdating) return; gridUpdating = true; try { SyncCurrentCellCore(g); } finally { gridUpdating = false; } }
@@ -1112,11 +1132,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
                 return;
             }
-            SetRowCellValue(h, c, ve.Value);
+            CommitCellValue(h, c, ve.Value);
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            // A cell made current while the view rebuilds the grid opens no editor: only the user opens one.
+            if (gridUpdating) { e.Cancel = true; return; }
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
@@ -1181,6 +1203,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int h = GetVisibleRowHandle(e.RowIndex);
             if (IsGroupRow(h)) SetGroupExpanded(h, !GroupExpanded(h), false);
+        }
+
+        /// <summary>A click on an editable cell of a hyperlink editor opens the link: the editor's Click.</summary>
+        private void OnCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (e.RowIndex >= 0 && c?.ColumnEdit is RepositoryItemHyperLinkEdit link && !GridControl.Grid.Columns[e.ColumnIndex].ReadOnly) link.RaiseClick(link);
         }
 
         private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)

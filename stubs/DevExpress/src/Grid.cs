@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new VirtualGrid
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AutoGenerateColumns = false, AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 30,
@@ -61,6 +61,8 @@ namespace DevExpress.XtraGrid
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();
             Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
+            // A press on the grid's rows is the grid control's own MouseDown, as its handlers expect.
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
             ViewCollection = new ViewRepositoryCollection();
             MainView = new GridView();
         }
@@ -185,6 +187,15 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
+    /// <summary>
+    /// The grid's rows, drawn from the view (virtual mode): a binding context reaching it leaves its current row as it
+    /// is (Mono's grid rebinds then and moves to the first row, which focused the first order whenever a form first
+    /// bound its other controls).
+    /// </summary>
+    internal class VirtualGrid : DataGridView
+    {
+        protected override void OnBindingContextChanged(EventArgs e) { if (DataSource != null) base.OnBindingContextChanged(e); }
+    }
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {
         public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
@@ -200,8 +211,11 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        private bool allowEdit = true, readOnly;
+        /// <summary>Tells the column's view that AllowEdit or ReadOnly changed, so that its cells follow.</summary>
+        internal Action Changed;
+        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(); } }
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortDefault { get; set; }
@@ -319,7 +333,7 @@ namespace DevExpress.XtraGrid.Columns
             get { return ColumnEdit ?? (defaultEdit = defaultEdit ?? (ColumnType == typeof(bool) ? (RepositoryItem)new RepositoryItemCheckEdit() : new RepositoryItemTextEdit())); }
         }
         public GridColumnSummaryItem SummaryItem { get; }
-        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
+        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; OptionsColumn.Changed = () => ViewCore?.SyncReadOnly(); }
         /// <summary>The footer text: the summary value in the summary's display format.</summary>
         /// <summary>The footer text: SummaryItem's, else the Summary items' texts one after another.</summary>
         public string SummaryText

@@ -172,6 +172,7 @@ namespace ServiceHost
                 {
                     DataSet data = new DataSet();
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    KeepNamedRows(operation, data, arguments);
                     return FromData(data, type, big);
                 }
             }
@@ -181,9 +182,29 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// The names of the data files for a call, the first found answers: the operation with its first argument
-        /// (a bill's ID or type), then the operation alone. For an operation that calls a server method by name,
-        /// that method's name: the action of CallAction, the type's short name and the method of CommonInvokeMember.
+        /// A call that names orders by a table of their RetailOrderID gets of each table that carries that column the
+        /// rows that it names.
+        /// </summary>
+        private static void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
+        {
+            DataSet sent;
+            try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
+            catch (Exception) { return; }
+            if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
+            string column = sent.Tables[0].Columns[0].ColumnName;
+            HashSet<string> named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
+            foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(column)))
+            {
+                foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        /// The names of the data files for a call, the first found answers: the operation with its first two
+        /// arguments (a bill's kind and ID), then with its first argument (a bill's ID or kind), then the operation
+        /// alone. For an operation that calls a server method by name, that method's name: the action of CallAction (first with the
+        /// first value that it is sent),
+        /// the type's short name and the method of CommonInvokeMember.
         /// </summary>
         private static IEnumerable<string> DataNames(Operation operation, object[] arguments)
         {
@@ -193,11 +214,18 @@ namespace ServiceHost
                 return index < 0 ? null : arguments[index] as string;
             };
             string action = argument("action"), type = argument("typeName"), method = argument("methodName");
-            if (action != null) return new[] { action };
+            if (action != null)
+            {
+                // Keyed first by the first value it is sent (an order's ID, empty for a new one), then alone.
+                Match key = Regex.Match(argument("valueStr") ?? "", "^\\{\"[^\"]*\":\"([^\"\\\\/:*?<>|]*)\"");
+                return key.Success ? new[] { action + "." + key.Groups[1].Value, action } : new[] { action };
+            }
             if (type != null && method != null) return new[] { type.Substring(type.LastIndexOf('.') + 1) + "." + method };
-            string first = arguments.Length > 0 && arguments[0] is IConvertible ? Convert.ToString(arguments[0], CultureInfo.InvariantCulture) : "";
+            Func<int, string> at = i => arguments.Length > i && arguments[i] is IConvertible ? Convert.ToString(arguments[i], CultureInfo.InvariantCulture) : "";
+            string first = at(0), second = at(1);
             if (first.Length == 0 || first.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return new[] { operation.Element };
-            return new[] { operation.Element + "." + first, operation.Element };
+            if (second.Length == 0 || second.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return new[] { operation.Element + "." + first, operation.Element };
+            return new[] { operation.Element + "." + first + "." + second, operation.Element + "." + first, operation.Element };
         }
 
         /// <summary>
