@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Torvoza.ReportManager
@@ -22,7 +23,8 @@ namespace Torvoza.ReportManager
         {
             using (PrintDocument document = new PrintDocument())
             {
-                if (!string.IsNullOrEmpty(printerName)) document.PrinterSettings.PrinterName = printerName;
+                // A printer that this machine lacks leaves the default one (Mono throws on naming it).
+                if (!string.IsNullOrEmpty(printerName) && PrinterSettings.InstalledPrinters.Cast<string>().Contains(printerName)) document.PrinterSettings.PrinterName = printerName;
                 document.DocumentName = Path.GetFileNameWithoutExtension(reportPath);
                 string[] lines = GetLines(dsSource);
                 int next = 0;
