@@ -182,17 +182,30 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A call that names orders by a table of their RetailOrderID gets of each table that carries that column the
-        /// rows that it names.
+        /// A call that names orders by a table of their RetailOrderID, or rows by a column and its value (idFieldName,
+        /// idValue, matched without regard to case as the database's collation does), gets of each table that carries
+        /// that column the rows that it names.
         /// </summary>
         private static void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
-            DataSet sent;
-            try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
-            catch (Exception) { return; }
-            if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
-            string column = sent.Tables[0].Columns[0].ColumnName;
-            HashSet<string> named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
+            int field = Array.FindIndex(operation.RequestParameters, p => p.Name == "idFieldName");
+            int value = Array.FindIndex(operation.RequestParameters, p => p.Name == "idValue");
+            string column;
+            HashSet<string> named;
+            if (field >= 0 && value >= 0)
+            {
+                column = Convert.ToString(arguments[field]);
+                named = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { Convert.ToString(arguments[value]).Trim() };
+            }
+            else
+            {
+                DataSet sent;
+                try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
+                catch (Exception) { return; }
+                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
+                column = sent.Tables[0].Columns[0].ColumnName;
+                named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
+            }
             foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(column)))
             {
                 foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);
