@@ -128,7 +128,7 @@ namespace Torvoza.Kingshop.RetailOrder
             this.tableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, ColumnCount = 1 };
             this.tableLayoutPanel1.Controls.AddRange(new Control[] { this.tableLayoutPanel2, this.tableLayoutPanel3, this.tableLayoutPanel4, this.tableLayoutPanel5 });
 
-            this.Page_BuyerInfo = new XtraTabPage("买家信息");
+            this.Page_BuyerInfo = new XtraTabPage("买家信息") { Name = "Page_BuyerInfo" };
             this.txtVip = new TextEdit();
             this.textEdit1 = new TextEdit();
             this.textEdit2 = new TextEdit();
@@ -147,15 +147,15 @@ namespace Torvoza.Kingshop.RetailOrder
             buyer.Controls.AddRange(new Control[] { this.txtVip, this.textEdit1, this.textEdit2, this.textEdit3, this.textEdit4, this.textEdit5, this.textEdit6, this.textEdit7, this.textEdit8, this.textEdit9, this.comboBoxEdit1, this.comboBoxEdit2, this.comboBoxEdit3, this.dateEdit1 });
             this.Page_BuyerInfo.Controls.Add(buyer);
 
-            this.Page_GoodsInfo = new XtraTabPage("货品信息");
-            this.Page_CustomerInfo = new XtraTabPage("分销渠道");
-            this.Page_QuantityInfo = new XtraTabPage("数量日志");
-            this.Page_Remark = new XtraTabPage("备注日志");
-            this.Page_Log = new XtraTabPage("操作日志");
-            this.Page_HistoryInfo = new XtraTabPage("历史订单");
-            this.Page_BillInfo = new XtraTabPage("关联单据");
-            this.Page_ReturnInfo = new XtraTabPage("退货信息");
-            this.Page_PromotionInfo = new XtraTabPage("促销信息");
+            this.Page_GoodsInfo = new XtraTabPage("货品信息") { Name = "Page_GoodsInfo" };
+            this.Page_CustomerInfo = new XtraTabPage("分销渠道") { Name = "Page_CustomerInfo" };
+            this.Page_QuantityInfo = new XtraTabPage("数量日志") { Name = "Page_QuantityInfo" };
+            this.Page_Remark = new XtraTabPage("备注日志") { Name = "Page_Remark" };
+            this.Page_Log = new XtraTabPage("操作日志") { Name = "Page_Log" };
+            this.Page_HistoryInfo = new XtraTabPage("历史订单") { Name = "Page_HistoryInfo" };
+            this.Page_BillInfo = new XtraTabPage("关联单据") { Name = "Page_BillInfo" };
+            this.Page_ReturnInfo = new XtraTabPage("退货信息") { Name = "Page_ReturnInfo" };
+            this.Page_PromotionInfo = new XtraTabPage("促销信息") { Name = "Page_PromotionInfo" };
             this.devGridControl_GoodsInfo = NewGrid(this.Page_GoodsInfo, this.gridView_GoodsInfo = new DevGridView());
             this.devGridControl_CustomerInfo = NewGrid(this.Page_CustomerInfo, this.gridView_CustomerInfo = new DevGridView());
             this.devGridControl_QuantityInfo = NewGrid(this.Page_QuantityInfo, this.gridView_QuantityInfo = new GridView());
