@@ -113,5 +113,27 @@ namespace OrdersProcess.Tests
                 Assert.Contains("关闭成功", messages.First());
             });
         }
+
+        [Fact]
+        public void CopyOrder_OpensTheFocusedOrderUnderANewNumber_WithItsGoods()
+        {
+            WithForm((form, field, log) =>
+            {
+                string number = null;
+                int goods = -1;
+                MethodInfo copy = typeof(frmOrdersProcess).GetMethod("btnCopyOrder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                RetailOrder.Tests.Replies.Answering<Torvoza.Kingshop.RetailOrder.frmRetailOrder>(() => copy.Invoke(form, new object[] { null, null }), order =>
+                {
+                    number = order._DsMain.Tables["KS2_RetailOrder"].Rows[0]["RetailOrderID"].ToString();
+                    goods = ((Torvoza.Controls.DevGridView)typeof(Torvoza.Kingshop.RetailOrder.frmRetailOrder).GetField("gridView_GoodsInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(order)).RowCount;
+                    order.Close();
+                });
+
+                Assert.Contains("valueStr={\"retailOrderID\":\"RO000001\",\"isCopy\":true}", log.ToString());
+                Assert.Equal("RO000005", number);
+                Assert.Equal(1, goods);
+            });
+        }
     }
 }
