@@ -135,5 +135,27 @@ namespace OrdersProcess.Tests
                 Assert.Equal(1, goods);
             });
         }
+
+        [Fact]
+        public void Split_SendsTheQuantityTypedForEachLine_OfTheTickedOrder()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000001'")[0]["Selected"] = true;
+                MethodInfo split = typeof(frmOrdersProcess).GetMethod("btnSplit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                RetailOrder.Tests.Replies.Answering<frmSplitRetailOrder>(() => split.Invoke(form, new object[] { null, null }), dialog =>
+                {
+                    DataTable lines = (DataTable)((Torvoza.Controls.DevGridControl)typeof(GridDialog).GetField("grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).DataSource;
+                    lines.Rows[0]["SplitQuantity"] = 1;
+                    typeof(frmSplitRetailOrder).GetMethod("SplitOrder", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+                });
+
+                string call = log.ToString().Split('\n').Single(l => l.Contains("action=KS2_RetailOrderProcess.Split,"));
+                Assert.Contains("\"retailOrderID\":\"RO000001\"", call);
+                Assert.Contains("\"BarCode\":\"T00101M\"", call);
+                Assert.Contains("\"SplitQuantity\":1", call);
+            });
+        }
     }
 }
