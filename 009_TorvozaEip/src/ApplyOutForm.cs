@@ -35,6 +35,14 @@ namespace Torvoza.Eip
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
 
         /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm1().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GOODSDETAILID);
+        }
+
+        /// <summary>
         /// The notice follows its warehouse apply (申请) only once that is posted; the argument names
         /// the apply, else the notice's own.
         /// </summary>

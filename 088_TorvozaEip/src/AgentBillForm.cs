@@ -3,6 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTab;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
@@ -33,6 +35,12 @@ namespace Torvoza.Eip
         protected DevGridView gvMain;
         protected DevGridControl dgGoodsDetail;
         protected DevGridView gvGoodsDetail;
+        /// <summary>The goods' size lines (table MAINTABLE + "Detail", keyed by MAINTABLE + "GoodsID"), under the goods.</summary>
+        protected readonly string SizeDetailTable;
+        protected readonly string GoodsDetailIDField;
+        private XtraTabControl xtraTabControl2;
+        protected DevGridControl dgSizeDetail;
+        protected DevGridView gvSizeDetail;
 
         /// <param name="goodsTable">the goods' table, or null for a bill of one header row</param>
         /// <param name="moduleID">the module whose checks (its validator's among them) run on save and
@@ -43,6 +51,8 @@ namespace Torvoza.Eip
             GOODDETAILTABLE = goodsTable;
             BILLID = billIDField;
             _ModuleID = moduleID;
+            SizeDetailTable = mainTable + "Detail";
+            GoodsDetailIDField = mainTable + "GoodsID";
             InitializeComponent();
             this.Name = GetType().Name;
             this.Text = caption;
@@ -55,7 +65,33 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
+            // Goods are entered as in the bill forms: a goods number (Down on the last row adds a row) fills
+            // the row and its colours and lengths; Enter or a double click on 数量 opens the size dialog.
+            this.gvGoodsDetail.ValidatingEditor += gvGoodsDetail_ValidatingEditor;
+            this.gvGoodsDetail.KeyDown += (s, e) => BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, e);
+            this.gvGoodsDetail.DoubleClick += (s, e) => { if (gvGoodsDetail.FocusedColumn?.FieldName == "Quantity") BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, new KeyEventArgs(Keys.Return)); };
+            this.gvGoodsDetail.FocusedRowChanged += (s, e) => ShowSizeDetail();
             SetEditStatus(EditStatus.Browse);
+        }
+
+        /// <summary>
+        /// A goods number typed into the goods grid: the goods (found on the server when the local data has
+        /// none) fill the row, with a size line for each colour and length.
+        /// </summary>
+        private void gvGoodsDetail_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
+        {
+            if (gvGoodsDetail.FocusedColumn?.FieldName != "Goods_No" || !_DsMain.Tables.Contains(SizeDetailTable)) return;
+            // The goods of a bill not saved yet are numbered under "新增状态", as ShopLoadInForm marks it.
+            string billID = BillID == "" ? "新增状态" : BillID;
+            if (new BusinessCommon().BillGoodsNoValidatingEditor(e, gvGoodsDetail, _DsMain.Tables[GOODDETAILTABLE], _DsMain.Tables[SizeDetailTable], billID, BILLID, GoodsDetailIDField, true)) ShowSizeDetail();
+        }
+
+        /// <summary>
+        /// The focused goods' size lines.
+        /// </summary>
+        private void ShowSizeDetail()
+        {
+            if (dgSizeDetail.DataSource != null) BusinessCommon.BillShowDetail(gvGoodsDetail, gvSizeDetail, GoodsDetailIDField);
         }
 
         /// <summary>
@@ -117,6 +153,8 @@ namespace Torvoza.Eip
             _DsMain = SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             if (GOODDETAILTABLE != null) dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
+            if (GOODDETAILTABLE != null) dgSizeDetail.DataSource = _DsMain.Tables[SizeDetailTable];
+            ShowSizeDetail();
             SetEditStatus(EditStatus.Browse);
         }
 
@@ -280,6 +318,8 @@ namespace Torvoza.Eip
             this.gvMain = new DevGridView();
             this.dgGoodsDetail = new DevGridControl();
             this.gvGoodsDetail = new DevGridView();
+            this.dgSizeDetail = new DevGridControl();
+            this.gvSizeDetail = new DevGridView();
             this.barNavigation.DockStyle = BarDockStyle.Top;
             this.barStatus.DockStyle = BarDockStyle.Bottom;
             this.barManager1.StatusBar = this.barStatus;
@@ -302,19 +342,40 @@ namespace Torvoza.Eip
             {
                 this.dgMain.Dock = DockStyle.Top;
                 this.dgMain.Height = 80;
-                this.panelBill.Height = 280;
+                this.panelBill.Height = 390;
                 this.panelBill.Controls.Add(this.dgGoodsDetail);
+                // The size lines under the goods, on xtraTabControl2 as in the bill forms, whose size dialog
+                // (BusinessControlComm1) looks for it on the bill tab.
+                this.xtraTabControl2 = new XtraTabControl();
+                this.xtraTabControl2.Name = "xtraTabControl2";
+                this.xtraTabControl2.Dock = DockStyle.Bottom;
+                this.xtraTabControl2.Height = 110;
+                this.xtraTabControl2.TabPages.Add("尺码明细").Controls.Add(this.dgSizeDetail);
+                this.dgSizeDetail.Dock = DockStyle.Fill;
+                this.dgSizeDetail.MainView = this.gvSizeDetail;
+                this.gvSizeDetail.GridControl = this.dgSizeDetail;
+                this.gvSizeDetail.OptionsBehavior.Editable = false;
+                this.panelBill.Controls.Add(this.xtraTabControl2);
             }
             this.panelBill.Dock = DockStyle.Bottom;
             this.panelBill.Controls.Add(this.dgMain);
             this.Controls.Add(this.panelBill);
-            // The list stays on the form itself, not on FormBillNormal's tabs.
-            this.Controls.Remove(this.xtraTabControl1);
+            // The list stays on the form itself, not on FormBillNormal's tabs; a bill with goods stands on its bill
+            // tab (xtraTabPage2), alone under the list.
+            if (GOODDETAILTABLE == null) this.Controls.Remove(this.xtraTabControl1);
+            else
+            {
+                this.xtraTabControl1.TabPages.Remove(this.xtraTabPage1);
+                this.xtraTabControl1.Dock = DockStyle.Bottom;
+                this.xtraTabControl1.Height = this.panelBill.Height + 30;
+                this.panelBill.Dock = DockStyle.Fill;
+                this.xtraTabPage2.Controls.Add(this.panelBill);
+            }
             this.Controls.Add(this.devGridControl1);
             this.devGridControl1.BringToFront();
             this.Controls.Add(this.btnFind);
             this.barManager1.Form = this;
-            this.ClientSize = new System.Drawing.Size(900, 640);
+            this.ClientSize = new System.Drawing.Size(900, 760);
         }
     }
 }

@@ -680,6 +680,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (activeEditor != null)
             {
                 if (!activeEditor.IsModified) return true;
+                CommitNewRow(editorRow);
                 var ve = new BaseContainerValidateEditorEventArgs(activeEditor.EditValue);
                 ValidatingEditor?.Invoke(this, ve);
                 if (!ve.Valid)
@@ -781,6 +782,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
             return true;
         }
+        /// <summary>A new row takes its place in the bound table once a value is typed into it, before the value is validated.</summary>
+        private void CommitNewRow(int rowHandle) { if (pendingNew != null && GetRow(rowHandle) == pendingNew) { pendingNew.EndEdit(); pendingNew = null; } }
         /// <summary>Puts the focused row in edit, so that CancelUpdateCurrentRow undoes the changes made from here.</summary>
         public void SetFocusedRowModified() { if (GetFocusedRow() is DataRowView drv) drv.BeginEdit(); }
         public void CancelUpdateCurrentRow() { if (GetFocusedRow() is DataRowView drv) drv.CancelEdit(); pendingNew = null; RefreshData(); }
@@ -1123,6 +1126,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c == null || !IsData(h)) return;
             object value = e.Value;
             if (c.ColumnEdit is RepositoryItemCheckEdit ce && value is bool b) value = b ? ce.ValueChecked : ce.ValueUnchecked;
+            // An editor left without a change posts nothing, and is not validated.
+            else if (!(value is bool) && Convert.ToString(value) == GetRowCellDisplayText(h, c)) return;
+            CommitNewRow(h);
             var ve = new BaseContainerValidateEditorEventArgs(value);
             ValidatingEditor?.Invoke(this, ve);
             if (!ve.Valid)
