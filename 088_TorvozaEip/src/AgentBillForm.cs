@@ -177,6 +177,8 @@ namespace Torvoza.Eip
         private void btnFind_Click(object sender, EventArgs e)
         {
             FindBills("");
+            // The focused bill is read again, also when its row number is the one focused before.
+            ShowData(ListID);
         }
 
         /// <summary>
