@@ -65,6 +65,14 @@ namespace Torvoza.Eip
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
 
         /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
+
+        /// <summary>
         /// 校验0入和1出是否是同公司: the warehouse loaded into and the one loaded out of must belong to
         /// the same company.
         /// </summary>

@@ -62,6 +62,14 @@ namespace Torvoza.Eip
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
 
         /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
+
+        /// <summary>
         /// 进货单差异比较: the received quantities against the arrival, purchase or delivery note that
         /// the receipt is made from; a difference may be accepted.
         /// </summary>

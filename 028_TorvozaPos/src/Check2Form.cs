@@ -42,6 +42,14 @@ namespace Torvoza.Pos
 
         protected override void Post(string id) => BillAgent.Posted(id, GlobalObject.UserID, true);
 
+        /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
+
         protected override void InitNewBill(DataRow row)
         {
             row["Customer_ID"] = GlobalObject.ShopID;

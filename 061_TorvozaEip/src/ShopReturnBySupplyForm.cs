@@ -40,6 +40,14 @@ namespace Torvoza.Eip
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
 
         /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
+
+        /// <summary>
         /// Whether the last comparison with the purchase-return notice found the same quantities.
         /// </summary>
         public bool IsEquals { get; set; }
