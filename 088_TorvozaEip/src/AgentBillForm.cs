@@ -191,6 +191,18 @@ namespace Torvoza.Eip
             if (id != "") dsFilter.Tables[0].Rows.Add(BILLID, id, 0);
             base.DataSource = Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
+            if (DataManager == null) return;
+            DataManager.PositionChanged -= DataManager_PositionChanged;
+            DataManager.PositionChanged += DataManager_PositionChanged;
+        }
+
+        /// <summary>
+        /// The toolbar's first, previous, next and last move the list's position (the form is no direct
+        /// FormBillEx): the list follows, and so the bill shown below it.
+        /// </summary>
+        private void DataManager_PositionChanged(object sender, EventArgs e)
+        {
+            devGridView1.FocusedRowHandle = devGridView1.GetRowHandle(DataManager.Position);
         }
 
         private void ToolbarNew_Click(object sender, ItemClickEventArgs e)
