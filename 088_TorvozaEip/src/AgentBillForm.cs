@@ -65,6 +65,14 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
+            // 匯出 exports the bill's goods (簡單資料) or their size lines (完整資料), the header for a bill of
+            // one row, as the bill forms export a grid; nothing gives 條碼生成 a job on these forms.
+            DevExpress.XtraGrid.Views.Grid.GridView simple = GOODDETAILTABLE == null ? gvMain : gvGoodsDetail;
+            BarButtonItem export = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Export);
+            export.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
+            ((PopupMenu)export.DropDownControl).ItemLinks[0].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
+            ((PopupMenu)export.DropDownControl).ItemLinks[1].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(GOODDETAILTABLE == null ? gvMain : gvSizeDetail);
+            _BarManager.GetBarItem(ToolbarItems.Barcode).Visibility = BarItemVisibility.Never;
             // Goods are entered as in the bill forms: a goods number (Down on the last row adds a row) fills
             // the row and its colours and lengths; Enter or a double click on 数量 opens the size dialog.
             this.gvGoodsDetail.ValidatingEditor += gvGoodsDetail_ValidatingEditor;
