@@ -31,5 +31,7 @@ namespace Torvoza.Eip
         protected override void DeleteByID(string id) => BillAgent.DeleteByID(id, GlobalObject.UserID);
 
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
+
+        protected override DataSet GetPrintDataByID(string id) => BillAgent.GetPrintDataByID(id);
     }
 }

@@ -61,6 +61,8 @@ namespace Torvoza.Eip
 
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
 
+        protected override DataSet GetPrintDataByID(string id) => BillAgent.GetPrintDataByID(id);
+
         /// <summary>
         /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
         /// </summary>

@@ -73,6 +73,13 @@ namespace Torvoza.Eip
             ((PopupMenu)export.DropDownControl).ItemLinks[0].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
             ((PopupMenu)export.DropDownControl).ItemLinks[1].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(GOODDETAILTABLE == null ? gvMain : gvSizeDetail);
             _BarManager.GetBarItem(ToolbarItems.Barcode).Visibility = BarItemVisibility.Never;
+            // 打印 (and 列印發貨單) previews the bill's print data on the module's template, as the bill forms'
+            // 打印预览; a form whose agent gives no print data shows no 打印, and no form prints goods labels.
+            BarButtonItem print = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Print);
+            print.ItemClick += ToolbarPrint_Click;
+            ((PopupMenu)print.DropDownControl).ItemLinks[0].Item.ItemClick += ToolbarPrint_Click;
+            ((PopupMenu)print.DropDownControl).ItemLinks[1].Visible = false;
+            if (GetType().GetMethod("GetPrintDataByID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).DeclaringType == typeof(AgentBillForm)) print.Visibility = BarItemVisibility.Never;
             // Goods are entered as in the bill forms: a goods number (Down on the last row adds a row) fills
             // the row and its colours and lengths; Enter or a double click on 数量 opens the size dialog.
             this.gvGoodsDetail.ValidatingEditor += gvGoodsDetail_ValidatingEditor;
@@ -131,6 +138,17 @@ namespace Torvoza.Eip
         protected abstract void DeleteByID(string id);
 
         protected abstract void Post(string id);
+
+        /// <summary>
+        /// The bill's print data (its agent's GetPrintDataByID); null where the agent gives none.
+        /// </summary>
+        protected virtual DataSet GetPrintDataByID(string id) => null;
+
+        private void ToolbarPrint_Click(object sender, ItemClickEventArgs e)
+        {
+            DataSet ds = GetPrintDataByID(BillID);
+            if (ds != null) ReportManager.SizeManager.Preview(Application.StartupPath + @"\PrintSchema\ReportSchema\" + MAINTABLE + ".repx", ds);
+        }
 
         /// <summary>
         /// Raised once a bill is saved, deleted or posted, so that the list which opened the form reads its
