@@ -33,7 +33,7 @@ namespace Base.Tests
         [Fact]
         public void CountInput_QueriesTheChosenGoods_AndNamesSizeColumnsByTheRowsSizeClass()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (PrintBarCode form = new PrintBarCode())
             {
@@ -58,7 +58,7 @@ namespace Base.Tests
         [Fact]
         public void Settings_SaveTheFieldsDisplayFlags()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SettingForm form = new SettingForm())
             {

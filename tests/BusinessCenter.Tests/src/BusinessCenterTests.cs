@@ -29,7 +29,7 @@ namespace BusinessCenter.Tests
     /// </summary>
     public class BusinessCenterTests
     {
-        private static readonly StringWriter log = new StringWriter();
+        private static readonly StringWriter log = new ServiceHost.HostLog();
         private static readonly SoapHost host = Start();
 
         private static SoapHost Start()

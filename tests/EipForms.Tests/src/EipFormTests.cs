@@ -28,7 +28,7 @@ namespace EipForms.Tests
         [Fact]
         public void WarehouseCountDrafts_AreTheUsersOwn_NewestFirst()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             {
                 DataTable drafts = TempBillSaveManager.GetTempBillList("WPdStock", "P1", "SYSTEM");
@@ -52,7 +52,7 @@ namespace EipForms.Tests
         public void BatchReview_FindsTheUsersVouchers_EachUnticked()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (FormBatchReview form = new FormBatchReview("TC01"))
             {
@@ -72,7 +72,7 @@ namespace EipForms.Tests
         public void SalesPlans_AreFoundAmongTheUsersShops()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (FormSalesPlan form = new FormSalesPlan(null))
             {

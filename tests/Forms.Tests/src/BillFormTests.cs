@@ -82,7 +82,7 @@ namespace Forms.Tests
         [InlineData(typeof(ShopReturnBySupplyForm), "MathodRoutingSave", "Supply_No", "请输入供应商")]
         public void ANewBill_IsCheckedByItsModule_AndSavedThroughItsAgent_AsTheUserEnteredIt(Type formType, string operation, string required, string message)
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form form = (Form)Activator.CreateInstance(formType))
             {

@@ -18,7 +18,7 @@ namespace JDExpressPrint.Tests
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new StringWriter()))
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog()))
             {
                 host.Start();
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";

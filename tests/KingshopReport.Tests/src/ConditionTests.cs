@@ -15,7 +15,7 @@ namespace KingshopReport.Tests
         public void ABeginDateOlderThanTheBillSearchDays_IsRaisedToThem_AndTheEndBecomesToday()
         {
             GlobalObject.UserID = "SYSTEM";
-            using (Host.Start(new StringWriter()))
+            using (Host.Start(new ServiceHost.HostLog()))
             using (DateTimePicker begin = new DateTimePicker { Value = new DateTime(2020, 1, 1) })
             using (DateTimePicker end = new DateTimePicker { Value = new DateTime(2020, 2, 1) })
             {
@@ -30,7 +30,7 @@ namespace KingshopReport.Tests
         public void GoodsOutputItems_HangUnderTheirGroup_AndOfferNoPricesWithoutTheRights()
         {
             Regent.Report.Define.ReportHelper.Operator = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             {
                 DataTable items = ConditionGeneric.CreateOutItemTable();

@@ -66,7 +66,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void RetailOrders_AreQueriedByBuyerAndFlag_AndTheFlagShowsAsItsPicture()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptRetailOrder form = new RptRetailOrder())
             {
@@ -91,7 +91,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void RetailCheck_IsQueriedByPlatform_AndARowsDoubleClickShowsItsDetail()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptRetailCheck form = new RptRetailCheck())
             {
@@ -116,7 +116,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void DistributorsReconciliation_SendsNoPlatformForAll()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptDistributorsReconciliation form = new RptDistributorsReconciliation())
             {
@@ -132,7 +132,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void SaleRanking_NeedsAStore()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptSaleRanking form = new RptSaleRanking())
             {
@@ -148,7 +148,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void SalePeakology_OpensNoDetailForTheTotalRow()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptSalePeakology form = new RptSalePeakology())
             {
@@ -164,7 +164,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void RetailSalePeakValue_ShowsTheDetailOfATimePoint()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptRetailSalePeakValue form = new RptRetailSalePeakValue())
             {
@@ -180,7 +180,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void ExpressStatistics_SendsBothWaybillKinds()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptExpressStatistics form = new RptExpressStatistics())
             {
@@ -195,7 +195,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void OrdersSale_NeedsAStore()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptOrdersSale form = new RptOrdersSale())
             {
@@ -214,7 +214,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void ScalarApply_ShowsTheWarehousesScalars_AndTheSizesOfTheResult()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptScalarApply form = new RptScalarApply())
             {
@@ -234,7 +234,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void GoodsStatusLog_WithoutGoods_SendsNoGoodsFilter()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptGoodsStatusLog form = new RptGoodsStatusLog())
             {
@@ -250,7 +250,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void InterestAmount_IsQueriedByChannel()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptInterestAmount form = new RptInterestAmount())
             {
@@ -263,7 +263,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void RetailOrderReject_TakesTheWholeEndDay_AndEachCheckedLogType()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptRetailOrderReject form = new RptRetailOrderReject())
             {
@@ -285,7 +285,7 @@ namespace KingshopReport.Tests
         [Fact]
         public void RetailOrdersReconciliation_SendsOnlyTheCheckedDates()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (RptRetailOrdersReconciliation form = new RptRetailOrdersReconciliation())
             {

@@ -15,7 +15,7 @@ namespace KingshopSettings.Tests
         public void TheChannelsGoodsAreFound_AndSelectAllTicksOnlyTheRowsTheFilterShows()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (frmPostOnlineGoodsSetting form = new frmPostOnlineGoodsSetting())
             {

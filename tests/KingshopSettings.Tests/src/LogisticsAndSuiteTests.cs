@@ -16,7 +16,7 @@ namespace KingshopSettings.Tests
         [Fact]
         public void TickedCouriers_AreStoppedOneByOne_InTheServiceAndTheList()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (frmLogistics form = new frmLogistics())
             {
@@ -35,7 +35,7 @@ namespace KingshopSettings.Tests
         [Fact]
         public void StoppingWithNoCourierTicked_OnlyAsksForOne()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (frmLogistics form = new frmLogistics())
             {
@@ -53,7 +53,7 @@ namespace KingshopSettings.Tests
         [Fact]
         public void ANewCourierWhoseCodeExists_IsNotSaved()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (frmLogistics form = new frmLogistics())
             {
@@ -74,7 +74,7 @@ namespace KingshopSettings.Tests
         public void TheSuiteOpensWithItsImportAndStockButtons_AndStockStatisticsSetEachShopsQuantityByItsScale()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (frmSuite form = new frmSuite())
             {

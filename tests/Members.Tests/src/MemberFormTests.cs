@@ -68,7 +68,7 @@ namespace Members.Tests
         [Fact]
         public void RecallRecords_OfACard_FillTheGrid()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Dorvitec.Vip.FormRecallbar form = new Dorvitec.Vip.FormRecallbar(null))
             {
@@ -83,7 +83,7 @@ namespace Members.Tests
         [Fact]
         public void SavingRecallRecords_DropsBlankRows_AndStampsEachWithTheCard()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Dorvitec.Vip.FormRecallbar form = new Dorvitec.Vip.FormRecallbar(null))
             {
@@ -103,7 +103,7 @@ namespace Members.Tests
         [Fact]
         public void ASwipedTransferOutCard_ShowsItsNumberNameAndUsablePoints()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             using (Torvoza.Vip.IntegralTurnCardForm form = new Torvoza.Vip.IntegralTurnCardForm())
             {
                 DevExpress.XtraEditors.TextEdit card = Field<DevExpress.XtraEditors.TextEdit>(form, "txtTurnOutCard");
@@ -120,7 +120,7 @@ namespace Members.Tests
         [Fact]
         public void ATypedVoucher_ValidToday_GivesTheExchangeItsAmount()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             using (Torvoza.Vip.VipIntegralExchangeForm form = new Torvoza.Vip.VipIntegralExchangeForm())
             {
                 DevExpress.XtraEditors.ButtonEdit voucher = Field<DevExpress.XtraEditors.ButtonEdit>(form, "bteTokenCoilID");
@@ -139,7 +139,7 @@ namespace Members.Tests
         [Fact]
         public void BatchAuthorization_GrantsTheCompanyToTheTickedUsersOnly()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Torvoza.Eip.AuthorizationByBatchForm form = new Torvoza.Eip.AuthorizationByBatchForm("公司编号", "公司简称", "C01", "总公司", false) { FormType = 0 })
             {
@@ -160,7 +160,7 @@ namespace Members.Tests
         [Fact]
         public void PriceAdjustList_IsQueriedWithTheUserAndTheBillNumber()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Torvoza.Eip.AdjustPriceForm form = new Torvoza.Eip.AdjustPriceForm())
             {
@@ -181,7 +181,7 @@ namespace Members.Tests
         [Fact]
         public void AnAllocationOverStock_IsTrimmedToStock_WhenTheUserAgrees()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             {
                 Torvoza.Eip.CacheManager.MaxSizeCount = 2;
                 DataSet diff = new DataSet();
@@ -210,7 +210,7 @@ namespace Members.Tests
         [Fact]
         public void Forms_Open()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             System.Collections.Generic.List<string> failed = new System.Collections.Generic.List<string>();
             System.Threading.ThreadExceptionEventHandler record = (o, e) => failed.Add(e.Exception.ToString());
             Application.ThreadException += record;

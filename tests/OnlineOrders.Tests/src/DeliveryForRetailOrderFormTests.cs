@@ -70,7 +70,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void Opening_ListsTheShopsOrders()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -85,7 +85,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void RefusingABatch_RefusesTheOpenOrders_AndListsTheShippedOnes()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -116,7 +116,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void AcceptingABatch_AcceptsTheShopsNewOrders_AndListsTheOthers()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -135,7 +135,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void AcceptingTheFocusedOrder_AcceptsIt_EvenAfterAnotherOrderWasShown()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -154,7 +154,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void ShippingAnAcceptedOrder_SendsItWithItsWaybill()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -185,7 +185,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void SavingAnEditedOrder_SendsItsNewWaybillNumber()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -203,7 +203,7 @@ namespace OnlineOrders.Tests
         {
             string taken = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ordersdata", "GetTableDataEx.KS2_RetailOrder.xml");
             File.WriteAllText(taken, "<NewDataSet><Table><RetailOrderID>RO000009</RetailOrderID></Table></NewDataSet>");
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             try
             {
                 using (Start(log))
@@ -232,7 +232,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void ScanningTheGoods_ChecksTheOrderOnceAllAreScanned_AndRejectsMoreThanOrdered()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -252,7 +252,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void OpeningTheDetailPage_ShowsTheFocusedOrder()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
                 Answering(() => form.Show());
@@ -267,7 +267,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void DesigningTheOXODeliveryNote_OpensTheOXOTemplate()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
                 Answering(() => form.Show());
@@ -281,7 +281,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void PreviewingTheTickedOrdersDeliveryNote_AsksForThatOrderOnly()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -300,7 +300,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void NotifyingTheCourierOfTheLastOrder_SendsTheOXOOrderShownInTheDetail()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
@@ -326,7 +326,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void PrintingAnOrderNotYetAccepted_IsRefusedBeforeAnyWaybillIsAskedFor()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             {
                 bool printed = true;
@@ -341,7 +341,7 @@ namespace OnlineOrders.Tests
         [Fact]
         public void PrintingAJDWaybill_AsksForJDNumbers_AndStopsOnTheServicesError()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             {
                 bool printed = true;

@@ -20,7 +20,7 @@ namespace OrdersProcess.Tests
         private static void WithForm(Action<frmOrdersProcess, Func<string, object>, StringWriter> job, Action setup = null)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             ((System.Collections.IDictionary)typeof(Torvoza.Kingshop.CacheData).GetField("tables", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
             // The form's Load saves the user's sort choice in the program's Data folder, which the test host lacks.

@@ -28,7 +28,7 @@ namespace Pos.Tests
     /// </summary>
     public class PosTests
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
 
         private SoapHost Start()
         {

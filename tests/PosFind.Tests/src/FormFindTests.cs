@@ -24,7 +24,7 @@ namespace PosFind.Tests
     /// </summary>
     public class FormFindTests : IDisposable
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;
 
         public FormFindTests()

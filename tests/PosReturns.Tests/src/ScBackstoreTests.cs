@@ -17,7 +17,7 @@ namespace PosReturns.Tests
         {
             GlobalObject.UserID = "SYSTEM";
             GlobalObject.ShopID = "A1";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (FormScBackstore form = new FormScBackstore("ZA0001", HandleBillType.Order))
             {

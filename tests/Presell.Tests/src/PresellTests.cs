@@ -20,7 +20,7 @@ namespace Presell.Tests
     /// </summary>
     public class PresellTests
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
 
         private SoapHost Start()
         {

@@ -29,7 +29,7 @@ namespace Programs.Tests
         public void TheTypedBalance_IsSoughtForTheUser_AndTheFoundBalancesAreListed()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (WashingWaysFormTests.Start(log))
             using (ShopBalanceFind find = new ShopBalanceFind(true))
             {

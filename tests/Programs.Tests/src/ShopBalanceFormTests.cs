@@ -18,7 +18,7 @@ namespace Programs.Tests
         public void ANewBalance_IsSavedThroughTheAgent_AsTheUserEnteredIt()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (WashingWaysFormTests.Start(log))
             using (ShopBalanceForm form = new ShopBalanceForm())
             {

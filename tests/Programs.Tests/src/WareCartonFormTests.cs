@@ -16,7 +16,7 @@ namespace Programs.Tests
         {
             Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
             Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (WashingWaysFormTests.Start(log))
             using (WareCartonForm form = new WareCartonForm())
             {
@@ -35,7 +35,7 @@ namespace Programs.Tests
         {
             Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
             Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (WashingWaysFormTests.Start(log))
             using (WareCartonForm form = new WareCartonForm())
             {

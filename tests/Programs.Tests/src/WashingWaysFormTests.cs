@@ -66,7 +66,7 @@ namespace Programs.Tests
         public void AnEditedSymbol_IsSavedWithTheUser_AndTheFormReturnsToBrowse()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (WashingWaysForm form = new WashingWaysForm())
             {
@@ -87,7 +87,7 @@ namespace Programs.Tests
         [Fact]
         public void ARowWithoutPicture_BlocksTheSave()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (WashingWaysForm form = new WashingWaysForm())
             {

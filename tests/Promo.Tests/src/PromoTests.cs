@@ -93,7 +93,7 @@ namespace Promo.Tests
         [Fact]
         public void TheStorePicker_ListsOnlyStoresOfTheChosenModes()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             {
                 CustomerSelectFilter filter = new CustomerSelectFilter();
                 DataTable shown = null;
@@ -137,7 +137,7 @@ namespace Promo.Tests
         public void BaseDict_OpensOnItsDictionaryTree()
         {
             GlobalObject.UserID = "SYSTEM";
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             using (Torvoza.Erp.Base_Dict form = new Torvoza.Erp.Base_Dict())
             {
                 form.Show();
@@ -151,7 +151,7 @@ namespace Promo.Tests
         public void SupplyBalancePolicyForm_Find_AsksTheAgentWithTheFilterEntered()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SupplyBalancePolicyForm form = new SupplyBalancePolicyForm())
             {
@@ -181,7 +181,7 @@ namespace Promo.Tests
         public void BaseDict_SavesTheRowsAddedToADictionary()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Torvoza.Erp.Base_Dict form = new Torvoza.Erp.Base_Dict())
             {

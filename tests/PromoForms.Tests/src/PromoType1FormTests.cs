@@ -74,7 +74,7 @@ namespace PromoForms.Tests
         public void ANewPromotion_IsSavedThroughItsAgent_AsEntered()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (PromoType1Form form = new PromoType1Form())
             {
@@ -101,7 +101,7 @@ namespace PromoForms.Tests
         [Fact]
         public void ATypeSevenPromotion_OpenedFromItsDllAsTheAlertListOpensIt_ShowsItsGoodsPrices()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             {
                 Assembly dll = Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torvoza.Eip.Promotion.dll"));
                 using (Form form = (Form)dll.CreateInstance("Torvoza.Eip.PromoType7Form", true, BindingFlags.Default, null, null, null, null))
@@ -119,7 +119,7 @@ namespace PromoForms.Tests
         [Fact]
         public void DeletingAGoodsConditionGroupOfATypeSevenPromotion_DeletesItsPricesToo()
         {
-            using (Start(new StringWriter()))
+            using (Start(new ServiceHost.HostLog()))
             using (PromoType7Form form = new PromoType7Form())
             {
                 form.BillID = "P7";
@@ -136,7 +136,7 @@ namespace PromoForms.Tests
         [Fact]
         public void APromotionWithoutItsQuantities_OrWithMaxPayAndGiftSortBoth_IsNotSaved()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (PromoType1Form form = new PromoType1Form())
             {

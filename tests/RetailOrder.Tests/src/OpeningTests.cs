@@ -20,7 +20,7 @@ namespace RetailOrder.Tests
         public void OpeningTheOrderForm_LoadsTheShopsStatusesAndProvinces()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new StringWriter()))
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog()))
             using (frmRetailOrder form = new frmRetailOrder())
             {
                 host.Start();
@@ -47,7 +47,7 @@ namespace RetailOrder.Tests
         private static void WithForm(Action<frmRetailOrder, Func<string, object>> job)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new StringWriter()))
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog()))
             using (frmRetailOrder form = new frmRetailOrder())
             {
                 host.Start();

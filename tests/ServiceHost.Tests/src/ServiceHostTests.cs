@@ -18,7 +18,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void AnAgentCall_ReachesTheHost_ReadsBackItsDataFile_AndIsLogged()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "data"))
             {
                 Torvoza.AM.Agent.Service.ServiceUrl = host.Url + "amservice.asmx";
@@ -33,7 +33,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void CompressedDataSetOperations_SendAndReadBackTheirAgentsForm()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "testdata"))
             {
                 Torvoza.Wms.Agent.Service.ServiceUrl = host.Url;
@@ -52,7 +52,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void ABillOfAnID_ReadsTheDataFileOfThatID_AndAnotherTheEmptyReply()
         {
-            using (SoapHost host = Start(new StringWriter(), "testdata"))
+            using (SoapHost host = Start(new ServiceHost.HostLog(), "testdata"))
             {
                 Torvoza.Wms.Agent.Service.ServiceUrl = host.Url;
 
@@ -64,7 +64,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void AServerMethodCalledByName_ReadsTheDataFileOfThatMethod()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "testdata"))
             {
                 Torvoza.General.Agent.Service.ServiceUrl = host.Url;
@@ -80,7 +80,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void AFgsAgentCall_ReadsBackTheRowsOfItsDataFile()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "testdata"))
             {
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;

@@ -92,7 +92,7 @@ namespace Shop.Tests
         [Fact]
         public void ShopMoveForm_FindsTheBillsOfTheShopTypedInItsFilter_AndShowsTheFocusedOne()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopMoveForm form = new ShopMoveForm())
             {
@@ -112,7 +112,7 @@ namespace Shop.Tests
         [Fact]
         public void ShopReceiveMerge_PicksAmongTheDeliveryNotesOfItsWarehouseAndShop()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             {
                 using (DeliveryListForm pick = new DeliveryListForm("W1", "A1"))
@@ -131,7 +131,7 @@ namespace Shop.Tests
         [Fact]
         public void BoxList_ListsTheBoxesOfAShippedAdvice_AndRefusesAnAdviceTheServiceRejects()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (BoxListForm form = new BoxListForm())
             {
@@ -152,7 +152,7 @@ namespace Shop.Tests
         [Fact]
         public void WarehouseAnalyse_SumsTheCountOfTheWarehouseAndDate_UnlessItsStockIsAlreadyBalanced()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (FormWarehouseAnalyse form = new FormWarehouseAnalyse())
             {

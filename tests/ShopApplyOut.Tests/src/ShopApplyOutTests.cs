@@ -22,7 +22,7 @@ namespace ShopApplyOut.Tests
     /// </summary>
     public class ShopApplyOutTests
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
 
         private SoapHost Start()
         {

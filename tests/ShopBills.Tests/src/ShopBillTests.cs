@@ -77,7 +77,7 @@ namespace ShopBills.Tests
         [Fact]
         public void ShopReceive_FromADeliveryNotYetReceived_IsANewReceiptOfItsGoods_SavedWithTheDelivery()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form form = Open(typeof(ShopReceiveForm), "D0001", HandleBillType.Add))
             {
@@ -98,7 +98,7 @@ namespace ShopBills.Tests
         [Fact]
         public void ShopLoadOut_OpenedToEdit_ReadsTheBill_AndPostsItAsSentOnItsApplyOut_TellingTheList()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form form = Open(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Edit))
             {
@@ -121,7 +121,7 @@ namespace ShopBills.Tests
         [Fact]
         public void ShopPdStock_OpenedToEdit_IsSavedOnlyWhenItsModuleChecksPass()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form form = Open(typeof(ShopPdStockForm), "PD0001", HandleBillType.Edit))
             {
@@ -151,7 +151,7 @@ namespace ShopBills.Tests
         [Fact]
         public void ShopLoadOut_ShownBill_TakesTypedTextOnlyAfterModify_AndSavesIt()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form form = Open(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Browse))
             {
@@ -167,7 +167,7 @@ namespace ShopBills.Tests
         [Fact]
         public void Purchase_NewBill_GoodsEnteredByNumber_TakeTheirSizesFromTheSizeDialog_AndAreSavedWithTheirSizeLines()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (PurchaseForm form = new PurchaseForm())
             {

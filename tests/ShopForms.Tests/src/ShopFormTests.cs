@@ -31,7 +31,7 @@ namespace ShopForms.Tests
         [Fact]
         public void AnEditedBillsStockOccupation_IsRenewedUntilStopped()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             {
                 UpdateOccupyStockCenter center = new UpdateOccupyStockCenter { BillType = OccupyStockBillType.Unknown, RegisterKey = "SS01", UserNo = "SYSTEM", Interval = TimeSpan.FromMilliseconds(100) };
@@ -59,7 +59,7 @@ namespace ShopForms.Tests
         public void OpeningImport_ReplacesTheGoodsRows_WithTheSheetsCostAndUnitCost()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (HCostForm form = new HCostForm())
             {
@@ -95,7 +95,7 @@ namespace ShopForms.Tests
         public void SplittingAnOrder_SendsTheNumberedLines_AndKeepsTheNewOrder()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SplitOrderForm form = new SplitOrderForm("O01"))
             {
@@ -113,7 +113,7 @@ namespace ShopForms.Tests
         [Fact]
         public void AnImportedVoucher_IsFoundByItsNumber_AndADiscountTicketIsNot()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             {
                 string ticketID;
@@ -131,7 +131,7 @@ namespace ShopForms.Tests
         public void SmartAllocationResults_AreCountedForTheUsersFilter()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SmartAllocationPostForm form = new SmartAllocationPostForm())
             {
@@ -147,7 +147,7 @@ namespace ShopForms.Tests
         public void StockAlertSettings_OpenAsAnEmptyGrid_WithTheSettingColumns()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (StockAlertSettingForm form = new StockAlertSettingForm())
             {

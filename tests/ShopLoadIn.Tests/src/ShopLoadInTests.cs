@@ -86,7 +86,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void Find_ListsTheBillsOfTheShopTypedInTheFilter_AndShowsTheFocusedOne()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm())
             {
@@ -106,7 +106,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void NewBillFromATransferOut_TakesItsShopsAndGoods()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm("ST0001", HandleBillType.NewBillFrom))
             {
@@ -122,7 +122,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void ABillHandedToEdit_IsListedAndShown()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm("SI0001", HandleBillType.Edit))
             {
@@ -134,7 +134,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void Save_SendsTheEditedBillBackAsAModification()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm())
             {
@@ -155,7 +155,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void Scan_AddsTheScannedGoodsToANewBill_AtTheBatchPricesOfBothShops()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm())
             {
@@ -179,7 +179,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void Post_PostsTheShownBill_OnceConfirmed()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm())
             {
@@ -207,7 +207,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void Validator_AsksForTheTransferOutBill_ItsDateAndThatNoOtherReceiptQuotesIt()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm())
             {
@@ -233,7 +233,7 @@ namespace ShopLoadIn.Tests
         [Fact]
         public void Validator_RefusesANegativeQuantity_WithoutTheRightToIt()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (ShopLoadInForm form = new ShopLoadInForm())
             {

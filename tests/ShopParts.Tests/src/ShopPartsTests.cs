@@ -66,7 +66,7 @@ namespace ShopParts.Tests
         {
             GlobalObject.UserID = "SYSTEM";
             GlobalObject.ShopID = "000";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (BackGoodsForRetailOrderForm form = new BackGoodsForRetailOrderForm())
             {
@@ -132,7 +132,7 @@ namespace ShopParts.Tests
         public void GoodsBoard_DateMenu_SetsTheClickedPanelsDates()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Torvoza.Eip.GoodsDisplayBoard.frmGoodsDisplayBoard form = new Torvoza.Eip.GoodsDisplayBoard.frmGoodsDisplayBoard())
             {
@@ -151,7 +151,7 @@ namespace ShopParts.Tests
         public void OrderCancelGoodsFilter_QueriesTheOrdersGoodsNotDisabled_OnLoad()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form host = new Form())
             {
@@ -173,7 +173,7 @@ namespace ShopParts.Tests
         public void LcYunMiPayTerminals_AnEditedMerchantIsSaved_AndATwiceListedChannelIsNot()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (LcYunMiPayTerminalManagerForm form = new LcYunMiPayTerminalManagerForm())
             {
@@ -197,7 +197,7 @@ namespace ShopParts.Tests
         {
             GlobalObject.UserID = "SYSTEM";
             Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (WizardForm form = new WizardForm())
             {

@@ -63,7 +63,7 @@ namespace Sorting.Tests
         public void SmartSorting_FindsTheOrdersOfTheTypeAndDates_AndListsThem()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SmartSortingForm form = new SmartSortingForm())
             {
@@ -86,7 +86,7 @@ namespace Sorting.Tests
         public void SmartPuSorting_AsksForTheSortingDataWithStockInTheWarehouse_WhenStockOnlyIsTicked()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SmartPuSortingForm form = new SmartPuSortingForm())
             {
@@ -111,7 +111,7 @@ namespace Sorting.Tests
         {
             GlobalObject.UserID = "SYSTEM";
             CacheManager.MaxSizeCount = 1;
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (SmartPuSortingForm form = new SmartPuSortingForm())
             {

@@ -66,7 +66,7 @@ namespace StockIn.Tests
         [Fact]
         public void Searching_PagesTheNoticeList_AndChoosingANotice_ShowsItsBoxesAndDifference()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -84,7 +84,7 @@ namespace StockIn.Tests
         [Fact]
         public void ScanningABarcode_PutsItInTheOpenBox_AndCountsItAgainstTheNotice()
         {
-            using (Host.Start(new StringWriter()))
+            using (Host.Start(new ServiceHost.HostLog()))
             using (StockInCenterForm form = Open())
             {
                 Assert.Empty(Host.Answering(DialogResult.OK, () => { Scan(form, OnNotice); Scan(form, OnNotice); }));
@@ -99,7 +99,7 @@ namespace StockIn.Tests
         [Fact]
         public void CompletingTheBox_SavesItAsANewBox_WithTheNextManualNumber()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -115,7 +115,7 @@ namespace StockIn.Tests
         [Fact]
         public void CompletingTheBill_RecordsTheReceipt_AndLocksTheBench_UntilReverted()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -135,7 +135,7 @@ namespace StockIn.Tests
         [Fact]
         public void DeletingTheNoticesBoxes_EmptiesTheBench()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -149,7 +149,7 @@ namespace StockIn.Tests
         [Fact]
         public void VoidingABox_FlagsIt_AndTakesItOffTheBench()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -164,7 +164,7 @@ namespace StockIn.Tests
         [Fact]
         public void AnUnfinishedBox_StopsTheBillFromBeingCompleted()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -177,7 +177,7 @@ namespace StockIn.Tests
         [Fact]
         public void WithDifferencesNotAllowed_ANoticeThatDiffersFromThePacking_IsNotCompleted()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open("Ware_PureceiptAndArrivalDifference", "2"))
             {
@@ -190,7 +190,7 @@ namespace StockIn.Tests
         [Fact]
         public void WithDifferencesNotAllowed_GoodsOffTheNotice_AreNotScanned()
         {
-            using (Host.Start(new StringWriter()))
+            using (Host.Start(new ServiceHost.HostLog()))
             using (StockInCenterForm form = Open("Ware_PureceiptAndArrivalDifference", "2"))
             {
                 var shown = Host.Answering(DialogResult.OK, () => Scan(form, OffNotice));
@@ -202,7 +202,7 @@ namespace StockIn.Tests
         [Fact]
         public void TakingOffGoodsThatAreNotInTheOpenBox_IsRefused()
         {
-            using (Host.Start(new StringWriter()))
+            using (Host.Start(new ServiceHost.HostLog()))
             using (StockInCenterForm form = Open())
             {
                 var shown = Host.Answering(DialogResult.OK, () => Scan(form, OnNotice, -1));
@@ -214,7 +214,7 @@ namespace StockIn.Tests
         [Fact]
         public void ScanningABoxOfTheNotice_AddsItsGoods_AndSavesItToBeStocked()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -228,7 +228,7 @@ namespace StockIn.Tests
         [Fact]
         public void ABoxOfAnotherNotice_IsNotTaken()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -241,7 +241,7 @@ namespace StockIn.Tests
         [Fact]
         public void AdjustingABox_SavesTheFocusedBoxsNewQuantities_AndShowsTheBoxesAgain()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             using (Timer adjust = new Timer { Interval = 200 })
@@ -267,7 +267,7 @@ namespace StockIn.Tests
         [Fact]
         public void PrintingTheBoxList_PreviewsTheTickedBoxes()
         {
-            using (Host.Start(new StringWriter()))
+            using (Host.Start(new ServiceHost.HostLog()))
             using (StockInCenterForm form = Open())
             {
                 Assert.Contains(Host.Answering(DialogResult.OK, () => Host.Run(form, "bbiPrintBoxDetail_ItemClick", null, null)), s => s.Contains("未选择箱"));
@@ -279,7 +279,7 @@ namespace StockIn.Tests
         [Fact]
         public void TagPrinting_OpensTheTagsOfTheTickedBoxes()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -294,7 +294,7 @@ namespace StockIn.Tests
         [Fact]
         public void SavingTheOutputScheme_SavesTheChosenFieldsAsTheModulesScheme()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -308,7 +308,7 @@ namespace StockIn.Tests
         [Fact]
         public void MergingBoxes_SavesTheirGoodsAsOneNewBox_AndVoidsTheOldOnes()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
             {
@@ -327,7 +327,7 @@ namespace StockIn.Tests
         [Fact]
         public void ClosingWithAnUnfinishedBox_AsksFirst_AndNoKeepsTheBenchOpen()
         {
-            using (Host.Start(new StringWriter()))
+            using (Host.Start(new ServiceHost.HostLog()))
             using (StockInCenterForm form = Open())
             {
                 Host.Answering(DialogResult.OK, () => Scan(form, OnNotice));
@@ -340,7 +340,7 @@ namespace StockIn.Tests
         [Fact]
         public void ReadingAFile_PacksItsBarcodesIntoANewBox_ForTheShopThatEachLineNames()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             string file = Path.Combine(Path.GetTempPath(), "stockin-scan.txt");
             File.WriteAllText(file, "编号,条形码,数量\n\"C01\",6900000000002,3\n", System.Text.Encoding.Default);
             using (Host.Start(log))

@@ -19,7 +19,7 @@ namespace Till.Tests
     /// </summary>
     public class TillFormsTests : IDisposable
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;
 
         public TillFormsTests()

@@ -22,7 +22,7 @@ namespace Till.Tests
     /// </summary>
     public class TillPosFormsTests : IDisposable
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;
 
         public TillPosFormsTests()

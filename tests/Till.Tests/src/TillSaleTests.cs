@@ -18,7 +18,7 @@ namespace Till.Tests
     /// </summary>
     public class TillSaleTests : IDisposable
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;
         private readonly Form mdi = new Form();
 

@@ -19,7 +19,7 @@ namespace Till.Tests
     public class TillStartTests : IDisposable
     {
         private const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;
         private readonly PosForm till;
 

@@ -48,7 +48,7 @@ namespace Ui.Tests
             GlobalObject.UserID = "SYSTEM";
             // The query control loads its lists on a background worker, whose completion comes back through the message loop.
             System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (FormSelect select = new FormSelect { QueryControl = new QueryWarehouse() })
             {
@@ -68,7 +68,7 @@ namespace Ui.Tests
         public void CustomerFormSavesTheChangedFieldOfTheCustomerItOpensWith()
         {
             GlobalObject.UserID = "SYSTEM";
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (CustomerForm form = new CustomerForm("C001"))
             {

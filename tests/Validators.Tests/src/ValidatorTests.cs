@@ -16,7 +16,7 @@ namespace Validators.Tests
     /// </summary>
     public class ValidatorTests
     {
-        private readonly StringWriter log = new StringWriter();
+        private readonly StringWriter log = new ServiceHost.HostLog();
 
         private SoapHost Start()
         {

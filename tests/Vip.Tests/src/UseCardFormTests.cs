@@ -75,7 +75,7 @@ namespace Vip.Tests
         [Fact]
         public void Query_ShowsTheCardsServices_AndTheHistoryOfTheFirst()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
@@ -89,7 +89,7 @@ namespace Vip.Tests
         [Fact]
         public void TopUp_IsSavedAsMode1_WithAPositiveCount()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
@@ -112,7 +112,7 @@ namespace Vip.Tests
         [Fact]
         public void Spend_IsSavedAsMode2_WithTheCountNegated()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
@@ -131,7 +131,7 @@ namespace Vip.Tests
         [Fact]
         public void Spend_OfMoreThanRemains_IsRefused()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
@@ -149,7 +149,7 @@ namespace Vip.Tests
         [Fact]
         public void RightClick_OffersModifyAndPrint_OnlyOnATopUp_AndPrintPreviewsTheRecordThroughItsTemplate()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
