@@ -31,6 +31,7 @@ namespace ServiceHost
         private readonly string dataFolder;
         private readonly TextWriter log;
         private readonly HttpListener listener = new HttpListener();
+        private readonly Dictionary<string, DataSet> saved = new Dictionary<string, DataSet>();
 
         /// <summary>
         /// Reads the web methods of every proxy class in the assemblies of assemblyFolder.
@@ -153,6 +154,7 @@ namespace ServiceHost
         {
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
+            if (values.Count > 0) Keep(operation, arguments, values[0] as string);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
@@ -165,6 +167,8 @@ namespace ServiceHost
             Type type = operation.Method.ReturnType;
             foreach (string name in DataNames(operation, arguments))
             {
+                DataSet kept;
+                lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
                 string file = Path.Combine(dataFolder, name);
                 if (File.Exists(file + ".txt")) return FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), type);
                 bool big = File.Exists(file + ".big.xml");
@@ -179,6 +183,30 @@ namespace ServiceHost
             // A date that no file gives is the server's date: this machine's.
             if (type == typeof(DateTime)) return DateTime.Now;
             return Empty(type);
+        }
+
+        /// <summary>
+        /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
+        /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
+        /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty.
+        /// </summary>
+        private void Keep(Operation operation, object[] arguments, string id)
+        {
+            int at = Array.FindIndex(arguments, a => a is byte[]);
+            if (!operation.Element.EndsWith("Save") || at < 0 || string.IsNullOrEmpty(id)) return;
+            DataSet bill;
+            try { bill = ZIP.DecompressDS((byte[])arguments[at]); }
+            catch (Exception) { return; }
+            if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return;
+            string key = bill.Tables[0].Columns[0].ColumnName;
+            foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
+            {
+                foreach (DataRow row in table.Select().Where(r => Convert.ToString(r[key]).Trim() == "")) row[key] = id;
+            }
+            bill.AcceptChanges();
+            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
+                + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
+            lock (saved) saved[name] = bill;
         }
 
         /// <summary>
