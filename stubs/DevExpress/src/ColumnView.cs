@@ -597,6 +597,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (value == focusedColumn) return;
                 GridColumn prev = focusedColumn;
+                // The open editor is validated and written as its own cell's, before the focus leaves it.
+                if (activeEditor != null) CloseEditor();
                 focusedColumn = value;
                 FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
                 SyncCurrentCell();
