@@ -43,6 +43,53 @@ namespace Forms.Tests
             return (DataTable)((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource;
         }
 
+        /// <summary>
+        /// On a form with goods: G001 typed into a new goods row, then in the size dialog that Enter on 数量 opens
+        /// 2 M and 1 L on its first colour and 3 S on its second, typed as a user moves from cell to cell.
+        /// </summary>
+        private static bool EnterGoods(Form form)
+        {
+            DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            if (goods.GridControl.DataSource == null) return false;
+            goods.NewRow();
+            goods.FocusedColumn = goods.Columns["Goods_No"];
+            goods.ShowEditor();
+            goods.EditingValue = "G001";
+            goods.CloseEditor();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                bool typed = false;
+                timer.Tick += (s, e) =>
+                {
+                    // A message that the dialog shows on a refused cell is closed.
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.OK;
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name.StartsWith("SizeDetailForm"));
+                    if (dialog == null || typed) return;
+                    typed = true;
+                    // Typed outside the tick, so that the timer closes the messages that the typing shows.
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                    var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    // Tab from the last size moves to the next row's colour, as the grid moves: column, then row.
+                    foreach (var cell in new[] { Tuple.Create(0, "S2", "2"), Tuple.Create(0, "S3", "1"), Tuple.Create(1, "ColorID", ""), Tuple.Create(1, "S1", "3") })
+                    {
+                        sizes.FocusedColumn = sizes.Columns[cell.Item2];
+                        sizes.FocusedRowHandle = cell.Item1;
+                        if (cell.Item3 == "") continue;
+                        sizes.ShowEditor();
+                        sizes.EditingValue = cell.Item3;
+                    }
+                    sizes.CloseEditor();
+                    dialog.DialogResult = DialogResult.OK;
+                    }));
+                };
+                timer.Start();
+                goods.FocusedColumn = goods.Columns["Quantity"];
+                BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+            }
+            return true;
+        }
+
         /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
         private static List<string> Answering(Action action)
         {
@@ -86,9 +133,11 @@ namespace Forms.Tests
             using (Start(log))
             using (Form form = (Form)Activator.CreateInstance(formType))
             {
+                form.Show();
                 Click(form, "新增");
                 DataTable header = Header(form);
                 header.Rows[0]["Manual_ID"] = "M-17";
+                bool goods = EnterGoods(form);
                 if (required != null)
                 {
                     Assert.Contains(message, Answering(() => Click(form, "保存")));
@@ -101,6 +150,13 @@ namespace Forms.Tests
                 Assert.Contains("<Manual_ID>M-17</Manual_ID>", call);
                 Assert.Contains("<Operator>SYSTEM</Operator>", call);
                 if (required != null) Assert.Contains("<" + required + ">X9</" + required + ">", call);
+                if (goods)
+                {
+                    Assert.Contains("<Goods_No>G001</Goods_No>", call);
+                    Assert.Contains("<Quantity>6</Quantity>", call);
+                    Assert.Contains("<ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>3</Quantity>", call.Replace(" ", ""));
+                    Assert.Contains("<ColorID>02</ColorID><Color>黑</Color><Long>00</Long><Quantity>3</Quantity>", call.Replace(" ", ""));
+                }
                 Assert.Equal(FormBill.EditStatus.Browse, ((FormBill)form).CurrentEditStatus);
             }
         }

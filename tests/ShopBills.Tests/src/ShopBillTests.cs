@@ -163,49 +163,5 @@ namespace ShopBills.Tests
                 Assert.Contains("<Remark>typed</Remark>", Call(log, "MathodRoutingSave"));
             }
         }
-
-        [Fact]
-        public void Purchase_NewBill_GoodsEnteredByNumber_TakeTheirSizesFromTheSizeDialog_AndAreSavedWithTheirSizeLines()
-        {
-            StringWriter log = new ServiceHost.HostLog();
-            using (Start(log))
-            using (PurchaseForm form = new PurchaseForm())
-            {
-                form.Show();
-                Click(form, "新增");
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                goods.NewRow();
-                Assert.True(Type(form, "dgGoodsDetail", "Goods_No", "G002"));
-                DataRow row = goods.GetFocusedDataRow();
-                Assert.Equal("G002", row["Goods_No"]);
-                Assert.Equal("长裤", row["Goods_Name"]);
-                // Enter on 数量 opens the size dialog: 3 typed under M for the second colour.
-                using (Timer timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        Form dialog = Application.OpenForms.OfType<SizeDetailForm1>().FirstOrDefault(f => f.Modal && f.Visible);
-                        if (dialog == null) return;
-                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SizeDetailForm1).GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                        sizes.FocusedRowHandle = 1;
-                        sizes.FocusedColumn = sizes.Columns["S2"];
-                        sizes.ShowEditor();
-                        sizes.EditingValue = "3";
-                        sizes.CloseEditor();
-                        dialog.DialogResult = DialogResult.OK;
-                    };
-                    timer.Start();
-                    goods.FocusedColumn = goods.Columns["Quantity"];
-                    BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
-                }
-                Assert.Equal(3, Convert.ToInt32(row["Quantity"]));
-
-                Table(form, "dgMain").Rows[0]["Supply_No"] = "S01";
-                Click(form, "保存");
-                string save = Call(log, "MathodRoutingSave");
-                Assert.Contains("<Goods_No>G002</Goods_No>", save);
-                Assert.Contains("<ColorID>02</ColorID><Color>黑</Color><Long>00</Long><Quantity>3</Quantity>", save.Replace(" ", ""));
-            }
-        }
     }
 }
