@@ -597,8 +597,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (value == focusedColumn) return;
                 GridColumn prev = focusedColumn;
-                // The open editor is validated and written as its own cell's, before the focus leaves it.
-                if (activeEditor != null) CloseEditor();
+                // The open editor is validated and written as its own cell's, before the focus leaves it (not
+                // again when its own validation moves the focus, as a goods number moves it to 数量).
+                if (activeEditor != null && !validatingEditor) CloseEditor();
                 focusedColumn = value;
                 FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
                 SyncCurrentCell();
@@ -653,6 +654,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         public bool IsEditing { get { return IsEditorActive; } }
         private DevExpress.XtraEditors.BaseEdit activeEditor;
+        private bool validatingEditor;
         private int editorRow;
         private GridColumn editorColumn;
 
@@ -684,7 +686,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!activeEditor.IsModified) return true;
                 CommitNewRow(editorRow);
                 var ve = new BaseContainerValidateEditorEventArgs(activeEditor.EditValue);
-                ValidatingEditor?.Invoke(this, ve);
+                validatingEditor = true;
+                try { ValidatingEditor?.Invoke(this, ve); }
+                finally { validatingEditor = false; }
                 if (!ve.Valid)
                 {
                     var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, ve.Value);
