@@ -460,7 +460,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (item is DataRowView drv)
             {
                 DataColumn dc = drv.Row.Table.Columns[fieldName];
-                if (dc == null) return;
+                // A read-only column (a computed sum such as a size row's Quantity) keeps its own value.
+                if (dc == null || dc.ReadOnly) return;
                 drv.Row[dc] = value == null || (value is string s && s.Length == 0 && dc.DataType != typeof(string)) ? DBNull.Value : ConvertTo(value, dc.DataType);
                 return;
             }
@@ -694,9 +695,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 return true;
             }
             DataGridView g = GridControl?.Grid;
-            if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
+            // A handler of the value being written (CellValueChanged) that posts the editor again finds it written.
+            if (g != null && g.IsCurrentCellInEditMode && !pushingCell) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
+        private bool pushingCell;
         /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
         public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
@@ -1132,7 +1135,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
                 return;
             }
-            CommitCellValue(h, c, ve.Value);
+            pushingCell = true;
+            try { CommitCellValue(h, c, ve.Value); } finally { pushingCell = false; }
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)

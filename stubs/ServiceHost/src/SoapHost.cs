@@ -182,17 +182,27 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A call that names orders by a table of their RetailOrderID gets of each table that carries that column the
-        /// rows that it names.
+        /// A call that names orders by a table of their RetailOrderID, or a row by a column and its value (idFieldName,
+        /// idValue, matched without regard to case as the database's collation does), gets of each table that carries
+        /// that column the rows that it names.
         /// </summary>
         private static void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
+            int field = Array.FindIndex(operation.RequestParameters, p => p.Name == "idFieldName"), value = Array.FindIndex(operation.RequestParameters, p => p.Name == "idValue");
+            if (field >= 0 && value >= 0)
+            {
+                KeepRows(data, Convert.ToString(arguments[field]), new HashSet<string>(StringComparer.OrdinalIgnoreCase) { Convert.ToString(arguments[value]).Trim() });
+                return;
+            }
             DataSet sent;
             try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
             catch (Exception) { return; }
             if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
-            string column = sent.Tables[0].Columns[0].ColumnName;
-            HashSet<string> named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
+            KeepRows(data, sent.Tables[0].Columns[0].ColumnName, new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim())));
+        }
+
+        private static void KeepRows(DataSet data, string column, HashSet<string> named)
+        {
             foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(column)))
             {
                 foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);

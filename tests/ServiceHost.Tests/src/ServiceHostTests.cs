@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace ServiceHost.Tests
@@ -89,6 +90,20 @@ namespace ServiceHost.Tests
 
                 Assert.Equal(new[] { "G001", "G002" }, new[] { compare.Tables["Compare"].Rows[0]["Goods_No"], compare.Tables["Compare"].Rows[1]["Goods_No"] });
                 Assert.Contains("ApplyGetCompareByApply(applyID=A01, applyOutID=AO01)", log.ToString());
+            }
+        }
+
+        [Fact]
+        public void ARowNamedByItsColumnAndValue_IsAnsweredAlone_WhateverTheValuesCase()
+        {
+            using (SoapHost host = Start(new StringWriter(), "testdata"))
+            {
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+
+                DataTable colours = Torvoza.Fgs.Agent.Generic.SelectTableDataByID("vGoodsColor", "ColorID,Color", "Goods_No", "g001");
+
+                Assert.Equal(new[] { "01", "02" }, colours.Rows.Cast<DataRow>().Select(r => (string)r["ColorID"]));
+                Assert.Equal(new[] { "G001" }, colours.Rows.Cast<DataRow>().Select(r => (string)r["Goods_No"]).Distinct());
             }
         }
     }
