@@ -113,5 +113,49 @@ namespace OrdersProcess.Tests
                 Assert.Contains("关闭成功", messages.First());
             });
         }
+
+        [Fact]
+        public void CopyOrder_OpensTheFocusedOrderUnderANewNumber_WithItsGoods()
+        {
+            WithForm((form, field, log) =>
+            {
+                string number = null;
+                int goods = -1;
+                MethodInfo copy = typeof(frmOrdersProcess).GetMethod("btnCopyOrder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                RetailOrder.Tests.Replies.Answering<Torvoza.Kingshop.RetailOrder.frmRetailOrder>(() => copy.Invoke(form, new object[] { null, null }), order =>
+                {
+                    number = order._DsMain.Tables["KS2_RetailOrder"].Rows[0]["RetailOrderID"].ToString();
+                    goods = ((Torvoza.Controls.DevGridView)typeof(Torvoza.Kingshop.RetailOrder.frmRetailOrder).GetField("gridView_GoodsInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(order)).RowCount;
+                    order.Close();
+                });
+
+                Assert.Contains("valueStr={\"retailOrderID\":\"RO000001\",\"isCopy\":true}", log.ToString());
+                Assert.Equal("RO000005", number);
+                Assert.Equal(1, goods);
+            });
+        }
+
+        [Fact]
+        public void Split_SendsTheQuantityTypedForEachLine_OfTheTickedOrder()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000001'")[0]["Selected"] = true;
+                MethodInfo split = typeof(frmOrdersProcess).GetMethod("btnSplit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                RetailOrder.Tests.Replies.Answering<frmSplitRetailOrder>(() => split.Invoke(form, new object[] { null, null }), dialog =>
+                {
+                    DataTable lines = (DataTable)((Torvoza.Controls.DevGridControl)typeof(GridDialog).GetField("grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).DataSource;
+                    lines.Rows[0]["SplitQuantity"] = 1;
+                    typeof(frmSplitRetailOrder).GetMethod("SplitOrder", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+                });
+
+                string call = log.ToString().Split('\n').Single(l => l.Contains("action=KS2_RetailOrderProcess.Split,"));
+                Assert.Contains("\"retailOrderID\":\"RO000001\"", call);
+                Assert.Contains("\"BarCode\":\"T00101M\"", call);
+                Assert.Contains("\"SplitQuantity\":1", call);
+            });
+        }
     }
 }
