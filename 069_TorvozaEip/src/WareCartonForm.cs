@@ -1042,7 +1042,7 @@ namespace Torvoza.Eip
                 DataRow[] drSizes = _DsMain.Tables[SIZEDETAIL].Select("CartonGoodsID='" + detailID + "'", "ColorID,Long", DataViewRowState.CurrentRows);
                 foreach (DataRow drSize in drSizes)
                 {
-                    int rowIndex = this.wsRegentGeneric.LocateRowByMultipleValues(dtRtn, new string[] { "Goods_No", "ColorID", "Long", "CartonMark" },
+                    int rowIndex = this.wsRegentGeneric.LocateRowByMultipleValues(dtRtn, new string[] { "GoodsID", "ColorID", "GoodsLong", "CartonMark" },
                     new object[] { myDr["Goods_No"], drSize["ColorID"], drSize["Long"], myDr["CartonMark"] });
 
                     int sum, sf;
