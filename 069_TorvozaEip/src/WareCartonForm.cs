@@ -734,7 +734,7 @@ namespace Torvoza.Eip
             strNewGoodsDetailID = myDrGoods[GOODSDETAILID].ToString();
 
             //颜色和长度载入内存表
-            locRow = wsRegentGeneric.LocateRowByMultipleValues(_DsMain.Tables[SIZEDETAIL], new string[] { "AoutID", "ColorID", "Long" }, new object[] { strNewGoodsDetailID, strColorID, strLongNo });
+            locRow = wsRegentGeneric.LocateRowByMultipleValues(_DsMain.Tables[SIZEDETAIL], new string[] { GOODSDETAILID, "ColorID", "Long" }, new object[] { strNewGoodsDetailID, strColorID, strLongNo });
 
             if (locRow >= 0)
             {

@@ -141,7 +141,8 @@ namespace Excel
                     if (value == null) cell.SetBlank();
                     else if (value is double || value is int || value is decimal || value is long || value is float) cell.SetCellValue(System.Convert.ToDouble(value));
                     else if (value is bool) cell.SetCellValue((bool)value);
-                    else cell.SetCellValue(value.ToString());
+                    // A leading apostrophe marks the rest as text, as Excel takes it; it is not part of the value.
+                    else cell.SetCellValue(value.ToString().StartsWith("'") ? value.ToString().Substring(1) : value.ToString());
                 }
             }
         }
