@@ -3,6 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTab;
 using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Core;
@@ -33,6 +35,12 @@ namespace Torvoza.Eip
         protected DevGridView gvMain;
         protected DevGridControl dgGoodsDetail;
         protected DevGridView gvGoodsDetail;
+        /// <summary>The goods' size lines (table MAINTABLE + "Detail", keyed by MAINTABLE + "GoodsID"), under the goods.</summary>
+        protected readonly string SizeDetailTable;
+        protected readonly string GoodsDetailIDField;
+        private XtraTabControl xtraTabControl2;
+        protected DevGridControl dgSizeDetail;
+        protected DevGridView gvSizeDetail;
 
         /// <param name="goodsTable">the goods' table, or null for a bill of one header row</param>
         /// <param name="moduleID">the module whose checks (its validator's among them) run on save and
@@ -43,6 +51,8 @@ namespace Torvoza.Eip
             GOODDETAILTABLE = goodsTable;
             BILLID = billIDField;
             _ModuleID = moduleID;
+            SizeDetailTable = mainTable + "Detail";
+            GoodsDetailIDField = mainTable + "GoodsID";
             InitializeComponent();
             this.Name = GetType().Name;
             this.Text = caption;
@@ -55,7 +65,48 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
+            // 匯出 exports the bill's goods (簡單資料) or their size lines (完整資料), the header for a bill of
+            // one row, as the bill forms export a grid; nothing gives 條碼生成 a job on these forms.
+            DevExpress.XtraGrid.Views.Grid.GridView simple = GOODDETAILTABLE == null ? gvMain : gvGoodsDetail;
+            BarButtonItem export = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Export);
+            export.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
+            ((PopupMenu)export.DropDownControl).ItemLinks[0].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
+            ((PopupMenu)export.DropDownControl).ItemLinks[1].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(GOODDETAILTABLE == null ? gvMain : gvSizeDetail);
+            _BarManager.GetBarItem(ToolbarItems.Barcode).Visibility = BarItemVisibility.Never;
+            // 打印 (and 列印發貨單) previews the bill's print data on the module's template, as the bill forms'
+            // 打印预览; a form whose agent gives no print data shows no 打印, and no form prints goods labels.
+            BarButtonItem print = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Print);
+            print.ItemClick += ToolbarPrint_Click;
+            ((PopupMenu)print.DropDownControl).ItemLinks[0].Item.ItemClick += ToolbarPrint_Click;
+            ((PopupMenu)print.DropDownControl).ItemLinks[1].Visible = false;
+            if (GetType().GetMethod("GetPrintDataByID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).DeclaringType == typeof(AgentBillForm)) print.Visibility = BarItemVisibility.Never;
+            // Goods are entered as in the bill forms: a goods number (Down on the last row adds a row) fills
+            // the row and its colours and lengths; Enter or a double click on 数量 opens the size dialog.
+            this.gvGoodsDetail.ValidatingEditor += gvGoodsDetail_ValidatingEditor;
+            this.gvGoodsDetail.KeyDown += (s, e) => BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, e);
+            this.gvGoodsDetail.DoubleClick += (s, e) => { if (gvGoodsDetail.FocusedColumn?.FieldName == "Quantity") BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, new KeyEventArgs(Keys.Return)); };
+            this.gvGoodsDetail.FocusedRowChanged += (s, e) => ShowSizeDetail();
             SetEditStatus(EditStatus.Browse);
+        }
+
+        /// <summary>
+        /// A goods number typed into the goods grid: the goods (found on the server when the local data has
+        /// none) fill the row, with a size line for each colour and length.
+        /// </summary>
+        private void gvGoodsDetail_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
+        {
+            if (gvGoodsDetail.FocusedColumn?.FieldName != "Goods_No" || !_DsMain.Tables.Contains(SizeDetailTable)) return;
+            // The goods of a bill not saved yet are numbered under "新增状态", as ShopLoadInForm marks it.
+            string billID = BillID == "" ? "新增状态" : BillID;
+            if (new BusinessCommon().BillGoodsNoValidatingEditor(e, gvGoodsDetail, _DsMain.Tables[GOODDETAILTABLE], _DsMain.Tables[SizeDetailTable], billID, BILLID, GoodsDetailIDField, true)) ShowSizeDetail();
+        }
+
+        /// <summary>
+        /// The focused goods' size lines.
+        /// </summary>
+        private void ShowSizeDetail()
+        {
+            if (dgSizeDetail.DataSource != null) BusinessCommon.BillShowDetail(gvGoodsDetail, gvSizeDetail, GoodsDetailIDField);
         }
 
         /// <summary>
@@ -89,6 +140,17 @@ namespace Torvoza.Eip
         protected abstract void Post(string id);
 
         /// <summary>
+        /// The bill's print data (its agent's GetPrintDataByID); null where the agent gives none.
+        /// </summary>
+        protected virtual DataSet GetPrintDataByID(string id) => null;
+
+        private void ToolbarPrint_Click(object sender, ItemClickEventArgs e)
+        {
+            DataSet ds = GetPrintDataByID(BillID);
+            if (ds != null) ReportManager.SizeManager.Preview(Application.StartupPath + @"\PrintSchema\ReportSchema\" + MAINTABLE + ".repx", ds);
+        }
+
+        /// <summary>
         /// Raised once a bill is saved, deleted or posted, so that the list which opened the form reads its
         /// bills again.
         /// </summary>
@@ -117,6 +179,8 @@ namespace Torvoza.Eip
             _DsMain = SelectByID(id);
             dgMain.DataSource = _DsMain.Tables[MAINTABLE];
             if (GOODDETAILTABLE != null) dgGoodsDetail.DataSource = _DsMain.Tables[GOODDETAILTABLE];
+            if (GOODDETAILTABLE != null) dgSizeDetail.DataSource = _DsMain.Tables[SizeDetailTable];
+            ShowSizeDetail();
             SetEditStatus(EditStatus.Browse);
         }
 
@@ -139,6 +203,8 @@ namespace Torvoza.Eip
         private void btnFind_Click(object sender, EventArgs e)
         {
             FindBills("");
+            // The focused bill is read again, also when its row number is the one focused before.
+            ShowData(ListID);
         }
 
         /// <summary>
@@ -151,6 +217,18 @@ namespace Torvoza.Eip
             if (id != "") dsFilter.Tables[0].Rows.Add(BILLID, id, 0);
             base.DataSource = Find(dsFilter);
             devGridControl1.DataSource = base.DataSource;
+            if (DataManager == null) return;
+            DataManager.PositionChanged -= DataManager_PositionChanged;
+            DataManager.PositionChanged += DataManager_PositionChanged;
+        }
+
+        /// <summary>
+        /// The toolbar's first, previous, next and last move the list's position (the form is no direct
+        /// FormBillEx): the list follows, and so the bill shown below it.
+        /// </summary>
+        private void DataManager_PositionChanged(object sender, EventArgs e)
+        {
+            devGridView1.FocusedRowHandle = devGridView1.GetRowHandle(DataManager.Position);
         }
 
         private void ToolbarNew_Click(object sender, ItemClickEventArgs e)
@@ -280,6 +358,8 @@ namespace Torvoza.Eip
             this.gvMain = new DevGridView();
             this.dgGoodsDetail = new DevGridControl();
             this.gvGoodsDetail = new DevGridView();
+            this.dgSizeDetail = new DevGridControl();
+            this.gvSizeDetail = new DevGridView();
             this.barNavigation.DockStyle = BarDockStyle.Top;
             this.barStatus.DockStyle = BarDockStyle.Bottom;
             this.barManager1.StatusBar = this.barStatus;
@@ -302,19 +382,40 @@ namespace Torvoza.Eip
             {
                 this.dgMain.Dock = DockStyle.Top;
                 this.dgMain.Height = 80;
-                this.panelBill.Height = 280;
+                this.panelBill.Height = 390;
                 this.panelBill.Controls.Add(this.dgGoodsDetail);
+                // The size lines under the goods, on xtraTabControl2 as in the bill forms, whose size dialog
+                // (BusinessControlComm1) looks for it on the bill tab.
+                this.xtraTabControl2 = new XtraTabControl();
+                this.xtraTabControl2.Name = "xtraTabControl2";
+                this.xtraTabControl2.Dock = DockStyle.Bottom;
+                this.xtraTabControl2.Height = 110;
+                this.xtraTabControl2.TabPages.Add("尺码明细").Controls.Add(this.dgSizeDetail);
+                this.dgSizeDetail.Dock = DockStyle.Fill;
+                this.dgSizeDetail.MainView = this.gvSizeDetail;
+                this.gvSizeDetail.GridControl = this.dgSizeDetail;
+                this.gvSizeDetail.OptionsBehavior.Editable = false;
+                this.panelBill.Controls.Add(this.xtraTabControl2);
             }
             this.panelBill.Dock = DockStyle.Bottom;
             this.panelBill.Controls.Add(this.dgMain);
             this.Controls.Add(this.panelBill);
-            // The list stays on the form itself, not on FormBillNormal's tabs.
-            this.Controls.Remove(this.xtraTabControl1);
+            // The list stays on the form itself, not on FormBillNormal's tabs; a bill with goods stands on its bill
+            // tab (xtraTabPage2), alone under the list.
+            if (GOODDETAILTABLE == null) this.Controls.Remove(this.xtraTabControl1);
+            else
+            {
+                this.xtraTabControl1.TabPages.Remove(this.xtraTabPage1);
+                this.xtraTabControl1.Dock = DockStyle.Bottom;
+                this.xtraTabControl1.Height = this.panelBill.Height + 30;
+                this.panelBill.Dock = DockStyle.Fill;
+                this.xtraTabPage2.Controls.Add(this.panelBill);
+            }
             this.Controls.Add(this.devGridControl1);
             this.devGridControl1.BringToFront();
             this.Controls.Add(this.btnFind);
             this.barManager1.Form = this;
-            this.ClientSize = new System.Drawing.Size(900, 640);
+            this.ClientSize = new System.Drawing.Size(900, 760);
         }
     }
 }

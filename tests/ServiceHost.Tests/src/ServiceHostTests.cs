@@ -19,7 +19,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void AnAgentCall_ReachesTheHost_ReadsBackItsDataFile_AndIsLogged()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "data"))
             {
                 Torvoza.AM.Agent.Service.ServiceUrl = host.Url + "amservice.asmx";
@@ -34,7 +34,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void CompressedDataSetOperations_SendAndReadBackTheirAgentsForm()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "testdata"))
             {
                 Torvoza.Wms.Agent.Service.ServiceUrl = host.Url;
@@ -53,7 +53,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void ABillOfAnID_ReadsTheDataFileOfThatID_AndAnotherTheEmptyReply()
         {
-            using (SoapHost host = Start(new StringWriter(), "testdata"))
+            using (SoapHost host = Start(new ServiceHost.HostLog(), "testdata"))
             {
                 Torvoza.Wms.Agent.Service.ServiceUrl = host.Url;
 
@@ -65,7 +65,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void AServerMethodCalledByName_ReadsTheDataFileOfThatMethod()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "testdata"))
             {
                 Torvoza.General.Agent.Service.ServiceUrl = host.Url;
@@ -81,7 +81,7 @@ namespace ServiceHost.Tests
         [Fact]
         public void AFgsAgentCall_ReadsBackTheRowsOfItsDataFile()
         {
-            StringWriter log = new StringWriter();
+            StringWriter log = new ServiceHost.HostLog();
             using (SoapHost host = Start(log, "testdata"))
             {
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
