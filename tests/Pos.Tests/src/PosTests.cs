@@ -28,6 +28,12 @@ namespace Pos.Tests
     /// </summary>
     public class PosTests
     {
+        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
         private readonly StringWriter log = new ServiceHost.HostLog();
 
         private SoapHost Start()
@@ -67,7 +73,7 @@ namespace Pos.Tests
             using (Check2Form form = new Check2Form())
             {
                 form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "新增").PerformClick();
-                DataSet check = form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<DevGridControl>())
+                DataSet check = Descendants(form).OfType<DevGridControl>()
                     .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == "Check").DataSet;
                 check.Tables["CheckGoods"].Rows.Add("", "CG1", "G1", "Shirt", "C");
                 DataRow sizes = check.Tables["CheckDetail"].Rows.Add("CG1", "01", "Red", "", 2, 2, 0);

@@ -24,6 +24,12 @@ namespace PosFind.Tests
     /// </summary>
     public class FormFindTests : IDisposable
     {
+        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
         private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;
 
@@ -144,7 +150,7 @@ namespace PosFind.Tests
             {
                 ClickAction(form, 0, DialogResult.OK);
                 ShopReceiveBySupplyForm receipt = Application.OpenForms.OfType<ShopReceiveBySupplyForm>().Single();
-                DataTable header = receipt.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Torvoza.Controls.DevGridControl>())
+                DataTable header = Descendants(receipt).OfType<Torvoza.Controls.DevGridControl>()
                     .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == "ShopTin");
                 Assert.Equal("AR0001", header.Rows[0]["ArrivalID"]);
                 Assert.Equal(Torvoza.Controls.FormBill.EditStatus.New, receipt.CurrentEditStatus);
