@@ -558,7 +558,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (value >= map.Count) value = map.Count - 1;
                     else if (value < 0) return;
                 }
-                if (value == focusedRowHandle) return;
+                // Focusing the row that AddNewRow added (as DevGridView.NewRow does) ends its new state: it
+                // joins its table, where the editors' duplicate checks look for it.
+                if (value == focusedRowHandle) { if (pendingNew != null && GetRow(value) == pendingNew) UpdateCurrentRow(); return; }
                 if (BeforeLeaveRow != null && IsValidRowHandle(focusedRowHandle))
                 {
                     var leave = new RowAllowEventArgs(focusedRowHandle, true);
@@ -581,9 +583,10 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prevFocused, focusedRowHandle));
         }
 
+        /// <summary>The focused column; until one is chosen, the column of the grid's current cell (DevExpress focuses the first).</summary>
         public GridColumn FocusedColumn
         {
-            get { return focusedColumn; }
+            get { DataGridViewCell cell = GridControl?.Grid.CurrentCell; return focusedColumn ?? (cell == null ? null : ColumnAt(cell.ColumnIndex)); }
             set
             {
                 if (value == focusedColumn) return;
@@ -764,8 +767,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 InvalidRowException?.Invoke(this, ie);
                 return false;
             }
-            if (row is DataRowView drv && (drv.IsEdit || drv.IsNew)) drv.EndEdit();
             if (row == pendingNew) pendingNew = null;
+            if (row is DataRowView drv && (drv.IsEdit || drv.IsNew)) drv.EndEdit();
             RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
             return true;
         }

@@ -98,6 +98,40 @@ namespace PromoForms.Tests
             }
         }
 
+        /// <summary>
+        /// Types text into the cell of the grid's row under the column with that caption, as a user does.
+        /// </summary>
+        private static void Type(DataGridView grid, int row, string caption, string text)
+        {
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void ABuyThreeGetOnePromotion_TypedIntoANewMethodRow_IsSaved()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new StringWriter();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                Click(form, "ToolbarNew_Click");
+                GridControl dgPromo = Field<GridControl>(form, "dgPromo");
+                ((Torvoza.Controls.DevGridView)dgPromo.MainView).NewRow();
+                DataGridView grid = dgPromo.Controls.OfType<DataGridView>().Single();
+                Type(grid, 0, "数量(条件)", "3");
+                Type(grid, 0, "数量(促销)", "1");
+                Click(form, "ToolbarSave_Click");
+
+                string call = SaveCall(log);
+                Assert.Contains("<ConditionQuantity>3</ConditionQuantity>", call);
+                Assert.Contains("<SPromoQuantity>1</SPromoQuantity>", call);
+            }
+        }
+
         [Fact]
         public void ATypeSevenPromotion_OpenedFromItsDllAsTheAlertListOpensIt_ShowsItsGoodsPrices()
         {
