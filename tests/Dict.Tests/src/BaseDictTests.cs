@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraTreeList;
+using ServiceHost;
+using Torvoza.Erp;
+using Xunit;
+
+namespace Dict.Tests
+{
+    /// <summary>
+    /// 042's program: the dictionaries (Base_Dict), on the services' stand-in with its shipped data.
+    /// </summary>
+    public class BaseDictTests
+    {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)typeof(Base_Dict).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static BarItem Item(Form form, string caption)
+        {
+            return Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(
+                Enum.GetValues(typeof(Torvoza.Controls.ToolbarItems)).Cast<Torvoza.Controls.ToolbarItems>()
+                    .First(i => { BarItem b = Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(i); return b != null && b.Caption.StartsWith(caption); }));
+        }
+
+        /// <summary>Runs action while a timer closes each dialog that it opens; returns their texts.</summary>
+        private static string Answering(Action action)
+        {
+            string shown = "";
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown += box.Text + "\n";
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void ADictionaryChosenInTheTree_IsEditedAndSaved_AndAnAccountWithoutItsBankIsRefused()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            StringWriter log = new StringWriter();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Eip.AccessRightManager.Init("System");
+                using (Base_Dict form = new Base_Dict())
+                {
+                    form.Show();
+                    TreeList tree = Field<TreeList>(form, "tvwType");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictAccounts");
+                    BarItem edit = Item(form, "编辑");
+                    Assert.True(edit.Enabled);
+                    edit.PerformClick();
+                    DataTable accounts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource;
+                    accounts.Rows[0]["Bank"] = "";
+                    Assert.Contains("提示信息", Answering(() => Item(form, "保存").PerformClick()));
+                    Assert.DoesNotContain("SaveDataSet(", log.ToString());
+
+                    accounts.Rows[0]["Bank"] = "工商银行";
+                    accounts.Rows[1]["AccountsName"] = "门店二";
+                    Answering(() => Item(form, "保存").PerformClick());
+                    string call = log.ToString().Split('\n').First(l => l.StartsWith("SaveDataSet("));
+                    Assert.Contains("<Bank>工商银行</Bank>", call);
+                    Assert.Contains("<AccountsName>门店二</AccountsName>", call);
+                }
+            }
+        }
+    }
+}
