@@ -118,7 +118,7 @@ namespace Ui.Tests
         public void OutputItemButtonShowsTheChosenItemsInTheirOrder()
         {
             DataTable items = new DataTable();
-            foreach (string name in new[] { "ID", "ParentID", "FieldName", "OutputItemCode", "Tran_No", "PNo", "STOCK_QTY", "C7", "C8", "C9", "C10", "C11", "C12" })
+            foreach (string name in new[] { "ID", "ParentID", "FieldName", "OutputItemCode", "Tran_No", "PNo", "STOCK_QTY", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14" })
                 items.Columns.Add(name);
             items.Rows.Add("1", "0", "Goods", "G", "0");
             items.Rows.Add("2", "1", "Code", "G1", "0");
