@@ -89,8 +89,15 @@ namespace Presell.Tests
 
         private static DataTable Shown(Form form, string table)
         {
-            return form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Torvoza.Controls.DevGridControl>())
+            // The bill's own grids, not the list of bills (a table of the same name).
+            return Descendants(form).OfType<Torvoza.Controls.DevGridControl>().Where(g => g.Name == "dgMain" || g.Name == "dgGoodsDetail")
                 .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == table);
+        }
+
+        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         private static Form Open(Type type, Type[] types, object[] args)

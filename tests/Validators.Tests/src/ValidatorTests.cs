@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Data;
 using System.IO;
@@ -34,8 +35,14 @@ namespace Validators.Tests
         {
             GlobalObject.UserID = "SYSTEM";
             form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "新增").PerformClick();
-            return form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<DevGridControl>())
+            return Descendants(form).OfType<DevGridControl>()
                 .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == mainTable).Rows[0];
+        }
+
+        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         private string[] Calls(string operation)
