@@ -66,13 +66,15 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
             this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
             // 匯出 exports the bill's goods (簡單資料) or their size lines (完整資料), the header for a bill of
-            // one row, as the bill forms export a grid; nothing gives 條碼生成 a job on these forms.
+            // one row, as the bill forms export a grid; nothing gives 條碼生成 a job on these forms, nor 匯入:
+            // the bill forms' import (047's ImportHelper, BillBatchImportForm) builds on this part.
             DevExpress.XtraGrid.Views.Grid.GridView simple = GOODDETAILTABLE == null ? gvMain : gvGoodsDetail;
             BarButtonItem export = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Export);
             export.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
             ((PopupMenu)export.DropDownControl).ItemLinks[0].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
             ((PopupMenu)export.DropDownControl).ItemLinks[1].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(GOODDETAILTABLE == null ? gvMain : gvSizeDetail);
             _BarManager.GetBarItem(ToolbarItems.Barcode).Visibility = BarItemVisibility.Never;
+            _BarManager.GetBarItem(ToolbarItems.Import).Visibility = BarItemVisibility.Never;
             // 打印 (and 列印發貨單) previews the bill's print data on the module's template, as the bill forms'
             // 打印预览; a form whose agent gives no print data shows no 打印, and no form prints goods labels.
             BarButtonItem print = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Print);
