@@ -43,6 +43,17 @@ namespace Forms.Tests
             return (DataTable)((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource;
         }
 
+        /// <summary>Types a goods number into a new row of the bill's goods grid, which hands it to the form's check.</summary>
+        private static void EnterGoods(Form form, string goodsNo)
+        {
+            DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            goods.AddNewRow();
+            goods.FocusedColumn = goods.Columns["Goods_No"];
+            goods.UpdateCurrentRow();
+            Delegate validating = (Delegate)typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetField("ValidatingEditor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(goods);
+            validating.DynamicInvoke(goods, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(goodsNo));
+        }
+
         /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
         private static List<string> Answering(Action action)
         {
@@ -65,7 +76,7 @@ namespace Forms.Tests
 
         /// <summary>
         /// A new bill: refused while the field that its module requires is empty, then saved through its agent with
-        /// the header as typed and the user as its operator.
+        /// the header as typed, the user as its operator, and the goods entered by number with their colours' size lines.
         /// </summary>
         [Theory]
         [InlineData(typeof(ApplyOutForm), "MathodRoutingSave", "Warehouse_No", "请输入调出仓库")]
@@ -86,9 +97,13 @@ namespace Forms.Tests
             using (Start(log))
             using (Form form = (Form)Activator.CreateInstance(formType))
             {
+                form.Show();
                 Click(form, "新增");
                 DataTable header = Header(form);
                 header.Rows[0]["Manual_ID"] = "M-17";
+                bool hasGoods = typeof(AgentBillForm).GetField("GOODDETAILTABLE", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) != null;
+                if (hasGoods) EnterGoods(form, "G001");
+                if (hasGoods) EnterGoods(form, "G002");
                 if (required != null)
                 {
                     Assert.Contains(message, Answering(() => Click(form, "保存")));
@@ -100,6 +115,8 @@ namespace Forms.Tests
                 string call = log.ToString().Split('\n').First(l => l.StartsWith(operation + "("));
                 Assert.Contains("<Manual_ID>M-17</Manual_ID>", call);
                 Assert.Contains("<Operator>SYSTEM</Operator>", call);
+                if (hasGoods) Assert.Contains("<Goods_No>G001</Goods_No>", call);
+                if (hasGoods) Assert.Matches("Detail> <AutoID>\\d+</AutoID> <[A-Za-z]+GoodsID>新增状态00002</[A-Za-z]+GoodsID> <ColorID>01</ColorID>", call);
                 if (required != null) Assert.Contains("<" + required + ">X9</" + required + ">", call);
                 Assert.Equal(FormBill.EditStatus.Browse, ((FormBill)form).CurrentEditStatus);
             }
