@@ -734,7 +734,7 @@ namespace Torvoza.Eip
             strNewGoodsDetailID = myDrGoods[GOODSDETAILID].ToString();
 
             //颜色和长度载入内存表
-            locRow = wsRegentGeneric.LocateRowByMultipleValues(_DsMain.Tables[SIZEDETAIL], new string[] { "AoutID", "ColorID", "Long" }, new object[] { strNewGoodsDetailID, strColorID, strLongNo });
+            locRow = wsRegentGeneric.LocateRowByMultipleValues(_DsMain.Tables[SIZEDETAIL], new string[] { GOODSDETAILID, "ColorID", "Long" }, new object[] { strNewGoodsDetailID, strColorID, strLongNo });
 
             if (locRow >= 0)
             {
@@ -1042,7 +1042,7 @@ namespace Torvoza.Eip
                 DataRow[] drSizes = _DsMain.Tables[SIZEDETAIL].Select("CartonGoodsID='" + detailID + "'", "ColorID,Long", DataViewRowState.CurrentRows);
                 foreach (DataRow drSize in drSizes)
                 {
-                    int rowIndex = this.wsRegentGeneric.LocateRowByMultipleValues(dtRtn, new string[] { "Goods_No", "ColorID", "Long", "CartonMark" },
+                    int rowIndex = this.wsRegentGeneric.LocateRowByMultipleValues(dtRtn, new string[] { "GoodsID", "ColorID", "GoodsLong", "CartonMark" },
                     new object[] { myDr["Goods_No"], drSize["ColorID"], drSize["Long"], myDr["CartonMark"] });
 
                     int sum, sf;

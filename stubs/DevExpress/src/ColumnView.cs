@@ -460,7 +460,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (item is DataRowView drv)
             {
                 DataColumn dc = drv.Row.Table.Columns[fieldName];
-                if (dc == null) return;
+                // A read-only column (a computed sum such as a size row's Quantity) keeps its own value.
+                if (dc == null || dc.ReadOnly) return;
                 drv.Row[dc] = value == null || (value is string s && s.Length == 0 && dc.DataType != typeof(string)) ? DBNull.Value : ConvertTo(value, dc.DataType);
                 return;
             }
@@ -567,7 +568,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (value >= map.Count) value = map.Count - 1;
                     else if (value < 0) return;
                 }
-                if (value == focusedRowHandle) return;
+                // Focusing the row that AddNewRow added (as DevGridView.NewRow does) ends its new state: it
+                // joins its table, where the editors' duplicate checks look for it.
+                if (value == focusedRowHandle) { if (pendingNew != null && GetRow(value) == pendingNew) UpdateCurrentRow(); return; }
                 if (BeforeLeaveRow != null && IsValidRowHandle(focusedRowHandle))
                 {
                     var leave = new RowAllowEventArgs(focusedRowHandle, true);
@@ -590,9 +593,10 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prevFocused, focusedRowHandle));
         }
 
+        /// <summary>The focused column; until one is chosen, the column of the grid's current cell (DevExpress focuses the first).</summary>
         public GridColumn FocusedColumn
         {
-            get { return focusedColumn; }
+            get { DataGridViewCell cell = GridControl?.Grid.CurrentCell; return focusedColumn ?? (cell == null ? null : ColumnAt(cell.ColumnIndex)); }
             set
             {
                 if (value == focusedColumn) return;
@@ -701,9 +705,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 return true;
             }
             DataGridView g = GridControl?.Grid;
-            if (g != null && g.IsCurrentCellInEditMode) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
+            // A handler of the value being written (CellValueChanged) that posts the editor again finds it written.
+            if (g != null && g.IsCurrentCellInEditMode && !pushingCell) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
             return true;
         }
+        private bool pushingCell;
         /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
         public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
@@ -783,8 +789,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 InvalidRowException?.Invoke(this, ie);
                 return false;
             }
-            if (row is DataRowView drv && (drv.IsEdit || drv.IsNew)) drv.EndEdit();
             if (row == pendingNew) pendingNew = null;
+            if (row is DataRowView drv && (drv.IsEdit || drv.IsNew)) drv.EndEdit();
             RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
             return true;
         }
@@ -1144,7 +1150,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
                 return;
             }
-            CommitCellValue(h, c, ve.Value);
+            pushingCell = true;
+            try { CommitCellValue(h, c, ve.Value); } finally { pushingCell = false; }
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)

@@ -43,19 +43,24 @@ namespace Forms.Tests
             return (DataTable)((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource;
         }
 
-        /// <summary>
-        /// On a form with goods: G001 typed into a new goods row, then in the size dialog that Enter on 数量 opens
-        /// 2 M and 1 L on its first colour and 3 S on its second, typed as a user moves from cell to cell.
-        /// </summary>
-        private static bool EnterGoods(Form form)
+        /// <summary>Types a goods number into a new row of the bill's goods grid, which hands it to the form's check.</summary>
+        private static void EnterGoods(Form form, string goodsNo)
         {
             DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            if (goods.GridControl.DataSource == null) return false;
-            goods.NewRow();
+            goods.AddNewRow();
             goods.FocusedColumn = goods.Columns["Goods_No"];
-            goods.ShowEditor();
-            goods.EditingValue = "G001";
-            goods.CloseEditor();
+            goods.UpdateCurrentRow();
+            Delegate validating = (Delegate)typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetField("ValidatingEditor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(goods);
+            validating.DynamicInvoke(goods, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(goodsNo));
+        }
+
+        /// <summary>
+        /// In the size dialog that Enter on the focused goods' 数量 opens: 2 M and 1 L on its first colour and 3 S on
+        /// its second, typed as a user moves from cell to cell.
+        /// </summary>
+        private static void EnterSizes(Form form)
+        {
+            DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             using (Timer timer = new Timer { Interval = 100 })
             {
                 bool typed = false;
@@ -69,25 +74,24 @@ namespace Forms.Tests
                     // Typed outside the tick, so that the timer closes the messages that the typing shows.
                     dialog.BeginInvoke(new Action(() =>
                     {
-                    var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                    // Tab from the last size moves to the next row's colour, as the grid moves: column, then row.
-                    foreach (var cell in new[] { Tuple.Create(0, "S2", "2"), Tuple.Create(0, "S3", "1"), Tuple.Create(1, "ColorID", ""), Tuple.Create(1, "S1", "3") })
-                    {
-                        sizes.FocusedColumn = sizes.Columns[cell.Item2];
-                        sizes.FocusedRowHandle = cell.Item1;
-                        if (cell.Item3 == "") continue;
-                        sizes.ShowEditor();
-                        sizes.EditingValue = cell.Item3;
-                    }
-                    sizes.CloseEditor();
-                    dialog.DialogResult = DialogResult.OK;
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        // Tab from the last size moves to the next row's colour, as the grid moves: column, then row.
+                        foreach (var cell in new[] { Tuple.Create(0, "S2", "2"), Tuple.Create(0, "S3", "1"), Tuple.Create(1, "ColorID", ""), Tuple.Create(1, "S1", "3") })
+                        {
+                            sizes.FocusedColumn = sizes.Columns[cell.Item2];
+                            sizes.FocusedRowHandle = cell.Item1;
+                            if (cell.Item3 == "") continue;
+                            sizes.ShowEditor();
+                            sizes.EditingValue = cell.Item3;
+                        }
+                        sizes.CloseEditor();
+                        dialog.DialogResult = DialogResult.OK;
                     }));
                 };
                 timer.Start();
                 goods.FocusedColumn = goods.Columns["Quantity"];
                 BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
             }
-            return true;
         }
 
         /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
@@ -112,7 +116,7 @@ namespace Forms.Tests
 
         /// <summary>
         /// A new bill: refused while the field that its module requires is empty, then saved through its agent with
-        /// the header as typed and the user as its operator.
+        /// the header as typed, the user as its operator, and the goods entered by number with their colours' size lines.
         /// </summary>
         [Theory]
         [InlineData(typeof(ApplyOutForm), "MathodRoutingSave", "Warehouse_No", "请输入调出仓库")]
@@ -137,7 +141,10 @@ namespace Forms.Tests
                 Click(form, "新增");
                 DataTable header = Header(form);
                 header.Rows[0]["Manual_ID"] = "M-17";
-                bool goods = EnterGoods(form);
+                bool hasGoods = typeof(AgentBillForm).GetField("GOODDETAILTABLE", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) != null;
+                if (hasGoods) EnterGoods(form, "G001");
+                if (hasGoods) EnterSizes(form);
+                if (hasGoods) EnterGoods(form, "G002");
                 if (required != null)
                 {
                     Assert.Contains(message, Answering(() => Click(form, "保存")));
@@ -149,10 +156,11 @@ namespace Forms.Tests
                 string call = log.ToString().Split('\n').First(l => l.StartsWith(operation + "("));
                 Assert.Contains("<Manual_ID>M-17</Manual_ID>", call);
                 Assert.Contains("<Operator>SYSTEM</Operator>", call);
+                if (hasGoods) Assert.Contains("<Goods_No>G001</Goods_No>", call);
+                if (hasGoods) Assert.Matches("Detail> <AutoID>\\d+</AutoID> <[A-Za-z]+GoodsID>新增状态00002</[A-Za-z]+GoodsID> <ColorID>01</ColorID>", call);
                 if (required != null) Assert.Contains("<" + required + ">X9</" + required + ">", call);
-                if (goods)
+                if (hasGoods)
                 {
-                    Assert.Contains("<Goods_No>G001</Goods_No>", call);
                     Assert.Contains("<Quantity>6</Quantity>", call);
                     Assert.Contains("<ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>3</Quantity>", call.Replace(" ", ""));
                     Assert.Contains("<ColorID>02</ColorID><Color>黑</Color><Long>00</Long><Quantity>3</Quantity>", call.Replace(" ", ""));
