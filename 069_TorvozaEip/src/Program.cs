@@ -33,6 +33,7 @@ namespace Torvoza.Eip
             Regent.Generic.GlobalRegent.CustomerMathod = "自营";
             Regent.Generic.GlobalRegent.GlobalRegentObject = globalRegentObject;
             Regent.Generic.GenericObject.IsOffline = false;
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
             // Rights are loaded for the same ID set above, before the form opens.
             AccessRightManager.Init("SYSTEM");
             #endregion

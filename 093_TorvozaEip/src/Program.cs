@@ -11,6 +11,8 @@ namespace Torvoza.Eip
         [STAThread]
         static void Main()
         {
+            // The forms send this session user as userNo with each service call.
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
             // The message loop runs until PromoType1Form closes.
             Application.Run(new Torvoza.Eip.PromoType1Form());
         }
