@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -68,6 +70,63 @@ namespace KingshopForms.Tests
             XmlNamespaceManager ns = new XmlNamespaceManager(server.Requests[index].NameTable);
             ns.AddNamespace("s", "http://schemas.xmlsoap.org/soap/envelope/");
             return server.Requests[index].SelectSingleNode("/s:Envelope/s:Body/*", ns).LocalName;
+        }
+
+        /// <summary>The form on the services' stand-in, its shops queried as its Load does; the stand-in's log.</summary>
+        private static void OnHost(Action<frmPlatformSetting, System.IO.StringWriter> job)
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            System.IO.StringWriter log = new ServiceHost.HostLog();
+            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, System.IO.Path.Combine(folder, "hostdata"), log))
+            using (frmPlatformSetting form = new frmPlatformSetting())
+            {
+                host.Start();
+                Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Common.GlobalObject.UserID = "SYSTEM";
+                form.Query();
+                job(form, log);
+            }
+        }
+
+        private static void Answer(DialogResult answer, Action job)
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.DialogResult = answer; };
+                timer.Start();
+                job();
+            }
+        }
+
+        [Fact]
+        public void Delete_AsksFirst_ThenDeletesTheFocusedShopAsTheUser()
+        {
+            OnHost((form, log) =>
+            {
+                MethodInfo delete = typeof(frmPlatformSetting).GetMethod("DeleteCustomer", BindingFlags.NonPublic | BindingFlags.Instance);
+                Answer(DialogResult.No, () => delete.Invoke(form, null));
+                Assert.DoesNotContain("KS2_CustomerDeleteByID", log.ToString());
+
+                Answer(DialogResult.Yes, () => delete.Invoke(form, null));
+                Assert.Contains("KS2_CustomerDeleteByID(ksCustomer_ID=TB01, userNo=SYSTEM)", log.ToString());
+            });
+        }
+
+        [Fact]
+        public void Authorize_RefusedByThePlatform_TakesTheSessionKeyChosenFromTheServersConnections()
+        {
+            OnHost((form, log) =>
+            {
+                List<string> messages = RetailOrder.Tests.Replies.Messages(() => RetailOrder.Tests.Replies.Answering<frmSelectSessionKey>(
+                    () => typeof(frmPlatformSetting).GetMethod("AuthorizeCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null),
+                    dialog => typeof(frmSelectSessionKey).GetMethod("gridView1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty })));
+
+                Assert.NotEmpty(messages.Single());
+                DataRow shop = ((DataSet)typeof(frmPlatformSetting).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Tables[0].Rows[0];
+                Assert.Equal(new object[] { "TBSESSION01", "12345678", "TBSECRET" }, new[] { shop["SessionKey"], shop["AppKey"], shop["AppSecret"] });
+                Assert.True(((Control)typeof(frmPlatformSetting).GetField("btnSave", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Enabled);
+            });
         }
 
         [Fact]

@@ -54,7 +54,7 @@ namespace OrdersProcess.Tests
             WithForm((form, field, log) =>
             {
                 RadioGroup tabs = (RadioGroup)field("radioGroup_OrderState");
-                Assert.Equal(4, Shown(field).Count);
+                Assert.Equal(5, Shown(field).Count);
                 tabs.SelectedIndex = 1;
                 Assert.Equal(new object[] { "RO000001" }, Shown(field));
                 tabs.SelectedIndex = 3;
@@ -155,6 +155,84 @@ namespace OrdersProcess.Tests
                 Assert.Contains("\"retailOrderID\":\"RO000001\"", call);
                 Assert.Contains("\"BarCode\":\"T00101M\"", call);
                 Assert.Contains("\"SplitQuantity\":1", call);
+            });
+        }
+
+        [Fact]
+        public void Restore_RefusesABatchWithAnOpenOrder_AndRestoresTheClosedOneByItsID()
+        {
+            WithForm((form, field, log) =>
+            {
+                DataTable orders = ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"];
+                foreach (DataRow row in orders.Select("RetailOrderID IN ('RO000001', 'RO000006')")) row["Selected"] = true;
+                MethodInfo restore = typeof(frmOrdersProcess).GetMethod("btnRestoreCloseRetailOrder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                Assert.Contains("只有关闭状态的订单才能进行恢复", RetailOrder.Tests.Replies.Messages(() => restore.Invoke(form, new object[] { null, null })).Single());
+                Assert.DoesNotContain("RestoreCloseRetailOrder", log.ToString());
+
+                orders.Select("RetailOrderID = 'RO000001'")[0]["Selected"] = false;
+                Assert.Contains("恢复成功", RetailOrder.Tests.Replies.Messages(() => restore.Invoke(form, new object[] { null, null })).Single());
+                Assert.Contains("action=KS2_RetailOrderProcess.RestoreCloseRetailOrder, valueStr={\"RetailOrderID\":\"RO000006\"", log.ToString());
+            });
+        }
+
+        /// <summary>退货 of the ticked order: the answer is given on the return form, and its 发货公告 dialog confirmed as it opens.</summary>
+        private static List<string> Return(frmOrdersProcess form, Action<frmReturnRetailOrder> answer)
+        {
+            MethodInfo open = typeof(frmOrdersProcess).GetMethod("btnReturn_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo confirm = typeof(frmRenoticeInfo).GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            bool answered = false;
+            return RetailOrder.Tests.Replies.Messages(() => RetailOrder.Tests.Replies.Answering<frmReturnRetailOrder>(() => open.Invoke(form, new object[] { null, null }), dialog =>
+            {
+                if (answered) return;
+                answered = true;
+                RetailOrder.Tests.Replies.Answering<frmRenoticeInfo>(() => answer(dialog), notice => confirm.Invoke(notice, new object[] { null, EventArgs.Empty }));
+                dialog.Close();
+            }));
+        }
+
+        [Fact]
+        public void Return_OfTheShippedOrder_SendsTheTickedUnitsWithTheirReason()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000004'")[0]["Selected"] = true;
+
+                List<string> messages = Return(form, dialog =>
+                {
+                    DataTable units = ((DataSet)typeof(frmReturnRetailOrder).GetField("ReturnDS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Tables[0];
+                    Assert.Equal(2, units.Rows.Count);
+                    units.Rows[0]["Selected"] = true;
+                    units.Rows[0]["Explain"] = "尺码不合";
+                    typeof(frmReturnRetailOrder).GetMethod("btnReturn_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
+                });
+
+                Assert.Contains("退货成功", string.Join("|", messages));
+                string call = log.ToString().Split('\n').Single(l => l.Contains("action=KS2_RetailOrderProcess.ReturnWithResult,"));
+                Assert.Contains("\"RetailOrderID\":\"RO000004\"", call);
+                Assert.Contains("\"Explain\":\"尺码不合\"", call);
+                Assert.Contains("\"Quantity\":1", call);
+            });
+        }
+
+        [Fact]
+        public void Return_RefusesAnUnshippedOrder_AndUnitsWithNoReason()
+        {
+            WithForm((form, field, log) =>
+            {
+                DataTable orders = ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"];
+                orders.Select("RetailOrderID = 'RO000001'")[0]["Selected"] = true;
+                Assert.Contains("必须是已出货的零售订单才可以进行退货", Return(form, dialog => { }).Single());
+
+                orders.Select("RetailOrderID = 'RO000001'")[0]["Selected"] = false;
+                orders.Select("RetailOrderID = 'RO000004'")[0]["Selected"] = true;
+                List<string> messages = Return(form, dialog =>
+                {
+                    ((DataSet)typeof(frmReturnRetailOrder).GetField("ReturnDS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Tables[0].Rows[0]["Selected"] = true;
+                    typeof(frmReturnRetailOrder).GetMethod("btnReturn_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
+                });
+                Assert.Contains("退货原因不能为空", messages.Single());
+                Assert.DoesNotContain("ReturnWithResult", log.ToString());
             });
         }
     }
