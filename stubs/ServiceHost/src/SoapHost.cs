@@ -202,7 +202,8 @@ namespace ServiceHost
                 DataSet sent;
                 try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
                 catch (Exception) { return; }
-                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
+                // A table that names no order (标记合并 asks about all of them) keeps every row.
+                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
                 column = sent.Tables[0].Columns[0].ColumnName;
                 named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
             }
