@@ -188,6 +188,9 @@ namespace Torvoza.Kingshop.RetailOrder
             this.lookUpNoteType.EditValueChanged += new System.EventHandler(this.lookUpNoteType_EditValueChanged);
             this.lookUpPayStatus.EditValueChanged += new System.EventHandler(this.lookUpPayStatus_EditValueChanged);
             this.paymentMode.EditValueChanged += new System.EventHandler(this.paymentMode_EditValueChanged);
+            this.cmbReceiverState.EditValueChanged += new System.EventHandler(this.cmbReceiverState_EditValueChanged);
+            this.cmbReceiverCity.EditValueChanged += new System.EventHandler(this.cmbReceiverCity_EditValueChanged);
+            this.cmbReceiverDistrict.EditValueChanged += new System.EventHandler(this.cmbReceiverDistrict_EditValueChanged);
             foreach (TextEdit receiver in new[] { this.txtReceiverName, this.txtReceiverPhone, this.txtReceiverMobile, this.txtReceiverAddress })
                 receiver.DoubleClick += new System.EventHandler(this.GatewaySafe);
             this.gridView_GoodsInfo.KeyDown += new KeyEventHandler(this.gridView_GoodsInfo_KeyDown);
