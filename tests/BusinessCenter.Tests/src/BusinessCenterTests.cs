@@ -17,6 +17,7 @@ using ButtonEditCheckedMultiSelect = Torvoza.Controls.ButtonEditCheckedMultiSele
 using Torvoza.Eip;
 using Torvoza.Pos;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -203,15 +204,6 @@ namespace BusinessCenter.Tests
                         Assert.Contains("<Quantity>3.00</Quantity> <S1>1</S1> <S2>2</S2>", saved);
                     }
                 }
-            }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in Descendants(child)) yield return inner;
             }
         }
 

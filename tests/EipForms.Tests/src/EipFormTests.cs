@@ -8,6 +8,7 @@ using ServiceHost;
 using Torvoza.Common;
 using Torvoza.Eip;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 namespace EipForms.Tests
 {
@@ -60,7 +61,7 @@ namespace EipForms.Tests
 
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("TokenCoilFind("));
                 Assert.Matches(@"<ID>RightUserNo</ID>\s*<Data>SYSTEM</Data>", call);
-                DataTable found = form.Controls.Cast<Control>().SelectMany(Descendants).OfType<DevExpress.XtraGrid.GridControl>()
+                DataTable found = Descendants(form).OfType<DevExpress.XtraGrid.GridControl>()
                     .Select(g => g.DataSource).OfType<DataTable>().Single();
                 Assert.Equal(2, found.Rows.Count);
                 Assert.Equal("Selected", found.Columns[0].ColumnName);
@@ -84,11 +85,6 @@ namespace EipForms.Tests
                 Assert.Equal("SP01", ((DataTable)form.DataSource).Rows[0]["SalesPlanID"]);
                 Assert.Contains(log.ToString().Split('\n'), l => l.StartsWith("SalesPlanSelectByID(") && l.Contains("SP01"));
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
-        {
-            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
         }
     }
 }

@@ -10,6 +10,7 @@ using Torvoza.Controls;
 using Torvoza.Eip;
 using Torvoza.Pos;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 namespace Pos.Tests
 {
@@ -28,11 +29,6 @@ namespace Pos.Tests
     /// </summary>
     public class PosTests
     {
-        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
-        }
 
         private readonly StringWriter log = new ServiceHost.HostLog();
 

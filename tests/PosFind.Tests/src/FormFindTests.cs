@@ -12,6 +12,7 @@ using Torvoza.Common;
 using Torvoza.Eip;
 using Torvoza.Pos;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 // The form and the agents share static settings, so one test runs at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -24,11 +25,6 @@ namespace PosFind.Tests
     /// </summary>
     public class FormFindTests : IDisposable
     {
-        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
-        }
 
         private readonly StringWriter log = new ServiceHost.HostLog();
         private readonly SoapHost host;

@@ -8,6 +8,7 @@ using ServiceHost;
 using Torvoza.Common;
 using Torvoza.Eip;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 // The forms and the agents share static settings, so one test runs at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -92,12 +93,6 @@ namespace Presell.Tests
             // The bill's own grids, not the list of bills (a table of the same name).
             return Descendants(form).OfType<Torvoza.Controls.DevGridControl>().Where(g => g.Name == "dgMain" || g.Name == "dgGoodsDetail")
                 .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == table);
-        }
-
-        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         private static Form Open(Type type, Type[] types, object[] args)

@@ -9,6 +9,7 @@ using Torvoza.Common;
 using Torvoza.Eip;
 using Torvoza.Eip.UpdateOccupyStock;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 namespace ShopForms.Tests
 {
@@ -155,16 +156,11 @@ namespace ShopForms.Tests
 
                 string call = log.ToString().Split('\n').First(l => l.Contains("typeName=Torvoza.Fgs.BLL.StockAlertSetting") && l.Contains("methodName=Find,"));
                 Assert.Matches(@"<ID>ID</ID>\s*<Data>#NULL#</Data>\s*<CompareType>1</CompareType>", call);
-                DataTable grid = form.Controls.Cast<System.Windows.Forms.Control>().SelectMany(Descendants).OfType<DevExpress.XtraGrid.GridControl>()
+                DataTable grid = Descendants(form).OfType<DevExpress.XtraGrid.GridControl>()
                     .Select(g => g.DataSource).OfType<DataTable>().Single();
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.Contains("LowerLimit", grid.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> Descendants(System.Windows.Forms.Control c)
-        {
-            return new[] { c }.Concat(c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(Descendants));
         }
     }
 }

@@ -9,6 +9,7 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Eip;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 namespace Validators.Tests
 {
@@ -37,12 +38,6 @@ namespace Validators.Tests
             form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "新增").PerformClick();
             return Descendants(form).OfType<DevGridControl>()
                 .Select(g => g.DataSource).OfType<DataTable>().First(t => t.TableName == mainTable).Rows[0];
-        }
-
-        /// <summary>The controls on a form, at any depth (a bill's grids sit on its tabs).</summary>
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         private string[] Calls(string operation)
