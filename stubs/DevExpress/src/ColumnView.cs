@@ -303,7 +303,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int SortedColumnCount { get { return SortedColumns.Count; } }
 
         internal void OnSortChanged() { if (updateLevel > 0) return; StartSorting?.Invoke(this, EventArgs.Empty); RefreshData(); EndSorting?.Invoke(this, EventArgs.Empty); }
-        internal void OnFilterChanged() { if (updateLevel > 0) return; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        // An editor open when the filter changes is closed unposted: its row may now show another record.
+        internal void OnFilterChanged() { if (updateLevel > 0) return; if (IsEditorActive) HideEditor(); RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>The view's filter in DataView RowFilter syntax, built from ActiveFilterString and the column filters.</summary>
         private string GetFilterExpression()

@@ -116,7 +116,7 @@ namespace Forms.Tests
 
         /// <summary>
         /// A new bill: refused while the field that its module requires is empty, then saved through its agent with
-        /// the header as typed, the user as its operator, and the goods entered by number with their colours' size lines.
+        /// the header as typed, the user as its operator, and two goods entered by number with their colours' size lines.
         /// </summary>
         [Theory]
         [InlineData(typeof(ApplyOutForm), "MathodRoutingSave", "Warehouse_No", "请输入调出仓库")]
@@ -145,6 +145,7 @@ namespace Forms.Tests
                 if (hasGoods) EnterGoods(form, "G001");
                 if (hasGoods) EnterSizes(form);
                 if (hasGoods) EnterGoods(form, "G002");
+                if (hasGoods) EnterSizes(form);
                 if (required != null)
                 {
                     Assert.Contains(message, Answering(() => Click(form, "保存")));
@@ -157,7 +158,8 @@ namespace Forms.Tests
                 Assert.Contains("<Manual_ID>M-17</Manual_ID>", call);
                 Assert.Contains("<Operator>SYSTEM</Operator>", call);
                 if (hasGoods) Assert.Contains("<Goods_No>G001</Goods_No>", call);
-                if (hasGoods) Assert.Matches("Detail> <AutoID>\\d+</AutoID> <[A-Za-z]+GoodsID>新增状态00002</[A-Za-z]+GoodsID> <ColorID>01</ColorID>", call);
+                // G002's first size line has its own key, after G001's two.
+                if (hasGoods) Assert.Matches("Detail> <AutoID>3</AutoID> <[A-Za-z]+GoodsID>新增状态00002</[A-Za-z]+GoodsID> <ColorID>01</ColorID>", call);
                 if (required != null) Assert.Contains("<" + required + ">X9</" + required + ">", call);
                 if (hasGoods)
                 {
