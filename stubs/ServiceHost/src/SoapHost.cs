@@ -213,7 +213,7 @@ namespace ServiceHost
         /// A call that names rows, by a column and its value (idFieldName, idValue) or orders by a table of their
         /// RetailOrderID, gets of each table that carries that column the rows that it names.
         /// </summary>
-        private static void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
+        private void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
             string column;
             HashSet<string> named;
@@ -238,6 +238,23 @@ namespace ServiceHost
             foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(column)))
             {
                 foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);
+                // An order saved in this run is answered with the goods that it was saved with, each line on the
+                // file's row for that order (its stock).
+                foreach (string id in named)
+                {
+                    DataSet order;
+                    lock (saved) saved.TryGetValue("KS2_RetailOrderSelectByID." + id, out order);
+                    DataRow[] filed = table.Select().Where(r => Convert.ToString(r[column]).Trim() == id).ToArray();
+                    if (order == null || filed.Length == 0 || !table.Columns.Contains("Goods_No") || !order.Tables.Contains("KS2_RetailOrderGoods")) continue;
+                    foreach (DataRow goods in order.Tables["KS2_RetailOrderGoods"].Rows)
+                    {
+                        DataRow line = table.NewRow();
+                        line.ItemArray = filed[0].ItemArray;
+                        foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => goods.Table.Columns.Contains(c.ColumnName))) line[c] = goods[c.ColumnName];
+                        table.Rows.Add(line);
+                    }
+                    foreach (DataRow row in filed) table.Rows.Remove(row);
+                }
             }
         }
 

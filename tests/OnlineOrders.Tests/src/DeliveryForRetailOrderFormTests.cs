@@ -225,7 +225,7 @@ namespace OnlineOrders.Tests
             DataTable scanned = new DataTable();
             foreach (string column in new[] { "Goods_No", "ColorID", "Long", "Size", "Quantity" }) scanned.Columns.Add(column);
             BarcodeScan box = Field<BarcodeScan>(form, "barcodeInput");
-            typeof(BarcodeScan).GetField("_row", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(box, scanned.Rows.Add("G001", "01", "", "M", quantity.ToString()));
+            typeof(BarcodeScan).GetField("_row", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(box, scanned.Rows.Add("G001", "01", "00", "M", quantity.ToString()));
             Invoke(form, "barcodeInput_ScanCompleted", box, EventArgs.Empty);
         }
 

@@ -44,10 +44,11 @@ namespace RetailOrder.Tests
     /// <summary>077's jobs from its toolbar and buttons, on the services' stand-in.</summary>
     public class OrderJobTests
     {
-        private static void WithForm(Action<frmRetailOrder, Func<string, object>> job)
+        private static void WithForm(Action<frmRetailOrder, Func<string, object>, StringWriter> job)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog()))
+            StringWriter log = new ServiceHost.HostLog();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log))
             using (frmRetailOrder form = new frmRetailOrder())
             {
                 host.Start();
@@ -55,28 +56,53 @@ namespace RetailOrder.Tests
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
                 Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
                 Replies.Messages(form.Show);
-                job(form, name => typeof(frmRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                job(form, name => typeof(frmRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), log);
             }
         }
 
         [Fact]
-        public void New_OpensAnEmptyOrder_UnderTheServersBillNumber()
+        public void New_OpensAnEmptyOrder_UnderTheServersBillNumber_AndSavesItWithAScannedGoods()
         {
-            WithForm((form, field) =>
+            WithForm((form, field, log) =>
             {
-                typeof(frmRetailOrder).GetMethod("ToolbarNew_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                Action<object, string, object[]> run = (target, method, args) => target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+                run(form, "ToolbarNew_Click", new object[] { null, null });
 
                 DataSet order = form._DsMain;
                 Assert.Equal("RO000005", ((TextEdit)field("txtRetailOrderID")).Text);
                 Assert.Equal("RO000005", order.Tables["KS2_RetailOrder"].Rows.Cast<DataRow>().Single()["RetailOrderID"]);
                 Assert.Empty(order.Tables["KS2_RetailOrderGoods"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Detached && !string.IsNullOrEmpty(r["Goods_No"].ToString())));
+
+                // Each value typed or picked is validated as leaving its field does: its bindings write it to the order.
+                Action<System.Windows.Forms.Control> validated = c => { foreach (System.Windows.Forms.Binding b in c.DataBindings) b.WriteValue(); };
+                Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
+                channel.Value = "TB01";
+                validated(channel);
+                run(form, "selectSellerNo_ButtonClick", new object[] { null, null });
+                Replies.Answering<frmSelectStock>(() => run(form, "selectStockId_ButtonClick", new object[] { null, null }), dialog => run(dialog, "Confirm", new object[0]));
+                validated((System.Windows.Forms.Control)field("selectStockId"));
+                Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
+                ((System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan)).Text = "6900000000002";
+                run(scan, "Input_KeyDown", new object[] { null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+                foreach (var typed in new[] { Tuple.Create("lookUpPayStatus", (object)3), Tuple.Create("txtPostFee", (object)"10"), Tuple.Create("txtReceiverName", (object)"李四"),
+                    Tuple.Create("txtReceiverMobile", (object)"13900139000"), Tuple.Create("cmbReceiverState", (object)"广东省"), Tuple.Create("txtReceiverAddress", (object)"科技园路1号") })
+                {
+                    BaseEdit edit = (BaseEdit)field(typed.Item1);
+                    edit.EditValue = typed.Item2;
+                    validated(edit);
+                }
+                Assert.Empty(Replies.Messages(() => run(form, "ToolbarSave_Click", new object[] { null, null })));
+
+                string saved = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RetailOrderSave("));
+                foreach (string value in new[] { "<KSCustomer_ID>TB01</KSCustomer_ID>", "<Warehouse_No>W01</Warehouse_No>", "<ReceiverName>李四</ReceiverName>", "<BarCode>6900000000002</BarCode>", "<Long>00</Long>", "<PaymentAmount>109</PaymentAmount>" })
+                    Assert.Contains(value, saved);
             });
         }
 
         [Fact]
         public void SmartParseButtonOfANewOrder_FillsTheReceiverFromThePastedAddress()
         {
-            WithForm((form, field) =>
+            WithForm((form, field, log) =>
             {
                 typeof(frmRetailOrder).GetMethod("ToolbarNew_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
                 ((TextEdit)field("txtReceiverAddress")).EditValue = "张三，13800138000，广东省深圳市南山区科技园路1号";
