@@ -188,7 +188,8 @@ namespace ServiceHost
         /// <summary>
         /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
-        /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty.
+        /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty;
+        /// …GetPrintDataByID of that ID answers the same bill, as the shipped print data are the bills themselves.
         /// </summary>
         private void Keep(Operation operation, object[] arguments, string id)
         {
@@ -207,6 +208,7 @@ namespace ServiceHost
             string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
             lock (saved) saved[name] = bill;
+            lock (saved) saved[name.Replace("SelectByID", "GetPrintDataByID")] = bill;
         }
 
         /// <summary>
