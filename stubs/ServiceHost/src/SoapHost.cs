@@ -187,8 +187,8 @@ namespace ServiceHost
 
         /// <summary>
         /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
-        /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
-        /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty.
+        /// kept as the server keeps it: …SelectByID (and …GetPrintDataByID, whose print data is the bill itself, as
+        /// the shipped print data) with the same arguments before the DataSet and that ID reads it, its key (the first table's first column) set to the ID in each table's rows where it was empty.
         /// </summary>
         private void Keep(Operation operation, object[] arguments, string id)
         {
@@ -204,9 +204,9 @@ namespace ServiceHost
                 foreach (DataRow row in table.Select().Where(r => Convert.ToString(r[key]).Trim() == "")) row[key] = id;
             }
             bill.AcceptChanges();
-            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
-                + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
-            lock (saved) saved[name] = bill;
+            string name = operation.Element.Substring(0, operation.Element.Length - 4);
+            string named = string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
+            lock (saved) saved[name + "SelectByID" + named] = saved[name + "GetPrintDataByID" + named] = bill;
         }
 
         /// <summary>
