@@ -170,6 +170,45 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// 打印 of a bill just saved previews, on the module's template, the print data that its agent reads by the
+        /// saved bill's ID: the header and the goods as they were entered.
+        /// </summary>
+        [Fact]
+        public void Print_PreviewsTheSavedBillsPrintData()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new ShopDealereturnForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Manual_ID"] = "M-17";
+                EnterGoods(form, "G001");
+                Answering(() => Click(form, "保存"));
+                List<DataTable> shown = new List<DataTable>();
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child)));
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text.EndsWith("DealeReturn.repx"));
+                        if (preview == null) return;
+                        shown.AddRange(all(preview).OfType<DataGridView>().Select(grid => (DataTable)grid.DataSource));
+                        preview.Close();
+                    };
+                    timer.Start();
+                    // 打印 is a split button: its button part prints.
+                    form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).First(i => i.Text == "打印").PerformButtonClick();
+                }
+
+                Assert.Contains("MathodRoutingGetPrintDataByID(shopTout=53, shopToutID=B0003)", log.ToString());
+                Assert.Equal("M-17", shown.Single(t => t.TableName == "DealeReturn").Rows[0]["Manual_ID"]);
+                Assert.Equal("G001", shown.Single(t => t.TableName == "DealeReturnGoods").Rows[0]["Goods_No"]);
+            }
+        }
+
+        /// <summary>
         /// A module's check that lives in the running program (009's ApplyOutValidator) is made from the program's
         /// loaded assembly, so that it can take the program's form as its own.
         /// </summary>
