@@ -11,6 +11,7 @@ using Torvoza.Controls;
 using Torvoza.Eip;
 using Xunit;
 using Form = System.Windows.Forms.Form;
+using static Pos.Tests.FormControls;
 
 // The forms and the agents share static settings, so one test runs at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -168,6 +169,43 @@ namespace Forms.Tests
                     Assert.Contains("<ColorID>02</ColorID><Color>黑</Color><Long>00</Long><Quantity>3</Quantity>", call.Replace(" ", ""));
                 }
                 Assert.Equal(FormBill.EditStatus.Browse, ((FormBill)form).CurrentEditStatus);
+            }
+        }
+
+        /// <summary>
+        /// 打印 of a bill just saved previews, on the module's template, the print data that its agent reads by the
+        /// saved bill's ID: the header and the goods as they were entered.
+        /// </summary>
+        [Fact]
+        public void Print_PreviewsTheSavedBillsPrintData()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new ShopDealereturnForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Manual_ID"] = "M-17";
+                EnterGoods(form, "G001");
+                Answering(() => Click(form, "保存"));
+                List<DataTable> shown = new List<DataTable>();
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text.EndsWith("DealeReturn.repx"));
+                        if (preview == null) return;
+                        shown.AddRange(Descendants(preview).OfType<DataGridView>().Select(grid => (DataTable)grid.DataSource));
+                        preview.Close();
+                    };
+                    timer.Start();
+                    // 打印 is a split button: its button part prints.
+                    form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).First(i => i.Text == "打印").PerformButtonClick();
+                }
+
+                Assert.Contains("MathodRoutingGetPrintDataByID(shopTout=53, shopToutID=B0003)", log.ToString());
+                Assert.Equal("M-17", shown.Single(t => t.TableName == "DealeReturn").Rows[0]["Manual_ID"]);
+                Assert.Equal("G001", shown.Single(t => t.TableName == "DealeReturnGoods").Rows[0]["Goods_No"]);
             }
         }
 
