@@ -70,6 +70,8 @@ namespace Torvoza.Eip
 
             sizeForm.ViewState = editStatus == EditStatus.Add ?
                 DetailViewState.Add : DetailViewState.Edit;
+            // A row added in the dialog (Down on its last row) takes the AutoID after the table's highest.
+            sizeForm.DetailIDCount = BusinessCommon.GetNextAutoID(dtSizeDetail) - 1;
 
             sizeForm.GoodsDetailIDField = goodsDetailIDField;
             sizeForm.DetailID = ConvertService.ConvertToString(

@@ -747,6 +747,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridControl?.RaiseEditorKeyDown(e);
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
                 else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
+                // A one-line editor leaves Up and Down to the view: its KeyDown handlers, then the move to the next row.
+                else if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && !e.Handled && edit.InnerControl is TextBox box && !box.Multiline && !(edit is DevExpress.XtraEditors.PopupBaseEdit p && p.IsPopupOpen))
+                {
+                    RaiseKeyDown(e);
+                    if (e.Handled) return;
+                    e.Handled = true;
+                    CloseEditor(); g.Focus();
+                    MoveBy(e.KeyCode == Keys.Down ? 1 : -1);
+                }
             };
             // Enter and Escape reach the editor, before the DataGridView takes them as its dialog keys.
             (edit.InnerControl ?? edit).PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) e.IsInputKey = true; };

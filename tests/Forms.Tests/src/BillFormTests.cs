@@ -172,6 +172,46 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// In a new notice's size dialog (009 opens it in add mode), Down in the last row's open size cell adds a line
+        /// of the focused goods with the AutoID after the table's highest, and the saved notice carries it.
+        /// </summary>
+        [Fact]
+        public void DownOnTheSizeDialogsLastRow_AddsALineOfTheGoods_WithTheNextAutoID()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new ApplyOutForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Warehouse_No"] = "W01";
+                EnterGoods(form, "G001");
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "SizeDetailForm1");
+                        if (dialog == null) return;
+                        timer.Stop();
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        sizes.FocusedRowHandle = sizes.RowCount - 1;
+                        sizes.FocusedColumn = sizes.Columns["S2"];
+                        sizes.ShowEditor();
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sizes.ActiveEditor, new object[] { new KeyEventArgs(Keys.Down) });
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+                }
+                Answering(() => Click(form, "保存"));
+
+                Assert.Contains("<AutoID>3</AutoID> <ApplyOutGoodsID>新增状态00001</ApplyOutGoodsID>", log.ToString());
+            }
+        }
+
+        /// <summary>
         /// A module's check that lives in the running program (009's ApplyOutValidator) is made from the program's
         /// loaded assembly, so that it can take the program's form as its own.
         /// </summary>
