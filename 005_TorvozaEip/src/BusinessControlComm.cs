@@ -154,6 +154,8 @@ namespace Torvoza.Eip
             if (!GlobalObject.IsOffline) SizeDetailForm.GoodsSizeCancelDetailTable = Torvoza.Fgs.Agent.Generic.GetDataTable("GoodsSizeCancelDetail","Goods_No",sGoodsID);
             // Every edit status except VIEW opens the form in MODIFY.
             SizeDetailForm.ViewState = editStatus == FormBill.EditStatus.VIEW ? FormBill.ViewState.VIEW : FormBill.ViewState.MODIFY;
+            // A row added in the dialog (Down on its last row) takes the AutoID after the table's highest.
+            SizeDetailForm.DetailIDCount = BusinessCommon.GetNextAutoID(dtSizeDetail) - 1;
             SizeDetailForm.GoodsDetailIDField = goodsDetailIDField; 
             SizeDetailForm.DetailID = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField)).Trim();
             SizeDetailForm.SetGoodsColorEditor(BusinessCommon.GoodsGetColorList(sGoodsID));
@@ -271,6 +273,7 @@ namespace Torvoza.Eip
             SizeDetailForm.GoodsID = sGoodsID;
             if (!GlobalObject.IsOffline) SizeDetailForm.GoodsSizeCancelDetailTable = Torvoza.Fgs.Agent.Generic.GetDataTable("GoodsSizeCancelDetail", "Goods_No", sGoodsID);
             SizeDetailForm.ViewState = editStatus == FormBill.EditStatus.VIEW ? FormBill.ViewState.VIEW : FormBill.ViewState.MODIFY;
+            SizeDetailForm.DetailIDCount = BusinessCommon.GetNextAutoID(dtSizeDetail) - 1;
             SizeDetailForm.GoodsDetailIDField = goodsDetailIDField;
             SizeDetailForm.DetailID = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField)).Trim();
             SizeDetailForm.SetGoodsColorEditor(BusinessCommon.GoodsGetColorList(sGoodsID));

@@ -1890,6 +1890,8 @@ namespace Torvoza.Eip
             frm.Text = string.Format("{0}({1})", goodsID, goodsName);
             frm.GoodsID = goodsID;
             frm.ViewState = (CurrentEditStatus == FormBill.EditStatus.View) ? 0 : 2;
+            // A row added in the dialog (Down on its last row) takes the AutoID after the table's highest.
+            frm.DetailIDCount = BusinessCommon.GetNextAutoID(_DsMain.Tables[SIZEDETAIL]) - 1;
             frm.IsWarehouse = true;
             frm.WarehouseID = this.bteCustomer_ID.Value.Trim();
             frm.IsCheckStock = false;

@@ -176,6 +176,49 @@ namespace ShopLoadIn.Tests
             }
         }
 
+        /// <summary>
+        /// Down on the size dialog's last row adds a line of the goods, numbered after the bill's highest AutoID.
+        /// </summary>
+        [Fact]
+        public void DownOnTheSizeDialogsLastRow_AddsALineOfTheGoods_WithTheNextAutoID()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Field<Torvoza.Controls.SelectControl>(form, "sltTinShop").Value = "A1";
+                Field<Torvoza.Controls.SelectControl>(form, "sltToutShop").Value = "A2";
+                BarcodeScan scan = Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").barcodeScan1;
+                TextBox barcode = (TextBox)typeof(BarcodeScan).GetField("txtBarcode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scan);
+                barcode.Text = "BC001";
+                typeof(BarcodeScan).GetMethod("Input_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scan, new object[] { barcode, new KeyEventArgs(Keys.Return) });
+                DevExpress.XtraGrid.Views.Grid.GridView goods = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvSSGoodsDetail");
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f is SizeDetailForm);
+                        if (dialog == null) return;
+                        timer.Stop();
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SizeDetailForm).GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        sizes.FocusedRowHandle = sizes.RowCount - 1;
+                        sizes.FocusedColumn = sizes.Columns["S2"];
+                        sizes.ShowEditor();
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sizes.ActiveEditor, new object[] { new KeyEventArgs(Keys.Down) });
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    goods.FocusedRowHandle = 0;
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+                }
+
+                Assert.Equal(new[] { 1, 2 }, Table(form, "dgSSSizeDetail").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["AutoID"])).OrderBy(i => i).ToArray());
+            }
+        }
+
         [Fact]
         public void Post_PostsTheShownBill_OnceConfirmed()
         {
