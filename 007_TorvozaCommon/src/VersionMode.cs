@@ -66,10 +66,11 @@ namespace Torvoza.Common
 		ShopVersion = Shop,
 		// The modes that the shop receipt form (011) tells apart: Multi is Multiple (several
 		// shops), OnlyOneStore a single-shop installation, Franchise and Direct the franchised
-		// and the company's own shops.
+		// and the company's own shops. Franchise is Standard: its receipt picks the receiving
+		// shop from the customer list, as the merged shop receipt (060) does in Standard.
 		Multi = Multiple,
 		OnlyOneStore = 27,
-		Franchise = 28,
+		Franchise = Standard,
 		Direct = 29
 	}
 }

@@ -87,6 +87,27 @@ namespace DevExpress.XtraEditors
             isModified = true;
             UpdateDisplay();
             PropertiesCore.RaiseEditValueChanged(this);
+            if (!ContainsFocus) WriteBoundValues();
+        }
+
+        /// <summary>
+        /// A value set in code goes into its bound column of the current row, as a typed one does on leaving the
+        /// editor: Mono's binding writes only on validation, and reads every field again from the row when another
+        /// one writes (a new bill's number, date and shop went blank when the focus moved). It is written into the
+        /// row's edit, which EndCurrentEdit ends, so that the other fields are not read again before then.
+        /// </summary>
+        private void WriteBoundValues()
+        {
+            foreach (Binding binding in DataBindings)
+            {
+                DataRowView current = binding.BindingManagerBase?.Position >= 0 ? binding.BindingManagerBase.Current as DataRowView : null;
+                string field = binding.BindingMemberInfo.BindingField;
+                if (current == null || !current.Row.Table.Columns.Contains(field)) continue;
+                object value = TypeDescriptor.GetProperties(this)[binding.PropertyName]?.GetValue(this);
+                if (Convert.ToString(value) == Convert.ToString(current.Row[field])) continue;
+                current.BeginEdit();
+                current[field] = value == null || (value as string) == "" ? DBNull.Value : value;
+            }
         }
 
         public bool IsModified { get { return isModified; } set { isModified = value; } }

@@ -119,6 +119,34 @@ namespace ShopLoadIn.Tests
             }
         }
 
+        /// <summary>
+        /// A new bill in 010's session (Standard): the transfer-out bill typed in 调出单号 gives the receiving shop from
+        /// the customer list, and the header keeps its number, date and shops as the focus moves on, so 保存 sends them.
+        /// </summary>
+        [Fact]
+        public void NewBill_OfATypedTransferOutBill_IsSavedWithItsReceivingShop()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                GlobalObject.VersionMode = VersionMode.Standard;
+                form.Show();
+                for (int i = 0; i < 100 && Field<Torvoza.Controls.SelectControl>(form, "sltTinShop").DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Click(form, "新增");
+                ButtonEdit bill = Field<ButtonEdit>(form, "bteShopToutID");
+                bill.Focus();
+                bill.Text = "ST0001";
+                Answering(DialogResult.Yes, () => Field<Control>(form, "txtRemark").Focus());
+                Answering(DialogResult.Yes, () => Click(form, "保存"));
+
+                string save = Call(log, "MathodRoutingSave");
+                Assert.Contains("<TinShop>A1</TinShop>", save);
+                Assert.Contains("<ShopToutID>ST0001</ShopToutID>", save);
+                Assert.Contains("<Tin_Date>" + DateTime.Today.ToString("yyyy-MM-dd"), save);
+            }
+        }
+
         [Fact]
         public void ABillHandedToEdit_IsListedAndShown()
         {
