@@ -200,7 +200,7 @@ namespace Torvoza.Eip
                     gvWashingWays.SetFocusedRowCellValue("Description_CN", Path.GetFileNameWithoutExtension(openfile.FileName));
                 String name = ConvertService.ConvertToString(openfile.FileName);
                 // The dialog returns a full path, so this branch is the normal case.
-                if (name.Contains("\\"))
+                if (Path.IsPathRooted(name))
                 {
                     if (!File.Exists(name))
                     {
@@ -275,7 +275,7 @@ namespace Torvoza.Eip
                 // Content is read from disk only for rows that have no stored content and whose
                 // FileName is a full path. Rows loaded from the back end without a chosen file are
                 // left as they are.
-                if ((dr["FileContent"]==null || String.IsNullOrWhiteSpace(ConvertService.ConvertToString(dr["FileContent"]))) && name.Contains("\\"))
+                if ((dr["FileContent"]==null || String.IsNullOrWhiteSpace(ConvertService.ConvertToString(dr["FileContent"]))) && Path.IsPathRooted(name))
                 {
                     if (!File.Exists(name))
                     {

@@ -18,7 +18,7 @@ namespace Torvoza.ReportManager
             using (Form form = CreateDataForm(reportPath, dsSource)) form.ShowDialog();
         }
 
-        /// <summary>Prints the bill's tables, one line per row, on the named printer (else the default one, or the one chosen when asked).</summary>
+        /// <summary>Prints the bill's tables, one row after another, on the named printer (else the default one, or the one chosen when asked).</summary>
         public static void Print(string reportPath, DataSet dsSource, bool showPrintDialog, string printerName = null)
         {
             using (PrintDocument document = new PrintDocument())
@@ -30,13 +30,18 @@ namespace Torvoza.ReportManager
                 int next = 0;
                 document.PrintPage += (s, e) =>
                 {
-                    float y = e.MarginBounds.Top;
+                    // Laid out in points: Mono draws a printer's text at another scale than its hundredths of an inch.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    RectangleF page = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+                    float y = page.Top;
                     using (Font font = new Font(FontFamily.GenericMonospace, 9))
                     {
-                        while (next < lines.Length && y + font.Height <= e.MarginBounds.Bottom)
+                        // A row wider than the page wraps within the margins; a page takes at least one row.
+                        SizeF size;
+                        while (next < lines.Length && ((size = e.Graphics.MeasureString(lines[next], font, (int)page.Width)).Height + y <= page.Bottom || y == page.Top))
                         {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y);
-                            y += font.Height;
+                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, new RectangleF(page.Left, y, page.Width, page.Bottom - y));
+                            y += size.Height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;

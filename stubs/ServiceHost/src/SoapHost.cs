@@ -189,7 +189,7 @@ namespace ServiceHost
         /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
-        /// bill's placeholder (新增状态); …GetPrintDataByID of that ID answers the same bill, as the shipped print data are the bills themselves.
+        /// bill's placeholder (新增状态, 新增单据); …GetPrintDataByID and …SelectPrintByID of that ID answer the same bill, as the shipped print data are the bills themselves.
         /// </summary>
         private void Keep(Operation operation, object[] arguments, string id)
         {
@@ -202,12 +202,12 @@ namespace ServiceHost
             string key = bill.Tables[0].Columns[0].ColumnName;
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
-                foreach (DataRow row in table.Select().Where(r => new[] { "", "新增状态" }.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
+                foreach (DataRow row in table.Select().Where(r => new[] { "", "新增状态", "新增单据" }.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
             }
             bill.AcceptChanges();
             string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
-            lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = bill;
+            lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
         }
 
         /// <summary>

@@ -85,6 +85,30 @@ namespace Programs.Tests
         }
 
         [Fact]
+        public void ASymbolsPictureChosenByARootedPath_IsSavedAsThePicturesBytes()
+        {
+            string picture = Path.Combine(Path.GetTempPath(), "dry.png");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (WashingWaysForm form = new WashingWaysForm())
+            {
+                form.Show();
+                Click(form, "编辑(&E)");
+                DataRow row = Table(form).Rows.Add();
+                row["WashingWays_NO"] = "003";
+                row["WashingWays_ICON"] = "dry.png";
+                row["FileName"] = picture;
+                AnsweringMessages(() => Click(form, "保存"));
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("WashingWaysSave("));
+                string content = call.Split(new[] { "<FileContent>" }, StringSplitOptions.None)[1].Split('<')[0];
+                using (System.Drawing.Image saved = System.Drawing.Image.FromStream(new MemoryStream(Convert.FromBase64String(content))))
+                    Assert.Equal(8, saved.Width);
+            }
+        }
+
+        [Fact]
         public void ARowWithoutPicture_BlocksTheSave()
         {
             StringWriter log = new ServiceHost.HostLog();

@@ -147,6 +147,48 @@ namespace Vip.Tests
         }
 
         [Fact]
+        public void ASavedSpend_IsPreviewedAsTheRecordThatWasSaved()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                string templates = Path.Combine(Application.StartupPath, "PrintSchema", "ReportSchema");
+                Directory.CreateDirectory(templates);
+                string template = Path.Combine(templates, "UseCard.repx");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintSchema", "ReportSchema", "UseCard.repx"), template, true);
+                DataTable shown = null;
+                try
+                {
+                    Field<CheckEdit>(form, "chkPrintBill").Checked = false;
+                    Field<SimpleButton>(form, "btnUse").PerformClick();
+                    Field<DateEdit>(form, "dtpExpireDate").DateTime = DateTime.Today;
+                    using (Timer timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                if (box.Text == "UseCard.repx") shown = (DataTable)box.Controls[0].Controls[0].Controls.OfType<DataGridView>().Single().DataSource;
+                                box.DialogResult = DialogResult.Yes;
+                            }
+                        };
+                        timer.Start();
+                        Field<SimpleButton>(form, "btnSave").PerformClick();
+                    }
+                }
+                finally
+                {
+                    File.Delete(template);
+                }
+
+                Assert.Equal("UseCardSelectPrintByID(useCardID=U0003, userNo=SYSTEM)", Call(log, "UseCardSelectPrintByID").Trim());
+                Assert.Equal("U0003", shown.Rows[0]["UseCardID"]);
+                Assert.Equal(-1, Convert.ToInt32(shown.Rows[0]["UseQty"]));
+            }
+        }
+
+        [Fact]
         public void RightClick_OffersModifyAndPrint_OnlyOnATopUp_AndPrintPreviewsTheRecordThroughItsTemplate()
         {
             StringWriter log = new ServiceHost.HostLog();
