@@ -44,5 +44,13 @@ namespace Torvoza.Eip
         protected override void DeleteByID(string id) => BillAgent.DeleteByID(id, GlobalObject.UserID);
 
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID);
+
+        /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
     }
 }

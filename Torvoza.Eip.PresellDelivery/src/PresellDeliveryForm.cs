@@ -38,6 +38,14 @@ namespace Torvoza.Eip
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID, DeliveryBillType.Delivery);
 
         /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
+
+        /// <summary>
         /// 是否选择单据: the delivery names the sorting bill it ships.
         /// </summary>
         public bool CheckIsSelectDocuments()

@@ -53,5 +53,13 @@ namespace Torvoza.Eip
         /// A load-out made from an apply-out also marks that notice as sent.
         /// </summary>
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID, Head("ShopApplyOutID") != "");
+
+        /// <summary>
+        /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
+        /// </summary>
+        public void OpenSizeDetailForm()
+        {
+            new BusinessControlComm().OpenSizeDetailForm(gvGoodsDetail, gvSizeDetail, _DsMain.Tables[SizeDetailTable], CurrentEditStatus, GoodsDetailIDField);
+        }
     }
 }

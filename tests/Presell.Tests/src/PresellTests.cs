@@ -153,6 +153,47 @@ namespace Presell.Tests
             }
         }
 
+        /// <summary>
+        /// Enter on the goods' 数量 opens the size dialog (088 calls the form's OpenSizeDetailForm), where 1 typed in L
+        /// and 确定 make the goods' quantity 3; the delivery is saved with it equal to its size line.
+        /// </summary>
+        [Fact]
+        public void PresellDelivery_EnterOnQuantity_OpensTheSizeDialog_WhoseSizesMakeTheSavedQuantity()
+        {
+            using (Start())
+            using (Form form = Open(typeof(PresellDeliveryForm), new[] { typeof(string) }, new object[] { "D0001" }))
+            {
+                form.Show();
+                Click(form, "修改");
+                var goods = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(AgentBillForm).GetField("gvGoodsDetail", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                bool shown = false;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        SizeDetailForm dialog = Application.OpenForms.OfType<SizeDetailForm>().FirstOrDefault(f => f.Modal && f.Visible);
+                        if (dialog == null || shown) return;
+                        shown = true;
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SizeDetailForm).GetField("gvGoodsColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                        sizes.FocusedColumn = sizes.Columns["S3"];
+                        sizes.ShowEditor();
+                        sizes.EditingValue = "1";
+                        sizes.CloseEditor();
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(goods, new object[] { new KeyEventArgs(Keys.Return) });
+                }
+                Assert.True(shown);
+
+                Click(form, "保存");
+                string save = Calls("DeliverySave").Single();
+                Assert.Contains("<Goods_Name>衬衫</Goods_Name> <Quantity>3</Quantity>", save);
+                Assert.Contains("<Quantity>3</Quantity> <S1>1</S1> <S2>1</S2> <S3>1</S3>", save);
+            }
+        }
+
         [Fact]
         public void CustomerReceiveReturn_ShowsTheApplication_AndReceivesItUnderTheChosenSalesman()
         {

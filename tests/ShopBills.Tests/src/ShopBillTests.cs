@@ -137,6 +137,53 @@ namespace ShopBills.Tests
             }
         }
 
+        /// <summary>
+        /// Enter on the goods' 数量 opens the size dialog (088 calls the form's OpenSizeDetailForm), where 2 typed in L
+        /// and 确定 make the goods' quantity; the bill is saved with it equal to its size lines.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ShopReceiveForm), "D0001", HandleBillType.Add, 5)]
+        [InlineData(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Edit, 5)]
+        [InlineData(typeof(ShopPdStockForm), "PD0001", HandleBillType.Edit, 6)]
+        public void EnterOnQuantity_OpensTheSizeDialog_WhoseSizesMakeTheSavedQuantity(Type formType, string id, HandleBillType type, int quantity)
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = Open(formType, id, type))
+            {
+                form.Show();
+                var goods = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                bool shown = false;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f is SizeDetailForm);
+                        if (dialog == null || shown) return;
+                        shown = true;
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SizeDetailForm).GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        sizes.FocusedRowHandle = 0;
+                        sizes.FocusedColumn = sizes.Columns["S3"];
+                        sizes.ShowEditor();
+                        sizes.EditingValue = "2";
+                        sizes.CloseEditor();
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    goods.FocusedRowHandle = 0;
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(goods, new object[] { new KeyEventArgs(Keys.Return) });
+                }
+                Assert.True(shown);
+
+                Click(form, "保存");
+                string save = Call(log, "MathodRoutingSave");
+                Assert.Contains("<Goods_No>G001</Goods_No> <Goods_Name>衬衫</Goods_Name> <Quantity>" + quantity + "</Quantity>", save);
+                Assert.Contains("<Quantity>" + quantity + "</Quantity> <S1>", save);
+                Assert.Contains("<S3>2</S3>", save);
+            }
+        }
+
         /// <summary>Types the text into the grid's cell of the field on the first row, as a user would; false when the cell takes no text.</summary>
         private static bool Type(Form form, string grid, string field, string text)
         {
