@@ -154,7 +154,7 @@ namespace ServiceHost
         {
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
-            if (values.Count > 0) Keep(operation, arguments, values[0] as string);
+            if (values.Count > 0 && values[0] is string) values[0] = Keep(operation, arguments, (string)values[0]);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
@@ -190,24 +190,30 @@ namespace ServiceHost
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
         /// bill's placeholder (新增状态, 新增单据); …GetPrintDataByID and …SelectPrintByID of that ID answer the same bill, as the shipped print data are the bills themselves.
+        /// A bill that already has its ID (one modified) keeps it: that ID is answered instead of the file's new one.
         /// </summary>
-        private void Keep(Operation operation, object[] arguments, string id)
+        private string Keep(Operation operation, object[] arguments, string id)
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
-            if (!operation.Element.EndsWith("Save") || at < 0 || string.IsNullOrEmpty(id)) return;
+            if (!operation.Element.EndsWith("Save") || at < 0 || string.IsNullOrEmpty(id)) return id;
             DataSet bill;
             try { bill = ZIP.DecompressDS((byte[])arguments[at]); }
-            catch (Exception) { return; }
-            if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return;
+            catch (Exception) { return id; }
+            if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return id;
             string key = bill.Tables[0].Columns[0].ColumnName;
+            string[] placeholders = { "", "新增状态", "新增单据" };
+            string own = bill.Tables[0].Rows.Count > 0 ? Convert.ToString(bill.Tables[0].Rows[0][key]).Trim() : "";
+            int count;
+            if (!placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
-                foreach (DataRow row in table.Select().Where(r => new[] { "", "新增状态", "新增单据" }.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
+                foreach (DataRow row in table.Select().Where(r => placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
             }
             bill.AcceptChanges();
             string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
+            return id;
         }
 
         /// <summary>
