@@ -591,6 +591,7 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
+        public RadioGroup() { ResizeRedraw = true; }
         private int selectedIndex = -1;
         /// <summary>The chosen item: the one last selected while it still holds EditValue (items may share a value), else the first item holding it.</summary>
         public int SelectedIndex
@@ -604,6 +605,40 @@ namespace DevExpress.XtraEditors
             set { selectedIndex = value; EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
         public event EventHandler SelectedIndexChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
+
+        /// <summary>The item's cell: the items fill Columns columns (none set: one row when wider than high, else one column).</summary>
+        private Rectangle ItemBounds(int index)
+        {
+            int count = Math.Max(1, Properties.Items.Count);
+            int columns = Properties.Columns > 0 ? Properties.Columns : Width >= Height ? count : 1;
+            int rows = (count + columns - 1) / columns;
+            int width = ClientSize.Width / columns, height = ClientSize.Height / rows;
+            return new Rectangle(index % columns * width, index / columns * height, width, height);
+        }
+
+        /// <summary>Each item: its radio mark, checked for the chosen one, and its description.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            for (int i = 0; i < Properties.Items.Count; i++)
+            {
+                Rectangle cell = ItemBounds(i);
+                int mark = Math.Min(13, cell.Height);
+                ControlPaint.DrawRadioButton(e.Graphics, cell.X + 2, cell.Y + (cell.Height - mark) / 2, mark, mark, (i == SelectedIndex ? ButtonState.Checked : ButtonState.Normal) | (Enabled ? 0 : ButtonState.Inactive));
+                Rectangle text = new Rectangle(cell.X + mark + 4, cell.Y, cell.Width - mark - 4, cell.Height);
+                TextRenderer.DrawText(e.Graphics, Properties.Items[i].Description, Font, text, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        /// <summary>A click on an item chooses it, unless the editor is read-only.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Focus();
+            if (ReadOnly || e.Button != MouseButtons.Left) return;
+            for (int i = 0; i < Properties.Items.Count; i++) if (ItemBounds(i).Contains(e.Location)) SelectedIndex = i;
+            Invalidate();
+        }
     }
 
     public class ProgressBarControl : BaseEdit

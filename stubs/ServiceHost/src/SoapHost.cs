@@ -19,6 +19,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
+using Newtonsoft.Json.Linq;
 using RegentZip;
 using Torvoza.Core;
 
@@ -170,7 +171,7 @@ namespace ServiceHost
                 DataSet kept;
                 lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
                 string file = Path.Combine(dataFolder, name);
-                if (File.Exists(file + ".txt")) return FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), type);
+                if (File.Exists(file + ".txt")) return FromText(KeepNamedRows(operation, File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), arguments), type);
                 bool big = File.Exists(file + ".big.xml");
                 if (big || File.Exists(file + ".xml"))
                 {
@@ -211,8 +212,8 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A call that names rows, by a column and its value (idFieldName, idValue) or orders by a table of their
-        /// RetailOrderID, gets of each table that carries that column the rows that it names.
+        /// A call that names rows, by a column and its value (idFieldName, idValue) or orders by a table whose first
+        /// column is their RetailOrderID, gets of each table that carries that column the rows that it names.
         /// </summary>
         private void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
@@ -232,7 +233,7 @@ namespace ServiceHost
                 try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
                 catch (Exception) { return; }
                 // A table that names no order (标记合并 asks about all of them) keeps every row.
-                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
+                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
                 column = sent.Tables[0].Columns[0].ColumnName;
                 named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
             }
@@ -257,6 +258,41 @@ namespace ServiceHost
                     foreach (DataRow row in filed) table.Rows.Remove(row);
                 }
             }
+        }
+
+        /// <summary>
+        /// A server method called by name (CallAction) that names rows gets, of each table of its JSON reply that
+        /// carries their columns, only those rows: by keyField and keyValue (comma-separated, compared case aside as
+        /// the server's query does), or orders by a table whose first column is their RetailOrderID.
+        /// </summary>
+        private static string KeepNamedRows(Operation operation, string text, object[] arguments)
+        {
+            int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
+            JObject sent, reply;
+            if (at < 0) return text;
+            // Dates stay the text that the file gives them.
+            Func<string, JObject> parse = json => JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(json)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
+            try { sent = parse((string)arguments[at]); reply = parse(text); }
+            catch (Exception) { return text; }
+            Dictionary<string, string[]> named = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            string[] fields = ((string)sent["keyField"] ?? "").Split(','), values = ((string)sent["keyValue"] ?? "").Split(',');
+            if (sent["keyField"] != null && fields.Length == values.Length)
+            {
+                for (int i = 0; i < fields.Length; i++) named[fields[i].Trim()] = new[] { values[i].Trim() };
+            }
+            else
+            {
+                // A DataTable is sent as its list of rows, a DataSet as its tables by name.
+                JArray orders = sent.Properties().Select(p => p.Value as JArray ?? (p.Value as JObject)?.Properties().Select(t => t.Value).FirstOrDefault() as JArray)
+                    .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && ((JObject)a[0]).Properties().FirstOrDefault()?.Name == "RetailOrderID");
+                if (orders == null) return text;
+                named["RetailOrderID"] = orders.Select(o => ((string)o["RetailOrderID"] ?? "").Trim()).ToArray();
+            }
+            List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => r.GetValue(k, StringComparison.OrdinalIgnoreCase) != null)
+                && !named.All(n => n.Value.Contains(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), StringComparer.OrdinalIgnoreCase))).ToList();
+            if (others.Count == 0) return text;
+            others.ForEach(r => r.Remove());
+            return reply.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ServiceHost;
 using Torvoza.Kingshop.OrdersProcess;
@@ -54,13 +55,73 @@ namespace OrdersProcess.Tests
             WithForm((form, field, log) =>
             {
                 RadioGroup tabs = (RadioGroup)field("radioGroup_OrderState");
-                Assert.Equal(5, Shown(field).Count);
-                tabs.SelectedIndex = 1;
-                Assert.Equal(new object[] { "RO000001" }, Shown(field));
-                tabs.SelectedIndex = 3;
+                // A click in the middle of the tab's place along the group.
+                Action<int> click = tab => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tabs, new object[] { new MouseEventArgs(MouseButtons.Left, 1, tabs.Width * (2 * tab + 1) / (2 * tabs.Properties.Items.Count), tabs.Height / 2, 0) });
+                Assert.Equal(6, Shown(field).Count);
+                click(1);
+                Assert.Equal(new object[] { "RO000001", "RO000007" }, Shown(field));
+                click(3);
                 Assert.Equal(new object[] { "RO000003" }, Shown(field));
-                tabs.SelectedIndex = 5;
+                click(5);
                 Assert.Equal(new object[] { "RO000004" }, Shown(field));
+            });
+        }
+
+        [Fact]
+        public void QuickAllocation_OfTwoTickedOrders_BuildsTheSortingBillOfTheirGoods()
+        {
+            WithForm((form, field, log) =>
+            {
+                foreach (DataRow row in ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID IN ('RO000001', 'RO000007')")) row["Selected"] = true;
+                MethodInfo post = typeof(frmOrdersProcess).GetMethod("PostOrdersByType", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                List<string> messages = RetailOrder.Tests.Replies.Messages(() => post.Invoke(form, new object[] { 1 }));
+
+                Assert.Contains("成功生成配货单", string.Join("|", messages));
+                string call = log.ToString().Split('\n').Single(l => l.Contains("action=KS2_RetailOrderProcess.Post_BuildSortingBillWithResult,"));
+                Assert.Contains("{\"RetailOrderID\":\"RO000001\",\"StockID\":\"W01\",\"StockType\":\"2\",\"Goods_No\":\"T001\"", call);
+                Assert.Contains("{\"RetailOrderID\":\"RO000007\",\"StockID\":\"W01\",\"StockType\":\"2\",\"Goods_No\":\"G002\"", call);
+            });
+        }
+
+        [Fact]
+        public void AutoAllocation_OfTheTickedOrders_ShowsEachOrdersResult()
+        {
+            WithForm((form, field, log) =>
+            {
+                foreach (DataRow row in ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID IN ('RO000001', 'RO000007')")) row["Selected"] = true;
+                MethodInfo auto = typeof(frmOrdersProcess).GetMethod("btnAutoCheck_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<object> shown = null;
+
+                RetailOrder.Tests.Replies.Messages(() => RetailOrder.Tests.Replies.Answering<frmAutoSortingResult>(() => auto.Invoke(form, new object[] { null, null }), dialog =>
+                {
+                    shown = dialog.DtResult.Rows.Cast<DataRow>().Select(r => r["RetailOrderID"]).ToList();
+                    dialog.Close();
+                }));
+
+                Assert.Contains("action=KS2_RetailOrderProcess.CheckLineCredit,", log.ToString());
+                Assert.Equal(new object[] { "RO000001", "RO000007" }, shown);
+            });
+        }
+
+        [Fact]
+        public void MarkMerge_ColoursTheOrdersThatTheServerNames()
+        {
+            WithForm((form, field, log) =>
+            {
+                typeof(frmOrdersProcess).GetMethod("btnMarkMerger_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                Func<string, System.Drawing.Color> colour = id =>
+                {
+                    var e = new DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs(Shown(field).IndexOf(id), new DevExpress.Utils.AppearanceObject());
+                    typeof(frmOrdersProcess).GetMethod("gridView_All_RowStyle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+                    return e.Appearance.BackColor;
+                };
+
+                Assert.Contains("KS2_RetailOrderProcessCheckMergeSorting(", log.ToString());
+                Assert.NotEqual(System.Drawing.Color.Empty, colour("RO000001"));
+                Assert.Equal(colour("RO000001"), colour("RO000002"));
+                Assert.NotEqual(colour("RO000001"), colour("RO000007"));
             });
         }
 
