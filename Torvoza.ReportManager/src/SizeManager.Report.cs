@@ -26,17 +26,22 @@ namespace Torvoza.ReportManager
                 // A printer that this machine lacks leaves the default one (Mono throws on naming it).
                 if (!string.IsNullOrEmpty(printerName) && PrinterSettings.InstalledPrinters.Cast<string>().Contains(printerName)) document.PrinterSettings.PrinterName = printerName;
                 document.DocumentName = Path.GetFileNameWithoutExtension(reportPath);
-                string[] lines = GetLines(dsSource);
+                string[] lines = null;
                 int next = 0;
                 document.PrintPage += (s, e) =>
                 {
-                    float y = e.MarginBounds.Top;
+                    // Drawn in points (the margins are in hundredths of an inch), a unit that Mono's printing scales as Windows does.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    RectangleF margins = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+                    float y = margins.Top;
                     using (Font font = new Font(FontFamily.GenericMonospace, 9))
                     {
-                        while (next < lines.Length && y + font.Height <= e.MarginBounds.Bottom)
+                        float height = font.GetHeight(e.Graphics);
+                        if (lines == null) lines = GetLines(dsSource).SelectMany(l => Wrap(l, e.Graphics, font, margins.Width)).ToArray();
+                        while (next < lines.Length && y + height <= margins.Bottom)
                         {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y);
-                            y += font.Height;
+                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, margins.Left, y);
+                            y += height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;
@@ -54,6 +59,23 @@ namespace Torvoza.ReportManager
         public static void DesignReport(string reportPath, DataSet dsSource)
         {
             Preview(reportPath, dsSource);
+        }
+
+        /// <summary>A line wider than the page goes on over the next lines, broken between its cells.</summary>
+        private static System.Collections.Generic.IEnumerable<string> Wrap(string line, Graphics graphics, Font font, float width)
+        {
+            string piece = "";
+            foreach (string cell in line.Split(new[] { "  " }, System.StringSplitOptions.None))
+            {
+                string longer = piece.Length == 0 ? cell : piece + "  " + cell;
+                if (piece.Length > 0 && graphics.MeasureString(longer, font).Width > width)
+                {
+                    yield return piece;
+                    piece = cell;
+                }
+                else piece = longer;
+            }
+            yield return piece;
         }
 
         private static string[] GetLines(DataSet dsSource)

@@ -249,7 +249,8 @@ namespace Torvoza.Eip
                         btnRefuse.Enabled = false;
                         btnSave.Enabled = false;
                         btnReturn.Enabled = false;
-                        btnPrint.Enabled = false;
+                        // The express bill (打印) is read by the order's CheckID, which it has once shipped.
+                        btnPrint.Enabled = true;
                         btnQuery.Enabled = true;
 
                         Status(true);

@@ -32,6 +32,7 @@ namespace ServiceHost
         private readonly TextWriter log;
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, DataSet> saved = new Dictionary<string, DataSet>();
+        private readonly Dictionary<string, DataRow> shipped = new Dictionary<string, DataRow>();
 
         /// <summary>
         /// Reads the web methods of every proxy class in the assemblies of assemblyFolder.
@@ -155,6 +156,7 @@ namespace ServiceHost
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             if (values.Count > 0) Keep(operation, arguments, values[0] as string);
+            if (values.Count > 0) Ship(operation, arguments, values[0] as string);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
@@ -176,6 +178,7 @@ namespace ServiceHost
                 {
                     DataSet data = new DataSet();
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    ShowShipped(data);
                     KeepNamedRows(operation, data, arguments);
                     return FromData(data, type, big);
                 }
@@ -211,13 +214,56 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A call that names rows, by a column and its value (idFieldName, idValue) or orders by a table of their
-        /// RetailOrderID, gets of each table that carries that column the rows that it names.
+        /// An order shipped (an operation named …Delivery that is sent it compressed and answers its delivery note's ID)
+        /// is kept as the server keeps it: later answers' rows of that RetailOrderID take its values, the note's ID as CheckID.
+        /// </summary>
+        private void Ship(Operation operation, object[] arguments, string id)
+        {
+            int at = Array.FindIndex(arguments, a => a is byte[]);
+            if (!operation.Element.EndsWith("Delivery") || at < 0 || string.IsNullOrEmpty(id)) return;
+            DataSet order;
+            try { order = ZIP.DecompressDS((byte[])arguments[at]); }
+            catch (Exception) { return; }
+            if (order == null || order.Tables.Count == 0 || !order.Tables[0].Columns.Contains("RetailOrderID") || !order.Tables[0].Columns.Contains("CheckID")) return;
+            foreach (DataRow row in order.Tables[0].Rows)
+            {
+                row["CheckID"] = id;
+                lock (shipped) shipped[Convert.ToString(row["RetailOrderID"]).Trim()] = row;
+            }
+        }
+
+        private void ShowShipped(DataSet data)
+        {
+            foreach (DataRow row in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("RetailOrderID")).SelectMany(t => t.Select()))
+            {
+                DataRow order;
+                lock (shipped) if (!shipped.TryGetValue(Convert.ToString(row["RetailOrderID"]).Trim(), out order)) continue;
+                foreach (DataColumn column in order.Table.Columns.Cast<DataColumn>().Where(c => row.Table.Columns.Contains(c.ColumnName) && !order.IsNull(c))) row[column.ColumnName] = order[column];
+            }
+        }
+
+        /// <summary>
+        /// A call that names rows, by a column and its value (idFieldName, idValue), by a condition's column = 'value'
+        /// terms (strWhere) or orders by a table of their RetailOrderID, gets of each table that carries that column the rows that it names.
         /// </summary>
         private void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
             string column;
             HashSet<string> named;
+            int where = Array.FindIndex(operation.RequestParameters, p => p.Name == "strWhere");
+            if (where >= 0)
+            {
+                // A condition's column = 'value' terms (joined by AND, as the callers write them), each on the tables that carry its column.
+                foreach (Match term in Regex.Matches(Convert.ToString(arguments[where]), @"(?:^|\bAND)\s*\[?(\w+)\]?\s*=\s*'((?:[^']|'')*)'", RegexOptions.IgnoreCase))
+                {
+                    string name = term.Groups[1].Value, wanted = term.Groups[2].Value.Replace("''", "'");
+                    foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(name)))
+                    {
+                        foreach (DataRow row in table.Select().Where(r => !string.Equals(Convert.ToString(r[name]).Trim(), wanted, StringComparison.OrdinalIgnoreCase))) table.Rows.Remove(row);
+                    }
+                }
+                return;
+            }
             int field = Array.FindIndex(operation.RequestParameters, p => p.Name == "idFieldName");
             int value = Array.FindIndex(operation.RequestParameters, p => p.Name == "idValue");
             if (field >= 0 && value >= 0)

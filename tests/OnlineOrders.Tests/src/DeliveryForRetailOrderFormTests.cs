@@ -201,22 +201,33 @@ namespace OnlineOrders.Tests
         [Fact]
         public void AWaybillNumberOfAnotherOrder_BlocksTheSave()
         {
-            string taken = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ordersdata", "GetTableDataEx.KS2_RetailOrder.xml");
-            File.WriteAllText(taken, "<NewDataSet><Table><RetailOrderID>RO000009</RetailOrderID></Table></NewDataSet>");
             StringWriter log = new ServiceHost.HostLog();
-            try
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
-                using (Start(log))
-                using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
-                {
-                    Answering(() => form.Show());
-                    Assert.Single(SaveWithExpressNo(form, "SF777"));
-                    Assert.DoesNotContain("KS2_RefuseOrderSave(", log.ToString());
-                }
+                Answering(() => form.Show());
+                Assert.Equal(new[] { "提示信息" }, SaveWithExpressNo(form, "SF100200300"));
+                Assert.DoesNotContain("KS2_RefuseOrderSave(", log.ToString());
             }
-            finally
+        }
+
+        [Fact]
+        public void PreviewingAShippedOrdersExpressBill_AsksForItsDeliveryNote()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
-                File.Delete(taken);
+                Answering(() => form.Show());
+                SaveWithExpressNo(form, "SF9988776655");
+                Answering(() => Invoke(form, "btnDelivery_ItemClick", null, null));
+                Answering(() => Invoke(form, "btnQuery_Click", null, EventArgs.Empty));
+
+                Assert.True(Field<DevExpress.XtraBars.BarSubItem>(form, "btnPrint").Enabled);
+                List<string> shown = Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "btnPrintPreview").PerformClick());
+
+                Assert.Contains("CheckGetExpressPrintBillByCheckID(checkID=CK000002)", log.ToString());
+                Assert.EndsWith("CheckSF.repx", Assert.Single(shown));
             }
         }
 
