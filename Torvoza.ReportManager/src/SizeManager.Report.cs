@@ -18,7 +18,7 @@ namespace Torvoza.ReportManager
             using (Form form = CreateDataForm(reportPath, dsSource)) form.ShowDialog();
         }
 
-        /// <summary>Prints the bill's tables, one row after another, on the named printer (else the default one, or the one chosen when asked).</summary>
+        /// <summary>Prints the bill's tables, one line per row, on the named printer (else the default one, or the one chosen when asked).</summary>
         public static void Print(string reportPath, DataSet dsSource, bool showPrintDialog, string printerName = null)
         {
             using (PrintDocument document = new PrintDocument())
@@ -26,22 +26,22 @@ namespace Torvoza.ReportManager
                 // A printer that this machine lacks leaves the default one (Mono throws on naming it).
                 if (!string.IsNullOrEmpty(printerName) && PrinterSettings.InstalledPrinters.Cast<string>().Contains(printerName)) document.PrinterSettings.PrinterName = printerName;
                 document.DocumentName = Path.GetFileNameWithoutExtension(reportPath);
-                string[] lines = GetLines(dsSource);
+                string[] lines = null;
                 int next = 0;
                 document.PrintPage += (s, e) =>
                 {
-                    // Laid out in points: Mono draws a printer's text at another scale than its hundredths of an inch.
+                    // Drawn in points (the margins are in hundredths of an inch), a unit that Mono's printing scales as Windows does.
                     e.Graphics.PageUnit = GraphicsUnit.Point;
-                    RectangleF page = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
-                    float y = page.Top;
+                    RectangleF margins = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+                    float y = margins.Top;
                     using (Font font = new Font(FontFamily.GenericMonospace, 9))
                     {
-                        // A row wider than the page wraps within the margins; a page takes at least one row.
-                        SizeF size;
-                        while (next < lines.Length && ((size = e.Graphics.MeasureString(lines[next], font, (int)page.Width)).Height + y <= page.Bottom || y == page.Top))
+                        float height = font.GetHeight(e.Graphics);
+                        if (lines == null) lines = GetLines(dsSource).SelectMany(l => Wrap(l, e.Graphics, font, margins.Width)).ToArray();
+                        while (next < lines.Length && y + height <= margins.Bottom)
                         {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, new RectangleF(page.Left, y, page.Width, page.Bottom - y));
-                            y += size.Height;
+                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, margins.Left, y);
+                            y += height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;
@@ -59,6 +59,23 @@ namespace Torvoza.ReportManager
         public static void DesignReport(string reportPath, DataSet dsSource)
         {
             Preview(reportPath, dsSource);
+        }
+
+        /// <summary>A line wider than the page goes on over the next lines, broken between its cells.</summary>
+        private static System.Collections.Generic.IEnumerable<string> Wrap(string line, Graphics graphics, Font font, float width)
+        {
+            string piece = "";
+            foreach (string cell in line.Split(new[] { "  " }, System.StringSplitOptions.None))
+            {
+                string longer = piece.Length == 0 ? cell : piece + "  " + cell;
+                if (piece.Length > 0 && graphics.MeasureString(longer, font).Width > width)
+                {
+                    yield return piece;
+                    piece = cell;
+                }
+                else piece = longer;
+            }
+            yield return piece;
         }
 
         private static string[] GetLines(DataSet dsSource)
