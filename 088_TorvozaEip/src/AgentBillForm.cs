@@ -88,6 +88,8 @@ namespace Torvoza.Eip
             this.gvGoodsDetail.KeyDown += (s, e) => BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, e);
             this.gvGoodsDetail.DoubleClick += (s, e) => { if (gvGoodsDetail.FocusedColumn?.FieldName == "Quantity") BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, new KeyEventArgs(Keys.Return)); };
             this.gvGoodsDetail.FocusedRowChanged += (s, e) => ShowSizeDetail();
+            // A new row starts on the goods number cell, as the bill forms' InitNewRow sets it.
+            this.gvGoodsDetail.InitNewRow += (s, e) => gvGoodsDetail.FocusedColumn = gvGoodsDetail.Columns["Goods_No"];
             SetEditStatus(EditStatus.Browse);
         }
 

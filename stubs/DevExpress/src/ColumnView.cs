@@ -508,6 +508,7 @@ namespace DevExpress.XtraGrid.Views.Base
             SetListValue(map[rowHandle], column, column.FieldName, value);
             // The open editor of that cell shows the value set.
             if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
+            else if (!pushingCell && hooked != null && hooked.IsCurrentCellInEditMode && rowHandle == GetVisibleRowHandle(hooked.CurrentCell.RowIndex) && column == ColumnAt(hooked.CurrentCell.ColumnIndex)) hooked.RefreshEdit();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
         }
@@ -759,6 +760,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             // Enter and Escape reach the editor, before the DataGridView takes them as its dialog keys.
             (edit.InnerControl ?? edit).PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) e.IsInputKey = true; };
+            (edit.InnerControl ?? edit).MouseDown += OnEditorMouseDown;
             (edit.InnerControl ?? edit).Focus();
             ShownEditor?.Invoke(this, EventArgs.Empty);
             return true;
@@ -994,6 +996,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.MouseUp += OnGridMouseUp;
             g.MouseMove += OnGridMouseMove;
             g.CellBeginEdit += OnCellBeginEdit;
+            g.EditingControlShowing += OnEditingControlShowing;
             g.GotFocus += OnGridGotFocus;
             g.LostFocus += OnGridLostFocus;
             columnsDirty = true;
@@ -1009,7 +1012,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
                 g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellClick -= OnCellClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
-                g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit;
+                g.MouseDown -= OnGridMouseDown; g.MouseUp -= OnGridMouseUp; g.MouseMove -= OnGridMouseMove; g.CellBeginEdit -= OnCellBeginEdit; g.EditingControlShowing -= OnEditingControlShowing;
                 g.GotFocus -= OnGridGotFocus; g.LostFocus -= OnGridLostFocus;
                 hooked = null;
             }
@@ -1018,10 +1021,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnGridKeyDown(object s, KeyEventArgs e) { RaiseKeyDown(e); }
         private void OnGridKeyUp(object s, KeyEventArgs e) { RaiseKeyUp(e); }
-        private void OnGridKeyPress(object s, KeyPressEventArgs e) { RaiseKeyPress(e); }
+        private void OnGridKeyPress(object s, KeyPressEventArgs e)
+        {
+            RaiseKeyPress(e);
+            // A character typed on a cell opens its editor (the key down did), and is the editor's text.
+            if (!e.Handled && !char.IsControl(e.KeyChar) && activeEditor?.InnerControl is TextBox box && !box.ReadOnly) { box.Text = e.KeyChar.ToString(); box.SelectionStart = 1; e.Handled = true; }
+        }
         private void OnGridClick(object s, EventArgs e) { RaiseClick(); }
         private void OnGridDoubleClick(object s, EventArgs e) { RaiseDoubleClick(); }
-        private void OnGridMouseDown(object s, MouseEventArgs e) { RaiseMouseDown(e); }
+        private void OnGridMouseDown(object s, MouseEventArgs e) { gridMouseDownTime = Environment.TickCount; RaiseMouseDown(e); }
+        private int gridMouseDownTime;
+        /// <summary>The second click of a double click on the current cell lands on the editor that the first opened: the view's DoubleClick.</summary>
+        private void OnEditorMouseDown(object s, MouseEventArgs e) { if (unchecked(Environment.TickCount - gridMouseDownTime) <= SystemInformation.DoubleClickTime) hooked?.BeginInvoke(new Action(RaiseDoubleClick)); }
+        private void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e) { e.Control.MouseDown -= OnEditorMouseDown; e.Control.MouseDown += OnEditorMouseDown; }
         private void OnGridMouseUp(object s, MouseEventArgs e) { RaiseMouseUp(e); OnMouseUpCore(e); }
         private void OnGridMouseMove(object s, MouseEventArgs e) { RaiseMouseMove(e); }
         private void OnGridGotFocus(object s, EventArgs e) { RaiseGotFocus(); }
@@ -1168,6 +1180,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             // A cell made current while the view rebuilds the grid opens no editor: only the user opens one.
             if (gridUpdating) { e.Cancel = true; return; }
+            // The key that opened a cell's editor asks again for it: the editor open there stays.
+            if (activeEditor != null && editorRow == GetVisibleRowHandle(e.RowIndex) && editorColumn == ColumnAt(e.ColumnIndex)) { e.Cancel = true; return; }
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
