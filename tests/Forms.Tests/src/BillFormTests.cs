@@ -56,10 +56,10 @@ namespace Forms.Tests
         }
 
         /// <summary>
-        /// In the size dialog that Enter on the focused goods' 数量 opens: 2 M and 1 L on its first colour and 3 S on
-        /// its second, typed as a user moves from cell to cell.
+        /// In the size dialog that Enter on the focused goods' 数量 opens (or the given action): 2 M and 1 L on its first
+        /// colour and 3 S on its second, typed as a user moves from cell to cell.
         /// </summary>
-        private static void EnterSizes(Form form)
+        private static void EnterSizes(Form form, Action open = null)
         {
             DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             using (Timer timer = new Timer { Interval = 100 })
@@ -91,7 +91,7 @@ namespace Forms.Tests
                 };
                 timer.Start();
                 goods.FocusedColumn = goods.Columns["Quantity"];
-                BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+                (open ?? (() => BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return))))();
             }
         }
 
@@ -246,6 +246,56 @@ namespace Forms.Tests
                 Answering(() => Click(form, "保存"));
 
                 Assert.Contains("<AutoID>3</AutoID> <ApplyOutGoodsID>新增状态00001</ApplyOutGoodsID>", log.ToString());
+            }
+        }
+
+        /// <summary>Down in a new bill's empty goods grid adds a row that starts on its goods number.</summary>
+        [Fact]
+        public void DownInANewBillsEmptyGoodsGrid_AddsARowOnTheGoodsNumber()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+
+                Assert.Equal(1, goods.RowCount);
+                Assert.Equal("Goods_No", goods.FocusedColumn.FieldName);
+            }
+        }
+
+        /// <summary>
+        /// A double click on the goods' current 数量, whose first click opens the cell's text editor, opens the size
+        /// dialog; the total that the dialog writes stays as the editor is left, and is saved.
+        /// </summary>
+        [Fact]
+        public void ADoubleClickOnTheCurrentQuantity_OpensTheSizeDialog_WhoseTotalIsSaved()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                EnterGoods(form, "G001");
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
+                MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                EnterSizes(form, () =>
+                {
+                    System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, false);
+                    mouseDown.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+                    mouseDown.Invoke(grid.EditingControl, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    Application.DoEvents();
+                });
+                goods.CloseEditor();
+                Answering(() => Click(form, "保存"));
+
+                Assert.Contains("<Goods_No>G001</Goods_No> <Goods_Name>衬衫</Goods_Name> <Quantity>6</Quantity>", log.ToString());
             }
         }
 

@@ -84,6 +84,34 @@ namespace Programs.Tests
             }
         }
 
+        /// <summary>A key typed on a cell opens its editor with that key, and the rest typed follows it.</summary>
+        [Fact]
+        public void TextTypedIntoACell_KeepsItsFirstKey()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (WashingWaysForm form = new WashingWaysForm())
+            {
+                form.Show();
+                Click(form, "编辑(&E)");
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)form.Controls.OfType<DevGridControl>().Single().MainView;
+                view.FocusedRowHandle = 1;
+                view.FocusedColumn = view.Columns["Description_EN"];
+                DataGridView grid = form.Controls.OfType<DevGridControl>().Single().Controls.OfType<DataGridView>().Single();
+                foreach (int msg in new[] { 0x100, 0x102 })
+                {
+                    object[] args = { Message.Create(grid.Handle, msg, (IntPtr)'N', IntPtr.Zero) };
+                    grid.GetType().GetMethod("ProcessKeyEventArgs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, args);
+                }
+                view.ActiveEditor.Controls.OfType<TextBox>().Single().AppendText("O IRON");
+                view.CloseEditor();
+                AnsweringMessages(() => Click(form, "保存"));
+
+                Assert.Contains("<Description_EN>NO IRON</Description_EN>", log.ToString());
+            }
+        }
+
         [Fact]
         public void ARowWithoutPicture_BlocksTheSave()
         {
