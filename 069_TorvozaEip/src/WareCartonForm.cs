@@ -702,7 +702,7 @@ namespace Torvoza.Eip
                 return false;
             }
 
-            int autoID = 1;
+            int autoID = BusinessCommon.GetNextAutoID(_DsMain.Tables[SIZEDETAIL]) - 1;
             int locRow;
             string strNewGoodsDetailID;
             DataRow myDrGoods, myDrSize;

@@ -33,10 +33,12 @@ namespace Torvoza.ReportManager
                     float y = e.MarginBounds.Top;
                     using (Font font = new Font(FontFamily.GenericMonospace, 9))
                     {
-                        while (next < lines.Length && y + font.Height <= e.MarginBounds.Bottom)
+                        // A line longer than the page's width wraps.
+                        SizeF size;
+                        while (next < lines.Length && y + (size = e.Graphics.MeasureString(lines[next], font, e.MarginBounds.Width)).Height <= e.MarginBounds.Bottom)
                         {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y);
-                            y += font.Height;
+                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, size.Height));
+                            y += size.Height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;
@@ -83,6 +85,10 @@ namespace Torvoza.ReportManager
                 tabs.TabPages.Add(page);
             }
             form.Controls.Add(tabs);
+            // As the engine's preview: its print button prints the bill on the default printer.
+            Button print = new Button { Text = "打印", Dock = DockStyle.Top };
+            print.Click += (s, e) => Print(reportPath, dsSource, false);
+            form.Controls.Add(print);
             return form;
         }
     }

@@ -165,6 +165,8 @@ namespace ServiceHost
         private object Result(Operation operation, object[] arguments)
         {
             Type type = operation.Method.ReturnType;
+            DataSet found = SavedFound(operation, arguments) ?? SavedPrint(operation, arguments);
+            if (found != null) return FromData(found, type, false);
             foreach (string name in DataNames(operation, arguments))
             {
                 DataSet kept;
@@ -189,7 +191,7 @@ namespace ServiceHost
         /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
-        /// bill's placeholder (新增状态); …GetPrintDataByID of that ID answers the same bill, as the shipped print data are the bills themselves.
+        /// bill's placeholder (新增状态), or in every row of a bill sent as new (isModify false) under a number of its own; …GetPrintDataByID of that ID answers the same bill, as the shipped print data are the bills themselves.
         /// </summary>
         private void Keep(Operation operation, object[] arguments, string id)
         {
@@ -200,14 +202,85 @@ namespace ServiceHost
             catch (Exception) { return; }
             if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return;
             string key = bill.Tables[0].Columns[0].ColumnName;
+            int modify = Array.FindIndex(operation.RequestParameters, p => p.Name == "isModify");
+            bool added = modify >= 0 && false.Equals(arguments[modify]);
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
-                foreach (DataRow row in table.Select().Where(r => new[] { "", "新增状态" }.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
+                foreach (DataRow row in table.Select().Where(r => added || new[] { "", "新增状态" }.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
             }
             bill.AcceptChanges();
             string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = bill;
+        }
+
+        /// <summary>
+        /// A …Find whose condition (rows of ID, Data) names a bill saved in this run by its key lists that bill: its header.
+        /// </summary>
+        private DataSet SavedFound(Operation operation, object[] arguments)
+        {
+            int at = Array.FindIndex(arguments, a => a is byte[]);
+            if (!operation.Element.EndsWith("Find") || at < 0) return null;
+            DataSet condition;
+            try { condition = ZIP.DecompressDS((byte[])arguments[at]); }
+            catch (Exception) { return null; }
+            if (condition == null || condition.Tables.Count == 0 || !condition.Tables[0].Columns.Contains("ID") || !condition.Tables[0].Columns.Contains("Data")) return null;
+            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
+                + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + ".";
+            foreach (DataRow row in condition.Tables[0].Rows)
+            {
+                DataSet bill;
+                lock (saved) if (!saved.TryGetValue(name + Convert.ToString(row["Data"]).Trim(), out bill)) continue;
+                if (!string.Equals(bill.Tables[0].Columns[0].ColumnName, Convert.ToString(row["ID"]), StringComparison.OrdinalIgnoreCase)) continue;
+                DataSet header = new DataSet();
+                header.Tables.Add(bill.Tables[0].Copy());
+                return header;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The print of a bill saved in this run (an operation named …Print… sent the bill's ID), where its data file lays
+        /// out the print's tables without rows: the bill in that layout. Each table takes a line for each row of the
+        /// bill's table that fills the most of its columns, with the values of the rows it names in the tables before
+        /// (its goods line, its header), and keeps those that carry the value sent under a column's name (a carton mark).
+        /// </summary>
+        private DataSet SavedPrint(Operation operation, object[] arguments)
+        {
+            if (!operation.Element.Contains("Print")) return null;
+            string file = DataNames(operation, arguments).Select(n => Path.Combine(dataFolder, n + ".xml")).FirstOrDefault(File.Exists);
+            if (file == null) return null;
+            DataSet layout = new DataSet();
+            layout.ReadXml(file);
+            if (layout.Tables.Count == 0 || layout.Tables.Cast<DataTable>().Any(t => t.Rows.Count > 0)) return null;
+            string key = layout.Tables[0].Columns[0].ColumnName;
+            DataSet bill;
+            lock (saved) bill = saved.Where(k => k.Key.Contains("SelectByID.")).Select(k => k.Value).FirstOrDefault(b =>
+                b.Tables[0].Columns[0].ColumnName == key && b.Tables[0].Rows.Count > 0 && arguments.Contains(Convert.ToString(b.Tables[0].Rows[0][0])));
+            if (bill == null) return null;
+            foreach (DataTable table in layout.Tables)
+            {
+                DataTable source = bill.Tables.Cast<DataTable>().OrderByDescending(t => table.Columns.Cast<DataColumn>().Count(c =>
+                    bill.Tables.Cast<DataTable>().TakeWhile(e => e != t).Concat(new[] { t }).Any(e => e.Columns.Contains(c.ColumnName) && (e == t || t.Columns.Contains(e.Columns[0].ColumnName))))).First();
+                foreach (DataRow row in source.Rows)
+                {
+                    DataRow line = table.NewRow();
+                    foreach (DataTable named in new[] { source }.Concat(bill.Tables.Cast<DataTable>().TakeWhile(e => e != source).Reverse()))
+                    {
+                        string id = named.Columns[0].ColumnName;
+                        DataRow from = named == source ? row : named == bill.Tables[0] ? named.Rows[0] : !source.Columns.Contains(id) ? null
+                            : named.Select().FirstOrDefault(r => Convert.ToString(r[id]) == Convert.ToString(row[id]));
+                        if (from == null) continue;
+                        foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => named.Columns.Contains(c.ColumnName) && line.IsNull(c) && !from.IsNull(c.ColumnName)))
+                            line[c] = from[c.ColumnName];
+                    }
+                    bool sent = operation.RequestParameters.Select((p, i) => new { p.Name, Value = Convert.ToString(arguments[i]) }).All(a =>
+                        a.Value.Length == 0 || !table.Columns.Cast<DataColumn>().Any(c => string.Equals(c.ColumnName, a.Name, StringComparison.OrdinalIgnoreCase))
+                        || string.Equals(Convert.ToString(line[a.Name]).Trim(), a.Value.Trim(), StringComparison.OrdinalIgnoreCase));
+                    if (sent) table.Rows.Add(line);
+                }
+            }
+            return layout;
         }
 
         /// <summary>
