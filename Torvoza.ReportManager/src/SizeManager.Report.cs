@@ -30,15 +30,22 @@ namespace Torvoza.ReportManager
                 int next = 0;
                 document.PrintPage += (s, e) =>
                 {
-                    float y = e.MarginBounds.Top;
+                    // In points, whose size Mono's printer keeps (it draws hundredths of an inch as points); the margins are in hundredths.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    RectangleF margins = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+                    float y = margins.Top;
                     using (Font font = new Font(FontFamily.GenericMonospace, 9))
                     {
-                        // A line longer than the page's width wraps.
-                        SizeF size;
-                        while (next < lines.Length && y + (size = e.Graphics.MeasureString(lines[next], font, e.MarginBounds.Width)).Height <= e.MarginBounds.Bottom)
+                        float height = e.Graphics.MeasureString("衬", font).Height;
+                        while (next < lines.Length && y + height <= margins.Bottom)
                         {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, size.Height));
-                            y += size.Height;
+                            // A line wider than the page goes on in the next.
+                            int fit = lines[next].Length;
+                            while (fit > 1 && e.Graphics.MeasureString(lines[next].Substring(0, fit), font).Width > margins.Width) fit--;
+                            e.Graphics.DrawString(lines[next].Substring(0, fit), font, Brushes.Black, margins.Left, y);
+                            lines[next] = lines[next].Substring(fit);
+                            if (lines[next].Length == 0) next++;
+                            y += height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;
