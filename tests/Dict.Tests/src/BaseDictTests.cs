@@ -83,5 +83,57 @@ namespace Dict.Tests
                 }
             }
         }
+            /// <summary>
+        /// 导入 on the colours reads the module's import fields from the server, matches the sheet's headers to them and
+        /// sends the dictionary with the file's two colours added.
+        /// </summary>
+        [Fact]
+        public void ImportOnTheColours_SendsTheFilesTwoColoursWithTheDictionary()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "colours-import.xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("颜色");
+            string[][] rows = { new[] { "颜色编号", "颜色说明", "颜色组", "停用" }, new[] { "03", "红", "", "0" }, new[] { "04", "蓝", "", "false" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            StringWriter log = new StringWriter();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Eip.AccessRightManager.Init("System");
+                using (Base_Dict form = new Base_Dict())
+                {
+                    form.Show();
+                    TreeList tree = Field<TreeList>(form, "tvwType");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictColor");
+                    using (Timer timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                FieldInfo choose = box.GetType().GetField("bteFile", BindingFlags.NonPublic | BindingFlags.Instance);
+                                if (choose == null) { box.Close(); continue; }
+                                ((Control)choose.GetValue(box)).Text = file;
+                                ((DevExpress.XtraEditors.SimpleButton)box.GetType().GetField("btnImport", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).PerformClick();
+                            }
+                        };
+                        timer.Start();
+                        Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.Other5).PerformClick();
+                    }
+                    string call = log.ToString().Split('\n').First(l => l.StartsWith("GenericSaveImportDataSet("));
+                    Assert.Contains("<ColorID>03</ColorID> <Color>红</Color> <ColorGroup /> <ShutOut>false</ShutOut>", call);
+                    Assert.Contains("<ColorID>04</ColorID> <Color>蓝</Color>", call);
+                }
+            }
+        }
     }
 }
