@@ -105,6 +105,10 @@ namespace Torvoza.ReportManager
                 tabs.TabPages.Add(page);
             }
             form.Controls.Add(tabs);
+            // As the engine's preview: its print button prints the bill on the default printer.
+            Button print = new Button { Text = "打印", Dock = DockStyle.Top };
+            print.Click += (s, e) => Print(reportPath, dsSource, false);
+            form.Controls.Add(print);
             return form;
         }
     }
