@@ -388,6 +388,8 @@ namespace Torvoza.Eip
             this.layoutControl1.Controls.Add(this.btnPos);
             this.layoutControl1.Controls.Add(this.btnRefind);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            // The KPI panels (layoutControl2, 3219 high) scroll into view, as a layout control scrolls items that don't fit.
+            this.layoutControl1.AutoScroll = true;
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;

@@ -290,11 +290,13 @@ namespace Torvoza.Pos
                 this.txtVip, this.txtMobile, this.btnOpeVipInfo, this.lblVipName, this.lblVipGrade, this.lblVipBirthdate, this.btnReadCard,
                 this.lblBalance, this.lblIntegral, this.lblVipDetail, this.lblTokenCoil);
             System.Windows.Forms.FlowLayoutPanel scanBar = Bar(System.Windows.Forms.DockStyle.Bottom, 34,
-                this.barcodeScan1, this.lueSaleStatus, this.lueSaleType, this.chkDefaultBusinessMan, this.pcSelectWarehouse, this.cboPosRemark, this.lblQuantity, this.lblAmount);
+                this.lueSaleStatus, this.lueSaleType, this.chkDefaultBusinessMan, this.pcSelectWarehouse, this.cboPosRemark, this.lblQuantity, this.lblAmount);
             System.Windows.Forms.FlowLayoutPanel receiverBar = Bar(System.Windows.Forms.DockStyle.Bottom, 34,
                 this.txtReceiverName, this.txtReceiverMobile, this.txtReceiverPhone, this.cmbReceiverState, this.cmbReceiverCity, this.cmbReceiverDistrict,
                 this.txtReceiverAddress, this.txtReceiverZip, this.dePostTime, this.txtPostFee);
-            this.barcodeScan1.MinimumSize = new System.Drawing.Size(420, 30);
+            // The scan box has a row of its own: its goods-number entry (colour, length, size, quantity) reaches x 990.
+            System.Windows.Forms.FlowLayoutPanel scanBoxBar = Bar(System.Windows.Forms.DockStyle.Bottom, 34, this.barcodeScan1);
+            this.barcodeScan1.MinimumSize = new System.Drawing.Size(1073, 30);
             this.lytButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lytButtons.Height = 120;
             this.pcPluginPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -317,6 +319,7 @@ namespace Torvoza.Pos
             this.layoutControl1.Controls.Add(vipBar);
             this.layoutControl1.Controls.Add(receiverBar);
             this.layoutControl1.Controls.Add(scanBar);
+            this.layoutControl1.Controls.Add(scanBoxBar);
             this.layoutControl1.Controls.Add(this.lytButtons);
             this.layoutControl1.Controls.Add(this.pcPluginPanel);
             this.layoutControl1.Controls.Add(this.quickPosPanel1);

@@ -151,11 +151,20 @@ namespace DevExpress.XtraEditors
 
         protected override void OnClick(EventArgs e) { base.OnClick(e); PropertiesCore.RaiseClick(this); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); PropertiesCore.RaiseDoubleClick(this); }
+        /// <summary>The focus given to the editor (by Tab or Enter) goes on to its own text box.</summary>
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); InnerControl?.Focus(); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
             PropertiesCore.RaiseKeyDown(this, e);
-            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; }
+            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled)
+            {
+                // From the editor's last inner control: the next one is past the editor, not its own text box.
+                Control last = this;
+                while (last.Controls.Count > 0) last = last.Controls.Cast<Control>().OrderBy(c => c.TabIndex).Last();
+                Parent?.SelectNextControl(last, true, true, true, true);
+                e.Handled = true;
+            }
         }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); PropertiesCore.RaiseKeyPress(this, e); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this); }

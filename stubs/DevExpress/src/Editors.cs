@@ -315,10 +315,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override BaseEdit NewEditor() { return new ButtonEdit(); }
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => OwnerEdit?.OnPropertiesChanged(); }
-        /// <summary>The buttons that a designer adds between BeginInit and EndInit take the place of the default one.</summary>
-        public override void BeginInit() { if (Buttons.Count == 1) { defaultButton = Buttons[0]; Buttons.Clear(); } }
-        public override void EndInit() { if (Buttons.Count == 0 && defaultButton != null) Buttons.Add(defaultButton); defaultButton = null; }
-        private EditorButton defaultButton;
+        /// <summary>The buttons that a designer adds between BeginInit and EndInit take the place of the default ones (a spin editor's two).</summary>
+        public override void BeginInit() { if (defaultButtons == null && Buttons.Count > 0) { defaultButtons = Buttons.ToArray(); Buttons.Clear(); } }
+        public override void EndInit() { if (Buttons.Count == 0 && defaultButtons != null) foreach (EditorButton b in defaultButtons) Buttons.Add(b); defaultButtons = null; }
+        private EditorButton[] defaultButtons;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public int ActionButtonIndex { get; set; }
         public TextEditStyles TextEditStyle { get { return style; } set { style = value; OwnerEdit?.OnPropertiesChanged(); } }

@@ -32,6 +32,7 @@ namespace ServiceHost
         private readonly TextWriter log;
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, DataSet> saved = new Dictionary<string, DataSet>();
+        private readonly HashSet<string> sales = new HashSet<string>();
 
         /// <summary>
         /// Reads the web methods of every proxy class in the assemblies of assemblyFolder.
@@ -155,6 +156,7 @@ namespace ServiceHost
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             if (values.Count > 0) Keep(operation, arguments, values[0] as string);
+            if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
@@ -165,6 +167,11 @@ namespace ServiceHost
         private object Result(Operation operation, object[] arguments)
         {
             Type type = operation.Method.ReturnType;
+            // A till's sale that CheckSave2 saved in this run is found by its manual number and shop.
+            if (operation.Element.StartsWith("IsExistsShopSalesByManualId2"))
+            {
+                lock (sales) if (sales.Contains(arguments[0] + "/" + arguments[1])) return true;
+            }
             foreach (string name in DataNames(operation, arguments))
             {
                 DataSet kept;
@@ -208,6 +215,18 @@ namespace ServiceHost
             string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = bill;
+        }
+
+        /// <summary>
+        /// A till's sale saved by CheckSave2 is kept by its manual number and shop, for IsExistsShopSalesByManualId2.
+        /// </summary>
+        private void KeepSale(byte[] data)
+        {
+            DataSet sale;
+            try { sale = ZIP.DecompressDS(data); }
+            catch (Exception) { return; }
+            if (sale == null || !sale.Tables.Contains("Check")) return;
+            lock (sales) foreach (DataRow row in sale.Tables["Check"].Rows) sales.Add(row["Manual_ID"] + "/" + row["Customer_ID"]);
         }
 
         /// <summary>
