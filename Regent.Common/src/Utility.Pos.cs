@@ -102,7 +102,7 @@ namespace Regent.Common
         }
 
         /// <summary>
-        /// 本地核销单的打印资料：Check（单头）、CheckDetail（明细，货号 Goods_No、颜色、内长 Long、尺码 GoodsSize）、Payment（付款）
+        /// 本地核销单的打印资料：Check（单头，另有联别 PaperRemarks）、CheckDetail（明细，货号 Goods_No、颜色、内长 Long、尺码 GoodsSize）、Payment（付款）
         /// </summary>
         public static DataSet GetDataSourceFromLocal(string checkID)
         {
@@ -110,6 +110,7 @@ namespace Regent.Common
             DataSet ds = new DataSet();
             DataTable head = check.GetCheck(checkID);
             head.TableName = "Check";
+            if (!head.Columns.Contains("PaperRemarks")) head.Columns.Add("PaperRemarks", typeof(string));
             DataTable detail = check.GetCheckDetail(checkID);
             detail.TableName = "CheckDetail";
             detail.Columns["GoodsID"].ColumnName = "Goods_No";
