@@ -19,6 +19,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
+using Newtonsoft.Json.Linq;
 using RegentZip;
 using Torvoza.Core;
 
@@ -155,7 +156,7 @@ namespace ServiceHost
         {
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
-            if (values.Count > 0) Keep(operation, arguments, values[0] as string);
+            if (values.Count > 0 && values[0] is string) values[0] = Keep(operation, arguments, (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
@@ -177,7 +178,7 @@ namespace ServiceHost
                 DataSet kept;
                 lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
                 string file = Path.Combine(dataFolder, name);
-                if (File.Exists(file + ".txt")) return FromText(File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), type);
+                if (File.Exists(file + ".txt")) return FromText(KeepNamedRows(operation, File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), arguments), type);
                 bool big = File.Exists(file + ".big.xml");
                 if (big || File.Exists(file + ".xml"))
                 {
@@ -196,25 +197,31 @@ namespace ServiceHost
         /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
-        /// bill's placeholder (新增状态); …GetPrintDataByID of that ID answers the same bill, as the shipped print data are the bills themselves.
+        /// bill's placeholder (新增状态, 新增单据); …GetPrintDataByID and …SelectPrintByID of that ID answer the same bill, as the shipped print data are the bills themselves.
+        /// A bill that already has its ID (one modified) keeps it: that ID is answered instead of the file's new one.
         /// </summary>
-        private void Keep(Operation operation, object[] arguments, string id)
+        private string Keep(Operation operation, object[] arguments, string id)
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
-            if (!operation.Element.EndsWith("Save") || at < 0 || string.IsNullOrEmpty(id)) return;
+            if (!operation.Element.EndsWith("Save") || at < 0 || string.IsNullOrEmpty(id)) return id;
             DataSet bill;
             try { bill = ZIP.DecompressDS((byte[])arguments[at]); }
-            catch (Exception) { return; }
-            if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return;
+            catch (Exception) { return id; }
+            if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return id;
             string key = bill.Tables[0].Columns[0].ColumnName;
+            string[] placeholders = { "", "新增状态", "新增单据" };
+            string own = bill.Tables[0].Rows.Count > 0 ? Convert.ToString(bill.Tables[0].Rows[0][key]).Trim() : "";
+            int count;
+            if (!placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
-                foreach (DataRow row in table.Select().Where(r => new[] { "", "新增状态" }.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
+                foreach (DataRow row in table.Select().Where(r => placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
             }
             bill.AcceptChanges();
             string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
-            lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = bill;
+            lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
+            return id;
         }
 
         /// <summary>
@@ -230,8 +237,8 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A call that names rows, by a column and its value (idFieldName, idValue) or orders by a table of their
-        /// RetailOrderID, gets of each table that carries that column the rows that it names.
+        /// A call that names rows, by a column and its value (idFieldName, idValue) or orders by a table whose first
+        /// column is their RetailOrderID, gets of each table that carries that column the rows that it names.
         /// </summary>
         private void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
@@ -251,7 +258,7 @@ namespace ServiceHost
                 try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
                 catch (Exception) { return; }
                 // A table that names no order (标记合并 asks about all of them) keeps every row.
-                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns.Count != 1 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
+                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
                 column = sent.Tables[0].Columns[0].ColumnName;
                 named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
             }
@@ -276,6 +283,41 @@ namespace ServiceHost
                     foreach (DataRow row in filed) table.Rows.Remove(row);
                 }
             }
+        }
+
+        /// <summary>
+        /// A server method called by name (CallAction) that names rows gets, of each table of its JSON reply that
+        /// carries their columns, only those rows: by keyField and keyValue (comma-separated, compared case aside as
+        /// the server's query does), or orders by a table whose first column is their RetailOrderID.
+        /// </summary>
+        private static string KeepNamedRows(Operation operation, string text, object[] arguments)
+        {
+            int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
+            JObject sent, reply;
+            if (at < 0) return text;
+            // Dates stay the text that the file gives them.
+            Func<string, JObject> parse = json => JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(json)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
+            try { sent = parse((string)arguments[at]); reply = parse(text); }
+            catch (Exception) { return text; }
+            Dictionary<string, string[]> named = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            string[] fields = ((string)sent["keyField"] ?? "").Split(','), values = ((string)sent["keyValue"] ?? "").Split(',');
+            if (sent["keyField"] != null && fields.Length == values.Length)
+            {
+                for (int i = 0; i < fields.Length; i++) named[fields[i].Trim()] = new[] { values[i].Trim() };
+            }
+            else
+            {
+                // A DataTable is sent as its list of rows, a DataSet as its tables by name.
+                JArray orders = sent.Properties().Select(p => p.Value as JArray ?? (p.Value as JObject)?.Properties().Select(t => t.Value).FirstOrDefault() as JArray)
+                    .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && ((JObject)a[0]).Properties().FirstOrDefault()?.Name == "RetailOrderID");
+                if (orders == null) return text;
+                named["RetailOrderID"] = orders.Select(o => ((string)o["RetailOrderID"] ?? "").Trim()).ToArray();
+            }
+            List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => r.GetValue(k, StringComparison.OrdinalIgnoreCase) != null)
+                && !named.All(n => n.Value.Contains(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), StringComparer.OrdinalIgnoreCase))).ToList();
+            if (others.Count == 0) return text;
+            others.ForEach(r => r.Remove());
+            return reply.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         /// <summary>
