@@ -559,6 +559,8 @@ namespace Torvoza.Pos
                 {
                     _dtCustomer = Torvoza.Fgs.Agent.Generic.SelectTableDataByID("Customer", "*", "Customer_ID", GlobalRegent.GlobalRegentObject.ShopID);
                     _LocalGeneric.WriteTableToDB(_dtCustomer, "Customer", false);
+                    // The shop's options (ChannelOptions, which the till reads from the store) come with it.
+                    _LocalGeneric.WriteTableToDB(Torvoza.Fgs.Agent.Generic.SelectTableDataByID("ChannelOptions", "*", "ChannelID", GlobalRegent.GlobalRegentObject.ShopID), "ChannelOptions", false);
                 }
             }
         }
