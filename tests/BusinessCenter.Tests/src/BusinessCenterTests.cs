@@ -88,6 +88,7 @@ namespace BusinessCenter.Tests
         public void OpeningShowsTheAlertsMostBillsFirstTheSummariesAndTheChosenPanels()
         {
             int cycleReads = Calls("KPIGetData").Count(c => c.Contains("module=SalesTargetEfficiencyByCycle"));
+            int bestReads = Calls("KPIGetData").Count(c => c.Contains("module=BestSellersRankingList"));
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
@@ -105,7 +106,35 @@ namespace BusinessCenter.Tests
                 Assert.Equal("7", Field<TextEdit>(form, "txtObjectiveDay").Text);
                 Assert.Equal(Field<DateEdit>(form, "deObjectiveDay").DateTime.AddDays(-7), Field<DateEdit>(form, "deObjectiveDayBegin").DateTime);
                 Assert.Equal(cycleReads + 1, Calls("KPIGetData").Count(c => c.Contains("module=SalesTargetEfficiencyByCycle")));
-                Assert.DoesNotContain(Calls("KPIGetData"), c => c.Contains("module=BestSellersRankingList"));
+                Assert.Equal(bestReads, Calls("KPIGetData").Count(c => c.Contains("module=BestSellersRankingList")));
+            }
+        }
+
+        [Fact]
+        public void RefreshingTheKpisFillsEveryChosenPanelAndCycle()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                foreach (string setting in new[] { "bcsKpiSetting", "bcsKpiDaySetting" })
+                {
+                    ButtonEditCheckedMultiSelect choice = Field<ButtonEditCheckedMultiSelect>(form, setting);
+                    foreach (DataRow item in choice.SelectProperties.DataSource.Rows)
+                    {
+                        item[choice.SelectProperties.SelColName] = true;
+                        if (item.Table.Columns.Contains("Cycle")) item["Cycle"] = 14;
+                    }
+                    choice.SelectProperties.AcceptChanges();
+                }
+                Field<SimpleButton>(form, "btnRefresh").PerformClick();
+                DateTime until = DateTime.Now.AddSeconds(30);
+                while (DateTime.Now < until && Field<System.ComponentModel.BackgroundWorker>(form, "WorkKPIData").IsBusy) Application.DoEvents();
+                Application.DoEvents();
+                foreach (string panel in new[] { "SalesRankingList", "Objective", "Overstorage", "SalesmanAchievement", "SalesStructure", "SalesAnalysis", "MoneyStatus", "VipConsume" })
+                {
+                    Assert.NotEmpty(((DataTable)Field<GridControl>(form, "dg" + panel).DataSource).Rows);
+                    Assert.NotEmpty(((DataTable)Field<GridControl>(form, "dg" + panel + "Day").DataSource).Rows);
+                }
+                Assert.Contains(Calls("KPIGetData"), c => c.Contains("module=FundsStatusByCycle"));
             }
         }
 

@@ -114,6 +114,33 @@ namespace Till.Tests
             DataTable lines = GenericBusiness.GetTableData("LocalCheckDetail", "GoodsID, RetailPriceUP, Amount", "ORDER BY GoodsID");
             Assert.Equal(new[] { 99m, 99m, 129m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
             Assert.Empty(Sale().Rows);
+            // its receipt's data carry the copy's label (顾客联) that the direct print writes
+            string checkId = Convert.ToString(GenericBusiness.GetTableData("LocalCheck", "CheckID", "").Rows[0][0]);
+            Assert.True(Regent.Common.Utility.GetDataSourceFromLocal(checkId).Tables["Check"].Columns.Contains("PaperRemarks"));
+        }
+
+        [Fact]
+        public void TheShopsOptionsComeIntoTheStoreWithItsRow()
+        {
+            Assert.Equal("1", ChannelOptions.GetCustomerValue("A1", "Cust_PrintSmallNote"));
+        }
+
+        [Fact]
+        public void ASaleThatWasUploadedIsNotSentAgain()
+        {
+            Assert.Equal(0, Scan("6900000000019"));
+            Closing(() => Call("btnPay_Click", null, EventArgs.Empty), 129m);
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (DateTime.Now < until && (!log.ToString().Contains("CheckSave2(") || Field<bool>(till, "_IsRuningUpload"))) Application.DoEvents();
+            till.Upload("");
+            Assert.Single(log.ToString().Split('\n'), l => l.StartsWith("CheckSave2("));
+        }
+
+        [Fact]
+        public void TheScanBoxHasRoomForItsGoodsNumberEntry()
+        {
+            BarcodeScan scan = Field<BarcodeScan>(till, "barcodeScan1");
+            Assert.True(Field<Control>(scan, "regentCalcEdit1").Right <= scan.Width);
         }
 
         [Fact]
