@@ -33,6 +33,7 @@ namespace ServiceHost
         private readonly TextWriter log;
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, DataSet> saved = new Dictionary<string, DataSet>();
+        private readonly HashSet<string> sales = new HashSet<string>();
         private readonly Dictionary<string, DataRow> shipped = new Dictionary<string, DataRow>();
 
         /// <summary>
@@ -157,6 +158,7 @@ namespace ServiceHost
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             if (values.Count > 0 && values[0] is string) values[0] = Keep(operation, arguments, (string)values[0]);
+            if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
             if (values.Count > 0) Ship(operation, arguments, values[0] as string);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
@@ -170,6 +172,11 @@ namespace ServiceHost
             Type type = operation.Method.ReturnType;
             DataSet found = SavedFound(operation, arguments) ?? SavedPrint(operation, arguments);
             if (found != null) return FromData(found, type, false);
+            // A till's sale that CheckSave2 saved in this run is found by its manual number and shop.
+            if (operation.Element.StartsWith("IsExistsShopSalesByManualId2"))
+            {
+                lock (sales) if (sales.Contains(arguments[0] + "/" + arguments[1])) return true;
+            }
             foreach (string name in DataNames(operation, arguments))
             {
                 DataSet kept;
@@ -222,6 +229,18 @@ namespace ServiceHost
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
             return id;
+        }
+
+        /// <summary>
+        /// A till's sale saved by CheckSave2 is kept by its manual number and shop, for IsExistsShopSalesByManualId2.
+        /// </summary>
+        private void KeepSale(byte[] data)
+        {
+            DataSet sale;
+            try { sale = ZIP.DecompressDS(data); }
+            catch (Exception) { return; }
+            if (sale == null || !sale.Tables.Contains("Check")) return;
+            lock (sales) foreach (DataRow row in sale.Tables["Check"].Rows) sales.Add(row["Manual_ID"] + "/" + row["Customer_ID"]);
         }
 
         /// <summary>
