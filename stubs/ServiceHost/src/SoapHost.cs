@@ -431,7 +431,7 @@ namespace ServiceHost
         {
             int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
             JObject sent, reply;
-            if (at < 0) return text;
+            if (at < 0) return KeepInvokedOrders(operation, text, arguments);
             // Dates stay the text that the file gives them.
             Func<string, JObject> parse = json => JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(json)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
             try { sent = parse((string)arguments[at]); reply = parse(text); }
@@ -452,6 +452,35 @@ namespace ServiceHost
             }
             List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => r.GetValue(k, StringComparison.OrdinalIgnoreCase) != null)
                 && !named.All(n => n.Value.Contains(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), StringComparer.OrdinalIgnoreCase))).ToList();
+            if (others.Count == 0) return text;
+            others.ForEach(r => r.Remove());
+            return reply.ToString(Newtonsoft.Json.Formatting.None);
+        }
+
+        /// <summary>
+        /// A server method called by name (CommonInvokeMember) that is sent orders (a DataSet in ZipService's big-data form
+        /// among its arguments, whose first column is their RetailOrderID) gets, of its JSON reply's rows that carry a
+        /// RetailOrderID, those of the orders sent (a decrypt answers the orders that it is asked for).
+        /// </summary>
+        private static string KeepInvokedOrders(Operation operation, string text, object[] arguments)
+        {
+            int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "parameters");
+            if (at < 0 || !(arguments[at] is byte[]) || Array.FindIndex(operation.RequestParameters, p => p.Name == "methodName") < 0) return text;
+            HashSet<string> named;
+            JObject reply;
+            try
+            {
+                object[] sent;
+                using (GZipStream zip = new GZipStream(new MemoryStream((byte[])arguments[at]), CompressionMode.Decompress)) sent = (object[])new BinaryFormatter().Deserialize(zip);
+                DataTable orders = sent.OfType<byte[]>().Select(b => ZipService.DecompressBigData(b)).Where(d => d.Tables.Count > 0 && d.Tables[0].Columns.Count > 0)
+                    .Select(d => d.Tables[0]).FirstOrDefault(t => t.Columns[0].ColumnName == "RetailOrderID");
+                if (orders == null) return text;
+                named = new HashSet<string>(orders.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()), StringComparer.OrdinalIgnoreCase);
+                reply = JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(text)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
+            }
+            catch (Exception) { return text; }
+            List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && r.GetValue("RetailOrderID", StringComparison.OrdinalIgnoreCase) != null
+                && !named.Contains(((string)r.GetValue("RetailOrderID", StringComparison.OrdinalIgnoreCase) ?? "").Trim())).ToList();
             if (others.Count == 0) return text;
             others.ForEach(r => r.Remove());
             return reply.ToString(Newtonsoft.Json.Formatting.None);
