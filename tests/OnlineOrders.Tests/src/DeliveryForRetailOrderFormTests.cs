@@ -206,7 +206,7 @@ namespace OnlineOrders.Tests
             using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
             {
                 Answering(() => form.Show());
-                Assert.Equal(new[] { "提示信息" }, SaveWithExpressNo(form, "SF100200300"));
+                Assert.Equal(new[] { "提示信息" }, SaveWithExpressNo(form, "SF100200311"));
                 Assert.DoesNotContain("KS2_RefuseOrderSave(", log.ToString());
             }
         }
