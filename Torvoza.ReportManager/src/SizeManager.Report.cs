@@ -36,12 +36,12 @@ namespace Torvoza.ReportManager
                     float y = margins.Top;
                     using (Font font = new Font(FontFamily.GenericMonospace, 9))
                     {
-                        float height = font.GetHeight(e.Graphics);
                         if (lines == null) lines = GetLines(dsSource).SelectMany(l => Wrap(l, e.Graphics, font, margins.Width)).ToArray();
-                        while (next < lines.Length && y + height <= margins.Bottom)
+                        // Each line takes the height that it is drawn in (more than the font's where Chinese falls back to another font).
+                        while (next < lines.Length && y + e.Graphics.MeasureString(lines[next], font).Height <= margins.Bottom)
                         {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, margins.Left, y);
-                            y += height;
+                            e.Graphics.DrawString(lines[next], font, Brushes.Black, margins.Left, y);
+                            y += e.Graphics.MeasureString(lines[next++], font).Height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;

@@ -94,8 +94,11 @@ namespace Programs.Tests
         /// A new carton saved is listed under the number the server answers and read back from it; its print and its
         /// carton mark's label show its goods, from the server's print data of that carton (the shipped stand-in data).
         /// </summary>
-        [Fact]
-        public void ASavedCarton_IsListed_AndItsPrintAndCartonMarkShowItsGoods()
+        /// <summary>With findFirst, 查找 lists no carton before 新增: the saved one is added to that list and read from it.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ASavedCarton_IsListed_AndItsPrintAndCartonMarkShowItsGoods(bool findFirst)
         {
             Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
             Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
@@ -111,6 +114,7 @@ namespace Programs.Tests
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
                 AccessRightManager.Init("SYSTEM");
                 WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                if (findFirst) WashingWaysFormTests.AnsweringMessages(() => Field<DevExpress.XtraEditors.SimpleButton>(form, "btnFind").PerformClick());
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
                 Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
                 Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
@@ -121,7 +125,7 @@ namespace Programs.Tests
                 bill.Tables["CartonDetail"].Rows.Add(1, "B000100001", "B0001", "01", "白", "00", 3);
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
 
-                Assert.Contains("MathodRoutingFind(shopTout=15, byteDataSetDs=<NewDataSet> <Table1> <ID>CartonID</ID> <Data>B0003</Data>", log.ToString());
+                if (!findFirst) Assert.Contains("MathodRoutingFind(shopTout=15, byteDataSetDs=<NewDataSet> <Table1> <ID>CartonID</ID> <Data>B0003</Data>", log.ToString());
                 Assert.Equal("B0003", ((DataTable)form.DataSource).Rows.Cast<DataRow>().Single()["CartonID"]);
                 Assert.Equal("B0003", form.Controls.Find("txtCartonID", true).Single().Text);
                 List<DataTable> print = Previewed(() => ((ToolStripSplitButton)Item(form, "打印")).PerformButtonClick());
