@@ -109,7 +109,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list is IBindingList old) old.ListChanged -= OnListChanged;
             pendingNew = null;
             object src = GridControl?.DataSource;
-            list = src == null ? null : ListBindingHelper.GetList(src, GridControl.DataMember ?? "") as IList;
+            // A member that the new source does not hold is dropped, and the source itself is bound.
+            string member = src == null || ListBindingHelper.GetListItemProperties(src).Find(GridControl.DataMember, false) == null ? "" : GridControl.DataMember;
+            list = src == null ? null : ListBindingHelper.GetList(src, member) as IList;
             props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();

@@ -132,7 +132,7 @@ namespace Programs.Tests
         }
             /// <summary>
         /// 匯入 of a file of two goods (as 匯出 writes it: 箱号 … sizes … 金额) adds each as its own line with its own
-        /// size line, numbered after the carton's highest, and takes G002 in its colour 02 (黑).
+        /// size line, numbered after the carton's highest, takes G002 in its colour 02 (黑), and is saved and shown again.
         /// </summary>
         [Fact]
         public void Import_OfTwoGoods_AddsTwoLinesEachWithItsOwnSizeLine()
@@ -191,6 +191,12 @@ namespace Programs.Tests
                 Assert.Equal(new[] { "G001", "G002" }, goods.Select(g => g["Goods_No"]));
                 Assert.Equal(new[] { "01", "02" }, goods.Select(g => bill.Tables["CartonDetail"].Select("CartonGoodsID = '" + g["CartonGoodsID"] + "'").Single()["ColorID"]));
                 Assert.Equal(2, bill.Tables["CartonDetail"].Rows.Cast<DataRow>().Select(r => r["AutoID"]).Distinct().Count());
+
+                // Saved, the carton shows its two goods again in the goods grid that the import bound.
+                Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
+                Assert.Equal("B0003", form.Controls.Find("txtCartonID", true).Single().Text);
+                Assert.Equal(2, Field<Torvoza.Controls.DevGridView>(form, "gvGoodsDetail").RowCount);
             }
         }
     }
