@@ -1059,7 +1059,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (GridColumn c in ShownColumns)
                     {
                         bool check = c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && c.ColumnType == typeof(bool));
-                        DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
+                            : c.ColumnEdit is RepositoryItemPictureEdit ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom, ReadOnly = true } : new DataGridViewTextBoxColumn();
                         dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
                         dc.HeaderText = c.GetCaption();
                         dc.Width = Math.Max(c.Width, 20);
@@ -1110,6 +1111,8 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < g.RowCount; i++) { int h = GetVisibleRowHandle(i); bool sel = IsData(h) && selected.Contains(Key(h)); if (g.Rows[i].Selected != sel) g.Rows[i].Selected = sel; }
         }
 
+        private static readonly Image NoImage = new Bitmap(1, 1);
+
         private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
@@ -1120,6 +1123,13 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 object v = GetRowCellValue(h, c);
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? Equals(v, ce.ValueChecked) || (v is bool b && b) : v is bool bb && bb;
+            }
+            else if (GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                // A picture column shows its image, held as an Image or as its bytes; a cell without one is blank.
+                object v = GetRowCellValue(h, c);
+                try { e.Value = v as Image ?? (v is byte[] bytes && bytes.Length > 0 ? Image.FromStream(new MemoryStream(bytes)) : NoImage); }
+                catch (ArgumentException) { e.Value = NoImage; }
             }
             else e.Value = IsMergedWithPrevious(e.RowIndex, h, c) ? "" : GetRowCellDisplayText(h, c);
         }
