@@ -38,10 +38,11 @@ namespace Torvoza.ReportManager
                     {
                         if (lines == null) lines = GetLines(dsSource).SelectMany(l => Wrap(l, e.Graphics, font, margins.Width)).ToArray();
                         // Each line takes the height that it is drawn in (more than the font's where Chinese falls back to another font).
-                        while (next < lines.Length && y + e.Graphics.MeasureString(lines[next], font).Height <= margins.Bottom)
+                        SizeF size;
+                        while (next < lines.Length && y + (size = e.Graphics.MeasureString(lines[next], font)).Height <= margins.Bottom)
                         {
-                            e.Graphics.DrawString(lines[next], font, Brushes.Black, margins.Left, y);
-                            y += e.Graphics.MeasureString(lines[next++], font).Height;
+                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, margins.Left, y);
+                            y += size.Height;
                         }
                     }
                     e.HasMorePages = next < lines.Length;

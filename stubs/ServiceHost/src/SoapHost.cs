@@ -210,9 +210,7 @@ namespace ServiceHost
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
             if (!operation.Element.EndsWith("Save") || at < 0 || string.IsNullOrEmpty(id)) return id;
-            DataSet bill;
-            try { bill = ZIP.DecompressDS((byte[])arguments[at]); }
-            catch (Exception) { return id; }
+            DataSet bill = Decompressed(arguments[at]);
             if (bill == null || bill.Tables.Count == 0 || bill.Tables[0].Columns.Count == 0) return id;
             string key = bill.Tables[0].Columns[0].ColumnName;
             string[] placeholders = { "", "新增状态", "新增单据" };
@@ -225,10 +223,32 @@ namespace ServiceHost
                 foreach (DataRow row in table.Select().Where(r => added || placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
             }
             bill.AcceptChanges();
-            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
-                + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + "." + id;
+            string name = SavedName(operation, arguments, at) + id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
             return id;
+        }
+
+        /// <summary>
+        /// The name under which a bill of a …Save (or listed by a …Find) is kept, before its ID: …SelectByID with the
+        /// arguments before its DataSet.
+        /// </summary>
+        private static string SavedName(Operation operation, object[] arguments, int at)
+        {
+            return operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
+                + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + ".";
+        }
+
+        /// <summary>A compressed DataSet sent, else null.</summary>
+        private static DataSet Decompressed(object value)
+        {
+            try { return value is byte[] ? ZIP.DecompressDS((byte[])value) : null; }
+            catch (Exception) { return null; }
+        }
+
+        /// <summary>The operation's DataSet file, the first of its data names that there is, else null.</summary>
+        private string DataFile(Operation operation, object[] arguments)
+        {
+            return DataNames(operation, arguments).Select(n => Path.Combine(dataFolder, n + ".xml")).FirstOrDefault(File.Exists);
         }
 
         /// <summary>
@@ -236,9 +256,7 @@ namespace ServiceHost
         /// </summary>
         private void KeepSale(byte[] data)
         {
-            DataSet sale;
-            try { sale = ZIP.DecompressDS(data); }
-            catch (Exception) { return; }
+            DataSet sale = Decompressed(data);
             if (sale == null || !sale.Tables.Contains("Check")) return;
             lock (sales) foreach (DataRow row in sale.Tables["Check"].Rows) sales.Add(row["Manual_ID"] + "/" + row["Customer_ID"]);
         }
@@ -251,9 +269,7 @@ namespace ServiceHost
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
             if (!operation.Element.EndsWith("Delivery") || at < 0 || string.IsNullOrEmpty(id)) return;
-            DataSet order;
-            try { order = ZIP.DecompressDS((byte[])arguments[at]); }
-            catch (Exception) { return; }
+            DataSet order = Decompressed(arguments[at]);
             if (order == null || order.Tables.Count == 0 || !order.Tables[0].Columns.Contains("RetailOrderID") || !order.Tables[0].Columns.Contains("CheckID")) return;
             foreach (DataRow row in order.Tables[0].Rows)
             {
@@ -280,12 +296,9 @@ namespace ServiceHost
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
             if (!operation.Element.EndsWith("Find") || at < 0) return null;
-            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
-                + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + ".";
+            string name = SavedName(operation, arguments, at);
             lock (saved) if (!saved.Keys.Any(k => k.StartsWith(name))) return null;
-            DataSet condition;
-            try { condition = ZIP.DecompressDS((byte[])arguments[at]); }
-            catch (Exception) { return null; }
+            DataSet condition = Decompressed(arguments[at]);
             if (condition == null || condition.Tables.Count == 0 || !condition.Tables[0].Columns.Contains("ID") || !condition.Tables[0].Columns.Contains("Data")) return null;
             foreach (DataRow row in condition.Tables[0].Rows)
             {
@@ -293,7 +306,7 @@ namespace ServiceHost
                 lock (saved) if (!saved.TryGetValue(name + Convert.ToString(row["Data"]).Trim(), out bill)) continue;
                 if (!string.Equals(bill.Tables[0].Columns[0].ColumnName, Convert.ToString(row["ID"]), StringComparison.OrdinalIgnoreCase)) continue;
                 // In the list's own columns, where its data file gives them.
-                string file = DataNames(operation, arguments).Select(n => Path.Combine(dataFolder, n + ".xml")).FirstOrDefault(File.Exists);
+                string file = DataFile(operation, arguments);
                 DataSet header = new DataSet();
                 if (file != null) header.ReadXml(file);
                 DataTable list = header.Tables.Count > 0 ? header.Tables[0] : header.Tables.Add(bill.Tables[0].TableName);
@@ -324,7 +337,7 @@ namespace ServiceHost
         private DataSet SavedPrint(Operation operation, object[] arguments)
         {
             if (!operation.Element.Contains("Print")) return null;
-            string file = DataNames(operation, arguments).Select(n => Path.Combine(dataFolder, n + ".xml")).FirstOrDefault(File.Exists);
+            string file = DataFile(operation, arguments);
             if (file == null) return null;
             DataSet layout = new DataSet();
             layout.ReadXml(file);
@@ -391,9 +404,7 @@ namespace ServiceHost
             }
             else
             {
-                DataSet sent;
-                try { sent = arguments.Length > 0 && arguments[0] is byte[] ? ZIP.DecompressDS((byte[])arguments[0]) : null; }
-                catch (Exception) { return; }
+                DataSet sent = arguments.Length > 0 ? Decompressed(arguments[0]) : null;
                 // A table that names no order (标记合并 asks about all of them) keeps every row.
                 if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
                 column = sent.Tables[0].Columns[0].ColumnName;
@@ -425,18 +436,23 @@ namespace ServiceHost
         /// <summary>
         /// A server method called by name (CallAction) that names rows gets, of each table of its JSON reply that
         /// carries their columns, only those rows: by keyField and keyValue (comma-separated, compared case aside as
-        /// the server's query does), or orders by a table whose first column is their RetailOrderID.
+        /// the server's query does), or orders by a table whose first column is their RetailOrderID; one called by
+        /// CommonInvokeMember, by the orders that it is sent.
         /// </summary>
         private static string KeepNamedRows(Operation operation, string text, object[] arguments)
         {
             int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
-            JObject sent, reply;
-            if (at < 0) return KeepInvokedOrders(operation, text, arguments);
-            // Dates stay the text that the file gives them.
-            Func<string, JObject> parse = json => JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(json)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
-            try { sent = parse((string)arguments[at]); reply = parse(text); }
-            catch (Exception) { return text; }
+            JObject sent;
             Dictionary<string, string[]> named = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            if (at < 0)
+            {
+                string[] orders = InvokedOrders(operation, arguments);
+                if (orders == null) return text;
+                named["RetailOrderID"] = orders;
+                return KeepRows(text, named);
+            }
+            try { sent = ParseJson((string)arguments[at]); }
+            catch (Exception) { return text; }
             string[] fields = ((string)sent["keyField"] ?? "").Split(','), values = ((string)sent["keyValue"] ?? "").Split(',');
             if (sent["keyField"] != null && fields.Length == values.Length)
             {
@@ -450,6 +466,15 @@ namespace ServiceHost
                 if (orders == null) return text;
                 named["RetailOrderID"] = orders.Select(o => ((string)o["RetailOrderID"] ?? "").Trim()).ToArray();
             }
+            return KeepRows(text, named);
+        }
+
+        /// <summary>Of each table of a JSON reply that carries the named columns, the rows that hold their values (case aside).</summary>
+        private static string KeepRows(string text, Dictionary<string, string[]> named)
+        {
+            JObject reply;
+            try { reply = ParseJson(text); }
+            catch (Exception) { return text; }
             List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => r.GetValue(k, StringComparison.OrdinalIgnoreCase) != null)
                 && !named.All(n => n.Value.Contains(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), StringComparer.OrdinalIgnoreCase))).ToList();
             if (others.Count == 0) return text;
@@ -458,32 +483,29 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A server method called by name (CommonInvokeMember) that is sent orders (a DataSet in ZipService's big-data form
-        /// among its arguments, whose first column is their RetailOrderID) gets, of its JSON reply's rows that carry a
-        /// RetailOrderID, those of the orders sent (a decrypt answers the orders that it is asked for).
+        /// The orders that a server method called by name (CommonInvokeMember) is sent: a DataSet in ZipService's big-data
+        /// form among its arguments whose first column is their RetailOrderID (a decrypt answers the orders that it is
+        /// asked for), else null.
         /// </summary>
-        private static string KeepInvokedOrders(Operation operation, string text, object[] arguments)
+        private static string[] InvokedOrders(Operation operation, object[] arguments)
         {
             int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "parameters");
-            if (at < 0 || !(arguments[at] is byte[]) || Array.FindIndex(operation.RequestParameters, p => p.Name == "methodName") < 0) return text;
-            HashSet<string> named;
-            JObject reply;
+            if (at < 0 || !(arguments[at] is byte[]) || Array.FindIndex(operation.RequestParameters, p => p.Name == "methodName") < 0) return null;
             try
             {
                 object[] sent;
                 using (GZipStream zip = new GZipStream(new MemoryStream((byte[])arguments[at]), CompressionMode.Decompress)) sent = (object[])new BinaryFormatter().Deserialize(zip);
                 DataTable orders = sent.OfType<byte[]>().Select(b => ZipService.DecompressBigData(b)).Where(d => d.Tables.Count > 0 && d.Tables[0].Columns.Count > 0)
                     .Select(d => d.Tables[0]).FirstOrDefault(t => t.Columns[0].ColumnName == "RetailOrderID");
-                if (orders == null) return text;
-                named = new HashSet<string>(orders.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()), StringComparer.OrdinalIgnoreCase);
-                reply = JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(text)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
+                return orders?.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()).ToArray();
             }
-            catch (Exception) { return text; }
-            List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && r.GetValue("RetailOrderID", StringComparison.OrdinalIgnoreCase) != null
-                && !named.Contains(((string)r.GetValue("RetailOrderID", StringComparison.OrdinalIgnoreCase) ?? "").Trim())).ToList();
-            if (others.Count == 0) return text;
-            others.ForEach(r => r.Remove());
-            return reply.ToString(Newtonsoft.Json.Formatting.None);
+            catch (Exception) { return null; }
+        }
+
+        /// <summary>JSON as the files give it: dates stay their text.</summary>
+        private static JObject ParseJson(string json)
+        {
+            return JObject.Load(new Newtonsoft.Json.JsonTextReader(new StringReader(json)) { DateParseHandling = Newtonsoft.Json.DateParseHandling.None });
         }
 
         /// <summary>
