@@ -120,6 +120,16 @@ namespace Till.Tests
         }
 
         [Fact]
+        public void TheSaleTypeAndALinesStatusShowTheirTextsAndAnUploadWithNothingToSendSaysSo()
+        {
+            Assert.Equal(0, Scan("6900000000019"));
+            Assert.Equal("销售", Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").Text);
+            Assert.Equal("销售", Sale().Rows[0]["StatusDesc"]);
+            Closing(() => Call("btnUpload_Click", null, EventArgs.Empty));
+            Assert.Equal("没有需要上传的记录！", Field<string>(till, "_UploadReturnMessage"));
+        }
+
+        [Fact]
         public void TheShopsOptionsComeIntoTheStoreWithItsRow()
         {
             Assert.Equal("1", ChannelOptions.GetCustomerValue("A1", "Cust_PrintSmallNote"));
