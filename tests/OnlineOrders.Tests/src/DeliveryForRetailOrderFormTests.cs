@@ -199,6 +199,27 @@ namespace OnlineOrders.Tests
         }
 
         [Fact]
+        public void SavingAnEditedOXOOrder_AfterAnotherOrder_SendsItWithItsPackageNumber()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 2);
+                Answering(() => Invoke(form, "btnModify_ItemClick", null, null));
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txt_PackageNo").Text = "PK0021";
+                Answering(() => Invoke(form, "btnSave_ItemClick", null, null));
+
+                string saved = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderSave("));
+                Assert.Contains("<RetailOrderID>RO000021</RetailOrderID>", saved);
+                Assert.Contains("<Heavy>1.2</Heavy>", saved);
+                Assert.Contains("<PackAge_No>PK0021</PackAge_No>", saved);
+            }
+        }
+
+        [Fact]
         public void AWaybillNumberOfAnotherOrder_BlocksTheSave()
         {
             StringWriter log = new ServiceHost.HostLog();
@@ -324,6 +345,26 @@ namespace OnlineOrders.Tests
 
                 Assert.Contains("<RetailOrderID>RO000021</RetailOrderID>", log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderNotifyPinJun(")));
                 Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(form, "bar_NotiyPinJun").Enabled);
+            }
+        }
+
+        [Fact]
+        public void PreviewingTheTickedOrdersWaybills_ShowsEachOfThem()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Orders(form).Rows[1]["Selected"] = true;
+                Orders(form).Rows[2]["Selected"] = true;
+
+                List<string> shown = Answering(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "btnEPreview").PerformClick());
+
+                string printed = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RetailOrderExpressPrintBillCustomerByRetailOrderID("));
+                Assert.Contains("RO000002", printed);
+                Assert.Contains("RO000021", printed);
+                Assert.EndsWith("E_SF.repx", Assert.Single(shown));
             }
         }
 
