@@ -155,7 +155,7 @@ namespace Presell.Tests
 
         /// <summary>
         /// Enter on the goods' 数量 opens the size dialog (088 calls the form's OpenSizeDetailForm), where 1 typed in L
-        /// and 确定 make the goods' quantity 3; the delivery is saved with it equal to its size line.
+        /// and 确定 make the goods' quantity 3; the delivery is saved with it equal to its size line, and shown as saved.
         /// </summary>
         [Fact]
         public void PresellDelivery_EnterOnQuantity_OpensTheSizeDialog_WhoseSizesMakeTheSavedQuantity()
@@ -191,6 +191,21 @@ namespace Presell.Tests
                 string save = Calls("DeliverySave").Single();
                 Assert.Contains("<Goods_Name>衬衫</Goods_Name> <Quantity>3</Quantity>", save);
                 Assert.Contains("<Quantity>3</Quantity> <S1>1</S1> <S2>1</S2> <S3>1</S3>", save);
+                Assert.Equal("D0001", ((PresellDeliveryForm)form).BillID);
+                Assert.Equal(3, Shown(form, "DeliveryGoods").Rows[0]["Quantity"]);
+            }
+        }
+
+        [Fact]
+        public void PresellDelivery_New_StartsAnEmptyDelivery()
+        {
+            using (Start())
+            using (Form form = Open(typeof(PresellDeliveryForm), new[] { typeof(string) }, new object[] { "D0001" }))
+            {
+                Click(form, "新增");
+                Assert.Equal("", ((PresellDeliveryForm)form).BillID);
+                Assert.Single(Shown(form, "Delivery").Rows);
+                Assert.Empty(Shown(form, "DeliveryGoods").Rows);
             }
         }
 

@@ -138,6 +138,33 @@ namespace ShopBills.Tests
         }
 
         /// <summary>
+        /// 新增 on a shown bill starts an empty one (a header row without ID, no goods), sent as new and shown under the ID that the save answers.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ShopPdStockForm), "PD0001", "Customer_ID")]
+        [InlineData(typeof(ShopLoadOutForm), "ST0001", "ToutShop")]
+        public void New_StartsAnEmptyBill_SavedAsNew(Type formType, string id, string shopField)
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = Open(formType, id, HandleBillType.Browse))
+            {
+                Click(form, "新增");
+                DataTable head = Table(form, "dgMain");
+                Assert.Equal("", ((AgentBillForm)form).BillID);
+                Assert.Single(head.Rows);
+                Assert.Empty(Table(form, "dgGoodsDetail").Rows);
+
+                head.Rows[0][shopField] = "A1";
+                Click(form, "保存");
+                string save = Call(log, "MathodRoutingSave");
+                Assert.Contains("isModify=False", save);
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(save, "<" + head.TableName + ">"));
+                Assert.Equal("B0003", ((AgentBillForm)form).BillID);
+            }
+        }
+
+        /// <summary>
         /// Enter on the goods' 数量 opens the size dialog (088 calls the form's OpenSizeDetailForm), where 2 typed in L
         /// and 确定 make the goods' quantity; the bill is saved with it equal to its size lines.
         /// </summary>
