@@ -44,6 +44,8 @@ namespace Torvoza.Core
             {
                 ds.ReadXml(xml, XmlReadMode.ReadSchema);
             }
+            // 收到的数据是服务端读出的数据, 行状态为未修改
+            ds.AcceptChanges();
             return ds;
         }
 

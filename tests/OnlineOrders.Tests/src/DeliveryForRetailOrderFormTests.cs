@@ -36,9 +36,9 @@ namespace OnlineOrders.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer hands each modal window that it opens to answer, else closes it; returns their captions.
+        /// Runs action while a timer hands each modal window that it opens to answer, else gives it reply, else closes it; returns their captions.
         /// </summary>
-        internal static List<string> Answering(Action action, Action<System.Windows.Forms.Form> answer = null)
+        internal static List<string> Answering(Action action, Action<System.Windows.Forms.Form> answer = null, DialogResult reply = DialogResult.None)
         {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
@@ -48,7 +48,7 @@ namespace OnlineOrders.Tests
                     foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
                     {
                         shown.Add(box.Text);
-                        if (answer != null && box is frmRefuse) answer(box); else box.Close();
+                        if (answer != null && box is frmRefuse) answer(box); else if (reply != DialogResult.None) box.DialogResult = reply; else box.Close();
                     }
                 };
                 timer.Start();
@@ -272,6 +272,31 @@ namespace OnlineOrders.Tests
                 Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
 
                 Assert.Equal("RO000002", Field<DevExpress.XtraEditors.TextEdit>(form, "txtDRetailOrderID").Text);
+            }
+        }
+
+        [Fact]
+        public void CancellingAnEditOfAnOrderOpenedOnce_ShowsItAsBefore_AndAnotherOrderOpensAfter()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                DevExpress.XtraGrid.Views.Grid.GridView orders = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                orders.FocusedRowHandle = 1;
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Answering(() => Invoke(form, "btnModify_ItemClick", null, null));
+                DevExpress.XtraEditors.TextEdit heavy = Field<DevExpress.XtraEditors.TextEdit>(form, "txtHeavy");
+                heavy.EditValue = "2.5";
+                heavy.DataBindings["EditValue"].WriteValue();
+
+                Answering(() => Invoke(form, "btnReturn_ItemClick", null, null), null, DialogResult.Yes);
+
+                Assert.Equal("0", heavy.Text);
+                DataTable goods = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gcGoods").DataSource;
+                Assert.Equal("G001", Assert.Single(goods.Rows.Cast<DataRow>())["Goods_No"]);
+                Answering(() => orders.FocusedRowHandle = 0);
+                Assert.Equal("RO000001", Field<DevExpress.XtraEditors.TextEdit>(form, "txtDRetailOrderID").Text);
             }
         }
 
