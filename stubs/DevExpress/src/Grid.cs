@@ -80,12 +80,18 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (value == null || value == mainView) return;
-                mainView?.Detach();
+                if (mainView != null) { mainView.Detach(); mainView.Click -= OnViewClick; mainView.DoubleClick -= OnViewDoubleClick; }
                 mainView = value;
+                value.Click += OnViewClick;
+                value.DoubleClick += OnViewDoubleClick;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
                 value.Attach(this);
             }
         }
+        // A click or double click that the view takes on its rows (a double click's second click may land on the editor
+        // that the first opened) is the grid control's own Click or DoubleClick too, as its handlers expect.
+        private void OnViewClick(object sender, EventArgs e) { OnClick(e); }
+        private void OnViewDoubleClick(object sender, EventArgs e) { OnDoubleClick(e); }
         public BaseView DefaultView { get { return mainView; } }
         public BaseView FocusedView { get { return mainView; } set { } }
         public ViewRepositoryCollection ViewCollection { get; }

@@ -197,6 +197,31 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>A double click on an order in the list opens its detail, as right-click → 订单详细 does.</summary>
+        [Fact]
+        public void ADoubleClickOnAnOrder_OpensItsDetail()
+        {
+            WithForm((form, field, log) =>
+            {
+                Torvoza.Controls.DevGridView view = (Torvoza.Controls.DevGridView)field("gridView_All");
+                DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(1, Shown(field).IndexOf("RO000004"), false);
+                string opened = null;
+
+                RetailOrder.Tests.Replies.Answering<Torvoza.Kingshop.RetailOrder.frmRetailOrder>(() =>
+                {
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+                }, order =>
+                {
+                    opened = order._DsMain.Tables["KS2_RetailOrder"].Rows[0]["RetailOrderID"].ToString();
+                    order.Close();
+                });
+
+                Assert.Equal("RO000004", opened);
+            });
+        }
+
         [Fact]
         public void Split_SendsTheQuantityTypedForEachLine_OfTheTickedOrder()
         {

@@ -1,5 +1,9 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Torvoza.Controls;
 using Xunit;
@@ -42,6 +46,27 @@ namespace Ui.Tests
             select.ToAll();
             Assert.Equal(3, select.GridViewRight.RowCount);
             form.Close();
+        }
+
+        /// <summary>A double click on a row of a picker's list picks that row: the dialog closes and the picker shows it.</summary>
+        [Fact]
+        public void ADoubleClickOnARowOfThePickersList_PicksThatRow()
+        {
+            ButtonEditSingleSelect picker = new ButtonEditSingleSelect();
+            picker.SelectProperties.DataSource = Grids.Goods();
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            picker.FormSingleSelect.Shown += (s, e) =>
+            {
+                DataGridView grid = all(picker.FormSingleSelect).OfType<DataGridView>().Single();
+                grid.CurrentCell = grid[0, 1];
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                if (picker.FormSingleSelect.DialogResult != DialogResult.OK) picker.FormSingleSelect.DialogResult = DialogResult.Cancel;
+            };
+
+            picker.PerformClick(picker.Properties.Buttons[0]);
+
+            Assert.Equal("B2", picker.Text);
         }
 
         [Fact]
