@@ -645,7 +645,7 @@ namespace Torvoza.Kingshop.RetailOrder
             this.CurrentEditStatus = EditStatus.Modify;
             SetControlStatus(EditStatus.Modify);
             xtraTabControl2.SelectedTabPageIndex = 0;
-            if (_DsMain.Tables[MAINTABLE].Rows[0]["NoteType"].ToString() != "2")
+            if (_DsMain.Tables[MAINTABLE].Rows[0]["NoteTypeID"].ToString() != "2")
             {
                 this.lookUpInvoiceType.Properties.ReadOnly = true;
                 this.txtInvoiceTitle.Properties.ReadOnly = true;

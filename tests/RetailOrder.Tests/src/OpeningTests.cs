@@ -60,12 +60,25 @@ namespace RetailOrder.Tests
             }
         }
 
+        private static void Run(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        /// <summary>Each value typed or picked is validated as leaving its field does: its bindings write it to the order.</summary>
+        private static void Typed(Func<string, object> field, string name, object value)
+        {
+            BaseEdit edit = (BaseEdit)field(name);
+            edit.EditValue = value;
+            foreach (System.Windows.Forms.Binding b in edit.DataBindings) b.WriteValue();
+        }
+
         [Fact]
-        public void New_OpensAnEmptyOrder_UnderTheServersBillNumber_AndSavesItWithAScannedGoods()
+        public void New_OpensAnEmptyOrder_UnderTheServersBillNumber_SavesItWithAScannedGoods_AndModifyingItSavesTheChange()
         {
             WithForm((form, field, log) =>
             {
-                Action<object, string, object[]> run = (target, method, args) => target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+                Action<object, string, object[]> run = (target, method, args) => Run(target, method, args);
                 run(form, "ToolbarNew_Click", new object[] { null, null });
 
                 DataSet order = form._DsMain;
@@ -73,7 +86,6 @@ namespace RetailOrder.Tests
                 Assert.Equal("RO000005", order.Tables["KS2_RetailOrder"].Rows.Cast<DataRow>().Single()["RetailOrderID"]);
                 Assert.Empty(order.Tables["KS2_RetailOrderGoods"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Detached && !string.IsNullOrEmpty(r["Goods_No"].ToString())));
 
-                // Each value typed or picked is validated as leaving its field does: its bindings write it to the order.
                 Action<System.Windows.Forms.Control> validated = c => { foreach (System.Windows.Forms.Binding b in c.DataBindings) b.WriteValue(); };
                 Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
                 channel.Value = "TB01";
@@ -86,16 +98,21 @@ namespace RetailOrder.Tests
                 run(scan, "Input_KeyDown", new object[] { null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
                 foreach (var typed in new[] { Tuple.Create("lookUpPayStatus", (object)3), Tuple.Create("txtPostFee", (object)"10"), Tuple.Create("txtReceiverName", (object)"李四"),
                     Tuple.Create("txtReceiverMobile", (object)"13900139000"), Tuple.Create("cmbReceiverState", (object)"广东省"), Tuple.Create("txtReceiverAddress", (object)"科技园路1号") })
-                {
-                    BaseEdit edit = (BaseEdit)field(typed.Item1);
-                    edit.EditValue = typed.Item2;
-                    validated(edit);
-                }
+                    Typed(field, typed.Item1, typed.Item2);
                 Assert.Empty(Replies.Messages(() => run(form, "ToolbarSave_Click", new object[] { null, null })));
 
                 string saved = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RetailOrderSave("));
                 foreach (string value in new[] { "<KSCustomer_ID>TB01</KSCustomer_ID>", "<Warehouse_No>W01</Warehouse_No>", "<ReceiverName>李四</ReceiverName>", "<BarCode>6900000000002</BarCode>", "<Long>00</Long>", "<PaymentAmount>109</PaymentAmount>" })
                     Assert.Contains(value, saved);
+
+                // The saved order, read back, is modified and saved again: the save sends the new receiver.
+                Assert.Empty(Replies.Messages(() => form.ToolbarModify_Click(null, null)));
+                Typed(field, "txtReceiverName", "王五");
+                Assert.Empty(Replies.Messages(() => run(form, "ToolbarSave_Click", new object[] { null, null })));
+
+                string modified = log.ToString().Split('\n').Where(l => l.StartsWith("KS2_RetailOrderSave(")).Last();
+                Assert.Contains("<RetailOrderID>RO000005</RetailOrderID>", modified);
+                Assert.Contains("<ReceiverName>王五</ReceiverName>", modified);
             });
         }
 
