@@ -195,6 +195,19 @@ namespace DevExpress.XtraGrid
     internal class VirtualGrid : DataGridView
     {
         protected override void OnBindingContextChanged(EventArgs e) { if (DataSource != null) base.OnBindingContextChanged(e); }
+
+        /// <summary>
+        /// A key that the grid takes from a cell's open text editor (Enter, Escape, Tab, the arrows and pages) reaches
+        /// the view's KeyDown before the grid moves, as one pressed on the grid itself does.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (keyDown || !IsCurrentCellInEditMode) return base.ProcessDataGridViewKey(e);
+            OnKeyDown(e);
+            return e.Handled;
+        }
+        protected override void OnKeyDown(KeyEventArgs e) { keyDown = true; try { base.OnKeyDown(e); } finally { keyDown = false; } }
+        private bool keyDown;
     }
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {

@@ -59,6 +59,43 @@ namespace Programs.Tests
             return (T)typeof(WareCartonForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>
+        /// Types the text into the goods grid's cell of the field on the row, in the editor that a click on it opens, then
+        /// presses the key there (on the grid, for a cell that opens none).
+        /// </summary>
+        private static void TypeInCell(DataGridView grid, int row, string field, string text, Keys key)
+        {
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == field).Index, row];
+            Control target = grid.IsCurrentCellInEditMode || grid.BeginEdit(true) ? grid.EditingControl : grid;
+            if (text != null) target.Text = text;
+            // The key as the message loop hands it on: its preprocessing (dialog keys), then the control itself.
+            Message m = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (target.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { m });
+        }
+
+        /// <summary>Runs action while a timer types 2 in the first colour's first size of the size dialog that it opens, and confirms it.</summary>
+        private static void EnteringSizes(Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    System.Windows.Forms.Form dialog = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "SizeDetailForm");
+                    if (dialog == null) return;
+                    var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    sizes.FocusedRowHandle = 0;
+                    sizes.FocusedColumn = sizes.Columns["S1"];
+                    sizes.ShowEditor();
+                    sizes.EditingValue = "2";
+                    sizes.CloseEditor();
+                    dialog.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         private static ToolStripItem Item(Control form, string caption)
         {
             return form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
@@ -134,6 +171,49 @@ namespace Programs.Tests
                 Assert.Equal(new object[] { "B0003", "1", "G001", "白", 3 }, new[] { "CartonID", "CartonMark", "Goods_No", "Color", "Quantity" }.Select(c => mark[c]));
             }
         }
+        /// <summary>
+        /// Down in the goods number's editor that a click opened, on the carton's last line, adds a line, where the next
+        /// goods is typed; the carton is saved with both.
+        /// </summary>
+        [Fact]
+        public void DownInTheClickedGoodsNumberOfTheLastLine_AddsALine_SavedWithTheFirst()
+        {
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
+            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
+            StringWriter log = new ServiceHost.HostLog();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
+            using (WareCartonForm form = new WareCartonForm())
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+                AccessRightManager.Init("SYSTEM");
+                WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
+                Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
+                Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
+                Torvoza.Controls.DevGridView goods = Field<Torvoza.Controls.DevGridView>(form, "gvGoodsDetail");
+                DataGridView grid = goods.GridControl.Controls.OfType<DataGridView>().Single();
+                TypeInCell(grid, 0, "Goods_No", "G001", Keys.Return);
+                EnteringSizes(() => TypeInCell(grid, 0, "Quantity", null, Keys.Return));
+
+                TypeInCell(grid, 0, "Goods_No", null, Keys.Down);
+                Assert.Equal(2, goods.RowCount);
+                Assert.Equal(1, goods.FocusedRowHandle);
+                TypeInCell(grid, 1, "Goods_No", "G002", Keys.Return);
+                EnteringSizes(() => TypeInCell(grid, 1, "Quantity", null, Keys.Return));
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
+
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave("));
+                Assert.Contains("<CartonGoodsID>B000100001</CartonGoodsID> <CartonID>B0001</CartonID> <Goods_No>G001</Goods_No>", save);
+                Assert.Contains("<CartonGoodsID>B000100002</CartonGoodsID> <CartonID>B0001</CartonID> <Goods_No>G002</Goods_No>", save);
+                Assert.Contains("<CartonGoodsID>B000100001</CartonGoodsID> <ColorID>01</ColorID> <Color>白</Color> <Long>00</Long> <S1>2</S1>", save);
+                Assert.Contains("<CartonGoodsID>B000100002</CartonGoodsID> <ColorID>01</ColorID> <Color>白</Color> <Long>00</Long> <S1>2</S1>", save);
+            }
+        }
+
             /// <summary>
         /// 匯入 of a file of two goods (as 匯出 writes it: 箱号 … sizes … 金额) adds each as its own line with its own
         /// size line, numbered after the carton's highest, takes G002 in its colour 02 (黑), and is saved and shown again.

@@ -138,7 +138,21 @@ namespace ShopBills.Tests
         }
 
         /// <summary>
-        /// Enter on the goods' 数量 opens the size dialog (088 calls the form's OpenSizeDetailForm), where 2 typed in L
+        /// Presses the key in the goods' first cell of the field, in the text editor that a click on the current cell opens
+        /// (on the grid, for a cell that opens none), as the message loop hands it on: its preprocessing, then the control.
+        /// </summary>
+        private static void PressInCell(Form form, string field, Keys key)
+        {
+            DataGridView g = ((Control)typeof(AgentBillForm).GetField("dgGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Controls.OfType<DataGridView>().Single();
+            g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == field).Index, 0];
+            Control target = g.IsCurrentCellInEditMode || g.BeginEdit(true) ? g.EditingControl : g;
+            Message m = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (target.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { m });
+        }
+
+        /// <summary>
+        /// Enter on the goods' 数量, in its editor where a click opens one, opens the size dialog (088 calls the form's OpenSizeDetailForm), where 2 typed in L
         /// and 确定 make the goods' quantity; the bill is saved with it equal to its size lines.
         /// </summary>
         [Theory]
@@ -152,7 +166,6 @@ namespace ShopBills.Tests
             using (Form form = Open(formType, id, type))
             {
                 form.Show();
-                var goods = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 bool shown = false;
                 using (Timer timer = new Timer { Interval = 100 })
                 {
@@ -170,9 +183,7 @@ namespace ShopBills.Tests
                         dialog.DialogResult = DialogResult.OK;
                     };
                     timer.Start();
-                    goods.FocusedRowHandle = 0;
-                    goods.FocusedColumn = goods.Columns["Quantity"];
-                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(goods, new object[] { new KeyEventArgs(Keys.Return) });
+                    PressInCell(form, "Quantity", Keys.Return);
                 }
                 Assert.True(shown);
 
