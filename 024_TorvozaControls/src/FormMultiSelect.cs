@@ -16,6 +16,7 @@ namespace Torvoza.Controls
         public FormMultiSelect()
         {
             this.InitializeComponent();
+            this.FilterProperties.ShowFilterPanel = true;
         }
 
         public MultiSelect MultiSelect

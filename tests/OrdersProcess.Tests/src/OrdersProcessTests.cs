@@ -222,6 +222,37 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>货号's picker shows its goods filter, whose search lists the goods; the one picked goes into 查询's condition.</summary>
+        [Fact]
+        public void GoodsPicker_ListsTheGoodsThatItsFilterFinds_AndTheQuerySendsTheOnePicked()
+        {
+            WithForm((form, field, log) =>
+            {
+                Torvoza.Controls.ButtonEditMultiSelect goods = (Torvoza.Controls.ButtonEditMultiSelect)field("selectGoods");
+                List<object> listed = null;
+                int filterWidth = 0;
+
+                RetailOrder.Tests.Replies.Answering<Torvoza.Controls.FormMultiSelect>(() => typeof(Torvoza.Controls.ButtonEditMultiSelect)
+                    .GetMethod("ButtonEditMultiSelect_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(goods, new object[] { null, null }), dialog =>
+                {
+                    if (listed != null) return;
+                    Control filter = ((Torvoza.Controls.RegentControl)dialog.FilterProperties.AlFilterControls[0]).Control;
+                    filterWidth = filter.Width;
+                    filter.GetType().GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(filter, new object[] { null, EventArgs.Empty });
+                    DataTable found = dialog.SelectProperties.DataSource;
+                    listed = found.Rows.Cast<DataRow>().Select(r => r["Goods_No"]).ToList();
+                    found.Select("Goods_No = 'G001'")[0][dialog.SelectProperties.SelColName] = true;
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                typeof(frmOrdersProcess).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+
+                Assert.True(filterWidth > 0);
+                Assert.Equal(new object[] { "G001", "G002" }, listed);
+                Assert.Equal("G001", goods.Text.Trim());
+                Assert.Contains("\"Goods\":[{\"Goods_No\":\"G001\"}]", log.ToString());
+            });
+        }
+
         [Fact]
         public void Split_SendsTheQuantityTypedForEachLine_OfTheTickedOrder()
         {
