@@ -749,7 +749,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 GridControl?.RaiseEditorKeyDown(e);
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
-                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); }
+                // Enter writes the value, then reaches the view's KeyDown handlers (the size dialog's move to the next size).
+                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); RaiseKeyDown(e); }
                 // A one-line editor leaves Up and Down to the view: its KeyDown handlers, then the move to the next row.
                 else if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && !e.Handled && edit.InnerControl is TextBox box && !box.Multiline && !(edit is DevExpress.XtraEditors.PopupBaseEdit p && p.IsPopupOpen))
                 {

@@ -179,7 +179,7 @@ namespace ShopBills.Tests
         }
 
         /// <summary>
-        /// Enter on the goods' 数量, in its editor where a click opens one, opens the size dialog (088 calls the form's OpenSizeDetailForm), where 2 typed in L
+        /// Enter on the goods' 数量, in its editor where a click opens one, opens the size dialog (088 calls the form's OpenSizeDetailForm), where Enter in M moves to L, 2 typed in L
         /// and 确定 make the goods' quantity; the bill is saved with it equal to its size lines.
         /// </summary>
         [Theory]
@@ -194,6 +194,7 @@ namespace ShopBills.Tests
             {
                 form.Show();
                 bool shown = false;
+                string next = null;
                 using (Timer timer = new Timer { Interval = 100 })
                 {
                     timer.Tick += (s, e) =>
@@ -203,7 +204,14 @@ namespace ShopBills.Tests
                         shown = true;
                         var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SizeDetailForm).GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
                         sizes.FocusedRowHandle = 0;
-                        sizes.FocusedColumn = sizes.Columns["S3"];
+                        sizes.FocusedColumn = sizes.Columns["S2"];
+                        sizes.ShowEditor();
+                        // Enter in a size's editor moves to the next size.
+                        Control box = sizes.ActiveEditor.Controls.OfType<TextBox>().First();
+                        Message m = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+                        if (box.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { m });
+                        next = sizes.FocusedColumn.FieldName;
                         sizes.ShowEditor();
                         sizes.EditingValue = "2";
                         sizes.CloseEditor();
@@ -213,6 +221,7 @@ namespace ShopBills.Tests
                     PressInCell(form, "Quantity", Keys.Return);
                 }
                 Assert.True(shown);
+                Assert.Equal("S3", next);
 
                 Click(form, "保存");
                 string save = Call(log, "MathodRoutingSave");
