@@ -214,6 +214,52 @@ namespace Programs.Tests
             }
         }
 
+        /// <summary>Enter on a new line's empty goods number opens the picker of the user's goods; G002 picked fills the line as a typed G002 does.</summary>
+        [Fact]
+        public void EnterOnAnEmptyGoodsNumber_PicksFromTheUsersGoods_AndFillsTheLine()
+        {
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
+            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
+            StringWriter log = new ServiceHost.HostLog();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
+            using (WareCartonForm form = new WareCartonForm())
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+                AccessRightManager.Init("SYSTEM");
+                WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
+                Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
+                Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
+                Torvoza.Controls.DevGridView goods = Field<Torvoza.Controls.DevGridView>(form, "gvGoodsDetail");
+                List<object> listed = new List<object>();
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    // The picker's second line (G002) is focused and taken with its OK button; any other dialog is closed.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible).ToList())
+                        {
+                            if (!(box is FormFilterTableGoods)) { box.Close(); continue; }
+                            Func<string, object> member = n => typeof(Torvoza.Controls.SelectForm).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                            listed.AddRange(((FormFilterTableGoods)box).FilterTable.Rows.Cast<DataRow>().Select(r => r["GoodsID"]));
+                            ((DevExpress.XtraGrid.Views.Grid.GridView)member("gridView")).FocusedRowHandle = 1;
+                            ((DevExpress.XtraEditors.SimpleButton)member("btnOK")).PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    TypeInCell(goods.GridControl.Controls.OfType<DataGridView>().Single(), 0, "Goods_No", null, Keys.Return);
+                }
+
+                Assert.Equal(new object[] { "G001", "G002" }, listed);
+                Assert.Equal(new object[] { "G002", "长裤" }, new[] { "Goods_No", "Goods_Name" }.Select(c => goods.GetRowCellValue(0, c)));
+                Assert.Equal(new[] { "01", "02" }, Field<DataSet>(form, "_DsMain").Tables["CartonDetail"].Rows.Cast<DataRow>().Select(r => r["ColorID"]));
+            }
+        }
+
             /// <summary>
         /// 匯入 of a file of two goods (as 匯出 writes it: 箱号 … sizes … 金额) adds each as its own line with its own
         /// size line, numbered after the carton's highest, takes G002 in its colour 02 (黑), and is saved and shown again.
