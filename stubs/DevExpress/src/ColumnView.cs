@@ -684,7 +684,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (g?.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); else SetFocusedValue(value);
             }
         }
-        public bool EditingValueModified { get { return activeEditor != null ? activeEditor.IsModified : GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
+        public bool EditingValueModified { get { return activeEditor != null ? activeEditor.IsModified : validatingEditor || GridControl != null && GridControl.Grid.IsCurrentCellDirty; } }
 
         /// <summary>Writes the open editor's value into its cell.</summary>
         public bool PostEditor()
@@ -1177,7 +1177,10 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (!(value is bool) && Convert.ToString(value) == GetRowCellDisplayText(h, c)) return;
             CommitNewRow(h);
             var ve = new BaseContainerValidateEditorEventArgs(value);
-            ValidatingEditor?.Invoke(this, ve);
+            // The value pushed is a changed one (EditingValueModified) while it is validated: the grid's dirty flag is cleared before the push.
+            validatingEditor = true;
+            try { ValidatingEditor?.Invoke(this, ve); }
+            finally { validatingEditor = false; }
             if (!ve.Valid)
             {
                 var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, value);

@@ -177,6 +177,8 @@ namespace ServiceHost
             {
                 lock (sales) if (sales.Contains(arguments[0] + "/" + arguments[1])) return true;
             }
+            // A goods number exists where its goods data (GoodsSelect.<goods>) are, whatever the customer and user.
+            if (operation.Element == "IsExistGoodsByCustBrand") return File.Exists(Path.Combine(dataFolder, "GoodsSelect." + Path.GetFileName(Convert.ToString(arguments[2])) + ".xml"));
             foreach (string name in DataNames(operation, arguments))
             {
                 DataSet kept;

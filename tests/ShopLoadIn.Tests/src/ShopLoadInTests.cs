@@ -205,6 +205,33 @@ namespace ShopLoadIn.Tests
         }
 
         /// <summary>
+        /// A goods number typed on a new line and entered is checked on the server (IsExistGoodsByCustBrand) and fills the line.
+        /// </summary>
+        [Fact]
+        public void AGoodsNumberTypedOnANewLine_FillsItWithTheGoods()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Field<Torvoza.Controls.SelectControl>(form, "sltTinShop").Value = "A1";
+                Field<Torvoza.Controls.SelectControl>(form, "sltToutShop").Value = "A2";
+                DevExpress.XtraGrid.Views.Grid.GridView goods = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvSSGoodsDetail");
+                goods.AddNewRow();
+                goods.FocusedColumn = goods.Columns["Goods_No"];
+                goods.ShowEditor();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgSSGoodsDetail").Controls.OfType<DataGridView>().Single();
+                grid.EditingControl.Text = "G002";
+                Answering(DialogResult.Cancel, () => BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return)));
+
+                Assert.Contains("goods_No=G002", Call(log, "IsExistGoodsByCustBrand"));
+                Assert.Equal("长裤", Table(form, "dgSSGoodsDetail").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Goods_No"]) == "G002")["Goods_Name"]);
+            }
+        }
+
+        /// <summary>
         /// Down on the size dialog's last row adds a line of the goods, numbered after the bill's highest AutoID.
         /// </summary>
         [Fact]
