@@ -185,13 +185,16 @@ namespace ServiceHost
                 lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
                 string file = Path.Combine(dataFolder, name);
                 // An order saved in this run is read back by SelectByIDOptimize: its tables over the file's empty record.
-                lock (saved) saved.TryGetValue(name.Replace(".SelectByIDOptimize.", "SelectByID."), out kept);
-                string record = Path.Combine(dataFolder, name.Substring(0, Math.Max(0, name.LastIndexOf('.')))) + ".txt";
-                if (kept != null && name.Contains(".SelectByIDOptimize.") && File.Exists(record))
+                if (name.Contains(".SelectByIDOptimize."))
                 {
-                    JObject reply = ParseJson(File.ReadAllText(record));
-                    lock (saved) foreach (DataTable table in kept.Tables) reply["Result"][table.TableName] = JArray.FromObject(table);
-                    return FromText(reply.ToString(), type);
+                    lock (saved) saved.TryGetValue(name.Replace(".SelectByIDOptimize.", "SelectByID."), out kept);
+                    string record = Path.Combine(dataFolder, name.Substring(0, name.LastIndexOf('.'))) + ".txt";
+                    if (kept != null && File.Exists(record))
+                    {
+                        JObject reply = ParseJson(File.ReadAllText(record));
+                        lock (saved) foreach (DataTable table in kept.Tables) reply["Result"][table.TableName] = JArray.FromObject(table);
+                        return FromText(reply.ToString(), type);
+                    }
                 }
                 if (File.Exists(file + ".txt")) return FromText(KeepNamedRows(operation, File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), arguments), type);
                 bool big = File.Exists(file + ".big.xml");
