@@ -98,6 +98,31 @@ namespace PromoForms.Tests
             }
         }
 
+        [Fact]
+        public void TheStoredBuyThreeGetOne_Modified_IsSavedWithItsOptions_AndReadsBack()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.BillID = "SP000001";
+                form.Show();
+                typeof(PromoMainForm).GetMethod("SetEditStatus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Torvoza.Controls.FormBill.EditStatus.Modify });
+                DataTable method = (DataTable)Field<GridControl>(form, "dgPromo").DataSource;
+                method.Rows[0]["ConditionQuantity"] = 4m;
+                method.Rows[0]["SPromoQuantity"] = 2m;
+                Click(form, "ToolbarSave_Click");
+
+                string call = SaveCall(log);
+                Assert.Contains("isModify=True", call);
+                Assert.Contains("<ConditionQuantity>4</ConditionQuantity>", call);
+                Assert.Contains("<Name>MaxPay</Name>", call);
+                form.BillID = "SP000001";
+                Assert.Equal(2m, ((DataTable)Field<GridControl>(form, "dgPromo").DataSource).Rows[0]["SPromoQuantity"]);
+            }
+        }
+
         /// <summary>
         /// Types text into the cell of the grid's row under the column with that caption, as a user does.
         /// </summary>
