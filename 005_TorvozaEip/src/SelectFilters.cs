@@ -25,17 +25,20 @@ namespace Torvoza.Eip
         protected SelectFilterBase(string tableName, string idField, string idCaption, string nameField, string nameCaption)
         {
             _TableName = tableName; _IDField = idField; _IDCaption = idCaption; _NameField = nameField; _NameCaption = nameCaption;
+            // 字段上下排列、随宽度伸缩：选取窗口的过滤面板在列表左侧，较窄
+            Size = new System.Drawing.Size(160, 90);
             Controls.Add(new LabelControl { Text = LanguageManager.GetLanguage("", "", idCaption), Location = new System.Drawing.Point(8, 11) });
-            txtID.Location = new System.Drawing.Point(80, 8);
+            txtID.Bounds = new System.Drawing.Rectangle(80, 8, 72, 20);
+            txtID.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             Controls.Add(txtID);
-            Controls.Add(new LabelControl { Text = LanguageManager.GetLanguage("", "", nameCaption), Location = new System.Drawing.Point(200, 11) });
-            txtName.Location = new System.Drawing.Point(272, 8);
+            Controls.Add(new LabelControl { Text = LanguageManager.GetLanguage("", "", nameCaption), Location = new System.Drawing.Point(8, 37) });
+            txtName.Bounds = new System.Drawing.Rectangle(80, 34, 72, 20);
+            txtName.Anchor = txtID.Anchor;
             Controls.Add(txtName);
             btnOK.Text = LanguageManager.GetLanguage("", "", "查询");
-            btnOK.Location = new System.Drawing.Point(392, 6);
+            btnOK.Location = new System.Drawing.Point(80, 60);
             btnOK.Click += (sender, e) => Find();
             Controls.Add(btnOK);
-            Height = 36;
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -101,6 +102,23 @@ namespace Promo.Tests
                 filter.CustomerMathod = CustomerSelectFilter.CustomerMathodEnum.自营 | CustomerSelectFilter.CustomerMathodEnum.批发;
                 filter.Find();
                 Assert.Equal(new[] { "C001", "C003" }, shown.Rows.Cast<DataRow>().Select(r => r["Customer_ID"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void TheStorePickersFilter_FitsThePanelBesideItsLists()
+        {
+            using (SelectCustomer form = new SelectCustomer())
+            {
+                form.Show();
+                Torvoza.Controls.FormMultiSelect picker = Field<Torvoza.Controls.ButtonEditMultiSelect>(form, "pemCustomer").FormMultiSelect;
+                picker.Show();
+                Control panel = picker.MultiSelect.FilterProperties.FilterLayoutPanel.Parent;
+                CustomerSelectFilter filter = (CustomerSelectFilter)((Torvoza.Controls.RegentControl)picker.MultiSelect.FilterProperties.AlFilterControls[0]).Control;
+                Rectangle shown = panel.RectangleToScreen(panel.ClientRectangle);
+                foreach (Control field in filter.Controls)
+                    Assert.True(shown.Contains(filter.RectangleToScreen(field.Bounds)), field.Text + " " + field.Name);
+                picker.Close();
             }
         }
 
