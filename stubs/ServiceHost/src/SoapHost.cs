@@ -217,7 +217,9 @@ namespace ServiceHost
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
         /// bill's placeholder (新增状态, 新增单据), or in every row of a bill sent as new (isModify false) under a number of its own;
-        /// a bill modified keeps its own ID, which is answered instead of the file's new one. …GetPrintDataByID and …SelectPrintByID
+        /// a bill modified keeps its own ID, which is answered instead of the file's new one. Without isModify the sent key is the
+        /// bill's own where its column names the kind that the operation saves (KS2_RetailOrderSave's RetailOrderID), not where
+        /// it names another bill (KS2_CheckSave's return of a RetailOrderID answers its own number). …GetPrintDataByID and …SelectPrintByID
         /// of that ID answer the same bill, as the shipped print data are the bills themselves.
         /// </summary>
         private string Keep(Operation operation, object[] arguments, string id)
@@ -231,7 +233,8 @@ namespace ServiceHost
             string own = bill.Tables[0].Rows.Count > 0 ? Convert.ToString(bill.Tables[0].Rows[0][key]).Trim() : "";
             int modify = Array.FindIndex(operation.RequestParameters, p => p.Name == "isModify"), count;
             bool added = modify >= 0 && false.Equals(arguments[modify]);
-            if (!added && !placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
+            bool modified = modify >= 0 ? !added : operation.Element.Substring(0, operation.Element.Length - 4).EndsWith(Regex.Replace(key, "_?(ID|No)$", "", RegexOptions.IgnoreCase));
+            if (modified && !placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
                 foreach (DataRow row in table.Select().Where(r => added || placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;

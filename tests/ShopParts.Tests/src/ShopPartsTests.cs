@@ -41,7 +41,8 @@ namespace ShopParts.Tests
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        shown.Add(box.Text + " " + string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)));
+                        shown.Add(box.Text + " " + string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)
+                            .Concat(box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box)))));
                         box.Close();
                     }
                 };
@@ -80,7 +81,8 @@ namespace ShopParts.Tests
                 Assert.Equal("RO0001", form.BillID);
                 Assert.Equal("G001", ((DataTable)Field<Control>(form, "dgGoodsDetail").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "dgGoodsDetail"))).Rows[0]["Goods_No"]);
 
-                AnsweringMessages(() => Click(form, "保存"));
+                // The return answers its own bill's number, not the order's.
+                Assert.Contains(AnsweringMessages(() => Click(form, "保存")), m => m.Contains("退货成功: CK0001"));
                 string save = log.ToString().Split('\n').First(l => l.StartsWith("KS2_CheckSave("));
                 Assert.Contains("userNo=SYSTEM", save);
                 Assert.Contains("<Goods_No>G001</Goods_No>", save);
