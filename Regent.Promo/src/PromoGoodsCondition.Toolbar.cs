@@ -35,7 +35,8 @@ namespace Regent.Promo
 
         private void InitToolbar()
         {
-            toolbar.Items.Add("新增", null, (sender, e) => view.AddNewRow());
+            // 新增后键入的内容落在新行：焦点移到表格（工具栏不取焦点，焦点可能仍在页签或别处）
+            toolbar.Items.Add("新增", null, (sender, e) => { view.AddNewRow(); grid.Focus(); });
             toolbar.Items.Add("删除", null, (sender, e) => DeleteGroup());
             Controls.Add(toolbar);
             view.InitNewRow += (sender, e) => adding = true;

@@ -133,6 +133,42 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void GoodsConditionsTypedIntoRowsJustAddedByThePagesAdd_AreSaved()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                Click(form, "ToolbarNew_Click");
+                ((DataTable)Field<GridControl>(form, "dgPromo").DataSource).Rows.Add(null, 2m, 0m, 1m);
+                PromoGoodsCondition page = Field<PromoGoodsCondition>(form, "_PromoGoodsCondition");
+                TabPage tab = (TabPage)page.Parent;
+                ((TabControl)tab.Parent).SelectedTab = tab;
+                ToolStripItem add = page.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "新增");
+                DataGridView grid = page.Controls.OfType<GridControl>().Single().Controls.OfType<DataGridView>().Single();
+                page.gvDetail.FocusedColumn = page.gvDetail.Columns["Value"];
+                foreach (string goods in new[] { "G001", "G002" })
+                {
+                    // The keyboard is elsewhere (on the tabs) when 新增 is clicked: the toolbar takes no focus.
+                    tab.Parent.Focus();
+                    add.PerformClick();
+                    // The keys typed now reach the new row's cell.
+                    Assert.True(grid.Focused);
+                    Assert.Equal(page.gvDetail.RowCount - 1, grid.CurrentCell.RowIndex);
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = goods;
+                    grid.EndEdit();
+                }
+                Click(form, "ToolbarSave_Click");
+
+                string call = SaveCall(log).Replace(" ", "");
+                Assert.Contains("<GroupID>1</GroupID><Value>G001</Value></SPromoExGoodsCondition><SPromoExGoodsCondition><SPromoID/><GroupID>1</GroupID><Value>G002</Value>", call);
+            }
+        }
+
+        [Fact]
         public void ATypeSevenPromotion_OpenedFromItsDllAsTheAlertListOpensIt_ShowsItsGoodsPrices()
         {
             using (Start(new ServiceHost.HostLog()))
