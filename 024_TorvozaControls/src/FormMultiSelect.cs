@@ -74,7 +74,7 @@ namespace Torvoza.Controls
             base.Controls.Add(this.panelControl1);
             base.Name = "FormMultiSelect";
             base.ShowInTaskbar = false;
-            base.StartPosition = FormStartPosition.CenterParent;
+            base.StartPosition = FormStartPosition.CenterScreen;
             base.FormClosed += new FormClosedEventHandler(this.FormMultiSelect_FormClosed);
             this.panelControl1.ResumeLayout(false);
             base.ResumeLayout(false);
