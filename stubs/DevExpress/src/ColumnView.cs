@@ -689,6 +689,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the open editor's value into its cell.</summary>
         public bool PostEditor()
         {
+            // A post made by a handler of the value's own validation (042's ValidatingEditor) does not validate it again.
+            if (validatingEditor) return true;
             if (activeEditor != null)
             {
                 if (!activeEditor.IsModified) return true;

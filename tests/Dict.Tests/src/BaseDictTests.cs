@@ -83,6 +83,45 @@ namespace Dict.Tests
                 }
             }
         }
+        /// <summary>
+        /// The service card types' days typed into the grid (the first cell's edit ended, the second's editor still open) are
+        /// sent by one click on 保存: the form's ValidatingEditor, which posts the editor, does not validate the value again.
+        /// </summary>
+        [Fact]
+        public void ServiceCardDaysTypedIntoTheGrid_AreSavedByOneClick()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            StringWriter log = new StringWriter();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Eip.AccessRightManager.Init("System");
+                using (Base_Dict form = new Base_Dict())
+                {
+                    form.Show();
+                    TreeList tree = Field<TreeList>(form, "tvwType");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictCardType");
+                    Item(form, "编辑").PerformClick();
+                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                    int days = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "天数").Index;
+                    grid.CurrentCell = grid[days, 2];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "366";
+                    grid.EndEdit();
+                    grid.CurrentCell = grid[days, 3];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "31";
+                    Answering(() => Item(form, "保存").PerformClick());
+                    string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
+                    Assert.Contains("<CardType>年卡</CardType> <UseDays>366</UseDays>", call);
+                    Assert.Contains("<CardType>月卡</CardType> <UseDays>31</UseDays>", call);
+                }
+            }
+        }
+
             /// <summary>
         /// 导入 on the colours reads the module's import fields from the server, matches the sheet's headers to them and
         /// sends the dictionary with the file's two colours added.
