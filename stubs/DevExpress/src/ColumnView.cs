@@ -695,17 +695,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!activeEditor.IsModified) return true;
                 CommitNewRow(editorRow);
-                var ve = new BaseContainerValidateEditorEventArgs(activeEditor.EditValue);
-                validatingEditor = true;
-                try { ValidatingEditor?.Invoke(this, ve); }
-                finally { validatingEditor = false; }
-                if (!ve.Valid)
-                {
-                    var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, ve.Value);
-                    InvalidValueException?.Invoke(this, ie);
-                    if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
-                    return false;
-                }
+                var ve = Validate(activeEditor.EditValue);
+                if (ve == null) return false;
                 activeEditor.IsModified = false;
                 CommitCellValue(editorRow, editorColumn, ve.Value);
                 return true;
@@ -716,6 +707,23 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
         private bool pushingCell;
+
+        /// <summary>
+        /// Raises ValidatingEditor on a value, marked as being validated while its handlers run; a refused value raises
+        /// InvalidValueException and shows its error as the mode asks. Null when refused.
+        /// </summary>
+        private BaseContainerValidateEditorEventArgs Validate(object value)
+        {
+            var ve = new BaseContainerValidateEditorEventArgs(value);
+            validatingEditor = true;
+            try { ValidatingEditor?.Invoke(this, ve); }
+            finally { validatingEditor = false; }
+            if (ve.Valid) return ve;
+            var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, ve.Value);
+            InvalidValueException?.Invoke(this, ie);
+            if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
+            return null;
+        }
         /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
         public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
@@ -1178,18 +1186,9 @@ namespace DevExpress.XtraGrid.Views.Base
             // An editor left without a change posts nothing, and is not validated.
             else if (!(value is bool) && Convert.ToString(value) == GetRowCellDisplayText(h, c)) return;
             CommitNewRow(h);
-            var ve = new BaseContainerValidateEditorEventArgs(value);
             // The value pushed is a changed one (EditingValueModified) while it is validated: the grid's dirty flag is cleared before the push.
-            validatingEditor = true;
-            try { ValidatingEditor?.Invoke(this, ve); }
-            finally { validatingEditor = false; }
-            if (!ve.Valid)
-            {
-                var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, value);
-                InvalidValueException?.Invoke(this, ie);
-                if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
-                return;
-            }
+            var ve = Validate(value);
+            if (ve == null) return;
             pushingCell = true;
             try { CommitCellValue(h, c, ve.Value); } finally { pushingCell = false; }
         }
