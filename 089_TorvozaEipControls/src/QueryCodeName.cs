@@ -88,9 +88,14 @@ namespace Torvoza.Eip.Controls
             if (queryCondition != null) txtID.Text = new QueryManager(queryCondition, ConditonTableName).GetDataByID(idField);
         }
 
+        /// <summary>
+        /// 无需预先加载资料; 完成事件经后台线程的完成回调抛出, 使调用后才订阅的 FormSelect 也能收到
+        /// </summary>
         public void InitializeData()
         {
-            InitializeDataCompleted?.Invoke(this, EventArgs.Empty);
+            System.ComponentModel.BackgroundWorker worker = new System.ComponentModel.BackgroundWorker();
+            worker.RunWorkerCompleted += (sender, e) => InitializeDataCompleted?.Invoke(this, EventArgs.Empty);
+            worker.RunWorkerAsync();
         }
 
         public DataSet GetQueryCondition(QueryType queryType, DataTable selectData)

@@ -194,6 +194,43 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void ChannelsPickedInTheChannelPicker_AreSavedAsTheChannelCondition()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            // The picker's query control reports that it is ready through a worker, whose completion comes back through the message loop.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            StringWriter log = new ServiceHost.HostLog();
+            using (SoapHost host = Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                form.Show();
+                Click(form, "ToolbarNew_Click");
+                ((DataTable)Field<GridControl>(form, "dgPromo").DataSource).Rows.Add(null, 2m, 0m, 1m);
+                List<string> listed = null;
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    Torvoza.Eip.Controls.FormSelect select = Application.OpenForms.OfType<Torvoza.Eip.Controls.FormSelect>().FirstOrDefault();
+                    Torvoza.Eip.Controls.DataListControl list = select == null ? null : Field<Torvoza.Eip.Controls.DataListControl>(select, "dataListControl");
+                    // A picker that lists nothing in 20 s is closed unconfirmed.
+                    if (select != null && ++ticks > 200) select.Close();
+                    if (list == null || list.DataSource == null) return;
+                    listed = list.DataSource.Rows.Cast<DataRow>().Select(r => r["Customer_ID"].ToString()).ToList();
+                    list.SelectedDataSource = list.DataSource.Select("Customer_ID IN ('A1', 'A2')").CopyToDataTable();
+                    select.btnOK_Click(null, null);
+                };
+                timer.Start();
+                Field<DevExpress.XtraBars.BarButtonItem>(Field<PromoCustomerCondition>(form, "_PromoCustomerCondition"), "barItemAdd").PerformClick();
+                Click(form, "ToolbarSave_Click");
+
+                Assert.Equal(new[] { "C001", "C002", "A1", "A2" }, listed);
+                Assert.Contains("<FieldName>Customer_ID</FieldName><Value>A1</Value></SPromoExCustomerCondition><SPromoExCustomerCondition><GroupID>1</GroupID><FieldName>Customer_ID</FieldName><Value>A2</Value>", SaveCall(log).Replace(" ", ""));
+            }
+        }
+
+        [Fact]
         public void ATypeSevenPromotion_OpenedFromItsDllAsTheAlertListOpensIt_ShowsItsGoodsPrices()
         {
             using (Start(new ServiceHost.HostLog()))
