@@ -42,7 +42,7 @@ namespace Torvoza.Controls
             this.Controls.Add(buttons);
             this.Width = 520;
             this.Height = 420;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.CancelButton = btnCancel;
         }
 

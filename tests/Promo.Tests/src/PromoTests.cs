@@ -123,6 +123,41 @@ namespace Promo.Tests
         }
 
         [Fact]
+        public void TheCompanyAndOfficePickers_OpenOnTheScreen_OnTheShippedLists_AndFillThePick()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), TextWriter.Null))
+            using (SelectCustomer form = new SelectCustomer())
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
+                form.Show();
+                foreach (string[] pick in new[] { new[] { "bteCompany", "C02" }, new[] { "bteRepOffice", "R02" } })
+                {
+                    Rectangle shown = Rectangle.Empty;
+                    using (Timer timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Torvoza.Controls.MultiSelectForm dlg in Application.OpenForms.OfType<Torvoza.Controls.MultiSelectForm>().Where(f => f.Visible).ToList())
+                            {
+                                shown = dlg.Bounds;
+                                foreach (DataRow row in Field<DataTable>(dlg, "table").Rows) if (row.ItemArray.Contains(pick[1])) row["Select"] = true;
+                                dlg.GetType().GetMethod("Confirm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, null);
+                            }
+                        };
+                        timer.Start();
+                        Invoke(form, pick[0] + "_ButtonClick");
+                    }
+                    // Centred on the screen: Mono's CenterParent puts a picker larger than this form off the screen's top.
+                    Size room = Screen.PrimaryScreen.Bounds.Size - shown.Size;
+                    Assert.Equal(new Point(room.Width / 2, room.Height / 2), shown.Location);
+                    Assert.Equal(pick[1], Field<ButtonEdit>(form, pick[0]).Text);
+                }
+            }
+        }
+
+        [Fact]
         public void PromoTimeSelect_AddsASlot_AndRefusesOneThatCrossesIt()
         {
             DataTable slots = new DataTable();
