@@ -214,6 +214,12 @@ namespace DevExpress.XtraGrid
         }
         protected override void OnKeyDown(KeyEventArgs e) { keyDown = true; try { base.OnKeyDown(e); } finally { keyDown = false; } }
         private bool keyDown;
+        /// <summary>
+        /// A press takes the keyboard focus. Mono's grid, ending an edit whose editor held the focus (a post, or Tab
+        /// from the last cell), leaves it on no window while the form still names the grid active, so that Mono's own
+        /// select on the press did nothing and the next key (042's Down on the last row) was lost.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e) { if (!ContainsFocus) Focus(); base.OnMouseDown(e); }
     }
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {

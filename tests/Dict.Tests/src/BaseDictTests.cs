@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -118,6 +119,50 @@ namespace Dict.Tests
                     string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
                     Assert.Contains("<CardType>年卡</CardType> <UseDays>366</UseDays>", call);
                     Assert.Contains("<CardType>月卡</CardType> <UseDays>31</UseDays>", call);
+                }
+            }
+        }
+
+        /// <summary>
+        /// After a save whose days editor was still open, 编辑, one click on 月卡 (the last row) and Down add a row: the editor's
+        /// end left the keyboard focus on no window, and the click gave it back to the grid.
+        /// </summary>
+        [Fact]
+        public void AfterASaveWithTheEditorOpen_OneClickOnTheLastRowAndDown_AddsARow()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            StringWriter log = new StringWriter();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Eip.AccessRightManager.Init("System");
+                using (Base_Dict form = new Base_Dict())
+                {
+                    form.Show();
+                    TreeList tree = Field<TreeList>(form, "tvwType");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictCardType");
+                    Item(form, "编辑").PerformClick();
+                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                    grid.Focus();
+                    grid.CurrentCell = grid[1, 2];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "366";
+                    Answering(() => Item(form, "保存").PerformClick());
+                    Item(form, "编辑").PerformClick();
+                    // Mono's message queue, as X hands it the press on 月卡 and then the key to the focused window.
+                    Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                    Action<IntPtr, int, int, int> post = (hwnd, m, w, l) => xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                        .Invoke(null, new object[] { hwnd, Enum.ToObject(msg, m), (IntPtr)w, (IntPtr)l });
+                    Rectangle cell = grid.GetCellDisplayRectangle(0, 3, false);
+                    post(grid.Handle, 0x201, 1, (cell.Y + 5) << 16 | (cell.X + 5));
+                    post(grid.Handle, 0x202, 0, (cell.Y + 5) << 16 | (cell.X + 5));
+                    Application.DoEvents();
+                    post((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null), 0x100, (int)Keys.Down, 0);
+                    Application.DoEvents();
+                    Assert.Equal(5, grid.RowCount);
                 }
             }
         }
