@@ -150,6 +150,9 @@ namespace Torvoza.Eip
             _DsMain.Tables[MAINTABLE].Rows[0][field] = id;
             source.Value = id;
             if (dtGoods != null) _DsMain.Tables[GOODDETAILTABLE].Merge(dtGoods, false, MissingSchemaAction.Ignore);
+            // A purchase order's goods come with their size lines, which the server gives for the goods.
+            DataTable dtDetail = dtGoods != null && source == btnPurchase_ID ? Fgs.Agent.Purchase.SelectDetailForPureceipt(id, dtGoods.DataSet) : null;
+            if (dtDetail != null) BusinessCommon.BillFillDetail(_DsMain.Tables[SizeDetailTable], dtDetail, CacheManager.MaxSizeCount, GoodsDetailIDField, GoodsDetailIDField);
         }
 
         private void InitializeComponent()

@@ -300,6 +300,39 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// 新增, then the 采购单 picked: the receipt takes the order's goods with their size lines and saves them.
+        /// </summary>
+        [Fact]
+        public void ANewReceipt_FromAPurchaseOrder_TakesItsGoodsWithTheirSizeLines_AndSavesThem()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
+                            ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
+                    };
+                    timer.Start();
+                    DevExpress.XtraEditors.ButtonEdit purchase = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find("btnPurchase_ID", true)[0];
+                    purchase.PerformClick(purchase.Properties.Buttons[0]);
+                }
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                Answering(() => Click(form, "保存"));
+
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave(")).Replace(" ", "");
+                Assert.Contains("<Purchase_ID>PO0001</Purchase_ID>", save);
+                Assert.Contains("<PureceiptGoodsID>2</PureceiptGoodsID><Goods_No>G002</Goods_No><Goods_Name>长裤</Goods_Name><Quantity>4</Quantity>", save);
+                Assert.Contains("<PureceiptGoodsID>2</PureceiptGoodsID><ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>4.00</Quantity><S1>0</S1><S2>2</S2><S3>2</S3>", save);
+            }
+        }
+
+        /// <summary>
         /// A module's check that lives in the running program (009's ApplyOutValidator) is made from the program's
         /// loaded assembly, so that it can take the program's form as its own.
         /// </summary>

@@ -138,12 +138,13 @@ namespace ShopBills.Tests
         }
 
         /// <summary>
-        /// 新增 on a shown bill starts an empty one (a header row without ID, no goods), sent as new and shown under the ID that the save answers.
+        /// 新增 on a shown bill starts an empty one (a header row without ID, no goods), refused without its shop by its module's
+        /// check, sent as new with it and shown under the ID that the save answers.
         /// </summary>
         [Theory]
-        [InlineData(typeof(ShopPdStockForm), "PD0001", "Customer_ID")]
-        [InlineData(typeof(ShopLoadOutForm), "ST0001", "ToutShop")]
-        public void New_StartsAnEmptyBill_SavedAsNew(Type formType, string id, string shopField)
+        [InlineData(typeof(ShopPdStockForm), "PD0001", "Customer_ID", "请输入盘点店铺")]
+        [InlineData(typeof(ShopLoadOutForm), "ST0001", "ToutShop", "请输入调出店铺")]
+        public void New_StartsAnEmptyBill_RefusedWithoutItsShop_SavedAsNew(Type formType, string id, string shopField, string message)
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -154,6 +155,8 @@ namespace ShopBills.Tests
                 Assert.Equal("", ((AgentBillForm)form).BillID);
                 Assert.Single(head.Rows);
                 Assert.Empty(Table(form, "dgGoodsDetail").Rows);
+                Assert.Contains(Answering(() => Click(form, "保存")), m => m.Contains(message));
+                Assert.Null(Call(log, "MathodRoutingSave"));
 
                 head.Rows[0][shopField] = "A1";
                 Click(form, "保存");
