@@ -214,6 +214,11 @@ namespace DevExpress.XtraGrid
         }
         protected override void OnKeyDown(KeyEventArgs e) { keyDown = true; try { base.OnKeyDown(e); } finally { keyDown = false; } }
         private bool keyDown;
+        /// <summary>
+        /// A click focuses the grid, as Windows focuses a clicked control: Mono only selects it, which does nothing while
+        /// its container still names it active after the focus went elsewhere (a cell's editor closed as 保存 moved the focus).
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e) { if (!ContainsFocus && CanFocus) Focus(); base.OnMouseDown(e); }
     }
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {

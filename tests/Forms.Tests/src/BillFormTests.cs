@@ -300,6 +300,39 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// 保存 with a price left open in its cell, then 修改: a click on a cell focuses the goods grid again, so that the
+        /// text typed next reaches the cell (the editor's closing left no control focused, while the grid's container
+        /// still named it active).
+        /// </summary>
+        [Fact]
+        public void AClickOnACell_AfterASaveWithItsEditorOpen_FocusesTheGrid()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                Click(form, "修改");
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
+                goods.FocusedColumn = goods.Columns["UnitPrice"];
+                grid.Focus();
+                goods.ShowEditor();
+                grid.EditingControl.Text = "120";
+                Click(form, "保存");
+                Click(form, "修改");
+                Application.DoEvents();
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, 1, false);
+                // The mouse's button pressed on the cell, as the window system hands it to the grid.
+                Message down = Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)((cell.Y + 5) << 16 | (cell.X + 5)));
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { down });
+                Application.DoEvents();
+
+                Assert.True(grid.ContainsFocus);
+            }
+        }
+
+        /// <summary>
         /// A module's check that lives in the running program (009's ApplyOutValidator) is made from the program's
         /// loaded assembly, so that it can take the program's form as its own.
         /// </summary>
