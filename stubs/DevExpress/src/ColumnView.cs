@@ -740,11 +740,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (item == null || item is RepositoryItemCheckEdit || g == null) return false;
             // The editor of the cell left (by Tab or a click) writes its value before the next one opens.
             if (activeEditor != null) CloseEditor();
-            DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor();
+            DevExpress.XtraEditors.BaseEdit edit = item.CreateEditor(GetRowCellValue(rowHandle, column));
             editorRow = rowHandle;
             editorColumn = column;
             activeEditor = edit;
-            edit.EditValue = GetRowCellValue(rowHandle, column);
             edit.IsModified = false;
             int visible = GetVisibleIndex(rowHandle), col = g.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
             if (visible >= 0 && col >= 0 && g.IsHandleCreated) edit.Bounds = g.GetCellDisplayRectangle(col, visible, false);

@@ -240,10 +240,11 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public virtual string EditorTypeName { get { return "TextEdit"; } }
 
-        /// <summary>An editor of this item's kind that uses this item's settings and handlers.</summary>
-        public virtual BaseEdit CreateEditor()
+        /// <summary>An editor of this item's kind that holds the value given, then uses this item's settings and handlers (loading it raises none).</summary>
+        public virtual BaseEdit CreateEditor(object value)
         {
             BaseEdit edit = NewEditor();
+            edit.EditValue = value;
             edit.UseProperties(this);
             return edit;
         }

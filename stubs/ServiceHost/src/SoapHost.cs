@@ -179,6 +179,8 @@ namespace ServiceHost
             }
             // A goods number exists where its goods data (GoodsSelect.<goods>) are, whatever the customer and user.
             if (operation.Element == "IsExistGoodsByCustBrand") return File.Exists(Path.Combine(dataFolder, "GoodsSelect." + Path.GetFileName(Convert.ToString(arguments[2])) + ".xml"));
+            // The barcodes of a goods' colour, inner length and size are those of the barcode list (GetBarcodeDataSetByTimestamp.-1).
+            if (operation.Element == "BarCodeGetBarcodeList") return RowsWith("GetBarcodeDataSetByTimestamp.-1.big.xml", new[] { "Goods_No", "ColorID", "Long", "Size" }, arguments)?.Select(r => Convert.ToString(r["Barcode"])).ToArray() ?? new string[0];
             foreach (string name in DataNames(operation, arguments))
             {
                 DataSet kept;
@@ -207,9 +209,23 @@ namespace ServiceHost
                     return FromData(data, type, big);
                 }
             }
+            // A value that no file answers exists where its table's data (SelectTableDataByID.<table>) hold it in the column asked.
+            DataRow[] holding = operation.Element == "IsExistsValue" ? RowsWith("SelectTableDataByID." + Path.GetFileName(Convert.ToString(arguments[0])) + ".xml", new[] { Convert.ToString(arguments[1]) }, new[] { arguments[2] }) : null;
+            if (holding != null) return holding.Length > 0;
             // A date that no file gives is the server's date: this machine's.
             if (type == typeof(DateTime)) return DateTime.Now;
             return Empty(type);
+        }
+
+        /// <summary>The rows of a data file's first table that hold each value in its column (case aside, as the server's query compares), else null without the file.</summary>
+        private DataRow[] RowsWith(string name, string[] columns, object[] values)
+        {
+            string file = Path.Combine(dataFolder, name);
+            if (!File.Exists(file)) return null;
+            DataSet data = new DataSet();
+            data.ReadXml(file);
+            DataTable table = data.Tables[0];
+            return table.Select().Where(r => columns.Select((c, i) => table.Columns.Contains(c) && string.Equals(Convert.ToString(r[c]).Trim(), Convert.ToString(values[i]).Trim(), StringComparison.OrdinalIgnoreCase)).All(b => b)).ToArray();
         }
 
         /// <summary>
