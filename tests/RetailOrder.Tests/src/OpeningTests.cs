@@ -117,6 +117,34 @@ namespace RetailOrder.Tests
         }
 
         [Fact]
+        public void GoodsTypedIntoTheGrid_FillTheirLines_AndAnUnknownGoodsNumberIsRefused()
+        {
+            WithForm((form, field, log) =>
+            {
+                Run(form, "ToolbarNew_Click", null, null);
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)field("gridView_GoodsInfo");
+                Assert.Contains("货号不存在!", Replies.Messages(() => view.SetFocusedRowCellValue("Goods_No", "G009")).Single());
+
+                Assert.Empty(Replies.Messages(() =>
+                {
+                    view.SetFocusedRowCellValue("Goods_No", "G001");
+                    view.SetFocusedRowCellValue("Long", "00");
+                    view.SetFocusedRowCellValue("Size", "M");
+                    view.FocusedColumn = view.Columns["ColorID"];
+                    view.ShowEditor();
+                    view.ActiveEditor.EditValue = "01|白";
+                    view.AddNewRow();
+                    view.SetFocusedRowCellValue("BarCode", "6900000000019");
+                }));
+
+                Func<string, string> line = goods => string.Join(" ", new[] { "Goods_Name", "BarCode", "ColorID", "Color", "Long", "Size" }
+                    .Select(c => form._DsMain.Tables["KS2_RetailOrderGoods"].Select("Goods_No='" + goods + "'").Single()[c]));
+                Assert.Equal("衬衫 6900000000002 01 白 00 M", line("G001"));
+                Assert.Equal("长裤 6900000000019 02 黑 00 L", line("G002"));
+            });
+        }
+
+        [Fact]
         public void SmartParseButtonOfANewOrder_FillsTheReceiverFromThePastedAddress()
         {
             WithForm((form, field, log) =>
