@@ -495,18 +495,27 @@ namespace DevExpress.XtraGrid.Views.Base
         public object FocusedValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
-        /// <summary>A value that the user typed or picked in a cell: CellValueChanging, then written as SetRowCellValue writes it.</summary>
+        /// <summary>
+        /// A value that the user typed or picked in a cell: CellValueChanging, then written as SetRowCellValue writes it,
+        /// unless a handler wrote that cell itself (077's refused 数量 written back): its value stands.
+        /// </summary>
         private void CommitCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !IsData(rowHandle)) return;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            SetRowCellValue(rowHandle, column, value);
+            changingRow = rowHandle; changingColumn = column; changingWritten = false;
+            try { CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value)); }
+            finally { changingColumn = null; }
+            if (!changingWritten) SetRowCellValue(rowHandle, column, value);
         }
+        private int changingRow;
+        private GridColumn changingColumn;
+        private bool changingWritten;
 
         /// <summary>Writes the value into the bound row and raises CellValueChanged (CellValueChanging is the user's edit only).</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !IsData(rowHandle)) return;
+            if (rowHandle == changingRow && column == changingColumn) changingWritten = true;
             SetListValue(map[rowHandle], column, column.FieldName, value);
             // The open editor of that cell shows the value set.
             if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
@@ -1182,9 +1191,10 @@ namespace DevExpress.XtraGrid.Views.Base
             int h = GetVisibleRowHandle(e.RowIndex);
             if (c == null || !IsData(h)) return;
             object value = e.Value;
+            bool check = value is bool;
             if (c.ColumnEdit is RepositoryItemCheckEdit ce && value is bool b) value = b ? ce.ValueChecked : ce.ValueUnchecked;
-            // An editor left without a change posts nothing, and is not validated.
-            else if (!(value is bool) && Convert.ToString(value) == GetRowCellDisplayText(h, c)) return;
+            // An editor left without a change posts nothing, and is not validated; a check cell pushes its value again as its edit ends.
+            if (Convert.ToString(value) == (check ? Convert.ToString(GetRowCellValue(h, c)) : GetRowCellDisplayText(h, c))) return;
             CommitNewRow(h);
             // The value pushed is a changed one (EditingValueModified) while it is validated: the grid's dirty flag is cleared before the push.
             var ve = Validate(value);

@@ -333,6 +333,37 @@ namespace OrdersProcess.Tests
         }
 
         [Fact]
+        public void TickingExchangeOnATickedUnit_OpensTheExchangeLines()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000004'")[0]["Selected"] = true;
+                object exchange = null;
+                int lines = 0;
+                Return(form, dialog =>
+                {
+                    Func<string, object> part = name => typeof(frmReturnRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    DataGridView grid = ((Control)part("GCReturnOrder")).Controls.OfType<DataGridView>().Single();
+                    // Each tick is clicked, then the grid is left, as a user's next click does.
+                    foreach (string caption in new[] { "选择", "是否换货" })
+                    {
+                        grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index, 0];
+                        grid.BeginEdit(true);
+                        ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                        grid.NotifyCurrentCellDirty(true);
+                        grid.EndEdit();
+                        grid.EndEdit();
+                    }
+                    exchange = ((DataSet)part("ReturnDS")).Tables[0].Rows[0]["isExchange"];
+                    lines = ((DataSet)part("_DsExchange")).Tables[1].Rows.Count;
+                });
+
+                Assert.Equal(true, exchange);
+                Assert.Equal(1, lines);
+            });
+        }
+
+        [Fact]
         public void Return_RefusesAnUnshippedOrder_AndUnitsWithNoReason()
         {
             WithForm((form, field, log) =>

@@ -117,6 +117,27 @@ namespace RetailOrder.Tests
         }
 
         [Fact]
+        public void AQuantityOfZeroTypedInTheGoodsGrid_IsRefused_AndTheLineKeepsItsQuantity()
+        {
+            WithForm((form, field, log) =>
+            {
+                Run(form, "ToolbarNew_Click", null, null);
+                Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
+                ((System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan)).Text = "6900000000002";
+                Run(scan, "Input_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+                DataRow line = form._DsMain.Tables["KS2_RetailOrderGoods"].Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && r["Goods_No"].ToString() == "G001");
+                System.Windows.Forms.DataGridView grid = ((DevExpress.XtraGrid.GridControl)field("devGridControl_GoodsInfo")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+
+                grid.CurrentCell = grid[grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Single(c => c.HeaderText == "数量").Index, line.Table.Rows.IndexOf(line)];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "0";
+                Assert.Contains(Replies.Messages(() => grid.EndEdit()), m => m.Contains("数量必须大于0"));
+
+                Assert.Equal(1, Convert.ToInt32(line["Quantity"]));
+            });
+        }
+
+        [Fact]
         public void SmartParseButtonOfANewOrder_FillsTheReceiverFromThePastedAddress()
         {
             WithForm((form, field, log) =>
