@@ -759,8 +759,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 GridControl?.RaiseEditorKeyDown(e);
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
-                // Enter writes the value, then reaches the view's KeyDown handlers (the size dialog's move to the next size).
-                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); RaiseKeyDown(e); }
+                // Enter writes the value, then reaches the view's KeyDown handlers (the size dialog's move to the next size);
+                // left unhandled, it moves to the next column as EnterMoveNextColumn says.
+                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); RaiseKeyDown(e); if (e.KeyData == Keys.Enter && !e.Handled) EnterMoveNextColumn(); }
                 // A one-line editor leaves Up and Down to the view: its KeyDown handlers, then the move to the next row.
                 else if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && !e.Handled && edit.InnerControl is TextBox box && !box.Multiline && !(edit is DevExpress.XtraEditors.PopupBaseEdit p && p.IsPopupOpen))
                 {
@@ -776,6 +777,21 @@ namespace DevExpress.XtraGrid.Views.Base
             (edit.InnerControl ?? edit).MouseDown += OnEditorMouseDown;
             (edit.InnerControl ?? edit).Focus();
             ShownEditor?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
+        /// <summary>
+        /// Enter that the KeyDown handlers leave, with OptionsNavigation.EnterMoveNextColumn: posts the value and focuses the
+        /// next visible column, from the last one the next row's first. False (nothing done) with the option off.
+        /// </summary>
+        internal bool EnterMoveNextColumn()
+        {
+            if (!OptionsNavigation.EnterMoveNextColumn) return false;
+            if (!PostEditor()) return true;
+            List<GridColumn> shown = ShownColumns;
+            int i = shown.IndexOf(FocusedColumn), next = GetVisibleIndex(focusedRowHandle) + 1;
+            if (i + 1 < shown.Count) FocusedColumn = shown[i + 1];
+            else if (next < RowCount) { FocusedRowHandle = GetVisibleRowHandle(next); FocusedColumn = shown[0]; }
             return true;
         }
 

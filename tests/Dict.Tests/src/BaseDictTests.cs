@@ -167,6 +167,57 @@ namespace Dict.Tests
             }
         }
 
+        /// <summary>
+        /// On a new service card type, Enter after 周卡 moves to 天数 (the grid's EnterMoveNextColumn), so that the 7 typed next
+        /// is its days, and both are saved.
+        /// </summary>
+        [Fact]
+        public void EnterAfterTheNewCardType_MovesToItsDays_AndBothAreSaved()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            StringWriter log = new StringWriter();
+            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                Torvoza.Eip.AccessRightManager.Init("System");
+                using (Base_Dict form = new Base_Dict())
+                {
+                    form.Show();
+                    TreeList tree = Field<TreeList>(form, "tvwType");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictCardType");
+                    Item(form, "编辑").PerformClick();
+                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                    Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                    // A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's
+                    // editor) is taken before the window gets it.
+                    Action<Keys> key = k =>
+                    {
+                        Control focus = Control.FromHandle((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+                        Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
+                        if (!focus.PreProcessMessage(ref down))
+                            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                                .Invoke(null, new object[] { focus.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)k, IntPtr.Zero });
+                        Application.DoEvents();
+                    };
+                    grid.Focus();
+                    grid.CurrentCell = grid[0, 3];
+                    key(Keys.Down);
+                    foreach (string typed in new[] { "周卡", "7" })
+                    {
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = typed;
+                        key(Keys.Enter);
+                    }
+                    Answering(() => Item(form, "保存").PerformClick());
+                    string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
+                    Assert.Contains("<CardType>周卡</CardType> <UseDays>7</UseDays>", call);
+                }
+            }
+        }
+
             /// <summary>
         /// 导入 on the colours reads the module's import fields from the server, matches the sheet's headers to them and
         /// sends the dictionary with the file's two colours added.
