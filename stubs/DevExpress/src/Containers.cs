@@ -288,7 +288,10 @@ namespace DevExpress.XtraTab
             if (page.PageVisible && !base.TabPages.Contains(page))
             {
                 int before = TabPages.Take(TabPages.IndexOf(page)).Count(p => base.TabPages.Contains(p));
+                // The page shown stays selected (Mono keeps the index, so a page put before it took its header).
+                TabPage shown = SelectedTab;
                 base.TabPages.Insert(before, page);
+                if (shown != null) SelectedTab = shown;
             }
             else if (!page.PageVisible && base.TabPages.Contains(page)) base.TabPages.Remove(page);
         }

@@ -145,6 +145,8 @@ namespace PromoForms.Tests
                 form.Show();
                 Click(form, "ToolbarNew_Click");
                 GridControl dgPromo = Field<GridControl>(form, "dgPromo");
+                // The page shown first is the method page's, under its own selected header (the condition pages come before it).
+                Assert.Same(dgPromo.Parent, Field<DevExpress.XtraTab.XtraTabControl>(form, "tcDetail").SelectedTabPage);
                 ((Torvoza.Controls.DevGridView)dgPromo.MainView).NewRow();
                 DataGridView grid = dgPromo.Controls.OfType<DataGridView>().Single();
                 Type(grid, 0, "数量(条件)", "3");
