@@ -50,8 +50,8 @@ namespace Dict.Tests
             return shown;
         }
 
-        [Fact]
-        public void ADictionaryChosenInTheTree_IsEditedAndSaved_AndAnAccountWithoutItsBankIsRefused()
+        /// <summary>Opens 042's form on the stand-in's dictionary data with the dictionary moduleID chosen in its tree, and runs test on it with the services' log.</summary>
+        private static void WithDictionary(string moduleID, Action<Base_Dict, StringWriter> test)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             StringWriter log = new StringWriter();
@@ -66,23 +66,32 @@ namespace Dict.Tests
                 {
                     form.Show();
                     TreeList tree = Field<TreeList>(form, "tvwType");
-                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictAccounts");
-                    BarItem edit = Item(form, "编辑");
-                    Assert.True(edit.Enabled);
-                    edit.PerformClick();
-                    DataTable accounts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource;
-                    accounts.Rows[0]["Bank"] = "";
-                    Assert.Contains("提示信息", Answering(() => Item(form, "保存").PerformClick()));
-                    Assert.DoesNotContain("SaveDataSet(", log.ToString());
-
-                    accounts.Rows[0]["Bank"] = "工商银行";
-                    accounts.Rows[1]["AccountsName"] = "门店二";
-                    Answering(() => Item(form, "保存").PerformClick());
-                    string call = log.ToString().Split('\n').First(l => l.StartsWith("SaveDataSet("));
-                    Assert.Contains("<Bank>工商银行</Bank>", call);
-                    Assert.Contains("<AccountsName>门店二</AccountsName>", call);
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", moduleID);
+                    test(form, log);
                 }
             }
+        }
+
+        [Fact]
+        public void ADictionaryChosenInTheTree_IsEditedAndSaved_AndAnAccountWithoutItsBankIsRefused()
+        {
+            WithDictionary("DictAccounts", (form, log) =>
+            {
+                BarItem edit = Item(form, "编辑");
+                Assert.True(edit.Enabled);
+                edit.PerformClick();
+                DataTable accounts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource;
+                accounts.Rows[0]["Bank"] = "";
+                Assert.Contains("提示信息", Answering(() => Item(form, "保存").PerformClick()));
+                Assert.DoesNotContain("SaveDataSet(", log.ToString());
+
+                accounts.Rows[0]["Bank"] = "工商银行";
+                accounts.Rows[1]["AccountsName"] = "门店二";
+                Answering(() => Item(form, "保存").PerformClick());
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("SaveDataSet("));
+                Assert.Contains("<Bank>工商银行</Bank>", call);
+                Assert.Contains("<AccountsName>门店二</AccountsName>", call);
+            });
         }
         /// <summary>
         /// The service card types' days typed into the grid (the first cell's edit ended, the second's editor still open) are
@@ -91,36 +100,23 @@ namespace Dict.Tests
         [Fact]
         public void ServiceCardDaysTypedIntoTheGrid_AreSavedByOneClick()
         {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            StringWriter log = new StringWriter();
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            WithDictionary("DictCardType", (form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Eip.AccessRightManager.Init("System");
-                using (Base_Dict form = new Base_Dict())
-                {
-                    form.Show();
-                    TreeList tree = Field<TreeList>(form, "tvwType");
-                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictCardType");
-                    Item(form, "编辑").PerformClick();
-                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
-                    int days = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "天数").Index;
-                    grid.CurrentCell = grid[days, 2];
-                    grid.BeginEdit(true);
-                    grid.EditingControl.Text = "366";
-                    grid.EndEdit();
-                    grid.CurrentCell = grid[days, 3];
-                    grid.BeginEdit(true);
-                    grid.EditingControl.Text = "31";
-                    Answering(() => Item(form, "保存").PerformClick());
-                    string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
-                    Assert.Contains("<CardType>年卡</CardType> <UseDays>366</UseDays>", call);
-                    Assert.Contains("<CardType>月卡</CardType> <UseDays>31</UseDays>", call);
-                }
-            }
+                Item(form, "编辑").PerformClick();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                int days = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "天数").Index;
+                grid.CurrentCell = grid[days, 2];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "366";
+                grid.EndEdit();
+                grid.CurrentCell = grid[days, 3];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "31";
+                Answering(() => Item(form, "保存").PerformClick());
+                string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
+                Assert.Contains("<CardType>年卡</CardType> <UseDays>366</UseDays>", call);
+                Assert.Contains("<CardType>月卡</CardType> <UseDays>31</UseDays>", call);
+            });
         }
 
         /// <summary>
@@ -130,41 +126,28 @@ namespace Dict.Tests
         [Fact]
         public void AfterASaveWithTheEditorOpen_OneClickOnTheLastRowAndDown_AddsARow()
         {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            StringWriter log = new StringWriter();
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            WithDictionary("DictCardType", (form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Eip.AccessRightManager.Init("System");
-                using (Base_Dict form = new Base_Dict())
-                {
-                    form.Show();
-                    TreeList tree = Field<TreeList>(form, "tvwType");
-                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictCardType");
-                    Item(form, "编辑").PerformClick();
-                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
-                    grid.Focus();
-                    grid.CurrentCell = grid[1, 2];
-                    grid.BeginEdit(true);
-                    grid.EditingControl.Text = "366";
-                    Answering(() => Item(form, "保存").PerformClick());
-                    Item(form, "编辑").PerformClick();
-                    // Mono's message queue, as X hands it the press on 月卡 and then the key to the focused window.
-                    Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                    Action<IntPtr, int, int, int> post = (hwnd, m, w, l) => xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                        .Invoke(null, new object[] { hwnd, Enum.ToObject(msg, m), (IntPtr)w, (IntPtr)l });
-                    Rectangle cell = grid.GetCellDisplayRectangle(0, 3, false);
-                    post(grid.Handle, 0x201, 1, (cell.Y + 5) << 16 | (cell.X + 5));
-                    post(grid.Handle, 0x202, 0, (cell.Y + 5) << 16 | (cell.X + 5));
-                    Application.DoEvents();
-                    post((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null), 0x100, (int)Keys.Down, 0);
-                    Application.DoEvents();
-                    Assert.Equal(5, grid.RowCount);
-                }
-            }
+                Item(form, "编辑").PerformClick();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                grid.Focus();
+                grid.CurrentCell = grid[1, 2];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "366";
+                Answering(() => Item(form, "保存").PerformClick());
+                Item(form, "编辑").PerformClick();
+                // Mono's message queue, as X hands it the press on 月卡 and then the key to the focused window.
+                Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                Action<IntPtr, int, int, int> post = (hwnd, m, w, l) => xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                    .Invoke(null, new object[] { hwnd, Enum.ToObject(msg, m), (IntPtr)w, (IntPtr)l });
+                Rectangle cell = grid.GetCellDisplayRectangle(0, 3, false);
+                post(grid.Handle, 0x201, 1, (cell.Y + 5) << 16 | (cell.X + 5));
+                post(grid.Handle, 0x202, 0, (cell.Y + 5) << 16 | (cell.X + 5));
+                Application.DoEvents();
+                post((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null), 0x100, (int)Keys.Down, 0);
+                Application.DoEvents();
+                Assert.Equal(5, grid.RowCount);
+            });
         }
 
         /// <summary>
@@ -174,51 +157,38 @@ namespace Dict.Tests
         [Fact]
         public void EnterAfterTheNewCardType_MovesToItsDays_AndBothAreSaved()
         {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            StringWriter log = new StringWriter();
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            WithDictionary("DictCardType", (form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Eip.AccessRightManager.Init("System");
-                using (Base_Dict form = new Base_Dict())
+                Item(form, "编辑").PerformClick();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                // A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's
+                // editor) is taken before the window gets it.
+                Action<Keys> key = k =>
                 {
-                    form.Show();
-                    TreeList tree = Field<TreeList>(form, "tvwType");
-                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictCardType");
-                    Item(form, "编辑").PerformClick();
-                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
-                    Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                    // A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's
-                    // editor) is taken before the window gets it.
-                    Action<Keys> key = k =>
-                    {
-                        Control focus = Control.FromHandle((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
-                        Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
-                        if (!focus.PreProcessMessage(ref down))
-                            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                                .Invoke(null, new object[] { focus.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)k, IntPtr.Zero });
-                        Application.DoEvents();
-                    };
-                    grid.Focus();
-                    grid.CurrentCell = grid[0, 3];
-                    key(Keys.Down);
-                    foreach (string typed in new[] { "周卡", "7" })
-                    {
-                        grid.BeginEdit(true);
-                        grid.EditingControl.Text = typed;
-                        key(Keys.Enter);
-                    }
-                    Answering(() => Item(form, "保存").PerformClick());
-                    string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
-                    Assert.Contains("<CardType>周卡</CardType> <UseDays>7</UseDays>", call);
+                    Control focus = Control.FromHandle((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+                    Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
+                    if (!focus.PreProcessMessage(ref down))
+                        xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                            .Invoke(null, new object[] { focus.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)k, IntPtr.Zero });
+                    Application.DoEvents();
+                };
+                grid.Focus();
+                grid.CurrentCell = grid[0, 3];
+                key(Keys.Down);
+                foreach (string typed in new[] { "周卡", "7" })
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    key(Keys.Enter);
                 }
-            }
+                Answering(() => Item(form, "保存").PerformClick());
+                string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
+                Assert.Contains("<CardType>周卡</CardType> <UseDays>7</UseDays>", call);
+            });
         }
 
-            /// <summary>
+        /// <summary>
         /// 导入 on the colours reads the module's import fields from the server, matches the sheet's headers to them and
         /// sends the dictionary with the file's two colours added.
         /// </summary>
@@ -235,40 +205,27 @@ namespace Dict.Tests
                 for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
             }
             using (FileStream stream = File.Create(file)) book.Write(stream);
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            StringWriter log = new StringWriter();
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "dictdata"), log))
+            WithDictionary("DictColor", (form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
-                Torvoza.Eip.AccessRightManager.Init("System");
-                using (Base_Dict form = new Base_Dict())
+                using (Timer timer = new Timer { Interval = 100 })
                 {
-                    form.Show();
-                    TreeList tree = Field<TreeList>(form, "tvwType");
-                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", "DictColor");
-                    using (Timer timer = new Timer { Interval = 100 })
+                    timer.Tick += (s, e) =>
                     {
-                        timer.Tick += (s, e) =>
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                         {
-                            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                            {
-                                FieldInfo choose = box.GetType().GetField("bteFile", BindingFlags.NonPublic | BindingFlags.Instance);
-                                if (choose == null) { box.Close(); continue; }
-                                ((Control)choose.GetValue(box)).Text = file;
-                                ((DevExpress.XtraEditors.SimpleButton)box.GetType().GetField("btnImport", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).PerformClick();
-                            }
-                        };
-                        timer.Start();
-                        Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.Other5).PerformClick();
-                    }
-                    string call = log.ToString().Split('\n').First(l => l.StartsWith("GenericSaveImportDataSet("));
-                    Assert.Contains("<ColorID>03</ColorID> <Color>红</Color> <ColorGroup /> <ShutOut>false</ShutOut>", call);
-                    Assert.Contains("<ColorID>04</ColorID> <Color>蓝</Color>", call);
+                            FieldInfo choose = box.GetType().GetField("bteFile", BindingFlags.NonPublic | BindingFlags.Instance);
+                            if (choose == null) { box.Close(); continue; }
+                            ((Control)choose.GetValue(box)).Text = file;
+                            ((DevExpress.XtraEditors.SimpleButton)box.GetType().GetField("btnImport", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.Other5).PerformClick();
                 }
-            }
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("GenericSaveImportDataSet("));
+                Assert.Contains("<ColorID>03</ColorID> <Color>红</Color> <ColorGroup /> <ShutOut>false</ShutOut>", call);
+                Assert.Contains("<ColorID>04</ColorID> <Color>蓝</Color>", call);
+            });
         }
     }
 }
