@@ -333,14 +333,14 @@ namespace OrdersProcess.Tests
         }
 
         [Fact]
-        public void TickingExchangeOnATickedUnit_OpensTheExchangeLines()
+        public void TickingExchangeOnATickedUnit_OpensTheExchangeLines_AndTheReturnSendsTheExchange()
         {
             WithForm((form, field, log) =>
             {
                 ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000004'")[0]["Selected"] = true;
                 object exchange = null;
                 int lines = 0;
-                Return(form, dialog =>
+                List<string> messages = Return(form, dialog =>
                 {
                     Func<string, object> part = name => typeof(frmReturnRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                     DataGridView grid = ((Control)part("GCReturnOrder")).Controls.OfType<DataGridView>().Single();
@@ -355,11 +355,22 @@ namespace OrdersProcess.Tests
                         grid.EndEdit();
                     }
                     exchange = ((DataSet)part("ReturnDS")).Tables[0].Rows[0]["isExchange"];
-                    lines = ((DataSet)part("_DsExchange")).Tables[1].Rows.Count;
+                    DataTable exchangeLines = ((DataSet)part("_DsExchange")).Tables[1];
+                    lines = exchangeLines.Rows.Count;
+                    ((DataSet)part("ReturnDS")).Tables[0].Rows[0]["Explain"] = "尺码不合适";
+                    exchangeLines.Rows[0]["OldBarcode"] = "T00101M";
+                    exchangeLines.Rows[0]["Barcode"] = "6900000000002";
+                    exchangeLines.Rows[0]["Quantity"] = 1;
+                    exchangeLines.Rows[0]["DiscountPrice"] = 99;
+                    typeof(frmReturnRetailOrder).GetMethod("btnReturn_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
                 });
 
                 Assert.Equal(true, exchange);
                 Assert.Equal(1, lines);
+                Assert.Contains("退货成功", string.Join("|", messages));
+                string call = log.ToString().Split('\n').Single(l => l.Contains("action=KS2_RetailOrderProcess.ReturnWithResult,"));
+                Assert.Contains("\"KS2_RetailExchange\":[{\"RetailOrderID\":\"RO000004\",\"Barcode\":\"T00101M\"", call);
+                Assert.Contains("\"NewBarcode\":\"6900000000002\"", call);
             });
         }
 
