@@ -1015,6 +1015,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellValueNeeded += OnCellValueNeeded;
             g.CellValuePushed += OnCellValuePushed;
             g.CurrentCellChanged += OnCurrentCellChanged;
+            g.CellContentClick += OnCellContentClick;
             g.SelectionChanged += OnGridSelectionChanged;
             g.CellFormatting += OnCellFormatting;
             g.RowPostPaint += OnRowPostPaint;
@@ -1045,7 +1046,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hooked != null)
             {
                 DataGridView g = hooked;
-                g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged;
+                g.CellValueNeeded -= OnCellValueNeeded; g.CellValuePushed -= OnCellValuePushed; g.CurrentCellChanged -= OnCurrentCellChanged; g.CellContentClick -= OnCellContentClick;
                 g.SelectionChanged -= OnGridSelectionChanged; g.CellFormatting -= OnCellFormatting; g.RowPostPaint -= OnRowPostPaint;
                 g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnWidthChanged -= OnColumnWidthChanged; g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged; g.CellDoubleClick -= OnCellDoubleClick; g.CellClick -= OnCellClick; g.CellPainting -= OnCellPainting; g.KeyDown -= OnGridKeyDown;
                 g.KeyUp -= OnGridKeyUp; g.KeyPress -= OnGridKeyPress; g.Click -= OnGridClick; g.DoubleClick -= OnGridDoubleClick;
@@ -1232,6 +1233,16 @@ namespace DevExpress.XtraGrid.Views.Base
             int h = GetVisibleRowHandle(e.RowIndex);
             if (c != null && IsData(h) && OpenEditor(h, c)) { e.Cancel = true; return; }
             ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// A tick (a click or Space on a check cell) is written at once, as a value picked in another editor is:
+        /// the grid pushes a check cell's value only as its edit ends, and pushes it again then without a change.
+        /// </summary>
+        private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView g = GridControl.Grid;
+            if (g.CurrentCell is DataGridViewCheckBoxCell && g.IsCurrentCellInEditMode) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void OnCurrentCellChanged(object sender, EventArgs e)

@@ -344,15 +344,13 @@ namespace OrdersProcess.Tests
                 {
                     Func<string, object> part = name => typeof(frmReturnRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                     DataGridView grid = ((Control)part("GCReturnOrder")).Controls.OfType<DataGridView>().Single();
-                    // Each tick is clicked, then the grid is left, as a user's next click does.
+                    MethodInfo click = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    // Each tick is clicked, and written at once: the cell is not left.
                     foreach (string caption in new[] { "选择", "是否换货" })
                     {
-                        grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index, 0];
-                        grid.BeginEdit(true);
-                        ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
-                        grid.NotifyCurrentCellDirty(true);
-                        grid.EndEdit();
-                        grid.EndEdit();
+                        int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index;
+                        grid.CurrentCell = grid[column, 0];
+                        click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, 0) });
                     }
                     exchange = ((DataSet)part("ReturnDS")).Tables[0].Rows[0]["isExchange"];
                     DataTable exchangeLines = ((DataSet)part("_DsExchange")).Tables[1];
