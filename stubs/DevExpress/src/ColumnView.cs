@@ -1242,7 +1242,10 @@ namespace DevExpress.XtraGrid.Views.Base
         private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView g = GridControl.Grid;
-            if (g.CurrentCell is DataGridViewCheckBoxCell && g.IsCurrentCellInEditMode) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (!(g.CurrentCell is DataGridViewCheckBoxCell cell) || !g.IsCurrentCellInEditMode) return;
+            g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            // The cell shows the value written (a handler may write another), and so pushes nothing more as its edit ends.
+            cell.EditingCellFormattedValue = cell.FormattedValue;
         }
 
         private void OnCurrentCellChanged(object sender, EventArgs e)
