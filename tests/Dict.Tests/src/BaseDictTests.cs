@@ -50,6 +50,22 @@ namespace Dict.Tests
             return shown;
         }
 
+        private static readonly Type XplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+
+        /// <summary>Puts a window message on Mono's queue, as the window system hands it on.</summary>
+        private static void Post(IntPtr window, int message, int wParam, int lParam)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            XplatUI.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, (IntPtr)lParam });
+        }
+
+        /// <summary>The window that holds Mono's keyboard focus.</summary>
+        private static IntPtr Focused()
+        {
+            return (IntPtr)XplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
         /// <summary>Opens 042's form on the stand-in's dictionary data with the dictionary moduleID chosen in its tree, and runs test on it with the services' log.</summary>
         private static void WithDictionary(string moduleID, Action<Base_Dict, StringWriter> test)
         {
@@ -137,14 +153,11 @@ namespace Dict.Tests
                 Answering(() => Item(form, "保存").PerformClick());
                 Item(form, "编辑").PerformClick();
                 // Mono's message queue, as X hands it the press on 月卡 and then the key to the focused window.
-                Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                Action<IntPtr, int, int, int> post = (hwnd, m, w, l) => xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                    .Invoke(null, new object[] { hwnd, Enum.ToObject(msg, m), (IntPtr)w, (IntPtr)l });
                 Rectangle cell = grid.GetCellDisplayRectangle(0, 3, false);
-                post(grid.Handle, 0x201, 1, (cell.Y + 5) << 16 | (cell.X + 5));
-                post(grid.Handle, 0x202, 0, (cell.Y + 5) << 16 | (cell.X + 5));
+                Post(grid.Handle, 0x201, 1, (cell.Y + 5) << 16 | (cell.X + 5));
+                Post(grid.Handle, 0x202, 0, (cell.Y + 5) << 16 | (cell.X + 5));
                 Application.DoEvents();
-                post((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null), 0x100, (int)Keys.Down, 0);
+                Post(Focused(), 0x100, (int)Keys.Down, 0);
                 Application.DoEvents();
                 Assert.Equal(5, grid.RowCount);
             });
@@ -161,16 +174,13 @@ namespace Dict.Tests
             {
                 Item(form, "编辑").PerformClick();
                 DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
-                Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
                 // A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's
                 // editor) is taken before the window gets it.
                 Action<Keys> key = k =>
                 {
-                    Control focus = Control.FromHandle((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+                    Control focus = Control.FromHandle(Focused());
                     Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
-                    if (!focus.PreProcessMessage(ref down))
-                        xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                            .Invoke(null, new object[] { focus.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)k, IntPtr.Zero });
+                    if (!focus.PreProcessMessage(ref down)) Post(focus.Handle, 0x100, (int)k, 0);
                     Application.DoEvents();
                 };
                 grid.Focus();
