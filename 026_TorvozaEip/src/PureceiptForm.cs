@@ -130,11 +130,15 @@ namespace Torvoza.Eip
             string field = source.ValueMember;
             string id = ConvertService.ConvertToString(source.CurrentRow[field]);
             ExtenMethodResult result;
-            DataTable dtGoods;
+            DataTable dtGoods, dtDetail = null;
             if (source == btnArrivalID)
             {
                 result = _ExtendObject.DoBtnArrivalIDButtonResultOk(source.CurrentRow, source, field);
-                dtGoods = result.IsContinue ? Fgs.Agent.WareArrival.SelectByID(id).Tables["ArrivalGoods"] : null;
+                DataSet dsArrival = result.IsContinue ? Fgs.Agent.WareArrival.SelectByID(id) : null;
+                // The arrival's goods and size lines, joined by the receipt's goods ID.
+                if (dsArrival != null) dsArrival.Tables["ArrivalGoods"].Columns["ArrivalGoodsID"].ColumnName = GoodsDetailIDField;
+                dtGoods = dsArrival?.Tables["ArrivalGoods"];
+                dtDetail = dsArrival?.Tables["ArrivalDetail"];
             }
             else if (source == btnPurchase_ID)
             {
@@ -151,8 +155,8 @@ namespace Torvoza.Eip
             source.Value = id;
             if (dtGoods != null) _DsMain.Tables[GOODDETAILTABLE].Merge(dtGoods, false, MissingSchemaAction.Ignore);
             // A purchase order's goods come with their size lines, which the server gives for the goods.
-            DataTable dtDetail = dtGoods != null && source == btnPurchase_ID ? Fgs.Agent.Purchase.SelectDetailForPureceipt(id, dtGoods.DataSet) : null;
-            if (dtDetail != null) BusinessCommon.BillFillDetail(_DsMain.Tables[SizeDetailTable], dtDetail, CacheManager.MaxSizeCount, GoodsDetailIDField, GoodsDetailIDField);
+            if (dtGoods != null && source == btnPurchase_ID) dtDetail = Fgs.Agent.Purchase.SelectDetailForPureceipt(id, dtGoods.DataSet);
+            if (dtDetail != null) BusinessCommon.BillFillDetail(_DsMain.Tables[SizeDetailTable], dtDetail, CacheManager.MaxSizeCount, GoodsDetailIDField, source == btnArrivalID ? "ArrivalGoodsID" : GoodsDetailIDField);
         }
 
         private void InitializeComponent()

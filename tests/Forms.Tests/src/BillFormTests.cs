@@ -300,10 +300,14 @@ namespace Forms.Tests
         }
 
         /// <summary>
-        /// 新增, then the 采购单 picked: the receipt takes the order's goods with their size lines and saves them.
+        /// 新增, then the 采购单, 到货单 or 送货单 picked: the receipt takes the bill's goods with the size lines that it holds
+        /// and saves them with the bill's number.
         /// </summary>
-        [Fact]
-        public void ANewReceipt_FromAPurchaseOrder_TakesItsGoodsWithTheirSizeLines_AndSavesThem()
+        [Theory]
+        [InlineData("btnPurchase_ID", "<Purchase_ID>PO0001</Purchase_ID>", "<Quantity>4</Quantity>", "<PureceiptGoodsID>2</PureceiptGoodsID><ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>4.00</Quantity><S1>0</S1><S2>2</S2><S3>2</S3>")]
+        [InlineData("btnArrivalID", "<ArrivalID>AR0002</ArrivalID>", "<Quantity>6</Quantity>", "<PureceiptGoodsID>2</PureceiptGoodsID><ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>6.00</Quantity><S1>0</S1><S2>4</S2><S3>2</S3>")]
+        [InlineData("bteDeliveryID", "<DeliveryID>AD0001</DeliveryID>", "<Quantity>7</Quantity>", "</PureceiptGoods></NewDataSet>")]
+        public void ANewReceipt_FromItsSourceBill_TakesItsGoodsWithTheirSizeLines_AndSavesThem(string picker, string source, string quantity, string sizes)
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -319,16 +323,16 @@ namespace Forms.Tests
                             ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
                     };
                     timer.Start();
-                    DevExpress.XtraEditors.ButtonEdit purchase = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find("btnPurchase_ID", true)[0];
-                    purchase.PerformClick(purchase.Properties.Buttons[0]);
+                    DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find(picker, true)[0];
+                    bill.PerformClick(bill.Properties.Buttons[0]);
                 }
                 Header(form).Rows[0]["Supply_No"] = "S01";
                 Answering(() => Click(form, "保存"));
 
                 string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave(")).Replace(" ", "");
-                Assert.Contains("<Purchase_ID>PO0001</Purchase_ID>", save);
-                Assert.Contains("<PureceiptGoodsID>2</PureceiptGoodsID><Goods_No>G002</Goods_No><Goods_Name>长裤</Goods_Name><Quantity>4</Quantity>", save);
-                Assert.Contains("<PureceiptGoodsID>2</PureceiptGoodsID><ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>4.00</Quantity><S1>0</S1><S2>2</S2><S3>2</S3>", save);
+                Assert.Contains(source, save);
+                Assert.Contains("<PureceiptGoodsID>2</PureceiptGoodsID><Goods_No>G002</Goods_No><Goods_Name>长裤</Goods_Name>" + quantity, save);
+                Assert.Contains(sizes, save);
             }
         }
 
