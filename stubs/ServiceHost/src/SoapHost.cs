@@ -233,10 +233,11 @@ namespace ServiceHost
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
         /// bill's placeholder (新增状态, 新增单据), or in every row of a bill sent as new (isModify false) under a number of its own;
-        /// a bill modified keeps its own ID, which is answered instead of the file's new one. Without isModify the sent key is the
-        /// bill's own where its column names the kind that the operation saves (KS2_RetailOrderSave's RetailOrderID), not where
-        /// it names another bill (KS2_CheckSave's return of a RetailOrderID answers its own number). …GetPrintDataByID and …SelectPrintByID
-        /// of that ID answer the same bill, as the shipped print data are the bills themselves.
+        /// a bill modified keeps its own ID, which is answered instead of the file's new one; any other takes the file's ID where this
+        /// run holds no bill of its kind under it yet, else the next free number of that form (B0003, B0004 …), as the server numbers
+        /// its bills. Without isModify the sent key is the bill's own where its column names the kind that the operation saves
+        /// (KS2_RetailOrderSave's RetailOrderID), not where it names another bill (KS2_CheckSave's return of a RetailOrderID answers its
+        /// own number). …GetPrintDataByID and …SelectPrintByID of that ID answer the same bill, as the shipped print data are the bills themselves.
         /// </summary>
         private string Keep(Operation operation, object[] arguments, string id)
         {
@@ -250,13 +251,15 @@ namespace ServiceHost
             int modify = Array.FindIndex(operation.RequestParameters, p => p.Name == "isModify"), count;
             bool added = modify >= 0 && false.Equals(arguments[modify]);
             bool modified = modify >= 0 ? !added : operation.Element.Substring(0, operation.Element.Length - 4).EndsWith(Regex.Replace(key, "_?(ID|No)$", "", RegexOptions.IgnoreCase));
+            string name = SavedName(operation, arguments, at);
             if (modified && !placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
+            else lock (saved) while (saved.ContainsKey(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
                 foreach (DataRow row in table.Select().Where(r => added || placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
             }
             bill.AcceptChanges();
-            string name = SavedName(operation, arguments, at) + id;
+            name += id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
             return id;
         }

@@ -171,6 +171,42 @@ namespace Programs.Tests
                 Assert.Equal(new object[] { "B0003", "1", "G001", "白", 3 }, new[] { "CartonID", "CartonMark", "Goods_No", "Color", "Quantity" }.Select(c => mark[c]));
             }
         }
+        /// <summary>Two new cartons saved in one run get two numbers (B0003, B0004), and each reads back with its own goods.</summary>
+        [Fact]
+        public void TwoNewCartonsSavedInOneRun_GetTwoNumbers_EachReadBackWithItsGoods()
+        {
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
+            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
+            StringWriter log = new ServiceHost.HostLog();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
+            using (WareCartonForm form = new WareCartonForm())
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+                AccessRightManager.Init("SYSTEM");
+                WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                foreach (string goods in new[] { "G001", "G002" })
+                {
+                    WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
+                    Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
+                    Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
+                    DataSet bill = Field<DataSet>(form, "_DsMain");
+                    bill.Tables["CartonGoods"].Rows.Clear();
+                    bill.Tables["CartonGoods"].Rows.Add("B000100001", "B0001", "1", goods)["Quantity"] = 3;
+                    bill.Tables["CartonDetail"].Rows.Add(1, "B000100001", "B0001", "01", "白", "00", 3);
+                    WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
+                }
+
+                Assert.Equal("B0004", form.Controls.Find("txtCartonID", true).Single().Text);
+                Assert.Equal(new[] { "B0003", "B0004" }, ((DataTable)form.DataSource).Rows.Cast<DataRow>().Select(r => r["CartonID"]).OrderBy(i => i));
+                Assert.Equal("G001", Torvoza.Fgs.Agent.Carton.SelectByID("B0003").Tables["CartonGoods"].Rows[0]["Goods_No"]);
+                Assert.Equal("G002", Torvoza.Fgs.Agent.Carton.SelectByID("B0004").Tables["CartonGoods"].Rows[0]["Goods_No"]);
+            }
+        }
+
         /// <summary>
         /// Down in the goods number's editor that a click opened, on the carton's last line, adds a line, where the next
         /// goods is typed; the carton is saved with both.
