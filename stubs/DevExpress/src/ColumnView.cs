@@ -711,11 +711,18 @@ namespace DevExpress.XtraGrid.Views.Base
                 return true;
             }
             DataGridView g = GridControl?.Grid;
-            // A handler of the value being written (CellValueChanged) that posts the editor again finds it written.
-            if (g != null && g.IsCurrentCellInEditMode && !pushingCell) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); }
+            // A handler of the value being written (CellValueChanged) that posts the editor again finds it written;
+            // a refused value is validated once and dropped, the focus left in its cell.
+            if (g != null && g.IsCurrentCellInEditMode && !pushingCell)
+            {
+                cellRefused = false;
+                g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (cellRefused) { g.CancelEdit(); return false; }
+                g.EndEdit();
+            }
             return true;
         }
-        private bool pushingCell;
+        private bool pushingCell, cellRefused;
 
         /// <summary>
         /// Raises ValidatingEditor on a value, marked as being validated while its handlers run; a refused value raises
@@ -1214,7 +1221,7 @@ namespace DevExpress.XtraGrid.Views.Base
             CommitNewRow(h);
             // The value pushed is a changed one (EditingValueModified) while it is validated: the grid's dirty flag is cleared before the push.
             var ve = Validate(value);
-            if (ve == null) return;
+            if (cellRefused = ve == null) return;
             pushingCell = true;
             try { CommitCellValue(h, c, ve.Value); } finally { pushingCell = false; }
         }

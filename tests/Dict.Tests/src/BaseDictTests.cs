@@ -66,6 +66,18 @@ namespace Dict.Tests
             return (IntPtr)XplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
         }
 
+        /// <summary>
+        /// A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's editor)
+        /// is taken before the window gets it.
+        /// </summary>
+        private static void Key(Keys k)
+        {
+            Control focus = Control.FromHandle(Focused());
+            Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
+            if (!focus.PreProcessMessage(ref down)) Post(focus.Handle, 0x100, (int)k, 0);
+            Application.DoEvents();
+        }
+
         /// <summary>Opens 042's form on the stand-in's dictionary data with the dictionary moduleID chosen in its tree, and runs test on it with the services' log.</summary>
         private static void WithDictionary(string moduleID, Action<Base_Dict, StringWriter> test)
         {
@@ -174,27 +186,47 @@ namespace Dict.Tests
             {
                 Item(form, "编辑").PerformClick();
                 DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
-                // A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's
-                // editor) is taken before the window gets it.
-                Action<Keys> key = k =>
-                {
-                    Control focus = Control.FromHandle(Focused());
-                    Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
-                    if (!focus.PreProcessMessage(ref down)) Post(focus.Handle, 0x100, (int)k, 0);
-                    Application.DoEvents();
-                };
                 grid.Focus();
                 grid.CurrentCell = grid[0, 3];
-                key(Keys.Down);
+                Key(Keys.Down);
                 foreach (string typed in new[] { "周卡", "7" })
                 {
                     grid.BeginEdit(true);
                     grid.EditingControl.Text = typed;
-                    key(Keys.Enter);
+                    Key(Keys.Enter);
                 }
                 Answering(() => Item(form, "保存").PerformClick());
                 string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
                 Assert.Contains("<CardType>周卡</CardType> <UseDays>7</UseDays>", call);
+            });
+        }
+
+        /// <summary>
+        /// 年卡, a card type already held, typed on a new row and entered is refused once (the program's message, then the
+        /// grid's), the focus stays in 卡类型, and 周卡 typed there then is its card type.
+        /// </summary>
+        [Fact]
+        public void ADuplicateCardTypeEntered_IsRefusedOnce_AndTheFocusStaysInItsCell()
+        {
+            WithDictionary("DictCardType", (form, log) =>
+            {
+                Item(form, "编辑").PerformClick();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                grid.Focus();
+                grid.CurrentCell = grid[0, 3];
+                Key(Keys.Down);
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "年卡";
+                string shown = Answering(() => Key(Keys.Enter));
+                Assert.Equal("提示信息\nError\n", shown);
+                Assert.Equal(0, grid.CurrentCell.ColumnIndex);
+                // The window manager gives the form its focus back as the boxes close.
+                grid.Focus();
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "周卡";
+                Key(Keys.Enter);
+                Assert.Equal(1, grid.CurrentCell.ColumnIndex);
+                Assert.Equal("周卡", grid[0, 4].Value);
             });
         }
 
