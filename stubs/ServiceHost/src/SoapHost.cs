@@ -179,6 +179,10 @@ namespace ServiceHost
             }
             // A goods number exists where its goods data (GoodsSelect.<goods>) are, whatever the customer and user.
             if (operation.Element == "IsExistGoodsByCustBrand") return File.Exists(Path.Combine(dataFolder, "GoodsSelect." + Path.GetFileName(Convert.ToString(arguments[2])) + ".xml"));
+            // A picker's count (FindCount) is that of the rows that its page (FindByPageIndex) gives for the same condition.
+            string page = DataNames(operation, arguments).Where(n => n.EndsWith(".FindCount")).Select(n => Path.Combine(dataFolder, n.Replace(".FindCount", ".FindByPageIndex.txt"))).FirstOrDefault(File.Exists);
+            if (page != null && Invoked(operation, arguments) != null)
+                return FromText(Convert.ToString(ParseJson(KeepNamedRows(operation, File.ReadAllText(page), arguments))["Result"].Children<JProperty>().First().Value.Count()), type);
             // The barcodes of a goods' colour, inner length and size are those of the barcode list (GetBarcodeDataSetByTimestamp.-1).
             if (operation.Element == "BarCodeGetBarcodeList") return RowsWith("GetBarcodeDataSetByTimestamp.-1.big.xml", new[] { "Goods_No", "ColorID", "Long", "Size" }, arguments)?.Select(r => Convert.ToString(r["Barcode"])).ToArray() ?? new string[0];
             foreach (string name in DataNames(operation, arguments))
@@ -469,8 +473,9 @@ namespace ServiceHost
         /// <summary>
         /// A server method called by name (CallAction) that names rows gets, of each table of its JSON reply that
         /// carries their columns, only those rows: by keyField and keyValue (comma-separated, compared case aside as
-        /// the server's query does), or orders by a table whose first column is their RetailOrderID; one called by
-        /// CommonInvokeMember, by the orders that it is sent.
+        /// the server's query does), or orders by a table whose first column is their RetailOrderID, or the order that a
+        /// condition asks (its RetailOrderID; its other terms, statuses and dates, are the server's own query); one called by
+        /// CommonInvokeMember, by the orders that it is sent, or by the condition that it is sent (a picker's).
         /// </summary>
         private static string KeepNamedRows(Operation operation, string text, object[] arguments)
         {
@@ -479,9 +484,10 @@ namespace ServiceHost
             Dictionary<string, string[]> named = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
             if (at < 0)
             {
-                string[] orders = InvokedOrders(operation, arguments);
-                if (orders == null) return text;
-                named["RetailOrderID"] = orders;
+                DataSet[] data = Invoked(operation, arguments);
+                DataTable orders = data?.Select(d => d.Tables[0]).FirstOrDefault(t => t.Columns[0].ColumnName == "RetailOrderID");
+                if (orders == null) return KeepCondition(text, data?.FirstOrDefault());
+                named["RetailOrderID"] = orders.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()).ToArray();
                 return KeepRows(text, named);
             }
             try { sent = ParseJson((string)arguments[at]); }
@@ -496,31 +502,69 @@ namespace ServiceHost
                 // A DataTable is sent as its list of rows, a DataSet as its tables by name.
                 JArray orders = sent.Properties().Select(p => p.Value as JArray ?? (p.Value as JObject)?.Properties().Select(t => t.Value).FirstOrDefault() as JArray)
                     .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && ((JObject)a[0]).Properties().FirstOrDefault()?.Name == "RetailOrderID");
-                if (orders == null) return text;
+                if (orders == null)
+                {
+                    try { return KeepCondition(text, sent.Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(), "RetailOrderID"); }
+                    catch (Exception) { return text; }
+                }
                 named["RetailOrderID"] = orders.Select(o => ((string)o["RetailOrderID"] ?? "").Trim()).ToArray();
             }
             return KeepRows(text, named);
         }
 
-        /// <summary>Of each table of a JSON reply that carries the named columns, the rows that hold their values (case aside).</summary>
-        private static string KeepRows(string text, Dictionary<string, string[]> named)
+        /// <summary>
+        /// Of each table of a JSON reply that carries the named columns, the rows that hold their values (case aside), or
+        /// that hold the value as holds tells.
+        /// </summary>
+        private static string KeepRows(string text, Dictionary<string, string[]> named, Func<string, string, bool> holds = null, bool blank = false)
         {
             JObject reply;
+            holds = holds ?? ((value, wanted) => string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase));
             try { reply = ParseJson(text); }
             catch (Exception) { return text; }
             List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => r.GetValue(k, StringComparison.OrdinalIgnoreCase) != null)
-                && !named.All(n => n.Value.Contains(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), StringComparer.OrdinalIgnoreCase))).ToList();
+                && !named.All(n => n.Value.Any(v => holds(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), v)))).ToList();
             if (others.Count == 0) return text;
+            // As the data files carry a table's columns through a row, a table emptied keeps a blank one where blank asks.
+            foreach (JArray emptied in others.Select(r => (JArray)r.Parent).Distinct().Where(a => blank && a.All(others.Contains)).ToList())
+            {
+                emptied.Add(new JObject(((JObject)emptied[0]).Properties().Select(p => new JProperty(p.Name, p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float ? 0
+                    : p.Value.Type == JTokenType.Boolean ? false : p.Value.Type == JTokenType.String ? (JToken)"" : JValue.CreateNull()))));
+            }
             others.ForEach(r => r.Remove());
             return reply.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         /// <summary>
-        /// The orders that a server method called by name (CommonInvokeMember) is sent: a DataSet in ZipService's big-data
-        /// form among its arguments whose first column is their RetailOrderID (a decrypt answers the orders that it is
-        /// asked for), else null.
+        /// A reply's rows that a condition (its first table's rows of ID, Data and ConditionType, as QueryManager and the filters
+        /// of BusinessCommon write them) names by a column that they carry: with Contain or LIKE (8, 9) those that hold the text
+        /// (case aside), with a table of its own (a multi-select) those that hold one of its values, else those that equal it.
+        /// A row of the reply without a value (a table's blank line) stays, as a condition that names no column of the reply changes nothing.
+        /// Where only is given, the terms of that column alone, and a table that they empty keeps a blank row (its columns).
         /// </summary>
-        private static string[] InvokedOrders(Operation operation, object[] arguments)
+        private static string KeepCondition(string text, DataSet condition, string only = null)
+        {
+            DataTable terms = condition != null && condition.Tables.Count > 0 ? condition.Tables[0] : null;
+            if (terms == null || !terms.Columns.Contains("ID") || !terms.Columns.Contains("Data")) return text;
+            foreach (DataRow term in terms.Rows)
+            {
+                string id = Convert.ToString(term["ID"]), data = Convert.ToString(term["Data"]).Trim();
+                if (only != null && id != only) continue;
+                bool contain = terms.Columns.Contains("ConditionType") && new[] { "8", "9" }.Contains(Convert.ToString(term["ConditionType"]));
+                DataTable picked = data.Length > 0 && condition.Tables.Contains(data) ? condition.Tables[data] : null;
+                if (picked != null && !picked.Columns.Contains(id)) continue;
+                string[] values = picked == null ? new[] { data } : picked.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[id]).Trim()).ToArray();
+                text = KeepRows(text, new Dictionary<string, string[]> { { id, values } }, (value, wanted) => value.Length == 0
+                    || (contain ? value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0 : string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase)), only != null);
+            }
+            return text;
+        }
+
+        /// <summary>
+        /// The DataSets that a server method called by name (CommonInvokeMember) is sent, as they are or in ZipService's big-data
+        /// form (a decrypt is sent its orders, a picker its condition), else null.
+        /// </summary>
+        private static DataSet[] Invoked(Operation operation, object[] arguments)
         {
             int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "parameters");
             if (at < 0 || !(arguments[at] is byte[]) || Array.FindIndex(operation.RequestParameters, p => p.Name == "methodName") < 0) return null;
@@ -528,9 +572,7 @@ namespace ServiceHost
             {
                 object[] sent;
                 using (GZipStream zip = new GZipStream(new MemoryStream((byte[])arguments[at]), CompressionMode.Decompress)) sent = (object[])new BinaryFormatter().Deserialize(zip);
-                DataTable orders = sent.OfType<byte[]>().Select(b => ZipService.DecompressBigData(b)).Where(d => d.Tables.Count > 0 && d.Tables[0].Columns.Count > 0)
-                    .Select(d => d.Tables[0]).FirstOrDefault(t => t.Columns[0].ColumnName == "RetailOrderID");
-                return orders?.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()).ToArray();
+                return sent.OfType<byte[]>().Select(b => ZipService.DecompressBigData(b)).Concat(sent.OfType<DataSet>()).Where(d => d.Tables.Count > 0 && d.Tables[0].Columns.Count > 0).ToArray();
             }
             catch (Exception) { return null; }
         }

@@ -373,6 +373,25 @@ namespace OrdersProcess.Tests
         }
 
         [Fact]
+        public void TheReturnForm_QueriedForAnOrderWithoutReturnData_ListsNoUnits()
+        {
+            WithForm((form, field, log) =>
+            {
+                int units = -1;
+                Return(form, dialog =>
+                {
+                    Func<string, object> part = name => typeof(frmReturnRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    ((DevExpress.XtraEditors.TextEdit)part("txtRetailOrderID")).Text = "RO000001";
+                    typeof(frmReturnRetailOrder).GetMethod("btnFind_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
+                    units = ((DataSet)part("ReturnDS")).Tables[0].Rows.Count;
+                });
+
+                Assert.Contains("\"ID\":\"RetailOrderID\",\"Data\":\"RO000001\"", log.ToString());
+                Assert.Equal(0, units);
+            });
+        }
+
+        [Fact]
         public void Return_RefusesAnUnshippedOrder_AndUnitsWithNoReason()
         {
             WithForm((form, field, log) =>

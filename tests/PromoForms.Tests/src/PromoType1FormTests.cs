@@ -233,6 +233,47 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void TheChannelPicker_ListsAndCountsTheChannelsThatItsTypedConditionNames()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (SoapHost host = Start(new ServiceHost.HostLog()))
+            using (PromoType1Form form = new PromoType1Form())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                form.Show();
+                Click(form, "ToolbarNew_Click");
+                List<string> contained = null, picked = null;
+                int counted = -1, ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    Torvoza.Eip.Controls.FormSelect select = Application.OpenForms.OfType<Torvoza.Eip.Controls.FormSelect>().FirstOrDefault();
+                    Torvoza.Eip.Controls.DataListControl list = select == null ? null : Field<Torvoza.Eip.Controls.DataListControl>(select, "dataListControl");
+                    if (select != null && ++ticks > 200) select.Close();
+                    if (list == null || list.DataSource == null) return;
+                    Func<List<string>> listed = () => list.DataSource.Rows.Cast<DataRow>().Select(r => r["Customer_ID"].ToString()).ToList();
+                    MethodInfo query = typeof(Torvoza.Eip.Controls.FormSelect).GetMethod("Query", BindingFlags.Instance | BindingFlags.NonPublic);
+                    // 查询 with a code typed (contained in the code), then Enter in the code box with codes typed (one of them).
+                    select.QueryControl.IDTextEdit.Text = "A1";
+                    query.Invoke(select, new object[] { Torvoza.Eip.Controls.QueryType.Query });
+                    contained = listed();
+                    counted = Field<Torvoza.Controls.PageBar>(select, "pageBar1").RecordCount;
+                    select.QueryControl.IDTextEdit.Text = "C001,A2";
+                    query.Invoke(select, new object[] { Torvoza.Eip.Controls.QueryType.QueryByID });
+                    picked = listed();
+                    select.Close();
+                };
+                timer.Start();
+                Field<DevExpress.XtraBars.BarButtonItem>(Field<PromoCustomerCondition>(form, "_PromoCustomerCondition"), "barItemAdd").PerformClick();
+
+                Assert.Equal(new[] { "A1" }, contained);
+                Assert.Equal(1, counted);
+                Assert.Equal(new[] { "C001", "A2" }, picked);
+            }
+        }
+
+        [Fact]
         public void ATypeSevenPromotion_OpenedFromItsDllAsTheAlertListOpensIt_ShowsItsGoodsPrices()
         {
             using (Start(new ServiceHost.HostLog()))
