@@ -106,6 +106,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal override void OnDataSourceChanged()
         {
+            object oldList = list;
             if (list is IBindingList old) old.ListChanged -= OnListChanged;
             pendingNew = null;
             object src = GridControl?.DataSource;
@@ -121,7 +122,8 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focusedRowHandle;
             if (map.Count == 0) focusedRowHandle = GridControl.InvalidRowHandle;
             else if (focusedRowHandle < 0 || focusedRowHandle >= map.Count) focusedRowHandle = 0;
-            if (prev != focusedRowHandle) RaiseFocusedRowChanged(prev, focusedRowHandle);
+            // A new list focuses its first row anew, though the handle stays 0: the focused row is another.
+            if (prev != focusedRowHandle || (list != oldList && map.Count > 0)) RaiseFocusedRowChanged(prev, focusedRowHandle);
             RaiseDataSourceChanged();
             if (oldCount != map.Count) OnRowCountChanged();
             columnsDirty = true;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using ServiceHost;
 using Torvoza.Kingshop.JDExpressPrint;
@@ -14,7 +15,7 @@ namespace JDExpressPrint.Tests
     public class JDExpressPrintTests
     {
         [Fact]
-        public void Query_ListsTheJingDongOrdersTheServiceReturns()
+        public void Query_ListsTheJingDongOrdersTheServiceReturns_AndTheFocusedOrdersGoods()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
@@ -31,6 +32,12 @@ namespace JDExpressPrint.Tests
                     RetailOrder.Tests.Replies.Messages(() => typeof(frmExpressPrint).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null }));
                     DataSet shown = (DataSet)typeof(frmExpressPrint).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                     Assert.Equal(new object[] { "RO000011", "RO000012" }, new object[] { shown.Tables["KS2_RetailOrder"].Rows[0]["RetailOrderID"], shown.Tables["KS2_RetailOrder"].Rows[1]["RetailOrderID"] });
+
+                    // A query by order number lists that order, and its goods under it (not those of the order first listed before).
+                    ((DevExpress.XtraEditors.TextEdit)typeof(frmExpressPrint).GetField("txtRetailOrderID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "RO000012";
+                    RetailOrder.Tests.Replies.Messages(() => typeof(frmExpressPrint).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null }));
+                    DataView goods = (DataView)((DevExpress.XtraGrid.GridControl)typeof(frmExpressPrint).GetField("devGridGoodsDetail", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+                    Assert.Equal(new object[] { "G02" }, goods.Cast<DataRowView>().Select(r => r["Goods_No"]).ToArray());
                 }
             }
         }
