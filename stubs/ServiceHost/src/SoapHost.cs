@@ -158,6 +158,8 @@ namespace ServiceHost
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             if (values.Count > 0 && values[0] is string) values[0] = Keep(operation, arguments, (string)values[0]);
+            // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
+            if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
             if (values.Count > 0) Ship(operation, arguments, values[0] as string);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
@@ -257,7 +259,7 @@ namespace ServiceHost
             bool modified = modify >= 0 ? !added : operation.Element.Substring(0, operation.Element.Length - 4).EndsWith(Regex.Replace(key, "_?(ID|No)$", "", RegexOptions.IgnoreCase));
             string name = SavedName(operation, arguments, at);
             if (modified && !placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
-            else lock (saved) while (saved.ContainsKey(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
+            else id = Free(name, id);
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
                 foreach (DataRow row in table.Select().Where(r => added || placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
@@ -265,6 +267,13 @@ namespace ServiceHost
             bill.AcceptChanges();
             name += id;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
+            return id;
+        }
+
+        /// <summary>The ID where this run holds no bill under the name and it, else the next free number of its form (B0003 -> B0004 …).</summary>
+        private string Free(string name, string id)
+        {
+            lock (saved) while (saved.ContainsKey(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
             return id;
         }
 

@@ -74,7 +74,7 @@ namespace RetailOrder.Tests
         }
 
         [Fact]
-        public void New_OpensAnEmptyOrder_UnderTheServersBillNumber_SavesItWithAScannedGoods_AndModifyingItSavesTheChange()
+        public void New_OpensAnEmptyOrder_UnderTheServersBillNumber_SavesItWithAScannedGoods_AndModifyingItSavesTheChange_TheNextNewTakesTheNextNumber()
         {
             WithForm((form, field, log) =>
             {
@@ -113,6 +113,10 @@ namespace RetailOrder.Tests
                 string modified = log.ToString().Split('\n').Where(l => l.StartsWith("KS2_RetailOrderSave(")).Last();
                 Assert.Contains("<RetailOrderID>RO000005</RetailOrderID>", modified);
                 Assert.Contains("<ReceiverName>王五</ReceiverName>", modified);
+
+                // The next new order takes the next number, as the server numbers its orders, so that its save keeps the first.
+                Replies.Messages(() => run(form, "ToolbarNew_Click", new object[] { null, null }));
+                Assert.Equal("RO000006", ((TextEdit)field("txtRetailOrderID")).Text);
             });
         }
 
