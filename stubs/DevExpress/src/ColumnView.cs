@@ -718,6 +718,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 cellRefused = false;
                 g.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 if (cellRefused) { g.CancelEdit(); return false; }
+                // The editor shows the value written (a handler may write back another), so that ending the edit pushes nothing more.
+                g.RefreshEdit();
                 g.EndEdit();
             }
             return true;
@@ -775,8 +777,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridControl?.RaiseEditorKeyDown(e);
                 if (e.KeyCode == Keys.Escape) { HideEditor(); g.Focus(); }
                 // Enter writes the value, then reaches the view's KeyDown handlers (the size dialog's move to the next size);
-                // left unhandled, it moves to the next column as EnterMoveNextColumn says.
-                else if (e.KeyCode == Keys.Enter) { CloseEditor(); g.Focus(); RaiseKeyDown(e); if (e.KeyData == Keys.Enter && !e.Handled) EnterMoveNextColumn(); }
+                // left unhandled, it moves to the next column as EnterMoveNextColumn says. A refused value is dropped, the focus left in its cell.
+                else if (e.KeyCode == Keys.Enter) { if (!PostEditor()) { HideEditor(); g.Focus(); return; } CloseEditor(); g.Focus(); RaiseKeyDown(e); if (e.KeyData == Keys.Enter && !e.Handled) EnterMoveNextColumn(); }
                 // A one-line editor leaves Up and Down to the view: its KeyDown handlers, then the move to the next row.
                 else if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && !e.Handled && edit.InnerControl is TextBox box && !box.Multiline && !(edit is DevExpress.XtraEditors.PopupBaseEdit p && p.IsPopupOpen))
                 {

@@ -205,11 +205,12 @@ namespace DevExpress.XtraGrid
         /// <summary>
         /// A key that the grid takes from a cell's open text editor (Enter, Escape, Tab, the arrows and pages) reaches
         /// the view's KeyDown before the grid moves, as one pressed on the grid itself does; Enter that they leave moves to the
-        /// next column when the view's EnterMoveNextColumn says so.
+        /// next column when the view's EnterMoveNextColumn says so; Tab leaves a cell only with a value that the view accepted.
         /// </summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if (keyDown && e.KeyData == Keys.Enter && !e.Handled && (Parent as GridControl)?.MainView is ColumnView view && view.EnterMoveNextColumn()) return true;
+            if (keyDown && !e.Handled && (Parent as GridControl)?.MainView is ColumnView view
+                && (e.KeyData == Keys.Enter ? view.EnterMoveNextColumn() : e.KeyCode == Keys.Tab && IsCurrentCellInEditMode && !view.PostEditor())) return true;
             if (keyDown || !IsCurrentCellInEditMode) return base.ProcessDataGridViewKey(e);
             OnKeyDown(e);
             return e.Handled;

@@ -202,8 +202,8 @@ namespace Dict.Tests
         }
 
         /// <summary>
-        /// 年卡, a card type already held, typed on a new row and entered is refused once (the program's message, then the
-        /// grid's), the focus stays in 卡类型, and 周卡 typed there then is its card type.
+        /// 年卡, a card type already held, typed on a new row and entered (then tabbed) is refused once each time (the program's
+        /// message, then the grid's), the focus stays in 卡类型, and 周卡 typed there then is its card type.
         /// </summary>
         [Fact]
         public void ADuplicateCardTypeEntered_IsRefusedOnce_AndTheFocusStaysInItsCell()
@@ -216,17 +216,43 @@ namespace Dict.Tests
                 grid.CurrentCell = grid[0, 3];
                 Key(Keys.Down);
                 grid.BeginEdit(true);
-                grid.EditingControl.Text = "年卡";
-                string shown = Answering(() => Key(Keys.Enter));
-                Assert.Equal("提示信息\nError\n", shown);
-                Assert.Equal(0, grid.CurrentCell.ColumnIndex);
-                // The window manager gives the form its focus back as the boxes close.
-                grid.Focus();
-                grid.BeginEdit(true);
+                foreach (Keys key in new[] { Keys.Enter, Keys.Tab })
+                {
+                    grid.EditingControl.Text = "年卡";
+                    Assert.Equal("提示信息\nError\n", Answering(() => Key(key)));
+                    Assert.Equal(0, grid.CurrentCell.ColumnIndex);
+                    // The window manager gives the form its focus back as the boxes close.
+                    grid.Focus();
+                    grid.BeginEdit(true);
+                }
                 grid.EditingControl.Text = "周卡";
                 Key(Keys.Enter);
                 Assert.Equal(1, grid.CurrentCell.ColumnIndex);
                 Assert.Equal("周卡", grid[0, 4].Value);
+            });
+        }
+
+        /// <summary>
+        /// On the replenishment rules, a mode already held picked in a new row's drop-down and entered is refused once, the
+        /// editor closed and the focus left in 订货方式.
+        /// </summary>
+        [Fact]
+        public void ADuplicateModePickedAndEntered_IsRefusedOnce_AndTheFocusStaysInItsCell()
+        {
+            WithDictionary("DictModeOrder", (form, log) =>
+            {
+                Item(form, "编辑").PerformClick();
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvBase");
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                grid.Focus();
+                grid.CurrentCell = grid[0, 1];
+                Key(Keys.Down);
+                view.ShowEditor();
+                view.ActiveEditor.EditValue = "补货规则1";
+                // Mono's message loop hands the key on as X does: the editor asks for Enter before the grid takes it.
+                Assert.Equal("提示信息\nError\n", Answering(() => { Post(Focused(), 0x100, (int)Keys.Enter, 0); Application.DoEvents(); }));
+                Assert.Null(view.ActiveEditor);
+                Assert.Equal(0, grid.CurrentCell.ColumnIndex);
             });
         }
 

@@ -156,10 +156,14 @@ namespace RetailOrder.Tests
                 DataRow line = form._DsMain.Tables["KS2_RetailOrderGoods"].Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && r["Goods_No"].ToString() == "G001");
                 System.Windows.Forms.DataGridView grid = ((DevExpress.XtraGrid.GridControl)field("devGridControl_GoodsInfo")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
 
+                object seller = field("selectSellerNo");
+                seller.GetType().GetProperty("Value").SetValue(seller, "TB01");
                 grid.CurrentCell = grid[grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Single(c => c.HeaderText == "数量").Index, line.Table.Rows.IndexOf(line)];
                 grid.BeginEdit(true);
                 grid.EditingControl.Text = "0";
-                Assert.Contains(Replies.Messages(() => grid.EndEdit()), m => m.Contains("数量必须大于0"));
+                // Tab, as the grid takes it from the cell's editor: the program's message comes once.
+                System.Windows.Forms.Message tab = System.Windows.Forms.Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)(int)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
+                Assert.Single(Replies.Messages(() => grid.EditingControl.PreProcessMessage(ref tab)), m => m.Contains("数量必须大于0"));
 
                 Assert.Equal(1, Convert.ToInt32(line["Quantity"]));
             });
