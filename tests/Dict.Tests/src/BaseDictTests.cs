@@ -176,34 +176,8 @@ namespace Dict.Tests
         }
 
         /// <summary>
-        /// On a new service card type, Enter after 周卡 moves to 天数 (the grid's EnterMoveNextColumn), so that the 7 typed next
-        /// is its days, and both are saved.
-        /// </summary>
-        [Fact]
-        public void EnterAfterTheNewCardType_MovesToItsDays_AndBothAreSaved()
-        {
-            WithDictionary("DictCardType", (form, log) =>
-            {
-                Item(form, "编辑").PerformClick();
-                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
-                grid.Focus();
-                grid.CurrentCell = grid[0, 3];
-                Key(Keys.Down);
-                foreach (string typed in new[] { "周卡", "7" })
-                {
-                    grid.BeginEdit(true);
-                    grid.EditingControl.Text = typed;
-                    Key(Keys.Enter);
-                }
-                Answering(() => Item(form, "保存").PerformClick());
-                string call = log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet("));
-                Assert.Contains("<CardType>周卡</CardType> <UseDays>7</UseDays>", call);
-            });
-        }
-
-        /// <summary>
         /// 年卡, a card type already held, typed on a new row and entered (then tabbed) is refused once each time (the program's
-        /// message, then the grid's), the focus stays in 卡类型, and 周卡 typed there then is its card type.
+        /// message, then the grid's), the focus stays in 卡类型, and 周卡 Enter 7 Enter typed there then are its card type and days, saved.
         /// </summary>
         [Fact]
         public void ADuplicateCardTypeEntered_IsRefusedOnce_AndTheFocusStaysInItsCell()
@@ -229,6 +203,12 @@ namespace Dict.Tests
                 Key(Keys.Enter);
                 Assert.Equal(1, grid.CurrentCell.ColumnIndex);
                 Assert.Equal("周卡", grid[0, 4].Value);
+                // Enter moved to 天数 (the grid's EnterMoveNextColumn), so that the 7 typed next is its days; both are saved.
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "7";
+                Key(Keys.Enter);
+                Answering(() => Item(form, "保存").PerformClick());
+                Assert.Contains("<CardType>周卡</CardType> <UseDays>7</UseDays>", log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet(")));
             });
         }
 

@@ -96,6 +96,29 @@ namespace Programs.Tests
             }
         }
 
+        /// <summary>
+        /// 069's carton form shown for the user SYSTEM with the carton rights, on a stand-in of its own whose size count it
+        /// reads (not one read by an earlier test); job is given the form and the stand-in's log.
+        /// </summary>
+        private static void WithCarton(Action<WareCartonForm, StringWriter> job)
+        {
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
+            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
+            StringWriter log = new ServiceHost.HostLog();
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
+            using (WareCartonForm form = new WareCartonForm())
+            {
+                host.Start();
+                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+                AccessRightManager.Init("SYSTEM");
+                WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                job(form, log);
+            }
+        }
+
         private static ToolStripItem Item(Control form, string caption)
         {
             return form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
@@ -137,20 +160,8 @@ namespace Programs.Tests
         [InlineData(true)]
         public void ASavedCarton_IsListed_AndItsPrintAndCartonMarkShowItsGoods(bool findFirst)
         {
-            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
-            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
-            // The size count of this server's data, not one read by an earlier test.
-            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
-            StringWriter log = new ServiceHost.HostLog();
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
-            using (WareCartonForm form = new WareCartonForm())
+            WithCarton((form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
-                AccessRightManager.Init("SYSTEM");
-                WashingWaysFormTests.AnsweringMessages(() => form.Show());
                 if (findFirst) WashingWaysFormTests.AnsweringMessages(() => Field<DevExpress.XtraEditors.SimpleButton>(form, "btnFind").PerformClick());
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
                 Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
@@ -169,25 +180,14 @@ namespace Programs.Tests
                 Assert.Equal(new object[] { "G001", 3 }, new[] { "Goods_No", "Quantity" }.Select(c => print.Single(t => t.TableName == "Goods").Rows[0][c]));
                 DataRow mark = Previewed(() => Item(form, "箱唛").PerformClick()).Single(t => t.TableName == "CartonMark").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "B0003", "1", "G001", "白", 3 }, new[] { "CartonID", "CartonMark", "Goods_No", "Color", "Quantity" }.Select(c => mark[c]));
-            }
+            });
         }
         /// <summary>Two new cartons saved in one run get two numbers (B0003, B0004), and each reads back with its own goods.</summary>
         [Fact]
         public void TwoNewCartonsSavedInOneRun_GetTwoNumbers_EachReadBackWithItsGoods()
         {
-            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
-            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
-            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
-            StringWriter log = new ServiceHost.HostLog();
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
-            using (WareCartonForm form = new WareCartonForm())
+            WithCarton((form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
-                AccessRightManager.Init("SYSTEM");
-                WashingWaysFormTests.AnsweringMessages(() => form.Show());
                 foreach (string goods in new[] { "G001", "G002" })
                 {
                     WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
@@ -204,7 +204,7 @@ namespace Programs.Tests
                 Assert.Equal(new[] { "B0003", "B0004" }, ((DataTable)form.DataSource).Rows.Cast<DataRow>().Select(r => r["CartonID"]).OrderBy(i => i));
                 Assert.Equal("G001", Torvoza.Fgs.Agent.Carton.SelectByID("B0003").Tables["CartonGoods"].Rows[0]["Goods_No"]);
                 Assert.Equal("G002", Torvoza.Fgs.Agent.Carton.SelectByID("B0004").Tables["CartonGoods"].Rows[0]["Goods_No"]);
-            }
+            });
         }
 
         /// <summary>
@@ -214,19 +214,8 @@ namespace Programs.Tests
         [Fact]
         public void DownInTheClickedGoodsNumberOfTheLastLine_AddsALine_SavedWithTheFirst()
         {
-            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
-            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
-            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
-            StringWriter log = new ServiceHost.HostLog();
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
-            using (WareCartonForm form = new WareCartonForm())
+            WithCarton((form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
-                AccessRightManager.Init("SYSTEM");
-                WashingWaysFormTests.AnsweringMessages(() => form.Show());
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
                 Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
                 Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
@@ -247,26 +236,15 @@ namespace Programs.Tests
                 Assert.Contains("<CartonGoodsID>B000100002</CartonGoodsID> <CartonID>B0001</CartonID> <Goods_No>G002</Goods_No>", save);
                 Assert.Contains("<CartonGoodsID>B000100001</CartonGoodsID> <ColorID>01</ColorID> <Color>白</Color> <Long>00</Long> <S1>2</S1>", save);
                 Assert.Contains("<CartonGoodsID>B000100002</CartonGoodsID> <ColorID>01</ColorID> <Color>白</Color> <Long>00</Long> <S1>2</S1>", save);
-            }
+            });
         }
 
         /// <summary>Enter on a new line's empty goods number opens the picker of the user's goods; G002 picked fills the line as a typed G002 does.</summary>
         [Fact]
         public void EnterOnAnEmptyGoodsNumber_PicksFromTheUsersGoods_AndFillsTheLine()
         {
-            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
-            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
-            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
-            StringWriter log = new ServiceHost.HostLog();
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
-            using (WareCartonForm form = new WareCartonForm())
+            WithCarton((form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
-                AccessRightManager.Init("SYSTEM");
-                WashingWaysFormTests.AnsweringMessages(() => form.Show());
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
                 Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
                 Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
@@ -293,7 +271,7 @@ namespace Programs.Tests
                 Assert.Equal(new object[] { "G001", "G002" }, listed);
                 Assert.Equal(new object[] { "G002", "长裤" }, new[] { "Goods_No", "Goods_Name" }.Select(c => goods.GetRowCellValue(0, c)));
                 Assert.Equal(new[] { "01", "02" }, Field<DataSet>(form, "_DsMain").Tables["CartonDetail"].Rows.Cast<DataRow>().Select(r => r["ColorID"]));
-            }
+            });
         }
 
             /// <summary>
@@ -303,8 +281,6 @@ namespace Programs.Tests
         [Fact]
         public void Import_OfTwoGoods_AddsTwoLinesEachWithItsOwnSizeLine()
         {
-            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
-            Regent.Generic.GlobalRegent.StaticUserID = "SYSTEM";
             string file = Path.Combine(Path.GetTempPath(), "carton-import.xls");
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Carton");
@@ -319,18 +295,8 @@ namespace Programs.Tests
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < rows[r].Length; c++) sheet.GetRow(r).GetCell(c, NPOI.SS.UserModel.MissingCellPolicy.CREATE_NULL_AS_BLANK).SetCellValue(rows[r][c]);
             using (FileStream stream = File.Create(file)) book.Write(stream);
-            // The size count of this server's data, not one read by an earlier test.
-            Regent.Generic.GlobalRegent.CacheManager.MaxSizeCount = -1;
-            StringWriter log = new ServiceHost.HostLog();
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            using (ServiceHost.SoapHost host = new ServiceHost.SoapHost(folder, Path.Combine(folder, "servicedata"), log))
-            using (WareCartonForm form = new WareCartonForm())
+            WithCarton((form, log) =>
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
-                AccessRightManager.Init("SYSTEM");
-                WashingWaysFormTests.AnsweringMessages(() => form.Show());
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
                 Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
                 using (Timer timer = new Timer { Interval = 100 })
@@ -363,7 +329,7 @@ namespace Programs.Tests
                 WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
                 Assert.Equal("B0003", form.Controls.Find("txtCartonID", true).Single().Text);
                 Assert.Equal(2, Field<Torvoza.Controls.DevGridView>(form, "gvGoodsDetail").RowCount);
-            }
+            });
         }
     }
 }
