@@ -1798,6 +1798,7 @@ namespace Torvoza.Eip
             DataTable dtFilter = new DataTable("dtFilterSorting");
             dtFilter.Columns.Add("ID", typeof(string));
             dtFilter.Columns.Add("Data", typeof(string));
+            dtFilter.Columns.Add("CompareType", typeof(int));
             BusinessCommon.AddFilter("__UserNo", Regent.Generic.GlobalRegent.GlobalRegentObject.UserID, dtFilter);
             BusinessCommon.AddFilter("Customer_ID", Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID, dtFilter);
             BusinessCommon.AddFilter("Posted", "1", dtFilter);

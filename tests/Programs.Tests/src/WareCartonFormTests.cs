@@ -239,6 +239,43 @@ namespace Programs.Tests
             });
         }
 
+        /// <summary>
+        /// The 配货单 picker lists the server's posted sortings; S0001 picked fills warehouse, store and remark, Yes takes its
+        /// goods and sizes, and the carton is saved with the sorting's number.
+        /// </summary>
+        [Fact]
+        public void APickedSorting_FillsTheCarton_SavedWithItsNumber()
+        {
+            WithCarton((form, log) =>
+            {
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    // The picker is confirmed on its first line, the question answered Yes.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible).ToList())
+                        {
+                            if (box is Torvoza.Controls.SelectForm)
+                                ((DevExpress.XtraEditors.SimpleButton)typeof(Torvoza.Controls.SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
+                            else box.DialogResult = DialogResult.Yes;
+                        }
+                    };
+                    timer.Start();
+                    DevExpress.XtraEditors.ButtonEdit sorting = Field<DevExpress.XtraEditors.ButtonEdit>(form, "bteSortingID");
+                    sorting.PerformClick(sorting.Properties.Buttons[0]);
+                }
+
+                Assert.Equal(new[] { "W01", "A1" }, new[] { "bteWarehouse_No", "bteCustomer_ID" }.Select(n => Field<Torvoza.Controls.SelectControl>(form, n).Value));
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave("));
+                Assert.Contains("<SortingID>S0001</SortingID>", save);
+                Assert.Contains("<Remark>一店冬装配货</Remark>", save);
+                Assert.Contains("<Goods_No>G001</Goods_No>", save);
+                Assert.Contains("<S1>1</S1> <S2>2</S2>", save);
+            });
+        }
+
         /// <summary>Enter on a new line's empty goods number opens the picker of the user's goods; G002 picked fills the line as a typed G002 does.</summary>
         [Fact]
         public void EnterOnAnEmptyGoodsNumber_PicksFromTheUsersGoods_AndFillsTheLine()
