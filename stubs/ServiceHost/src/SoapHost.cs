@@ -158,6 +158,9 @@ namespace ServiceHost
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             if (values.Count > 0 && values[0] is string) values[0] = Keep(operation, arguments, (string)values[0]);
+            // A …Save that answers nothing keeps its bill under the ID that it is sent (106's KS2_CustomerSave of ksCustomer_ID).
+            int sentID = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(string) && p.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
+            if (operation.Method.ReturnType == typeof(void) && sentID >= 0) Keep(operation, arguments, (string)arguments[sentID]);
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
@@ -235,7 +238,8 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID) is
+        /// A saved bill (an operation named …Save that is sent a compressed DataSet and answers the bill's ID, or answers nothing
+        /// and is sent it) is
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
         /// bill's placeholder (新增状态, 新增单据), or in every row of a bill sent as new (isModify false) under a number of its own;

@@ -99,6 +99,22 @@ namespace KingshopForms.Tests
             }
         }
 
+        /// <summary>A shop's AppSecret typed under 修改 and saved is what the shop's settings show when they are read again.</summary>
+        [Fact]
+        public void ASavedAppSecret_IsReadBackWithTheShopsSettings()
+        {
+            OnHost((form, log) =>
+            {
+                FieldInfo settings = typeof(frmPlatformSetting).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance);
+                typeof(frmPlatformSetting).GetMethod("SetEditStatus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Torvoza.Controls.FormBill.EditStatus.Modify });
+                ((DataSet)settings.GetValue(form)).Tables[0].Rows[0]["AppSecret"] = "sec123";
+                typeof(frmPlatformSetting).GetMethod("SaveCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+                Assert.Contains("KS2_CustomerSave(", log.ToString());
+                Assert.Equal("sec123", ((DataSet)settings.GetValue(form)).Tables[0].Rows[0]["AppSecret"]);
+            });
+        }
+
         [Fact]
         public void Delete_AsksFirst_ThenDeletesTheFocusedShopAsTheUser()
         {
