@@ -427,7 +427,7 @@ namespace ServiceHost
 
         /// <summary>
         /// A call that names rows, by a column and its value (idFieldName, idValue), by a condition's column = 'value'
-        /// terms (strWhere) or orders by a table whose first column is their RetailOrderID, gets of each table that carries that column the rows that it names.
+        /// terms (strWhere), orders by a table whose first column is their RetailOrderID or a condition sent first, gets of each table that carries that column the rows that it names.
         /// </summary>
         private void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
@@ -458,8 +458,13 @@ namespace ServiceHost
             else
             {
                 DataSet sent = arguments.Length > 0 ? Decompressed(arguments[0]) : null;
-                // A table that names no order (标记合并 asks about all of them) keeps every row.
-                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID") return;
+                // A table that names no order (标记合并 asks about all of them) keeps every row; a condition (004's list, 105's
+                // goods picker) the rows that it names.
+                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID")
+                {
+                    KeepCondition(data, sent);
+                    return;
+                }
                 column = sent.Tables[0].Columns[0].ColumnName;
                 named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
             }
@@ -489,8 +494,8 @@ namespace ServiceHost
         /// <summary>
         /// A server method called by name (CallAction) that names rows gets, of each table of its JSON reply that
         /// carries their columns, only those rows: by keyField and keyValue (comma-separated, compared case aside as
-        /// the server's query does), or orders by a table whose first column is their RetailOrderID, or the order that a
-        /// condition asks (its RetailOrderID; its other terms, statuses and dates, are the server's own query); one called by
+        /// the server's query does), or orders by a table whose first column is their RetailOrderID, or the orders that a
+        /// condition names (its terms, and the goods picked; its statuses and flags are the server's own query); one called by
         /// CommonInvokeMember, by the orders that it is sent, or by the condition that it is sent (a picker's).
         /// </summary>
         private static string KeepNamedRows(Operation operation, string text, object[] arguments)
@@ -520,7 +525,7 @@ namespace ServiceHost
                     .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && ((JObject)a[0]).Properties().FirstOrDefault()?.Name == "RetailOrderID");
                 if (orders == null)
                 {
-                    try { return KeepCondition(text, sent.Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(), "RetailOrderID"); }
+                    try { return KeepCondition(text, sent.Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(), true); }
                     catch (Exception) { return text; }
                 }
                 named["RetailOrderID"] = orders.Select(o => ((string)o["RetailOrderID"] ?? "").Trim()).ToArray();
@@ -552,28 +557,62 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A reply's rows that a condition (its first table's rows of ID, Data and ConditionType, as QueryManager and the filters
-        /// of BusinessCommon write them) names by a column that they carry: with Contain or LIKE (8, 9) those that hold the text
-        /// (case aside), with a table of its own (a multi-select) those that hold one of its values, else those that equal it.
-        /// A row of the reply without a value (a table's blank line) stays, as a condition that names no column of the reply changes nothing.
-        /// Where only is given, the terms of that column alone, and a table that they empty keeps a blank row (its columns).
+        /// A reply's rows that a condition names by a column that they carry (Terms). A row of the reply without a value (a table's
+        /// blank line) stays, as a condition that names no column of the reply changes nothing. Where orders asks, each table of
+        /// its own that no term names (105's goods picked, Goods_No) keeps the orders (RetailOrderID) whose rows hold one of the
+        /// values of its first column, and a table that the terms empty keeps a blank row (its columns).
         /// </summary>
-        private static string KeepCondition(string text, DataSet condition, string only = null)
+        private static string KeepCondition(string text, DataSet condition, bool orders = false)
+        {
+            foreach (var term in Terms(condition)) text = KeepRows(text, new Dictionary<string, string[]> { { term.Column, term.Values } }, term.Holds, orders);
+            if (!orders || !(condition?.Tables.Count > 0 && condition.Tables[0].Columns.Contains("Data"))) return text;
+            foreach (DataTable picked in condition.Tables.Cast<DataTable>().Skip(1).Where(t => t.Columns.Count > 0 && t.Rows.Count > 0 && !condition.Tables[0].Select().Any(r => Convert.ToString(r["Data"]).Trim() == t.TableName)))
+            {
+                string column = picked.Columns[0].ColumnName;
+                HashSet<string> values = new HashSet<string>(picked.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()), StringComparer.OrdinalIgnoreCase);
+                JObject[] carrying = ParseJson(text).Descendants().OfType<JObject>().Where(r => r.Parent is JArray && r.GetValue(column, StringComparison.OrdinalIgnoreCase) != null).ToArray();
+                if (carrying.Length == 0) continue;
+                string[] holding = carrying.Where(r => values.Contains(((string)r.GetValue(column, StringComparison.OrdinalIgnoreCase) ?? "").Trim())).Select(r => ((string)r["RetailOrderID"] ?? "").Trim()).ToArray();
+                text = KeepRows(text, new Dictionary<string, string[]> { { "RetailOrderID", holding } }, null, true);
+            }
+            return text;
+        }
+
+        /// <summary>The rows of a DataSet reply that a condition names by a column that they carry (Terms).</summary>
+        private static void KeepCondition(DataSet data, DataSet condition)
+        {
+            foreach (var term in Terms(condition))
+            {
+                foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(term.Column)))
+                {
+                    foreach (DataRow row in table.Select().Where(r => !term.Values.Any(v => term.Holds(Convert.ToString(r[term.Column]).Trim(), v)))) table.Rows.Remove(row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The terms of a condition (its first table's rows of ID, Data and ConditionType, as QueryManager and the filters of
+        /// BusinessCommon write them) that name rows, each with its column and values: with Contain or LIKE (8, 9) a row that
+        /// holds the text (case aside), with a table of its own (a multi-select) one that holds one of its values, else one that
+        /// equals it; a row without a value holds any. A term whose value is a number (a status tab, a flag or a count, as 105's
+        /// OperatorStatusID 0 or 004's IsExamine 1) is a switch of the server's own query and names none.
+        /// </summary>
+        private static IEnumerable<(string Column, string[] Values, Func<string, string, bool> Holds)> Terms(DataSet condition)
         {
             DataTable terms = condition != null && condition.Tables.Count > 0 ? condition.Tables[0] : null;
-            if (terms == null || !terms.Columns.Contains("ID") || !terms.Columns.Contains("Data")) return text;
+            if (terms == null || !terms.Columns.Contains("ID") || !terms.Columns.Contains("Data")) yield break;
             foreach (DataRow term in terms.Rows)
             {
                 string id = Convert.ToString(term["ID"]), data = Convert.ToString(term["Data"]).Trim();
-                if (only != null && id != only) continue;
+                int number;
+                if (int.TryParse(data, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out number) && number.ToString(CultureInfo.InvariantCulture) == data) continue;
                 bool contain = terms.Columns.Contains("ConditionType") && new[] { "8", "9" }.Contains(Convert.ToString(term["ConditionType"]));
                 DataTable picked = data.Length > 0 && condition.Tables.Contains(data) ? condition.Tables[data] : null;
                 if (picked != null && !picked.Columns.Contains(id)) continue;
                 string[] values = picked == null ? new[] { data } : picked.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[id]).Trim()).ToArray();
-                text = KeepRows(text, new Dictionary<string, string[]> { { id, values } }, (value, wanted) => value.Length == 0
-                    || (contain ? value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0 : string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase)), only != null);
+                yield return (id, values, (value, wanted) => value.Length == 0
+                    || (contain ? value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0 : string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase)));
             }
-            return text;
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace OnlineOrders.Tests
         }
 
         [Fact]
-        public void Opening_ListsTheShopsOrders()
+        public void Opening_ListsTheShopsOrders_AndAQueryByOrderNumberThatOrderAlone()
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -79,6 +79,11 @@ namespace OnlineOrders.Tests
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("KS2_RefuseOrderFind("));
                 Assert.Contains("<ID>Customer_Id</ID> <Data>000</Data>", call);
                 Assert.Equal(new[] { "RO000001", "RO000002", "RO000021" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
+
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtRetailOrderID").Text = "RO000021";
+                Answering(() => Invoke(form, "btnQuery_Click", null, null));
+
+                Assert.Equal(new[] { "RO000021" }, Orders(form).Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]));
             }
         }
 

@@ -224,7 +224,7 @@ namespace OrdersProcess.Tests
 
         /// <summary>货号's picker shows its goods filter, whose search lists the goods; the one picked goes into 查询's condition.</summary>
         [Fact]
-        public void GoodsPicker_ListsTheGoodsThatItsFilterFinds_AndTheQuerySendsTheOnePicked()
+        public void GoodsPicker_ListsTheGoodsThatItsFilterFinds_AndTheQueryListsTheOrdersOfTheOnePicked()
         {
             WithForm((form, field, log) =>
             {
@@ -241,15 +241,28 @@ namespace OrdersProcess.Tests
                     filter.GetType().GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(filter, new object[] { null, EventArgs.Empty });
                     DataTable found = dialog.SelectProperties.DataSource;
                     listed = found.Rows.Cast<DataRow>().Select(r => r["Goods_No"]).ToList();
-                    found.Select("Goods_No = 'G001'")[0][dialog.SelectProperties.SelColName] = true;
+                    found.Select("Goods_No = 'G002'")[0][dialog.SelectProperties.SelColName] = true;
                     dialog.DialogResult = DialogResult.OK;
                 });
                 typeof(frmOrdersProcess).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
 
                 Assert.True(filterWidth > 0);
                 Assert.Equal(new object[] { "G001", "G002" }, listed);
-                Assert.Equal("G001", goods.Text.Trim());
-                Assert.Contains("\"Goods\":[{\"Goods_No\":\"G001\"}]", log.ToString());
+                Assert.Equal("G002", goods.Text.Trim());
+                Assert.Contains("\"Goods\":[{\"Goods_No\":\"G002\"}]", log.ToString());
+                Assert.Equal(new object[] { "RO000007" }, Shown(field));
+            });
+        }
+
+        [Fact]
+        public void AQueryByOnlineOrderNumber_ListsThatOrderAlone()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((TextEdit)field("txtEOrderID")).Text = "TB20261210004";
+                typeof(frmOrdersProcess).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+
+                Assert.Equal(new object[] { "RO000004" }, Shown(field));
             });
         }
 
