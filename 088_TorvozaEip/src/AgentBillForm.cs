@@ -249,10 +249,14 @@ namespace Torvoza.Eip
             gvMain.PostEditor();
             gvGoodsDetail.PostEditor();
             if (!CheckBeforeSave() || !Validate(ValidatorType.Save)) return;
+            bool added = base.CurrentEditStatus == EditStatus.New && base.DataSource != null;
             string id = Save(base.CurrentEditStatus == EditStatus.Modify);
             // A bill saved while no list is found is listed alone, so that it can be posted.
             if (base.DataSource == null) FindBills(id);
             ShowData(id);
+            // A new bill is appended to the list shown, as the bill forms append it (BillListAddNewRow), and focused there.
+            if (added) BusinessCommon.BillListAddNewRow(base.DataSource, _DsMain.Tables[MAINTABLE].Rows[0]);
+            if (added) devGridView1.MoveLast();
             HandleBill?.Invoke(this, EventArgs.Empty);
         }
 

@@ -213,6 +213,7 @@ namespace ServiceHost
                 {
                     DataSet data = new DataSet();
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    ListSaved(operation, arguments, data);
                     ShowShipped(data);
                     KeepNamedRows(operation, data, arguments);
                     return FromData(data, type, big);
@@ -365,20 +366,57 @@ namespace ServiceHost
                 DataTable list = header.Tables.Count > 0 ? header.Tables[0] : header.Tables.Add(bill.Tables[0].TableName);
                 list.Rows.Clear();
                 foreach (DataColumn c in bill.Tables[0].Columns.Cast<DataColumn>().Where(c => file == null && !list.Columns.Contains(c.ColumnName))) list.Columns.Add(c.ColumnName, c.DataType);
-                foreach (DataRow from in bill.Tables[0].Rows)
-                {
-                    DataRow line = list.NewRow();
-                    foreach (DataColumn c in list.Columns.Cast<DataColumn>().Where(c => bill.Tables[0].Columns.Contains(c.ColumnName) && !from.IsNull(c.ColumnName)))
-                    {
-                        // A value that the list's column can't take (an empty text for a number) stays empty.
-                        try { line[c] = from[c.ColumnName]; }
-                        catch (ArgumentException) { }
-                    }
-                    list.Rows.Add(line);
-                }
+                ListHeader(list, bill.Tables[0]);
                 return header;
             }
             return null;
+        }
+
+        /// <summary>The header's rows as lines of the list, in its columns.</summary>
+        private static void ListHeader(DataTable list, DataTable header)
+        {
+            foreach (DataRow from in header.Rows)
+            {
+                DataRow line = list.NewRow();
+                Fill(line, from);
+                list.Rows.Add(line);
+            }
+        }
+
+        /// <summary>The line's columns take the values that the row holds in columns of their names.</summary>
+        private static void Fill(DataRow line, DataRow from)
+        {
+            foreach (DataColumn c in line.Table.Columns.Cast<DataColumn>().Where(c => from.Table.Columns.Contains(c.ColumnName) && !from.IsNull(c.ColumnName)))
+            {
+                // A value that the list's column can't take (an empty text for a number) stays empty.
+                try { line[c] = from[c.ColumnName]; }
+                catch (ArgumentException) { }
+            }
+        }
+
+        /// <summary>
+        /// A …Find's list of its data file takes, beside the file's rows, the bills of its kind that this run saved (their headers;
+        /// a bill of the file saved again on its row), except where its condition names bills by their key.
+        /// </summary>
+        private void ListSaved(Operation operation, object[] arguments, DataSet data)
+        {
+            int at = Array.FindIndex(arguments, a => a is byte[]);
+            if (!operation.Element.EndsWith("Find") || at < 0 || data.Tables.Count == 0) return;
+            string name = SavedName(operation, arguments, at);
+            DataTable[] headers;
+            lock (saved) headers = saved.Where(k => k.Key.StartsWith(name)).Select(k => k.Value.Tables[0]).Where(h => h.Rows.Count > 0).ToArray();
+            DataSet condition = Decompressed(arguments[at]);
+            DataTable terms = condition != null && condition.Tables.Count > 0 && condition.Tables[0].Columns.Contains("ID") && condition.Tables[0].Columns.Contains("Data") ? condition.Tables[0] : null;
+            if (headers.Length == 0 || terms != null && terms.Select().Any(r => string.Equals(Convert.ToString(r["ID"]), headers[0].Columns[0].ColumnName, StringComparison.OrdinalIgnoreCase)
+                && Convert.ToString(r["Data"]).Trim().Length > 0)) return;
+            DataTable list = data.Tables[0];
+            foreach (DataTable header in headers)
+            {
+                string key = header.Columns[0].ColumnName, id = Convert.ToString(header.Rows[0][key]).Trim();
+                DataRow filed = list.Columns.Contains(key) ? list.Select().FirstOrDefault(r => Convert.ToString(r[key]).Trim() == id) : null;
+                if (filed != null) Fill(filed, header.Rows[0]);
+                else ListHeader(list, header);
+            }
         }
 
         /// <summary>

@@ -173,6 +173,32 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// Two new receipts, saved one after the other, are each listed after their saves, and after 查询 beside the file's receipt.
+        /// </summary>
+        [Fact]
+        public void NewReceipts_StayListed_AfterTheirSavesAndAfterFind()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (PureceiptForm form = new PureceiptForm())
+            {
+                form.Show();
+                List<object> saved = new List<object>();
+                Func<object[]> listed = () => ((DataTable)form.DataSource).Rows.Cast<DataRow>().Select(r => r["PureceiptID"]).ToArray();
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(form, "新增");
+                    Header(form).Rows[0]["Supply_No"] = "S01";
+                    Answering(() => Click(form, "保存"));
+                    saved.Add(Header(form).Rows[0]["PureceiptID"]);
+                }
+
+                Assert.Equal(saved, listed());
+                Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                Assert.Equal(new object[] { "PR0001" }.Concat(saved), listed());
+            }
+        }
+
+        /// <summary>
         /// 打印 of a bill just saved previews, on the module's template, the print data that its agent reads by the
         /// saved bill's ID: the header and the goods as they were entered.
         /// </summary>
