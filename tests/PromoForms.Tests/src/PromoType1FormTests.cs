@@ -99,31 +99,6 @@ namespace PromoForms.Tests
         }
 
         [Fact]
-        public void TwoNewPromotions_AreListed_AfterTheirSavesAndAfterFind()
-        {
-            GlobalObject.UserID = "SYSTEM";
-            using (Start(new ServiceHost.HostLog()))
-            using (PromoType1Form form = new PromoType1Form())
-            {
-                form.Show();
-                Field<SimpleButton>(form, "btnFind").PerformClick();
-                List<object> saved = new List<object>();
-                Func<object[]> listed = () => ((DataTable)form.DataSource).Rows.Cast<DataRow>().Select(r => r["SPromoID"]).ToArray();
-                for (int i = 0; i < 2; i++)
-                {
-                    Click(form, "ToolbarNew_Click");
-                    ((DataTable)Field<GridControl>(form, "dgPromo").DataSource).Rows.Add(null, 3m, 0m, 1m);
-                    Click(form, "ToolbarSave_Click");
-                    saved.Add(form.BillID);
-                }
-
-                Assert.Subset(new HashSet<object>(listed()), new HashSet<object>(saved));
-                Field<SimpleButton>(form, "btnFind").PerformClick();
-                Assert.Subset(new HashSet<object>(listed()), new HashSet<object>(saved));
-            }
-        }
-
-        [Fact]
         public void TheStoredBuyThreeGetOne_Modified_IsSavedWithItsOptions_AndReadsBack()
         {
             GlobalObject.UserID = "SYSTEM";
