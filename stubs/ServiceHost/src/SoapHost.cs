@@ -158,6 +158,8 @@ namespace ServiceHost
             List<object> values = new List<object>();
             if (operation.Method.ReturnType != typeof(void)) values.Add(Result(operation, arguments));
             if (values.Count > 0 && values[0] is string) values[0] = Keep(operation, arguments, (string)values[0]);
+            // A …Save that answers a count (004's KS2_RefuseOrderSave) keeps its bill under its own key.
+            if (values.Count > 0 && values[0] is int) Keep(operation, arguments, values[0].ToString());
             // A …Save that answers nothing keeps its bill under the ID that it is sent (106's KS2_CustomerSave of ksCustomer_ID).
             int sentID = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(string) && p.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
             if (operation.Method.ReturnType == typeof(void) && sentID >= 0) Keep(operation, arguments, (string)arguments[sentID]);
@@ -213,6 +215,7 @@ namespace ServiceHost
                 {
                     DataSet data = new DataSet();
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
+                    ShowSaved(operation, arguments, data);
                     ShowShipped(data);
                     KeepNamedRows(operation, data, arguments);
                     return FromData(data, type, big);
@@ -243,9 +246,10 @@ namespace ServiceHost
         /// kept as the server keeps it: …SelectByID with the same arguments before the DataSet and that ID reads
         /// it, its key (the first table's first column) set to the ID in each table's rows where it was empty or a new
         /// bill's placeholder (新增状态, 新增单据), or in every row of a bill sent as new (isModify false) under a number of its own;
-        /// a bill modified keeps its own ID, which is answered instead of the file's new one; any other takes the file's ID where this
-        /// run holds no bill of its kind under it yet, else the next free number of that form (B0003, B0004 …), as the server numbers
-        /// its bills. Without isModify the sent key is the bill's own where its column names the kind that the operation saves
+        /// a bill modified keeps its own ID, which is answered instead of the file's new one, and one whose save answers a count
+        /// (KS2_RefuseOrderSave's 1) is kept under its own ID, the count answered; any other takes the file's ID where neither this
+        /// run nor the data files hold a bill of its kind under it, else the next free number of that form (B0003, B0004 …), as the
+        /// server numbers its bills. Without isModify the sent key is the bill's own where its column names the kind that the operation saves
         /// (KS2_RetailOrderSave's RetailOrderID), not where it names another bill (KS2_CheckSave's return of a RetailOrderID answers its
         /// own number). …GetPrintDataByID and …SelectPrintByID of that ID answer the same bill, as the shipped print data are the bills themselves.
         /// </summary>
@@ -262,22 +266,26 @@ namespace ServiceHost
             bool added = modify >= 0 && false.Equals(arguments[modify]);
             bool modified = modify >= 0 ? !added : operation.Element.Substring(0, operation.Element.Length - 4).EndsWith(Regex.Replace(key, "_?(ID|No)$", "", RegexOptions.IgnoreCase));
             string name = SavedName(operation, arguments, at);
-            if (modified && !placeholders.Contains(own) && !int.TryParse(id, out count)) id = own;
-            else id = Free(name, id);
+            bool counted = int.TryParse(id, out count);
+            string under = (modified || counted) && !placeholders.Contains(own) ? own : Free(name, id);
             foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)))
             {
-                foreach (DataRow row in table.Select().Where(r => added || placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = id;
+                foreach (DataRow row in table.Select().Where(r => added || placeholders.Contains(Convert.ToString(r[key]).Trim()))) row[key] = under;
             }
             bill.AcceptChanges();
-            name += id;
+            name += under;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
-            return id;
+            return counted ? id : under;
         }
 
-        /// <summary>The ID where this run holds no bill under the name and it, else the next free number of its form (B0003 -> B0004 …).</summary>
+        /// <summary>
+        /// The ID where neither this run nor the data files hold a bill under the name and it, else the next free number of its
+        /// form (B0003 -> B0004 …).
+        /// </summary>
         private string Free(string name, string id)
         {
-            lock (saved) while (saved.ContainsKey(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
+            Func<string, bool> held = n => saved.ContainsKey(n) || new[] { ".xml", ".big.xml", ".txt" }.Any(e => File.Exists(Path.Combine(dataFolder, n + e)));
+            lock (saved) while (held(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
             return id;
         }
 
@@ -338,6 +346,28 @@ namespace ServiceHost
                 DataRow order;
                 lock (shipped) if (!shipped.TryGetValue(Convert.ToString(row["RetailOrderID"]).Trim(), out order)) continue;
                 foreach (DataColumn column in order.Table.Columns.Cast<DataColumn>().Where(c => row.Table.Columns.Contains(c.ColumnName) && !order.IsNull(c))) row[column.ColumnName] = order[column];
+            }
+        }
+
+        /// <summary>A …Find's rows of a bill saved in this run (their column of its key holding its ID) take the values of its header.</summary>
+        private void ShowSaved(Operation operation, object[] arguments, DataSet data)
+        {
+            int at = Array.FindIndex(arguments, a => a is byte[]);
+            if (!operation.Element.EndsWith("Find") || at < 0) return;
+            string name = SavedName(operation, arguments, at);
+            List<DataTable> bills;
+            lock (saved) bills = saved.Where(k => k.Key.StartsWith(name) && k.Value.Tables[0].Rows.Count > 0).Select(k => k.Value.Tables[0]).ToList();
+            foreach (DataTable bill in bills)
+            {
+                string key = bill.Columns[0].ColumnName, id = Convert.ToString(bill.Rows[0][0]).Trim();
+                foreach (DataRow row in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(key)).SelectMany(t => t.Select()).Where(r => Convert.ToString(r[key]).Trim() == id))
+                {
+                    foreach (DataColumn c in bill.Columns.Cast<DataColumn>().Where(c => row.Table.Columns.Contains(c.ColumnName) && !bill.Rows[0].IsNull(c)))
+                    {
+                        try { row[c.ColumnName] = bill.Rows[0][c]; }
+                        catch (ArgumentException) { }
+                    }
+                }
             }
         }
 

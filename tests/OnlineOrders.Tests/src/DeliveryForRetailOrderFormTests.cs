@@ -183,7 +183,7 @@ namespace OnlineOrders.Tests
         }
 
         [Fact]
-        public void SavingAnEditedOrder_SendsItsNewWaybillNumber()
+        public void SavingAnEditedOrder_SendsItsNewWaybillNumber_WhichTheOrderReadBackAndTheListShow()
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -195,6 +195,11 @@ namespace OnlineOrders.Tests
                 string saved = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderSave("));
                 Assert.Contains("RO000002", saved);
                 Assert.Contains("SF777", saved);
+                Answering(() => Invoke(form, "btnModify_ItemClick", null, null));
+                Answering(() => Invoke(form, "btnReturn_ItemClick", null, null), null, DialogResult.Yes);
+                Assert.Equal("SF777", Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo").Text);
+                Answering(() => Invoke(form, "btnQuery_Click", null, EventArgs.Empty));
+                Assert.Equal("SF777", Orders(form).Select("RetailOrderID = 'RO000002'").Single()["ExpressNo"]);
             }
         }
 

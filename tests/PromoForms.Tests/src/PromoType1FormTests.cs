@@ -95,6 +95,8 @@ namespace PromoForms.Tests
                 Assert.Contains("<SPromoQuantity>1</SPromoQuantity>", call);
                 Assert.Contains("<Name>PriceType</Name><Caption>价格计算类型</Caption><Value>2</Value>", call.Replace(" ", ""));
                 Assert.Contains("<Name>LoopCalculate</Name><Caption>循环计算</Caption><Value>1</Value>", call.Replace(" ", ""));
+                // The stored SP000001 keeps its number: the new promotion takes the next.
+                Assert.Equal("SP000002", form.BillID);
             }
         }
 

@@ -88,7 +88,7 @@ namespace RetailOrder.Tests
 
                 Action<System.Windows.Forms.Control> validated = c => { foreach (System.Windows.Forms.Binding b in c.DataBindings) b.WriteValue(); };
                 Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
-                channel.Value = "TB01";
+                channel.Value = "JD01";
                 validated(channel);
                 run(form, "selectSellerNo_ButtonClick", new object[] { null, null });
                 Replies.Answering<frmSelectStock>(() => run(form, "selectStockId_ButtonClick", new object[] { null, null }), dialog => run(dialog, "Confirm", new object[0]));
@@ -102,7 +102,7 @@ namespace RetailOrder.Tests
                 Assert.Empty(Replies.Messages(() => run(form, "ToolbarSave_Click", new object[] { null, null })));
 
                 string saved = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RetailOrderSave("));
-                foreach (string value in new[] { "<KSCustomer_ID>TB01</KSCustomer_ID>", "<Warehouse_No>W01</Warehouse_No>", "<ReceiverName>李四</ReceiverName>", "<BarCode>6900000000002</BarCode>", "<Long>00</Long>", "<PaymentAmount>109</PaymentAmount>" })
+                foreach (string value in new[] { "<KSCustomer_ID>JD01</KSCustomer_ID>", "<Warehouse_No>W01</Warehouse_No>", "<ReceiverName>李四</ReceiverName>", "<BarCode>6900000000002</BarCode>", "<Long>00</Long>", "<PaymentAmount>109</PaymentAmount>" })
                     Assert.Contains(value, saved);
 
                 // The saved order, read back, is modified and saved again: the save sends the new receiver.
