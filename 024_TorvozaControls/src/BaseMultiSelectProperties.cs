@@ -128,9 +128,9 @@ namespace Torvoza.Controls {
                     foreach (DataRow row in dtOld.Rows) {
                         filter.Length = 0;
                         foreach (DataColumn c in keyColumns)
-                            filter.AppendFormat("[{0}]={1} and ", c.ColumnName, row[c]);
+                            filter.AppendFormat("[{0}]='{1}' and ", c.ColumnName, Convert.ToString(row[c]).Replace("'", "''"));
                         if (keyColumns.Length == 0)
-                            filter.AppendFormat("[{0}]={1} and ", dtOld.Columns[1].ColumnName, row[dtOld.Columns[1]]);
+                            filter.AppendFormat("[{0}]='{1}' and ", dtOld.Columns[1].ColumnName, Convert.ToString(row[dtOld.Columns[1]]).Replace("'", "''"));
                         DataRow[] drs = value.Select(string.Format("({0}1=1)", filter.ToString()));
                         if (drs.Length == 0) continue;
                         foreach (DataRow drNew in drs) drNew.Delete();

@@ -1073,8 +1073,12 @@ namespace DevExpress.XtraGrid.Views.Base
         private void OnGridKeyPress(object s, KeyPressEventArgs e)
         {
             RaiseKeyPress(e);
-            // A character typed on a cell opens its editor (the key down did), and is the editor's text.
-            if (!e.Handled && !char.IsControl(e.KeyChar) && activeEditor?.InnerControl is TextBox box && !box.ReadOnly) { box.Text = e.KeyChar.ToString(); box.SelectionStart = 1; e.Handled = true; }
+            // A character typed on a cell opens its editor (the key down did), and is the editor's text, unless its mask refuses it.
+            if (!e.Handled && !char.IsControl(e.KeyChar) && activeEditor?.InnerControl is TextBox box && !box.ReadOnly)
+            {
+                if (!(activeEditor.Properties is RepositoryItemTextEdit item) || item.Mask.Accepts(e.KeyChar.ToString())) { box.Text = e.KeyChar.ToString(); box.SelectionStart = 1; }
+                e.Handled = true;
+            }
         }
         private void OnGridClick(object s, EventArgs e) { RaiseClick(); }
         private void OnGridDoubleClick(object s, EventArgs e) { RaiseDoubleClick(); }

@@ -181,7 +181,12 @@ namespace DevExpress.XtraEditors
             Controls.Add(textBox);
             textBox.TextChanged += (s, e) => { if (!syncing) { syncing = true; try { EditValue = textBox.Text; } finally { syncing = false; } } };
             textBox.KeyDown += (s, e) => OnKeyDown(e);
-            textBox.KeyPress += (s, e) => OnKeyPress(e);
+            // A typed key that leaves the text outside the mask is refused.
+            textBox.KeyPress += (s, e) =>
+            {
+                OnKeyPress(e);
+                if (!e.Handled && !char.IsControl(e.KeyChar) && !Properties.Mask.Accepts(textBox.Text.Remove(textBox.SelectionStart, textBox.SelectionLength).Insert(textBox.SelectionStart, e.KeyChar.ToString()))) e.Handled = true;
+            };
             textBox.Click += (s, e) => OnClick(e);
             textBox.DoubleClick += (s, e) => OnDoubleClick(e);
         }

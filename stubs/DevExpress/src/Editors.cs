@@ -297,6 +297,23 @@ namespace DevExpress.XtraEditors.Repository
         public char PlaceHolder { get; set; } = '_';
         public bool ShowPlaceHolders { get; set; } = true;
         public bool BeepOnError { get; set; }
+
+        /// <summary>
+        /// Whether the editor keeps its text as typed: a RegEx mask takes text that it matches, or that up to four more
+        /// characters (a digit or the mask's own) make it match, as typing goes on; a Numeric mask the start of a
+        /// number. The other masks take any text.
+        /// </summary>
+        internal bool Accepts(string text)
+        {
+            if (MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric)
+                return decimal.TryParse(text + "0", System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out decimal number);
+            if (MaskType != DevExpress.XtraEditors.Mask.MaskType.RegEx) return true;
+            var regex = new System.Text.RegularExpressions.Regex("^(?:" + EditMask + ")$");
+            char[] more = ("0" + EditMask).Distinct().ToArray();
+            Func<string, int, bool> completes = null;
+            completes = (t, left) => regex.IsMatch(t) || left > 0 && more.Any(c => completes(t + c, left - 1));
+            return completes(text, 4);
+        }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem

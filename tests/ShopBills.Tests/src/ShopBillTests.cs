@@ -182,8 +182,8 @@ namespace ShopBills.Tests
         }
 
         /// <summary>
-        /// Enter on the goods' 数量, in its editor where a click opens one, opens the size dialog (088 calls the form's OpenSizeDetailForm), where Enter in M moves to L, 2 typed in L
-        /// and 确定 make the goods' quantity; the bill is saved with it equal to its size lines.
+        /// Enter on the goods' 数量, in its editor where a click opens one, opens the size dialog (088 calls the form's OpenSizeDetailForm), where Enter in M moves to L, a2 typed in L
+        /// (the letter refused) and 确定 make the goods' quantity; the bill is saved with it equal to its size lines.
         /// </summary>
         [Theory]
         [InlineData(typeof(ShopReceiveForm), "D0001", HandleBillType.Add, 5)]
@@ -197,7 +197,7 @@ namespace ShopBills.Tests
             {
                 form.Show();
                 bool shown = false;
-                string next = null;
+                string next = null, typed = null;
                 using (Timer timer = new Timer { Interval = 100 })
                 {
                     timer.Tick += (s, e) =>
@@ -216,7 +216,12 @@ namespace ShopBills.Tests
                             typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { m });
                         next = sizes.FocusedColumn.FieldName;
                         sizes.ShowEditor();
-                        sizes.EditingValue = "2";
+                        // Typed over the size's value: its mask (digits only) refuses the letter and takes the digit.
+                        TextBox size = sizes.ActiveEditor.Controls.OfType<TextBox>().First();
+                        size.SelectAll();
+                        foreach (char c in "a2")
+                            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(size, new object[] { Message.Create(size.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                        typed = Convert.ToString(sizes.EditingValue);
                         sizes.CloseEditor();
                         dialog.DialogResult = DialogResult.OK;
                     };
@@ -225,6 +230,7 @@ namespace ShopBills.Tests
                 }
                 Assert.True(shown);
                 Assert.Equal("S3", next);
+                Assert.Equal("2", typed);
 
                 Click(form, "保存");
                 string save = Call(log, "MathodRoutingSave");

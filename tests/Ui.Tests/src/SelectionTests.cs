@@ -38,6 +38,11 @@ namespace Ui.Tests
             Assert.Equal(1, select.GridViewRight.RowCount);
             Assert.Equal("B2", select.SelectProperties.GetSelectedDataTable(false).Rows[0]["Code"]);
 
+            // A second query lists the rows again, the picked one (matched by its text key) still picked.
+            select.SelectProperties.DataSource = Grids.Goods();
+            Assert.Equal(2, select.GridViewLeft.RowCount);
+            Assert.Equal("B2", select.SelectProperties.GetSelectedDataTable(false).Rows[0]["Code"]);
+
             select.GridViewRight.SelectRow(0);
             Click(select, "buttonBack");
             Assert.Equal(3, select.GridViewLeft.RowCount);
