@@ -673,7 +673,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         public bool IsEditing { get { return IsEditorActive; } }
         private DevExpress.XtraEditors.BaseEdit activeEditor;
-        private bool validatingEditor;
+        private bool validatingEditor, editorHidden;
         private int editorRow;
         private GridColumn editorColumn;
 
@@ -719,7 +719,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 cellRefused = false;
                 g.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                if (cellRefused) { g.CancelEdit(); return false; }
+                // The grid's current cell follows the focus that the validation moved (to the line that holds a goods number).
+                if (cellRefused) { g.CancelEdit(); SyncCurrentCell(); return false; }
                 // The editor shows the value written (a handler may write back another), so that ending the edit pushes nothing more.
                 g.RefreshEdit();
                 g.EndEdit();
@@ -736,8 +737,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var ve = new BaseContainerValidateEditorEventArgs(value);
             validatingEditor = true;
+            editorHidden = false;
             try { ValidatingEditor?.Invoke(this, ve); }
             finally { validatingEditor = false; }
+            // A handler that hides the editor (a goods number already on another line) drops the value, with no message of the grid's.
+            if (editorHidden) return null;
             if (ve.Valid) return ve;
             var ie = new InvalidValueExceptionEventArgs(ve.ErrorText, ve.Value);
             InvalidValueException?.Invoke(this, ie);
@@ -747,7 +751,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Validates the open editor's value and writes it to its cell; false when it is refused.</summary>
         public bool ValidateEditor() { return PostEditor(); }
         public void CloseEditor() { PostEditor(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
-        public void HideEditor() { GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        public void HideEditor() { editorHidden |= validatingEditor; GridControl?.Grid.CancelEdit(); RemoveEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>The repository item that edits a cell: the column's, or the one CustomRowCellEditForEditing gives.</summary>
         protected virtual RepositoryItem GetCellEditor(int rowHandle, GridColumn column) { return column.ColumnEdit; }
@@ -1216,7 +1220,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
             int h = GetVisibleRowHandle(e.RowIndex);
-            if (c == null || !IsData(h)) return;
+            // The edit that the grid ends as the cell's own validation moves the focus (a goods number to 数量) pushes the
+            // typed value again: the value being validated is written once, as the validation leaves it.
+            if (c == null || !IsData(h) || validatingEditor) return;
             object value = e.Value;
             bool check = value is bool;
             if (c.ColumnEdit is RepositoryItemCheckEdit ce && value is bool b) value = b ? ce.ValueChecked : ce.ValueUnchecked;

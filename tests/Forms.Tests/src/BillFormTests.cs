@@ -300,6 +300,85 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// Text typed into the goods grid's current cell, then a key pressed there as the message loop hands it on: its
+        /// preprocessing (the grid's dialog keys), then the editor itself.
+        /// </summary>
+        private static void TypeInCurrentCell(DataGridView grid, string text, Keys key)
+        {
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Message m = Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (grid.EditingControl.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.EditingControl, new object[] { m });
+        }
+
+        /// <summary>
+        /// G002, already on line 2, typed on a new line and entered, is refused once: the new line keeps no goods number,
+        /// the focus goes to line 2, and 保存 sends G002 once.
+        /// </summary>
+        [Fact]
+        public void AGoodsNumberAlreadyOnALine_EnteredOnANewLine_IsRefusedOnce_AndNotWritten()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                EnterGoods(form, "G001");
+                EnterGoods(form, "G002");
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
+                goods.AddNewRow();
+
+                List<string> shown = Answering(() => TypeInCurrentCell(grid, "G002", Keys.Enter));
+                Assert.Single(shown, t => t.StartsWith("货号重复"));
+                Assert.Equal("", Convert.ToString(goods.GetRowCellValue(2, "Goods_No")));
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Click(form, "保存");
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave(")), "<Goods_No>G002</Goods_No>"));
+            }
+        }
+
+        /// <summary>
+        /// G999, no goods of the user's, entered on a new line opens the goods picker; G001 picked there (its filter G00)
+        /// stands in the cell and is saved.
+        /// </summary>
+        [Fact]
+        public void TheGoodsPickedForAnUnknownNumber_StandsInTheCell_AndIsSaved()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PureceiptForm())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
+                goods.AddNewRow();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (SelectForm picker in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        Func<string, object> member = n => typeof(SelectForm).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker);
+                        ((Control)member("txtFilter")).Text = "G00";
+                        ((DevExpress.XtraEditors.SimpleButton)member("btnOK")).PerformClick();
+                    }
+                };
+                timer.Start();
+                TypeInCurrentCell(grid, "G999", Keys.Enter);
+                timer.Stop();
+
+                Assert.Equal("G001", goods.GetRowCellValue(0, "Goods_No"));
+                Click(form, "保存");
+                Assert.Contains("<Goods_No>G001</Goods_No> <Goods_Name>衬衫</Goods_Name>", log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave(")));
+            }
+        }
+
+        /// <summary>
         /// 新增, then the 采购单, 到货单 or 送货单 picked: the receipt takes the bill's goods with the size lines that it holds
         /// and saves them with the bill's number.
         /// </summary>
