@@ -290,6 +290,20 @@ namespace DevExpress.XtraEditors
             popupForm = null;
             form.Close();
             Properties.RaiseClosed(this);
+            // The editor has the focus again, so that Enter goes on as after typing.
+            Focus();
+        }
+
+        /// <summary>A key pressed in an open list: Down and Up move its highlight, Enter takes the highlighted item.</summary>
+        internal bool ProcessPopupKey(Keys key)
+        {
+            ListBox list = popupForm?.Items.OfType<ToolStripControlHost>().FirstOrDefault()?.Control as ListBox;
+            if (list == null) return false;
+            if ((key == Keys.Down || key == Keys.Up) && list.Items.Count > 0)
+                list.SelectedIndex = Math.Max(0, Math.Min(list.Items.Count - 1, list.SelectedIndex + (key == Keys.Down ? 1 : -1)));
+            else if (key == Keys.Enter) ClosePopup();
+            else return false;
+            return true;
         }
 
         public void CancelPopup() { PopupBaseForm form = popupForm; popupForm = null; form?.Close(); Properties.RaiseClosed(this); }

@@ -628,6 +628,10 @@ namespace DevExpress.XtraEditors.Popup
     public class PopupBaseForm : ToolStripDropDown
     {
         public PopupBaseEdit OwnerEdit { get; internal set; }
+        /// <summary>The keys pressed while the window is open come to it (Mono's keyboard capture): its editor takes them first.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return OwnerEdit != null && OwnerEdit.ProcessPopupKey(keyData) || base.ProcessCmdKey(ref msg, keyData); }
+        /// <summary>A closed window gives the keys back: Mono keeps them on it until Escape dismisses it.</summary>
+        protected override void OnClosed(ToolStripDropDownClosedEventArgs e) { base.OnClosed(e); ProcessDialogKey(Keys.Escape); }
     }
     public class PopupContainerForm : PopupBaseForm { }
 }

@@ -67,14 +67,15 @@ namespace Dict.Tests
         }
 
         /// <summary>
-        /// A key pressed on the focused window, as Mono's message loop hands it on: a dialog key (Enter in a cell's editor)
-        /// is taken before the window gets it.
+        /// A key pressed on the focused window, as Mono's message loop hands it on: a drop-down that holds the keyboard gets
+        /// it in the window's place, and a dialog key (Enter in a cell's editor) is taken before the window gets it.
         /// </summary>
         private static void Key(Keys k)
         {
-            Control focus = Control.FromHandle(Focused());
+            Control capture = (Control)typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Control focus = capture ?? Control.FromHandle(Focused());
             Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
-            if (!focus.PreProcessMessage(ref down)) Post(focus.Handle, 0x100, (int)k, 0);
+            if (focus.PreProcessControlMessage(ref down) != PreProcessControlState.MessageProcessed && capture == null) Post(focus.Handle, 0x100, (int)k, 0);
             Application.DoEvents();
         }
 
@@ -233,6 +234,58 @@ namespace Dict.Tests
                 Assert.Equal("提示信息\nError\n", Answering(() => { Post(Focused(), 0x100, (int)Keys.Enter, 0); Application.DoEvents(); }));
                 Assert.Null(view.ActiveEditor);
                 Assert.Equal(0, grid.CurrentCell.ColumnIndex);
+            });
+        }
+
+        /// <summary>On the replenishment rules, 编辑 and a new row, whose 订货方式 drop-down is opened; returns its list.</summary>
+        private static ListBox OpenModeList(Base_Dict form, DataGridView grid)
+        {
+            Item(form, "编辑").PerformClick();
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvBase");
+            grid.Focus();
+            grid.CurrentCell = grid[0, 1];
+            Key(Keys.Down);
+            view.ShowEditor();
+            DevExpress.XtraEditors.PopupBaseEdit edit = (DevExpress.XtraEditors.PopupBaseEdit)view.ActiveEditor;
+            edit.ShowPopup();
+            Application.DoEvents();
+            ToolStripDropDown popup = (ToolStripDropDown)typeof(DevExpress.XtraEditors.PopupBaseEdit).GetField("popupForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
+            return (ListBox)((ToolStripControlHost)popup.Items[0]).Control;
+        }
+
+        /// <summary>
+        /// Down, Down, Up and Enter in the open 订货方式 list (keys as Mono's message loop hands them on) take its first mode;
+        /// the next Enter moves on to 排名, and 保存 sends the row.
+        /// </summary>
+        [Fact]
+        public void DownAndEnterInTheOpenModeList_TakeTheHighlightedMode_AndTheNextEnterMovesOn()
+        {
+            WithDictionary("DictModeOrder", (form, log) =>
+            {
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                OpenModeList(form, grid);
+                foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Up, Keys.Enter, Keys.Enter }) Key(key);
+                Assert.Equal(1, grid.CurrentCell.ColumnIndex);
+                Answering(() => Item(form, "保存").PerformClick());
+                Assert.Contains("<Mode>方式1</Mode> <OrderID>3</OrderID>", log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet(")));
+            });
+        }
+
+        /// <summary>After a mode clicked in the open list, the editor has the keys again: Enter moves on to 排名.</summary>
+        [Fact]
+        public void AfterAModeClickedInTheList_EnterMovesOn()
+        {
+            WithDictionary("DictModeOrder", (form, log) =>
+            {
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                ListBox list = OpenModeList(form, grid);
+                Rectangle item = list.GetItemRectangle(1);
+                Post(list.Handle, 0x201, 1, (item.Y + 2) << 16 | (item.X + 5));
+                Post(list.Handle, 0x202, 0, (item.Y + 2) << 16 | (item.X + 5));
+                Application.DoEvents();
+                Key(Keys.Enter);
+                Assert.Equal("方式2", grid[0, 2].Value);
+                Assert.Equal(1, grid.CurrentCell.ColumnIndex);
             });
         }
 
