@@ -521,7 +521,7 @@ namespace DevExpress.XtraGrid.Views.Base
             SetListValue(map[rowHandle], column, column.FieldName, value);
             // The open editor of that cell shows the value set.
             if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
-            else if (!pushingCell && hooked != null && hooked.IsCurrentCellInEditMode && rowHandle == GetVisibleRowHandle(hooked.CurrentCell.RowIndex) && column == ColumnAt(hooked.CurrentCell.ColumnIndex)) hooked.RefreshEdit();
+            else if (!pushingCell && hooked != null && hooked.IsCurrentCellInEditMode && rowHandle == GetVisibleRowHandle(hooked.CurrentCell.RowIndex) && column == ColumnAt(hooked.CurrentCell.ColumnIndex)) RefreshEdit(hooked);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
         }
@@ -722,12 +722,19 @@ namespace DevExpress.XtraGrid.Views.Base
                 // The grid's current cell follows the focus that the validation moved (to the line that holds a goods number).
                 if (cellRefused) { g.CancelEdit(); SyncCurrentCell(); return false; }
                 // The editor shows the value written (a handler may write back another), so that ending the edit pushes nothing more.
-                g.RefreshEdit();
+                RefreshEdit(g);
                 g.EndEdit();
             }
             return true;
         }
         private bool pushingCell, cellRefused;
+
+        /// <summary>The cell being edited shows its value anew; a check cell, which has no editing control (Mono's RefreshEdit throws on it), takes it as its editing value.</summary>
+        private static void RefreshEdit(DataGridView g)
+        {
+            if (g.EditingControl != null) g.RefreshEdit();
+            else if (g.CurrentCell is IDataGridViewEditingCell cell) cell.EditingCellFormattedValue = g.CurrentCell.FormattedValue;
+        }
 
         /// <summary>
         /// Raises ValidatingEditor on a value, marked as being validated while its handlers run; a refused value raises

@@ -345,6 +345,24 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>The order's 选择 ticked with the mouse, its cell not left, then 退货 › 退货.</summary>
+        [Fact]
+        public void AnOrderTickedWithTheMouse_OpensTheReturnFormOnItsUnits()
+        {
+            WithForm((form, field, log) =>
+            {
+                DataGridView grid = ((Torvoza.Controls.DevGridView)field("gridView_All")).GridControl.Controls.OfType<DataGridView>().Single();
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(0, Shown(field).IndexOf("RO000004"), false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                foreach (string name in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" }) typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+                int units = -1;
+
+                Return(form, dialog => units = ((DataSet)typeof(frmReturnRetailOrder).GetField("ReturnDS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Tables[0].Rows.Count);
+
+                Assert.Equal(2, units);
+            });
+        }
+
         [Fact]
         public void TickingExchangeOnATickedUnit_OpensTheExchangeLines_AndTheReturnSendsTheExchange()
         {
