@@ -212,8 +212,13 @@ namespace DevExpress.XtraGrid
             if (keyDown && !e.Handled && (Parent as GridControl)?.MainView is ColumnView view
                 && (e.KeyData == Keys.Enter ? view.EnterMoveNextColumn() : e.KeyCode == Keys.Tab && IsCurrentCellInEditMode && !view.PostEditor())) return true;
             // A key that the view's KeyDown handled is not the grid's too (Mono's grid moved on with it, away from where
-            // the handler left the focus: Enter on a refused goods number to the next line).
-            if (keyDown && e.Handled) return true;
+            // the handler left the focus: Enter on a refused goods number to the next line); Enter still writes the edit
+            // that the handler left open, as it does in a repository editor (077's 数量, checked as it is written).
+            if (keyDown && e.Handled)
+            {
+                if (e.KeyData == Keys.Enter && IsCurrentCellInEditMode) ((Parent as GridControl)?.MainView as ColumnView)?.PostEditor();
+                return true;
+            }
             if (keyDown || !IsCurrentCellInEditMode) return base.ProcessDataGridViewKey(e);
             OnKeyDown(e);
             return e.Handled;

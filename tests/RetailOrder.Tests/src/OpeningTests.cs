@@ -162,14 +162,16 @@ namespace RetailOrder.Tests
 
                 object seller = field("selectSellerNo");
                 seller.GetType().GetProperty("Value").SetValue(seller, "TB01");
-                grid.CurrentCell = grid[grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Single(c => c.HeaderText == "数量").Index, line.Table.Rows.IndexOf(line)];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "0";
-                // Tab, as the grid takes it from the cell's editor: the program's message comes once.
-                System.Windows.Forms.Message tab = System.Windows.Forms.Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)(int)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
-                Assert.Single(Replies.Messages(() => grid.EditingControl.PreProcessMessage(ref tab)), m => m.Contains("数量必须大于0"));
-
-                Assert.Equal(1, Convert.ToInt32(line["Quantity"]));
+                // Enter (which the form's KeyDown handles) and Tab, as the grid takes them from the cell's editor: the program's message comes once.
+                foreach (System.Windows.Forms.Keys key in new[] { System.Windows.Forms.Keys.Enter, System.Windows.Forms.Keys.Tab })
+                {
+                    grid.CurrentCell = grid[grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Single(c => c.HeaderText == "数量").Index, line.Table.Rows.IndexOf(line)];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "0";
+                    System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+                    Assert.Single(Replies.Messages(() => grid.EditingControl.PreProcessMessage(ref press)), m => m.Contains("数量必须大于0"));
+                    Assert.Equal(1, Convert.ToInt32(line["Quantity"]));
+                }
             });
         }
 
