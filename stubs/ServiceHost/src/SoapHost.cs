@@ -166,6 +166,17 @@ namespace ServiceHost
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
+            // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out) is what
+            // GetTableDataEx2 of its name reads.
+            if (operation.Element == "SaveDataSet")
+            {
+                foreach (DataTable table in Decompressed(arguments[0])?.Tables.Cast<DataTable>().ToArray() ?? new DataTable[0])
+                {
+                    DataSet kept = new DataSet();
+                    kept.Tables.Add(table.Copy());
+                    lock (saved) saved["GetTableDataEx2." + table.TableName] = kept;
+                }
+            }
             if (values.Count > 0) Ship(operation, arguments, values[0] as string);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {

@@ -91,14 +91,41 @@ namespace Dict.Tests
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url;
                 Torvoza.General.Agent.Service.ServiceUrl = host.Url;
                 Torvoza.Eip.AccessRightManager.Init("System");
-                using (Base_Dict form = new Base_Dict())
-                {
-                    form.Show();
-                    TreeList tree = Field<TreeList>(form, "tvwType");
-                    tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", moduleID);
-                    test(form, log);
-                }
+                using (Base_Dict form = Opened(moduleID)) test(form, log);
             }
+        }
+
+        /// <summary>042's form shown, with the dictionary moduleID chosen in its tree.</summary>
+        private static Base_Dict Opened(string moduleID)
+        {
+            Base_Dict form = new Base_Dict();
+            form.Show();
+            TreeList tree = Field<TreeList>(form, "tvwType");
+            tree.FocusedNode = tree.FindNodeByFieldValue("ModuleID", moduleID);
+            return form;
+        }
+
+        /// <summary>
+        /// The service card types saved (周卡 added, 年卡's days changed, 服务卡类型1 deleted) are what the form opened again on
+        /// the same services lists.
+        /// </summary>
+        [Fact]
+        public void SavedCardTypes_AreListedByTheFormOpenedAgain()
+        {
+            WithDictionary("DictCardType", (form, log) =>
+            {
+                Item(form, "编辑").PerformClick();
+                DataTable types = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource;
+                types.Rows.Add("周卡", 7);
+                types.Select("CardType = '年卡'")[0]["UseDays"] = 366;
+                types.Select("CardType = '服务卡类型1'")[0].Delete();
+                Answering(() => Item(form, "保存").PerformClick());
+                using (Base_Dict again = Opened("DictCardType"))
+                {
+                    DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(again, "dgBase").DataSource;
+                    Assert.Equal(new[] { "服务卡类型2 2", "年卡 366", "月卡 30", "周卡 7" }, listed.Select().Select(r => r["CardType"] + " " + r["UseDays"]));
+                }
+            });
         }
 
         [Fact]
