@@ -518,6 +518,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null || !IsData(rowHandle)) return;
             if (rowHandle == changingRow && column == changingColumn) changingWritten = true;
+            CommitNewRow(rowHandle, true);
             SetListValue(map[rowHandle], column, column.FieldName, value);
             // The open editor of that cell shows the value set.
             if (activeEditor != null && rowHandle == editorRow && column == editorColumn) { activeEditor.EditValue = value; activeEditor.IsModified = false; }
@@ -583,9 +584,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (value >= map.Count) value = map.Count - 1;
                     else if (value < 0) return;
                 }
-                // Focusing the row that AddNewRow added (as DevGridView.NewRow does) ends its new state: it
-                // joins its table, where the editors' duplicate checks look for it.
-                if (value == focusedRowHandle) { if (pendingNew != null && GetRow(value) == pendingNew) UpdateCurrentRow(); return; }
+                if (value == focusedRowHandle) return;
                 if (BeforeLeaveRow != null && IsValidRowHandle(focusedRowHandle))
                 {
                     var leave = new RowAllowEventArgs(focusedRowHandle, true);
@@ -594,8 +593,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 int prev = focusedRowHandle;
                 if (activeEditor != null) CloseEditor();
-                if (pendingNew != null && GetRow(prev) == pendingNew) UpdateCurrentRow();
+                bool dropNew = pendingNew != null && GetRow(prev) == pendingNew;
                 focusedRowHandle = value;
+                if (dropNew) CancelNewRow();
                 RaiseFocusedRowChanged(prev, focusedRowHandle);
                 if (!OptionsSelection.MultiSelect) { selected.Clear(); }
                 SyncCurrentCell();
@@ -865,8 +865,27 @@ namespace DevExpress.XtraGrid.Views.Base
             RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
             return true;
         }
-        /// <summary>A new row takes its place in the bound table once a value is typed into it, before the value is validated.</summary>
-        private void CommitNewRow(int rowHandle) { if (pendingNew != null && GetRow(rowHandle) == pendingNew) { pendingNew.EndEdit(); pendingNew = null; } }
+        /// <summary>
+        /// A new row takes its place in the bound table once a value is typed into it, before the value is validated;
+        /// it is kept once a value is written into it, else dropped when it is left (a refused value writes nothing).
+        /// </summary>
+        private void CommitNewRow(int rowHandle, bool written = false)
+        {
+            if (pendingNew == null || GetRow(rowHandle) != pendingNew) return;
+            if (pendingNew.IsNew) pendingNew.EndEdit();
+            if (written) pendingNew = null;
+        }
+        /// <summary>
+        /// A new row left (or followed by another) with nothing written into it is dropped from the bound list; left by a
+        /// move in the grid, the grid shows one row less once the move is done.
+        /// </summary>
+        private void CancelNewRow()
+        {
+            DataRowView row = pendingNew;
+            pendingNew = null;
+            if (row?.IsNew == true) row.CancelEdit(); else row?.Delete();
+            if (row != null && gridUpdating) BeginInvokeSafe(RefreshGrid);
+        }
         /// <summary>Puts the focused row in edit, so that CancelUpdateCurrentRow undoes the changes made from here.</summary>
         public void SetFocusedRowModified() { if (GetFocusedRow() is DataRowView drv) drv.BeginEdit(); }
         public void CancelUpdateCurrentRow() { if (GetFocusedRow() is DataRowView drv) drv.CancelEdit(); pendingNew = null; RefreshData(); }
@@ -875,13 +894,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void AddNewRow()
         {
             if (!(list is IBindingList bl) || !bl.AllowNew) return;
-            if (pendingNew != null) UpdateCurrentRow();
+            CancelNewRow();
             object item = bl.AddNew();
-            pendingNew = item as DataRowView;
             RefreshData();
             int h = Enumerable.Range(0, map.Count).FirstOrDefault(i => list[map[i]] == item);
             FocusedRowHandle = h;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+            // Values that InitNewRow sets leave the row new; one typed or set after it keeps the row.
+            pendingNew = item as DataRowView;
             RefreshGrid();
         }
         public void AddNewRow(int ignored) { AddNewRow(); }
@@ -892,7 +912,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsData(rowHandle)) return;
             object item = GetRow(rowHandle);
             selected.Remove(Key(rowHandle));
-            if (item == pendingNew) { pendingNew.CancelEdit(); pendingNew = null; }
+            if (item == pendingNew) CancelNewRow();
             else if (item is DataRowView drv) drv.Delete();
             else if (list is IList l && !l.IsFixedSize) l.RemoveAt(map[rowHandle]);
             RefreshData();

@@ -294,6 +294,43 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// Down on the last of PO0001's two lines adds an empty line; 保存, with nothing typed into it, sends the two lines
+        /// alone (the grid keeps no new line that is left unwritten).
+        /// </summary>
+        [Fact]
+        public void DownOnTheLastLine_ThenSave_SendsNoEmptyLine()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PureceiptForm())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Click(form, "新增");
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
+                        ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
+                };
+                timer.Start();
+                DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find("btnPurchase_ID", true)[0];
+                bill.PerformClick(bill.Properties.Buttons[0]);
+                timer.Stop();
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
+                goods.FocusedRowHandle = 1;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+                Assert.Equal(3, goods.RowCount);
+                Answering(() => Click(form, "保存"));
+
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave("));
+                Assert.Contains("<Goods_No>G002</Goods_No>", save);
+                Assert.DoesNotContain("<PureceiptGoods />", save);
+            }
+        }
+
+        /// <summary>
         /// A double click on the goods' current 数量, whose first click opens the cell's text editor, opens the size
         /// dialog; the total that the dialog writes stays as the editor is left, and is saved.
         /// </summary>
@@ -339,8 +376,8 @@ namespace Forms.Tests
         }
 
         /// <summary>
-        /// G002, already on line 2, typed on a new line and entered, is refused once: the new line keeps no goods number,
-        /// the focus goes to line 2, and 保存 sends G002 once.
+        /// G002, already on line 2, typed on a new line and entered, is refused once: the focus goes to line 2, the new line
+        /// left with nothing written into it is dropped, and 保存 sends G002 once.
         /// </summary>
         [Fact]
         public void AGoodsNumberAlreadyOnALine_EnteredOnANewLine_IsRefusedOnce_AndNotWritten()
@@ -360,8 +397,8 @@ namespace Forms.Tests
 
                 List<string> shown = Answering(() => TypeInCurrentCell(grid, "G002", Keys.Enter));
                 Assert.Single(shown, t => t.StartsWith("货号重复"));
-                Assert.Equal("", Convert.ToString(goods.GetRowCellValue(2, "Goods_No")));
                 Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Assert.Equal(2, goods.RowCount);
                 Click(form, "保存");
                 Assert.Single(System.Text.RegularExpressions.Regex.Matches(log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave(")), "<Goods_No>G002</Goods_No>"));
             }
