@@ -44,10 +44,31 @@ namespace Forms.Tests
             return (DataTable)((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource;
         }
 
+        private static DevGridView Goods(Form form)
+        {
+            return (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>The source bill that the picker of the given button lists first, taken with 确定.</summary>
+        private static void PickSource(Form form, string picker)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
+                        ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
+                };
+                timer.Start();
+                DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find(picker, true)[0];
+                bill.PerformClick(bill.Properties.Buttons[0]);
+            }
+        }
+
         /// <summary>Types a goods number into a new row of the bill's goods grid, which hands it to the form's check.</summary>
         private static void EnterGoods(Form form, string goodsNo)
         {
-            DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            DevGridView goods = Goods(form);
             goods.AddNewRow();
             goods.FocusedColumn = goods.Columns["Goods_No"];
             goods.UpdateCurrentRow();
@@ -61,7 +82,7 @@ namespace Forms.Tests
         /// </summary>
         private static void EnterSizes(Form form, Action open = null)
         {
-            DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            DevGridView goods = Goods(form);
             using (Timer timer = new Timer { Interval = 100 })
             {
                 bool typed = false;
@@ -250,7 +271,7 @@ namespace Forms.Tests
                 Click(form, "新增");
                 Header(form).Rows[0]["Warehouse_No"] = "W01";
                 EnterGoods(form, "G001");
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 using (Timer timer = new Timer { Interval = 100 })
                 {
                     timer.Tick += (s, e) =>
@@ -284,7 +305,7 @@ namespace Forms.Tests
             {
                 form.Show();
                 Click(form, "新增");
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
 
@@ -303,21 +324,12 @@ namespace Forms.Tests
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
             using (Form form = new PureceiptForm())
-            using (Timer timer = new Timer { Interval = 100 })
             {
                 form.Show();
                 Click(form, "新增");
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
-                        ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
-                };
-                timer.Start();
-                DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find("btnPurchase_ID", true)[0];
-                bill.PerformClick(bill.Properties.Buttons[0]);
-                timer.Stop();
+                PickSource(form, "btnPurchase_ID");
                 Header(form).Rows[0]["Supply_No"] = "S01";
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
                 goods.FocusedRowHandle = 1;
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
@@ -345,7 +357,7 @@ namespace Forms.Tests
                 Click(form, "新增");
                 Header(form).Rows[0]["Supply_No"] = "S01";
                 EnterGoods(form, "G001");
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
                 MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
                 EnterSizes(form, () =>
@@ -391,7 +403,7 @@ namespace Forms.Tests
                 Header(form).Rows[0]["Supply_No"] = "S01";
                 EnterGoods(form, "G001");
                 EnterGoods(form, "G002");
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
                 goods.AddNewRow();
 
@@ -419,7 +431,7 @@ namespace Forms.Tests
                 form.Show();
                 Click(form, "新增");
                 Header(form).Rows[0]["Supply_No"] = "S01";
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
                 goods.AddNewRow();
                 timer.Tick += (s, e) =>
@@ -457,17 +469,7 @@ namespace Forms.Tests
             {
                 form.Show();
                 Click(form, "新增");
-                using (Timer timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form box in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
-                            ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
-                    };
-                    timer.Start();
-                    DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find(picker, true)[0];
-                    bill.PerformClick(bill.Properties.Buttons[0]);
-                }
+                PickSource(form, picker);
                 Header(form).Rows[0]["Supply_No"] = "S01";
                 Answering(() => Click(form, "保存"));
 
@@ -492,7 +494,7 @@ namespace Forms.Tests
                 form.Show();
                 Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
                 Click(form, "修改");
-                DevGridView goods = (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DevGridView goods = Goods(form);
                 DataGridView grid = Descendants(goods.GridControl).OfType<DataGridView>().Single();
                 goods.FocusedColumn = goods.Columns["UnitPrice"];
                 grid.Focus();
