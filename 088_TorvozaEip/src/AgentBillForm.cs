@@ -255,8 +255,11 @@ namespace Torvoza.Eip
             if (base.DataSource == null) FindBills(id);
             ShowData(id);
             // A new bill is appended to the list shown, as the bill forms append it (BillListAddNewRow), and focused there.
-            if (added) BusinessCommon.BillListAddNewRow(base.DataSource, _DsMain.Tables[MAINTABLE].Rows[0]);
-            if (added) devGridView1.MoveLast();
+            if (added)
+            {
+                BusinessCommon.BillListAddNewRow(base.DataSource, _DsMain.Tables[MAINTABLE].Rows[0]);
+                devGridView1.MoveLast();
+            }
             HandleBill?.Invoke(this, EventArgs.Empty);
         }
 
