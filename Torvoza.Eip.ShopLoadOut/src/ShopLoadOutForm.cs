@@ -54,6 +54,8 @@ namespace Torvoza.Eip
         /// </summary>
         protected override void Post(string id) => BillAgent.Post(id, GlobalObject.UserID, Head("ShopApplyOutID") != "");
 
+        protected override DataSet GetPrintDataByID(string id) => BillAgent.GetPrintDataByID(id);
+
         /// <summary>
         /// 尺码明细: the focused goods' colours, lengths and size quantities (Enter or a double click on 数量).
         /// </summary>

@@ -166,9 +166,9 @@ namespace ServiceHost
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
-            // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out) is what
-            // GetTableDataEx2 of its name reads.
-            if (operation.Element == "SaveDataSet")
+            // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out; or
+            // GenericSaveImportDataSet, a dictionary with the rows imported) is what GetTableDataEx2 of its name reads.
+            if (operation.Element == "SaveDataSet" || operation.Element == "GenericSaveImportDataSet")
             {
                 foreach (DataTable table in Decompressed(arguments[0])?.Tables.Cast<DataTable>().ToArray() ?? new DataTable[0])
                 {
@@ -203,7 +203,20 @@ namespace ServiceHost
                 return FromText(Convert.ToString(ParseJson(KeepNamedRows(operation, File.ReadAllText(page), arguments))["Result"].Children<JProperty>().First().Value.Count()), type);
             // The barcodes of a goods' colour, inner length and size are those of the barcode list (GetBarcodeDataSetByTimestamp.-1).
             if (operation.Element == "BarCodeGetBarcodeList") return RowsWith("GetBarcodeDataSetByTimestamp.-1.big.xml", new[] { "Goods_No", "ColorID", "Long", "Size" }, arguments)?.Select(r => Convert.ToString(r["Barcode"])).ToArray() ?? new string[0];
-            foreach (string name in DataNames(operation, arguments))
+            // A table kept for the run (saved whole, or by an import) is GetTableDataEx's data of it, as GetTableDataEx2's: the rows that its condition names.
+            DataSet dictionary = null;
+            lock (saved) if (operation.Element == "GetTableDataEx" && saved.TryGetValue("GetTableDataEx2." + arguments[0], out dictionary)) dictionary = dictionary.Copy();
+            if (dictionary != null)
+            {
+                KeepNamedRows(operation, dictionary, arguments);
+                return FromData(dictionary, type, false);
+            }
+            string[] names = DataNames(operation, arguments).ToArray();
+            // A bill's print (…GetPrintDataByID, …SelectPrintByID) that no data of its own answers is what …SelectByID of the same
+            // arguments answers: the shipped print data are the bills themselves.
+            Match print = Regex.Match(operation.Element, "(GetPrintData|SelectPrint)ByID$");
+            if (print.Success && !names.Any(Held)) names = names.Select(n => operation.Element.Substring(0, print.Index) + "SelectByID" + n.Substring(operation.Element.Length)).ToArray();
+            foreach (string name in names)
             {
                 DataSet kept;
                 lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
@@ -295,9 +308,14 @@ namespace ServiceHost
         /// </summary>
         private string Free(string name, string id)
         {
-            Func<string, bool> held = n => saved.ContainsKey(n) || new[] { ".xml", ".big.xml", ".txt" }.Any(e => File.Exists(Path.Combine(dataFolder, n + e)));
-            lock (saved) while (held(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
+            lock (saved) while (Held(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
             return id;
+        }
+
+        /// <summary>Whether this run or the data files hold data under the name.</summary>
+        private bool Held(string name)
+        {
+            lock (saved) return saved.ContainsKey(name) || new[] { ".xml", ".big.xml", ".txt" }.Any(e => File.Exists(Path.Combine(dataFolder, name + e)));
         }
 
         /// <summary>

@@ -317,16 +317,16 @@ namespace Dict.Tests
         }
 
         /// <summary>
-        /// 导入 on the colours reads the module's import fields from the server, matches the sheet's headers to them and
-        /// sends the dictionary with the file's two colours added.
+        /// 导入 on the colours, after 03 saved, reads the module's import fields from the server, matches the sheet's headers to
+        /// them and sends the dictionary as saved with the file's two colours added; the form opened again lists them all.
         /// </summary>
         [Fact]
-        public void ImportOnTheColours_SendsTheFilesTwoColoursWithTheDictionary()
+        public void ImportOnTheColours_SendsTheSavedDictionaryWithTheFilesTwoColours_ListedWhenOpenedAgain()
         {
             string file = Path.Combine(Path.GetTempPath(), "colours-import.xls");
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("颜色");
-            string[][] rows = { new[] { "颜色编号", "颜色说明", "颜色组", "停用" }, new[] { "03", "红", "", "0" }, new[] { "04", "蓝", "", "false" } };
+            string[][] rows = { new[] { "颜色编号", "颜色说明", "颜色组", "停用" }, new[] { "07", "紫", "", "0" }, new[] { "08", "灰", "", "false" } };
             for (int r = 0; r < rows.Length; r++)
             {
                 NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
@@ -335,6 +335,9 @@ namespace Dict.Tests
             using (FileStream stream = File.Create(file)) book.Write(stream);
             WithDictionary("DictColor", (form, log) =>
             {
+                Item(form, "编辑").PerformClick();
+                ((DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource).Rows.Add("03", "红", "03", false);
+                Answering(() => Item(form, "保存").PerformClick());
                 using (Timer timer = new Timer { Interval = 100 })
                 {
                     timer.Tick += (s, e) =>
@@ -351,8 +354,14 @@ namespace Dict.Tests
                     Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.Other5).PerformClick();
                 }
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("GenericSaveImportDataSet("));
-                Assert.Contains("<ColorID>03</ColorID> <Color>红</Color> <ColorGroup /> <ShutOut>false</ShutOut>", call);
-                Assert.Contains("<ColorID>04</ColorID> <Color>蓝</Color>", call);
+                Assert.Contains("<ColorID>03</ColorID> <Color>红</Color>", call);
+                Assert.Contains("<ColorID>07</ColorID> <Color>紫</Color> <ColorGroup /> <ShutOut>false</ShutOut>", call);
+                Assert.Contains("<ColorID>08</ColorID> <Color>灰</Color>", call);
+                using (Base_Dict again = Opened("DictColor"))
+                {
+                    DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(again, "dgBase").DataSource;
+                    Assert.Equal(new[] { "01", "02", "03", "07", "08" }, listed.Select().Select(r => r["ColorID"]));
+                }
             });
         }
     }

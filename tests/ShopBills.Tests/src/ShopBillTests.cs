@@ -10,6 +10,7 @@ using Torvoza.Common;
 using Torvoza.Controls;
 using Torvoza.Eip;
 using Xunit;
+using static Pos.Tests.FormControls;
 using Form = System.Windows.Forms.Form;
 
 // The forms and the agents share static settings, so one test runs at a time.
@@ -264,6 +265,38 @@ namespace ShopBills.Tests
                 Assert.True(Type(form, "dgMain", "Remark", "typed"));
                 Click(form, "保存");
                 Assert.Contains("<Remark>typed</Remark>", Call(log, "MathodRoutingSave"));
+            }
+        }
+
+        /// <summary>
+        /// 打印 of the shipped ST0001, which has no print data of its own, previews the bill that its agent reads by that ID:
+        /// the header and its goods.
+        /// </summary>
+        [Fact]
+        public void ShopLoadOut_Print_PreviewsTheShippedBillWithItsGoods()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = Open(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Browse))
+            {
+                form.Show();
+                List<DataTable> shown = new List<DataTable>();
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "ShopTout.repx");
+                        if (preview == null) return;
+                        shown.AddRange(Descendants(preview).OfType<DataGridView>().Select(grid => (DataTable)grid.DataSource));
+                        preview.Close();
+                    };
+                    timer.Start();
+                    form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).First(i => i.Text == "打印").PerformButtonClick();
+                }
+
+                Assert.Contains("MathodRoutingGetPrintDataByID(shopTout=58, shopToutID=ST0001)", log.ToString());
+                Assert.Equal("ST0001", shown.Single(t => t.TableName == "ShopTout").Rows[0]["ShopToutID"]);
+                Assert.Equal("G001", shown.Single(t => t.TableName == "ShopToutGoods").Rows[0]["Goods_No"]);
             }
         }
     }
