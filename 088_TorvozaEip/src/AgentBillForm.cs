@@ -275,7 +275,9 @@ namespace Torvoza.Eip
         {
             if (XtraMessageBox.Show(LanguageManager.GetLanguage("Common", "PleaseConfirmIsDelete"), LanguageManager.GetLanguage("Common", "Message"),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            DeleteByID(BillID);
+            string id = BillID;
+            DeleteByID(id);
+            BusinessCommon.DeleteListRow(devGridView1, BILLID, id);
             ShowData("");
             HandleBill?.Invoke(this, EventArgs.Empty);
         }

@@ -35,6 +35,7 @@ namespace ServiceHost
         private readonly Dictionary<string, DataSet> saved = new Dictionary<string, DataSet>();
         private readonly HashSet<string> sales = new HashSet<string>();
         private readonly Dictionary<string, DataRow> shipped = new Dictionary<string, DataRow>();
+        private readonly HashSet<string> deleted = new HashSet<string>();
 
         /// <summary>
         /// Reads the web methods of every proxy class in the assemblies of assemblyFolder.
@@ -166,6 +167,7 @@ namespace ServiceHost
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
+            if (operation.Element.EndsWith("DeleteByID")) Forget(operation, arguments);
             // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out) is what
             // GetTableDataEx2 of its name reads.
             if (operation.Element == "SaveDataSet")
@@ -207,6 +209,7 @@ namespace ServiceHost
             {
                 DataSet kept;
                 lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
+                lock (saved) if (deleted.Contains(name)) continue;
                 string file = Path.Combine(dataFolder, name);
                 // An order saved in this run is read back by SelectByIDOptimize: its tables over the file's empty record.
                 if (name.Contains(".SelectByIDOptimize."))
@@ -301,13 +304,32 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// The name under which a bill of a …Save (or listed by a …Find) is kept, before its ID: …SelectByID with the
-        /// arguments before its DataSet.
+        /// The name under which a bill of a …Save (or listed by a …Find, or deleted by a …DeleteByID) is kept, before its ID:
+        /// …SelectByID with the arguments before its DataSet (before the ID that a …DeleteByID is sent).
         /// </summary>
         private static string SavedName(Operation operation, object[] arguments, int at)
         {
-            return operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID"
+            return Regex.Replace(operation.Element, "(Save|Find|DeleteByID)$", "") + "SelectByID"
                 + string.Concat(arguments.Take(at).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture))) + ".";
+        }
+
+        /// <summary>
+        /// A bill that a …DeleteByID names (the first text that it is sent), saved in this run or shipped, is forgotten as the
+        /// server deletes it: its …SelectByID, …GetPrintDataByID and …SelectPrintByID no longer read it, nor does a …Find list it.
+        /// </summary>
+        private void Forget(Operation operation, object[] arguments)
+        {
+            int at = Array.FindIndex(arguments, a => a is string);
+            if (at < 0) return;
+            string name = SavedName(operation, arguments, at) + ((string)arguments[at]).Trim();
+            lock (saved)
+            {
+                foreach (string read in new[] { name, name.Replace("SelectByID", "GetPrintDataByID"), name.Replace("SelectByID", "SelectPrintByID") })
+                {
+                    saved.Remove(read);
+                    deleted.Add(read);
+                }
+            }
         }
 
         /// <summary>A compressed DataSet sent, else null.</summary>
@@ -421,6 +443,8 @@ namespace ServiceHost
             int at = Array.FindIndex(arguments, a => a is byte[]);
             if (!operation.Element.EndsWith("Find") || at < 0 || data.Tables.Count == 0) return;
             string name = SavedName(operation, arguments, at);
+            // A bill deleted in this run (its key in the list's first column) is listed no more.
+            lock (saved) foreach (DataRow row in data.Tables[0].Select().Where(r => deleted.Contains(name + Convert.ToString(r[0]).Trim()))) data.Tables[0].Rows.Remove(row);
             DataTable[] headers;
             lock (saved) headers = saved.Where(k => k.Key.StartsWith(name)).Select(k => k.Value.Tables[0]).Where(h => h.Rows.Count > 0).ToArray();
             DataSet condition = Decompressed(arguments[at]);

@@ -116,8 +116,8 @@ namespace Forms.Tests
             }
         }
 
-        /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
-        private static List<string> Answering(Action action)
+        /// <summary>Runs the action, closing each message box it shows with the answer; returns their texts.</summary>
+        private static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -127,7 +127,7 @@ namespace Forms.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         shown.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box)));
-                        box.DialogResult = DialogResult.OK;
+                        box.DialogResult = answer;
                     }
                 };
                 timer.Start();
@@ -216,6 +216,35 @@ namespace Forms.Tests
                 Assert.Equal(saved, listed());
                 Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
                 Assert.Equal(new object[] { "PR0001" }.Concat(saved), listed());
+            }
+        }
+
+        /// <summary>
+        /// 删除 of a new receipt takes its row off the list; neither it nor the file's receipt, deleted, is listed by 查询 or read back.
+        /// </summary>
+        [Fact]
+        public void DeletedReceipts_LeaveTheList_AndAreNotFoundAgain()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (PureceiptForm form = new PureceiptForm())
+            {
+                form.Show();
+                Func<object[]> listed = () => ((DataTable)form.DataSource).Select().Select(r => r["PureceiptID"]).ToArray();
+                Action find = () => Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                find();
+                Click(form, "新增");
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                Answering(() => Click(form, "保存"));
+                Assert.Equal(new object[] { "PR0001", Header(form).Rows[0]["PureceiptID"] }, listed());
+                Answering(() => Click(form, "刪除"), DialogResult.Yes);
+                Assert.Equal(new object[] { "PR0001" }, listed());
+                find();
+                Assert.Equal(new object[] { "PR0001" }, listed());
+                Answering(() => Click(form, "刪除"), DialogResult.Yes);
+                find();
+                Assert.Empty(listed());
+                form.ShowData("PR0001");
+                Assert.Empty(Header(form).Rows);
             }
         }
 
