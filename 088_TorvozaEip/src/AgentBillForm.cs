@@ -186,6 +186,8 @@ namespace Torvoza.Eip
             if (GOODDETAILTABLE != null) dgSizeDetail.DataSource = _DsMain.Tables[SizeDetailTable];
             ShowSizeDetail();
             SetEditStatus(EditStatus.Browse);
+            // A bill shown posted is neither posted again, modified nor deleted, as the bill forms set their bars by its Posted.
+            _BarManager.SetBarItemStatusByPost(ConvertService.ConvertToBool(Head("Posted")));
         }
 
         protected virtual void SetEditStatus(EditStatus status)

@@ -178,6 +178,7 @@ namespace ServiceHost
                 }
             }
             if (values.Count > 0) Ship(operation, arguments, values[0] as string);
+            KeepPosted(operation, arguments);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 values.Add(parameter.IsOut ? Empty(parameter.ParameterType.GetElementType()) : arguments[Array.IndexOf(operation.RequestParameters, parameter)]);
@@ -235,6 +236,8 @@ namespace ServiceHost
             // A value that no file answers exists where its table's data (SelectTableDataByID.<table>) hold it in the column asked.
             DataRow[] holding = operation.Element == "IsExistsValue" ? RowsWith("SelectTableDataByID." + Path.GetFileName(Convert.ToString(arguments[0])) + ".xml", new[] { Convert.ToString(arguments[1]) }, new[] { arguments[2] }) : null;
             if (holding != null) return holding.Length > 0;
+            // Whether a bill that no file answers is posted: the Posted of the bill of that table and key that the stand-in holds.
+            if (operation.Element == "IsPosted") return IsPosted(Convert.ToString(arguments[0]), Convert.ToString(arguments[1]), Convert.ToString(arguments[2]).Trim());
             // A date that no file gives is the server's date: this machine's.
             if (type == typeof(DateTime)) return DateTime.Now;
             return Empty(type);
@@ -287,6 +290,51 @@ namespace ServiceHost
             name += under;
             lock (saved) saved[name] = saved[name.Replace("SelectByID", "GetPrintDataByID")] = saved[name.Replace("SelectByID", "SelectPrintByID")] = bill;
             return counted ? id : under;
+        }
+
+        /// <summary>
+        /// A bill posted (an operation named …Post that is sent its ID before the user, userNo) is kept as the server keeps it:
+        /// …SelectByID with the arguments before the user reads it, the one kept in this run or the data file's, posted.
+        /// </summary>
+        private void KeepPosted(Operation operation, object[] arguments)
+        {
+            int user = Array.FindIndex(operation.RequestParameters, p => p.Name == "userNo");
+            if (!operation.Element.EndsWith("Post") || user < 1) return;
+            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID" + string.Concat(arguments.Take(user).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture)));
+            string file = Path.Combine(dataFolder, name + ".xml");
+            lock (saved)
+            {
+                DataSet bill;
+                if (!saved.TryGetValue(name, out bill) && File.Exists(file))
+                {
+                    bill = new DataSet();
+                    bill.ReadXml(file);
+                    saved[name] = bill;
+                }
+                if (bill == null) return;
+                foreach (DataRow row in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("Posted")).SelectMany(t => t.Select())) row["Posted"] = true;
+                bill.AcceptChanges();
+            }
+        }
+
+        /// <summary>
+        /// IsPosted: the Posted of the bill in the table of that name whose key holds the ID, the one kept in this run, else a
+        /// data file's (a bill's own first); false where none is held.
+        /// </summary>
+        private bool IsPosted(string table, string key, string id)
+        {
+            Func<DataSet, DataRow> held = d => d.Tables.Contains(table) && d.Tables[table].Columns.Contains(key) && d.Tables[table].Columns.Contains("Posted")
+                ? d.Tables[table].Select().FirstOrDefault(r => Convert.ToString(r[key]).Trim() == id) : null;
+            DataRow bill;
+            lock (saved) bill = saved.Values.Select(held).FirstOrDefault(r => r != null);
+            foreach (string file in Directory.GetFiles(dataFolder, "*.xml").OrderBy(f => f.Contains("SelectByID.") ? 0 : 1).Where(f => bill == null && File.ReadAllText(f).Contains(">" + id + "<")))
+            {
+                DataSet data = new DataSet();
+                data.ReadXml(file);
+                bill = held(data);
+            }
+            string posted = bill == null ? "" : Convert.ToString(bill["Posted"]);
+            return posted == "1" || string.Equals(posted, "true", StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>

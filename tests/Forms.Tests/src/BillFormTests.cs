@@ -481,6 +481,48 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// A receipt follows its source bill once that is posted (the form's 进货流程校验, that its module runs on 審核): one from the
+        /// posted AR0002 or AD0001 passes, and 審核 posts it, read back posted with its 審核 off; one from PO0001 is refused
+        /// 来源单据未审核 until 054's 審核 has posted PO0001.
+        /// </summary>
+        [Fact]
+        public void AReceipt_FollowsItsSourceBillOnceThatIsPosted_AndIsReadBackPosted()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (PureceiptForm form = new PureceiptForm())
+            {
+                form.Show();
+                ToolStripItem post = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "審核");
+                bool follows = false;
+                Func<List<string>> check = () => Answering(() => follows = form.CheckFlow());
+                foreach (string picker in new[] { "btnArrivalID", "bteDeliveryID", "btnPurchase_ID" })
+                {
+                    Click(form, "新增");
+                    PickSource(form, picker);
+                    Header(form).Rows[0]["Supply_No"] = "S01";
+                    Answering(() => Click(form, "保存"));
+                    if (picker == "btnPurchase_ID") break;
+                    Assert.Empty(check());
+                    Assert.True(follows);
+                    Click(form, "審核");
+                    Assert.True((bool)Header(form).Rows[0]["Posted"]);
+                    Assert.False(post.Enabled);
+                }
+
+                Assert.Equal(new[] { "来源单据未审核: PO0001" }, check());
+                Assert.False(follows);
+                using (PurchaseForm purchase = new PurchaseForm())
+                {
+                    purchase.Show();
+                    purchase.BillID = "PO0001";
+                    Click(purchase, "審核");
+                }
+                Assert.Empty(check());
+                Assert.True(follows);
+            }
+        }
+
+        /// <summary>
         /// 保存 with a price left open in its cell, then 修改: a click on a cell focuses the goods grid again, so that the
         /// text typed next reaches the cell (the editor's closing left no control focused, while the grid's container
         /// still named it active).
