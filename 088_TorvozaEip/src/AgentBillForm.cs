@@ -72,7 +72,7 @@ namespace Torvoza.Eip
             BarButtonItem export = (BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Export);
             export.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
             ((PopupMenu)export.DropDownControl).ItemLinks[0].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(simple);
-            ((PopupMenu)export.DropDownControl).ItemLinks[1].Item.ItemClick += (s, e) => BusinessCommon.GridViewExportToExcel(GOODDETAILTABLE == null ? gvMain : gvSizeDetail);
+            ((PopupMenu)export.DropDownControl).ItemLinks[1].Item.ItemClick += (s, e) => ExportFull();
             _BarManager.GetBarItem(ToolbarItems.Barcode).Visibility = BarItemVisibility.Never;
             _BarManager.GetBarItem(ToolbarItems.Import).Visibility = BarItemVisibility.Never;
             // 打印 (and 列印發貨單) previews the bill's print data on the module's template, as the bill forms'
@@ -111,6 +111,18 @@ namespace Torvoza.Eip
         private void ShowSizeDetail()
         {
             if (dgSizeDetail.DataSource != null) BusinessCommon.BillShowDetail(gvGoodsDetail, gvSizeDetail, GoodsDetailIDField);
+        }
+
+        /// <summary>
+        /// 完整資料: the size lines of every goods line of the bill, exported with the size grid's filter to the focused
+        /// goods lifted, and set again after.
+        /// </summary>
+        private void ExportFull()
+        {
+            if (GOODDETAILTABLE == null) { BusinessCommon.GridViewExportToExcel(gvMain); return; }
+            gvSizeDetail.ActiveFilter.Clear();
+            try { BusinessCommon.GridViewExportToExcel(gvSizeDetail); }
+            finally { ShowSizeDetail(); }
         }
 
         /// <summary>

@@ -204,10 +204,12 @@ namespace DevExpress.XtraEditors
             if (!syncing)
             {
                 syncing = true;
-                try { textBox.Text = Focused || textBox.Focused ? Convert.ToString(EditValue) : DisplayText; } finally { syncing = false; }
+                try { textBox.Text = Focused || textBox.Focused ? EditText : DisplayText; } finally { syncing = false; }
             }
             base.UpdateDisplay();
         }
+        /// <summary>The text shown while the editor has the focus: the value itself, to be edited.</summary>
+        protected virtual string EditText { get { return Convert.ToString(EditValue); } }
 
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
         public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
@@ -355,6 +357,8 @@ namespace DevExpress.XtraEditors
         /// <summary>The list row whose value member equals EditValue.</summary>
         public object GetSelectedDataRow() { object row = Properties.GetDataSourceRowByKeyValue(EditValue); return row is DataRowView drv ? drv.Row : row; }
         public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetMember(Properties.GetDataSourceRowByKeyValue(EditValue), fieldName); }
+        /// <summary>A value of a list row shows that row's display text, focused or not.</summary>
+        protected override string EditText { get { return Properties.GetDataSourceRowByKeyValue(EditValue) == null ? base.EditText : DisplayText; } }
     }
 
     /// <summary>An editor whose value is chosen from a list; EditValue holds the ValueMember, Text the DisplayMember.</summary>

@@ -257,6 +257,45 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// 匯出 › 完整資料 of a bill with two goods writes the size lines of both into the file chosen, not only those
+        /// of the focused goods that the size grid shows.
+        /// </summary>
+        [Fact]
+        public void ExportFull_WritesTheSizeLinesOfEveryGoodsOfTheBill()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bill-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new PurchaseForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                EnterGoods(form, "G001");
+                EnterGoods(form, "G002");
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && Descendants(f).OfType<Button>().Any(b => b.Text == "Save"));
+                        if (dialog == null) return;
+                        Descendants(dialog).OfType<ComboBox>().First(c => c.Text == "Book1.xls").Text = file;
+                        Descendants(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    };
+                    timer.Start();
+                    ToolStripSplitButton export = form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).First(i => i.Text == "匯出");
+                    export.ShowDropDown();
+                    // The file written is then opened by the program that the machine gives .xls files: none here.
+                    try { export.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "匯出完整資料").PerformClick(); }
+                    catch (System.ComponentModel.Win32Exception) { }
+                    export.HideDropDown();
+                }
+
+                string written = File.ReadAllText(file);
+                Assert.Contains("新增状态00001", written);
+                Assert.Contains("新增状态00002", written);
+            }
+        }
+
+        /// <summary>
         /// In a new notice's size dialog (009 opens it in add mode), Down in the last row's open size cell adds a line
         /// of the focused goods with the AutoID after the table's highest, and the saved notice carries it.
         /// </summary>

@@ -120,6 +120,28 @@ namespace RetailOrder.Tests
             });
         }
 
+        /// <summary>
+        /// 订单状态 picked from its list, then left for the next field (which writes its ID into the order): it shows
+        /// the status's text, and the order holds its ID.
+        /// </summary>
+        [Fact]
+        public void AnOrderStatusPickedFromItsList_ShowsItsText_WhenTheFieldIsLeft()
+        {
+            WithForm((form, field, log) =>
+            {
+                Run(form, "ToolbarNew_Click", null, null);
+                LookUpEdit status = (LookUpEdit)field("lookUpPayStatus");
+                status.Focus();
+                status.ShowPopup();
+                ((System.Windows.Forms.ListBox)typeof(LookUpEdit).GetField("list", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(status)).SelectedItem = "买家已付款";
+                status.ClosePopup();
+                ((TextEdit)field("txtReceiverName")).Focus();
+
+                Assert.Equal("买家已付款", status.MaskBox.Text);
+                Assert.Equal("3", form._DsMain.Tables["KS2_RetailOrder"].Rows[0]["OrderStatusID"].ToString());
+            });
+        }
+
         [Fact]
         public void GoodsTypedIntoTheGrid_FillTheirLines_AndAnUnknownGoodsNumberIsRefused()
         {
