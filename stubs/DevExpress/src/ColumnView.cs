@@ -117,6 +117,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             selected.Clear();
+            // A new list drops the focused column: the current cell's, the first, answers (a new bill is typed from its first column).
+            if (list != oldList) focusedColumn = null;
             int oldCount = map.Count;
             Rebuild();
             int prev = focusedRowHandle;
@@ -398,7 +400,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshGrid();
         }
         protected virtual void OnVisibleColumnsChanged() { }
-        internal void OnColumnsChanged() { columnsDirty = true; RefreshGrid(); }
+        /// <summary>A focused column that is no longer the view's is dropped: the current cell's answers.</summary>
+        internal void OnColumnsChanged() { if (!Columns.Contains(focusedColumn)) focusedColumn = null; columnsDirty = true; RefreshGrid(); }
         public override void LayoutChanged() { columnsDirty = true; RefreshGrid(); }
 
         public GridColumn GetVisibleColumn(int visibleIndex) { List<GridColumn> shown = ShownColumns; return visibleIndex >= 0 && visibleIndex < shown.Count ? shown[visibleIndex] : null; }
@@ -1113,7 +1116,14 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         private void OnGridClick(object s, EventArgs e) { RaiseClick(); }
         private void OnGridDoubleClick(object s, EventArgs e) { RaiseDoubleClick(); }
-        private void OnGridMouseDown(object s, MouseEventArgs e) { gridMouseDownTime = Environment.TickCount; RaiseMouseDown(e); }
+        /// <summary>A press on a row's indicator focuses that row: the grid selects it without moving its current cell.</summary>
+        private void OnGridMouseDown(object s, MouseEventArgs e)
+        {
+            gridMouseDownTime = Environment.TickCount;
+            DataGridView.HitTestInfo hit = ((DataGridView)s).HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader) FocusedRowHandle = GetVisibleRowHandle(hit.RowIndex);
+            RaiseMouseDown(e);
+        }
         private int gridMouseDownTime;
         /// <summary>The second click of a double click on the current cell lands on the editor that the first opened: the view's DoubleClick.</summary>
         private void OnEditorMouseDown(object s, MouseEventArgs e) { if (unchecked(Environment.TickCount - gridMouseDownTime) <= SystemInformation.DoubleClickTime) hooked?.BeginInvoke(new Action(RaiseDoubleClick)); }

@@ -296,6 +296,53 @@ namespace Forms.Tests
             }
         }
 
+        /// <summary>
+        /// In the size dialog, a press on the row header of the second colour (黑), Delete and Yes delete that colour's
+        /// line, as the press focused its row; the first colour (白), on which the dialog opened, stays.
+        /// </summary>
+        [Fact]
+        public void APressOnASizeLinesRowHeader_ThenDelete_DeletesThatLine()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new ApplyOutForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                EnterGoods(form, "G001");
+                DevGridView goods = Goods(form);
+                string[] kept = null;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.Yes;
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "SizeDetailForm1");
+                        if (dialog == null || kept != null) return;
+                        kept = new string[0];
+                        // Pressed and typed outside the tick, so that the timer answers the question that Delete asks.
+                        dialog.BeginInvoke(new Action(() =>
+                        {
+                            var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                            DataGridView grid = Descendants(sizes.GridControl).OfType<DataGridView>().Single();
+                            System.Drawing.Rectangle row = grid.GetRowDisplayRectangle(1, false);
+                            // The mouse's button pressed and let go on the row's header, as the window system hands it to the grid.
+                            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                            foreach (int message in new[] { 0x201, 0x202 })
+                                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((row.Y + 5) << 16 | 5)) });
+                            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+                            kept = ((DataTable)sizes.GridControl.DataSource).Select().Select(r => Convert.ToString(r["Color"])).ToArray();
+                            dialog.DialogResult = DialogResult.OK;
+                        }));
+                    };
+                    timer.Start();
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+                }
+
+                Assert.Equal(new[] { "白" }, kept);
+            }
+        }
+
         /// <summary>Down in a new bill's empty goods grid adds a row that starts on its goods number.</summary>
         [Fact]
         public void DownInANewBillsEmptyGoodsGrid_AddsARowOnTheGoodsNumber()

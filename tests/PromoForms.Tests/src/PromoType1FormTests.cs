@@ -161,6 +161,33 @@ namespace PromoForms.Tests
             }
         }
 
+        /// <summary>
+        /// The second new promotion of a run starts its method row in its first column, 数量(条件), though the first
+        /// promotion's row was left in its last: the new bill's list drops the column focused on the one before.
+        /// </summary>
+        [Fact]
+        public void TheSecondNewPromotion_StartsItsMethodRowInItsFirstColumn()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            using (Start(new StringWriter()))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                GridControl dgPromo = Field<GridControl>(form, "dgPromo");
+                Torvoza.Controls.DevGridView methods = (Torvoza.Controls.DevGridView)dgPromo.MainView;
+                DataGridView grid = dgPromo.Controls.OfType<DataGridView>().Single();
+                Click(form, "ToolbarNew_Click");
+                methods.NewRow();
+                Type(grid, 0, "数量(条件)", "2");
+                Type(grid, 0, "数量(促销)", "1");
+                Click(form, "ToolbarSave_Click");
+                Click(form, "ToolbarNew_Click");
+                methods.NewRow();
+
+                Assert.Equal("ConditionQuantity", methods.FocusedColumn.FieldName);
+            }
+        }
+
         [Fact]
         public void GoodsConditionsTypedIntoRowsJustAddedByThePagesAdd_AreSaved()
         {
