@@ -492,13 +492,15 @@ namespace ServiceHost
             int where = Array.FindIndex(operation.RequestParameters, p => p.Name == "strWhere");
             if (where >= 0)
             {
-                // A condition's column = 'value' terms (joined by AND, as the callers write them), each on the tables that carry its column.
-                foreach (Match term in Regex.Matches(Convert.ToString(arguments[where]), @"(?:^|\bAND)\s*\[?(\w+)\]?\s*=\s*'((?:[^']|'')*)'", RegexOptions.IgnoreCase))
+                // A condition's column = 'value' and column IN ('value', …) terms (joined by AND, as the callers write them), each on the
+                // tables that carry its column.
+                foreach (Match term in Regex.Matches(Convert.ToString(arguments[where]), @"(?:^|\bAND)\s*\[?(\w+)\]?\s*(?:=|IN\s*\()\s*('(?:[^']|'')*'(?:\s*,\s*'(?:[^']|'')*')*)", RegexOptions.IgnoreCase))
                 {
-                    string name = term.Groups[1].Value, wanted = term.Groups[2].Value.Replace("''", "'");
+                    string name = term.Groups[1].Value;
+                    string[] wanted = Regex.Matches(term.Groups[2].Value, "'((?:[^']|'')*)'").Cast<Match>().Select(m => m.Groups[1].Value.Replace("''", "'")).ToArray();
                     foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(name)))
                     {
-                        foreach (DataRow row in table.Select().Where(r => !string.Equals(Convert.ToString(r[name]).Trim(), wanted, StringComparison.OrdinalIgnoreCase))) table.Rows.Remove(row);
+                        foreach (DataRow row in table.Select().Where(r => !wanted.Any(w => string.Equals(Convert.ToString(r[name]).Trim(), w, StringComparison.OrdinalIgnoreCase)))) table.Rows.Remove(row);
                     }
                 }
                 return;
@@ -526,19 +528,21 @@ namespace ServiceHost
             }
             foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(column)))
             {
+                object[] first = table.Rows.Count > 0 ? table.Rows[0].ItemArray : null;
                 foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);
                 // An order saved in this run is answered with the goods that it was saved with, each line on the
-                // file's row for that order (its stock).
+                // file's row for that order (its stock), or on the file's first row for an order that the file has none of.
                 foreach (string id in named)
                 {
                     DataSet order;
                     lock (saved) saved.TryGetValue("KS2_RetailOrderSelectByID." + id, out order);
                     DataRow[] filed = table.Select().Where(r => Convert.ToString(r[column]).Trim() == id).ToArray();
-                    if (order == null || filed.Length == 0 || !table.Columns.Contains("Goods_No") || !order.Tables.Contains("KS2_RetailOrderGoods")) continue;
+                    if (order == null || first == null || !table.Columns.Contains("Goods_No") || !order.Tables.Contains("KS2_RetailOrderGoods")) continue;
                     foreach (DataRow goods in order.Tables["KS2_RetailOrderGoods"].Rows)
                     {
                         DataRow line = table.NewRow();
-                        line.ItemArray = filed[0].ItemArray;
+                        line.ItemArray = filed.Length > 0 ? filed[0].ItemArray : first;
+                        line[column] = id;
                         foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => goods.Table.Columns.Contains(c.ColumnName))) line[c] = goods[c.ColumnName];
                         table.Rows.Add(line);
                     }

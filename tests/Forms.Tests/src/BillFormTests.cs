@@ -193,6 +193,26 @@ namespace Forms.Tests
             }
         }
 
+        /// <summary>A payment's 金额 typed as text is refused as the grid refuses a bad number: the payment is saved without it.</summary>
+        [Fact]
+        public void APaymentsAmountTypedAsText_IsRefused_AndNotSaved()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PaymentsForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                DataGridView grid = ((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Controls.OfType<DataGridView>().Single();
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Amount").Index, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "abc";
+                Click(form, "保存");
+
+                Assert.DoesNotContain("<Amount>", log.ToString().Split('\n').First(l => l.StartsWith("PaymentsSave(")));
+            }
+        }
+
         /// <summary>
         /// Two new receipts, saved one after the other, are each listed after their saves, and after 查询 beside the file's receipt.
         /// </summary>

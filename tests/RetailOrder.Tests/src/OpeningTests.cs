@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using DevExpress.XtraEditors;
 using ServiceHost;
 using Torvoza.Kingshop.RetailOrder;
@@ -55,6 +57,8 @@ namespace RetailOrder.Tests
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
                 Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
                 Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
+                // The user's rights (配货's among them), as the program's Main loads them.
+                Torvoza.Eip.AccessRightManager.Init("SYSTEM");
                 Replies.Messages(form.Show);
                 job(form, name => typeof(frmRetailOrder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), log);
             }
@@ -117,6 +121,43 @@ namespace RetailOrder.Tests
                 // The next new order takes the next number, as the server numbers its orders, so that its save keeps the first.
                 Replies.Messages(() => run(form, "ToolbarNew_Click", new object[] { null, null }));
                 Assert.Equal("RO000006", ((TextEdit)field("txtRetailOrderID")).Text);
+            });
+        }
+
+        /// <summary>
+        /// Two new orders saved in one run: the second, which the server's sorting data hold no row of, is allocated
+        /// (快速配货) with the goods that it was saved with.
+        /// </summary>
+        [Fact]
+        public void QuickAllocation_OfTheSecondNewOrderOfARun_BuildsTheSortingBillOfItsGoods()
+        {
+            WithForm((form, field, log) =>
+            {
+                foreach (string id in new[] { "RO000005", "RO000006" })
+                {
+                    Run(form, "ToolbarNew_Click", null, null);
+                    Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
+                    channel.Value = "TB01";
+                    foreach (System.Windows.Forms.Binding b in channel.DataBindings) b.WriteValue();
+                    Run(form, "selectSellerNo_ButtonClick", null, null);
+                    Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
+                    foreach (string barcode in new[] { "6900000000002", "6900000000019" })
+                    {
+                        ((System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan)).Text = barcode;
+                        Run(scan, "Input_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+                    }
+                    foreach (var typed in new[] { Tuple.Create("lookUpPayStatus", (object)3), Tuple.Create("txtPostFee", (object)"10"), Tuple.Create("txtReceiverName", (object)"李四"),
+                        Tuple.Create("txtReceiverMobile", (object)"13900139000"), Tuple.Create("cmbReceiverState", (object)"广东省"), Tuple.Create("txtReceiverAddress", (object)"科技园路1号") })
+                        Typed(field, typed.Item1, typed.Item2);
+                    Assert.Empty(Replies.Messages(() => Run(form, "ToolbarSave_Click", null, null)));
+                    Assert.Equal(id, ((TextEdit)field("txtRetailOrderID")).Text);
+                }
+
+                List<string> messages = Replies.Messages(form._BarManager.GetBarItem(Torvoza.Controls.ToolbarItems.FastAllocation).PerformClick);
+
+                Assert.Contains("成功生成配货单", messages.Single());
+                string built = log.ToString().Split('\n').Single(l => l.StartsWith("CallAction(action=KS2_RetailOrderProcess.Post_BuildSortingBillWithResult"));
+                Assert.Equal(new[] { "G001", "G002" }, Regex.Matches(built, "\"RetailOrderID\":\"RO000006\"[^}]*\"Goods_No\":\"(\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
             });
         }
 
