@@ -621,7 +621,8 @@ namespace ServiceHost
                 object[] first = table.Rows.Count > 0 ? table.Rows[0].ItemArray : null;
                 foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);
                 // An order saved in this run is answered with the goods that it was saved with, each line on the
-                // file's row for that order (its stock), or on the file's first row for an order that the file has none of.
+                // file's row for that order (its stock), or on the file's first row for an order that the file has none of;
+                // the quantity to sort is the line's own.
                 foreach (string id in named)
                 {
                     DataSet order;
@@ -634,6 +635,7 @@ namespace ServiceHost
                         line.ItemArray = filed.Length > 0 ? filed[0].ItemArray : first;
                         line[column] = id;
                         foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => goods.Table.Columns.Contains(c.ColumnName))) line[c] = goods[c.ColumnName];
+                        if (table.Columns.Contains("SortingQuantity") && goods.Table.Columns.Contains("Quantity")) line["SortingQuantity"] = goods["Quantity"];
                         table.Rows.Add(line);
                     }
                     foreach (DataRow row in filed) table.Rows.Remove(row);

@@ -148,7 +148,7 @@ namespace RetailOrder.Tests
 
         /// <summary>
         /// Two new orders saved in one run: the second, which the server's sorting data hold no row of, is allocated
-        /// (快速配货) with the goods that it was saved with.
+        /// (快速配货) with the goods and quantities that it was saved with.
         /// </summary>
         [Fact]
         public void QuickAllocation_OfTheSecondNewOrderOfARun_BuildsTheSortingBillOfItsGoods()
@@ -163,7 +163,7 @@ namespace RetailOrder.Tests
                     foreach (System.Windows.Forms.Binding b in channel.DataBindings) b.WriteValue();
                     Run(form, "selectSellerNo_ButtonClick", null, null);
                     Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
-                    foreach (string barcode in new[] { "6900000000002", "6900000000019" })
+                    foreach (string barcode in id == "RO000005" ? new[] { "6900000000002", "6900000000019" } : new[] { "6900000000002", "6900000000019", "6900000000002" })
                     {
                         ((System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan)).Text = barcode;
                         Run(scan, "Input_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
@@ -179,7 +179,7 @@ namespace RetailOrder.Tests
 
                 Assert.Contains("成功生成配货单", messages.Single());
                 string built = log.ToString().Split('\n').Single(l => l.StartsWith("CallAction(action=KS2_RetailOrderProcess.Post_BuildSortingBillWithResult"));
-                Assert.Equal(new[] { "G001", "G002" }, Regex.Matches(built, "\"RetailOrderID\":\"RO000006\"[^}]*\"Goods_No\":\"(\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
+                Assert.Equal(new[] { "G001 2", "G002 1" }, Regex.Matches(built, "\"RetailOrderID\":\"RO000006\"[^}]*\"Goods_No\":\"(\\w+)\"[^}]*\"SortingQuantity\":\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
             });
         }
 
