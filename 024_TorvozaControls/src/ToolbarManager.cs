@@ -992,9 +992,7 @@ namespace Torvoza.Controls
                     SetEventRegisterStatus(barItem, "DelgPostHandle", true);
                     if (isEmpty)
                     {
-                        // This adds a new handler on every call with an empty data source, and
-                        // nothing here removes it, so repeated calls stack handlers and one click
-                        // can open the popup several times.
+                        // The detaching above took off the one that an earlier call added.
                         barItem.ItemClick += new ItemClickEventHandler(ToolbarManager_ItemClick);
                     }
                     else
@@ -1044,7 +1042,6 @@ namespace Torvoza.Controls
                 // The static field holds the key object, not the delegate; the delegate itself is
                 // looked up by that key in the component's EventHandlerList.
                 dlgt = (Delegate)eventHandlerList[dlgtFieldInfo.GetValue(item)];
-                if (dlgt == null) return;
 
                 // The first handler list found is kept for the life of this manager, so later
                 // calls with enable false always put back that first captured set, even if the
@@ -1055,6 +1052,8 @@ namespace Torvoza.Controls
             {
                 dlgt = dlgtPostHandler;
             }
+            // No handlers to strip, or none captured yet to restore.
+            if (dlgt == null) return;
 
             // With enable true this strips every handler from the event; with enable false it
             // strips the stored handlers and then adds them back once, so calling it twice with

@@ -67,7 +67,11 @@ namespace DevExpress.XtraBars
         public AppearanceObject ItemAppearance { get; } = new AppearanceObject();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-        public event ItemClickEventHandler ItemClick;
+        // The click handlers are kept in Events under this key; 024's ToolbarManager finds the key, and the event
+        // DelgPostHandle, by name through reflection to detach a button's own handlers and restore them.
+        private static readonly object delgPostHandle = new object();
+        public event ItemClickEventHandler ItemClick { add { Events.AddHandler(delgPostHandle, value); } remove { Events.RemoveHandler(delgPostHandle, value); } }
+        public event ItemClickEventHandler DelgPostHandle { add { ItemClick += value; } remove { ItemClick -= value; } }
         public event ItemClickEventHandler ItemPress;
 
         /// <summary>Clicks the item: raises its ItemClick, then the manager's.</summary>
@@ -77,7 +81,7 @@ namespace DevExpress.XtraBars
             if (!enabled) return;
             var e = new ItemClickEventArgs(this, link);
             ItemPress?.Invoke(this, e);
-            ItemClick?.Invoke(this, e);
+            ((ItemClickEventHandler)Events[delgPostHandle])?.Invoke(this, e);
             Manager?.RaiseItemClick(e);
         }
 
@@ -109,7 +113,10 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarButtonItem : BarItem
+    /// <summary>A button's base, so that BarItem stands two levels above BarButtonItem (where 024's ToolbarManager looks for it).</summary>
+    public class BarButtonBase : BarItem { }
+
+    public class BarButtonItem : BarButtonBase
     {
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }

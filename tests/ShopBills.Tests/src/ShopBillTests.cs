@@ -273,7 +273,7 @@ namespace ShopBills.Tests
         /// the header and its goods.
         /// </summary>
         [Fact]
-        public void ShopLoadOut_Print_PreviewsTheShippedBillWithItsGoods()
+        public void ShopLoadOut_Print_PreviewsTheShippedBillWithItsGoods_AndOpensNoMenu()
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -291,7 +291,10 @@ namespace ShopBills.Tests
                         preview.Close();
                     };
                     timer.Start();
-                    form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).First(i => i.Text == "打印").PerformButtonClick();
+                    ToolStripSplitButton print = form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).First(i => i.Text == "打印");
+                    print.PerformButtonClick();
+                    // The menu that 024's ToolbarManager opens on a click while no bill is shown stays shut once one is.
+                    Assert.False(((DevExpress.XtraBars.PopupMenu)((DevExpress.XtraBars.BarButtonItem)print.Tag).DropDownControl).Visible);
                 }
 
                 Assert.Contains("MathodRoutingGetPrintDataByID(shopTout=58, shopToutID=ST0001)", log.ToString());
