@@ -341,14 +341,11 @@ namespace ServiceHost
         {
             Func<DataSet, DataRow> held = d => d.Tables.Contains(table) && d.Tables[table].Columns.Contains(key) && d.Tables[table].Columns.Contains("Posted")
                 ? d.Tables[table].Select().FirstOrDefault(r => Convert.ToString(r[key]).Trim() == id) : null;
+            Func<string, DataSet> read = f => { DataSet data = new DataSet(); data.ReadXml(f); return data; };
             DataRow bill;
             lock (saved) bill = saved.Values.Select(held).FirstOrDefault(r => r != null);
-            foreach (string file in Directory.GetFiles(dataFolder, "*.xml").OrderBy(f => f.Contains("SelectByID.") ? 0 : 1).Where(f => bill == null && File.ReadAllText(f).Contains(">" + id + "<")))
-            {
-                DataSet data = new DataSet();
-                data.ReadXml(file);
-                bill = held(data);
-            }
+            bill = bill ?? Directory.GetFiles(dataFolder, "*.xml").OrderBy(f => f.Contains("SelectByID.") ? 0 : 1).Where(f => File.ReadAllText(f).Contains(">" + id + "<"))
+                .Select(f => held(read(f))).FirstOrDefault(r => r != null);
             string posted = bill == null ? "" : Convert.ToString(bill["Posted"]);
             return posted == "1" || string.Equals(posted, "true", StringComparison.OrdinalIgnoreCase);
         }
