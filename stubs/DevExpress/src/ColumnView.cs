@@ -1120,15 +1120,17 @@ namespace DevExpress.XtraGrid.Views.Base
         private void OnGridMouseDown(object s, MouseEventArgs e)
         {
             gridMouseDownTime = Environment.TickCount;
+            clickTicked = false;
             DataGridView.HitTestInfo hit = ((DataGridView)s).HitTest(e.X, e.Y);
             if (hit.Type == DataGridViewHitTestType.RowHeader) FocusedRowHandle = GetVisibleRowHandle(hit.RowIndex);
             RaiseMouseDown(e);
         }
         private int gridMouseDownTime;
+        private bool clickTicked;
         /// <summary>The second click of a double click on the current cell lands on the editor that the first opened: the view's DoubleClick.</summary>
         private void OnEditorMouseDown(object s, MouseEventArgs e) { if (unchecked(Environment.TickCount - gridMouseDownTime) <= SystemInformation.DoubleClickTime) hooked?.BeginInvoke(new Action(RaiseDoubleClick)); }
         private void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e) { e.Control.MouseDown -= OnEditorMouseDown; e.Control.MouseDown += OnEditorMouseDown; }
-        private void OnGridMouseUp(object s, MouseEventArgs e) { RaiseMouseUp(e); OnMouseUpCore(e); }
+        private void OnGridMouseUp(object s, MouseEventArgs e) { if (!clickTicked) RaiseMouseUp(e); OnMouseUpCore(e); }
         private void OnGridMouseMove(object s, MouseEventArgs e) { RaiseMouseMove(e); }
         private void OnGridGotFocus(object s, EventArgs e) { RaiseGotFocus(); }
         private void OnGridLostFocus(object s, EventArgs e) { RaiseLostFocus(); }
@@ -1296,11 +1298,13 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>
         /// A tick (a click or Space on a check cell) is written at once, as a value picked in another editor is:
         /// the grid pushes a check cell's value only as its edit ends, and pushes it again then without a change.
+        /// The check editor takes the click that ticks, as another cell's editor takes the mouse: its button's release is not the view's MouseUp.
         /// </summary>
         private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView g = GridControl.Grid;
             if (!(g.CurrentCell is DataGridViewCheckBoxCell cell) || !g.IsCurrentCellInEditMode) return;
+            clickTicked = true;
             g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             // The cell shows the value written (a handler may write another), and so pushes nothing more as its edit ends.
             cell.EditingCellFormattedValue = cell.FormattedValue;
