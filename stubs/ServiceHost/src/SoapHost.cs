@@ -164,7 +164,7 @@ namespace ServiceHost
             // A …Save that answers nothing keeps its bill under the ID that it is sent (106's KS2_CustomerSave of ksCustomer_ID).
             int sentID = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(string) && p.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
             if (operation.Method.ReturnType == typeof(void) && sentID >= 0) Keep(operation, arguments, (string)arguments[sentID]);
-            // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
+            // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that neither this run nor the data files (their lists too) hold a bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
             if (operation.Element.EndsWith("DeleteByID")) Forget(operation, arguments);
@@ -200,10 +200,15 @@ namespace ServiceHost
             }
             // A goods number exists where its goods data (GoodsSelect.<goods>) are, whatever the customer and user.
             if (operation.Element == "IsExistGoodsByCustBrand") return File.Exists(Path.Combine(dataFolder, "GoodsSelect." + Path.GetFileName(Convert.ToString(arguments[2])) + ".xml"));
-            // A picker's count (FindCount) is that of the rows that its page (FindByPageIndex) gives for the same condition.
+            // A picker's count (FindCount) is that of the rows that its page (FindByPageIndex) gives for the same condition; a CallAction's
+            // (105's list) is its result.
             string page = DataNames(operation, arguments).Where(n => n.EndsWith(".FindCount")).Select(n => Path.Combine(dataFolder, n.Replace(".FindCount", ".FindByPageIndex.txt"))).FirstOrDefault(File.Exists);
-            if (page != null && Invoked(operation, arguments) != null)
-                return FromText(Convert.ToString(ParseJson(KeepNamedRows(operation, File.ReadAllText(page), arguments))["Result"].Children<JProperty>().First().Value.Count()), type);
+            bool called = Array.Exists(operation.RequestParameters, p => p.Name == "valueStr");
+            if (page != null && (called || Invoked(operation, arguments) != null))
+            {
+                int count = ParseJson(KeepNamedRows(operation, ListSaved(operation, arguments, page), arguments))["Result"].Children<JProperty>().First().Value.Count();
+                return FromText(called ? new JObject { { "Code", 0 }, { "Message", "" }, { "Result", count } }.ToString() : Convert.ToString(count), type);
+            }
             // The barcodes of a goods' colour, inner length and size are those of the barcode list (GetBarcodeDataSetByTimestamp.-1).
             if (operation.Element == "BarCodeGetBarcodeList") return RowsWith("GetBarcodeDataSetByTimestamp.-1.big.xml", new[] { "Goods_No", "ColorID", "Long", "Size" }, arguments)?.Select(r => Convert.ToString(r["Barcode"])).ToArray() ?? new string[0];
             // A table kept for the run (saved whole, or by an import) is GetTableDataEx's data of it, as GetTableDataEx2's: the rows that its condition names.
@@ -237,7 +242,7 @@ namespace ServiceHost
                         return FromText(reply.ToString(), type);
                     }
                 }
-                if (File.Exists(file + ".txt")) return FromText(KeepNamedRows(operation, File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), arguments), type);
+                if (File.Exists(file + ".txt")) return FromText(KeepNamedRows(operation, ListSaved(operation, arguments, file + ".txt").TrimEnd('\r', '\n'), arguments), type);
                 bool big = File.Exists(file + ".big.xml");
                 if (big || File.Exists(file + ".xml"))
                 {
@@ -351,13 +356,24 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// The ID where neither this run nor the data files hold a bill under the name and it, else the next free number of its
+        /// The ID where neither this run nor the data files hold a bill under the name and it, nor list it, else the next free number of its
         /// form (B0003 -> B0004 …).
         /// </summary>
         private string Free(string name, string id)
         {
-            lock (saved) while (Held(name + id) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
+            lock (saved) while ((Held(name + id) || Listed(name, id)) && Regex.IsMatch(id, @"\d$")) id = Regex.Replace(id, @"\d+$", m => (long.Parse(m.Value) + 1).ToString(new string('0', m.Length)));
             return id;
+        }
+
+        /// <summary>
+        /// Whether a list of the data files (a CallAction's …Find…, such as 105's orders) holds the ID in a row of the table
+        /// that the name's kind names (KS2_RetailOrder of KS2_RetailOrderSelectByID.).
+        /// </summary>
+        private bool Listed(string name, string id)
+        {
+            string table = Regex.Replace(name, "SelectByID\\..*$", "");
+            return Directory.GetFiles(dataFolder, "*.Find*.txt").Select(File.ReadAllText).Where(t => t.Contains("\"" + id + "\""))
+                .Any(t => (ParseJson(t)["Result"] as JObject)?[table] is JArray rows && rows.Children<JObject>().Any(r => r.Properties().Any(p => p.Value.Type == JTokenType.String && (string)p.Value == id)));
         }
 
         /// <summary>Whether this run or the data files hold data under the name.</summary>
@@ -522,6 +538,48 @@ namespace ServiceHost
                 if (filed != null) Fill(filed, header.Rows[0]);
                 else ListHeader(list, header);
             }
+        }
+
+        /// <summary>
+        /// The text of a data file; that of a CallAction's list by page (…FindByPageIndex, which its …FindCount counts) lists, as a
+        /// …Find's does, the bills that this run saved of a kind whose table it holds (077's orders, KS2_RetailOrderSelectByID, in 105's
+        /// KS2_RetailOrder, with their goods): each table's rows in the list's table of its name and columns, in place of the file's
+        /// rows of that bill (a column that the bill leaves empty keeps the file's value, else a blank one), where the bill holds each
+        /// term of the condition sent on a column of the list (a column that it leaves empty holds none, as a row of the server's).
+        /// </summary>
+        private string ListSaved(Operation operation, object[] arguments, string file)
+        {
+            string text = File.ReadAllText(file);
+            int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
+            if (at < 0 || !file.EndsWith(".FindByPageIndex.txt")) return text;
+            JObject reply = ParseJson(text), tables = reply["Result"] as JObject;
+            DataSet condition;
+            try { condition = ParseJson((string)arguments[at]).Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(); }
+            catch (Exception) { return text; }
+            DataSet[] bills;
+            lock (saved) bills = saved.Where(k => tables != null && tables.Properties().Any(t => k.Key.StartsWith(t.Name + "SelectByID."))).Select(k => k.Value).Where(b => b.Tables[0].Rows.Count > 0).ToArray();
+            foreach (DataSet bill in bills)
+            {
+                DataRow header = bill.Tables[0].Rows[0];
+                string key = bill.Tables[0].Columns[0].ColumnName, id = Convert.ToString(header[key]).Trim();
+                JObject listed = tables[bill.Tables[0].TableName]?.FirstOrDefault() as JObject;
+                if (Terms(condition).Any(t => listed?.GetValue(t.Column, StringComparison.OrdinalIgnoreCase) != null && !t.Values.Any(v =>
+                    Convert.ToString(bill.Tables[0].Columns.Contains(t.Column) ? header[t.Column] : "").Trim() is string value && value.Length > 0 && t.Holds(value, v)))) continue;
+                foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => tables[t.TableName] is JArray && t.Columns.Contains(key)))
+                {
+                    JArray list = (JArray)tables[table.TableName];
+                    JObject[] filed = list.Children<JObject>().Where(r => ((string)r[key] ?? "").Trim() == id).ToArray();
+                    JObject first = filed.FirstOrDefault() ?? list.FirstOrDefault() as JObject;
+                    if (first == null) continue;
+                    foreach (JObject row in filed) row.Remove();
+                    foreach (DataRow from in table.Rows)
+                    {
+                        list.Add(new JObject(first.Properties().Select(p => new JProperty(p.Name, table.Columns.Contains(p.Name) && !from.IsNull(p.Name) ? JToken.FromObject(from[p.Name])
+                            : filed.Length > 0 ? p.Value : p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float ? 0 : p.Value.Type == JTokenType.Boolean ? false : (JToken)JValue.CreateNull()))));
+                    }
+                }
+            }
+            return reply.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         /// <summary>

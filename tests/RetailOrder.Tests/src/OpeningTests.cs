@@ -118,9 +118,10 @@ namespace RetailOrder.Tests
                 Assert.Contains("<RetailOrderID>RO000005</RetailOrderID>", modified);
                 Assert.Contains("<ReceiverName>王五</ReceiverName>", modified);
 
-                // The next new order takes the next number, as the server numbers its orders, so that its save keeps the first.
+                // The next new order takes the next number that no order holds, as the server numbers its orders, so that its save keeps
+                // the first: past RO000006 and RO000007, which the order list holds.
                 Replies.Messages(() => run(form, "ToolbarNew_Click", new object[] { null, null }));
-                Assert.Equal("RO000006", ((TextEdit)field("txtRetailOrderID")).Text);
+                Assert.Equal("RO000008", ((TextEdit)field("txtRetailOrderID")).Text);
             });
         }
 
@@ -155,7 +156,7 @@ namespace RetailOrder.Tests
         {
             WithForm((form, field, log) =>
             {
-                foreach (string id in new[] { "RO000005", "RO000006" })
+                foreach (string id in new[] { "RO000005", "RO000008" })
                 {
                     Run(form, "ToolbarNew_Click", null, null);
                     Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
@@ -179,7 +180,7 @@ namespace RetailOrder.Tests
 
                 Assert.Contains("成功生成配货单", messages.Single());
                 string built = log.ToString().Split('\n').Single(l => l.StartsWith("CallAction(action=KS2_RetailOrderProcess.Post_BuildSortingBillWithResult"));
-                Assert.Equal(new[] { "G001 2", "G002 1" }, Regex.Matches(built, "\"RetailOrderID\":\"RO000006\"[^}]*\"Goods_No\":\"(\\w+)\"[^}]*\"SortingQuantity\":\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
+                Assert.Equal(new[] { "G001 2", "G002 1" }, Regex.Matches(built, "\"RetailOrderID\":\"RO000008\"[^}]*\"Goods_No\":\"(\\w+)\"[^}]*\"SortingQuantity\":\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
             });
         }
 
