@@ -36,6 +36,13 @@ namespace ServiceHost
         private readonly HashSet<string> sales = new HashSet<string>();
         private readonly Dictionary<string, DataRow> shipped = new Dictionary<string, DataRow>();
         private readonly HashSet<string> deleted = new HashSet<string>();
+        private readonly Dictionary<string, string> expressNos = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>An order's columns under the names that the server's prints give them.</summary>
+        private static readonly Dictionary<string, string[]> PrintNames = new Dictionary<string, string[]>
+        {
+            { "RetailOrderID", new[] { "零售订单号", "线下订单号" } }, { "SortingID", new[] { "配货单", "配货单号" } }, { "ExpressNo", new[] { "快递单", "快递单号", "物流单号" } },
+        };
 
         /// <summary>
         /// Reads the web methods of every proxy class in the assemblies of assemblyFolder.
@@ -167,6 +174,7 @@ namespace ServiceHost
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that this run holds no bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
+            if (operation.Element == "KS2_ExpressEBillFillExpressEBill" && "".Equals(values[0])) FillExpressNos(arguments[0]);
             if (operation.Element.EndsWith("DeleteByID")) Forget(operation, arguments);
             // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out; or
             // GenericSaveImportDataSet, a dictionary with the rows imported) is what GetTableDataEx2 of its name reads.
@@ -237,7 +245,7 @@ namespace ServiceHost
                         return FromText(reply.ToString(), type);
                     }
                 }
-                if (File.Exists(file + ".txt")) return FromText(KeepNamedRows(operation, File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), arguments), type);
+                if (File.Exists(file + ".txt")) return FromText(ShowExpressNos(KeepNamedRows(operation, File.ReadAllText(file + ".txt").TrimEnd('\r', '\n'), arguments)), type);
                 bool big = File.Exists(file + ".big.xml");
                 if (big || File.Exists(file + ".xml"))
                 {
@@ -245,6 +253,7 @@ namespace ServiceHost
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
                     ListSaved(operation, arguments, data);
                     ShowShipped(data);
+                    ShowExpressNos(data);
                     KeepNamedRows(operation, data, arguments);
                     return FromData(data, type, big);
                 }
@@ -446,6 +455,60 @@ namespace ServiceHost
         }
 
         /// <summary>
+        /// An express bill filled without error (KS2_ExpressEBillFillExpressEBill) gives each order that it is sent (RetailOrderID)
+        /// and that holds no express number one of its own, as the carrier's waybill service does; the order keeps it.
+        /// </summary>
+        private void FillExpressNos(object sent)
+        {
+            DataSet orders = Decompressed(sent);
+            if (orders == null || orders.Tables.Count == 0 || !orders.Tables[0].Columns.Contains("RetailOrderID")) return;
+            lock (expressNos)
+            {
+                foreach (string id in orders.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["RetailOrderID"]).Trim()).Where(i => !expressNos.ContainsKey(i)).ToList())
+                    expressNos[id] = (900000000001L + expressNos.Count).ToString(CultureInfo.InvariantCulture);
+            }
+        }
+
+        /// <summary>The express number that an order keeps, in each row of a reply that names the order and carries its express number.</summary>
+        private void ShowExpressNos(DataSet data)
+        {
+            foreach (DataTable table in data.Tables)
+            {
+                string order = Names("RetailOrderID").FirstOrDefault(table.Columns.Contains), express = Names("ExpressNo").FirstOrDefault(table.Columns.Contains), number;
+                if (order == null || express == null) continue;
+                foreach (DataRow row in table.Rows) lock (expressNos) if (expressNos.TryGetValue(Convert.ToString(row[order]).Trim(), out number)) row[express] = number;
+            }
+        }
+
+        private string ShowExpressNos(string text)
+        {
+            JObject reply;
+            lock (expressNos) if (expressNos.Count == 0) return text;
+            try { reply = ParseJson(text); }
+            catch (Exception) { return text; }
+            foreach (JObject row in reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray))
+            {
+                JProperty express = Names("ExpressNo").Select(n => row.Property(n)).FirstOrDefault(p => p != null);
+                string number;
+                lock (expressNos) if (express != null && expressNos.TryGetValue(((string)Cell(row, "RetailOrderID") ?? "").Trim(), out number)) express.Value = number;
+            }
+            return reply.ToString(Newtonsoft.Json.Formatting.None);
+        }
+
+        /// <summary>A column's name and the names that prints give it.</summary>
+        private static IEnumerable<string> Names(string column)
+        {
+            string[] print;
+            return PrintNames.TryGetValue(column, out print) ? new[] { column }.Concat(print) : new[] { column };
+        }
+
+        /// <summary>A JSON row's value of the column, under its name (case aside) or a print's name of it; null where it has none.</summary>
+        private static JToken Cell(JObject row, string column)
+        {
+            return Names(column).Select(n => row.GetValue(n, StringComparison.OrdinalIgnoreCase)).FirstOrDefault(v => v != null);
+        }
+
+        /// <summary>
         /// A …Find whose condition (rows of ID, Data) names a bill saved in this run by its key lists that bill: its header, in the
         /// columns of the list's data file where there is one.
         /// </summary>
@@ -570,7 +633,7 @@ namespace ServiceHost
 
         /// <summary>
         /// A call that names rows, by a column and its value (idFieldName, idValue), by a condition's column = 'value'
-        /// terms (strWhere), orders by a table whose first column is their RetailOrderID or a condition sent first, gets of each table that carries that column the rows that it names.
+        /// terms (strWhere), orders or sortings by a table whose first column is their RetailOrderID or SortingID or a condition sent first, gets of each table that carries that column the rows that it names.
         /// </summary>
         private void KeepNamedRows(Operation operation, DataSet data, object[] arguments)
         {
@@ -605,7 +668,7 @@ namespace ServiceHost
                 DataSet sent = arguments.Length > 0 ? Decompressed(arguments[0]) : null;
                 // A table that names no order (标记合并 asks about all of them) keeps every row; a condition (004's list, 105's
                 // goods picker) the rows that it names.
-                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || sent.Tables[0].Columns[0].ColumnName != "RetailOrderID")
+                if (sent == null || sent.Tables.Count == 0 || sent.Tables[0].Rows.Count == 0 || !new[] { "RetailOrderID", "SortingID" }.Contains(sent.Tables[0].Columns[0].ColumnName))
                 {
                     KeepCondition(data, sent);
                     return;
@@ -613,10 +676,13 @@ namespace ServiceHost
                 column = sent.Tables[0].Columns[0].ColumnName;
                 named = new HashSet<string>(sent.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()));
             }
-            foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(column)))
+            foreach (DataTable table in data.Tables)
             {
+                // Under its name or a print's name of it (配货单号 of a SortingID).
+                string at = Names(column).FirstOrDefault(table.Columns.Contains);
+                if (at == null) continue;
                 object[] first = table.Rows.Count > 0 ? table.Rows[0].ItemArray : null;
-                foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[column]).Trim()))) table.Rows.Remove(row);
+                foreach (DataRow row in table.Select().Where(r => !named.Contains(Convert.ToString(r[at]).Trim()))) table.Rows.Remove(row);
                 // An order saved in this run is answered with the goods that it was saved with, each line on the
                 // file's row for that order (its stock), or on the file's first row for an order that the file has none of;
                 // the quantity to sort is the line's own.
@@ -624,13 +690,13 @@ namespace ServiceHost
                 {
                     DataSet order;
                     lock (saved) saved.TryGetValue("KS2_RetailOrderSelectByID." + id, out order);
-                    DataRow[] filed = table.Select().Where(r => Convert.ToString(r[column]).Trim() == id).ToArray();
+                    DataRow[] filed = table.Select().Where(r => Convert.ToString(r[at]).Trim() == id).ToArray();
                     if (order == null || first == null || !table.Columns.Contains("Goods_No") || !order.Tables.Contains("KS2_RetailOrderGoods")) continue;
                     foreach (DataRow goods in order.Tables["KS2_RetailOrderGoods"].Rows)
                     {
                         DataRow line = table.NewRow();
                         line.ItemArray = filed.Length > 0 ? filed[0].ItemArray : first;
-                        line[column] = id;
+                        line[at] = id;
                         foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => goods.Table.Columns.Contains(c.ColumnName))) line[c] = goods[c.ColumnName];
                         if (table.Columns.Contains("SortingQuantity") && goods.Table.Columns.Contains("Quantity")) line["SortingQuantity"] = goods["Quantity"];
                         table.Rows.Add(line);
@@ -643,7 +709,7 @@ namespace ServiceHost
         /// <summary>
         /// A server method called by name (CallAction) that names rows gets, of each table of its JSON reply that
         /// carries their columns, only those rows: by keyField and keyValue (comma-separated, compared case aside as
-        /// the server's query does), or orders by a table whose first column is their RetailOrderID, or the orders that a
+        /// the server's query does), or orders or sortings by a table whose first column is their RetailOrderID or SortingID, or the orders that a
         /// condition names (its terms, and the goods picked; its statuses and flags are the server's own query); one called by
         /// CommonInvokeMember, by the orders that it is sent, or by the condition that it is sent (a picker's).
         /// </summary>
@@ -671,13 +737,14 @@ namespace ServiceHost
             {
                 // A DataTable is sent as its list of rows, a DataSet as its tables by name.
                 JArray orders = sent.Properties().Select(p => p.Value as JArray ?? (p.Value as JObject)?.Properties().Select(t => t.Value).FirstOrDefault() as JArray)
-                    .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && ((JObject)a[0]).Properties().FirstOrDefault()?.Name == "RetailOrderID");
+                    .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && new[] { "RetailOrderID", "SortingID" }.Contains(((JObject)a[0]).Properties().FirstOrDefault()?.Name));
                 if (orders == null)
                 {
                     try { return KeepCondition(text, sent.Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(), true); }
                     catch (Exception) { return text; }
                 }
-                named["RetailOrderID"] = orders.Select(o => ((string)o["RetailOrderID"] ?? "").Trim()).ToArray();
+                string key = ((JObject)orders[0]).Properties().First().Name;
+                named[key] = orders.Select(o => ((string)o[key] ?? "").Trim()).ToArray();
             }
             return KeepRows(text, named);
         }
@@ -692,8 +759,8 @@ namespace ServiceHost
             holds = holds ?? ((value, wanted) => string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase));
             try { reply = ParseJson(text); }
             catch (Exception) { return text; }
-            List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => r.GetValue(k, StringComparison.OrdinalIgnoreCase) != null)
-                && !named.All(n => n.Value.Any(v => holds(((string)r.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) ?? "").Trim(), v)))).ToList();
+            List<JObject> others = reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && named.Keys.All(k => Cell(r, k) != null)
+                && !named.All(n => n.Value.Any(v => holds(((string)Cell(r, n.Key) ?? "").Trim(), v)))).ToList();
             if (others.Count == 0) return text;
             // As the data files carry a table's columns through a row, a table emptied keeps a blank one where blank asks.
             foreach (JArray emptied in others.Select(r => (JArray)r.Parent).Distinct().Where(a => blank && a.All(others.Contains)).ToList())

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
 using ServiceHost;
 using Torvoza.Kingshop.JDExpressPrint;
 using Xunit;
@@ -14,18 +17,53 @@ namespace JDExpressPrint.Tests
     /// <summary>073: the JD express print form on the services' stand-in, and its express-number dialog.</summary>
     public class JDExpressPrintTests
     {
+        /// <summary>The services' stand-in on its data, and the SYSTEM user's rights from it, as the README's host program loads them.</summary>
+        private static SoapHost Start()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog());
+            host.Start();
+            Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
+            Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
+            Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
+            Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+            Torvoza.Common.GlobalObject.UserID = "SYSTEM";
+            Torvoza.Eip.AccessRightManager.Init("SYSTEM");
+            return host;
+        }
+
+        private static void Click(frmExpressPrint form, string item)
+        {
+            ((BarItem)typeof(frmExpressPrint).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+        }
+
+        /// <summary>Runs the job, answering its message boxes; gives back the tables of the print preview of that title that it opens.</summary>
+        private static List<DataTable> Previewed(string title, Action job)
+        {
+            List<DataTable> shown = new List<DataTable>();
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(all(d)));
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == title);
+                    if (preview == null) return;
+                    shown.AddRange(all(preview).OfType<DataGridView>().Select(grid => (DataTable)grid.DataSource));
+                    preview.Close();
+                };
+                timer.Start();
+                Assert.Empty(RetailOrder.Tests.Replies.Messages(job));
+            }
+            return shown;
+        }
+
         [Fact]
         public void Query_ListsTheJingDongOrdersTheServiceReturns_AndTheFocusedOrdersGoods()
         {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
-            using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog()))
+            using (SoapHost host = Start())
             {
-                host.Start();
-                Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
-                Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
-                Torvoza.Kingshop.Agent.Service.ServiceUrl = host.Url + "Kingshop.asmx";
-                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
                 using (frmExpressPrint form = new frmExpressPrint())
                 {
                     RetailOrder.Tests.Replies.Messages(form.Show);
@@ -39,6 +77,61 @@ namespace JDExpressPrint.Tests
                     DataView goods = (DataView)((DevExpress.XtraGrid.GridControl)typeof(frmExpressPrint).GetField("devGridGoodsDetail", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
                     Assert.Equal(new object[] { "G02" }, goods.Cast<DataRowView>().Select(r => r["Goods_No"]).ToArray());
                 }
+            }
+        }
+
+        [Fact]
+        public void TheToolbarsPrintMenus_AreOnForTheUsersRightsOfTheModule()
+        {
+            using (SoapHost host = Start())
+            using (frmExpressPrint form = new frmExpressPrint())
+            {
+                RetailOrder.Tests.Replies.Messages(form.Show);
+                Assert.All(new[] { "barSubItem1", "barSubItem2", "barSubItem3" }, item => Assert.True(((BarItem)typeof(frmExpressPrint).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Enabled));
+            }
+        }
+
+        /// <summary>
+        /// The README's example: both orders ticked (全选), 快递单 › 预览 asks the express bill service for their numbers and shows
+        /// each order's bill with its own; the orders keep them, so the list shows them and a second ask gives the same.
+        /// </summary>
+        [Fact]
+        public void ExpressBillPreview_ShowsEachTickedOrdersBillWithTheExpressNumberGiven_WhichTheOrderKeeps()
+        {
+            using (SoapHost host = Start())
+            using (frmExpressPrint form = new frmExpressPrint())
+            {
+                RetailOrder.Tests.Replies.Messages(form.Show);
+                Click(form, "btnChoseAll");
+                DataTable bills = Previewed("JD.repx", () => Click(form, "barButtonItem2")).Single(t => t.TableName == "KS2_Print");
+                Assert.Equal(new object[] { "RO000011", "RO000012" }, bills.Rows.Cast<DataRow>().Select(r => r["零售订单号"]).ToArray());
+                string[] numbers = bills.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["快递单"])).ToArray();
+                Assert.True(numbers.All(n => n.Length > 0) && numbers.Distinct().Count() == 2);
+                Assert.Equal("特惠送", bills.Rows[0]["产品类型"]);
+
+                RetailOrder.Tests.Replies.Messages(() => Click(form, "btnQuery"));
+                DataSet listed = (DataSet)typeof(frmExpressPrint).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(numbers, listed.Tables["KS2_RetailOrder"].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ExpressNo"])).ToArray());
+            }
+        }
+
+        /// <summary>发货单 › 预览 and 拣货单 › 预览 of the order listed (RO000012) show its sorting's goods, and no other order's.</summary>
+        [Fact]
+        public void DeliveryAndPickingPreviews_ShowTheGoodsOfTheTickedOrdersSortingAlone()
+        {
+            using (SoapHost host = Start())
+            using (frmExpressPrint form = new frmExpressPrint())
+            {
+                RetailOrder.Tests.Replies.Messages(form.Show);
+                ((DevExpress.XtraEditors.TextEdit)typeof(frmExpressPrint).GetField("txtRetailOrderID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "RO000012";
+                RetailOrder.Tests.Replies.Messages(() => Click(form, "btnQuery"));
+                Click(form, "btnChoseAll");
+
+                DataTable delivered = Previewed("KSDelivery.repx", () => Click(form, "RbarDeliveryPriew")).Single(t => t.TableName == "KS2_PrintGoods");
+                Assert.Equal(new object[] { "RO000012/G02/2" }, delivered.Rows.Cast<DataRow>().Select(r => r["线下订单号"] + "/" + r["货号"] + "/" + r["数量"]).ToArray());
+                RetailOrder.Tests.Replies.Messages(() => Click(form, "btnChoseAll"));
+                DataTable picked = Previewed("KSDeliverySum.repx", () => Click(form, "barPriewPick")).Single(t => t.TableName == "KS2_Sorting");
+                Assert.Equal(new object[] { "RO000012/G02/2" }, picked.Rows.Cast<DataRow>().Select(r => r["零售订单号"] + "/" + r["货品编号"] + "/" + r["数量"]).ToArray());
             }
         }
 
