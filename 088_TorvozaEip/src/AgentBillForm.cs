@@ -292,7 +292,7 @@ namespace Torvoza.Eip
             string id = BillID;
             DeleteByID(id);
             BusinessCommon.DeleteListRow(devGridView1, BILLID, id);
-            ShowData("");
+            ShowData(ListID);
             HandleBill?.Invoke(this, EventArgs.Empty);
         }
 

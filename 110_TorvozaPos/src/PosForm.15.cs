@@ -228,12 +228,12 @@ namespace Torvoza.Pos
                     SetPromotionRetailPrice(_GoodsID, _ColorID, ref isSpecPrice);
 
                     // Price is resolved goods, then colour, then size, and each level gets the
-                    // previous result as its fallback, so the most specific promotion wins. -1
-                    // means no level had a promotion price.
+                    // previous result as its fallback, so the most specific promotion wins.
+                    // decimal.MinValue means no level had a promotion price.
                     decimal RetailPrice = GetPromoRetailPrice(_GoodsID);
                     RetailPrice = GetPromoRetailPriceByColorID(_GoodsID, _ColorID, RetailPrice);
                     RetailPrice = GetPromoRetailPriceBySize(_GoodsID, _GoodsLong, _ColorID, _GoodsSize, RetailPrice);
-                    if (RetailPrice != -1m)
+                    if (RetailPrice != decimal.MinValue)
                     {
                         RetailPrice = Math.Round(RetailPrice, DIGITS);
                         _dr_Temp["RetailPrice"] = RetailPrice;

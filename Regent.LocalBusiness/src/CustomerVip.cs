@@ -18,6 +18,7 @@ namespace Regent.LocalBusiness
         private static void Prepare()
         {
             LocalTable.Ensure("CustomerVip", "VIP TEXT PRIMARY KEY, Name TEXT, MobileTel TEXT, VipGrade TEXT, BirthDate DATETIME, BeginDate DATETIME, EndDate DATETIME, Customer_ID TEXT, VipUseGroup TEXT, Stopped INTEGER, isExchange INTEGER, Timestamp INTEGER");
+            LocalTable.AddColumns("CustomerVip", "Status TEXT, Flag INTEGER");
         }
 
         /// <summary>

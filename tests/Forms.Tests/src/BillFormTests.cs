@@ -240,7 +240,8 @@ namespace Forms.Tests
         }
 
         /// <summary>
-        /// 删除 of a new receipt takes its row off the list; neither it nor the file's receipt, deleted, is listed by 查询 or read back.
+        /// 删除 of a new receipt takes its row off the list and shows the receipt that the list then focuses; neither it nor the
+        /// file's receipt, deleted, is listed by 查询 or read back.
         /// </summary>
         [Fact]
         public void DeletedReceipts_LeaveTheList_AndAreNotFoundAgain()
@@ -258,6 +259,7 @@ namespace Forms.Tests
                 Assert.Equal(new object[] { "PR0001", Header(form).Rows[0]["PureceiptID"] }, listed());
                 Answering(() => Click(form, "刪除"), DialogResult.Yes);
                 Assert.Equal(new object[] { "PR0001" }, listed());
+                Assert.Equal("PR0001", Header(form).Rows[0]["PureceiptID"]);
                 find();
                 Assert.Equal(new object[] { "PR0001" }, listed());
                 Answering(() => Click(form, "刪除"), DialogResult.Yes);

@@ -126,6 +126,29 @@ namespace Till.Tests
             }
         }
 
+        /// <summary>
+        /// The member box emptied (Enter), or given a number that the server does not know (refused with a message and
+        /// emptied), prices the lines again: goods under no promotion keep their prices, and the total follows.
+        /// </summary>
+        [Fact]
+        public void ClearingOrRefusingTheMemberKeepsThePricesOfGoodsUnderNoPromotion()
+        {
+            using (PosForm till = Open())
+            {
+                DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+                AddLine(sale, "G1", "销售", 200m, 1);
+                AddLine(sale, "G2", "销售", 50m, 1);
+                foreach (DataRow line in sale.Rows) till.promoManager.DtTemp.ImportRow(line);
+                Control vip = Field<Control>(till, "txtVip");
+                Assert.Equal(0, Closing(() => Call(till, "InputVip")));
+                vip.Text = "V9";
+                Assert.Equal(1, Closing(() => Call(till, "InputVip")));
+                Assert.Equal("", vip.Text);
+                Assert.Equal(new[] { 200m, 50m }, sale.Rows.Cast<DataRow>().Select(r => (decimal)r["RetailPrice"]));
+                Assert.Equal(250m, decimal.Parse(Field<DevExpress.XtraEditors.LabelControl>(till, "lblAmount").Text));
+            }
+        }
+
         [Fact]
         public void ADayBalanceKeptOfflineIsWrittenToTheServerWhenTheTillOpensOnline()
         {
