@@ -79,12 +79,20 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>The value the editor held when the user entered it, or when it was last validated.</summary>
         public object OldEditValue { get; private set; }
-        protected override void OnEnter(EventArgs e) { OldEditValue = editValue; base.OnEnter(e); }
-        protected override void OnValidated(EventArgs e) { base.OnValidated(e); OldEditValue = editValue; }
+        /// <summary>
+        /// Entering the editor, or its validation, clears IsModified; a grid cell's editor keeps it for its view to post.
+        /// Mono enters the editor again when the focus moves from its text box to its button: that is no new entry.
+        /// </summary>
+        protected override void OnEnter(EventArgs e) { if (!entered) { OldEditValue = editValue; isModified = false; } entered = true; base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
+        private bool entered;
+        protected override void OnValidated(EventArgs e) { base.OnValidated(e); OldEditValue = editValue; if (!(Parent is DataGridView)) isModified = false; }
+        /// <summary>True while the user edits the value: the editor has the focus.</summary>
+        protected virtual bool IsUserEdit { get { return ContainsFocus; } }
 
         protected virtual void OnEditValueChanged()
         {
-            isModified = true;
+            if (IsUserEdit) isModified = true;
             UpdateDisplay();
             PropertiesCore.RaiseEditValueChanged(this);
             if (!ContainsFocus) WriteBoundValues();
@@ -167,7 +175,6 @@ namespace DevExpress.XtraEditors
             }
         }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); PropertiesCore.RaiseKeyPress(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
     }
 
     /// <summary>A text box editor; its EditValue is the typed text, or the value set in code.</summary>
@@ -272,6 +279,20 @@ namespace DevExpress.XtraEditors
             base.OnClickButton(button);
             if (button.Index == 0 && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) && !Properties.ReadOnly) ShowPopup();
         }
+        /// <summary>A value taken from the open popup is the user's.</summary>
+        protected override bool IsUserEdit { get { return base.IsUserEdit || popupForm != null; } }
+
+        /// <summary>
+        /// F4 and Alt+Down open the popup, before the editor's and the grid's own handlers take the key; they are the
+        /// text box's input keys, which Mono would otherwise take as dialog keys (Alt+Down never reaches KeyDown).
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (IsPopupKey(e.KeyData) && !IsPopupOpen && !Properties.ReadOnly) { ShowPopup(); e.Handled = true; }
+            base.OnKeyDown(e);
+        }
+        private static bool IsPopupKey(Keys key) { return key == Keys.F4 || key == (Keys.Alt | Keys.Down); }
+        public PopupBaseEdit() { textBox.PreviewKeyDown += (s, e) => e.IsInputKey |= IsPopupKey(e.KeyData); }
 
         protected virtual Control CreatePopupContent() { return null; }
         protected virtual object PopupValue { get { return EditValue; } }
@@ -301,13 +322,18 @@ namespace DevExpress.XtraEditors
             Focus();
         }
 
-        /// <summary>A key pressed in an open list: Down and Up move its highlight, Enter takes the highlighted item.</summary>
+        /// <summary>
+        /// A key pressed in an open popup: Escape closes it, the value kept as it was; in a list, Down and Up move its
+        /// highlight, Space ticks or unticks the highlighted item of a checked list, Enter takes the highlighted item.
+        /// </summary>
         internal bool ProcessPopupKey(Keys key)
         {
+            if (key == Keys.Escape) { CancelPopup(); Focus(); return true; }
             ListBox list = popupForm?.Items.OfType<ToolStripControlHost>().FirstOrDefault()?.Control as ListBox;
             if (list == null) return false;
             if ((key == Keys.Down || key == Keys.Up) && list.Items.Count > 0)
                 list.SelectedIndex = Math.Max(0, Math.Min(list.Items.Count - 1, list.SelectedIndex + (key == Keys.Down ? 1 : -1)));
+            else if (key == Keys.Space && list is CheckedListBox checks && checks.SelectedIndex >= 0) checks.SetItemChecked(checks.SelectedIndex, !checks.GetItemChecked(checks.SelectedIndex));
             else if (key == Keys.Enter) ClosePopup();
             else return false;
             return true;

@@ -10,6 +10,7 @@ using DevExpress.XtraTreeList;
 using ServiceHost;
 using Torvoza.Erp;
 using Xunit;
+using static Pos.Tests.FormControls;
 
 namespace Dict.Tests
 {
@@ -48,35 +49,6 @@ namespace Dict.Tests
                 action();
             }
             return shown;
-        }
-
-        private static readonly Type XplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-
-        /// <summary>Puts a window message on Mono's queue, as the window system hands it on.</summary>
-        private static void Post(IntPtr window, int message, int wParam, int lParam)
-        {
-            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-            XplatUI.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, (IntPtr)lParam });
-        }
-
-        /// <summary>The window that holds Mono's keyboard focus.</summary>
-        private static IntPtr Focused()
-        {
-            return (IntPtr)XplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-        }
-
-        /// <summary>
-        /// A key pressed on the focused window, as Mono's message loop hands it on: a drop-down that holds the keyboard gets
-        /// it in the window's place, and a dialog key (Enter in a cell's editor) is taken before the window gets it.
-        /// </summary>
-        private static void Key(Keys k)
-        {
-            Control capture = (Control)typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            Control focus = capture ?? Control.FromHandle(Focused());
-            Message down = Message.Create(focus.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
-            if (focus.PreProcessControlMessage(ref down) != PreProcessControlState.MessageProcessed && capture == null) Post(focus.Handle, 0x100, (int)k, 0);
-            Application.DoEvents();
         }
 
         /// <summary>Opens 042's form on the stand-in's dictionary data with the dictionary moduleID chosen in its tree, and runs test on it with the services' log.</summary>

@@ -78,6 +78,12 @@ namespace PosFind.Tests
         private static List<string> ClickAction(FormFind form, int row, DialogResult answer)
         {
             Field<GridView>(form, "gvUnPost").FocusedRowHandle = row;
+            return Answering(answer, () => typeof(FormFind).GetMethod("riHyperLinkEdit_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>Runs the action, answering each message box it opens; returns their texts.</summary>
+        private static List<string> Answering(DialogResult answer, Action action)
+        {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
             {
@@ -90,7 +96,7 @@ namespace PosFind.Tests
                     }
                 };
                 timer.Start();
-                typeof(FormFind).GetMethod("riHyperLinkEdit_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                action();
             }
             return shown;
         }
@@ -136,6 +142,57 @@ namespace PosFind.Tests
                 ShopLoadInForm loadIn = Application.OpenForms.OfType<ShopLoadInForm>().Single();
                 Application.DoEvents();
                 Assert.Equal("ST0001", loadIn.Controls.Find("bteShopToutID", true).Single().Text);
+            }
+        }
+
+        /// <summary>
+        /// The bill types' checked list by keys: F4 opens it, Space unticks the highlighted 渠道调出, Enter closes it, and
+        /// Search asks for the types left; the list opened again, Space ticks it back and Escape closes it, the choice kept.
+        /// </summary>
+        [Fact]
+        public void BillTypes_AreChosenByKeys_AndEscapeKeepsTheChoice()
+        {
+            using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
+            {
+                DevExpress.XtraEditors.CheckedComboBoxEdit types = Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(form, "ccbBillType");
+                types.Focus();
+                Key(Keys.F4);
+                Assert.True(types.IsPopupOpen);
+                for (int i = 0; i < 4; i++) Key(Keys.Down);
+                Key(Keys.Space);
+                Key(Keys.Enter);
+                Assert.False(types.IsPopupOpen);
+                Key(Keys.F4);
+                Key(Keys.Down);
+                Key(Keys.Space);
+                Key(Keys.Escape);
+                Assert.False(types.IsPopupOpen);
+
+                Field<Button>(form, "btnInquire").PerformClick();
+                string call = log.ToString().Split('\n').Last(l => l.StartsWith("GetBillList("));
+                Assert.Contains("<BillType>渠道调入</BillType>", call);
+                Assert.DoesNotContain("<BillType>渠道调出</BillType>", call);
+            }
+        }
+
+        /// <summary>
+        /// An unposted transfer-in opens its bill SI0001, whose transfer-out number ST0001 the form sets in code; 退出
+        /// closes it with no question and without fetching that transfer-out bill, since the user changed nothing.
+        /// </summary>
+        [Fact]
+        public void ActionOnAnUnpostedTransferIn_OpensItsBill_WhichClosesWithoutFetchingItsTransferOutAgain()
+        {
+            using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
+            {
+                ClickAction(form, 0, DialogResult.Yes);
+                ShopLoadInForm loadIn = Application.OpenForms.OfType<ShopLoadInForm>().Single();
+                Control transferOut = loadIn.Controls.Find("bteShopToutID", true).Single();
+                Assert.Equal("ST0001", transferOut.Text);
+                Application.DoEvents();
+
+                Assert.Empty(Answering(DialogResult.No, () => loadIn.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == "退出").PerformClick()));
+                Assert.DoesNotContain("ShopToutSelectForShopTinEx(", log.ToString());
+                Assert.True(loadIn.IsDisposed);
             }
         }
 
