@@ -309,26 +309,34 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A bill posted (an operation named …Post that is sent its ID before the user, userNo) is kept as the server keeps it:
-        /// …SelectByID with the arguments before the user reads it, the one kept in this run or the data file's, posted.
+        /// A bill posted (an operation named …Post or …Posted that is sent its ID, a text whose parameter ends in ID or No, before
+        /// the user) is kept as the server keeps it: the bill that the stand-in holds under that ID, whatever name it is read under
+        /// (…SelectByID with the arguments before the user first, then one kept in this run, of the table that the operation
+        /// names first, then a data file's), posted, or with the Posted that it is sent (CheckPosted's posted, a …ExPost's post).
         /// </summary>
         private void KeepPosted(Operation operation, object[] arguments)
         {
-            int user = Array.FindIndex(operation.RequestParameters, p => p.Name == "userNo");
-            if (!operation.Element.EndsWith("Post") || user < 1) return;
-            string name = operation.Element.Substring(0, operation.Element.Length - 4) + "SelectByID" + string.Concat(arguments.Take(user).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture)));
-            string file = Path.Combine(dataFolder, name + ".xml");
+            int user = Array.FindIndex(operation.RequestParameters, p => p.Name.IndexOf("user", StringComparison.OrdinalIgnoreCase) >= 0);
+            int at = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(string) && Regex.IsMatch(p.Name, "(ID|No)$", RegexOptions.IgnoreCase));
+            int posted = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(bool) && p.Name.StartsWith("post"));
+            Match post = Regex.Match(operation.Element, "(?<!Un)Post(ed)?$");
+            if (!post.Success || at < 0 || at > user) return;
+            string id = Convert.ToString(arguments[at]).Trim(), kind = operation.Element.Substring(0, post.Index);
+            string own = kind + "SelectByID" + string.Concat(arguments.Take(user).Select(a => "." + Convert.ToString(a, CultureInfo.InvariantCulture)));
             lock (saved)
             {
+                string name = new[] { own }.Concat(saved.Keys.Where(k => k.Contains("SelectByID.") && k.EndsWith("." + id)).OrderBy(k => saved[k].Tables[0].TableName == kind ? 0 : 1))
+                    .Concat(Directory.GetFiles(dataFolder, "*SelectByID*." + id + ".xml").Select(Path.GetFileNameWithoutExtension))
+                    .FirstOrDefault(n => saved.ContainsKey(n) || !deleted.Contains(n) && File.Exists(Path.Combine(dataFolder, n + ".xml")));
+                if (name == null) return;
                 DataSet bill;
-                if (!saved.TryGetValue(name, out bill) && File.Exists(file))
+                if (!saved.TryGetValue(name, out bill))
                 {
                     bill = new DataSet();
-                    bill.ReadXml(file);
+                    bill.ReadXml(Path.Combine(dataFolder, name + ".xml"));
                     saved[name] = bill;
                 }
-                if (bill == null) return;
-                foreach (DataRow row in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("Posted")).SelectMany(t => t.Select())) row["Posted"] = true;
+                foreach (DataRow row in bill.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("Posted")).SelectMany(t => t.Select())) row["Posted"] = posted < 0 || (bool)arguments[posted];
                 bill.AcceptChanges();
             }
         }
@@ -346,8 +354,13 @@ namespace ServiceHost
             lock (saved) bill = saved.Values.Select(held).FirstOrDefault(r => r != null);
             bill = bill ?? Directory.GetFiles(dataFolder, "*.xml").OrderBy(f => f.Contains("SelectByID.") ? 0 : 1).Where(f => File.ReadAllText(f).Contains(">" + id + "<"))
                 .Select(f => held(read(f))).FirstOrDefault(r => r != null);
-            string posted = bill == null ? "" : Convert.ToString(bill["Posted"]);
-            return posted == "1" || string.Equals(posted, "true", StringComparison.OrdinalIgnoreCase);
+            return bill != null && IsTrue(bill["Posted"]);
+        }
+
+        /// <summary>Whether a Posted value, as a bill or a data file holds it, is true.</summary>
+        private static bool IsTrue(object value)
+        {
+            return Convert.ToString(value) == "1" || string.Equals(Convert.ToString(value), "true", StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>
@@ -503,6 +516,7 @@ namespace ServiceHost
         /// </summary>
         private void ListSaved(Operation operation, object[] arguments, DataSet data)
         {
+            if (operation.Element == "GetBillList") ListBills(operation, arguments, data);
             int at = Array.FindIndex(arguments, a => a is byte[]);
             if (!operation.Element.EndsWith("Find") || at < 0 || data.Tables.Count == 0) return;
             string name = SavedName(operation, arguments, at);
@@ -522,6 +536,44 @@ namespace ServiceHost
                 if (filed != null) Fill(filed, header.Rows[0]);
                 else ListHeader(list, header);
             }
+        }
+
+        /// <summary>
+        /// GetBillList's list (未审核单据) of its data file takes, beside the file's rows, the bills that this run saved of their kinds
+        /// (a kind is the name under which the data files hold a row's bill, MathodRoutingSelectByID.58. for ST0001's 渠道调出; a bill
+        /// of the file kept in the run on its row, a deleted one left out); then it keeps the rows whose BillType is among those
+        /// sent (dsBillType) and whose Posted is among those asked (filter's Posted, UnPosted).
+        /// </summary>
+        private void ListBills(Operation operation, object[] arguments, DataSet data)
+        {
+            Func<string, object> sent = n => arguments[Array.FindIndex(operation.RequestParameters, p => p.Name == n)];
+            object filter = sent("filter");
+            DataTable list = data.Tables[0], types = ((DataSet)sent("dsBillType")).Tables[0];
+            Dictionary<string, string> kinds = new Dictionary<string, string>();
+            foreach (DataRow row in list.Rows)
+            {
+                string id = Convert.ToString(row["BillID"]).Trim(), held = Directory.GetFiles(dataFolder, "*SelectByID*." + id + ".xml").Select(Path.GetFileNameWithoutExtension).FirstOrDefault();
+                if (held != null) kinds[held.Substring(0, held.Length - id.Length)] = Convert.ToString(row["BillType"]);
+            }
+            Func<string, string, DataRow> listed = (type, id) => list.Select().FirstOrDefault(r => Convert.ToString(r["BillType"]) == type && Convert.ToString(r["BillID"]).Trim() == id);
+            lock (saved)
+            {
+                foreach (KeyValuePair<string, string> kind in kinds)
+                {
+                    foreach (string id in deleted.Where(d => d.StartsWith(kind.Key)).Select(d => d.Substring(kind.Key.Length))) listed(kind.Value, id)?.Delete();
+                    foreach (KeyValuePair<string, DataSet> bill in saved.Where(k => k.Key.StartsWith(kind.Key) && k.Value.Tables[0].Rows.Count > 0))
+                    {
+                        string id = bill.Key.Substring(kind.Key.Length);
+                        DataRow line = listed(kind.Value, id) ?? list.Rows.Add();
+                        line["BillType"] = kind.Value;
+                        line["BillID"] = id;
+                        Fill(line, bill.Value.Tables[0].Rows[0]);
+                    }
+                }
+            }
+            foreach (DataRow row in list.Select().Where(r => !types.Select().Any(t => Convert.ToString(t["BillType"]) == Convert.ToString(r["BillType"]))
+                || !(bool)filter.GetType().GetProperty(IsTrue(r["Posted"]) ? "Posted" : "UnPosted").GetValue(filter))) list.Rows.Remove(row);
+            list.AcceptChanges();
         }
 
         /// <summary>

@@ -658,6 +658,26 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// 店铺核销's 審核 of a new check (CheckPosted, sent its ID and Posted true) leaves it read back posted, 修改 and 删除 off.
+        /// </summary>
+        [Fact]
+        public void ACheckPosted_IsReadBackPosted_WithModifyAndDeleteOff()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Torvoza.Pos.Check2Form form = new Torvoza.Pos.Check2Form())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["BuisnessManID"] = "E01";
+                Click(form, "保存");
+                Click(form, "審核");
+                Assert.Equal("CK0002", Header(form).Rows[0]["CheckID"]);
+                Assert.True((bool)Header(form).Rows[0]["Posted"]);
+                Assert.DoesNotContain(form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()), i => (i.Text == "修改" || i.Text == "删除") && i.Enabled);
+            }
+        }
+
+        /// <summary>
         /// 保存 with a price left open in its cell, then 修改: a click on a cell focuses the goods grid again, so that the
         /// text typed next reaches the cell (the editor's closing left no control focused, while the grid's container
         /// still named it active).

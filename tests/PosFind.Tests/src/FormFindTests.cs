@@ -127,6 +127,38 @@ namespace PosFind.Tests
             }
         }
 
+        /// <summary>
+        /// 未审核单据 lists the bills of the kinds ticked in the state asked, with those saved in the run: a load-out saved in the form
+        /// that ST0001's 马上操作 opens is listed unposted, and no more once its 審核 has posted it; with 渠道调出 and 渠道盘点
+        /// unticked, neither ST0001 nor PD0001 is.
+        /// </summary>
+        [Fact]
+        public void UnpostedBills_AreThoseOfTheTickedKinds_WithTheBillsSavedInTheRun_UntilPosted()
+        {
+            using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
+            {
+                GridView gv = Field<GridView>(form, "gvUnPost");
+                Func<string[]> listed = () => Enumerable.Range(0, gv.RowCount).Select(i => gv.GetRowCellValue(i, "BillType") + " " + gv.GetRowCellValue(i, "BillID")).ToArray();
+                ClickAction(form, 2, DialogResult.OK);
+                ShopLoadOutForm loadOut = Application.OpenForms.OfType<ShopLoadOutForm>().Single();
+                Func<string, ToolStripItem> button = caption => loadOut.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
+                button("放棄").PerformClick();
+                button("新增").PerformClick();
+                DataRow head = ((DataTable)((Torvoza.Controls.DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(loadOut)).DataSource).Rows[0];
+                head["ToutShop"] = "A1";
+                head["TinShop"] = "A2";
+                button("保存").PerformClick();
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001", "渠道调出 B0003" }, listed());
+                button("審核").PerformClick();
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001" }, listed());
+
+                foreach (var item in Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(form, "ccbBillType").Properties.Items.Where(i => (string)i.Value == "渠道调出" || (string)i.Value == "渠道盘点"))
+                    item.CheckState = CheckState.Unchecked;
+                form.btnInquire_Click(null, null);
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003" }, listed());
+            }
+        }
+
         [Fact]
         public void ActionOnATransferNotReceived_OpensTheShopLoadInMadeFromIt()
         {

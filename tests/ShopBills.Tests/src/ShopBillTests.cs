@@ -119,6 +119,31 @@ namespace ShopBills.Tests
             }
         }
 
+        /// <summary>
+        /// A new load-out's 審核 (ShopToutPost of its ID, which the bill is read under by MathodRoutingSelectByID) leaves it read
+        /// back posted, 修改, 删除 and 審核 off, and 查询 lists it posted.
+        /// </summary>
+        [Fact]
+        public void ShopLoadOut_NewBillPosted_IsReadBackPosted_AndListedPosted()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = Open(typeof(ShopLoadOutForm), "ST0001", HandleBillType.Browse))
+            {
+                form.Show();
+                Click(form, "新增");
+                Table(form, "dgMain").Rows[0]["ToutShop"] = "A1";
+                Table(form, "dgMain").Rows[0]["TinShop"] = "A2";
+                Click(form, "保存");
+                Click(form, "審核");
+                Assert.StartsWith("ShopToutPost(shopToutID=B0003, ", Call(log, "ShopToutPost"));
+                Assert.True((bool)Table(form, "dgMain").Rows[0]["Posted"]);
+                Assert.DoesNotContain(form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()), i => new[] { "修改", "删除", "審核" }.Contains(i.Text) && i.Enabled);
+                Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                Assert.True((bool)((DataTable)((AgentBillForm)form).DataSource).Select("ShopToutID = 'B0003'").Single()["Posted"]);
+            }
+        }
+
         [Fact]
         public void ShopPdStock_OpenedToEdit_IsSavedOnlyWhenItsModuleChecksPass()
         {
