@@ -309,11 +309,19 @@ namespace DevExpress.XtraEditors
             if (IsHandleCreated) popupForm.Show(this, new Point(0, Height));
         }
 
+        /// <summary>
+        /// True while the value taken from the popup is set: a dialog that its change opens takes the focus, which closes
+        /// the popup, and that close takes no value again.
+        /// </summary>
+        private bool takingPopupValue;
+
         public virtual void ClosePopup()
         {
-            if (popupForm == null) return;
+            if (popupForm == null || takingPopupValue) return;
             CloseUpEventArgs e = Properties.RaiseCloseUp(this, PopupValue);
-            if (e.AcceptValue) EditValue = e.Value;
+            takingPopupValue = true;
+            try { if (e.AcceptValue) EditValue = e.Value; }
+            finally { takingPopupValue = false; }
             PopupBaseForm form = popupForm;
             popupForm = null;
             form.Close();
