@@ -620,7 +620,7 @@ namespace ServiceHost
         /// <summary>
         /// The text of a data file; that of a CallAction's list by page (…FindByPageIndex, which its …FindCount counts) lists, as a
         /// …Find's does, the bills that this run saved of a kind whose table it holds (077's orders, KS2_RetailOrderSelectByID, in 105's
-        /// KS2_RetailOrder, with their goods): each table's rows in the list's table of its name and columns, in place of the file's
+        /// KS2_RetailOrder, with their goods): each table's rows in the list's table of its name and columns (SavedValue), in place of the file's
         /// rows of that bill (a column that the bill leaves empty keeps the file's value, else a blank one), where the bill holds each
         /// term of the condition sent on a column of the list (a column that it leaves empty holds none, as a row of the server's).
         /// </summary>
@@ -641,7 +641,7 @@ namespace ServiceHost
                 string key = bill.Tables[0].Columns[0].ColumnName, id = Convert.ToString(header[key]).Trim();
                 JObject listed = tables[bill.Tables[0].TableName]?.FirstOrDefault() as JObject;
                 if (Terms(condition).Any(t => listed?.GetValue(t.Column, StringComparison.OrdinalIgnoreCase) != null && !t.Values.Any(v =>
-                    Convert.ToString(bill.Tables[0].Columns.Contains(t.Column) ? header[t.Column] : "").Trim() is string value && value.Length > 0 && t.Holds(value, v)))) continue;
+                    Convert.ToString(SavedValue(header, t.Column)).Trim() is string value && value.Length > 0 && t.Holds(value, v)))) continue;
                 foreach (DataTable table in bill.Tables.Cast<DataTable>().Where(t => tables[t.TableName] is JArray && t.Columns.Contains(key)))
                 {
                     JArray list = (JArray)tables[table.TableName];
@@ -651,12 +651,25 @@ namespace ServiceHost
                     foreach (JObject row in filed) row.Remove();
                     foreach (DataRow from in table.Rows)
                     {
-                        list.Add(new JObject(first.Properties().Select(p => new JProperty(p.Name, table.Columns.Contains(p.Name) && !from.IsNull(p.Name) ? JToken.FromObject(from[p.Name])
+                        list.Add(new JObject(first.Properties().Select(p => new JProperty(p.Name, SavedValue(from, p.Name) is object value ? JToken.FromObject(value)
                             : filed.Length > 0 ? p.Value : p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float ? 0 : p.Value.Type == JTokenType.Boolean ? false : (JToken)JValue.CreateNull()))));
                     }
                 }
             }
             return reply.ToString(Newtonsoft.Json.Formatting.None);
+        }
+
+        /// <summary>
+        /// A saved bill's value of a list's column, null where it has none: under the column's name, or under the name that the bill
+        /// holds it by (105's ToStockID and ToStockName are an order's StockId and StockName, as its own log names them), or, for
+        /// LogisticsName, the name that the logistics list (GetTableDataEx2.KS2_Logistics) gives the bill's LogisticsID.
+        /// </summary>
+        private object SavedValue(DataRow bill, string column)
+        {
+            column = bill.Table.Columns.Contains(column) ? column : column == "ToStockID" ? "StockId" : column == "ToStockName" ? "StockName" : column;
+            if (column == "LogisticsName" && !bill.Table.Columns.Contains(column) && bill.Table.Columns.Contains("LogisticsID"))
+                return RowsWith("GetTableDataEx2.KS2_Logistics.xml", new[] { "LogisticsID" }, new[] { bill["LogisticsID"] })?.Select(r => r["LogisticsName"]).FirstOrDefault();
+            return bill.Table.Columns.Contains(column) && !bill.IsNull(column) ? bill[column] : null;
         }
 
         /// <summary>

@@ -267,18 +267,20 @@ namespace OrdersProcess.Tests
         }
 
         /// <summary>
-        /// An order saved in the run (077's save) is listed with its goods beside the file's orders, and, as they are, left out by a
-        /// query for another order's online number.
+        /// An order saved in the run (077's save) is listed with its goods beside the file's orders, its stock and carrier under the
+        /// list's names (without a stock, 配货 refuses it), and, as they are, left out by a query for another order's online number.
         /// </summary>
         [Fact]
-        public void AnOrderSavedInTheRun_IsListedWithItsGoods_AndLeftOutByAQueryForAnotherOrder()
+        public void AnOrderSavedInTheRun_IsListedWithItsGoodsStockAndCarrier_AndLeftOutByAQueryForAnotherOrder()
         {
-            DataSet order = RetailOrder.Tests.Replies.Table("KS2_RetailOrder", "RetailOrderID,KSCustomer_ID,OrderStatusID,OperatorStatusID", new object[] { "", "TB01", 3, 0 });
+            DataSet order = RetailOrder.Tests.Replies.Table("KS2_RetailOrder", "RetailOrderID,KSCustomer_ID,OrderStatusID,OperatorStatusID,StockId,StockName,LogisticsID", new object[] { "", "TB01", 3, 0, "W01", "总仓", "ZTO" });
             order.Tables.Add(RetailOrder.Tests.Replies.Table("KS2_RetailOrderGoods", "RetailOrderID,Goods_No,Quantity", new object[] { "", "G002", 1 }).Tables[0].Copy());
             WithForm((form, field, log) =>
             {
                 Assert.Equal(new object[] { "RO000001", "RO000002", "RO000003", "RO000004", "RO000006", "RO000007", "RO000005" }, Shown(field));
                 Assert.Equal("G002", ((DataSet)field("_DsMain")).Tables["KS2_RetailOrderGoods"].Select("RetailOrderID = 'RO000005'").Single()["Goods_No"]);
+                DataRow listed = ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000005'").Single();
+                Assert.Equal(new object[] { "W01", "总仓", "中通快递" }, new[] { listed["ToStockID"], listed["ToStockName"], listed["LogisticsName"] });
 
                 ((TextEdit)field("txtEOrderID")).Text = "TB20261210004";
                 typeof(frmOrdersProcess).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
