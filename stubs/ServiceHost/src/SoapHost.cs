@@ -933,7 +933,7 @@ namespace ServiceHost
         /// The terms of a condition (its first table's rows of ID, Data and ConditionType, as QueryManager and the filters of
         /// BusinessCommon write them) that name rows, each with its column and values: with Contain or LIKE (8, 9) a row that
         /// holds the text (case aside), with a table of its own (a multi-select) one that holds one of its values, else one that
-        /// equals it; a row without a value holds any. A term whose value is a number (a status tab, a flag or a count, as 105's
+        /// equals it; a row without a value holds any (but a keyword). A term whose value is a number (a status tab, a flag or a count, as 105's
         /// OperatorStatusID 0 or 004's IsExamine 1) is a switch of the server's own query and names none.
         /// </summary>
         private static IEnumerable<(string Column, string[] Values, Func<string, string, bool> Holds)> Terms(DataSet condition)
@@ -945,11 +945,14 @@ namespace ServiceHost
                 string id = Convert.ToString(term["ID"]), data = Convert.ToString(term["Data"]).Trim();
                 int number;
                 if (int.TryParse(data, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out number) && number.ToString(CultureInfo.InvariantCulture) == data) continue;
+                // A keyword (105's KeyWordType names its column, KeyWordValue the value) is held by a row that carries the value.
+                bool keyword = id == "KeyWordType";
+                if (keyword) { id = data; data = terms.Select("ID = 'KeyWordValue'").Select(r => Convert.ToString(r["Data"]).Trim()).FirstOrDefault() ?? ""; }
                 bool contain = terms.Columns.Contains("ConditionType") && new[] { "8", "9" }.Contains(Convert.ToString(term["ConditionType"]));
                 DataTable picked = data.Length > 0 && condition.Tables.Contains(data) ? condition.Tables[data] : null;
                 if (picked != null && !picked.Columns.Contains(id)) continue;
                 string[] values = picked == null ? new[] { data } : picked.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[id]).Trim()).ToArray();
-                yield return (id, values, (value, wanted) => value.Length == 0
+                yield return (id, values, (value, wanted) => value.Length == 0 && !keyword
                     || (contain ? value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0 : string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase)));
             }
         }

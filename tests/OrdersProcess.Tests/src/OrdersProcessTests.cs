@@ -266,6 +266,27 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>A keyword lists the orders that hold it in the column of its type; an order without a value there (no 快递单号) is left out.</summary>
+        [Fact]
+        public void AKeywordQuery_ListsTheOrdersThatHoldTheKeywordInTheColumnOfItsType()
+        {
+            WithForm((form, field, log) =>
+            {
+                Action<string, string> query = (type, keyword) =>
+                {
+                    ((ComboBoxEdit)field("KeyWordType")).Text = type;
+                    ((TextEdit)field("txtKeyword")).Text = keyword;
+                    typeof(frmOrdersProcess).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                };
+                query("零售订单号", "RO000004");
+                Assert.Equal(new object[] { "RO000004" }, Shown(field));
+                query("快递单号", "SF100200311");
+                Assert.Equal(new object[] { "RO000004" }, Shown(field));
+                query("快递单号", "");
+                Assert.Equal(6, Shown(field).Count);
+            });
+        }
+
         /// <summary>
         /// An order saved in the run (077's save) is listed with its goods beside the file's orders, its stock and carrier under the
         /// list's names (without a stock, 配货 refuses it), and, as they are, left out by a query for another order's online number.
