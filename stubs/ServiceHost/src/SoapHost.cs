@@ -447,13 +447,34 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A till's sale saved by CheckSave2 is kept by its manual number and shop, for IsExistsShopSalesByManualId2.
+        /// A till's sale saved by CheckSave2 is kept by its manual number and shop, for IsExistsShopSalesByManualId2, and as the
+        /// server's bill that CheckSelectByID of its CheckID reads (按单退换货): each line that it sends (CheckGoods, under the till's
+        /// names) under the server's, numbered as its CheckGoodsID, with its goods' name and colour from the goods data (no split online order), and as
+        /// its own size line (CheckDetail); the labels' barcodes are left to the till, which reads them apart.
         /// </summary>
         private void KeepSale(byte[] data)
         {
             DataSet sale = Decompressed(data);
             if (sale == null || !sale.Tables.Contains("Check")) return;
             lock (sales) foreach (DataRow row in sale.Tables["Check"].Rows) sales.Add(row["Manual_ID"] + "/" + row["Customer_ID"]);
+            DataTable lines = sale.Tables["CheckGoods"];
+            if (lines == null || sale.Tables["Check"].Rows.Count == 0) return;
+            lines.Columns.Remove("BarCode");
+            foreach (string[] name in new[] { new[] { "UnitPrice", "DpPrice" }, new[] { "RetailPrice", "UnitPrice" }, new[] { "GoodsID", "Goods_No" }, new[] { "GoodsLong", "Long" }, new[] { "GoodsSize", "Size" }, new[] { "BuisnessMan", "BusiManID" }, new[] { "lSale", "OldStatus" } })
+                lines.Columns[name[0]].ColumnName = name[1];
+            foreach (string column in new[] { "CheckGoodsID", "Goods_Name", "Color", "SplitRetailOrderID", "SplitRetailOrderAutoID" }) lines.Columns.Add(column);
+            DataSet goods = new DataSet();
+            goods.ReadXml(Path.Combine(dataFolder, "GetGoodsDataSetByTimestamp.-1.big.xml"));
+            foreach (DataRow line in lines.Rows)
+            {
+                line["CheckGoodsID"] = lines.Rows.IndexOf(line) + 1;
+                line["Goods_Name"] = goods.Tables["Goods"].Select().Where(r => Equals(r["Goods_No"], line["Goods_No"])).Select(r => r["Goods_Name"]).FirstOrDefault();
+                line["Color"] = goods.Tables["GoodsColor"].Select().Where(r => Equals(r["Goods_No"], line["Goods_No"]) && Equals(r["ColorID"], line["ColorID"])).Select(r => r["Color"]).FirstOrDefault();
+            }
+            DataTable sizes = lines.Copy();
+            sizes.TableName = "CheckDetail";
+            sale.Tables.Add(sizes);
+            lock (saved) saved["CheckSelectByID." + sale.Tables["Check"].Rows[0]["CheckID"]] = sale;
         }
 
         /// <summary>

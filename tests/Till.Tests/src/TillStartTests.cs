@@ -56,9 +56,10 @@ namespace Till.Tests
         }
 
         /// <summary>
-        /// Runs the action; the payment window is paid in cash, every other window it opens modally is closed and counted.
+        /// Runs the action; the payment window is paid in cash, the receipt picker (按单退换货) finds the receipt once and takes it,
+        /// every other window it opens modally is closed and counted.
         /// </summary>
-        private static int Closing(Action action, decimal cash = 0)
+        private int Closing(Action action, decimal cash = 0, string receipt = null)
         {
             int shown = 0;
             Timer timer = new Timer { Interval = 200 };
@@ -70,6 +71,15 @@ namespace Till.Tests
                     {
                         pay.dt.Rows[0]["Amount"] = cash;
                         pay.Settle();
+                    }
+                    else if (open is Dorvitec.Vip.FormRetailReturnSelect picker && receipt != null)
+                    {
+                        Field<Control>(picker, "txtCheckID").Text = receipt;
+                        receipt = null;
+                        picker.BeginInvoke(new Action(() =>
+                        {
+                            foreach (string click in new[] { "btnFind_Click", "btnOK_Click" }) picker.GetType().GetMethod(click, Members).Invoke(picker, new object[] { null, EventArgs.Empty });
+                        }));
                     }
                     else { shown++; open.Close(); }
                 }
@@ -135,15 +145,40 @@ namespace Till.Tests
             Assert.Equal("1", ChannelOptions.GetCustomerValue("A1", "Cust_PrintSmallNote"));
         }
 
+        /// <summary>The sales that the till uploaded (CheckSave2), once it has uploaded as many as asked or waited 20 s.</summary>
+        private string[] Uploaded(int count)
+        {
+            DateTime until = DateTime.Now.AddSeconds(20);
+            Func<string[]> sent = () => log.ToString().Split('\n').Where(l => l.StartsWith("CheckSave2(")).ToArray();
+            while (DateTime.Now < until && (sent().Length < count || Field<bool>(till, "_IsRuningUpload"))) Application.DoEvents();
+            return sent();
+        }
+
         [Fact]
         public void ASaleThatWasUploadedIsNotSentAgain()
         {
             Assert.Equal(0, Scan("6900000000019"));
             Closing(() => Call("btnPay_Click", null, EventArgs.Empty), 129m);
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (DateTime.Now < until && (!log.ToString().Contains("CheckSave2(") || Field<bool>(till, "_IsRuningUpload"))) Application.DoEvents();
+            Uploaded(1);
             till.Upload("");
-            Assert.Single(log.ToString().Split('\n'), l => l.StartsWith("CheckSave2("));
+            Assert.Single(Uploaded(1));
+        }
+
+        [Fact]
+        public void AnUploadedSaleIsReturnedByItsReceiptAndTheReturnNamesIt()
+        {
+            foreach (string barcode in new[] { "6900000000002", "6900000000019" })
+                Assert.Equal(0, Scan(barcode));
+            Closing(() => Call("btnPay_Click", null, EventArgs.Empty), 228m);
+            string sold = Convert.ToString(GenericBusiness.GetTableData("LocalCheck", "CheckID", "").Rows[0][0]);
+            Uploaded(1);
+            Assert.Equal(0, Closing(() => Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").EditValue = "退货(按单)", receipt: sold));
+            Assert.Equal(new[] { "G001/-1", "G002/-1" }, Sale().Rows.Cast<DataRow>().Select(r => r["GoodsID"] + "/" + Convert.ToDecimal(r["Quantity"])));
+            Closing(() => Call("btnPay_Click", null, EventArgs.Empty), -228m);
+            string returned = Uploaded(2).Last();
+            Assert.Contains("<PaymentWay1>" + sold + "</PaymentWay1>", returned);
+            Assert.Contains("<GoodsID>G001</GoodsID> <ColorID>01</ColorID> <GoodsLong>00</GoodsLong> <GoodsSize>M</GoodsSize> <Quantity>-1</Quantity>", returned);
+            Assert.Contains("<OriginalCheckGoodsID>1</OriginalCheckGoodsID>", returned);
         }
 
         [Fact]
