@@ -397,6 +397,8 @@ namespace Torvoza.Eip
             this.dgGoodsDetail.Name = "dgGoodsDetail";
             this.dgMain.MainView = this.gvMain;
             this.gvMain.GridControl = this.dgMain;
+            // A bill has one header row: Down in its header grid adds none.
+            this.gvMain.AllowAddRow = false;
             this.dgGoodsDetail.MainView = this.gvGoodsDetail;
             this.gvGoodsDetail.GridControl = this.dgGoodsDetail;
             this.dgGoodsDetail.Dock = DockStyle.Fill;

@@ -451,6 +451,24 @@ namespace Forms.Tests
             }
         }
 
+        /// <summary>Down in a new bill's header adds no second header row: the header typed stays on the bill's one row.</summary>
+        [Fact]
+        public void DownInANewBillsHeader_AddsNoHeaderRow()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                DevGridView header = (DevGridView)typeof(AgentBillForm).GetField("gvMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView grid = Descendants(header.GridControl).OfType<DataGridView>().Single();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+
+                Assert.Equal(1, header.RowCount);
+                Assert.Equal(0, header.FocusedRowHandle);
+            }
+        }
+
         /// <summary>
         /// Down on the last of PO0001's two lines adds an empty line; 保存, with nothing typed into it, sends the two lines
         /// alone (the grid keeps no new line that is left unwritten).
