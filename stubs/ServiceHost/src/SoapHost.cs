@@ -200,7 +200,11 @@ namespace ServiceHost
         {
             Type type = operation.Method.ReturnType;
             DataSet found = SavedFound(operation, arguments) ?? SavedPrint(operation, arguments);
-            if (found != null) return FromData(found, type, false);
+            if (found != null)
+            {
+                ShowExpressNos(found);
+                return FromData(found, type, false);
+            }
             // A till's sale that CheckSave2 saved in this run is found by its manual number and shop.
             if (operation.Element.StartsWith("IsExistsShopSalesByManualId2"))
             {
@@ -235,7 +239,12 @@ namespace ServiceHost
             foreach (string name in names)
             {
                 DataSet kept;
-                lock (saved) if (saved.TryGetValue(name, out kept)) return FromData(kept.Copy(), type, false);
+                lock (saved) if (saved.TryGetValue(name, out kept)) kept = kept.Copy();
+                if (kept != null)
+                {
+                    ShowExpressNos(kept);
+                    return FromData(kept, type, false);
+                }
                 lock (saved) if (deleted.Contains(name)) continue;
                 string file = Path.Combine(dataFolder, name);
                 // An order saved in this run is read back by SelectByIDOptimize: its tables over the file's empty record.
@@ -247,7 +256,7 @@ namespace ServiceHost
                     {
                         JObject reply = ParseJson(File.ReadAllText(record));
                         lock (saved) foreach (DataTable table in kept.Tables) reply["Result"][table.TableName] = JArray.FromObject(table);
-                        return FromText(reply.ToString(), type);
+                        return FromText(ShowExpressNos(reply.ToString()), type);
                     }
                 }
                 if (File.Exists(file + ".txt")) return FromText(ShowExpressNos(KeepNamedRows(operation, ListSaved(operation, arguments, file + ".txt").TrimEnd('\r', '\n'), arguments)), type);
@@ -695,7 +704,8 @@ namespace ServiceHost
 
         /// <summary>
         /// GetBillList's list (未审核单据) of its data file takes, beside the file's rows, the bills that this run saved of their kinds
-        /// (a kind is the name under which the data files hold a row's bill, MathodRoutingSelectByID.58. for ST0001's 渠道调出; a bill
+        /// (a kind is the name under which the data files hold a row's bill, MathodRoutingSelectByID.58. for ST0001's 渠道调出, else a bill of
+        /// its number's form, MathodRoutingSelectByID.59. of SI0001 for SI0009's 渠道调入; a bill
         /// of the file kept in the run on its row, a deleted one left out); then it keeps the rows whose BillType is among those
         /// sent (dsBillType) and whose Posted is among those asked (filter's Posted, UnPosted).
         /// </summary>
@@ -707,8 +717,10 @@ namespace ServiceHost
             Dictionary<string, string> kinds = new Dictionary<string, string>();
             foreach (DataRow row in list.Rows)
             {
-                string id = Convert.ToString(row["BillID"]).Trim(), held = Directory.GetFiles(dataFolder, "*SelectByID*." + id + ".xml").Select(Path.GetFileNameWithoutExtension).FirstOrDefault();
-                if (held != null) kinds[held.Substring(0, held.Length - id.Length)] = Convert.ToString(row["BillType"]);
+                string id = Convert.ToString(row["BillID"]).Trim(), form = Regex.Escape(Regex.Replace(id, @"\d+$", "")) + @"\d+";
+                string held = Directory.GetFiles(dataFolder, "*SelectByID*." + id + ".xml").Concat(Directory.GetFiles(dataFolder, "*SelectByID*.xml").OrderBy(f => f)
+                    .Where(f => form.Length > 3 && Regex.IsMatch(File.ReadAllText(f), ">" + form + "<"))).Select(Path.GetFileNameWithoutExtension).FirstOrDefault();
+                if (held != null) kinds[Regex.Match(held, "^(.*?)(\\." + form + ")?$").Groups[1].Value + "."] = Convert.ToString(row["BillType"]);
             }
             Func<string, string, DataRow> listed = (type, id) => list.Select().FirstOrDefault(r => Convert.ToString(r["BillType"]) == type && Convert.ToString(r["BillID"]).Trim() == id);
             lock (saved)

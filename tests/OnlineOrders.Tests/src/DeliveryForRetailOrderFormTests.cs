@@ -21,10 +21,10 @@ namespace OnlineOrders.Tests
     /// </summary>
     public class DeliveryForRetailOrderFormTests
     {
-        internal static SoapHost Start(TextWriter log)
+        internal static SoapHost Start(TextWriter log, string data = "ordersdata")
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            SoapHost host = new SoapHost(folder, Path.Combine(folder, "ordersdata"), log);
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, data), log);
             host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
@@ -400,6 +400,36 @@ namespace OnlineOrders.Tests
                 Assert.Contains("RO000002", printed);
                 Assert.Contains("RO000021", printed);
                 Assert.EndsWith("E_SF.repx", Assert.Single(shown));
+            }
+        }
+
+        /// <summary>
+        /// 电子面单打印 of the ticked RO000002, saved with a waybill number typed by hand, and RO000021, the overwrite agreed to:
+        /// the number that the waybill service gives RO000002 is the one that its detail page shows and that 发货 sends.
+        /// </summary>
+        [Fact]
+        public void AWaybillPrintedOverATypedNumber_IsTheOneTheSavedOrderShowsAndShips()
+        {
+            // The stand-in's data without the JD service's refusal, so that the waybills are filled.
+            string folder = AppDomain.CurrentDomain.BaseDirectory, data = Path.Combine(folder, "ebilldata");
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(folder, "ordersdata")).Where(f => !f.EndsWith("FillExpressEBill.txt"))) File.Copy(file, Path.Combine(data, Path.GetFileName(file)), true);
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log, data))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                SaveWithExpressNo(form, "SF100200391");
+                Orders(form).Rows[1]["Selected"] = true;
+                Orders(form).Rows[2]["Selected"] = true;
+
+                Answering(() => Invoke(form, "btnEPrint_ItemClick", null, null), null, DialogResult.Yes);
+                Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 0);
+                Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 1);
+
+                Assert.Equal("900000000001", Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo").Text);
+                Answering(() => Invoke(form, "btnDelivery_ItemClick", null, null));
+                Assert.Contains("900000000001", log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderDelivery(")));
             }
         }
 

@@ -74,6 +74,19 @@ namespace PosFind.Tests
             return form;
         }
 
+        /// <summary>The bills listed, each as its type and number.</summary>
+        private static string[] Listed(FormFind form)
+        {
+            GridView gv = Field<GridView>(form, "gvUnPost");
+            return Enumerable.Range(0, gv.RowCount).Select(i => gv.GetRowCellValue(i, "BillType") + " " + gv.GetRowCellValue(i, "BillID")).ToArray();
+        }
+
+        /// <summary>Clicks the bill form's toolbar button of that caption.</summary>
+        private static void Click(Form bill, string caption)
+        {
+            bill.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+        }
+
         /// <summary>Clicks the focused row's Action link; returns the texts of the message boxes it opened.</summary>
         private static List<string> ClickAction(FormFind form, int row, DialogResult answer)
         {
@@ -143,25 +156,46 @@ namespace PosFind.Tests
         {
             using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
             {
-                GridView gv = Field<GridView>(form, "gvUnPost");
-                Func<string[]> listed = () => Enumerable.Range(0, gv.RowCount).Select(i => gv.GetRowCellValue(i, "BillType") + " " + gv.GetRowCellValue(i, "BillID")).ToArray();
                 ClickAction(form, 2, DialogResult.OK);
                 ShopLoadOutForm loadOut = Application.OpenForms.OfType<ShopLoadOutForm>().Single();
-                Func<string, ToolStripItem> button = caption => loadOut.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
-                button("放棄").PerformClick();
-                button("新增").PerformClick();
+                Click(loadOut, "放棄");
+                Click(loadOut, "新增");
                 DataRow head = ((DataTable)((Torvoza.Controls.DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(loadOut)).DataSource).Rows[0];
                 head["ToutShop"] = "A1";
                 head["TinShop"] = "A2";
-                button("保存").PerformClick();
-                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001", "渠道调出 B0003" }, listed());
-                button("審核").PerformClick();
-                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001" }, listed());
+                Click(loadOut, "保存");
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001", "渠道调出 B0003" }, Listed(form));
+                Click(loadOut, "審核");
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001" }, Listed(form));
 
                 foreach (var item in Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(form, "ccbBillType").Properties.Items.Where(i => (string)i.Value == "渠道调出" || (string)i.Value == "渠道盘点"))
                     item.CheckState = CheckState.Unchecked;
                 form.btnInquire_Click(null, null);
-                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003" }, listed());
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003" }, Listed(form));
+            }
+        }
+
+        /// <summary>
+        /// A 店铺调入 saved from ST0001 in the form that SI0009's 马上操作 opens (SI0009 has no bill of its own in the data) is
+        /// listed as 渠道调入 unposted, beside the file's bills, and no more once its 審核 has posted it.
+        /// </summary>
+        [Fact]
+        public void ATransferInSavedInTheRun_IsListedAsATransferIn_UntilPosted()
+        {
+            using (FormFind form = Open("NotPostedBill", "未审核单据", out _))
+            {
+                ClickAction(form, 0, DialogResult.Yes);
+                ShopLoadInForm loadIn = Application.OpenForms.OfType<ShopLoadInForm>().Single();
+                Answering(DialogResult.Yes, () => Click(loadIn, "放棄"));
+                Click(loadIn, "新增");
+                Control transferOut = loadIn.Controls.Find("bteShopToutID", true).Single();
+                transferOut.Focus();
+                transferOut.Text = "ST0001";
+                Answering(DialogResult.Yes, () => loadIn.Controls.Find("txtRemark", true).Single().Focus());
+                Answering(DialogResult.Yes, () => Click(loadIn, "保存"));
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001", "渠道调入 B0003" }, Listed(form));
+                Answering(DialogResult.Yes, () => Click(loadIn, "審核"));
+                Assert.Equal(new[] { "渠道调入 SI0009", "渠道收货 B0003", "渠道调出 ST0001", "渠道盘点 PD0001" }, Listed(form));
             }
         }
 
