@@ -263,6 +263,17 @@ namespace ServiceHost
                     return FromData(data, type, big);
                 }
             }
+            // A …SelectByID of an ID that the stand-in does not hold answers, as the server does, the tables of that operation (a data
+            // file of it under another ID, its arguments before the ID the same) without rows.
+            string layout = operation.Element.EndsWith("SelectByID") && names.Length > 1 ? Directory.GetFiles(dataFolder, Regex.Replace(names[0], @"\.[^.]*$", ".*.xml"))
+                .FirstOrDefault(f => Path.GetFileNameWithoutExtension(f).Count(c => c == '.') == names[0].Count(c => c == '.')) : null;
+            if (layout != null)
+            {
+                DataSet data = new DataSet();
+                data.ReadXml(layout);
+                data.Clear();
+                return FromData(data, type, false);
+            }
             // A value that no file answers exists where its table's data (SelectTableDataByID.<table>) hold it in the column asked.
             DataRow[] holding = operation.Element == "IsExistsValue" ? RowsWith("SelectTableDataByID." + Path.GetFileName(Convert.ToString(arguments[0])) + ".xml", new[] { Convert.ToString(arguments[1]) }, new[] { arguments[2] }) : null;
             if (holding != null) return holding.Length > 0;
@@ -884,7 +895,9 @@ namespace ServiceHost
                     .FirstOrDefault(a => a != null && a.FirstOrDefault() is JObject && new[] { "RetailOrderID", "SortingID" }.Contains(((JObject)a[0]).Properties().FirstOrDefault()?.Name));
                 if (orders == null)
                 {
-                    try { return KeepCondition(text, sent.Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(), true); }
+                    // A list by page (105's orders, …FindByPageIndex, and its …FindCount) that the condition empties answers no row.
+                    bool paged = Regex.IsMatch(DataNames(operation, arguments).Last(), @"\.Find(ByPageIndex|Count)$");
+                    try { return KeepCondition(text, sent.Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(), true, !paged); }
                     catch (Exception) { return text; }
                 }
                 string key = ((JObject)orders[0]).Properties().First().Name;
@@ -919,21 +932,24 @@ namespace ServiceHost
         /// <summary>
         /// A reply's rows that a condition names by a column that they carry (Terms). A row of the reply without a value (a table's
         /// blank line) stays, as a condition that names no column of the reply changes nothing. Where orders asks, each table of
-        /// its own that no term names (105's goods picked, Goods_No) keeps the orders (RetailOrderID) whose rows hold one of the
-        /// values of its first column, and a table that the terms empty keeps a blank row (its columns).
+        /// its own that no term names keeps, of rows of orders (105's goods picked, Goods_No), the orders (RetailOrderID) whose rows
+        /// hold one of the values of its first column, else the rows that hold one (106's 发货单位 picked, StockID); where blank asks,
+        /// a table that the condition empties keeps a blank row (its columns).
         /// </summary>
-        private static string KeepCondition(string text, DataSet condition, bool orders = false)
+        private static string KeepCondition(string text, DataSet condition, bool orders = false, bool blank = false)
         {
-            foreach (var term in Terms(condition)) text = KeepRows(text, new Dictionary<string, string[]> { { term.Column, term.Values } }, term.Holds, orders);
-            if (!orders || !(condition?.Tables.Count > 0 && condition.Tables[0].Columns.Contains("Data"))) return text;
+            foreach (var term in Terms(condition)) text = KeepRows(text, new Dictionary<string, string[]> { { term.Column, term.Values } }, term.Holds, blank);
+            // A filter without terms is sent as a table without rows, so without columns (106's).
+            if (!orders || !(condition?.Tables.Count > 0 && (condition.Tables[0].Columns.Count == 0 || condition.Tables[0].Columns.Contains("Data")))) return text;
             foreach (DataTable picked in condition.Tables.Cast<DataTable>().Skip(1).Where(t => t.Columns.Count > 0 && t.Rows.Count > 0 && !condition.Tables[0].Select().Any(r => Convert.ToString(r["Data"]).Trim() == t.TableName)))
             {
                 string column = picked.Columns[0].ColumnName;
                 HashSet<string> values = new HashSet<string>(picked.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Trim()), StringComparer.OrdinalIgnoreCase);
                 JObject[] carrying = ParseJson(text).Descendants().OfType<JObject>().Where(r => r.Parent is JArray && r.GetValue(column, StringComparison.OrdinalIgnoreCase) != null).ToArray();
                 if (carrying.Length == 0) continue;
-                string[] holding = carrying.Where(r => values.Contains(((string)r.GetValue(column, StringComparison.OrdinalIgnoreCase) ?? "").Trim())).Select(r => ((string)r["RetailOrderID"] ?? "").Trim()).ToArray();
-                text = KeepRows(text, new Dictionary<string, string[]> { { "RetailOrderID", holding } }, null, true);
+                string key = carrying.Any(r => r["RetailOrderID"] != null) ? "RetailOrderID" : column;
+                string[] holding = carrying.Where(r => values.Contains(((string)r.GetValue(column, StringComparison.OrdinalIgnoreCase) ?? "").Trim())).Select(r => ((string)r.GetValue(key, StringComparison.OrdinalIgnoreCase) ?? "").Trim()).ToArray();
+                text = KeepRows(text, new Dictionary<string, string[]> { { key, holding } }, null, blank);
             }
             return text;
         }

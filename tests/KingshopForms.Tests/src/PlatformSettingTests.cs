@@ -145,6 +145,33 @@ namespace KingshopForms.Tests
             });
         }
 
+        /// <summary>
+        /// 发货地址设置's query lists the addresses of the 发货单位 picked: none of one that no address has (a blank row carries the
+        /// list's columns, which the form reads), the unit's own once the pick is cleared.
+        /// </summary>
+        [Fact]
+        public void WaybillAddresses_AreThoseOfTheShippingUnitPicked()
+        {
+            OnHost((platform, log) =>
+            {
+                using (frmWaybillAddressSetting form = new frmWaybillAddressSetting())
+                {
+                    Func<string, object> field = name => typeof(frmWaybillAddressSetting).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    form.Show();
+                    Torvoza.Controls.BaseMultiSelectProperties units = ((Torvoza.Controls.ButtonEditCheckedMultiSelect)field("cmsStockID")).SelectProperties;
+                    Func<string[]> query = () =>
+                    {
+                        typeof(frmWaybillAddressSetting).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                        return ((DataSet)field("_DsMain")).Tables[0].Select().Select(r => Convert.ToString(r["StockID"])).Where(id => id.Length > 0).ToArray();
+                    };
+                    units.DataSource.Select("StockID = 'A1'")[0][units.SelColName] = true;
+                    Assert.Empty(query());
+                    units.DataSource.Select("StockID = 'A1'")[0][units.SelColName] = false;
+                    Assert.Equal(new[] { "W01" }, query());
+                }
+            });
+        }
+
         [Fact]
         public void EachPlatformNumber_FindsItsAuthorization_AndUnlistedNumbersNone()
         {

@@ -266,7 +266,7 @@ namespace OrdersProcess.Tests
             });
         }
 
-        /// <summary>A keyword lists the orders that hold it in the column of its type; an order without a value there (no 快递单号) is left out.</summary>
+        /// <summary>A keyword lists the orders that hold it in the column of its type; an order without a value there (no 快递单号) is left out, and a keyword that no order holds lists none.</summary>
         [Fact]
         public void AKeywordQuery_ListsTheOrdersThatHoldTheKeywordInTheColumnOfItsType()
         {
@@ -280,6 +280,10 @@ namespace OrdersProcess.Tests
                 };
                 query("零售订单号", "RO000004");
                 Assert.Equal(new object[] { "RO000004" }, Shown(field));
+                // A keyword that no order holds lists none, and counts none.
+                query("快递单号", "SF999999999");
+                Assert.Empty(Shown(field));
+                Assert.Equal(0, ((Torvoza.Controls.PageBar)field("pageBar1")).RecordCount);
                 query("快递单号", "SF100200311");
                 Assert.Equal(new object[] { "RO000004" }, Shown(field));
                 query("快递单号", "");

@@ -86,6 +86,27 @@ namespace Vip.Tests
             }
         }
 
+        /// <summary>A card that the services do not hold is refused with the program's own message; a held one then lists its services.</summary>
+        [Fact]
+        public void Query_OfAnUnknownCard_SaysItDoesNotExist_ThenAKnownCardShowsItsServices()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            {
+                UseCardForm form = null;
+                List<string> boxes = Answering(DialogResult.OK, () => form = OpenWithCard("V999"));
+                using (form)
+                {
+                    Assert.Equal(new[] { "提示" }, boxes);
+                    Assert.DoesNotContain("UseCardQueryDataByVip(vip=V999)", log.ToString());
+                    Field<TextEdit>(form, "txtVipCard").Text = "V001";
+                    Field<SimpleButton>(form, "btnQuery").PerformClick();
+                    DataTable sum = (DataTable)Field<Control>(form, "gridSum").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridSum"));
+                    Assert.Equal(2, sum.Rows.Count);
+                }
+            }
+        }
+
         [Fact]
         public void TopUp_IsSavedAsMode1_WithAPositiveCount()
         {
