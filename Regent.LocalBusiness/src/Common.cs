@@ -66,7 +66,31 @@ CREATE TABLE IF NOT EXISTS CheckAppPay (CheckID TEXT, erp_secure_key TEXT, payme
                     command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
                 DataTable table = new DataTable();
                 using (SqliteDataReader reader = command.ExecuteReader())
-                    table.Load(reader);
+                {
+                    List<object[]> rows = new List<object[]>();
+                    while (reader.Read())
+                    {
+                        object[] values = new object[reader.FieldCount];
+                        reader.GetValues(values);
+                        rows.Add(values);
+                    }
+                    // 栏位的类型按读出的各值（不按全表多数行的存储类别，那样多为整数的栏位把 0.9 读成 1）：
+                    // 同一类型时为该类型，整数与小数相混时为 double，其余相混时为 object；没有值时为驱动给的类型
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        Type type = null;
+                        foreach (object[] values in rows)
+                        {
+                            if (values[i] == DBNull.Value || values[i].GetType() == type) continue;
+                            bool numbers = (type == typeof(long) || type == typeof(double)) && (values[i] is long || values[i] is double);
+                            type = type == null ? values[i].GetType() : numbers ? typeof(double) : typeof(object);
+                        }
+                        table.Columns.Add(reader.GetName(i), type ?? reader.GetFieldType(i));
+                    }
+                    foreach (object[] values in rows)
+                        table.Rows.Add(values);
+                }
+                table.AcceptChanges();
                 return table;
             }
         }

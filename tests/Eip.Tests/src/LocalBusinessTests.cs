@@ -8,7 +8,7 @@ using Xunit;
 namespace Eip.Tests
 {
     /// <summary>
-    /// The local database of the offline modes: a scanned barcode file resolved against local goods and stock.
+    /// The local database of the offline modes: a scanned barcode file resolved against local goods and stock, a till's checks kept for upload.
     /// </summary>
     public class LocalBusinessTests : IDisposable
     {
@@ -94,6 +94,28 @@ namespace Eip.Tests
             DataTable sizes = new GoodsBusiness().GetGoodsSize("G1");
             Assert.Equal(new[] { "M", "L" }, new[] { sizes.Rows[0]["Size"], sizes.Rows[1]["Size"] });
             Assert.Equal(2, new DictSizeBusiness().GetMaxSizeCount());
+        }
+
+        [Fact]
+        public void ACheckKeptOfflineIsReadAsStoredWhateverTheOtherChecksHold()
+        {
+            CheckBusiness store = new CheckBusiness();
+            decimal[][] sales = { new[] { 1m, 99m }, new[] { 1m, 129m }, new[] { 0.9m, 116.1m } };
+            for (int i = 0; i < sales.Length; i++)
+            {
+                DataTable detail = store.GetCheckDetail("");
+                DataRow line = detail.NewRow();
+                line["CheckID"] = "C" + i;
+                line["Discount"] = sales[i][0];
+                line["RetailPriceUP"] = line["Amount"] = sales[i][1];
+                detail.Rows.Add(line);
+                var check = new DataSet();
+                check.Tables.Add(detail);
+                store.WriteCheck("C" + i, check);
+            }
+
+            DataRow read = store.GetCheckDetail("C2").Rows[0];
+            Assert.Equal(new object[] { 0.9m, 116.1m, 116.1m }, new[] { read["Discount"], read["RetailPriceUP"], read["Amount"] });
         }
     }
 }
