@@ -571,8 +571,12 @@ namespace Torvoza.Eip
                 dr["Value"] = value;
             }
             // The schema is written so that GetUserIni can read it back with ReadSchema and keep
-            // the column types.
-            ds.WriteXml(userFileIni, XmlWriteMode.WriteSchema);
+            // the column types. The file is written beside and then put in place, so another instance
+            // of the program reading it meanwhile (its Load) never reads it half written.
+            string written = userFileIni + "." + Guid.NewGuid().ToString("N");
+            ds.WriteXml(written, XmlWriteMode.WriteSchema);
+            if (File.Exists(userFileIni)) File.Replace(written, userFileIni, null);
+            else File.Move(written, userFileIni);
         }
         /// <summary>
         /// 取用户个性化设置

@@ -222,6 +222,25 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>
+        /// The sort choice that the form's Load reads is read whole while another instance of the program saves it into the
+        /// same file (before: a half-written file failed the Load, and Mono's Application.Exit closed the form).
+        /// </summary>
+        [Fact]
+        public void TheSortChoice_ReadWhileAnotherInstanceSavesIt_IsReadWhole()
+        {
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Data"));
+            Torvoza.Eip.BusinessCommon.SaveUserIni("SYSTEM", "KS_OrdersProcessSortRules", "0");
+            bool done = false;
+            System.Threading.Thread saving = new System.Threading.Thread(() => { while (!done) Torvoza.Eip.BusinessCommon.SaveUserIni("SYSTEM", "KS_OrdersProcessSortRules", "0"); });
+            saving.Start();
+            try
+            {
+                for (int i = 0; i < 200; i++) Assert.Equal("0", Torvoza.Eip.BusinessCommon.GetUserIni("SYSTEM", "KS_OrdersProcessSortRules"));
+            }
+            finally { done = true; saving.Join(); }
+        }
+
         /// <summary>货号's picker shows its goods filter, whose search lists the goods; the one picked goes into 查询's condition.</summary>
         [Fact]
         public void GoodsPicker_ListsTheGoodsThatItsFilterFinds_AndTheQueryListsTheOrdersOfTheOnePicked()
