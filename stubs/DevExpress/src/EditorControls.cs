@@ -227,7 +227,10 @@ namespace DevExpress.XtraEditors
         public new bool Focus() { return textBox.Focus(); }
     }
 
-    /// <summary>A text editor with buttons; a button click raises ButtonClick and ButtonPressed.</summary>
+    /// <summary>
+    /// A text editor with buttons; a button click raises ButtonClick and ButtonPressed. The buttons are reached by the
+    /// mouse and their Shortcut keys, not by Tab.
+    /// </summary>
     public class ButtonEdit : TextEdit
     {
         private readonly FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty };
@@ -246,6 +249,14 @@ namespace DevExpress.XtraEditors
 
         internal override void OnPropertiesChanged() { CreateButtons(); base.OnPropertiesChanged(); }
 
+        /// <summary>A key that is a button's Shortcut presses that button, unless a KeyDown handler took the key.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            EditorButton button = e.Handled ? null : Properties.Buttons.FirstOrDefault(b => b.Visible && b.Shortcut != null && b.Shortcut.Key == e.KeyData);
+            if (button != null) { PerformClick(button); e.Handled = true; }
+        }
+
         private void CreateButtons()
         {
             buttonPanel.Controls.Clear();
@@ -253,7 +264,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible) continue;
                 EditorButton target = b;
-                var btn = new Button { Text = string.IsNullOrEmpty(b.Caption) ? (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : "…") : b.Caption, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Enabled = b.Enabled, Margin = Padding.Empty, Image = b.Image };
+                var btn = new Button { Text = string.IsNullOrEmpty(b.Caption) ? (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : "…") : b.Caption, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Enabled = b.Enabled, Margin = Padding.Empty, Image = b.Image, TabStop = false };
                 btn.Click += (s, e) => PerformClick(target);
                 buttonPanel.Controls.Add(btn);
             }

@@ -123,7 +123,7 @@ namespace Promo.Tests
         }
 
         [Fact]
-        public void TheCompanyAndOfficePickers_OpenOnTheScreen_OnTheShippedLists_AndFillThePick()
+        public void TheCompanyAndOfficePickers_OpenOnF4_OnTheScreen_OnTheShippedLists_AndFillThePick()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "data"), TextWriter.Null))
@@ -132,6 +132,7 @@ namespace Promo.Tests
                 host.Start();
                 Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url.TrimEnd('/');
                 form.Show();
+                Application.DoEvents();
                 foreach (string[] pick in new[] { new[] { "bteCompany", "C02" }, new[] { "bteRepOffice", "R02" } })
                 {
                     Rectangle shown = Rectangle.Empty;
@@ -147,7 +148,9 @@ namespace Promo.Tests
                             }
                         };
                         timer.Start();
-                        Invoke(form, pick[0] + "_ButtonClick");
+                        // F4, the Shortcut of the editor's button, presses it as a click does.
+                        TextBox box = Field<ButtonEdit>(form, pick[0]).MaskBox;
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.F4) });
                     }
                     // Centred on the screen: Mono's CenterParent puts a picker larger than this form off the screen's top.
                     Size room = Screen.PrimaryScreen.Bounds.Size - shown.Size;

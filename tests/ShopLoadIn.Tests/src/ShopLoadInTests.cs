@@ -147,6 +147,29 @@ namespace ShopLoadIn.Tests
             }
         }
 
+        /// <summary>One Tab leaves 调出单号 (its button takes no Tab), and the transfer-out bill typed gives its goods.</summary>
+        [Fact]
+        public void OneTabFromATypedTransferOutBill_FetchesItsGoods()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                GlobalObject.VersionMode = VersionMode.Standard;
+                form.Show();
+                Click(form, "新增");
+                ButtonEdit bill = Field<ButtonEdit>(form, "bteShopToutID");
+                bill.Focus();
+                bill.Text = "ST0001";
+                Message tab = Message.Create(bill.MaskBox.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                Answering(DialogResult.Yes, () => bill.MaskBox.PreProcessMessage(ref tab));
+
+                Assert.Contains("MathodRoutingSelectByID(shopTout=58, shopToutID=ST0001)", log.ToString());
+                Assert.Equal("G001", Table(form, "dgSSGoodsDetail").Rows[0]["Goods_No"]);
+                Assert.False(bill.ContainsFocus);
+            }
+        }
+
         [Fact]
         public void ABillHandedToEdit_IsListedAndShown()
         {
