@@ -202,6 +202,7 @@ namespace ServiceHost
             DataSet found = SavedFound(operation, arguments) ?? SavedPrint(operation, arguments);
             if (found != null)
             {
+                ShowShipped(found);
                 ShowExpressNos(found);
                 return FromData(found, type, false);
             }

@@ -405,7 +405,8 @@ namespace OnlineOrders.Tests
 
         /// <summary>
         /// 电子面单打印 of the ticked RO000002, saved with a waybill number typed by hand, and RO000021, the overwrite agreed to:
-        /// the number that the waybill service gives RO000002 is the one that its detail page shows and that 发货 sends.
+        /// the number that the waybill service gives RO000002 is the one that its detail page shows and that 发货 sends; its query
+        /// by number then lists it shipped.
         /// </summary>
         [Fact]
         public void AWaybillPrintedOverATypedNumber_IsTheOneTheSavedOrderShowsAndShips()
@@ -430,6 +431,11 @@ namespace OnlineOrders.Tests
                 Assert.Equal("900000000001", Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo").Text);
                 Answering(() => Invoke(form, "btnDelivery_ItemClick", null, null));
                 Assert.Contains("900000000001", log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderDelivery(")));
+
+                // Queried by its number, the order saved in the run is listed shipped, with its check.
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtRetailOrderID").Text = "RO000002";
+                Answering(() => Invoke(form, "btnQuery_Click", null, null));
+                Assert.NotEqual("", Convert.ToString(Orders(form).Rows[0]["CheckID"]));
             }
         }
 
