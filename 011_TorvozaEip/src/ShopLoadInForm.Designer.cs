@@ -55,7 +55,6 @@ namespace Torvoza.Eip
             this.deTin_Date.Name = "deTin_Date";
             this.txtManual_ID.Name = "txtManual_ID";
             this.bteShopToutID.Name = "bteShopToutID";
-            this.bteShopToutID.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             this.bteShopToutID.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteShopToutID_ButtonClick);
             this.bteShopToutID.Validating += new System.ComponentModel.CancelEventHandler(this.bteShopToutID_Validating);
             this.bteShopToutID.EditValueChanged += new System.EventHandler(this.bteShopToutID_EditValueChanged);

@@ -557,6 +557,8 @@ namespace Torvoza.Pos
 				txtPostFee.Text = GenericObject.ConvertToString(ds.Tables["ReceiveInfo"].Rows[0]["PostFee"]);				
 			}
 			
+			// The sale is back: the user's own change of the sale status is checked again.
+			_isHandOut = false;
 		}
 
 		private void SetReceiveInfo(bool isEnabled)

@@ -192,6 +192,8 @@ namespace ShopLoadIn.Tests
                 form.Show();
                 Field<SimpleButton>(form, "btnFind").PerformClick();
                 Click(form, "修改");
+                // the bill being modified keeps its transfer-out bill: 调出单号 shows no button to pick another
+                Assert.DoesNotContain(Field<ButtonEdit>(form, "bteShopToutID").Properties.Buttons, b => b.Visible);
                 Field<TextEdit>(form, "txtManual_ID").Text = "M2";
                 Answering(DialogResult.Yes, () => Click(form, "保存"));
 

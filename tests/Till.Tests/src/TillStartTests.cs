@@ -181,6 +181,19 @@ namespace Till.Tests
             Assert.Contains("<OriginalCheckGoodsID>1</OriginalCheckGoodsID>", returned);
         }
 
+        /// <summary>A parked sale taken back (挂出) changes its type as any sale does: 退货(按单) opens the receipt picker.</summary>
+        [Fact]
+        public void ASaleTakenBackFromParking_OpensTheReceiptPickerForAReturnByReceipt()
+        {
+            Assert.Equal(0, Scan("6900000000002"));
+            string parked = Guid.NewGuid().ToString("N");
+            Closing(() => till.sHangsList(parked));
+            Closing(() => till.eHangsList(parked));
+            Assert.Equal("G001", Sale().Rows.Cast<DataRow>().Single()["GoodsID"]);
+            Assert.Equal(1, Closing(() => Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").EditValue = "退货(按单)"));
+            Assert.Equal("销售", Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").Text);
+        }
+
         [Fact]
         public void TheScanBoxHasRoomForItsGoodsNumberEntry()
         {
