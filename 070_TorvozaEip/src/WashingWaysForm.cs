@@ -353,8 +353,8 @@ namespace Torvoza.Eip
             {
                 // The maximum is taken over the numbers as strings, so it is right only while
                 // numbers share one zero-padded width: "9" would outrank "010". If the maximum
-                // does not parse as an integer, the new row keeps "001".
-                string Num = ConvertService.ConvertToString(_DsMain.Tables[0].AsEnumerable().Max(r => ConvertService.ConvertToString(r["WashingWays_NO"])));
+                // does not parse as an integer, the new row keeps "001". Deleted rows are left out.
+                string Num = ConvertService.ConvertToString(_DsMain.Tables[0].AsEnumerable().Where(r => r.RowState != DataRowState.Deleted).Max(r => ConvertService.ConvertToString(r["WashingWays_NO"])));
                 int no;
                 if (int.TryParse(Num, out no))
                     tmp = (no + 1).ToString().PadLeft(tmp.Length, '0');

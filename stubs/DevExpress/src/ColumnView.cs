@@ -1252,6 +1252,8 @@ namespace DevExpress.XtraGrid.Views.Base
             CustomDrawCell(this, args);
             if (args.Handled) { e.Handled = true; return; }
             if (args.DisplayText == text && appearance.BackColor == e.CellStyle.BackColor && appearance.ForeColor == e.CellStyle.ForeColor) return;
+            // A check or picture cell keeps its own drawing, in the colours that the handler set.
+            if (!(GridControl.Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)) { e.CellStyle.BackColor = appearance.BackColor; e.CellStyle.ForeColor = appearance.ForeColor; return; }
             bool selectedCell = (e.State & DataGridViewElementStates.Selected) != 0;
             e.PaintBackground(e.CellBounds, selectedCell);
             if (!selectedCell && appearance.BackColor != e.CellStyle.BackColor) using (var b = new SolidBrush(appearance.BackColor)) e.Graphics.FillRectangle(b, Rectangle.Inflate(e.CellBounds, -1, -1));

@@ -136,6 +136,32 @@ namespace Programs.Tests
             }
         }
 
+        /// <summary>Down after a saved row's delete numbers the new row after the rows that stand; 保存 sends them.</summary>
+        [Fact]
+        public void ANewRowAfterADelete_IsNumberedAfterTheRowsThatStand()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (WashingWaysForm form = new WashingWaysForm())
+            {
+                form.Show();
+                var view = (DevGridView)form.Controls.OfType<DevGridControl>().Single().MainView;
+                Click(form, "编辑(&E)");
+                AnsweringMessages(() => Click(form, "保存"));
+                Click(form, "编辑(&E)");
+                view.DeleteRow(1);
+                view.NewRow();
+                DataRow added = view.GetFocusedDataRow();
+                Assert.Equal("002", added["WashingWays_NO"]);
+                added["WashingWays_ICON"] = "dry.png";
+                AnsweringMessages(() => Click(form, "保存"));
+
+                string call = log.ToString().Split('\n').Last(l => l.StartsWith("WashingWaysSave("));
+                Assert.Contains("<WashingWays_NO>002</WashingWays_NO>", call);
+                Assert.DoesNotContain("DO NOT IRON", call);
+            }
+        }
+
         [Fact]
         public void ARowWithoutPicture_BlocksTheSave()
         {

@@ -327,5 +327,38 @@ namespace ShopBills.Tests
                 Assert.Equal("G001", shown.Single(t => t.TableName == "ShopToutGoods").Rows[0]["Goods_No"]);
             }
         }
+
+        /// <summary>
+        /// 011's 店铺调入 list (SI0001 unposted, SI0002 posted) draws each row that is not focused in the options' colours: its
+        /// text opaque on its background, a posted bill's apart from an unposted one's.
+        /// </summary>
+        [Fact]
+        public void ShopLoadIn_List_DrawsTheRowsNotFocused_InReadablePostedAndUnpostedColours()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                form.Show();
+                Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ShopLoadInForm).GetField("devGridView1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+                var draw = (Delegate)typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetField("CustomDrawCell", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                Func<string, DevExpress.Utils.AppearanceObject> drawn = id =>
+                {
+                    int row = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetRowCellValue(h, "ShopTinID") == id);
+                    view.FocusedRowHandle = row == 0 ? 1 : 0;
+                    var appearance = new DevExpress.Utils.AppearanceObject { ForeColor = System.Drawing.Color.Black, BackColor = System.Drawing.Color.White };
+                    draw.DynamicInvoke(view, new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs(row, view.Columns["ShopTinID"], id, id, appearance, null, System.Drawing.Rectangle.Empty));
+                    return appearance;
+                };
+                DevExpress.Utils.AppearanceObject unposted = drawn("SI0001"), posted = drawn("SI0002");
+                foreach (DevExpress.Utils.AppearanceObject a in new[] { unposted, posted })
+                {
+                    Assert.Equal(255, a.ForeColor.A);
+                    Assert.Equal(255, a.BackColor.A);
+                    Assert.NotEqual(a.BackColor.ToArgb(), a.ForeColor.ToArgb());
+                }
+                Assert.NotEqual(unposted.ForeColor.ToArgb(), posted.ForeColor.ToArgb());
+            }
+        }
     }
 }
