@@ -943,8 +943,8 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A reply's rows that a condition names by a column that they carry (Terms). A row of the reply without a value (a table's
-        /// blank line) stays, as a condition that names no column of the reply changes nothing. Where orders asks, each table of
+        /// A reply's rows that a condition names by a column that they carry (Terms); a condition that names no column of the reply
+        /// changes nothing. Where orders asks, each table of
         /// its own that no term names keeps, of rows of orders (105's goods picked, Goods_No), the orders (RetailOrderID) whose rows
         /// hold one of the values of its first column, else the rows that hold one (106's 发货单位 picked, StockID); where blank asks,
         /// a table that the condition empties keeps a blank row (its columns).
@@ -983,7 +983,7 @@ namespace ServiceHost
         /// The terms of a condition (its first table's rows of ID, Data and ConditionType, as QueryManager and the filters of
         /// BusinessCommon write them) that name rows, each with its column and values: with Contain or LIKE (8, 9) a row that
         /// holds the text (case aside), with a table of its own (a multi-select) one that holds one of its values, else one that
-        /// equals it; a row without a value holds any (but a keyword). A term whose value is a number (a status tab, a flag or a count, as 105's
+        /// equals it; a row without a value holds none. A term whose value is a number (a status tab, a flag or a count, as 105's
         /// OperatorStatusID 0 or 004's IsExamine 1) is a switch of the server's own query and names none.
         /// </summary>
         private static IEnumerable<(string Column, string[] Values, Func<string, string, bool> Holds)> Terms(DataSet condition)
@@ -996,14 +996,12 @@ namespace ServiceHost
                 int number;
                 if (int.TryParse(data, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out number) && number.ToString(CultureInfo.InvariantCulture) == data) continue;
                 // A keyword (105's KeyWordType names its column, KeyWordValue the value) is held by a row that carries the value.
-                bool keyword = id == "KeyWordType";
-                if (keyword) { id = data; data = terms.Select("ID = 'KeyWordValue'").Select(r => Convert.ToString(r["Data"]).Trim()).FirstOrDefault() ?? ""; }
+                if (id == "KeyWordType") { id = data; data = terms.Select("ID = 'KeyWordValue'").Select(r => Convert.ToString(r["Data"]).Trim()).FirstOrDefault() ?? ""; }
                 bool contain = terms.Columns.Contains("ConditionType") && new[] { "8", "9" }.Contains(Convert.ToString(term["ConditionType"]));
                 DataTable picked = data.Length > 0 && condition.Tables.Contains(data) ? condition.Tables[data] : null;
                 if (picked != null && !picked.Columns.Contains(id)) continue;
                 string[] values = picked == null ? new[] { data } : picked.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[id]).Trim()).ToArray();
-                yield return (id, values, (value, wanted) => value.Length == 0 && !keyword
-                    || (contain ? value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0 : string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase)));
+                yield return (id, values, (value, wanted) => contain ? value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0 : string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase));
             }
         }
 

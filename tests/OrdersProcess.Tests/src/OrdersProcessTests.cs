@@ -310,6 +310,27 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>The 快递单号 filter lists the orders that hold its number: an order without one holds none.</summary>
+        [Fact]
+        public void TheExpressNumberFilter_ListsOnlyTheOrdersThatHoldIt()
+        {
+            WithForm((form, field, log) =>
+            {
+                Action<string> query = number =>
+                {
+                    ((TextEdit)field("txtTransportNo")).Text = number;
+                    typeof(frmOrdersProcess).GetMethod("btnQuery_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                };
+                query("SF999999999");
+                Assert.Empty(Shown(field));
+                Assert.Equal(0, ((Torvoza.Controls.PageBar)field("pageBar1")).RecordCount);
+                query("SF100200311");
+                Assert.Equal(new object[] { "RO000004" }, Shown(field));
+                query("");
+                Assert.Equal(6, Shown(field).Count);
+            });
+        }
+
         /// <summary>
         /// An order saved in the run (077's save) is listed with its goods beside the file's orders, its stock and carrier under the
         /// list's names (without a stock, 配货 refuses it), and, as they are, left out by a query for another order's online number.
