@@ -316,7 +316,7 @@ namespace DevExpress.XtraGrid.Columns
             {
                 if (visible == value) return;
                 visible = value;
-                if (ViewCore != null) { if (value) ViewCore.InsertVisible(this, int.MaxValue); else ViewCore.RemoveVisible(this); }
+                if (ViewCore != null) { if (value) ViewCore.SetVisibleIndex(this, visibleIndex < 0 ? int.MaxValue : visibleIndex); else ViewCore.RemoveVisible(this); }
                 else visibleIndex = value ? 0 : -1;
             }
         }
@@ -330,7 +330,8 @@ namespace DevExpress.XtraGrid.Columns
                 ViewCore.SetVisibleIndex(this, value);
             }
         }
-        internal void SetVisibleState(bool v, int index) { visible = v; visibleIndex = index; }
+        /// <summary>A hidden column keeps its last place, and Visible = true puts it back there.</summary>
+        internal void SetVisibleState(bool v, int index) { visible = v; if (v) visibleIndex = index; }
 
         public int Width { get { return width; } set { width = Math.Max(value, MinWidth); ViewCore?.LayoutChanged(); } }
         public int MinWidth { get; set; } = 20;

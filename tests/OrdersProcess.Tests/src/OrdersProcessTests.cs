@@ -65,6 +65,11 @@ namespace OrdersProcess.Tests
                 Assert.Equal(new object[] { "RO000003" }, Shown(field));
                 click(5);
                 Assert.Equal(new object[] { "RO000004" }, Shown(field));
+                // 退款订单 hides the tick column; back on 全部 it stands first again.
+                DevExpress.XtraGrid.Columns.GridColumn selected = ((Torvoza.Controls.DevGridView)field("gridView_All")).Columns["Selected"];
+                Assert.Equal(-1, selected.VisibleIndex);
+                click(0);
+                Assert.Equal(0, selected.VisibleIndex);
             });
         }
 
