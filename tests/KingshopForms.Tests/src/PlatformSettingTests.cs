@@ -115,6 +115,30 @@ namespace KingshopForms.Tests
             });
         }
 
+        /// <summary>平台类型 typed as a letter is refused, as the server's PlatformID is a number; a number typed is saved and read back.</summary>
+        [Fact]
+        public void APlatformTypedAsALetter_IsRefused_AndANumberSavedAndReadBack()
+        {
+            OnHost((form, log) =>
+            {
+                form.Show();
+                DataGridView grid = ((Control)typeof(frmPlatformSetting).GetField("dgDetail", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().Single();
+                foreach (string typed in new[] { "x", "2" })
+                {
+                    typeof(frmPlatformSetting).GetMethod("SetEditStatus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Torvoza.Controls.FormBill.EditStatus.Modify });
+                    grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == "PlatformID").Index, 0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    RetailOrder.Tests.Replies.Messages(() => typeof(frmPlatformSetting).GetMethod("SaveCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                }
+
+                string[] saves = log.ToString().Split('\n').Where(l => l.StartsWith("KS2_CustomerSave(")).ToArray();
+                Assert.Contains("<PlatformID>1</PlatformID>", saves[0]);
+                Assert.Contains("<PlatformID>2</PlatformID>", saves[1]);
+                Assert.Equal(2, ((DataSet)typeof(frmPlatformSetting).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Tables[0].Rows[0]["PlatformID"]);
+            });
+        }
+
         [Fact]
         public void Delete_AsksFirst_ThenDeletesTheFocusedShopAsTheUser()
         {

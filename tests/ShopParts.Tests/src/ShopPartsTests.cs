@@ -86,6 +86,19 @@ namespace ShopParts.Tests
                 string save = log.ToString().Split('\n').First(l => l.StartsWith("KS2_CheckSave("));
                 Assert.Contains("userNo=SYSTEM", save);
                 Assert.Contains("<Goods_No>G001</Goods_No>", save);
+
+                // 数量 typed as letters is refused, as the server's Quantity is a number, and not sent; a number typed is saved.
+                DataGridView grid = Field<Control>(form, "dgGoodsDetail").Controls.OfType<DataGridView>().Single();
+                foreach (string typed in new[] { "abc", "3" })
+                {
+                    grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Quantity").Index, 0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    AnsweringMessages(() => Click(form, "保存"));
+                }
+                string[] saves = log.ToString().Split('\n').Where(l => l.StartsWith("KS2_CheckSave(")).ToArray();
+                Assert.Contains("<Quantity>1</Quantity>", saves[1]);
+                Assert.Contains("<Quantity>3</Quantity>", saves[2]);
             }
         }
 
