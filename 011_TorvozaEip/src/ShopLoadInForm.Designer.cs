@@ -65,6 +65,12 @@ namespace Torvoza.Eip
             this.sltToutShop.BeforeButtonClick += new System.EventHandler<BeforeFireEventArgs>(this.sltToutShop_BeforeButtonClick);
             this.sltBuisnessManID.Name = "sltBuisnessManID";
             this.sltBuisnessManID.BeforeButtonClick += new System.EventHandler<BeforeFireEventArgs>(this.sltBuisnessManID_BeforeButtonClick);
+            foreach (SelectControl select in new[] { this.sltTinShop, this.sltToutShop, this.sltBuisnessManID })
+            {
+                ((System.ComponentModel.ISupportInitialize)(select.Properties)).BeginInit();
+                select.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+                ((System.ComponentModel.ISupportInitialize)(select.Properties)).EndInit();
+            }
             this.chkPosted.Name = "chkPosted";
             this.chkPosted.Text = "审核";
             this.chkPosted.Properties.ReadOnly = true;

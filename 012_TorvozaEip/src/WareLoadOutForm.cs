@@ -25,6 +25,9 @@ namespace Torvoza.Eip
         public WareLoadOutForm()
             : base("Delivery", "DeliveryGoods", "DeliveryID", "WareLoadOut", "仓库调出")
         {
+            ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).BeginInit();
+            this.sltWarehouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).EndInit();
             this.sltWarehouse.Dock = DockStyle.Top;
             this.panelBill.Controls.Add(this.sltWarehouse);
             // A plug-in may fill the warehouse choice and extend the form's load in place of the

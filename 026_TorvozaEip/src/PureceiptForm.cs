@@ -165,6 +165,9 @@ namespace Torvoza.Eip
             foreach (SelectControl source in new[] { this.bteDeliveryID, this.btnPurchase_ID, this.btnArrivalID })
             {
                 source.Dock = DockStyle.Top;
+                ((System.ComponentModel.ISupportInitialize)(source.Properties)).BeginInit();
+                source.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+                ((System.ComponentModel.ISupportInitialize)(source.Properties)).EndInit();
                 source.BeforeButtonClick += new EventHandler<BeforeFireEventArgs>(this.SourceBill_BeforeButtonClick);
                 source.AfterButtonClick += new EventHandler<PopupFormResultEventArgs>(this.SourceBill_AfterButtonClick);
                 this.panelBill.Controls.Add(source);

@@ -132,6 +132,9 @@ namespace Torvoza.Eip
             this.groupControl2.Controls.Add(this.tableLayoutPanel2);
             this.label1.Text = "仓库";
             this.sltWarehouse.Name = "sltWarehouse";
+            ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).BeginInit();
+            this.sltWarehouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).EndInit();
             this.label2.Text = "铺货类型";
             this.cboType.Name = "cboType";
             this.cboType.Properties.Items.AddRange(new object[] { "期货", "现货" });

@@ -133,6 +133,9 @@ namespace Torvoza.Eip
             this.bteTemp.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteTemp_ButtonClick);
             this.label4.Text = "仓库";
             this.sltWarehouse.Name = "sltWarehouse";
+            ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).BeginInit();
+            this.sltWarehouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).EndInit();
             this.label5.Text = "备注";
             this.txtRemark.Name = "txtRemark";
             this.AddRow(this.tableLayoutPanel1, this.label1, this.txtManual_ID, this.label2, this.deSorting_Date, this.label3, this.bteTemp, this.label4, this.sltWarehouse, this.label5, this.txtRemark);

@@ -250,6 +250,12 @@ namespace Torvoza.Eip
             this.sltInItem.Validating += new System.ComponentModel.CancelEventHandler(this.sltInItem_Validating);
             this.sltOutItem.Name = "sltOutItem";
             this.sltCustomer.Name = "sltCustomer";
+            foreach (SelectControl select in new[] { this.sltInItem, this.sltOutItem, this.sltCustomer })
+            {
+                ((System.ComponentModel.ISupportInitialize)(select.Properties)).BeginInit();
+                select.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+                ((System.ComponentModel.ISupportInitialize)(select.Properties)).EndInit();
+            }
             this.bteOrderID.Name = "bteOrderID";
             this.deDate.Name = "deDate";
             AddRow(this.tableLayoutPanel1, Caption("通知单"), this.bteBill, Caption("来货方"), this.sltOutItem, Caption("收货方"), this.sltInItem, Caption("店铺"), this.sltCustomer,

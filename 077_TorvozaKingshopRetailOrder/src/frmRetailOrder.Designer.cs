@@ -30,6 +30,9 @@ namespace Torvoza.Kingshop.RetailOrder
             this.txtRetailOrderID = new TextEdit();
             this.txtManual_ID = new TextEdit();
             this.selectSellerNo = new SelectControl();
+            ((System.ComponentModel.ISupportInitialize)(this.selectSellerNo.Properties)).BeginInit();
+            this.selectSellerNo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            ((System.ComponentModel.ISupportInitialize)(this.selectSellerNo.Properties)).EndInit();
             this.txtOrderFrom = new TextEdit();
             this.txtEOrderID = new TextEdit();
             this.dateCreatedTime = new DateEdit();

@@ -49,7 +49,7 @@ namespace Forms.Tests
             return (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        /// <summary>The source bill that the picker of the given button lists first, taken with 确定.</summary>
+        /// <summary>The source bill that the picker of the given box lists first (F4, as the user opens it), taken with 确定.</summary>
         private static void PickSource(Form form, string picker)
         {
             using (Timer timer = new Timer { Interval = 100 })
@@ -61,7 +61,7 @@ namespace Forms.Tests
                 };
                 timer.Start();
                 DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find(picker, true)[0];
-                bill.PerformClick(bill.Properties.Buttons[0]);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bill.MaskBox, new object[] { new KeyEventArgs(Keys.F4) });
             }
         }
 

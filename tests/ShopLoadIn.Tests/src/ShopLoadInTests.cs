@@ -170,6 +170,36 @@ namespace ShopLoadIn.Tests
             }
         }
 
+        /// <summary>
+        /// A new bill's 调入店铺: F4, the Shortcut that the box gives its one button, opens the shops' picker as the mouse
+        /// does, and the shop taken there with 确定 is the bill's.
+        /// </summary>
+        [Fact]
+        public void F4InANewBillsReceivingShop_OpensItsPicker_WhoseShopTheBillTakes()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                GlobalObject.VersionMode = VersionMode.Standard;
+                form.Show();
+                Torvoza.Controls.SelectControl shop = Field<Torvoza.Controls.SelectControl>(form, "sltTinShop");
+                for (int i = 0; i < 100 && shop.DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Click(form, "新增");
+                Assert.Single(shop.Properties.Buttons);
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form picker in Application.OpenForms.OfType<Torvoza.Controls.SelectForm>().Where(f => f.Modal && f.Visible).ToList())
+                        ((SimpleButton)typeof(Torvoza.Controls.SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker)).PerformClick();
+                };
+                timer.Start();
+                shop.Focus();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(shop.MaskBox, new object[] { new KeyEventArgs(Keys.F4) });
+
+                Assert.Equal(shop.DataSource.Rows[0]["Customer_ID"], shop.Value);
+            }
+        }
+
         [Fact]
         public void ABillHandedToEdit_IsListedAndShown()
         {

@@ -27,6 +27,9 @@ namespace Torvoza.Kingshop.OrdersProcess
         {
             _RenoticeApplyID = renoticeApplyID;
             Text = "顾客退货收货";
+            ((System.ComponentModel.ISupportInitialize)(sltBuisnessManID.Properties)).BeginInit();
+            sltBuisnessManID.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            ((System.ComponentModel.ISupportInitialize)(sltBuisnessManID.Properties)).EndInit();
             Controls.Add(sltBuisnessManID);
             // Opened to browse, the application is only shown.
             AddButton("收货", (s, e) => Receive()).Enabled = handleType != HandleBillType.Browse;

@@ -37,7 +37,9 @@ namespace Torvoza.Kingshop.OrdersProcess
             sltProductCode.ValueMember = "ProductCode";
             sltProductCode.DisplayMember = "ProductDescription";
             sltProductCode.Separator = "/";
-            sltProductCode.Properties.Buttons.Add(new EditorButton());
+            ((System.ComponentModel.ISupportInitialize)(sltProductCode.Properties)).BeginInit();
+            sltProductCode.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
+            ((System.ComponentModel.ISupportInitialize)(sltProductCode.Properties)).EndInit();
             Controls.AddRange(new Control[]
             {
                 new Label { Text = "物流公司", Location = new Point(12, 15), AutoSize = true }, lupLogistics,
