@@ -86,7 +86,15 @@ namespace DevExpress.XtraEditors
         protected override void OnEnter(EventArgs e) { if (!entered) { OldEditValue = editValue; isModified = false; } entered = true; base.OnEnter(e); }
         protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); PropertiesCore.RaiseLeave(this); }
         private bool entered;
-        protected override void OnValidated(EventArgs e) { base.OnValidated(e); OldEditValue = editValue; if (!(Parent is DataGridView)) isModified = false; }
+        protected override void OnValidated(EventArgs e)
+        {
+            validating = true;
+            try { base.OnValidated(e); } finally { validating = false; }
+            OldEditValue = editValue;
+            if (!(Parent is DataGridView)) isModified = false;
+        }
+        /// <summary>True while the editor is validated: the focus is leaving it.</summary>
+        private bool validating;
         /// <summary>True while the user edits the value: the editor has the focus.</summary>
         protected virtual bool IsUserEdit { get { return ContainsFocus; } }
 
@@ -122,8 +130,8 @@ namespace DevExpress.XtraEditors
         public bool IsDesignMode { get { return DesignMode; } }
         /// <summary>Enter moves the focus to the next control.</summary>
         public bool EnterMoveNextControl { get; set; }
-        /// <summary>True while the user is typing in the editor.</summary>
-        public bool IsEditorActive { get { return ContainsFocus; } }
+        /// <summary>True while the user is typing in the editor: it has the focus, which is not leaving it.</summary>
+        public bool IsEditorActive { get { return ContainsFocus && !validating; } }
         public virtual bool ReadOnly { get { return PropertiesCore.ReadOnly; } set { PropertiesCore.ReadOnly = value; } }
         public virtual string DisplayText { get { return PropertiesCore.GetDisplayText(EditValue); } }
 
@@ -140,8 +148,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Validates the editor; when a Validating handler refuses, InvalidValue is raised.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            base.OnValidating(e);
-            PropertiesCore.RaiseValidating(this, e);
+            validating = true;
+            try { base.OnValidating(e); PropertiesCore.RaiseValidating(this, e); } finally { validating = false; }
             if (!e.Cancel || InvalidValue == null) return;
             var args = new InvalidValueExceptionEventArgs(string.IsNullOrEmpty(ErrorText) ? "Invalid value" : ErrorText, EditValue);
             InvalidValue(this, args);

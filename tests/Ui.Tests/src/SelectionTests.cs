@@ -88,6 +88,54 @@ namespace Ui.Tests
             Assert.Null(select.CurrentRow);
         }
 
+        /// <summary>Tab from a code that the list does not hold warns and keeps the focus in the box; a known code then leaves it.</summary>
+        [Fact]
+        public void TabFromACodeTheListDoesNotHold_WarnsAndKeepsTheFocus()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                SelectControl select = new SelectControl { DataSource = Grids.Goods(), ValueMember = "Code", DisplayMember = "Name" };
+                TextBox next = new TextBox();
+                form.Controls.AddRange(new Control[] { select, next });
+                // Bound as a bill's header binds it: the binding writes the value as the box is validated.
+                DataTable bill = new DataTable("Bill");
+                bill.Columns.Add("Code", typeof(string));
+                bill.Rows.Add(DBNull.Value);
+                select.DataBindings.Add("Value", bill, "Code");
+                form.Show();
+                select.Focus();
+                List<string> shown = new List<string>();
+                Action<string> typeAndTab = code =>
+                {
+                    select.MaskBox.Text = code;
+                    Message tab = Message.Create(select.MaskBox.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    Timer timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                        {
+                            shown.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                            box.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    timer.Start();
+                    try { select.MaskBox.PreProcessMessage(ref tab); } finally { timer.Dispose(); }
+                };
+
+                typeAndTab("Z9");
+                Assert.Contains(TextDefine.WarningEnterError, string.Join(" ", shown));
+                Assert.True(select.ContainsFocus);
+                Assert.Equal("", select.Value);
+
+                shown.Clear();
+                typeAndTab("B2");
+                Assert.Empty(shown);
+                Assert.Equal("B2<=>Skirt", select.Text);
+                Assert.Equal("B2", bill.Rows[0]["Code"]);
+                Assert.True(next.Focused);
+            }
+        }
+
         [Fact]
         public void OutputItemsGiveTheSelectGroupAndOrderClauses()
         {
