@@ -100,7 +100,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
-            if (IsUserEdit) isModified = true;
+            if (IsUserEdit && !ShowsBoundValue()) isModified = true;
             UpdateDisplay();
             PropertiesCore.RaiseEditValueChanged(this);
             if (!ContainsFocus) WriteBoundValues();
@@ -124,6 +124,18 @@ namespace DevExpress.XtraEditors
                 current.BeginEdit();
                 current[field] = value == null || (value as string) == "" ? DBNull.Value : value;
             }
+        }
+
+        /// <summary>The value is a bound column's in the current row: read from there (a new row shown), it is no user edit.</summary>
+        private bool ShowsBoundValue()
+        {
+            foreach (Binding binding in DataBindings)
+            {
+                DataRowView current = binding.BindingManagerBase?.Position >= 0 ? binding.BindingManagerBase.Current as DataRowView : null;
+                string field = binding.BindingMemberInfo.BindingField;
+                if (current != null && current.Row.Table.Columns.Contains(field) && Convert.ToString(editValue) == Convert.ToString(current.Row[field])) return true;
+            }
+            return false;
         }
 
         public bool IsModified { get { return isModified; } set { isModified = value; } }

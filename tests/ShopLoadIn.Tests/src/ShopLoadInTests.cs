@@ -200,6 +200,32 @@ namespace ShopLoadIn.Tests
             }
         }
 
+        /// <summary>
+        /// 放棄 with the focus in an empty 调出店铺, then 新增: the box shows the new row's empty shop, which the user did not
+        /// edit, so leaving it compares no shops (the warning '调入渠道与调出渠道不能一致！' stood between two empty ones).
+        /// </summary>
+        [Fact]
+        public void NewAfterCancel_WithTheFocusInTheEmptySendingShop_LeavesItWithoutTheSameShopsWarning()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                GlobalObject.VersionMode = VersionMode.Standard;
+                form.Show();
+                Click(form, "新增");
+                Field<Control>(form, "sltToutShop").Focus();
+                List<string> shown = Answering(DialogResult.Yes, () =>
+                {
+                    Click(form, "放棄");
+                    Field<Control>(form, "sltToutShop").Focus(); // as the closed question gives it back
+                    Click(form, "新增");
+                    Field<Control>(form, "txtRemark").Focus();
+                });
+
+                Assert.Single(shown); // 放棄's question alone
+            }
+        }
+
         [Fact]
         public void ABillHandedToEdit_IsListedAndShown()
         {
