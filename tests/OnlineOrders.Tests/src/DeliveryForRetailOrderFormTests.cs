@@ -229,6 +229,26 @@ namespace OnlineOrders.Tests
             }
         }
 
+        /// <summary>A weight typed as letters is not sent, as the server's Heavy is a number; a number typed is saved.</summary>
+        [Fact]
+        public void AWeightTypedAsLetters_IsNotSaved_AndANumberIs()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 1);
+                Answering(() => Invoke(form, "btnModify_ItemClick", null, null));
+                Assert.ThrowsAny<Exception>(() => { Field<DevExpress.XtraEditors.TextEdit>(form, "txtHeavy").Text = "abc"; Answering(() => Invoke(form, "btnSave_ItemClick", null, null)); });
+                Assert.DoesNotContain("<Heavy>abc</Heavy>", log.ToString());
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtHeavy").Text = "1.5";
+                Answering(() => Invoke(form, "btnSave_ItemClick", null, null));
+                Assert.Contains("<Heavy>1.5</Heavy>", log.ToString().Split('\n').Last(l => l.StartsWith("KS2_RefuseOrderSave(")));
+            }
+        }
+
         [Fact]
         public void AWaybillNumberOfAnotherOrder_BlocksTheSave()
         {
