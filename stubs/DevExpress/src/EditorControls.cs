@@ -488,6 +488,7 @@ namespace DevExpress.XtraEditors
             return calendar;
         }
         protected override object PopupValue { get { return calendar != null ? (object)calendar.SelectionStart : EditValue; } }
+        protected override string EditText { get { return DateTime.MinValue.Equals(EditValue) ? "" : base.EditText; } }
     }
 
     /// <summary>A numeric editor; EditValue is a decimal kept between MinValue and MaxValue when they are set.</summary>

@@ -491,6 +491,8 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaEditTime { get; set; }
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        /// <summary>The null date, DateTime.MinValue (the value of an emptied box), is shown as no date.</summary>
+        public override string GetDisplayText(object editValue) { return base.GetDisplayText(DateTime.MinValue.Equals(editValue) ? null : editValue); }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit

@@ -470,7 +470,8 @@ namespace ServiceHost
         /// <summary>
         /// A till's sale saved by CheckSave2 is kept by its manual number and shop, for IsExistsShopSalesByManualId2, and as the
         /// server's bill that CheckSelectByID of its CheckID reads (按单退换货): each line that it sends (CheckGoods, under the till's
-        /// names) under the server's, numbered as its CheckGoodsID, with its goods' name and colour from the goods data (no split online order), and as
+        /// names) under the server's, numbered as its CheckGoodsID, with its goods' name and colour from the goods data (no split online order), its
+        /// DiscountPrice, where the till sent none, its 折让价 (RetailPriceUP, which the server's lines have no column for), and as
         /// its own size line (CheckDetail); the labels' barcodes are left to the till, which reads them apart.
         /// </summary>
         private void KeepSale(byte[] data)
@@ -489,6 +490,7 @@ namespace ServiceHost
             foreach (DataRow line in lines.Rows)
             {
                 line["CheckGoodsID"] = lines.Rows.IndexOf(line) + 1;
+                if (line["DiscountPrice"] is DBNull) line["DiscountPrice"] = line["RetailPriceUP"];
                 line["Goods_Name"] = goods.Tables["Goods"].Select().Where(r => Equals(r["Goods_No"], line["Goods_No"])).Select(r => r["Goods_Name"]).FirstOrDefault();
                 line["Color"] = goods.Tables["GoodsColor"].Select().Where(r => Equals(r["Goods_No"], line["Goods_No"]) && Equals(r["ColorID"], line["ColorID"])).Select(r => r["Color"]).FirstOrDefault();
             }

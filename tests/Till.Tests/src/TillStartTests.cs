@@ -173,7 +173,7 @@ namespace Till.Tests
             string sold = Convert.ToString(GenericBusiness.GetTableData("LocalCheck", "CheckID", "").Rows[0][0]);
             Uploaded(1);
             Assert.Equal(0, Closing(() => Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").EditValue = "退货(按单)", receipt: sold));
-            Assert.Equal(new[] { "G001/-1", "G002/-1" }, Sale().Rows.Cast<DataRow>().Select(r => r["GoodsID"] + "/" + Convert.ToDecimal(r["Quantity"])));
+            Assert.Equal(new[] { "G001/-1/99", "G002/-1/129" }, Sale().Rows.Cast<DataRow>().Select(r => r["GoodsID"] + "/" + Convert.ToDecimal(r["Quantity"]) + "/" + Convert.ToDecimal(r["DiscountPrice"])));
             Closing(() => Call("btnPay_Click", null, EventArgs.Empty), -228m);
             string returned = Uploaded(2).Last();
             Assert.Contains("<PaymentWay1>" + sold + "</PaymentWay1>", returned);
@@ -181,7 +181,18 @@ namespace Till.Tests
             Assert.Contains("<OriginalCheckGoodsID>1</OriginalCheckGoodsID>", returned);
         }
 
-        /// <summary>A parked sale taken back (挂出) changes its type as any sale does: 退货(按单) opens the receipt picker.</summary>
+        [Fact]
+        public void TheShopsCheckIsReturnedByItsReceiptAndTheReturnNamesIt()
+        {
+            Assert.Equal(0, Closing(() => Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").EditValue = "退货(按单)", receipt: "CK0001"));
+            Assert.Equal(new[] { "G001/S/-1", "G001/M/-2", "G002/M/-2", "G002/L/-2" }, Sale().Rows.Cast<DataRow>().Select(r => r["GoodsID"] + "/" + r["GoodsSize"] + "/" + Convert.ToDecimal(r["Quantity"])));
+            Closing(() => Call("btnPay_Click", null, EventArgs.Empty), -700m);
+            string returned = Uploaded(1).Single();
+            Assert.Contains("<PaymentWay1>CK0001</PaymentWay1>", returned);
+            Assert.Contains("<OriginalCheckGoodsID>2</OriginalCheckGoodsID>", returned);
+        }
+
+        /// <summary>A parked sale taken back (挂出) shows its empty PostTime empty, and changes its type as any sale does: 退货(按单) opens the receipt picker.</summary>
         [Fact]
         public void ASaleTakenBackFromParking_OpensTheReceiptPickerForAReturnByReceipt()
         {
@@ -190,6 +201,7 @@ namespace Till.Tests
             Closing(() => till.sHangsList(parked));
             Closing(() => till.eHangsList(parked));
             Assert.Equal("G001", Sale().Rows.Cast<DataRow>().Single()["GoodsID"]);
+            Assert.Equal("", Field<DevExpress.XtraEditors.DateEdit>(till, "dePostTime").Text);
             Assert.Equal(1, Closing(() => Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").EditValue = "退货(按单)"));
             Assert.Equal("销售", Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").Text);
         }
