@@ -206,6 +206,8 @@ namespace ServiceHost
                 ShowExpressNos(found);
                 return FromData(found, type, false);
             }
+            string detail = DetailByName(operation, arguments);
+            if (detail != null) return FromText(detail, type);
             // A till's sale that CheckSave2 saved in this run is found by its manual number and shop.
             if (operation.Element.StartsWith("IsExistsShopSalesByManualId2"))
             {
@@ -797,6 +799,27 @@ namespace ServiceHost
                 }
             }
             return layout;
+        }
+
+        /// <summary>
+        /// FindDetailByName (105's detail of an order: a table sent under its name, with the order's RetailOrderID) answers the table of that
+        /// name of the service's list of orders (its FindByPageIndex, with the orders that this run saved), its rows of that order; a table that
+        /// the list doesn't hold but the data file lays out (Page_DeliveryInfo, 发货信息) takes the order's own row in its columns; any other,
+        /// the data file's answer (a null Result: the stand-in holds none). Null for any other call.
+        /// </summary>
+        private string DetailByName(Operation operation, object[] arguments)
+        {
+            int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
+            string name = DataNames(operation, arguments).Last(), file = Path.Combine(dataFolder, name + ".txt");
+            JProperty asked = at >= 0 && name.EndsWith(".FindDetailByName") && File.Exists(file) ? (ParseJson((string)arguments[at])["dtTable"] as JObject)?.Properties().FirstOrDefault() : null;
+            if (asked == null) return null;
+            string list = ListSaved(operation, arguments, file.Replace(".FindDetailByName.", ".FindByPageIndex."));
+            JObject tables = (JObject)ParseJson(ShowExpressNos(KeepNamedRows(operation, list, arguments)))["Result"], reply = ParseJson(File.ReadAllText(file));
+            JObject layout = (reply["Result"] as JObject)?[asked.Name]?.FirstOrDefault() as JObject;
+            JToken rows = tables[asked.Name] ?? (layout == null ? null
+                : new JArray(tables["KS2_RetailOrder"].Children<JObject>().Select(o => new JObject(layout.Properties().Select(p => new JProperty(p.Name, o[p.Name] ?? p.Value))))));
+            reply["Result"] = rows == null ? null : new JObject { { asked.Name, rows } };
+            return reply.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         /// <summary>

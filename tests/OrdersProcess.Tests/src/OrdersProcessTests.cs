@@ -130,6 +130,39 @@ namespace OrdersProcess.Tests
             });
         }
 
+        /// <summary>
+        /// 数据分析: the detail worker loads the tree's table of the order focused (发货信息 at the start, then 修改历史), from the server's
+        /// answer of that name, in that table's columns.
+        /// </summary>
+        [Fact]
+        public void FocusingAnOrder_ShowsTheTreesTablesOfIt()
+        {
+            WithForm((form, field, log) =>
+            {
+                System.ComponentModel.BackgroundWorker worker = (System.ComponentModel.BackgroundWorker)field("refreshworker");
+                Torvoza.Controls.DevGridView detail = (Torvoza.Controls.DevGridView)field("gridView_Detail");
+                Func<string, object> shown = column =>
+                {
+                    for (int i = 0; i < 3; i++)
+                    {
+                        typeof(frmOrdersProcess).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                        while (worker.IsBusy) Application.DoEvents();
+                    }
+                    return detail.Columns[column]?.Visible == true && detail.RowCount == 1 ? detail.GetRowCellValue(0, column) : null;
+                };
+                ((Torvoza.Controls.DevGridView)field("gridView_All")).FocusedRowHandle = 3;
+                typeof(frmOrdersProcess).GetMethod("devGridControl_All_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal("SF100200311", shown("ExpressNo"));
+
+                ((Torvoza.Controls.DevGridView)field("gridView_All")).FocusedRowHandle = 0;
+                DevExpress.XtraTreeList.TreeList tree = (DevExpress.XtraTreeList.TreeList)field("treeList_DataAnalysis");
+                // A click on 修改历史: the node selected, then focused.
+                tree.Selection.Set(tree.FindNodeByFieldValue("ID", "KS2_RetailOrderLog"));
+                tree.FocusedNode = tree.Selection[0];
+                Assert.Equal("加急", shown("NewValue"));
+            });
+        }
+
         [Fact]
         public void RefusedOrderRestore_RestoresOnlyTheRefusedOrdersThroughTheAgent()
         {

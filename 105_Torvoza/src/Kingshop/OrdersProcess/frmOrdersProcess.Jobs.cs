@@ -205,6 +205,8 @@ namespace Torvoza.Kingshop.OrdersProcess
             DataView view = new DataView(_DsMain.Tables[table]);
             if (view.Table.Columns.Contains("RetailOrderID")) view.RowFilter = "RetailOrderID = '" + StringEscaping(retailOrderID) + "'";
             devGridcontrol_Detail.DataSource = view;
+            // Each table its own columns: the view keeps those of the table shown before.
+            gridView_Detail.PopulateColumns();
             switch (table)
             {
                 case "KS2_RetailOrderQuantityLog": InitGridView_QuantityInfo(); break;
