@@ -30,6 +30,11 @@ namespace Torvoza.Eip
             OpenBill(billID, handleBillType, "RenoticeID");
         }
 
+        /// <summary>
+        /// The return notice's shop, manual number, remark and goods.
+        /// </summary>
+        protected override void FillFromSource(string renoticeID) => FillFrom(Fgs.Agent.Renotice.SelectByID(renoticeID), "Renotice", "Customer_ID", "Manual_ID", "Remark");
+
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
         protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);

@@ -27,6 +27,11 @@ namespace Torvoza.Eip
             OpenBill(billID, handleBillType, "ArrivalID");
         }
 
+        /// <summary>
+        /// The arrival notice's supplier, shop, manual number, remark and goods.
+        /// </summary>
+        protected override void FillFromSource(string arrivalID) => FillFrom(Fgs.Agent.ShopArrival.SelectByID(arrivalID), "Arrival", "Supply_No", "Customer_ID", "Manual_ID", "Remark");
+
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
         protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);

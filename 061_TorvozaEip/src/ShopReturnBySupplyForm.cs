@@ -29,6 +29,11 @@ namespace Torvoza.Eip
             OpenBill(billID, handleBillType, "PuReNoticeID");
         }
 
+        /// <summary>
+        /// The purchase-return notice's supplier, shop, manual number, remark and goods.
+        /// </summary>
+        protected override void FillFromSource(string puReNoticeID) => FillFrom(Fgs.Agent.ShopPuRenotice.SelectByID(puReNoticeID), "Purenotice", "Supply_No", "Customer_ID", "Manual_ID", "Remark");
+
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);
 
         protected override object Find(DataSet dsFilter) => BillAgent.Find(dsFilter);

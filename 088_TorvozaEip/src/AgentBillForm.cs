@@ -64,7 +64,8 @@ namespace Torvoza.Eip
             _BarManager.GetBarItem(ToolbarItems.Cancel).ItemClick += (s, e) => ShowData(ListID);
             _BarManager.GetBarItem(ToolbarItems.Delete).ItemClick += ToolbarDelete_Click;
             _BarManager.GetBarItem(ToolbarItems.Post).ItemClick += ToolbarPost_Click;
-            this.devGridView1.FocusedRowChanged += (s, e) => ShowData(ListID);
+            // A bill being edited stays shown when the list's focus moves (a click on it), as what was typed would be lost.
+            this.devGridView1.FocusedRowChanged += (s, e) => { if (CurrentEditStatus == EditStatus.Browse) ShowData(ListID); };
             // 匯出 exports the bill's goods (簡單資料) or their size lines (完整資料), the header for a bill of
             // one row, as the bill forms export a grid; nothing gives 條碼生成 a job on these forms, nor 匯入:
             // the bill forms' import (047's ImportHelper, BillBatchImportForm) builds on this part.
@@ -206,7 +207,10 @@ namespace Torvoza.Eip
         {
             base.CurrentEditStatus = status;
             gvMain.OptionsBehavior.Editable = gvGoodsDetail.OptionsBehavior.Editable = status != EditStatus.Browse;
-            _BarManager.SetFunctionStatusToolbarNormal(status);
+            // 查询 waits while a bill is edited, as another bill shown would drop what was typed.
+            btnFind.Enabled = status == EditStatus.Browse;
+            // The navigation buttons follow the list again once the edit ends.
+            _BarManager.SetBarItemStatus(status);
         }
 
         /// <summary>
@@ -337,6 +341,17 @@ namespace Torvoza.Eip
         /// </summary>
         protected virtual void FillFromSource(string sourceID)
         {
+        }
+
+        /// <summary>
+        /// Fills the new bill from its source bill, read whole (tables sourceTable, its "Goods" and its "Detail"): the given
+        /// header fields and the goods with their sizes; a source not found leaves the bill empty.
+        /// </summary>
+        protected void FillFrom(DataSet source, string sourceTable, params string[] fields)
+        {
+            if (source == null || !source.Tables.Contains(sourceTable) || source.Tables[sourceTable].Rows.Count == 0) return;
+            foreach (string field in fields) _DsMain.Tables[MAINTABLE].Rows[0][field] = source.Tables[sourceTable].Rows[0][field];
+            FillGoodsFrom(source.Tables[sourceTable + "Goods"], source.Tables[sourceTable + "Detail"], sourceTable + "GoodsID", SizeDetailTable, GoodsDetailIDField);
         }
 
         /// <summary>

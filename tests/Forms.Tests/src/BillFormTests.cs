@@ -271,6 +271,69 @@ namespace Forms.Tests
         }
 
         /// <summary>
+        /// While a new payment is entered, a click on another payment of the list and 查询 leave it shown: 保存 sends what
+        /// was typed. 放棄 then gives the list back, whose 下一筆 (its caption blank, as on the form) shows the next payment.
+        /// </summary>
+        [Fact]
+        public void ABillBeingEntered_StaysShown_AndTheListMovesAgainOnceItEnds()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (PaymentsForm form = new PaymentsForm())
+            {
+                form.Show();
+                Action find = () => Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                find();
+                Click(form, "新增");
+                Header(form).Rows[0]["Manual_ID"] = "M-22";
+                DataGridView list = Descendants(form.devGridControl1).OfType<DataGridView>().Single();
+                Application.DoEvents();
+                System.Drawing.Rectangle cell = list.GetCellDisplayRectangle(0, 1, false);
+                // The mouse's button pressed on PA0002's row, as the window system hands it to the list.
+                Message down = Message.Create(list.Handle, 0x201, (IntPtr)1, (IntPtr)((cell.Y + 5) << 16 | (cell.X + 5)));
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { down });
+                Application.DoEvents();
+                find();
+                Click(form, "保存");
+                Assert.Contains("<Manual_ID>M-22</Manual_ID>", log.ToString().Split('\n').First(l => l.StartsWith("PaymentsSave(")));
+
+                Click(form, "新增");
+                Click(form, "放棄");
+                form.devGridView1.FocusedRowHandle = 0;
+                form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>())
+                    .First(i => (i.Tag as DevExpress.XtraBars.BarItem)?.Id == (int)ToolbarItems.Next).PerformClick();
+                Assert.Equal("PA0002", Header(form).Rows[0]["Payment_No"]);
+            }
+        }
+
+        /// <summary>
+        /// A receipt or return that 027's alert list makes from its source bill (办理: the form opened with the source's ID)
+        /// takes the source's shop and goods with their size lines, and 保存 sends them with the source's ID.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ShopReceiveBySupplyForm), "AR0001", "ArrivalID")]
+        [InlineData(typeof(ShopReturnBySupplyForm), "PU0001", "PuReNoticeID")]
+        [InlineData(typeof(ShopDealereturnForm), "RE0001", "RenoticeID")]
+        public void ABillMadeFromItsSourceBill_TakesItsGoods_AndIsSavedWithThem(Type formType, string source, string sourceField)
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = (Form)Activator.CreateInstance(formType, source, HandleBillType.Add))
+            {
+                form.Show();
+                DataTable header = Header(form);
+                foreach (string field in new[] { "BuisnessManID", "SendAddress" }) if (header.Columns.Contains(field)) header.Rows[0][field] = "B01";
+                Answering(() => Click(form, "保存"));
+
+                string call = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave("));
+                Assert.Contains("<" + sourceField + ">" + source + "</" + sourceField + ">", call);
+                Assert.Contains("<Customer_ID>A1</Customer_ID>", call);
+                Assert.Contains("<Goods_No>G002</Goods_No>", call);
+                Assert.Contains("<ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>3.00</Quantity><S1>1</S1><S2>2</S2>", call.Replace(" ", ""));
+            }
+        }
+
+        /// <summary>
         /// 打印 of a bill just saved previews, on the module's template, the print data that its agent reads by the
         /// saved bill's ID: the header and the goods as they were entered.
         /// </summary>
