@@ -24,6 +24,10 @@ namespace OrdersProcess.Tests
             StringWriter log = new ServiceHost.HostLog();
             ((System.Collections.IDictionary)typeof(Torvoza.Kingshop.CacheData).GetField("tables", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            // The stand-in host answers in this process, on the pool where the goods filter's two dozen loads each wait on a
+            // web call; Mono grows a small pool (one CPU) a thread at a time, so the host's answers waited half a minute and a
+            // call half sent was aborted. Here, as beside a host of its own, the pool holds them all at once.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
             // The form's Load saves the user's sort choice in the program's Data folder, which the test host lacks.
             Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, "Data"));
             using (SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log))
