@@ -54,9 +54,16 @@ namespace Torvoza.Eip
             return SPromoEx.SelectByID(id);
         }
 
+        /// <summary>
+        /// 本类别的促销单：一类促销的窗体只列、只开本类别的促销单
+        /// </summary>
         protected override object Find(DataSet dsFilter)
         {
-            return SPromoEx.Find(dsFilter);
+            DataTable found = SPromoEx.Find(dsFilter);
+            if (found == null || !found.Columns.Contains("SPromoTypeID"))
+                return found;
+            found.DefaultView.RowFilter = "SPromoTypeID = " + _PromoAbstraction.SPromoTypeID;
+            return found.DefaultView.ToTable();
         }
 
         protected override string Save(bool isModify)

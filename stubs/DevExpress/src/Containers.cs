@@ -76,10 +76,15 @@ namespace DevExpress.XtraLayout
             {
                 if (control != null) { control.MouseUp -= OnControlMouseUp; }
                 control = value;
+                // An item of no group (a designer's leftover) takes no control from one that a group holds.
+                LayoutControlItem holder;
+                if (control != null && (Parent != null || !Holding.TryGetValue(control, out holder) || holder.Parent == null)) { Holding.Remove(control); Holding.Add(control, this); }
                 if (control != null) { control.MouseUp += OnControlMouseUp; }
                 OnVisibilityChanged();
             }
         }
+        /// <summary>The item that holds a control, also where its group stands in no layout's root.</summary>
+        internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, LayoutControlItem> Holding = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, LayoutControlItem>();
         public event MouseEventHandler MouseUp;
         private void OnControlMouseUp(object sender, MouseEventArgs e) { MouseUp?.Invoke(this, e); }
         public ContentAlignment ControlAlignment { get; set; }
@@ -208,6 +213,21 @@ namespace DevExpress.XtraLayout
         public void HideCustomizationForm() { }
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
+
+        /// <summary>Each shown item's caption beside its control: on its left (TextSize wide, right-aligned), or above it.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (Control held in Controls)
+            {
+                LayoutControlItem item;
+                if (!held.Visible || !LayoutControlItem.Holding.TryGetValue(held, out item) || !item.TextVisible || item.Text.Length == 0) continue;
+                Rectangle c = item.Control.Bounds;
+                int width = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
+                Rectangle text = item.TextLocation == Locations.Top ? new Rectangle(c.Left, c.Top - Font.Height - 2, c.Width, Font.Height) : new Rectangle(c.Left - width - 5, c.Top, width, c.Height);
+                TextRenderer.DrawText(e.Graphics, item.Text, Font, text, ForeColor, TextFormatFlags.VerticalCenter | (item.TextLocation == Locations.Top ? TextFormatFlags.Left : TextFormatFlags.Right));
+            }
+        }
     }
 }
 

@@ -816,17 +816,22 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanel : Panel { }
 
-    /// <summary>Two panels with a splitter between them.</summary>
+    /// <summary>Two panels with a splitter between them; the fixed panel (Panel1 unless set) keeps its size, SplitterPosition, as the container grows.</summary>
     public class SplitContainerControl : SplitContainer
     {
-        public SplitContainerControl() { AttachPanels(); }
+        public SplitContainerControl() { base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1; AttachPanels(); }
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         protected override void OnCreateControl() { base.OnCreateControl(); AttachPanels(); }
         private void AttachPanels() { if (Panel1.Parent == null) base.Panel1.Controls.Add(Panel1); if (Panel2.Parent == null) base.Panel2.Controls.Add(Panel2); }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
-        public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) SplitterDistance = value; } }
-        public SplitFixedPanel FixedPanel { get; set; }
+        private int Extent { get { return Orientation == Orientation.Vertical ? Width : Height; } }
+        public int SplitterPosition
+        {
+            get { return FixedPanel == SplitFixedPanel.Panel2 ? Extent - SplitterDistance - SplitterWidth : SplitterDistance; }
+            set { int distance = FixedPanel == SplitFixedPanel.Panel2 ? Extent - value - SplitterWidth : value; if (value > 0 && distance > 0) SplitterDistance = distance; }
+        }
+        public new SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)base.FixedPanel; } set { base.FixedPanel = (System.Windows.Forms.FixedPanel)value; } }
         public SplitPanelVisibility PanelVisibility { get; set; }
         public bool IsSplitterFixed2 { get { return IsSplitterFixed; } }
     }

@@ -35,6 +35,26 @@ namespace Programs.Tests
         }
 
         [Fact]
+        public void TheCartonsHeaderBoxes_AreDrawnWithTheirCaptions()
+        {
+            Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };
+            using (WashingWaysFormTests.Start(new ServiceHost.HostLog()))
+            using (WareCartonForm form = new WareCartonForm())
+            {
+                WashingWaysFormTests.AnsweringMessages(() => form.Show());
+                Control box = form.Controls.Find("txtCartonID", true).Single(), layout = box.Parent;
+                using (System.Drawing.Bitmap drawn = new System.Drawing.Bitmap(layout.Width, layout.Height))
+                using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(drawn))
+                {
+                    graphics.Clear(System.Drawing.Color.White);
+                    typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(layout, new object[] { new PaintEventArgs(graphics, layout.ClientRectangle) });
+                    // 装箱单, left of its box.
+                    Assert.Contains(Enumerable.Range(box.Left - 50, 45).SelectMany(x => Enumerable.Range(box.Top, box.Height).Select(y => drawn.GetPixel(x, y))), p => p.GetBrightness() < 0.5f);
+                }
+            }
+        }
+
+        [Fact]
         public void New_WithTheCartonRight_ShowsTheServersNewCartonNumber_AndTheServerDate()
         {
             Regent.Generic.GlobalRegent.GlobalRegentObject = new Regent.Generic.GlobalRegent { UserID = "SYSTEM" };

@@ -101,6 +101,22 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void Query_ListsOnlyThePromotionsOfItsType()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            using (Start(new ServiceHost.HostLog()))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                Click(form, "btnFind_Click");
+                DataTable listed = (DataTable)form.DataSource;
+                // The stand-in's list holds the type-7 P7 beside the buy-three-get-one SP000001.
+                Assert.Equal(new[] { "SP000001" }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SPromoID"])).ToArray());
+                Assert.Equal("SP000001", form.BillID);
+            }
+        }
+
+        [Fact]
         public void TheStoredBuyThreeGetOne_Modified_IsSavedWithItsOptions_AndReadsBack()
         {
             GlobalObject.UserID = "SYSTEM";

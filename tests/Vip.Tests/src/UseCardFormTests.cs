@@ -86,6 +86,21 @@ namespace Vip.Tests
             }
         }
 
+        /// <summary>The services grid keeps its designed width (the split's fixed first panel); the history grid takes what the form gains.</summary>
+        [Fact]
+        public void AWiderForm_WidensTheHistory_NotTheServices()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                SplitContainerControl split = Field<SplitContainerControl>(form, "splitContainerControl1");
+                split.Dock = DockStyle.None;
+                split.Width = 1400;
+                Assert.Equal(743, split.SplitterPosition);
+                Assert.True(Field<Control>(form, "gridUseCard").Width > 600);
+            }
+        }
+
         /// <summary>A card that the services do not hold is refused with the program's own message; a held one then lists its services.</summary>
         [Fact]
         public void Query_OfAnUnknownCard_SaysItDoesNotExist_ThenAKnownCardShowsItsServices()
