@@ -269,6 +269,7 @@ namespace ServiceHost
                     DataSet data = new DataSet();
                     data.ReadXml(file + (big ? ".big.xml" : ".xml"));
                     ListSaved(operation, arguments, data);
+                    ShowCardUse(operation, arguments, data);
                     ShowShipped(data);
                     ShowExpressNos(data);
                     KeepNamedRows(operation, data, arguments);
@@ -500,6 +501,48 @@ namespace ServiceHost
             sizes.TableName = "CheckDetail";
             sale.Tables.Add(sizes);
             lock (saved) saved["CheckSelectByID." + sale.Tables["Check"].Rows[0]["CheckID"]] = sale;
+        }
+
+        /// <summary>
+        /// A service card's record saved in this run (UseCardSave: a 充次, Mode 1, or a 用次, Mode 2, its count negative) is in the
+        /// card's history (UseCardGetUseCardLog of its card, goods and type; a shipped record saved again on its line) and, saved as new,
+        /// in its counts (UseCardQueryDataByVip: the total, used and remaining of its goods and type, on a row of their own where the
+        /// card had none), as the server sums the card's records.
+        /// </summary>
+        private void ShowCardUse(Operation operation, object[] arguments, DataSet data)
+        {
+            bool log = operation.Element == "UseCardGetUseCardLog";
+            if (!log && operation.Element != "UseCardQueryDataByVip" || data.Tables.Count == 0) return;
+            Func<object, object, bool> same = (a, b) => Convert.ToString(a).Trim() == Convert.ToString(b).Trim();
+            DataRow[] uses;
+            lock (saved) uses = saved.Where(k => k.Key.StartsWith("UseCardSelectByID.")).SelectMany(k => k.Value.Tables[0].Select())
+                .Where(r => same(r["Vip"], arguments[0]) && (!log || same(r["Goods_No"], arguments[1]) && same(r["CardType"], arguments[2]))).ToArray();
+            DataTable table = data.Tables[0];
+            foreach (DataRow use in uses)
+            {
+                int qty = Convert.ToInt32(use["UseQty"]);
+                if (log)
+                {
+                    DataRow line = table.Select().FirstOrDefault(r => same(r["UseCardID"], use["UseCardID"])) ?? table.Rows.Add();
+                    Fill(line, use);
+                    line["Mode"] = same(use["Mode"], 1) ? "充次" : "用次";
+                    if (line.IsNull("UseCardDate")) line["UseCardDate"] = DateTime.Today;
+                    continue;
+                }
+                if (File.Exists(Path.Combine(dataFolder, "UseCardSelectByID." + Convert.ToString(use["UseCardID"]).Trim() + ".xml"))) continue;
+                DataRow sum = table.Select().FirstOrDefault(r => same(r["Goods_No"], use["Goods_No"]) && same(r["CardType"], use["CardType"]));
+                if (sum == null)
+                {
+                    sum = table.Rows.Add();
+                    Fill(sum, use);
+                    sum["Goods_Name"] = RowsWith("UseCardGetGoodsList.xml", new[] { "Goods_No" }, new[] { use["Goods_No"] })?.Select(r => r["Goods_Name"]).FirstOrDefault() ?? DBNull.Value;
+                    foreach (string column in new[] { "CreateDate", "BeginDate" }.Where(table.Columns.Contains)) sum[column] = DateTime.Today;
+                    sum["Total"] = sum["UsedQty"] = 0;
+                }
+                if (qty > 0) sum["Total"] = Convert.ToInt32(sum["Total"]) + qty;
+                else sum["UsedQty"] = Convert.ToInt32(sum["UsedQty"]) - qty;
+                sum["RemainingQty"] = Convert.ToInt32(sum["Total"]) - Convert.ToInt32(sum["UsedQty"]);
+            }
         }
 
         /// <summary>

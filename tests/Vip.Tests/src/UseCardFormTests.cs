@@ -67,6 +67,20 @@ namespace Vip.Tests
             return form;
         }
 
+        /// <summary>A top-up (of the goods and type given) or a spend of the focused service, saved with Yes to each box; returns their captions.</summary>
+        private static List<string> Save(UseCardForm form, string qty, string goods = null, string type = null)
+        {
+            Field<SimpleButton>(form, goods == null ? "btnUse" : "cmdAdd").PerformClick();
+            if (goods != null)
+            {
+                Field<LookUpEdit>(form, "lueGoods").EditValue = goods;
+                Field<LookUpEdit>(form, "lueCardType").EditValue = type;
+            }
+            else Field<DateEdit>(form, "dtpExpireDate").DateTime = DateTime.Today;
+            Field<TextBox>(form, "txtQty").Text = qty;
+            return Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+        }
+
         private static string Call(StringWriter log, string operation)
         {
             return log.ToString().Split('\n').LastOrDefault(l => l.StartsWith(operation + "("));
@@ -129,11 +143,7 @@ namespace Vip.Tests
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
-                Field<SimpleButton>(form, "cmdAdd").PerformClick();
-                Field<LookUpEdit>(form, "lueGoods").EditValue = "G01";
-                Field<LookUpEdit>(form, "lueCardType").EditValue = "Month";
-                Field<TextBox>(form, "txtQty").Text = "5";
-                Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+                Save(form, "5", "G01", "Month");
 
                 string save = Call(log, "UseCardSave");
                 Assert.NotNull(save);
@@ -152,9 +162,7 @@ namespace Vip.Tests
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
-                Field<SimpleButton>(form, "btnUse").PerformClick();
-                Field<DateEdit>(form, "dtpExpireDate").DateTime = DateTime.Today;
-                Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+                Save(form, "1");
 
                 string save = Call(log, "UseCardSave");
                 Assert.NotNull(save);
@@ -171,14 +179,37 @@ namespace Vip.Tests
             using (Start(log))
             using (UseCardForm form = OpenWithCard("V001"))
             {
-                Field<SimpleButton>(form, "btnUse").PerformClick();
-                Field<DateEdit>(form, "dtpExpireDate").DateTime = DateTime.Today;
-                Field<TextBox>(form, "txtQty").Text = "3";
-                List<string> boxes = Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
+                List<string> boxes = Save(form, "3");
 
                 Assert.Null(Call(log, "UseCardSave"));
                 Assert.Single(boxes);
                 Assert.True(Field<bool>(form, "_isShowUseCard"));
+            }
+        }
+
+        /// <summary>A saved top-up and spend are in the card's counts and history; a spend over what then remains is refused.</summary>
+        [Fact]
+        public void SavedTopUpAndSpend_ChangeTheCardsCountsAndHistory_AndASpendOverTheRestIsRefused()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                Save(form, "5", "G02", "Year");
+                Save(form, "2");
+
+                DataTable sum = (DataTable)Field<Control>(form, "gridSum").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridSum"));
+                Func<string, string, DataRow> card = (goods, type) => sum.Select("Goods_No = '" + goods + "' AND CardType = '" + type + "'").Single();
+                Assert.Equal(new object[] { 10, 10, 0 }, new[] { "Total", "UsedQty", "RemainingQty" }.Select(c => card("G01", "Year")[c]));
+                Assert.Equal(new object[] { 5, 0, 5 }, new[] { "Total", "UsedQty", "RemainingQty" }.Select(c => card("G02", "Year")[c]));
+                DataTable history = (DataTable)Field<Control>(form, "gridUseCard").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridUseCard"));
+                Assert.Equal(-2, history.Select("UseCardID = 'U0004' AND Mode = '用次'").Single()["UseQty"]);
+
+                Field<GridView>(form, "gvSum").FocusedRowHandle = sum.Rows.IndexOf(card("G02", "Year"));
+                history = (DataTable)Field<Control>(form, "gridUseCard").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridUseCard"));
+                Assert.Equal(5, history.Select("UseCardID = 'U0003' AND Mode = '充次'").Single()["UseQty"]);
+                Assert.Single(Save(form, "6"));
+                Assert.Equal(2, log.ToString().Split('\n').Count(l => l.StartsWith("UseCardSave(")));
             }
         }
 
