@@ -54,6 +54,8 @@ namespace Torvoza.Pos
         {
             row["Customer_ID"] = GlobalObject.ShopID;
             base.InitNewBill(row);
+            // A check is dated the shop's day, as the shop's checks are (DeliveryForRetailOrderForm's CheckDate).
+            row["Check_Date"] = GlobalObject.ShopDate;
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -89,6 +90,8 @@ namespace Torvoza.Eip
             this.gvGoodsDetail.KeyDown += (s, e) => BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, e);
             this.gvGoodsDetail.DoubleClick += (s, e) => { if (gvGoodsDetail.FocusedColumn?.FieldName == "Quantity") BusinessCommon.BillGoodsDetailKeyDown(gvGoodsDetail, new KeyEventArgs(Keys.Return)); };
             this.gvGoodsDetail.FocusedRowChanged += (s, e) => ShowSizeDetail();
+            // A goods line deleted (Delete, Confirm Delete) takes its size lines with it, as the bill forms' BeforeDeleteRow clears them.
+            this.gvGoodsDetail.BeforeDeleteRow += gvGoodsDetail_BeforeDeleteRow;
             // A new row starts on the goods number cell, as the bill forms' InitNewRow sets it.
             this.gvGoodsDetail.InitNewRow += (s, e) => gvGoodsDetail.FocusedColumn = gvGoodsDetail.Columns["Goods_No"];
             SetEditStatus(EditStatus.Browse);
@@ -104,6 +107,21 @@ namespace Torvoza.Eip
             // The goods of a bill not saved yet are numbered under "新增状态", as ShopLoadInForm marks it.
             string billID = BillID == "" ? "新增状态" : BillID;
             if (new BusinessCommon().BillGoodsNoValidatingEditor(e, gvGoodsDetail, _DsMain.Tables[GOODDETAILTABLE], _DsMain.Tables[SizeDetailTable], billID, BILLID, GoodsDetailIDField, true)) ShowSizeDetail();
+        }
+
+        /// <summary>
+        /// Deletes the size lines of the goods line that is deleted, so that they are neither saved nor printed.
+        /// </summary>
+        private bool gvGoodsDetail_BeforeDeleteRow(int rowHandle)
+        {
+            DataRow goods = gvGoodsDetail.GetDataRow(rowHandle);
+            if (goods == null || !_DsMain.Tables.Contains(SizeDetailTable)) return true;
+            string goodsID = ConvertService.ConvertToString(goods[GoodsDetailIDField]).Trim();
+            foreach (DataRow size in _DsMain.Tables[SizeDetailTable].Select())
+            {
+                if (ConvertService.ConvertToString(size[GoodsDetailIDField]).Trim() == goodsID) size.Delete();
+            }
+            return true;
         }
 
         /// <summary>
@@ -220,6 +238,9 @@ namespace Torvoza.Eip
         {
             row["Operator"] = GlobalObject.UserID;
             row["Posted"] = false;
+            // A new bill is dated the server's day, as the bill forms date theirs (ShopLoadInForm's deTin_Date): its header's …_Date.
+            DataColumn date = row.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(DateTime) && c.ColumnName.EndsWith("_Date"));
+            if (date != null) row[date] = Torvoza.Fgs.Agent.Generic.GetServerDate().Date;
         }
 
         private void btnFind_Click(object sender, EventArgs e)

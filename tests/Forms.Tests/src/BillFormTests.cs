@@ -138,7 +138,7 @@ namespace Forms.Tests
 
         /// <summary>
         /// A new bill: refused while the field that its module requires is empty, then saved through its agent with
-        /// the header as typed, the user as its operator, and two goods entered by number with their colours' size lines.
+        /// the header as typed, today's date, the user as its operator, and two goods entered by number with their colours' size lines.
         /// </summary>
         [Theory]
         [InlineData(typeof(ApplyOutForm), "MathodRoutingSave", "Warehouse_No", "请输入调出仓库")]
@@ -179,6 +179,7 @@ namespace Forms.Tests
                 string call = log.ToString().Split('\n').First(l => l.StartsWith(operation + "("));
                 Assert.Contains("<Manual_ID>M-17</Manual_ID>", call);
                 Assert.Contains("<Operator>SYSTEM</Operator>", call);
+                Assert.Matches("_Date>" + DateTime.Today.ToString("yyyy-MM-dd") + "T", call);
                 if (hasGoods) Assert.Contains("<Goods_No>G001</Goods_No>", call);
                 // G002's first size line has its own key, after G001's two.
                 if (hasGoods) Assert.Matches("Detail> <AutoID>3</AutoID> <[A-Za-z]+GoodsID>新增状态00002</[A-Za-z]+GoodsID> <ColorID>01</ColorID>", call);
@@ -493,6 +494,31 @@ namespace Forms.Tests
                 }
 
                 Assert.Equal(new[] { "白" }, kept);
+            }
+        }
+
+        /// <summary>Delete on a goods line, confirmed, takes its size lines with it: 保存 sends the other goods' alone.</summary>
+        [Fact]
+        public void AGoodsLineDeleted_IsSavedWithoutItsSizeLines()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Form form = new PureceiptForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                Header(form).Rows[0]["Supply_No"] = "S01";
+                EnterGoods(form, "G001");
+                EnterSizes(form);
+                EnterGoods(form, "G002");
+                EnterSizes(form);
+                DataGridView grid = Descendants(Goods(form).GridControl).OfType<DataGridView>().Single();
+                Answering(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) }));
+                Answering(() => Click(form, "保存"));
+
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave("));
+                Assert.Contains("<PureceiptGoodsID>新增状态00001</PureceiptGoodsID>", save);
+                Assert.DoesNotContain("新增状态00002", save);
             }
         }
 
