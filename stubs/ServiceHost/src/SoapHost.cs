@@ -36,6 +36,7 @@ namespace ServiceHost
         private readonly HashSet<string> sales = new HashSet<string>();
         private readonly Dictionary<string, DataRow> shipped = new Dictionary<string, DataRow>();
         private readonly HashSet<string> deleted = new HashSet<string>();
+        private readonly HashSet<string> sorted = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> expressNos = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>An order's columns under the names that the server's prints give them.</summary>
@@ -176,6 +177,8 @@ namespace ServiceHost
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
             if (operation.Element == "KS2_ExpressEBillFillExpressEBill" && "".Equals(values[0])) FillExpressNos(arguments[0]);
             if (operation.Element.EndsWith("DeleteByID")) Forget(operation, arguments);
+            if (operation.Element == "KS2_RefuseOrderProcessOrder") Accept(arguments[0]);
+            if (DataNames(operation, arguments).Last() == "KS2_RetailOrderProcess.Post_BuildSortingBillWithResult") KeepSorted((string)values[0]);
             // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out; or
             // GenericSaveImportDataSet, a dictionary with the rows imported) is what GetTableDataEx2 of its name reads.
             if (operation.Element == "SaveDataSet" || operation.Element == "GenericSaveImportDataSet")
@@ -206,6 +209,7 @@ namespace ServiceHost
                 ShowExpressNos(found);
                 return FromData(found, type, false);
             }
+            if (DataNames(operation, arguments).Last() == "KS2_RetailOrder.DeleteByIDWithReturnCode") return FromText(DeleteOrder(operation, arguments), type);
             string detail = DetailByName(operation, arguments);
             if (detail != null) return FromText(detail, type);
             // A till's sale that CheckSave2 saved in this run is found by its manual number and shop.
@@ -245,6 +249,7 @@ namespace ServiceHost
                 lock (saved) if (saved.TryGetValue(name, out kept)) kept = kept.Copy();
                 if (kept != null)
                 {
+                    ShowShipped(kept);
                     ShowExpressNos(kept);
                     return FromData(kept, type, false);
                 }
@@ -444,8 +449,11 @@ namespace ServiceHost
         private void Forget(Operation operation, object[] arguments)
         {
             int at = Array.FindIndex(arguments, a => a is string);
-            if (at < 0) return;
-            string name = SavedName(operation, arguments, at) + ((string)arguments[at]).Trim();
+            if (at >= 0) Forget(SavedName(operation, arguments, at) + ((string)arguments[at]).Trim());
+        }
+
+        private void Forget(string name)
+        {
             lock (saved)
             {
                 foreach (string read in new[] { name, name.Replace("SelectByID", "GetPrintDataByID"), name.Replace("SelectByID", "SelectPrintByID") })
@@ -454,6 +462,40 @@ namespace ServiceHost
                     deleted.Add(read);
                 }
             }
+        }
+
+        /// <summary>
+        /// 077's 删除 (KS2_RetailOrder.DeleteByIDWithReturnCode) answers, as the server does, from the order's state (the one saved in this
+        /// run, else the data files' rows of it): Code 0 for one processed (配货'd in this run, or an OperatorStatusID other than 0), 1 for one
+        /// split (IsSplit), 3 for one merged (IsMerge); any other is deleted (Code 2) and forgotten, by 077's read-back and 105's list.
+        /// </summary>
+        private string DeleteOrder(Operation operation, object[] arguments)
+        {
+            string id = ((string)ParseJson((string)arguments[Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr")])["retailOrderID"] ?? "").Trim();
+            DataSet kept;
+            lock (saved) saved.TryGetValue("KS2_RetailOrderSelectByID." + id, out kept);
+            JObject[] rows = kept != null ? JArray.FromObject(kept.Tables[0]).Children<JObject>().ToArray()
+                : Directory.GetFiles(dataFolder, "*.txt").Select(File.ReadAllText).Where(t => t.Contains("\"" + id + "\""))
+                    .SelectMany(t => (ParseJson(t)["Result"] as JObject)?["KS2_RetailOrder"] as JArray ?? new JArray()).OfType<JObject>().Where(r => ((string)r["RetailOrderID"] ?? "").Trim() == id).ToArray();
+            Func<string, bool> holds = column => rows.Any(r => r[column] != null && !new[] { "", "0", "false" }.Contains(r[column].ToString().ToLowerInvariant()));
+            int code;
+            lock (sorted) code = sorted.Contains(id) || holds("OperatorStatusID") ? 0 : holds("IsSplit") ? 1 : holds("IsMerge") ? 3 : 2;
+            if (code == 2)
+            {
+                Forget("KS2_RetailOrderSelectByID." + id);
+                lock (saved) deleted.Add("KS2_RetailOrder.SelectByIDOptimize." + id);
+            }
+            return new JObject { { "Code", code }, { "Message", "" } }.ToString();
+        }
+
+        /// <summary>The orders of a sorting bill built (配货, 快速配货: a reply of Code 0 or 103 whose first table names them) are processed from then on.</summary>
+        private void KeepSorted(string reply)
+        {
+            JObject built;
+            try { built = ParseJson(reply); }
+            catch (Exception) { return; }
+            if (!new[] { 0, 103 }.Contains((int?)built["Code"] ?? -1) || !(built["Result"] is JObject tables)) return;
+            lock (sorted) foreach (JObject row in tables.Properties().FirstOrDefault()?.Value.Children<JObject>() ?? Enumerable.Empty<JObject>()) sorted.Add(((string)row["RetailOrderID"] ?? "").Trim());
         }
 
         /// <summary>A compressed DataSet sent, else null.</summary>
@@ -517,6 +559,21 @@ namespace ServiceHost
                 row["CheckID"] = id;
                 lock (shipped) shipped[Convert.ToString(row["RetailOrderID"]).Trim()] = row;
             }
+        }
+
+        /// <summary>
+        /// An order accepted (KS2_RefuseOrderProcessOrder, 004's 接单: sent its header) is kept as the server keeps it: later answers' rows of
+        /// it, as those of an order shipped, show it 已接单 (ProcessStatus), IsProcess ticked.
+        /// </summary>
+        private void Accept(object sent)
+        {
+            DataSet orders = Decompressed(sent);
+            if (orders == null || orders.Tables.Count == 0 || !orders.Tables[0].Columns.Contains("RetailOrderID")) return;
+            DataTable accepted = new DataTable();
+            accepted.Columns.Add("ProcessStatus");
+            accepted.Columns.Add("IsProcess", typeof(bool));
+            foreach (string id in orders.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["RetailOrderID"]).Trim()))
+                lock (shipped) if (!shipped.ContainsKey(id)) shipped[id] = accepted.Rows.Add("已接单", true);
         }
 
         private void ShowShipped(DataSet data)
@@ -676,6 +733,8 @@ namespace ServiceHost
             int at = Array.FindIndex(operation.RequestParameters, p => p.Name == "valueStr");
             if (at < 0 || !file.EndsWith(".FindByPageIndex.txt")) return text;
             JObject reply = ParseJson(text), tables = reply["Result"] as JObject;
+            // An order deleted in this run (077's 删除) is listed no more.
+            lock (saved) foreach (JObject row in reply.Descendants().OfType<JObject>().Where(r => r.Parent is JArray && deleted.Contains("KS2_RetailOrderSelectByID." + ((string)Cell(r, "RetailOrderID") ?? "").Trim())).ToList()) row.Remove();
             DataSet condition;
             try { condition = ParseJson((string)arguments[at]).Properties().Select(p => p.Value as JObject).Where(o => o != null).Select(o => o.ToObject<DataSet>()).FirstOrDefault(); }
             catch (Exception) { return text; }

@@ -137,6 +137,7 @@ namespace OnlineOrders.Tests
             }
         }
 
+        /// <summary>接单 of the focused order accepts it, not the order shown before; it is then read back and listed as accepted.</summary>
         [Fact]
         public void AcceptingTheFocusedOrder_AcceptsIt_EvenAfterAnotherOrderWasShown()
         {
@@ -153,6 +154,10 @@ namespace OnlineOrders.Tests
                 string accepted = log.ToString().Split('\n').Single(l => l.StartsWith("KS2_RefuseOrderProcessOrder("));
                 Assert.Contains("RO000001", accepted);
                 Assert.DoesNotContain("RO000002", accepted);
+
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "cheProcess").Checked);
+                Answering(() => Invoke(form, "btnQuery_Click", null, null));
+                Assert.Equal("已接单", Orders(form).Select("RetailOrderID = 'RO000001'").Single()["ProcessStatus"]);
             }
         }
 

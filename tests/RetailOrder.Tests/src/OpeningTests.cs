@@ -147,6 +147,26 @@ namespace RetailOrder.Tests
             });
         }
 
+        /// <summary>A new order of the channel TB01 with the goods of the barcodes scanned, saved.</summary>
+        private static void SaveNewOrder(frmRetailOrder form, Func<string, object> field, params string[] barcodes)
+        {
+            Run(form, "ToolbarNew_Click", null, null);
+            Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
+            channel.Value = "TB01";
+            foreach (System.Windows.Forms.Binding b in channel.DataBindings) b.WriteValue();
+            Run(form, "selectSellerNo_ButtonClick", null, null);
+            Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
+            foreach (string barcode in barcodes)
+            {
+                ((System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan)).Text = barcode;
+                Run(scan, "Input_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+            }
+            foreach (var typed in new[] { Tuple.Create("lookUpPayStatus", (object)3), Tuple.Create("txtPostFee", (object)"10"), Tuple.Create("txtReceiverName", (object)"李四"),
+                Tuple.Create("txtReceiverMobile", (object)"13900139000"), Tuple.Create("cmbReceiverState", (object)"广东省"), Tuple.Create("txtReceiverAddress", (object)"科技园路1号") })
+                Typed(field, typed.Item1, typed.Item2);
+            Assert.Empty(Replies.Messages(() => Run(form, "ToolbarSave_Click", null, null)));
+        }
+
         /// <summary>
         /// Two new orders saved in one run: the second, which the server's sorting data hold no row of, is allocated
         /// (快速配货) with the goods and quantities that it was saved with.
@@ -156,31 +176,40 @@ namespace RetailOrder.Tests
         {
             WithForm((form, field, log) =>
             {
-                foreach (string id in new[] { "RO000005", "RO000008" })
-                {
-                    Run(form, "ToolbarNew_Click", null, null);
-                    Torvoza.Controls.SelectControl channel = (Torvoza.Controls.SelectControl)field("selectSellerNo");
-                    channel.Value = "TB01";
-                    foreach (System.Windows.Forms.Binding b in channel.DataBindings) b.WriteValue();
-                    Run(form, "selectSellerNo_ButtonClick", null, null);
-                    Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
-                    foreach (string barcode in id == "RO000005" ? new[] { "6900000000002", "6900000000019" } : new[] { "6900000000002", "6900000000019", "6900000000002" })
-                    {
-                        ((System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan)).Text = barcode;
-                        Run(scan, "Input_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
-                    }
-                    foreach (var typed in new[] { Tuple.Create("lookUpPayStatus", (object)3), Tuple.Create("txtPostFee", (object)"10"), Tuple.Create("txtReceiverName", (object)"李四"),
-                        Tuple.Create("txtReceiverMobile", (object)"13900139000"), Tuple.Create("cmbReceiverState", (object)"广东省"), Tuple.Create("txtReceiverAddress", (object)"科技园路1号") })
-                        Typed(field, typed.Item1, typed.Item2);
-                    Assert.Empty(Replies.Messages(() => Run(form, "ToolbarSave_Click", null, null)));
-                    Assert.Equal(id, ((TextEdit)field("txtRetailOrderID")).Text);
-                }
+                SaveNewOrder(form, field, "6900000000002", "6900000000019");
+                Assert.Equal("RO000005", ((TextEdit)field("txtRetailOrderID")).Text);
+                SaveNewOrder(form, field, "6900000000002", "6900000000019", "6900000000002");
+                Assert.Equal("RO000008", ((TextEdit)field("txtRetailOrderID")).Text);
 
                 List<string> messages = Replies.Messages(form._BarManager.GetBarItem(Torvoza.Controls.ToolbarItems.FastAllocation).PerformClick);
 
                 Assert.Contains("成功生成配货单", messages.Single());
                 string built = log.ToString().Split('\n').Single(l => l.StartsWith("CallAction(action=KS2_RetailOrderProcess.Post_BuildSortingBillWithResult"));
                 Assert.Equal(new[] { "G001 2", "G002 1" }, Regex.Matches(built, "\"RetailOrderID\":\"RO000008\"[^}]*\"Goods_No\":\"(\\w+)\"[^}]*\"SortingQuantity\":\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
+            });
+        }
+
+        /// <summary>
+        /// 删除 of an order allocated (快速配货) is refused with the program's message; that of an order saved in the run deletes it:
+        /// it is read back no more, nor listed (105's list of orders).
+        /// </summary>
+        [Fact]
+        public void Deleting_ANewOrder_ForgetsIt_AndAnAllocatedOrderIsRefused()
+        {
+            WithForm((form, field, log) =>
+            {
+                SaveNewOrder(form, field, "6900000000002");
+                SaveNewOrder(form, field, "6900000000019");
+                Replies.Messages(form._BarManager.GetBarItem(Torvoza.Controls.ToolbarItems.FastAllocation).PerformClick);
+                Assert.Contains("已处理的订单不能删除", Replies.Messages(() => form.ToolbarDelete_Click(null, null), System.Windows.Forms.DialogResult.Yes).Last());
+
+                Run(form, "ShowData", "RO000005", false);
+                Assert.Single(Replies.Messages(() => form.ToolbarDelete_Click(null, null), System.Windows.Forms.DialogResult.Yes));
+                Run(form, "ShowData", "RO000005", false);
+
+                Assert.Empty(form._DsMain.Tables["KS2_RetailOrder"].Rows);
+                DataTable listed = Torvoza.Kingshop.Agent.KS2_RetailOrderProcess.FindByPageIndex(new DataSet(), 1, 100, "SYSTEM").Result.Tables["KS2_RetailOrder"];
+                Assert.Equal(new[] { "RO000001", "RO000002", "RO000003", "RO000004", "RO000006", "RO000007", "RO000008" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]).OrderBy(i => i));
             });
         }
 

@@ -47,8 +47,8 @@ namespace RetailOrder.Tests
             try { job(); } finally { timer.Stop(); }
         }
 
-        /// <summary>Runs the job, closing each message box it shows; gives back their texts.</summary>
-        public static List<string> Messages(Action job)
+        /// <summary>Runs the job, closing each message box it shows, or answering it with reply; gives back their texts.</summary>
+        public static List<string> Messages(Action job, DialogResult reply = DialogResult.None)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -57,7 +57,7 @@ namespace RetailOrder.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
                     texts.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
-                    box.Close();
+                    if (reply == DialogResult.None) box.Close(); else box.DialogResult = reply;
                 }
             };
             timer.Start();
