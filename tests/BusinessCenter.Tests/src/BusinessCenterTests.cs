@@ -92,7 +92,7 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
+                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "UnaffectedPriceAdjust", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo", "ExceptionStock", "AlertOutInDiffQuantity", "VipBack", "CheckReCall", "KS2_RetailOrderSend", "KS2_RetailOrderBack", "BirthdayVip" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
                 Assert.Equal("查看", alerts.GetRowCellValue(0, "Action"));
                 DataTable money = (DataTable)Field<GridControl>(form, "dgMoneySummary").DataSource;
                 Assert.Equal("0", money.Select("ItemKey = 'ReserveMoney'")[0]["Amount"]);
@@ -158,7 +158,7 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                alerts.FocusedRowHandle = 2;
+                alerts.FocusedRowHandle = Enumerable.Range(0, alerts.RowCount).Single(i => (string)alerts.GetRowCellValue(i, "ItemKey") == "Message");
                 Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
                 Form messages = Application.OpenForms.Cast<Form>().Single(f => f.Text == "信件中心");
                 Assert.Equal(1, ((DataTable)messages.Controls.OfType<DataGridView>().Single().DataSource).Rows.Count);
@@ -267,7 +267,7 @@ namespace BusinessCenter.Tests
                 Field<SimpleButton>(form, "btnRefind").PerformClick();
                 Assert.Equal(alerts + 1, Calls("WarningGetBusinessWarening").Length);
                 Assert.Equal(sales + 1, Calls("WarningGetSaleInformation").Length);
-                Assert.Equal(7, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
+                Assert.Equal(15, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
             }
         }
     }

@@ -114,6 +114,45 @@ namespace PosFind.Tests
             return shown;
         }
 
+        /// <summary>Double-clicks the focused row; returns the rows, by the columns named, of the detail dialog that it opens.</summary>
+        private static string[] DoubleClickDetail(FormFind form, params string[] columns)
+        {
+            string[] rows = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Torvoza.Kingshop.OrdersProcess.GridViewerForm detail in Application.OpenForms.OfType<Torvoza.Kingshop.OrdersProcess.GridViewerForm>().Where(f => f.Modal).ToList())
+                    {
+                        rows = Enumerable.Range(0, detail.GridView.RowCount).Select(i => string.Join(" ", columns.Select(c => detail.GridView.GetRowCellValue(i, c)))).ToArray();
+                        detail.Close();
+                    }
+                };
+                timer.Start();
+                typeof(FormFind).GetMethod("gvUnPost_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// 库存异常信息 lists the goods whose stock is wrong, and a double-click shows that goods' stock in the shop by colour
+        /// and size; 收货异常 lists the out bills received short, and a double-click shows the out bill's goods against those received.
+        /// </summary>
+        [Fact]
+        public void ADoubleClickOnAStockOrReceiptException_ShowsItsDetailRows()
+        {
+            using (FormFind form = Open("ExceptionStock", "库存异常信息", out DataTable modules))
+            {
+                Assert.Equal("库存异常信息(1)", modules.Rows[0]["Caption"]);
+                Assert.Equal(new[] { "G002 M -3", "G002 L 1" }, DoubleClickDetail(form, "Goods_No", "Size", "Quantity"));
+            }
+            using (FormFind form = Open("AlertOutInDiffQuantity", "收货异常", out _))
+            {
+                Assert.Equal(new[] { "G001 3 2", "G002 2 2" }, DoubleClickDetail(form, "Goods_No", "OutQuantity", "InQuantity"));
+                Assert.Contains("GetAlertOutInDiffDetail(billID=ST0003, billType=渠道调出,", log.ToString());
+            }
+        }
+
         [Fact]
         public void TransfersNotReceived_AreListedFromTheServiceForTheLastThreeDays_AndCountedInTheModuleCaption()
         {
