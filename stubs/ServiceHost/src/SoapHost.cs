@@ -206,6 +206,8 @@ namespace ServiceHost
                 ShowExpressNos(found);
                 return FromData(found, type, false);
             }
+            DataSet difference = RenoticeDifference(operation, arguments);
+            if (difference != null) return FromData(difference, type, false);
             string detail = DetailByName(operation, arguments);
             if (detail != null) return FromText(detail, type);
             // A till's sale that CheckSave2 saved in this run is found by its manual number and shop.
@@ -226,9 +228,16 @@ namespace ServiceHost
             }
             // The barcodes of a goods' colour, inner length and size are those of the barcode list (GetBarcodeDataSetByTimestamp.-1).
             if (operation.Element == "BarCodeGetBarcodeList") return RowsWith("GetBarcodeDataSetByTimestamp.-1.big.xml", new[] { "Goods_No", "ColorID", "Long", "Size" }, arguments)?.Select(r => Convert.ToString(r["Barcode"])).ToArray() ?? new string[0];
-            // A table kept for the run (saved whole, or by an import) is GetTableDataEx's data of it, as GetTableDataEx2's: the rows that its condition names.
+            // One table holds one set of rows, whichever call reads it: GetTableDataEx's data of a table is GetTableDataEx2's (kept for the run,
+            // saved whole or by an import, else its data file), the rows that its condition names.
             DataSet dictionary = null;
-            lock (saved) if (operation.Element == "GetTableDataEx" && saved.TryGetValue("GetTableDataEx2." + arguments[0], out dictionary)) dictionary = dictionary.Copy();
+            string whole = operation.Element == "GetTableDataEx" ? "GetTableDataEx2." + Path.GetFileName(Convert.ToString(arguments[0])) : null;
+            lock (saved) if (whole != null && saved.TryGetValue(whole, out dictionary)) dictionary = dictionary.Copy();
+            if (whole != null && dictionary == null && File.Exists(Path.Combine(dataFolder, whole + ".xml")))
+            {
+                dictionary = new DataSet();
+                dictionary.ReadXml(Path.Combine(dataFolder, whole + ".xml"));
+            }
             if (dictionary != null)
             {
                 KeepNamedRows(operation, dictionary, arguments);
@@ -801,6 +810,45 @@ namespace ServiceHost
                 }
             }
             return layout;
+        }
+
+        /// <summary>
+        /// RenoticeGetPuReturnAndRenoticeDifference (061's and 031's 差异明细): the goods whose quantity in the return sent differs from the
+        /// notice's, the notice being the bill that the stand-in holds under the ID sent (kept in this run, else a data file's); the goods of each
+        /// are their first table that carries Goods_No and Quantity. Null for any other call, or where the stand-in holds no such notice.
+        /// </summary>
+        private DataSet RenoticeDifference(Operation operation, object[] arguments)
+        {
+            if (!operation.Element.StartsWith("RenoticeGetPuReturnAndRenoticeDifference")) return null;
+            string id = Convert.ToString(arguments[0]).Trim();
+            DataSet notice;
+            string file;
+            lock (saved)
+            {
+                notice = saved.Where(k => k.Key.Contains("SelectByID.") && k.Key.EndsWith("." + id)).Select(k => k.Value).FirstOrDefault();
+                file = id.Length == 0 || notice != null ? null : Directory.GetFiles(dataFolder, "*SelectByID*." + id + ".xml").FirstOrDefault(f => !deleted.Contains(Path.GetFileNameWithoutExtension(f)));
+            }
+            if (file != null) (notice = new DataSet()).ReadXml(file);
+            Func<DataSet, DataTable> goods = d => d?.Tables.Cast<DataTable>().FirstOrDefault(t => t.Columns.Contains("Goods_No") && t.Columns.Contains("Quantity"));
+            DataTable noticed = goods(notice), sent = goods(Decompressed(arguments[3]));
+            if (noticed == null) return null;
+            Func<DataTable, string, decimal> quantity = (t, g) => t?.Select().Where(r => Convert.ToString(r["Goods_No"]).Trim() == g && !r.IsNull("Quantity")).Sum(r => Convert.ToDecimal(r["Quantity"])) ?? 0;
+            DataTable differ = new DataTable("Difference");
+            differ.Columns.Add("Goods_No");
+            differ.Columns.Add("Goods_Name");
+            differ.Columns.Add("NoticeQuantity", typeof(decimal));
+            differ.Columns.Add("Quantity", typeof(decimal));
+            differ.Columns.Add("DiffQuantity", typeof(decimal));
+            IEnumerable<DataRow> lines = noticed.Select().Concat(sent?.Select() ?? new DataRow[0]);
+            foreach (string no in lines.Select(r => Convert.ToString(r["Goods_No"]).Trim()).Where(g => g.Length > 0).Distinct())
+            {
+                decimal from = quantity(noticed, no), to = quantity(sent, no);
+                string name = lines.Where(r => r.Table.Columns.Contains("Goods_Name") && Convert.ToString(r["Goods_No"]).Trim() == no).Select(r => Convert.ToString(r["Goods_Name"])).FirstOrDefault(n => n.Length > 0);
+                if (from != to) differ.Rows.Add(no, name, from, to, to - from);
+            }
+            DataSet answer = new DataSet();
+            answer.Tables.Add(differ);
+            return answer;
         }
 
         /// <summary>

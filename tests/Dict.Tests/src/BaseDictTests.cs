@@ -288,12 +288,8 @@ namespace Dict.Tests
             });
         }
 
-        /// <summary>
-        /// 导入 on the colours, after 03 saved, reads the module's import fields from the server, matches the sheet's headers to
-        /// them and sends the dictionary as saved with the file's two colours added; the form opened again lists them all.
-        /// </summary>
-        [Fact]
-        public void ImportOnTheColours_SendsTheSavedDictionaryWithTheFilesTwoColours_ListedWhenOpenedAgain()
+        /// <summary>导入 on the form's dictionary of a sheet 颜色 with the colours 07 紫 and 08 灰, as the user picks the file and 导入s it.</summary>
+        private static void ImportTwoColours(Base_Dict form)
         {
             string file = Path.Combine(Path.GetTempPath(), "colours-import.xls");
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
@@ -305,26 +301,36 @@ namespace Dict.Tests
                 for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
             }
             using (FileStream stream = File.Create(file)) book.Write(stream);
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo choose = box.GetType().GetField("bteFile", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (choose == null) { box.Close(); continue; }
+                        ((Control)choose.GetValue(box)).Text = file;
+                        ((DevExpress.XtraEditors.SimpleButton)box.GetType().GetField("btnImport", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).PerformClick();
+                    }
+                };
+                timer.Start();
+                Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.Other5).PerformClick();
+            }
+        }
+
+        /// <summary>
+        /// 导入 on the colours, after 03 saved, reads the module's import fields from the server, matches the sheet's headers to
+        /// them and sends the dictionary as saved with the file's two colours added; the form opened again lists them all.
+        /// </summary>
+        [Fact]
+        public void ImportOnTheColours_SendsTheSavedDictionaryWithTheFilesTwoColours_ListedWhenOpenedAgain()
+        {
             WithDictionary("DictColor", (form, log) =>
             {
                 Item(form, "编辑").PerformClick();
                 ((DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource).Rows.Add("03", "红", "03", false);
                 Answering(() => Item(form, "保存").PerformClick());
-                using (Timer timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        {
-                            FieldInfo choose = box.GetType().GetField("bteFile", BindingFlags.NonPublic | BindingFlags.Instance);
-                            if (choose == null) { box.Close(); continue; }
-                            ((Control)choose.GetValue(box)).Text = file;
-                            ((DevExpress.XtraEditors.SimpleButton)box.GetType().GetField("btnImport", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).PerformClick();
-                        }
-                    };
-                    timer.Start();
-                    Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.Other5).PerformClick();
-                }
+                ImportTwoColours(form);
                 string call = log.ToString().Split('\n').First(l => l.StartsWith("GenericSaveImportDataSet("));
                 Assert.Contains("<ColorID>03</ColorID> <Color>红</Color>", call);
                 Assert.Contains("<ColorID>07</ColorID> <Color>紫</Color> <ColorGroup /> <ShutOut>false</ShutOut>", call);
@@ -333,6 +339,25 @@ namespace Dict.Tests
                 {
                     DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(again, "dgBase").DataSource;
                     Assert.Equal(new[] { "01", "02", "03", "07", "08" }, listed.Select().Select(r => r["ColorID"]));
+                }
+            });
+        }
+
+        /// <summary>
+        /// 导入 on the colours as they are listed (01 白 in group 01, 02 黑 in group 02 and 停用) keeps them as listed beside the two
+        /// imported: the import reads the same table as the list.
+        /// </summary>
+        [Fact]
+        public void ImportOnTheListedColours_KeepsTheirGroupsAndStopped()
+        {
+            WithDictionary("DictColor", (form, log) =>
+            {
+                ImportTwoColours(form);
+                using (Base_Dict again = Opened("DictColor"))
+                {
+                    DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(again, "dgBase").DataSource;
+                    Assert.Equal(new[] { "01 白 01 False", "02 黑 02 True", "07 紫  False", "08 灰  False" },
+                        listed.Select().Select(r => r["ColorID"] + " " + r["Color"] + " " + r["ColorGroup"] + " " + r["ShutOut"]));
                 }
             });
         }

@@ -127,6 +127,8 @@ namespace Forms.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         shown.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box)));
+                        // A list shown (差异明细): its rows.
+                        if (box is FormBillEx list) shown.AddRange(((DataTable)list.devGridControl1.DataSource).Select().Select(r => string.Join(" ", r.ItemArray)));
                         box.DialogResult = answer;
                     }
                 };
@@ -330,6 +332,30 @@ namespace Forms.Tests
                 Assert.Contains("<Customer_ID>A1</Customer_ID>", call);
                 Assert.Contains("<Goods_No>G002</Goods_No>", call);
                 Assert.Contains("<ColorID>01</ColorID><Color>白</Color><Long>00</Long><Quantity>3.00</Quantity><S1>1</S1><S2>2</S2>", call.Replace(" ", ""));
+            }
+        }
+
+        /// <summary>
+        /// 保存's check of a return of its notice PU0001 against the notice: with the notice's quantities it passes and shows nothing;
+        /// with other quantities (G001 6 against 3) it shows 差异明细, the goods that differ, and asks whether to go on (No stops the save).
+        /// </summary>
+        [Fact]
+        public void AReturnsCheckAgainstItsNotice_ShowsTheGoodsThatDiffer()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (ShopReturnBySupplyForm form = new ShopReturnBySupplyForm("PU0001", HandleBillType.Add))
+            {
+                form.Show();
+                ValidatorParameters save = new ValidatorParameters { Form = form, ValidatorType = ValidatorType.Save };
+                bool passed = false;
+                Assert.Empty(Answering(() => passed = ShopReturnBySupplyValidator.CheckRenoticeDifferent(save), DialogResult.No));
+                Assert.True(passed && form.IsEquals);
+
+                ((DataTable)Goods(form).GridControl.DataSource).Select("Goods_No = 'G001'")[0]["Quantity"] = 6;
+                List<string> shown = Answering(() => passed = ShopReturnBySupplyValidator.CheckRenoticeDifferent(save), DialogResult.No);
+                Assert.Contains("G001 衬衫 3 6 3", shown);
+                Assert.DoesNotContain(shown, l => l.StartsWith("G002"));
+                Assert.False(passed || form.IsEquals);
             }
         }
 
