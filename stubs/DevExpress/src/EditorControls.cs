@@ -89,12 +89,17 @@ namespace DevExpress.XtraEditors
         protected override void OnValidated(EventArgs e)
         {
             validating = true;
+            keepsFocus = false;
             try { base.OnValidated(e); } finally { validating = false; }
+            // Mono goes on with the move that began the validation after a handler gave the focus back (a warning, then Focus()).
+            if (keepsFocus && IsHandleCreated) BeginInvoke(new Action(() => InnerControl?.Focus()));
             OldEditValue = editValue;
             if (!(Parent is DataGridView)) isModified = false;
         }
         /// <summary>True while the editor is validated: the focus is leaving it.</summary>
-        private bool validating;
+        private protected bool validating;
+        /// <summary>Set when the editor is focused again while it is validated.</summary>
+        private protected bool keepsFocus;
         /// <summary>True while the user edits the value: the editor has the focus.</summary>
         protected virtual bool IsUserEdit { get { return ContainsFocus; } }
 
@@ -244,7 +249,7 @@ namespace DevExpress.XtraEditors
         public void DeselectAll() { textBox.DeselectAll(); }
         public void ScrollToCaret() { textBox.ScrollToCaret(); }
         public void Select(int start, int length) { textBox.Select(start, length); }
-        public new bool Focus() { return textBox.Focus(); }
+        public new bool Focus() { keepsFocus |= validating; return textBox.Focus(); }
     }
 
     /// <summary>
@@ -437,6 +442,22 @@ namespace DevExpress.XtraEditors
         {
             get { IList l = Properties.GetList(); object row = Properties.GetDataSourceRowByKeyValue(EditValue); return l == null || row == null ? -1 : l.IndexOf(row); }
             set { IList l = Properties.GetList(); EditValue = l == null || value < 0 || value >= l.Count ? null : RepositoryItemLookUpEditBase.GetMember(l[value], Properties.ValueMember); }
+        }
+
+        /// <summary>The last value that the list holds, or none.</summary>
+        private object listValue;
+        protected override void OnEditValueChanged() { if (Convert.ToString(EditValue) == "" || Properties.GetDataSourceRowByKeyValue(EditValue) != null) listValue = EditValue; base.OnEditValueChanged(); }
+        /// <summary>Typed text takes the value of the list's row that shows it; text that no row shows puts back the list's last value.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            IList l = Properties.GetList();
+            string text = Convert.ToString(EditValue);
+            if (isModified && l != null && text != "" && Properties.GetDataSourceRowByKeyValue(EditValue) == null)
+            {
+                object row = l.Cast<object>().FirstOrDefault(o => string.Equals(Convert.ToString(RepositoryItemLookUpEditBase.GetMember(o, Properties.DisplayMember)), text, StringComparison.CurrentCultureIgnoreCase));
+                EditValue = row == null ? listValue : RepositoryItemLookUpEditBase.GetMember(row, Properties.ValueMember);
+            }
+            base.OnValidating(e);
         }
 
         private ListBox list;
@@ -817,20 +838,25 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanel : Panel { }
 
-    /// <summary>Two panels with a splitter between them; the fixed panel (Panel1 unless set) keeps its size, SplitterPosition, as the container grows.</summary>
+    /// <summary>
+    /// Two panels with a splitter between them; the fixed panel (Panel1 unless set) keeps its size, SplitterPosition, as the
+    /// container grows. A split whose SplitterPosition is not set gives its fixed panel 100 pixels once it is large enough.
+    /// </summary>
     public class SplitContainerControl : SplitContainer
     {
         public SplitContainerControl() { base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1; AttachPanels(); }
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         protected override void OnCreateControl() { base.OnCreateControl(); AttachPanels(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (!positioned && Extent > 100 + SplitterWidth + Panel1MinSize) SplitterPosition = 100; }
+        private bool positioned;
         private void AttachPanels() { if (Panel1.Parent == null) base.Panel1.Controls.Add(Panel1); if (Panel2.Parent == null) base.Panel2.Controls.Add(Panel2); }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         private int Extent { get { return Orientation == Orientation.Vertical ? Width : Height; } }
         public int SplitterPosition
         {
             get { return FixedPanel == SplitFixedPanel.Panel2 ? Extent - SplitterDistance - SplitterWidth : SplitterDistance; }
-            set { int distance = FixedPanel == SplitFixedPanel.Panel2 ? Extent - value - SplitterWidth : value; if (value > 0 && distance > 0) SplitterDistance = distance; }
+            set { positioned = true; int distance = FixedPanel == SplitFixedPanel.Panel2 ? Extent - value - SplitterWidth : value; if (value > 0 && distance > 0) SplitterDistance = distance; }
         }
         public new SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)base.FixedPanel; } set { base.FixedPanel = (System.Windows.Forms.FixedPanel)value; } }
         public SplitPanelVisibility PanelVisibility { get; set; }

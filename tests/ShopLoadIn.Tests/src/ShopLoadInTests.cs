@@ -227,7 +227,7 @@ namespace ShopLoadIn.Tests
         }
 
         [Fact]
-        public void ABillHandedToEdit_IsListedAndShown()
+        public void ABillHandedToEdit_IsListedAndShown_ItsGoodsGridsShowingRows()
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -235,6 +235,9 @@ namespace ShopLoadIn.Tests
             {
                 Answering(DialogResult.Yes, () => { form.Show(); Application.DoEvents(); });
                 Assert.Equal("SI0001", Field<Control>(form, "txtShopTinID").Text);
+                // The goods grids take the split's first 100 pixels (SplitterPosition unset), enough to show their rows.
+                Assert.Equal(100, Field<Control>(form, "dgGoodsDetail").Height);
+                Assert.Equal(100, Field<Control>(form, "dgSSGoodsDetail").Height);
             }
         }
 

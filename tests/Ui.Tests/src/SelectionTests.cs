@@ -88,14 +88,15 @@ namespace Ui.Tests
             Assert.Null(select.CurrentRow);
         }
 
-        /// <summary>Tab from a code that the list does not hold warns and keeps the focus in the box; a known code then leaves it.</summary>
+        /// <summary>Tab from a code that the list does not hold warns and keeps the focus in the box; a known code then leaves it for the grid after it.</summary>
         [Fact]
         public void TabFromACodeTheListDoesNotHold_WarnsAndKeepsTheFocus()
         {
             using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
             {
                 SelectControl select = new SelectControl { DataSource = Grids.Goods(), ValueMember = "Code", DisplayMember = "Name" };
-                TextBox next = new TextBox();
+                // The next control is a grid, a container of its own.
+                DevExpress.XtraGrid.GridControl next = new DevExpress.XtraGrid.GridControl();
                 form.Controls.AddRange(new Control[] { select, next });
                 // Bound as a bill's header binds it: the binding writes the value as the box is validated.
                 DataTable bill = new DataTable("Bill");
@@ -119,7 +120,7 @@ namespace Ui.Tests
                         }
                     };
                     timer.Start();
-                    try { select.MaskBox.PreProcessMessage(ref tab); } finally { timer.Dispose(); }
+                    try { select.MaskBox.PreProcessMessage(ref tab); Application.DoEvents(); } finally { timer.Dispose(); }
                 };
 
                 typeAndTab("Z9");
@@ -132,7 +133,7 @@ namespace Ui.Tests
                 Assert.Empty(shown);
                 Assert.Equal("B2<=>Skirt", select.Text);
                 Assert.Equal("B2", bill.Rows[0]["Code"]);
-                Assert.True(next.Focused);
+                Assert.True(next.ContainsFocus);
             }
         }
 

@@ -122,8 +122,9 @@ namespace Vip.Tests
             }
         }
 
+        /// <summary>A top-up is saved with its count, and with a type of the list: a typed type that the list lacks gives back the list's value as the box is left.</summary>
         [Fact]
-        public void TopUp_IsSavedAsMode1_WithAPositiveCount()
+        public void TopUp_IsSavedAsMode1_WithAPositiveCount_AndATypeOfTheList()
         {
             StringWriter log = new ServiceHost.HostLog();
             using (Start(log))
@@ -131,7 +132,12 @@ namespace Vip.Tests
             {
                 Field<SimpleButton>(form, "cmdAdd").PerformClick();
                 Field<LookUpEdit>(form, "lueGoods").EditValue = "G01";
-                Field<LookUpEdit>(form, "lueCardType").EditValue = "Month";
+                LookUpEdit type = Field<LookUpEdit>(form, "lueCardType");
+                type.Focus();
+                type.EditValue = "Month";
+                type.MaskBox.Text = "1";
+                Field<TextBox>(form, "txtQty").Focus();
+                Assert.Equal("Month", type.EditValue);
                 Field<TextBox>(form, "txtQty").Text = "5";
                 Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btnSave").PerformClick());
 
@@ -139,6 +145,7 @@ namespace Vip.Tests
                 Assert.NotNull(save);
                 Assert.Contains("<Mode>1</Mode>", save);
                 Assert.Contains("<UseQty>5</UseQty>", save);
+                Assert.Contains("<CardType>Month</CardType>", save);
                 Assert.Contains("<Vip>V001</Vip>", save);
                 Assert.Contains("<ExpireDate>" + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"), save);
                 Assert.Contains("isModify=False", save);
