@@ -276,7 +276,9 @@ namespace Torvoza.Eip
             txtRemark.Text = ConvertService.ConvertToString(drShopTout["Remark"]);
             txtManual_ID.Text = ConvertService.ConvertToString(drShopTout["Manual_ID"]);
 
-            sltTinShop.SetValue(ConvertService.ConvertToString(drShopTout["TinShop"]));
+            // Set as the sending shop is: the customer list that SetValue looks the shop up in may not have come yet (027's link opens the bill at once).
+            sltTinShop.Display = ConvertService.ConvertToString(drShopTout["TinShopAbv"]);
+            sltTinShop.Value = ConvertService.ConvertToString(drShopTout["TinShop"]);
             sltToutShop.Display = ConvertService.ConvertToString(drShopTout["ToutShopAbv"]);
             sltToutShop.Value = ConvertService.ConvertToString(drShopTout["ToutShop"]);
 

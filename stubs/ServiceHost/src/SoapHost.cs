@@ -584,21 +584,22 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// A …Find whose condition (rows of ID, Data) names a bill saved in this run by its key lists that bill: its header, in the
-        /// columns of the list's data file where there is one.
+        /// A …Find whose condition (rows of ID, Data) names a bill saved in this run, or one that the data files hold, by its key lists
+        /// that bill: its header, in the columns of the list's data file where there is one.
         /// </summary>
         private DataSet SavedFound(Operation operation, object[] arguments)
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
             if (!operation.Element.EndsWith("Find") || at < 0) return null;
             string name = SavedName(operation, arguments, at);
-            lock (saved) if (!saved.Keys.Any(k => k.StartsWith(name))) return null;
             DataSet condition = Decompressed(arguments[at]);
             if (condition == null || condition.Tables.Count == 0 || !condition.Tables[0].Columns.Contains("ID") || !condition.Tables[0].Columns.Contains("Data")) return null;
             foreach (DataRow row in condition.Tables[0].Rows)
             {
                 DataSet bill;
-                lock (saved) if (!saved.TryGetValue(name + Convert.ToString(row["Data"]).Trim(), out bill)) continue;
+                string id = name + Convert.ToString(row["Data"]).Trim(), shipped = Path.Combine(dataFolder, id + ".xml");
+                lock (saved) if (!saved.TryGetValue(id, out bill) && (deleted.Contains(id) || !File.Exists(shipped))) continue;
+                if (bill == null) (bill = new DataSet()).ReadXml(shipped);
                 if (!string.Equals(bill.Tables[0].Columns[0].ColumnName, Convert.ToString(row["ID"]), StringComparison.OrdinalIgnoreCase)) continue;
                 // In the list's own columns, where its data file gives them.
                 string file = DataFile(operation, arguments);

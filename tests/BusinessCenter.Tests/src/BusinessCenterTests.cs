@@ -24,8 +24,8 @@ using static Pos.Tests.FormControls;
 namespace BusinessCenter.Tests
 {
     /// <summary>
-    /// The business centre of shop A1 on the services' stand-in: seven alerts (未审核单据 5 bills, 渠道未收货 2,
-    /// then 未读信件 and four more of 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
+    /// The business centre of shop A1 on the services' stand-in: fifteen alerts (未审核单据 5 bills, 渠道未收货 and 渠道未调入 2,
+    /// then 未读信件 and eleven more of 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
     /// and of its 7-day cycle panel (ObjectiveDay) from the tests' own data.
     /// </summary>
     public class BusinessCenterTests
@@ -92,7 +92,8 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
+                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "ShopNoLoadIn", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo",
+                    "CustNotReceipt", "CustPuRenotice", "UnfinishedRenotice", "UnfinishedShopApplyout", "ShopNoLoadOut", "ShopNoDealereturn", "UnfinishedCheck" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
                 Assert.Equal("查看", alerts.GetRowCellValue(0, "Action"));
                 DataTable money = (DataTable)Field<GridControl>(form, "dgMoneySummary").DataSource;
                 Assert.Equal("0", money.Select("ItemKey = 'ReserveMoney'")[0]["Amount"]);
@@ -158,7 +159,7 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                alerts.FocusedRowHandle = 2;
+                alerts.FocusedRowHandle = 3;
                 Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
                 Form messages = Application.OpenForms.Cast<Form>().Single(f => f.Text == "信件中心");
                 Assert.Equal(1, ((DataTable)messages.Controls.OfType<DataGridView>().Single().DataSource).Rows.Count);
@@ -237,6 +238,30 @@ namespace BusinessCenter.Tests
         }
 
         [Fact]
+        public void ASupplierArrivalNotReceivedOpensFromItsFinderAsANewReceiptMadeFromIt()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                GridView alerts = Field<GridView>(form, "gvAlert");
+                alerts.FocusedRowHandle = Enumerable.Range(0, alerts.RowCount).Single(i => (string)alerts.GetRowCellValue(i, "ItemKey") == "CustNotReceipt");
+                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                using (FormFind find = Application.OpenForms.OfType<FormFind>().Single())
+                {
+                    Assert.Equal("渠道采购未收货", find.Text);
+                    Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                    using (ShopReceiveBySupplyForm receipt = Application.OpenForms.OfType<ShopReceiveBySupplyForm>().Single())
+                    {
+                        receipt.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "保存").PerformClick();
+                        string saved = Calls("MathodRoutingSave").Last();
+                        Assert.Contains("<ArrivalID>AR0001</ArrivalID> <Supply_No>S01</Supply_No> <Customer_ID>A1</Customer_ID>", saved);
+                        Assert.Contains("<Goods_No>G002</Goods_No>", saved);
+                        Assert.Contains("<Quantity>4.00</Quantity> <S1>0</S1> <S2>2</S2> <S3>2</S3>", saved);
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void ACyclePanelAndTheSharedCycleReloadFromTheEndDateBackTheDaysGiven()
         {
             using (BusinessCenterForm form = Open())
@@ -267,7 +292,7 @@ namespace BusinessCenter.Tests
                 Field<SimpleButton>(form, "btnRefind").PerformClick();
                 Assert.Equal(alerts + 1, Calls("WarningGetBusinessWarening").Length);
                 Assert.Equal(sales + 1, Calls("WarningGetSaleInformation").Length);
-                Assert.Equal(7, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
+                Assert.Equal(15, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
             }
         }
     }
