@@ -79,6 +79,15 @@ namespace BusinessCenter.Tests
             catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
+        // The finder that the alert of that kind opens.
+        private static FormFind OpenFinder(BusinessCenterForm form, string itemKey)
+        {
+            GridView alerts = Field<GridView>(form, "gvAlert");
+            alerts.FocusedRowHandle = Enumerable.Range(0, alerts.RowCount).Single(i => (string)alerts.GetRowCellValue(i, "ItemKey") == itemKey);
+            Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+            return Application.OpenForms.OfType<FormFind>().Single();
+        }
+
         private static string[] Calls(string operation)
         {
             lock (log) return log.ToString().Split('\n').Where(l => l.StartsWith(operation + "(")).ToArray();
@@ -242,10 +251,7 @@ namespace BusinessCenter.Tests
         {
             using (BusinessCenterForm form = Open())
             {
-                GridView alerts = Field<GridView>(form, "gvAlert");
-                alerts.FocusedRowHandle = Enumerable.Range(0, alerts.RowCount).Single(i => (string)alerts.GetRowCellValue(i, "ItemKey") == "CustNotReceipt");
-                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
-                using (FormFind find = Application.OpenForms.OfType<FormFind>().Single())
+                using (FormFind find = OpenFinder(form, "CustNotReceipt"))
                 {
                     Assert.Equal("渠道采购未收货", find.Text);
                     Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
@@ -256,6 +262,29 @@ namespace BusinessCenter.Tests
                         Assert.Contains("<ArrivalID>AR0001</ArrivalID> <Supply_No>S01</Supply_No> <Customer_ID>A1</Customer_ID>", saved);
                         Assert.Contains("<Goods_No>G002</Goods_No>", saved);
                         Assert.Contains("<Quantity>4.00</Quantity> <S1>0</S1> <S2>2</S2> <S3>2</S3>", saved);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void ATransferNotReceivedOpensFromItsFinderAsALoadInBetweenItsShops()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                using (FormFind find = OpenFinder(form, "ShopNoLoadIn"))
+                using (Timer yes = new Timer { Interval = 50 })
+                {
+                    // 请确认是否取明细？: the load-out's goods are taken as received.
+                    yes.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                    yes.Start();
+                    Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                    using (ShopLoadInForm loadIn = Application.OpenForms.OfType<ShopLoadInForm>().Single())
+                    {
+                        Application.DoEvents();
+                        loadIn.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "保存").PerformClick();
+                        string saved = Calls("MathodRoutingSave").Last(c => c.Contains("<ShopToutID>ST0001</ShopToutID>"));
+                        Assert.Contains("<ToutShop>A2</ToutShop> <ToutShopAbv>二店</ToutShopAbv> <TinShop>A1</TinShop>", saved);
                     }
                 }
             }
