@@ -24,8 +24,8 @@ using static Pos.Tests.FormControls;
 namespace BusinessCenter.Tests
 {
     /// <summary>
-    /// The business centre of shop A1 on the services' stand-in: seven alerts (未审核单据 5 bills, 渠道未收货 2,
-    /// then 未读信件 and four more of 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
+    /// The business centre of shop A1 on the services' stand-in: fifteen alerts (未审核单据 5 bills, 渠道未收货 and 渠道未调入 2,
+    /// then 未读信件 and eleven more of 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
     /// and of its 7-day cycle panel (ObjectiveDay) from the tests' own data.
     /// </summary>
     public class BusinessCenterTests
@@ -79,6 +79,15 @@ namespace BusinessCenter.Tests
             catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
+        // The finder that the alert of that kind opens.
+        private static FormFind OpenFinder(BusinessCenterForm form, string itemKey)
+        {
+            GridView alerts = Field<GridView>(form, "gvAlert");
+            alerts.FocusedRowHandle = Enumerable.Range(0, alerts.RowCount).Single(i => (string)alerts.GetRowCellValue(i, "ItemKey") == itemKey);
+            Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+            return Application.OpenForms.OfType<FormFind>().Single();
+        }
+
         private static string[] Calls(string operation)
         {
             lock (log) return log.ToString().Split('\n').Where(l => l.StartsWith(operation + "(")).ToArray();
@@ -92,7 +101,9 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "UnaffectedPriceAdjust", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo", "ExceptionStock", "AlertOutInDiffQuantity", "VipBack", "CheckReCall", "KS2_RetailOrderSend", "KS2_RetailOrderBack", "BirthdayVip" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
+                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "UnaffectedPriceAdjust", "ShopNoLoadIn", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo",
+                    "ExceptionStock", "AlertOutInDiffQuantity", "VipBack", "CheckReCall", "KS2_RetailOrderSend", "KS2_RetailOrderBack", "BirthdayVip",
+                    "CustNotReceipt", "CustPuRenotice", "UnfinishedRenotice", "UnfinishedShopApplyout", "ShopNoLoadOut", "ShopNoDealereturn", "UnfinishedCheck" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
                 Assert.Equal("查看", alerts.GetRowCellValue(0, "Action"));
                 DataTable money = (DataTable)Field<GridControl>(form, "dgMoneySummary").DataSource;
                 Assert.Equal("0", money.Select("ItemKey = 'ReserveMoney'")[0]["Amount"]);
@@ -237,6 +248,50 @@ namespace BusinessCenter.Tests
         }
 
         [Fact]
+        public void ASupplierArrivalNotReceivedOpensFromItsFinderAsANewReceiptMadeFromIt()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                using (FormFind find = OpenFinder(form, "CustNotReceipt"))
+                {
+                    Assert.Equal("渠道采购未收货", find.Text);
+                    Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                    using (ShopReceiveBySupplyForm receipt = Application.OpenForms.OfType<ShopReceiveBySupplyForm>().Single())
+                    {
+                        receipt.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "保存").PerformClick();
+                        string saved = Calls("MathodRoutingSave").Last();
+                        Assert.Contains("<ArrivalID>AR0001</ArrivalID> <Supply_No>S01</Supply_No> <Customer_ID>A1</Customer_ID>", saved);
+                        Assert.Contains("<Goods_No>G002</Goods_No>", saved);
+                        Assert.Contains("<Quantity>4.00</Quantity> <S1>0</S1> <S2>2</S2> <S3>2</S3>", saved);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void ATransferNotReceivedOpensFromItsFinderAsALoadInBetweenItsShops()
+        {
+            using (BusinessCenterForm form = Open())
+            {
+                using (FormFind find = OpenFinder(form, "ShopNoLoadIn"))
+                using (Timer yes = new Timer { Interval = 50 })
+                {
+                    // 请确认是否取明细？: the load-out's goods are taken as received.
+                    yes.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                    yes.Start();
+                    Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                    using (ShopLoadInForm loadIn = Application.OpenForms.OfType<ShopLoadInForm>().Single())
+                    {
+                        Application.DoEvents();
+                        loadIn.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "保存").PerformClick();
+                        string saved = Calls("MathodRoutingSave").Last(c => c.Contains("<ShopToutID>ST0001</ShopToutID>"));
+                        Assert.Contains("<ToutShop>A2</ToutShop> <ToutShopAbv>二店</ToutShopAbv> <TinShop>A1</TinShop>", saved);
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void ACyclePanelAndTheSharedCycleReloadFromTheEndDateBackTheDaysGiven()
         {
             using (BusinessCenterForm form = Open())
@@ -267,7 +322,7 @@ namespace BusinessCenter.Tests
                 Field<SimpleButton>(form, "btnRefind").PerformClick();
                 Assert.Equal(alerts + 1, Calls("WarningGetBusinessWarening").Length);
                 Assert.Equal(sales + 1, Calls("WarningGetSaleInformation").Length);
-                Assert.Equal(15, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
+                Assert.Equal(23, ((DataTable)Field<GridControl>(form, "dgAlert").DataSource).Rows.Count);
             }
         }
     }
