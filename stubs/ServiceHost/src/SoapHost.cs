@@ -206,6 +206,7 @@ namespace ServiceHost
             if (found != null)
             {
                 ShowShipped(found);
+                ShowCardNames(operation, found);
                 ShowExpressNos(found);
                 return FromData(found, type, false);
             }
@@ -259,6 +260,7 @@ namespace ServiceHost
                 if (kept != null)
                 {
                     ShowShipped(kept);
+                    ShowCardNames(operation, kept);
                     ShowExpressNos(kept);
                     return FromData(kept, type, false);
                 }
@@ -593,6 +595,22 @@ namespace ServiceHost
                 if (qty > 0) sum["Total"] = Convert.ToInt32(sum["Total"]) + qty;
                 else sum["UsedQty"] = Convert.ToInt32(sum["UsedQty"]) - qty;
                 sum["RemainingQty"] = Convert.ToInt32(sum["Total"]) - Convert.ToInt32(sum["UsedQty"]);
+            }
+        }
+
+        /// <summary>
+        /// A service card's record saved in this run (UseCardSelectByID, UseCardSelectPrintByID) shows the names that it was saved without, as the
+        /// server reads them from its goods and VIP tables: its goods' (UseCardGetGoodsList) and its member's (CustomerVipSelectByID of its card).
+        /// </summary>
+        private void ShowCardNames(Operation operation, DataSet data)
+        {
+            if (!operation.Element.StartsWith("UseCard")) return;
+            foreach (DataRow row in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("Vip") && t.Columns.Contains("Goods_No")).SelectMany(t => t.Select()))
+            {
+                if (row.Table.Columns.Contains("Goods_Name") && Convert.ToString(row["Goods_Name"]).Length == 0)
+                    row["Goods_Name"] = RowsWith("UseCardGetGoodsList.xml", new[] { "Goods_No" }, new[] { row["Goods_No"] })?.Select(r => r["Goods_Name"]).FirstOrDefault() ?? DBNull.Value;
+                if (row.Table.Columns.Contains("Name") && Convert.ToString(row["Name"]).Length == 0)
+                    row["Name"] = RowsWith("CustomerVipSelectByID." + Path.GetFileName(Convert.ToString(row["Vip"]).Trim()) + ".xml", new[] { "Vip" }, new[] { row["Vip"] })?.Select(r => r["Name"]).FirstOrDefault() ?? DBNull.Value;
             }
         }
 

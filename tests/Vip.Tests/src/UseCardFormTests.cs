@@ -266,6 +266,50 @@ namespace Vip.Tests
             }
         }
 
+        /// <summary>A top-up saved without its names, opened for 修改 and printed, shows its goods' name and its member's, from the goods and VIP tables.</summary>
+        [Fact]
+        public void ASavedTopUp_OpenedForModifyAndPrinted_ShowsItsGoodsAndMembersNames()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (UseCardForm form = OpenWithCard("V001"))
+            {
+                string templates = Path.Combine(Application.StartupPath, "PrintSchema", "ReportSchema"), template = Path.Combine(templates, "UseCard.repx");
+                Directory.CreateDirectory(templates);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintSchema", "ReportSchema", "UseCard.repx"), template, true);
+                DataTable shown = null;
+                try
+                {
+                    Field<CheckEdit>(form, "chkPrintBill").Checked = false;
+                    Save(form, "5", "G02", "Year");
+                    DataTable sum = (DataTable)Field<Control>(form, "gridSum").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridSum"));
+                    Field<GridView>(form, "gvSum").FocusedRowHandle = sum.Rows.IndexOf(sum.Select("Goods_No = 'G02' AND CardType = 'Year'").Single());
+                    DataTable history = (DataTable)Field<Control>(form, "gridUseCard").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridUseCard"));
+                    Field<GridView>(form, "gvUseCard").FocusedRowHandle = history.Rows.IndexOf(history.Select("UseCardID = 'U0003'").Single());
+                    using (Timer timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                shown = (DataTable)box.Controls[0].Controls[0].Controls.OfType<DataGridView>().Single().DataSource;
+                                box.DialogResult = DialogResult.OK;
+                            }
+                        };
+                        timer.Start();
+                        Field<ToolStripMenuItem>(form, "mnuPrint").PerformClick();
+                    }
+                    Field<ToolStripMenuItem>(form, "mnuModify").PerformClick();
+                }
+                finally
+                {
+                    File.Delete(template);
+                }
+
+                Assert.Equal("Cut", Field<TextEdit>(form, "txtGoodsName").Text);
+                Assert.Equal(new object[] { "U0003", "Cut", "Ann" }, new[] { "UseCardID", "Goods_Name", "Name" }.Select(c => shown.Rows[0][c]));
+            }
+        }
+
         [Fact]
         public void RightClick_OffersModifyAndPrint_OnlyOnATopUp_AndPrintPreviewsTheRecordThroughItsTemplate()
         {
