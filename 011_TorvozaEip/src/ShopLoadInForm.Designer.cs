@@ -198,7 +198,11 @@ namespace Torvoza.Eip
 
         private static LinkLabel NewLinkLabel(string name, string text)
         {
-            return new LinkLabel { Name = name, Text = text, AutoSize = true, Anchor = AnchorStyles.Left };
+            // Out of the tab order, as LinkControlManager sets it: Mono's LinkLabel makes itself a tab stop again
+            // whenever it lays out its link, and a focused one keeps Tab.
+            LinkLabel link = new LinkLabel { Name = name, Text = text, AutoSize = true, Anchor = AnchorStyles.Left };
+            link.TabStopChanged += (s, e) => link.TabStop = false;
+            return link;
         }
     }
 }

@@ -108,6 +108,9 @@ namespace Torvoza.Eip
             this.panelFind.Controls.Add(this.btnFind);
             this.panelFind.Controls.Add(this.deEnd);
             this.panelFind.Controls.Add(this.deBegin);
+            this.deBegin.TabIndex = 0;
+            this.deEnd.TabIndex = 1;
+            this.btnFind.TabIndex = 2;
             this.dgGoodsDetail.MainView = this.gvGoodsDetail;
             this.gvGoodsDetail.GridControl = this.dgGoodsDetail;
             this.dgGoodsDetail.Dock = DockStyle.Bottom;

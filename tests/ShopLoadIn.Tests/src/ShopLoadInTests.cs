@@ -171,6 +171,31 @@ namespace ShopLoadIn.Tests
         }
 
         /// <summary>
+        /// Tab in a new bill's header goes from 调入店铺 to 调出店铺 to 营业员, past the link labels, which Mono's LinkLabel made
+        /// tab stops again (and a focused one kept Tab).
+        /// </summary>
+        [Fact]
+        public void TabInTheHeader_MovesFromBoxToBox_PastTheLinkLabels()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (ShopLoadInForm form = new ShopLoadInForm())
+            {
+                GlobalObject.VersionMode = VersionMode.Standard;
+                form.Show();
+                Click(form, "新增");
+                Application.DoEvents();
+                Field<TextEdit>(form, "sltTinShop").MaskBox.Focus();
+                foreach (string next in new[] { "sltToutShop", "sltBuisnessManID" })
+                {
+                    Control focused = form.ActiveControl is TextEdit edit ? edit.MaskBox : form.ActiveControl;
+                    Message tab = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    Answering(DialogResult.Yes, () => focused.PreProcessMessage(ref tab));
+                    Assert.True(Field<Control>(form, next).ContainsFocus, next);
+                }
+            }
+        }
+
+        /// <summary>
         /// A new bill's 调入店铺: F4, the Shortcut that the box gives its one button, opens the shops' picker as the mouse
         /// does, and the shop taken there with 确定 is the bill's.
         /// </summary>

@@ -102,6 +102,26 @@ namespace ShopParts.Tests
             }
         }
 
+        /// <summary>Tab goes 开始, 结束, 查询, as they stand from the left (the order they were added in ran right to left).</summary>
+        [Fact]
+        public void BackGoods_TabGoesFromTheStartDateToTheEndDateToFind()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (BackGoodsForRetailOrderForm form = new BackGoodsForRetailOrderForm())
+            {
+                form.Show();
+                DevExpress.XtraEditors.DateEdit begin = Field<DevExpress.XtraEditors.DateEdit>(form, "deBegin"), end = Field<DevExpress.XtraEditors.DateEdit>(form, "deEnd");
+                begin.MaskBox.Focus();
+                foreach (Control next in new Control[] { end, Field<Control>(form, "btnFind") })
+                {
+                    Control focused = form.ActiveControl is DevExpress.XtraEditors.TextEdit edit ? edit.MaskBox : form.ActiveControl;
+                    Message tab = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    focused.PreProcessMessage(ref tab);
+                    Assert.True(next.ContainsFocus, next.Name);
+                }
+            }
+        }
+
         [Fact]
         public void DiscountTicketWizard_TurnsTheGoodsSelection_IntoConditionRows()
         {
