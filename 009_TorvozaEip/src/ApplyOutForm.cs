@@ -22,6 +22,7 @@ namespace Torvoza.Eip
         public ApplyOutForm()
             : base("ApplyOut", "ApplyOutGoods", "ApplyOutID", "ApplyOut", "仓库调出通知")
         {
+            SetCaptions(new[] { "ApplyOutID", "ApplyOut_Date", "ApplyID", "Warehouse_No", "ToWarehouse_No" }, new[] { "调出通知单", "日期", "申请单", "调出仓库", "调入仓库" });
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);

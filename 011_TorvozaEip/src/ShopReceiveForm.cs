@@ -17,6 +17,7 @@ namespace Torvoza.Eip
         public ShopReceiveForm(string billID, HandleBillType handleBillType)
             : base("ShopTin", "ShopTinGoods", "ShopTinID", "Crecive", "店铺收货")
         {
+            SetCaptions(new[] { "ShopTinID", "Tin_Date", "DeliveryID", "TinShop", "TinShopAbv" }, new[] { "收货单", "收货日期", "发货单", "收货店铺", "收货店铺简称" });
             OpenBill(billID, handleBillType, "DeliveryID");
         }
 

@@ -25,11 +25,11 @@ namespace Torvoza.Eip
         public WareLoadOutForm()
             : base("Delivery", "DeliveryGoods", "DeliveryID", "WareLoadOut", "仓库调出")
         {
+            SetCaptions(new[] { "DeliveryID", "Delivery_Date", "ApplyOutID", "Warehouse_No", "ToWarehouse_No" }, new[] { "调出单", "调出日期", "调出通知单", "调出仓库", "调入仓库" });
             ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).BeginInit();
             this.sltWarehouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
             ((System.ComponentModel.ISupportInitialize)(this.sltWarehouse.Properties)).EndInit();
-            this.sltWarehouse.Dock = DockStyle.Top;
-            this.panelBill.Controls.Add(this.sltWarehouse);
+            AddBox(this.sltWarehouse, "调出仓库");
             // A plug-in may fill the warehouse choice and extend the form's load in place of the
             // form's own.
             PluginManager.PluginManager pluginManager = new PluginManager.PluginManager();

@@ -20,6 +20,7 @@ namespace Torvoza.Eip
         public PaymentsForm()
             : base("Payments", null, "Payment_No", null, "付款")
         {
+            SetCaptions(new[] { "Payment_No", "Payment_Date" }, new[] { "付款单", "付款日期" });
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);

@@ -69,7 +69,8 @@ namespace Torvoza.Controls
 
         private void SelectForm_Load(object sender, EventArgs e)
         {
-            this.lblFilter.Text = this.FilterTagID ?? this.FilterFieldID;
+            // The filter's caption (SelectControl's FilterCaption) heads the filter box and titles the window, as SelectControl sets it.
+            this.Text = this.lblFilter.Text = this.FilterTagID ?? this.FilterFieldID;
             this.gridView.Columns.Clear();
             this.gridControl.DataSource = this.FilterTable == null ? null : new DataView(this.FilterTable);
             if (this.FieldList != null)

@@ -29,6 +29,7 @@ namespace Torvoza.Eip
         public PureceiptForm()
             : base("Pureceipt", "PureceiptGoods", "PureceiptID", "WReceipt", "厂家来货")
         {
+            SetCaptions(new[] { "PureceiptID", "Pureceipt_Date", "ArrivalID", "Purchase_ID", "DeliveryID" }, new[] { "进货单", "进货日期", "到货单", "采购单", "送货单" });
             InitializeComponent();
             // Plug-ins may list the delivery notes and extend the toolbar and the choice of a
             // source bill.
@@ -164,23 +165,25 @@ namespace Torvoza.Eip
             this.popupMenu1 = new PopupMenu(this.barManager1);
             foreach (SelectControl source in new[] { this.bteDeliveryID, this.btnPurchase_ID, this.btnArrivalID })
             {
-                source.Dock = DockStyle.Top;
                 ((System.ComponentModel.ISupportInitialize)(source.Properties)).BeginInit();
                 source.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
                 ((System.ComponentModel.ISupportInitialize)(source.Properties)).EndInit();
                 source.BeforeButtonClick += new EventHandler<BeforeFireEventArgs>(this.SourceBill_BeforeButtonClick);
                 source.AfterButtonClick += new EventHandler<PopupFormResultEventArgs>(this.SourceBill_AfterButtonClick);
-                this.panelBill.Controls.Add(source);
+                AddBox(source, source == this.bteDeliveryID ? "送货单" : source == this.btnPurchase_ID ? "采购单" : "到货单");
             }
             this.btnArrivalID.Name = "btnArrivalID";
             this.btnArrivalID.ValueMember = this.btnArrivalID.DisplayMember = "ArrivalID";
             this.btnArrivalID.FieldList = new string[] { "ArrivalID", "Supply_No", "Esti_Date" };
+            this.btnArrivalID.FieldCaptionList = new string[] { "到货单", "供应商", "预计日期" };
             this.btnPurchase_ID.Name = "btnPurchase_ID";
             this.btnPurchase_ID.ValueMember = this.btnPurchase_ID.DisplayMember = "Purchase_ID";
             this.btnPurchase_ID.FieldList = new string[] { "Purchase_ID", "Supply_No", "Purch_Date" };
+            this.btnPurchase_ID.FieldCaptionList = new string[] { "采购单", "供应商", "采购日期" };
             this.bteDeliveryID.Name = "bteDeliveryID";
             this.bteDeliveryID.ValueMember = this.bteDeliveryID.DisplayMember = "DeliveryID";
             this.bteDeliveryID.FieldList = new string[] { "DeliveryID", "Delivery_Date" };
+            this.bteDeliveryID.FieldCaptionList = new string[] { "送货单", "送货日期" };
         }
     }
 }

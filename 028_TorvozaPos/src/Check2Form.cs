@@ -24,6 +24,8 @@ namespace Torvoza.Pos
         public Check2Form()
             : base("Check", "CheckGoods", "CheckID", "Check2", "店铺核销")
         {
+            SetCaptions(new[] { "CheckID", "Check_Date", "Vip_Card", "DpPrice", "DiscountPrice", "pre_discountprice", "BusiManID", "Explain", "SaleTypeID", "OldStatus", "Size" },
+                new[] { "核销单", "核销日期", "会员卡号", "吊牌价", "折让价", "折前价", "营业员", "说明", "销售类型", "销售状态", "尺码" });
             AddExpandMenu expandMenu = new PluginManager.PluginManager().GetPluginFunction(typeof(AddExpandMenu).Name) as AddExpandMenu;
             if (expandMenu != null) expandMenu.CreateExpandMenu(_BarManager, this);
         }

@@ -23,6 +23,7 @@ namespace Torvoza.Eip
         public ShopDealereturnForm()
             : base("DealeReturn", "DealeReturnGoods", "DealeReturnID", "ShopDealereturn", "店铺退货")
         {
+            SetCaptions(new[] { "DealeReturnID", "DealeReturn_Date", "RenoticeID", "PuReNoticeID", "SendAddress" }, new[] { "退货单", "退货日期", "退货通知单", "采购退货通知单", "送货地址" });
         }
 
         public ShopDealereturnForm(string billID, HandleBillType handleBillType) : this()

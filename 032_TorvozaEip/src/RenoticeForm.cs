@@ -20,6 +20,7 @@ namespace Torvoza.Eip
         public RenoticeForm()
             : base("Renotice", "RenoticeGoods", "RenoticeID", null, "退货通知单")
         {
+            SetCaptions(new[] { "RenoticeID", "Renotice_Date" }, new[] { "退货通知单", "日期" });
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);

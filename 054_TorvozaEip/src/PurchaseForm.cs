@@ -24,6 +24,7 @@ namespace Torvoza.Eip
         public PurchaseForm()
             : base("Purchase", "PurchaseGoods", "Purchase_ID", "WPurchase", "生产/采购单")
         {
+            SetCaptions(new[] { "Purchase_ID", "Purch_Date" }, new[] { "采购单", "采购日期" });
             this.popupMenu1 = new PopupMenu(this.barManager1);
             // An add-on may extend the toolbar and the goods grid, and show a bill through the form.
             _ExtendObject = new PluginManager.PluginManager().GetBaseType(typeof(PurchaseExtendObject).Name) as PurchaseExtendObject ?? new PurchaseExtendObject();

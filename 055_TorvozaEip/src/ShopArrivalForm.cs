@@ -20,6 +20,7 @@ namespace Torvoza.Eip
         public ShopArrivalForm()
             : base("Arrival", "ArrivalGoods", "ArrivalID", "ShopArrivalBySupply", "店铺采购收货通知")
         {
+            SetCaptions(new[] { "ArrivalID", "Esti_Date" }, new[] { "收货通知单", "预计日期" });
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);

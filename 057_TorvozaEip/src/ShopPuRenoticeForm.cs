@@ -20,6 +20,7 @@ namespace Torvoza.Eip
         public ShopPuRenoticeForm()
             : base("Purenotice", "PurenoticeGoods", "PurenoticeID", "ShopRenoticeBySupply", "店铺采购退货通知")
         {
+            SetCaptions(new[] { "PurenoticeID", "Purenotice_Date" }, new[] { "采购退货通知单", "日期" });
         }
 
         protected override DataSet SelectByID(string id) => BillAgent.SelectByID(id);

@@ -20,6 +20,7 @@ namespace Torvoza.Eip
         public ShopReceiveBySupplyForm()
             : base("ShopTin", "ShopTinGoods", "ShopTinID", "ShopReceiveBySupply", "店铺采购收货")
         {
+            SetCaptions(new[] { "ShopTinID", "Tin_Date", "ArrivalID" }, new[] { "收货单", "收货日期", "收货通知单" });
         }
 
         public ShopReceiveBySupplyForm(string billID, HandleBillType handleBillType) : this()

@@ -22,6 +22,7 @@ namespace Torvoza.Eip
         public ShopReturnBySupplyForm()
             : base("DealeReturn", "DealeReturnGoods", "DealeReturnID", "ShopReturnBySupply", "店铺采购退货")
         {
+            SetCaptions(new[] { "DealeReturnID", "DealeReturn_Date", "PuReNoticeID", "RenoticeID", "SendAddress" }, new[] { "退货单", "退货日期", "采购退货通知单", "退货通知单", "送货地址" });
         }
 
         public ShopReturnBySupplyForm(string billID, HandleBillType handleBillType) : this()

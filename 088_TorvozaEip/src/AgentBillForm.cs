@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Torvoza.Common;
 using Torvoza.Controls;
@@ -42,6 +44,8 @@ namespace Torvoza.Eip
         private XtraTabControl xtraTabControl2;
         protected DevGridControl dgSizeDetail;
         protected DevGridView gvSizeDetail;
+        /// <summary>The captions of the grids' columns by field: the bills' shared fields, then each form's own (SetCaptions).</summary>
+        private readonly Dictionary<string, string> _Captions = new Dictionary<string, string>();
 
         /// <param name="goodsTable">the goods' table, or null for a bill of one header row</param>
         /// <param name="moduleID">the module whose checks (its validator's among them) run on save and
@@ -94,7 +98,45 @@ namespace Torvoza.Eip
             this.gvGoodsDetail.BeforeDeleteRow += gvGoodsDetail_BeforeDeleteRow;
             // A new row starts on the goods number cell, as the bill forms' InitNewRow sets it.
             this.gvGoodsDetail.InitNewRow += (s, e) => gvGoodsDetail.FocusedColumn = gvGoodsDetail.Columns["Goods_No"];
+            // The list, header, goods and size grids head their columns in Chinese once bound, as the bill forms caption theirs
+            // (GridViewSetCaption), the size grid as theirs (BillBrowseDetailGridSetting, the sizes then named by the goods' size class).
+            SetCaptions(new[] { "Manual_ID", "Remark", "Operator", "Posted", "Supply_No", "Warehouse_No", "Customer_ID", "BuisnessManID", "Amount",
+                "Goods_No", "Goods_Name", "Quantity", "UnitPrice", "Discount", "BalancePrice", "DpPriceByRetail", "InPrice", "Item", "Size_Class", GoodsDetailIDField },
+                new[] { "手工单号", "备注", "制单人", "审核", "供应商", "仓库", "店铺", "营业员", "金额",
+                "货号", "货品名称", "数量", "单价", "折扣", "结算价", "吊牌价", "进价", "项目", "尺码类别", "货品行号" });
+            foreach (DevGridControl grid in new[] { devGridControl1, dgMain, dgGoodsDetail, dgSizeDetail })
+                grid.DataSourceChanged += (s, e) => CaptionColumns((GridView)grid.MainView);
             SetEditStatus(EditStatus.Browse);
+        }
+
+        /// <summary>
+        /// The captions of the form's own fields (its bill, date and parties, in the words of its messages), by position;
+        /// set before its bill is shown.
+        /// </summary>
+        protected void SetCaptions(string[] fields, string[] captions)
+        {
+            for (int i = 0; i < fields.Length; i++) _Captions[fields[i]] = captions[i];
+        }
+
+        private void CaptionColumns(GridView view)
+        {
+            LanguageManager.GridViewSetCaption(view, "", _Captions);
+            if (view == gvGoodsDetail) foreach (string key in new[] { BILLID, GoodsDetailIDField }) if (view.Columns[key] != null) view.Columns[key].Visible = false;
+            // The size lines keep their goods line's key, which tells them apart when exported whole (匯出完整資料).
+            if (view == gvSizeDetail) BusinessCommon.BillBrowseDetailGridSetting(gvSizeDetail, BILLID);
+        }
+
+        /// <summary>
+        /// A box of the form's own on the bill, above its grids, after a label of its caption, which also heads its picker's filter.
+        /// </summary>
+        protected void AddBox(SelectControl box, string caption)
+        {
+            box.FilterCaption = caption;
+            box.Dock = DockStyle.Fill;
+            PanelControl row = new PanelControl { Dock = DockStyle.Top, Height = box.Height };
+            row.Controls.Add(box);
+            row.Controls.Add(new LabelControl { Text = caption, Dock = DockStyle.Left, Width = 80 });
+            this.panelBill.Controls.Add(row);
         }
 
         /// <summary>

@@ -24,6 +24,7 @@ namespace Torvoza.Eip
         public PresellDeliveryForm(string deliveryID)
             : base("Delivery", "DeliveryGoods", "DeliveryID", "WareDelivery", "预售出货")
         {
+            SetCaptions(new[] { "DeliveryID", "Delivery_Date", "SortingID" }, new[] { "出货单", "出货日期", "出库单" });
             OpenBill(deliveryID, HandleBillType.Browse, null);
         }
 

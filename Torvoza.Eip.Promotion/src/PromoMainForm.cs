@@ -34,6 +34,7 @@ namespace Torvoza.Eip
 
         public PromoMainForm() : base("SPromoEx", null, "SPromoID", null, "促销单")
         {
+            SetCaptions(new[] { "SPromoID", "SPromoTypeID", "SPromo_Date", "Description", "TakeEffectDate", "LapseDate" }, new[] { "促销单", "促销类型", "日期", "说明", "生效日期", "失效日期" });
             InitializeComponent();
             this.Load += new EventHandler(this.PromoMainForm_Load);
         }

@@ -24,6 +24,7 @@ namespace Torvoza.Eip
         public ShopApplyOutForm(string shopApplyOutID)
             : base("ShopApplyOut", "ShopApplyOutGoods", "ShopApplyOutID", "ShopApplyOut", "店铺调出通知")
         {
+            SetCaptions(new[] { "ShopApplyOutID", "ToutShop", "TinShop" }, new[] { "调出通知单", "调出店铺", "调入店铺" });
             _ExtendObject = new PluginManager.PluginManager().GetBaseType("ShopApplyOutExtendObject");
             if (_ExtendObject != null) _ExtendObject.Form = this;
             OpenBill(shopApplyOutID, HandleBillType.Browse, null);

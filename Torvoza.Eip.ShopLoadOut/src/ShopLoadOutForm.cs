@@ -22,6 +22,7 @@ namespace Torvoza.Eip
         public ShopLoadOutForm(string billID, HandleBillType handleBillType)
             : base("ShopTout", "ShopToutGoods", "ShopToutID", "CMoveOut", "店铺调出")
         {
+            SetCaptions(new[] { "ShopToutID", "Tout_Date", "ToutShop", "ToutShopAbv", "TinShop", "TinShopAbv", "ShopApplyOutID" }, new[] { "调出单", "调出日期", "调出店铺", "调出店铺简称", "调入店铺", "调入店铺简称", "调出通知单" });
             OpenBill(billID, handleBillType, "ShopApplyOutID");
         }
 

@@ -16,6 +16,7 @@ namespace Torvoza.Eip
         public ShopPdStockForm(string billID, HandleBillType handleBillType)
             : base("PdStock", "PdStockGoods", "PdStockID", "CPdStock", "店铺盘点")
         {
+            SetCaptions(new[] { "PdStockID", "PdStock_Date", "Customer_ID" }, new[] { "盘点单", "盘点日期", "盘点店铺" });
             OpenBill(billID, handleBillType, null);
         }
 

@@ -49,20 +49,28 @@ namespace Forms.Tests
             return (DevGridView)typeof(AgentBillForm).GetField("gvGoodsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        /// <summary>The source bill that the picker of the given box lists first (F4, as the user opens it), taken with 确定.</summary>
-        private static void PickSource(Form form, string picker)
+        /// <summary>
+        /// The source bill that the picker of the given box lists first (F4, as the user opens it), taken with 确定; returns the
+        /// picker's title and its columns' heads.
+        /// </summary>
+        private static string PickSource(Form form, string picker)
         {
+            string shown = null;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form box in Application.OpenForms.OfType<SelectForm>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        shown = box.Text + ": " + string.Join(" ", ((DevExpress.XtraGrid.Views.Grid.GridView)Descendants(box).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView).VisibleColumns.Select(c => c.GetCaption()));
                         ((DevExpress.XtraEditors.SimpleButton)typeof(SelectForm).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).PerformClick();
+                    }
                 };
                 timer.Start();
                 DevExpress.XtraEditors.ButtonEdit bill = (DevExpress.XtraEditors.ButtonEdit)form.Controls.Find(picker, true)[0];
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bill.MaskBox, new object[] { new KeyEventArgs(Keys.F4) });
             }
+            return shown;
         }
 
         /// <summary>Types a goods number into a new row of the bill's goods grid, which hands it to the form's check.</summary>
@@ -196,6 +204,57 @@ namespace Forms.Tests
             }
         }
 
+        /// <summary>
+        /// After 查询, the bill's list, header, goods and size grids head each column that they show in Chinese, in the words of
+        /// the form's messages (调出仓库, 调入仓库, 供应商 …), and the sizes by the goods' size class: not by its field name.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ApplyOutForm), "调出仓库")]
+        [InlineData(typeof(WareLoadOutForm), "调入仓库")]
+        [InlineData(typeof(PaymentsForm), "付款单")]
+        [InlineData(typeof(PureceiptForm), "到货单")]
+        [InlineData(typeof(Torvoza.Pos.Check2Form), "营业员")]
+        [InlineData(typeof(ShopDealereturnForm), "送货地址")]
+        [InlineData(typeof(RenoticeForm), "退货通知单")]
+        [InlineData(typeof(PurchaseForm), "采购单")]
+        [InlineData(typeof(ShopArrivalForm), "收货通知单")]
+        [InlineData(typeof(ShopPuRenoticeForm), "采购退货通知单")]
+        [InlineData(typeof(ShopReceiveBySupplyForm), "收货单")]
+        [InlineData(typeof(ShopReturnBySupplyForm), "采购退货通知单")]
+        public void TheBillsGrids_HeadTheirColumnsInChinese(Type formType, string caption)
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = (Form)Activator.CreateInstance(formType))
+            {
+                form.Show();
+                Descendants(form).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "查询").PerformClick();
+                List<DevExpress.XtraGrid.Columns.GridColumn> shown = Descendants(form).OfType<DevGridControl>().Where(g => g.DataSource != null).SelectMany(g => ((DevGridView)g.MainView).VisibleColumns).ToList();
+                foreach (DevExpress.XtraGrid.Columns.GridColumn column in shown)
+                    Assert.True(BusinessCommon.IsSizeColumn(column.FieldName) ? column.GetCaption() != column.FieldName : System.Text.RegularExpressions.Regex.IsMatch(column.GetCaption(), @"\p{IsCJKUnifiedIdeographs}"), column.FieldName);
+                Assert.Contains(caption, shown.Select(c => c.GetCaption()));
+            }
+        }
+
+        /// <summary>
+        /// 026's source boxes and 012's warehouse stand after their labels; a source box's picker is titled by it, its columns in Chinese.
+        /// </summary>
+        [Fact]
+        public void TheBillsBoxes_StandAfterTheirLabels_AndTitleTheirPickers()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form receipt = new PureceiptForm())
+            using (Form loadOut = new WareLoadOutForm())
+            {
+                receipt.Show();
+                loadOut.Show();
+                Func<Control, string> label = box => box.Parent.Controls.OfType<Label>().Single().Text;
+                Assert.Equal(new[] { "到货单", "采购单", "送货单", "调出仓库" },
+                    new[] { "btnArrivalID", "btnPurchase_ID", "bteDeliveryID" }.Select(box => label(receipt.Controls.Find(box, true)[0])).Concat(new[] { label(Descendants(loadOut).OfType<SelectControl>().Single()) }));
+                Click(receipt, "新增");
+                Assert.Equal("到货单: 到货单 供应商 预计日期", PickSource(receipt, "btnArrivalID"));
+            }
+        }
+
         /// <summary>A payment's 金额 typed as text is refused as the grid refuses a bad number: the payment is saved without it.</summary>
         [Fact]
         public void APaymentsAmountTypedAsText_IsRefused_AndNotSaved()
@@ -207,7 +266,7 @@ namespace Forms.Tests
                 form.Show();
                 Click(form, "新增");
                 DataGridView grid = ((DevGridControl)typeof(AgentBillForm).GetField("dgMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Controls.OfType<DataGridView>().Single();
-                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Amount").Index, 0];
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "金额").Index, 0];
                 grid.BeginEdit(true);
                 grid.EditingControl.Text = "abc";
                 Click(form, "保存");
