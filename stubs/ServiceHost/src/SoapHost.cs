@@ -38,6 +38,7 @@ namespace ServiceHost
         private readonly HashSet<string> deleted = new HashSet<string>();
         private readonly HashSet<string> sorted = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> expressNos = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, DataRow> savedValues = new Dictionary<string, DataRow>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>An order's columns under the names that the server's prints give them.</summary>
         private static readonly Dictionary<string, string[]> PrintNames = new Dictionary<string, string[]>
@@ -172,6 +173,7 @@ namespace ServiceHost
             // A …Save that answers nothing keeps its bill under the ID that it is sent (106's KS2_CustomerSave of ksCustomer_ID).
             int sentID = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(string) && p.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
             if (operation.Method.ReturnType == typeof(void) && sentID >= 0) Keep(operation, arguments, (string)arguments[sentID]);
+            if (operation.Method.ReturnType == typeof(void) && sentID >= 0 && operation.Element.EndsWith("Save")) KeepValues(operation, arguments, sentID);
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that neither this run nor the data files (their lists too) hold a bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
@@ -179,11 +181,12 @@ namespace ServiceHost
             if (operation.Element.EndsWith("DeleteByID")) Forget(operation, arguments);
             if (operation.Element == "KS2_RefuseOrderProcessOrder") Accept(arguments[0]);
             if (DataNames(operation, arguments).Last() == "KS2_RetailOrderProcess.Post_BuildSortingBillWithResult") KeepSorted((string)values[0]);
-            // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out; or
-            // GenericSaveImportDataSet, a dictionary with the rows imported) is what GetTableDataEx2 of its name reads.
-            if (operation.Element == "SaveDataSet" || operation.Element == "GenericSaveImportDataSet")
+            // A table saved whole (SaveDataSet, 042's dictionaries: its rows as the form holds them, a deleted one left out;
+            // GenericSaveImportDataSet, a dictionary with the rows imported; or 070's WashingWaysSave, with their pictures) is what
+            // GetTableDataEx2 of its name reads.
+            if (operation.Element == "SaveDataSet" || operation.Element == "GenericSaveImportDataSet" || operation.Element == "WashingWaysSave")
             {
-                foreach (DataTable table in Decompressed(arguments[0])?.Tables.Cast<DataTable>().ToArray() ?? new DataTable[0])
+                foreach (DataTable table in Decompressed(arguments.FirstOrDefault(a => a is byte[]))?.Tables.Cast<DataTable>().ToArray() ?? new DataTable[0])
                 {
                     DataSet kept = new DataSet();
                     kept.Tables.Add(table.Copy());
@@ -264,15 +267,16 @@ namespace ServiceHost
                 }
                 lock (saved) if (deleted.Contains(name)) continue;
                 string file = Path.Combine(dataFolder, name);
-                // An order saved in this run is read back by SelectByIDOptimize: its tables over the file's empty record.
+                // An order saved in this run is read back by SelectByIDOptimize: its tables over the file's empty record (a new order's,
+                // SelectByIDOptimize..txt), where a table saved without rows keeps the record's blank row, as JSON carries its columns.
                 if (name.Contains(".SelectByIDOptimize."))
                 {
                     lock (saved) saved.TryGetValue(name.Replace(".SelectByIDOptimize.", "SelectByID."), out kept);
-                    string record = Path.Combine(dataFolder, name.Substring(0, name.LastIndexOf('.'))) + ".txt";
+                    string record = Path.Combine(dataFolder, name.Substring(0, name.LastIndexOf('.') + 1)) + ".txt";
                     if (kept != null && File.Exists(record))
                     {
                         JObject reply = ParseJson(File.ReadAllText(record));
-                        lock (saved) foreach (DataTable table in kept.Tables) reply["Result"][table.TableName] = JArray.FromObject(table);
+                        lock (saved) foreach (DataTable table in kept.Tables.Cast<DataTable>().Where(t => t.Rows.Count > 0)) reply["Result"][table.TableName] = JArray.FromObject(table);
                         return FromText(ShowExpressNos(reply.ToString()), type);
                     }
                 }
@@ -628,6 +632,7 @@ namespace ServiceHost
                 lock (shipped) if (!shipped.ContainsKey(id)) shipped[id] = accepted.Rows.Add("已接单", true);
         }
 
+        /// <summary>The rows of an order shipped or accepted take its values; the rows of an ID whose values a …Save kept (KeepValues) take those.</summary>
         private void ShowShipped(DataSet data)
         {
             foreach (DataRow row in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("RetailOrderID")).SelectMany(t => t.Select()))
@@ -636,6 +641,29 @@ namespace ServiceHost
                 lock (shipped) if (!shipped.TryGetValue(Convert.ToString(row["RetailOrderID"]).Trim(), out order)) continue;
                 foreach (DataColumn column in order.Table.Columns.Cast<DataColumn>().Where(c => row.Table.Columns.Contains(c.ColumnName) && !order.IsNull(c))) row[column.ColumnName] = order[column];
             }
+            lock (savedValues)
+            {
+                foreach (DataRow sent in savedValues.Values)
+                {
+                    string key = sent.Table.Columns[0].ColumnName, id = Convert.ToString(sent[0]).Trim();
+                    foreach (DataRow row in data.Tables.Cast<DataTable>().Where(t => sent.Table.Columns.Cast<DataColumn>().All(c => t.Columns.Contains(c.ColumnName)))
+                        .SelectMany(t => t.Select()).Where(r => Convert.ToString(r[key]).Trim() == id)) Fill(row, sent);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A …Save that answers nothing and is sent no DataSet but an ID and values (010's CheckReCallSave: checkID, reCallDate,
+        /// reCallResult, reCallUser) is kept as the server keeps it: later answers' rows of that ID, in a table that holds a column of
+        /// each parameter's name (case aside), take the values.
+        /// </summary>
+        private void KeepValues(Operation operation, object[] arguments, int at)
+        {
+            if (!operation.RequestParameters.All(p => IsValue(p.ParameterType))) return;
+            DataTable sent = new DataTable();
+            int[] order = new[] { at }.Concat(Enumerable.Range(0, arguments.Length).Where(i => i != at)).ToArray();
+            foreach (int i in order) sent.Columns.Add(operation.RequestParameters[i].Name, operation.RequestParameters[i].ParameterType);
+            lock (savedValues) savedValues[sent.Columns[0].ColumnName + "." + Convert.ToString(arguments[at]).Trim()] = sent.Rows.Add(order.Select(i => arguments[i]).ToArray());
         }
 
         /// <summary>

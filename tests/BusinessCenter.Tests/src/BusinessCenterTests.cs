@@ -292,6 +292,31 @@ namespace BusinessCenter.Tests
         }
 
         [Fact]
+        public void AFollowUpsResultTypedForACheck_IsSavedAndReadBackInTheList()
+        {
+            Torvoza.Vip.Agent.Service.ServiceUrl = host.Url;
+            using (BusinessCenterForm form = Open())
+            using (FormFind find = OpenFinder(form, "CheckReCall"))
+            using (Timer answer = new Timer { Interval = 50 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Torvoza.Vip.VipReCallBarDialogForm dialog in Application.OpenForms.OfType<Torvoza.Vip.VipReCallBarDialogForm>().Where(f => f.Visible).ToList())
+                    {
+                        dialog.Controls.OfType<MemoEdit>().Single().Text = "尺码偏小，已换货";
+                        dialog.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+                    }
+                };
+                answer.Start();
+                Run(find, "gvUnPost_DoubleClick", null, EventArgs.Empty);
+
+                Assert.Contains("CheckReCallSave(checkID=CK0001, reCallDate=" + DateTime.Today.ToString("yyyy-MM-dd") + ", reCallResult=尺码偏小，已换货", Calls("CheckReCallSave").Last());
+                GridView list = Field<GridView>(find, "gvUnPost");
+                Assert.Equal("尺码偏小，已换货", list.GetRowCellValue(0, "ReCallResult"));
+            }
+        }
+
+        [Fact]
         public void ACyclePanelAndTheSharedCycleReloadFromTheEndDateBackTheDaysGiven()
         {
             using (BusinessCenterForm form = Open())

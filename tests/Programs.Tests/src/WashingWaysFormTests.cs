@@ -113,7 +113,7 @@ namespace Programs.Tests
         }
 
         [Fact]
-        public void ASymbolsPictureChosenByARootedPath_IsSavedAsThePicturesBytes()
+        public void ASymbolsPictureChosenByARootedPath_IsSavedAsThePicturesBytes_ThatTheReopenedFormShows()
         {
             string picture = Path.Combine(Path.GetTempPath(), "dry.png");
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
@@ -133,6 +133,14 @@ namespace Programs.Tests
                 string content = call.Split(new[] { "<FileContent>" }, StringSplitOptions.None)[1].Split('<')[0];
                 using (System.Drawing.Image saved = System.Drawing.Image.FromStream(new MemoryStream(Convert.FromBase64String(content))))
                     Assert.Equal(8, saved.Width);
+
+                // Reopened, the form lists the rows saved, the new one with its picture.
+                using (WashingWaysForm reopened = new WashingWaysForm())
+                {
+                    reopened.Show();
+                    Assert.Equal(new[] { "001", "002", "003" }, Table(reopened).Rows.Cast<DataRow>().Select(r => (string)r["WashingWays_NO"]));
+                    Assert.Equal(content, Convert.ToBase64String((byte[])Table(reopened).Rows[2]["FileContent"]));
+                }
             }
         }
 

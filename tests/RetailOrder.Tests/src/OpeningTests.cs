@@ -109,6 +109,19 @@ namespace RetailOrder.Tests
                 foreach (string value in new[] { "<KSCustomer_ID>JD01</KSCustomer_ID>", "<Warehouse_No>W01</Warehouse_No>", "<ReceiverName>李四</ReceiverName>", "<BarCode>6900000000002</BarCode>", "<Long>00</Long>", "<PaymentAmount>109</PaymentAmount>" })
                     Assert.Contains(value, saved);
 
+                // It opens, as 105's double-click opens it, in a form of its own with its goods (before: its 会员信息, saved without
+                // rows, came back without columns, and the form ended with "Cannot find column [RetailOrderID]").
+                Exception crash = null;
+                System.Threading.ThreadExceptionEventHandler crashed = (s, e) => crash = e.Exception;
+                System.Windows.Forms.Application.ThreadException += crashed;
+                using (frmRetailOrder opened = new frmRetailOrder { isShowButton = true, RetailOrderID = "RO000005" })
+                {
+                    Assert.Empty(Replies.Messages(opened.Show));
+                    System.Windows.Forms.Application.ThreadException -= crashed;
+                    Assert.Null(crash);
+                    Assert.Equal("G001", opened._DsMain.Tables["KS2_RetailOrderGoods"].Rows[0]["Goods_No"]);
+                }
+
                 // The saved order, read back, is modified and saved again: the save sends the new receiver.
                 Assert.Empty(Replies.Messages(() => form.ToolbarModify_Click(null, null)));
                 Typed(field, "txtReceiverName", "王五");
