@@ -1108,11 +1108,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             RaiseKeyPress(e);
             // A character typed on a cell opens its editor (the key down did), and is the editor's text, unless its mask refuses it.
+            // In a combo box that takes no typed text it selects an item.
             if (!e.Handled && !char.IsControl(e.KeyChar) && activeEditor?.InnerControl is TextBox box && !box.ReadOnly)
             {
                 if (!(activeEditor.Properties is RepositoryItemTextEdit item) || item.Mask.Accepts(e.KeyChar.ToString())) { box.Text = e.KeyChar.ToString(); box.SelectionStart = 1; }
                 e.Handled = true;
             }
+            else (activeEditor as DevExpress.XtraEditors.ComboBoxEdit)?.SelectItemByKey(e);
         }
         private void OnGridClick(object s, EventArgs e) { RaiseClick(); }
         private void OnGridDoubleClick(object s, EventArgs e) { RaiseDoubleClick(); }

@@ -230,7 +230,7 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay()
         {
-            textBox.ReadOnly = Properties.ReadOnly;
+            textBox.ReadOnly = TextReadOnly;
             textBox.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             if (Properties.PasswordChar != '\0') textBox.PasswordChar = Properties.PasswordChar;
             if (!syncing)
@@ -240,6 +240,8 @@ namespace DevExpress.XtraEditors
             }
             base.UpdateDisplay();
         }
+        /// <summary>The text box takes no typed text: the editor is read-only.</summary>
+        protected virtual bool TextReadOnly { get { return Properties.ReadOnly; } }
         /// <summary>The text shown while the editor has the focus: the value itself, to be edited.</summary>
         protected virtual string EditText { get { return Convert.ToString(EditValue); } }
 
@@ -294,8 +296,10 @@ namespace DevExpress.XtraEditors
                 buttonPanel.Controls.Add(btn);
             }
             textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor || true;
-            textBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
+            textBox.ReadOnly = TextReadOnly;
         }
+        /// <summary>A text editor disabled or hidden takes no typed text either.</summary>
+        protected override bool TextReadOnly { get { return Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard; } }
     }
 
     /// <summary>A button editor with a drop-down window.</summary>
@@ -403,6 +407,16 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); Properties.RaiseSelectedValueChanged(this); }
 
+        /// <summary>A key typed into a box that takes no typed text selects the first item whose text starts with it; none leaves the value.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); SelectItemByKey(e); }
+        internal void SelectItemByKey(KeyPressEventArgs e)
+        {
+            if (e.Handled || char.IsControl(e.KeyChar) || Properties.ReadOnly || Properties.TextEditStyle == TextEditStyles.Standard) return;
+            object item = Properties.Items.Cast<object>().FirstOrDefault(o => Convert.ToString(o).StartsWith(e.KeyChar.ToString(), StringComparison.CurrentCultureIgnoreCase));
+            if (item != null) EditValue = item;
+            e.Handled = true;
+        }
+
         private ListBox list;
         protected override Control CreatePopupContent()
         {
@@ -509,7 +523,16 @@ namespace DevExpress.XtraEditors
             return calendar;
         }
         protected override object PopupValue { get { return calendar != null ? (object)calendar.SelectionStart : EditValue; } }
-        protected override string EditText { get { return DateTime.MinValue.Equals(EditValue) ? "" : base.EditText; } }
+        /// <summary>The date by the edit mask, else the edit format: the date alone unless that names the time.</summary>
+        protected override string EditText
+        {
+            get
+            {
+                if (!(EditValue is DateTime d)) return base.EditText;
+                if (d == DateTime.MinValue) return "";
+                try { return Properties.Mask.EditMask != "" ? d.ToString(Properties.Mask.EditMask) : Properties.EditFormat.GetDisplayText(d); } catch (FormatException) { return base.EditText; }
+            }
+        }
     }
 
     /// <summary>A numeric editor; EditValue is a decimal kept between MinValue and MaxValue when they are set.</summary>

@@ -100,6 +100,34 @@ namespace PromoForms.Tests
             }
         }
 
+        /// <summary>
+        /// 价格计算类型 takes no typed text (its text editor is disabled): a key typed into it selects the first item that
+        /// starts with it, a key that none starts with leaves the value; 保存 sends that item's index, which reads back.
+        /// </summary>
+        [Fact]
+        public void AKeyTypedIntoThePriceType_SelectsTheItemStartingWithIt_WhichIsSavedAndReadBack()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.Show();
+                Click(form, "ToolbarNew_Click");
+                ((DataTable)Field<GridControl>(form, "dgPromo").DataSource).Rows.Add(null, 2m, 0m, 1m);
+                ComboBoxEdit priceType = Field<ComboBoxEdit>(form, "cboxPrictType");
+                priceType.MaskBox.Focus();
+                foreach (char key in "1x")
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(priceType.MaskBox, new object[] { Message.Create(priceType.MaskBox.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+                Assert.Equal("1 - 吊牌价", priceType.MaskBox.Text);
+                Click(form, "ToolbarSave_Click");
+
+                Assert.Contains("<Name>PriceType</Name><Caption>价格计算类型</Caption><Value>1</Value>", SaveCall(log).Replace(" ", ""));
+                form.BillID = "SP000002";
+                Assert.Equal(1, priceType.SelectedIndex);
+            }
+        }
+
         [Fact]
         public void Query_ListsOnlyThePromotionsOfItsType()
         {

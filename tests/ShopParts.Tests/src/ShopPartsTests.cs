@@ -102,6 +102,26 @@ namespace ShopParts.Tests
             }
         }
 
+        /// <summary>A date picked from 开始's calendar shows the date alone, its format naming no time.</summary>
+        [Fact]
+        public void BackGoods_ADatePickedFromTheCalendar_ShowsTheDateAlone()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (BackGoodsForRetailOrderForm form = new BackGoodsForRetailOrderForm())
+            {
+                form.Show();
+                DevExpress.XtraEditors.DateEdit begin = Field<DevExpress.XtraEditors.DateEdit>(form, "deBegin");
+                begin.Focus();
+                begin.ShowPopup();
+                MonthCalendar calendar = (MonthCalendar)((ToolStripControlHost)((ToolStripDropDown)typeof(DevExpress.XtraEditors.PopupBaseEdit).GetField("popupForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(begin)).Items[0]).Control;
+                calendar.SetDate(new DateTime(2026, 11, 23));
+                begin.ClosePopup();
+
+                Assert.Equal(new DateTime(2026, 11, 23), begin.DateTime);
+                Assert.Equal(new DateTime(2026, 11, 23).ToShortDateString(), begin.MaskBox.Text);
+            }
+        }
+
         [Fact]
         public void DiscountTicketWizard_TurnsTheGoodsSelection_IntoConditionRows()
         {
