@@ -190,7 +190,7 @@ namespace ServiceHost
                     lock (saved) saved["GetTableDataEx2." + table.TableName] = kept;
                 }
             }
-            if (values.Count > 0) Ship(operation, arguments, values[0] as string);
+            if (values.Count > 0 && values[0] is string) values[0] = Ship(operation, arguments, (string)values[0]);
             KeepPosted(operation, arguments);
             foreach (ParameterInfo parameter in operation.Method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
@@ -598,19 +598,26 @@ namespace ServiceHost
 
         /// <summary>
         /// An order shipped (an operation named …Delivery that is sent it compressed and answers its delivery note's ID)
-        /// is kept as the server keeps it: later answers' rows of that RetailOrderID take its values, the note's ID as CheckID.
+        /// is kept as the server keeps it: the note takes the answered ID where no note of this run or the data files holds it, else
+        /// the next free number (CK000002, CK000003 …); later answers' rows of that RetailOrderID take its values, the note's ID as
+        /// CheckID, 已发货 (IsDelivery, ProcessStatus); the note's print (CheckGetExpressPrintBillByCheckID) is that order.
         /// </summary>
-        private void Ship(Operation operation, object[] arguments, string id)
+        private string Ship(Operation operation, object[] arguments, string id)
         {
             int at = Array.FindIndex(arguments, a => a is byte[]);
-            if (!operation.Element.EndsWith("Delivery") || at < 0 || string.IsNullOrEmpty(id)) return;
+            if (!operation.Element.EndsWith("Delivery") || at < 0 || string.IsNullOrEmpty(id)) return id;
             DataSet order = Decompressed(arguments[at]);
-            if (order == null || order.Tables.Count == 0 || !order.Tables[0].Columns.Contains("RetailOrderID") || !order.Tables[0].Columns.Contains("CheckID")) return;
+            if (order == null || order.Tables.Count == 0 || !order.Tables[0].Columns.Contains("RetailOrderID") || !order.Tables[0].Columns.Contains("CheckID")) return id;
+            id = Free("CheckGetExpressPrintBillByCheckID.", id);
             foreach (DataRow row in order.Tables[0].Rows)
             {
                 row["CheckID"] = id;
+                if (order.Tables[0].Columns.Contains("IsDelivery")) row["IsDelivery"] = true;
+                if (order.Tables[0].Columns.Contains("ProcessStatus")) row["ProcessStatus"] = "已发货";
                 lock (shipped) shipped[Convert.ToString(row["RetailOrderID"]).Trim()] = row;
             }
+            lock (saved) saved["CheckGetExpressPrintBillByCheckID." + id] = order;
+            return id;
         }
 
         /// <summary>
@@ -634,7 +641,8 @@ namespace ServiceHost
             {
                 DataRow order;
                 lock (shipped) if (!shipped.TryGetValue(Convert.ToString(row["RetailOrderID"]).Trim(), out order)) continue;
-                foreach (DataColumn column in order.Table.Columns.Cast<DataColumn>().Where(c => row.Table.Columns.Contains(c.ColumnName) && !order.IsNull(c))) row[column.ColumnName] = order[column];
+                foreach (DataColumn column in order.Table.Columns.Cast<DataColumn>().Where(c => !order.IsNull(c)))
+                    foreach (string name in Names(column.ColumnName).Where(row.Table.Columns.Contains)) row[name] = order[column];
             }
         }
 
@@ -872,8 +880,8 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// The print of a bill saved in this run (an operation named …Print… sent the bill's ID), where its data file lays
-        /// out the print's tables without rows: the bill in that layout. Each table takes a line for each row of the
+        /// The print of a bill saved in this run (an operation named …Print… sent the bill's ID, or kept under the print's name: a
+        /// shipped order's note), where its data file lays out the print's tables without rows: the bill in that layout. Each table takes a line for each row of the
         /// bill's table that fills the most of its columns, with the values of the rows it names in the tables before
         /// (its goods line, its header), and keeps those that carry the value sent under a column's name (a carton mark).
         /// </summary>
@@ -888,7 +896,8 @@ namespace ServiceHost
             string key = layout.Tables[0].Columns[0].ColumnName;
             DataSet bill;
             lock (saved) bill = saved.Where(k => k.Key.Contains("SelectByID.")).Select(k => k.Value).FirstOrDefault(b =>
-                b.Tables[0].Columns[0].ColumnName == key && b.Tables[0].Rows.Count > 0 && arguments.Contains(Convert.ToString(b.Tables[0].Rows[0][0])));
+                b.Tables[0].Columns[0].ColumnName == key && b.Tables[0].Rows.Count > 0 && arguments.Contains(Convert.ToString(b.Tables[0].Rows[0][0])))
+                ?? DataNames(operation, arguments).Where(saved.ContainsKey).Select(n => saved[n]).FirstOrDefault();
             if (bill == null) return null;
             foreach (DataTable table in layout.Tables)
             {
@@ -906,6 +915,10 @@ namespace ServiceHost
                         foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => named.Columns.Contains(c.ColumnName) && line.IsNull(c) && !from.IsNull(c.ColumnName)))
                             line[c] = from[c.ColumnName];
                     }
+                    // A header's number that the header lacks is the sum of its lines' (a note's Amount and Quantity).
+                    foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => source == bill.Tables[0] && line.IsNull(c) && (c.DataType == typeof(decimal) || c.DataType == typeof(int))))
+                        foreach (DataTable lines in bill.Tables.Cast<DataTable>().Where(t => t != source && t.Columns.Contains(c.ColumnName)).Take(1))
+                            line[c] = lines.Select().Sum(r => Convert.ToDecimal(r.IsNull(c.ColumnName) ? 0 : r[c.ColumnName], CultureInfo.InvariantCulture));
                     bool sent = operation.RequestParameters.Select((p, i) => new { p.Name, Value = Convert.ToString(arguments[i]) }).All(a =>
                         a.Value.Length == 0 || !table.Columns.Cast<DataColumn>().Any(c => string.Equals(c.ColumnName, a.Name, StringComparison.OrdinalIgnoreCase))
                         || string.Equals(Convert.ToString(line[a.Name]).Trim(), a.Value.Trim(), StringComparison.OrdinalIgnoreCase));

@@ -183,6 +183,71 @@ namespace OnlineOrders.Tests
             }
         }
 
+        /// <summary>The first row of each table that the preview opened by action shows.</summary>
+        private static DataRow[] Previewed(Action action)
+        {
+            DataRow[] shown = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    System.Windows.Forms.Form box = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal);
+                    if (box == null) return;
+                    shown = box.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(p => ((DataTable)p.Controls.OfType<DataGridView>().Single().DataSource).Rows[0]).ToArray();
+                    box.Close();
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// 发货 of two orders gives each a delivery note of its own and ticks 已发货; each note's 打印预览 shows its own order and goods,
+        /// and the e-bill of the shipped RO000001 its 快递单.
+        /// </summary>
+        [Fact]
+        public void ShippingTwoOrders_GivesEachItsOwnNote_WhosePrintIsThatOrder()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Answering(() => Invoke(form, "btnProcess_ItemClick", null, null));
+                DevExpress.XtraGrid.Views.Grid.GridView orders = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                List<string> notes = new List<string>();
+                foreach (int row in new[] { 0, 1 })
+                {
+                    Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                    Answering(() => orders.FocusedRowHandle = row);
+                    DevExpress.XtraEditors.TextEdit expressNo = Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo");
+                    expressNo.EditValue = "SF10020040" + (row + 1);
+                    expressNo.DataBindings["EditValue"].WriteValue();
+                    Torvoza.Controls.SelectControl busiMan = Field<Torvoza.Controls.SelectControl>(form, "sltBuisnessManID");
+                    busiMan.Value = "B01";
+                    busiMan.DataBindings["Value"].WriteValue();
+
+                    Answering(() => Invoke(form, "btnDelivery_ItemClick", null, null));
+
+                    Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "cheDelivery").Checked);
+                    notes.Add(Field<DevExpress.XtraEditors.TextEdit>(form, "txtDCheckID").Text);
+                }
+                Assert.Equal(new[] { "CK000002", "CK000003" }, notes);
+
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 0);
+                Answering(() => Invoke(form, "btnQuery_Click", null, EventArgs.Empty));
+                foreach (int row in new[] { 0, 1 })
+                {
+                    Answering(() => orders.FocusedRowHandle = row);
+                    DataRow[] print = Previewed(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "btnPrintPreview").PerformClick());
+                    Assert.Equal(new object[] { notes[row], "RO00000" + (row + 1), "SF10020040" + (row + 1) }, new[] { "CheckID", "RetailOrderID", "ExpressNo" }.Select(c => print[0][c]));
+                    Assert.Equal(new object[] { notes[row], "G001", 2 - row }, new[] { "CheckID", "Goods_No", "Quantity" }.Select(c => print[1][c]));
+                }
+                Orders(form).Rows[0]["Selected"] = true;
+                Assert.Equal("SF100200401", Previewed(() => Field<DevExpress.XtraBars.BarButtonItem>(form, "btnEPreview").PerformClick())[0]["快递单"]);
+            }
+        }
+
         private static List<string> SaveWithExpressNo(DeliveryForRetailOrderForm form, string number)
         {
             Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
