@@ -1274,7 +1274,8 @@ namespace ServiceHost
 
         /// <summary>
         /// A value from the row's first column, or an object whose fields and properties take the row's
-        /// columns of their names.
+        /// columns of their names; a property that is an object of its own (a payment reply's TopResponse
+        /// and O2oOrderPayResult) takes the row's columns of its members' names.
         /// </summary>
         private static object FromRow(DataRow row, Type type)
         {
@@ -1288,6 +1289,9 @@ namespace ServiceHost
                 if (property != null && property.CanWrite) property.SetValue(item, To(row[column], property.PropertyType), null);
                 else if (field != null) field.SetValue(item, To(row[column], field.FieldType));
             }
+            foreach (PropertyInfo part in type.GetProperties().Where(p => p.CanWrite && p.PropertyType.IsClass && !IsValue(p.PropertyType) && !p.PropertyType.IsArray
+                && p.PropertyType.GetProperties().Any(m => row.Table.Columns.Contains(m.Name))))
+                part.SetValue(item, FromRow(row, part.PropertyType), null);
             return item;
         }
 

@@ -24,27 +24,35 @@ using static Pos.Tests.FormControls;
 namespace BusinessCenter.Tests
 {
     /// <summary>
-    /// The business centre of shop A1 on the services' stand-in: fifteen alerts (未审核单据 5 bills, 渠道未收货 and 渠道未调入 2,
+    /// The business centre of shop A1 on the services' stand-in: fifteen alerts (未审核单据 4 bills, 近期调价信息 and 渠道未调入 2,
     /// then 未读信件 and eleven more of 1), the day's sale and cash summaries, and SYSTEM's saved choice of the target panel (Objective)
     /// and of its 7-day cycle panel (ObjectiveDay) from the tests' own data.
     /// </summary>
     public class BusinessCenterTests
     {
         private static readonly StringWriter log = new ServiceHost.HostLog();
-        private static readonly SoapHost host = Start();
+        private static readonly SoapHost host = Start(log);
 
-        private static SoapHost Start()
+        // A host on the shipped data, the agents pointed at it.
+        private static SoapHost Start(TextWriter writer)
         {
             new Form().Dispose();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            SoapHost soapHost = new SoapHost(folder, Path.Combine(folder, "data"), log);
+            SoapHost soapHost = new SoapHost(folder, Path.Combine(folder, "data"), writer);
             soapHost.Start();
-            GlobalObject.ServiceUrl = soapHost.Url;
-            Torvoza.Fgs.Agent.Service.ServiceUrl = soapHost.Url;
-            Torvoza.Com.Agent.Service.ServiceUrl = soapHost.Url;
-            Torvoza.Message.Agent.Service.ServiceUrl = soapHost.Url;
-            Torvoza.General.Agent.Service.ServiceUrl = soapHost.Url.TrimEnd('/');
+            Point(soapHost.Url);
             return soapHost;
+        }
+
+        private static void Point(string url)
+        {
+            GlobalObject.ServiceUrl = url;
+            Torvoza.Fgs.Agent.Service.ServiceUrl = url;
+            Torvoza.Com.Agent.Service.ServiceUrl = url;
+            Torvoza.Message.Agent.Service.ServiceUrl = url;
+            Torvoza.General.Agent.Service.ServiceUrl = url.TrimEnd('/');
+            Torvoza.Taobao.Agent.Service.ServiceUrl = url;
+            Torvoza.Vip.Agent.Service.ServiceUrl = url;
         }
 
         // The form as Main opens it: the SYSTEM session at shop A1, rights loaded; shown, and its workers done.
@@ -101,7 +109,7 @@ namespace BusinessCenter.Tests
             using (BusinessCenterForm form = Open())
             {
                 GridView alerts = Field<GridView>(form, "gvAlert");
-                Assert.Equal(new[] { "NotPostedBill", "ShopNoReceiver", "UnaffectedPriceAdjust", "ShopNoLoadIn", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo",
+                Assert.Equal(new[] { "NotPostedBill", "UnaffectedPriceAdjust", "ShopNoLoadIn", "ShopNoReceiver", "Message", "KS2_Delivery", "KS_ReturnByOffLine", "ExpireScBackstoreApply", "UnaffectedPromo",
                     "ExceptionStock", "AlertOutInDiffQuantity", "VipBack", "CheckReCall", "KS2_RetailOrderSend", "KS2_RetailOrderBack", "BirthdayVip",
                     "CustNotReceipt", "CustPuRenotice", "UnfinishedRenotice", "UnfinishedShopApplyout", "ShopNoLoadOut", "ShopNoDealereturn", "UnfinishedCheck" }, Enumerable.Range(0, alerts.RowCount).Select(i => alerts.GetRowCellValue(i, "ItemKey")).ToArray());
                 Assert.Equal("查看", alerts.GetRowCellValue(0, "Action"));
@@ -150,6 +158,45 @@ namespace BusinessCenter.Tests
         }
 
         [Fact]
+        public void EachAlertCountsTheBillsThatItsFinderLists()
+        {
+            // On a host of its own: the bills that the other tests save are listed beside the shipped ones.
+            using (SoapHost shipped = Start(new StringWriter()))
+            using (BusinessCenterForm form = Open())
+            try
+            {
+                GridView alerts = Field<GridView>(form, "gvAlert");
+                foreach (int row in Enumerable.Range(0, alerts.RowCount).Where(i => (string)alerts.GetRowCellValue(i, "ItemKey") != "Message"))
+                {
+                    using (FormFind find = OpenFinder(form, (string)alerts.GetRowCellValue(row, "ItemKey")))
+                        Assert.Equal(find.Text + " " + alerts.GetRowCellValue(row, "BillCount"), find.Text + " " + Field<GridView>(find, "gvUnPost").RowCount);
+                }
+            }
+            finally { Point(host.Url); }
+        }
+
+        [Fact]
+        public void AnUnfinishedPaymentAskedForItsResultShowsTheUnpaidStatusAndLeavesTheCheck()
+        {
+            using (BusinessCenterForm form = Open())
+            using (FormFind find = OpenFinder(form, "UnfinishedCheck"))
+            using (Timer ok = new Timer { Interval = 50 })
+            {
+                string shown = null;
+                ok.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name == "MessageBoxForm").ToList().ForEach(f =>
+                {
+                    shown = string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)));
+                    f.DialogResult = DialogResult.OK;
+                });
+                ok.Start();
+                Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
+                Assert.Contains("OutId=CK0001", Calls("taobao_trade_acquire_order_query").Last());
+                Assert.Contains("WAIT_BUYER_PAY", shown);
+                Assert.Empty(Calls("CheckSetPaymentStatus"));
+            }
+        }
+
+        [Fact]
         public void ThePosButtonAsksForTheTillByItsType()
         {
             using (BusinessCenterForm form = Open())
@@ -183,9 +230,7 @@ namespace BusinessCenter.Tests
         {
             using (BusinessCenterForm form = Open())
             {
-                Field<GridView>(form, "gvAlert").FocusedRowHandle = 1;
-                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
-                FormFind find = Application.OpenForms.OfType<FormFind>().Single();
+                FormFind find = OpenFinder(form, "ShopNoReceiver");
                 Assert.Equal("渠道未收货", find.Text);
                 find.Dispose();
             }
@@ -231,9 +276,7 @@ namespace BusinessCenter.Tests
         {
             using (BusinessCenterForm form = Open())
             {
-                Field<GridView>(form, "gvAlert").FocusedRowHandle = 1;
-                Run(form, "riHyperLinkEdit_Click", null, EventArgs.Empty);
-                using (FormFind find = Application.OpenForms.OfType<FormFind>().Single())
+                using (FormFind find = OpenFinder(form, "ShopNoReceiver"))
                 {
                     Run(find, "riHyperLinkEdit_Click", null, EventArgs.Empty);
                     using (ShopReceiveForm receipt = Application.OpenForms.OfType<ShopReceiveForm>().Single())
