@@ -56,7 +56,16 @@ namespace DevExpress.XtraEditors
                 DataRowView current = binding.BindingManagerBase?.Position >= 0 ? binding.BindingManagerBase.Current as DataRowView : null;
                 if (current != null && current.Row == args.Row && args.Column.ColumnName == binding.BindingMemberInfo.BindingField) binding.ReadValue();
             };
+            // With no row left to show (its table cleared), the editor shows the source's null value, as Windows Forms' binding
+            // does (Mono's keeps the last one); that value is no user edit.
+            view.ListChanged += (s, args) =>
+            {
+                System.Reflection.PropertyInfo property = view.Count == 0 && binding.BindableComponent == this ? GetType().GetProperty(binding.PropertyName) : null;
+                showsNoRow = true;
+                try { property?.SetValue(this, property.PropertyType == typeof(object) ? binding.DataSourceNullValue : null); } finally { showsNoRow = false; }
+            };
         }
+        private bool showsNoRow;
 
         protected RepositoryItem PropertiesCore { get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; } }
 
@@ -105,7 +114,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
-            if (IsUserEdit && !ShowsBoundValue()) isModified = true;
+            if (IsUserEdit && !showsNoRow && !ShowsBoundValue()) isModified = true;
             UpdateDisplay();
             PropertiesCore.RaiseEditValueChanged(this);
             if (!ContainsFocus) WriteBoundValues();

@@ -191,7 +191,8 @@ namespace RetailOrder.Tests
 
         /// <summary>
         /// 删除 of an order allocated (快速配货) is refused with the program's message; that of an order saved in the run deletes it:
-        /// it is read back no more, nor listed (105's list of orders).
+        /// it is read back no more, nor listed (105's list of orders); the header empties with it, so 保存, 取消, 删除 and 审核 go
+        /// off, and 修改 then reads no deleted order.
         /// </summary>
         [Fact]
         public void Deleting_ANewOrder_ForgetsIt_AndAnAllocatedOrderIsRefused()
@@ -205,11 +206,15 @@ namespace RetailOrder.Tests
 
                 Run(form, "ShowData", "RO000005", false);
                 Assert.Single(Replies.Messages(() => form.ToolbarDelete_Click(null, null), System.Windows.Forms.DialogResult.Yes));
+                Assert.Equal("", ((TextEdit)field("txtRetailOrderID")).Text);
+                Assert.All(new[] { Torvoza.Controls.ToolbarItems.Save, Torvoza.Controls.ToolbarItems.Cancel, Torvoza.Controls.ToolbarItems.Delete, Torvoza.Controls.ToolbarItems.AuditBill },
+                    item => Assert.False(form._BarManager.GetBarItem(item).Enabled));
                 Run(form, "ShowData", "RO000005", false);
 
                 Assert.Empty(form._DsMain.Tables["KS2_RetailOrder"].Rows);
                 DataTable listed = Torvoza.Kingshop.Agent.KS2_RetailOrderProcess.FindByPageIndex(new DataSet(), 1, 100, "SYSTEM").Result.Tables["KS2_RetailOrder"];
                 Assert.Equal(new[] { "RO000001", "RO000002", "RO000003", "RO000004", "RO000006", "RO000007", "RO000008" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["RetailOrderID"]).OrderBy(i => i));
+                Replies.Messages(() => form.ToolbarModify_Click(null, null));
             });
         }
 
