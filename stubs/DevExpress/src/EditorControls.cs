@@ -60,7 +60,8 @@ namespace DevExpress.XtraEditors
             // does (Mono's keeps the last one); that value is no user edit.
             view.ListChanged += (s, args) =>
             {
-                System.Reflection.PropertyInfo property = view.Count == 0 && binding.BindableComponent == this ? GetType().GetProperty(binding.PropertyName) : null;
+                if (view.Count > 0 || binding.BindableComponent != this) return;
+                System.Reflection.PropertyInfo property = GetType().GetProperty(binding.PropertyName);
                 showsNoRow = true;
                 try { property?.SetValue(this, property.PropertyType == typeof(object) ? binding.DataSourceNullValue : null); } finally { showsNoRow = false; }
             };

@@ -172,8 +172,11 @@ namespace ServiceHost
             if (values.Count > 0 && values[0] is int) Keep(operation, arguments, values[0].ToString());
             // A …Save that answers nothing keeps its bill under the ID that it is sent (106's KS2_CustomerSave of ksCustomer_ID).
             int sentID = Array.FindIndex(operation.RequestParameters, p => p.ParameterType == typeof(string) && p.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
-            if (operation.Method.ReturnType == typeof(void) && sentID >= 0) Keep(operation, arguments, (string)arguments[sentID]);
-            if (operation.Method.ReturnType == typeof(void) && sentID >= 0 && operation.Element.EndsWith("Save")) KeepValues(operation, arguments, sentID);
+            if (operation.Method.ReturnType == typeof(void) && sentID >= 0)
+            {
+                Keep(operation, arguments, (string)arguments[sentID]);
+                if (operation.Element.EndsWith("Save")) KeepValues(operation, arguments, sentID);
+            }
             // A new bill's number (KS2_RetailOrderGetBillNo) is, as a …Save's, one that neither this run nor the data files (their lists too) hold a bill of its kind under.
             if (values.Count > 0 && values[0] is string && operation.Element.EndsWith("GetBillNo")) values[0] = Free(operation.Element.Substring(0, operation.Element.Length - 9) + "SelectByID.", (string)values[0]);
             if (operation.Element == "CheckSave2") KeepSale(arguments[0] as byte[]);
