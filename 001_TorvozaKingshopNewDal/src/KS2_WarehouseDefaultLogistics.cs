@@ -106,7 +106,7 @@ namespace Torvoza.Kingshop.NewDal
                     _Sql.AppendLine("WHERE Warehouse_No IN (SELECT Warehouse_No FROM [" + _TmpTable + "])");
 
 
-                    // Both statements run as one batch with no explicit transaction.
+                    // Both statements run as one batch inside one transaction.
                     _Sql.AppendLine("INSERT INTO [KS2_WarehouseDefaultLogistics]([Warehouse_No],[LogisticsID],[ModifyDate],[ModifyUser])");
                     // Every row gets the database server's time and the same user, not values from
                     // the DataSet.
@@ -114,13 +114,16 @@ namespace Torvoza.Kingshop.NewDal
                     _Sql.AppendLine("FROM [" + _TmpTable + "]");
 
 
+                    using (DbTransaction _Transaction = _Connection.BeginTransaction())
                     using (DbCommand _Command = _Database.GetSqlStringCommand(_Sql.ToString()))
                     {
                         _Command.Connection = _Connection;
+                        _Command.Transaction = _Transaction;
 
                         _Database.AddInParameter(_Command, "ModifyUser", DbType.AnsiString, UserNo);
                     
                          _Command.ExecuteNonQuery();
+                         _Transaction.Commit();
                  
                     }//end using
 
