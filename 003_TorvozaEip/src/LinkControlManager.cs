@@ -241,11 +241,11 @@ namespace Torvoza.Eip
                 }
             }
 
-            // The click handler is attached once per call and only when a new field was
-            // registered. Calling Add again with new fields on the same view attaches it again, so
-            // one click then opens the form once per attachment.
+            // The click handler is attached only when a new field was registered. Calling Add
+            // again with new fields on the same view keeps a single attachment.
             if (isSuccess)
             {
+                gridView.RowCellClick -= new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(gridView_RowCellClick);
                 gridView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(gridView_RowCellClick);
             }
         }
@@ -693,8 +693,9 @@ namespace Torvoza.Eip
 
                 // The order type is read from the first row and first column of the lookup result,
                 // and only the futures value picks the futures screen and right; every other value
-                // goes to the reorder screen. An unknown order ID gives an empty table, so the row
-                // index throws instead of returning quietly.
+                // goes to the reorder screen. An unknown order ID gives an empty table and opens
+                // nothing.
+                if (tableOrders == null || tableOrders.Rows.Count == 0) return;
                 if (tableOrders.Rows[0][0].ToString().Trim() == "期货")
                 {
                     // Both order kinds open the same form. The second argument tells the form
