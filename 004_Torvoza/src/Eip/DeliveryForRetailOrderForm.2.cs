@@ -199,8 +199,8 @@ namespace Torvoza.Eip
 
                         // For PlatformID 27 the weight, actual post fee, express number and
                         // logistics stay read-only even in Modify, so a notified courier's data
-                        // cannot be edited. Otherwise isGetEPrint decides the lock, and the branch
-                        // below then unlocks those fields again.
+                        // cannot be edited. Otherwise isGetEPrint decides the lock for the express
+                        // number and logistics.
                         if (_DsDetail != null)
                         {
                             newrow = _DsDetail.Tables[0].Rows[0];
@@ -233,9 +233,9 @@ namespace Torvoza.Eip
                             {
                                 txtHeavy.ReadOnly = false;
                                 txtFactPostFee.ReadOnly = false;
-                                txtExpressNo.ReadOnly = false;
-                                sltLogistics.Properties.ReadOnly = false;
-                                sltLogistics.Properties.Buttons[0].Enabled = true;
+                                txtExpressNo.ReadOnly = isGetEPrint;
+                                sltLogistics.Properties.ReadOnly = isGetEPrint;
+                                sltLogistics.Properties.Buttons[0].Enabled = !isGetEPrint;
                                 bar_NotiyPinJun.Visibility = BarItemVisibility.Never;
                             }
                         }
@@ -441,13 +441,13 @@ namespace Torvoza.Eip
                     }
 
                     // On a single-row list handle 0 matches this first branch, so Next and Last
-                    // stay enabled.
+                    // are enabled only when more rows follow.
                     if (this.gridView1.FocusedRowHandle == 0)
                     {
                         this.btnFirst.Enabled = false;
                         this.btnPrev.Enabled = false;
-                        this.btnNext.Enabled = true;
-                        this.btnLast.Enabled = true;
+                        this.btnNext.Enabled = this.gridView1.RowCount > 1;
+                        this.btnLast.Enabled = this.gridView1.RowCount > 1;
                     }
                     else if (this.gridView1.FocusedRowHandle == this.gridView1.RowCount - 1)
                     {
@@ -558,6 +558,7 @@ namespace Torvoza.Eip
                     // new state and the buttons are reset.
                     btnQuery_Click(null, null);
                 }
+                frm.Dispose();
             }
             else if (this.gridView1.RowCount > 0 && this.gridView1.FocusedRowHandle > -1)
             {
@@ -579,6 +580,7 @@ namespace Torvoza.Eip
 
                     btnQuery_Click(null, null);
                 }
+                frm.Dispose();
             }
         }
     }
