@@ -219,7 +219,7 @@ namespace Torvoza.Eip
                 // PrintSchema\ReportSchema. Rows with no carrier are not printed.
                 if (drMaster["LogisticsID"].ToString() != "")
                 {
-                    string reportSchema = Application.StartupPath + string.Format("\\PrintSchema\\ReportSchema\\Check{0}.repx", sltLogistics.Value);
+                    string reportSchema = Application.StartupPath + string.Format("\\PrintSchema\\ReportSchema\\Check{0}.repx", drMaster["LogisticsID"].ToString());
                     DataSet ds = Check.GetExpressPrintBillByCheckID(drMaster["CheckID"].ToString());
                     // The reprint record is updated before the preview opens.
                     BusinessCommon.BillPrintRePrintUpdate(ds, "Crecive", billno);
@@ -488,11 +488,11 @@ namespace Torvoza.Eip
                         if (dt != null && dt.Rows.Count > 0)
                         {
                             // discountIntegral is the amount spent per point, DiscountAmount /
-                            // Integral. A policy row with zero Integral leaves the value from the
-                            // previous goods row in place, because the variable is declared
-                            // outside the loop.
+                            // Integral. A policy row with zero Integral gives zero points.
                             if (ConvertService.ConvertToDecimal(dt.Rows[0]["Integral"]) != 0)
                                 discountIntegral = ConvertService.ConvertToDecimal(dt.Rows[0]["DiscountAmount"]) / ConvertService.ConvertToDecimal(dt.Rows[0]["Integral"]);
+                            else
+                                discountIntegral = 0;
                         }
                         else
                         {
