@@ -602,11 +602,10 @@ namespace Torvoza.Eip.EPrint
 
                 join.Add(new Newtonsoft.Json.Linq.JProperty("data", dataJoin));
 
-                string jsonString = (join).ToString();
-                // Line breaks and all spaces are removed to compact the JSON. This also strips
-                // spaces inside values, e.g. "Room 5" becomes "Room5".
+                string jsonString = (join).ToString(Newtonsoft.Json.Formatting.None);
+                // The JSON is written without indentation to compact it, so spaces inside values
+                // are kept, e.g. "Room 5" stays "Room 5".
                 jsonString = jsonString.Replace("\r\n", "");
-                jsonString = jsonString.Replace(" ", "");
                 return jsonString;
             }
             return "";
