@@ -345,10 +345,9 @@ namespace Torvoza.Eip
                         }
                         else
                         {
-                            // The band is looked up among the top-level bands only, so an existing
-                            // nested band is not seen here and the path part is added again under
-                            // findBand.
-                            if (this.advBandedGridView1.Bands[current] != null)
+                            // The band is looked up among the children of findBand, so an existing
+                            // nested band is reused and the path part is not added again.
+                            if (findBand.Children[current] != null)
                             {
                                 continue;
                             }
@@ -397,11 +396,11 @@ namespace Torvoza.Eip
                             line.Name = current;
                             if (this._FieldList != null)
                             {
-                                // The caption list is matched to FieldList by position; index 0 is
-                                // skipped, and a caption list shorter than the index leaves the
-                                // band caption as the path part.
+                                // The caption list is matched to FieldList by position; a caption
+                                // list shorter than the index leaves the band caption as the path
+                                // part.
                                 int index = this._FieldList.ToList().IndexOf(item);
-                                if (index > 0)
+                                if (index >= 0)
                                     if(this._FieldCaptionList.Length>index)
                                         line.Caption = this._FieldCaptionList[index];
                             }
@@ -652,7 +651,7 @@ namespace Torvoza.Eip
             // Footer sums are set only when the footer is shown; each call adds group summary
             // items again, so repeated calls add duplicates.
             if (!this._GridView.OptionsView.ShowFooter) return;
-            foreach (BandedGridColumn column in this._GridView.Columns)
+            foreach (GridColumn column in this._GridView.Columns)
             {
                 if (IsNumericColumn(column.FieldName))
                 {
