@@ -407,10 +407,10 @@ namespace Torvoza.Eip
                     wait.SetProgressValue();
                     IRow drRow = sheet.GetRow(i);
                     if (drRow is null)
-                        return null;
+                        continue;
 
                     // A row whose first cell is blank is skipped and not imported.
-                    if (drRow.GetCell(0) is null || string.IsNullOrWhiteSpace(drRow.GetCell(0).StringCellValue))
+                    if (drRow.GetCell(0) is null || string.IsNullOrWhiteSpace(drRow.GetCell(0).ConvertToString()))
                         continue;
 
                     DataRow drImportMain = dtMain.NewRow();
@@ -422,7 +422,7 @@ namespace Torvoza.Eip
                         string hhh = "";
                         // The column is mapped by matching the text of the header in row 0 against
                         // FieldName. The grid's ExcelField value is not used here.
-                        if (drRow.GetCell(j) != null)
+                        if (drRow.GetCell(j) != null && sheet.GetRow(0).GetCell(j) != null)
                             hhh = sheet.GetRow(0).GetCell(j).StringCellValue;
                         else
                             continue;
