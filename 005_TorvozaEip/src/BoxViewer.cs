@@ -286,14 +286,14 @@ namespace Torvoza.Eip
                 return;
             }
             string fileName = string.Format("{0}\\Torvoza.Wms.WMS_BoxAdjust.dll", Application.StartupPath);
-            Assembly assembly = Assembly.LoadFile(fileName);
+            Assembly assembly = System.IO.File.Exists(fileName) ? Assembly.LoadFile(fileName) : null;
             if (assembly == null)
             {
                 BusinessCommon.ShowMessage("未能加载Torvoza.Wms.WMS_BoxAdjust.dll", "");
                 return;
             }
             Type type = assembly.GetType("Torvoza.Wms.WMS_BoxAdjustForm");
-            object obj = assembly.CreateInstance(type.FullName);
+            object obj = type == null ? null : assembly.CreateInstance(type.FullName);
             if (obj == null)
             {
                 BusinessCommon.ShowMessage("未能加载类型Torvoza.Wms.WMS_BoxAdjustForm", "");
@@ -307,6 +307,7 @@ namespace Torvoza.Eip
                 propertyBoxNo.SetValue(formboxAdjust, boxNo, null);
             }
             formboxAdjust.ShowDialog();
+            formboxAdjust.Dispose();
 
             DataTable dtDetail = dgDetail.DataSource as DataTable;
             DataSet ds = Wms.Agent.WMS_Boxes.SelectByID(boxNo);
@@ -335,10 +336,13 @@ namespace Torvoza.Eip
             if (openFileDlg.ShowDialog() == DialogResult.OK)    //选择导入文件
             {
                 Excel.Application excelApp = new Excel.ApplicationClass();    //Excel应用程序
+                Excel.Workbook workBook = null;
+                try
+                {
                 // Workbooks.Add opens a new workbook based on the file, so the messages written
                 // into column 2 reach the chosen file only through SaveCopyAs after the loop, with
                 // alerts off to skip the overwrite prompt.
-                Excel.Workbook workBook = excelApp.Workbooks.Add(openFileDlg.FileName);   //打开文件到工作簿
+                workBook = excelApp.Workbooks.Add(openFileDlg.FileName);   //打开文件到工作簿
                 Excel.Worksheet workSheet = (Excel.Worksheet)workBook.Worksheets[1];   //打开第一个工作表
 
                 string barCode = "";
@@ -383,18 +387,20 @@ namespace Torvoza.Eip
                 }
                 ((Excel._Application)excelApp).DisplayAlerts = false;
                 ((Excel._Workbook)workBook).SaveCopyAs(openFileDlg.FileName);
-                ((Excel._Workbook)workBook).Close(false, "", false);
-                ((Excel._Application)excelApp).Quit();
+                }
+                finally
+                {
+                    if (workBook != null)
+                        ((Excel._Workbook)workBook).Close(false, "", false);
+                    ((Excel._Application)excelApp).Quit();
+                }
             }
         }//导入功能
 
         private void bbiImport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // ImportFromFile fires inside Import, once for each accepted box.
             Import();
-            // ImportFromFile fires once more after Import returns, also when the dialog was
-            // cancelled or every row was rejected; DsBox then holds the last data set read, or
-            // null if none was ever read.
-            OnImportFromFile();
         }
 
 
