@@ -1274,9 +1274,9 @@ namespace Torvoza.Eip
                     // In Local mode each account gets its own database file named from the account
                     // ID. For example, ID 7 gives Client_7.rg.
                     string dbFileName = string.Format("Client_{0}.rg", frm.ID);
-                    // File.Exists is given the bare file name, so it checks the working directory,
-                    // while the copy below writes to the startup folder.
-                    if (!System.IO.File.Exists(dbFileName))
+                    // File.Exists checks the startup folder, the same folder the copy below
+                    // writes to.
+                    if (!System.IO.File.Exists(Application.StartupPath + "\\" + dbFileName))
                     {
                         // A new account's database starts as a copy of client_bak.rg. An existing
                         // file is never overwritten.
@@ -1680,9 +1680,11 @@ namespace Torvoza.Eip
                                     if (quantityByRow > 0) // 库位数量+、-
                                     {
                                         // quantityByRow is replaced by the remainder after this
-                                        // row. For example, a cell of 5 and a label quantity of 3
-                                        // leave -2, so later matches take the add branch with -2.
-                                        quantityByRow = ConvertService.ConvertToInt(sRow[type]) - quantityByRow;
+                                        // row. For example, a cell of 1 and a label quantity of 3
+                                        // leave -2, so later matches take the add branch with -2;
+                                        // a cell that covers the label leaves 0, and later matches
+                                        // keep their quantity.
+                                        quantityByRow = Math.Min(0, ConvertService.ConvertToInt(sRow[type]) - quantityByRow);
                                         sRow[type] = ConvertService.ConvertToInt(sRow[type]) - ConvertService.ConvertToInt(gvFoucusDataRow["Quantity"]);
                                         dataRows[i]["Quantity"] = ConvertService.ConvertToInt(dataRows[i]["Quantity"]) - ConvertService.ConvertToInt(gvFoucusDataRow["Quantity"]);
 
