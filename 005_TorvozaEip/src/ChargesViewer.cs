@@ -256,7 +256,7 @@ namespace Torvoza.Eip
                     foreach (string field in checkFields)
                     {
                         string value = ConvertService.ConvertToString(dr[field]).Trim();
-                        if (ConvertService.ConvertToInt(value) == 0 || value == "")
+                        if ((field != "Item" && ConvertService.ConvertToInt(value) == 0) || value == "")
                         {
                             hasEmpty = true;
                             break;
@@ -298,7 +298,7 @@ namespace Torvoza.Eip
             string newValue = ConvertService.ConvertToString(e.Value).Trim();
             // Single quotes are doubled for the filter expression, so an item A'B is searched as
             // 'A''B'.
-            if (GenericCommon.GetDataRowByDataTableSelect(dtSource, string.Format("Item = '{0}'", ConvertService.ConvertToString(newValue).Replace("'", "''"))) != null)
+            if (gridView1.FocusedColumn.FieldName == "Item" && GenericCommon.GetDataRowByDataTableSelect(dtSource, string.Format("Item = '{0}'", ConvertService.ConvertToString(newValue).Replace("'", "''"))) != null)
             {
                 // Rejects a value already present in the Item column and clears the editor.
                 e.Valid = false;
