@@ -996,7 +996,7 @@ namespace Torvoza.Eip
                                         sGoodsNo = ConvertService.ConvertToString(drBillDetail["Goods_No"]);
                                         dListRow["Price"] = drBillDetail[priceField];
                                         dListRow["DpPrice"] = drBillDetail[dpPriceField];
-                                        if (drBillDetail[DiscountFieldName]!=null)
+                                        if (drBillDetail[DiscountFieldName] != DBNull.Value)
                                             dListRow["Discount"] = drBillDetail[DiscountFieldName];
                                         else
                                             dListRow["Discount"] = ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(drBillDetail[priceField])+new decimal(0.0000000001))/ ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]));
@@ -1060,17 +1060,17 @@ namespace Torvoza.Eip
                                                 if (drWarehouseAccount != null)
                                                 {
                                                     sAccountingType = ConvertService.ConvertToString(drWarehouseAccount["AccountingID"]);
-                                                    drPriceDr = GenericCommon.GetDataRowByDataTableSelect(dtBillDetail, string.Format("Goods_No = '{0}'", sGoodsNo));
+                                                    drPriceDr = GenericCommon.GetDataRowByDataTableSelect(dtBillDetail, string.Format("Goods_No = '{0}'", dr["Goods_No"]));
                                                 }
                                             }
                                             if (drPriceDr != null)
                                             {
-                                                dListRow["Price"] = drPriceDr[priceField];
-                                                dListRow["DpPrice"] = drPriceDr[dpPriceField];
+                                                dr["Price"] = drPriceDr[priceField];
+                                                dr["DpPrice"] = drPriceDr[dpPriceField];
                                                 if (drPriceDr[DiscountFieldName] != null)
-                                                    dListRow["Discount"] = drPriceDr[DiscountFieldName];
+                                                    dr["Discount"] = drPriceDr[DiscountFieldName];
                                                 else
-                                                    dListRow["Discount"] = ConvertService.ConvertToDecimal(drPriceDr[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(drPriceDr[priceField]) + new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drPriceDr[dpPriceField]));
+                                                    dr["Discount"] = ConvertService.ConvertToDecimal(drPriceDr[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(drPriceDr[priceField]) + new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drPriceDr[dpPriceField]));
                                                 bAddRowFlag = true;
                                             }
                                         }
@@ -1497,6 +1497,8 @@ namespace Torvoza.Eip
                                     sAccountingID = ConvertService.ConvertToString(drWarehouseAccount["AccountingID"]);
 
                                     drPriceDr = GenericCommon.GetDataRowByDataTableSelect(TmpDt, string.Format("AccountingID = '{0}' AND Goods_No = '{1}'", sAccountingID, sGoodsNo));
+                                    if (drPriceDr == null)
+                                        continue;
                                     drPriceDr["Price"] = price;
                                     drPriceDr["Discount"] = discount;
 
