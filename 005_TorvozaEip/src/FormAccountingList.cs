@@ -290,8 +290,10 @@ namespace Torvoza.Eip
                 // example 0.755 shows as 0.76 while Price uses 0.755.
                 gridView2.GetFocusedDataRow()["Discount"] = Math.Round(ConvertService.ConvertToDecimal(gridView2.GetFocusedDataRow()["Discount"]), 2, MidpointRounding.AwayFromZero);
 
-                gridView2.SetRowCellValue(e.RowHandle, "Amount", ConvertService.ConvertToInt(gridView2.GetFocusedDataRow()["Quantity"]) *
-                   ConvertService.ConvertToDecimal(gridView2.GetFocusedDataRow()["Price"]));
+                // Where Amount is the Price*Quantity expression, it follows by itself and can't be set.
+                if (string.IsNullOrEmpty(gridView2.GetFocusedDataRow().Table.Columns["Amount"].Expression))
+                    gridView2.SetRowCellValue(e.RowHandle, "Amount", ConvertService.ConvertToInt(gridView2.GetFocusedDataRow()["Quantity"]) *
+                       ConvertService.ConvertToDecimal(gridView2.GetFocusedDataRow()["Price"]));
 
                 // Commits the edited row to the underlying DataRow.
                 gridView2.UpdateCurrentRow();
