@@ -211,17 +211,17 @@ namespace Torvoza.Eip
             List<string> TempSizeType = new List<string>();
             foreach (DataRow row in dt.Rows)
             {
-                // When filtering, a row whose Goods_No/ColorID/Long group has any zero-difference
+                // When filtering, a row whose Goods_No/ColorID/Long group has no non-zero-difference
                 // row adds no size class.
                 if (checkEdit_IsShowDiff.Checked)
                 {
                     System.Data.DataRow[] drDiffQty;
-                    drDiffQty = dt.Select(String.Format("Goods_No='{0}'and ColorID='{1}' and Long='{2}' and DifferentQty = 0"
+                    drDiffQty = dt.Select(String.Format("Goods_No='{0}'and ColorID='{1}' and Long='{2}' and DifferentQty <> 0"
                                      , row["Goods_No"].ToString().Trim()
                                      , row["ColorID"].ToString().Trim()
                                      , row["Long"].ToString().Trim()));
 
-                    if (drDiffQty.Length>0)
+                    if (drDiffQty.Length<1)
                     {
                         continue;
                     }
@@ -382,9 +382,9 @@ namespace Torvoza.Eip
                     iAmount += ConvertService.ConvertToInt(drDiffQty[j - 1]["DifferentQty"]);
 
                     rowTitle.CreateCell(cellIndex + j).SetCellValue(ConvertService.ConvertToInt(drDiffQty[j-1]["DifferentQty"]));
-                    // Substring check to skip repeats. The trailing comma is cut when the cell is
-                    // written.
-                    if (!sLocation.Contains(drDiffQty[j - 1]["Location"].ToString().Trim()))
+                    // Whole entries are compared to skip repeats, and an empty value is never
+                    // added. The trailing comma is cut when the cell is written.
+                    if (!sLocation.Split(',').Contains(drDiffQty[j - 1]["Location"].ToString().Trim()))
                         sLocation = sLocation + drDiffQty[j - 1]["Location"].ToString().Trim() + ",";
 
                     if (!sBoxNo.Contains(drDiffQty[j - 1]["BoxNo"].ToString().Trim()))
