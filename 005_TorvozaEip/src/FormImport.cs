@@ -959,6 +959,8 @@ namespace Torvoza.Eip
             }
             cboSheetName.Properties.Items.Clear();
 
+            try
+            {
             using (FileStream file = new FileStream(FileName, FileMode.Open, FileAccess.Read))
             {
                 DataTable dt = new DataTable();
@@ -971,6 +973,12 @@ namespace Torvoza.Eip
                 {
                     cboSheetName.Properties.Items.Add(workbook.GetSheetName(i));
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                BusinessCommon.ShowMessage(ex.Message, "提醒");
+                return;
             }
 
             // The first sheet is preselected, which satisfies the sheet-name check in Import. A
