@@ -291,9 +291,9 @@ namespace Torvoza.Eip
                     dsInfo.Tables[0].Columns[0].ColumnName = "VIP";
                 DataSet ds = Torvoza.Vip.Agent.CustomerVip.GetVipInfoEx(dsInfo.Tables[0]);
                 DataTable dt = ds.Tables[0];
-                // Status and ReturnMessage are added only when the lookup returns rows. An empty
+                // Status and ReturnMessage are added whenever the lookup returns a table. An empty
                 // result still replaces the grid source, which clears any numbers entered before.
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null)
                 {
                     dt.Columns.Add("Status", typeof(string));
                     DataColumn dc1 = dt.Columns["Status"];
@@ -441,13 +441,9 @@ namespace Torvoza.Eip
 
         private bool GetMobileTelFromExcelFile(DataTable dt, string fileName)
         {
-            // The workbook is opened for read-write and, after the numbers are read, written back
-            // over the same file, so the import needs write access to the chosen file and rewrites
-            // it.
-            System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
+            // The workbook is opened for reading only; the chosen file is not modified.
+            System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             NPOI.SS.UserModel.IWorkbook wk = null;
-
-            wk = NPOI.SS.UserModel.WorkbookFactory.Create(fs);
 
             DataTable dt2 = dt.Clone();
             dt2.Columns.Add("No", typeof(Int32));
@@ -456,6 +452,7 @@ namespace Torvoza.Eip
 
             try
             {
+                wk = NPOI.SS.UserModel.WorkbookFactory.Create(fs);
                 NPOI.SS.UserModel.ISheet ws = wk.GetSheetAt(0);
                 int RowCount = 0;
                 RowCount = ws.LastRowNum - ws.FirstRowNum + 1;
@@ -467,7 +464,7 @@ namespace Torvoza.Eip
                 {
                     // Only the first column is read. A row with no first cell is skipped, and so
                     // is one whose first cell is blank after trimming.
-                    if (ws.GetRow(j).GetCell(0) == null)
+                    if (ws.GetRow(j) == null || ws.GetRow(j).GetCell(0) == null)
                     {
                         continue;
                     }
@@ -493,12 +490,6 @@ namespace Torvoza.Eip
                 // in the sheet are collapsed before they reach the grid. The "No" column is
                 // dropped here.
                 dt.Merge(dt2.DefaultView.ToTable(true, new string[] { "MobileTel" }));
-
-                fs.Close();
-                // FileMode.Create truncates the file before the workbook is written back. If Write
-                // throws, the file on disk may be left empty.
-                fs = new System.IO.FileStream(fileName, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-                wk.Write(fs);
             }
             finally
             {
