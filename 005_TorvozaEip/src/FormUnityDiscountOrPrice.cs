@@ -88,16 +88,15 @@ namespace Torvoza.Eip
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // This tests the raw text, not the trimmed value, so whitespace alone passes this
-            // check and goes on to conversion.
-            if (string.IsNullOrEmpty(txtUnityDiscount.Text) && string.IsNullOrEmpty(txtUnityBalancePrice.Text))
+            // This tests the trimmed value, so whitespace alone counts as a blank field.
+            if (string.IsNullOrEmpty(UnityDiscount) && string.IsNullOrEmpty(UnityBalancePrice))
             {
                 MessageBox.Show(string.Format("请输入折扣 /{0}!", _PriceCaption), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtUnityDiscount.Focus();
             }
             else
             {
-                if (!string.IsNullOrEmpty(txtUnityDiscount.Text))
+                if (!string.IsNullOrEmpty(UnityDiscount))
                 {
                     decimal d = ConvertService.ConvertToDecimal(txtUnityDiscount.Text);
                     // The discount must be greater than 0 and at most 1. For example, 0.85 passes,
@@ -110,7 +109,7 @@ namespace Torvoza.Eip
                         return;
                     }
                 }
-                if (!string.IsNullOrEmpty(txtUnityBalancePrice.Text))
+                if (!string.IsNullOrEmpty(UnityBalancePrice))
                 {
                     decimal b = ConvertService.ConvertToDecimal(txtUnityBalancePrice.Text);
                     // A price of zero or less is rejected. Any positive value passes, with no
