@@ -377,7 +377,7 @@ namespace Torvoza.Eip
 
             DataSet ds = new DataSet();
             DataTable dtTemp = new DataTable();
-            if (string.IsNullOrEmpty(bmsGoods.Text.Trim()))
+            if (!goodsScanNoBarcode1.Visible && string.IsNullOrEmpty(bmsGoods.Text.Trim()))
             {
                 BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "", "货号不能为空！"), "");
                 return;
@@ -661,12 +661,17 @@ namespace Torvoza.Eip
                 {
                     DataRow row = usableStock.Rows[0];
                     dtCurrentBarcodeRow = new DataTable();
+                    dtCurrentBarcodeRow.Columns.Add("GoodsID");
+                    dtCurrentBarcodeRow.Columns.Add("ColorId");
+                    dtCurrentBarcodeRow.Columns.Add("GoodsLong");
+                    dtCurrentBarcodeRow.Columns.Add("GoodsSize");
                     DataRow dRow = dtCurrentBarcodeRow.NewRow();
 
-                    dRow["Goods_No"] = ConvertService.ConvertToString(row["Goods_No"]);
+                    dRow["GoodsID"] = ConvertService.ConvertToString(row["Goods_No"]);
                     dRow["ColorId"] = ConvertService.ConvertToString(row["ColorID"]);
                     dRow["GoodsLong"] = ConvertService.ConvertToString(row["Long"]);
                     dRow["GoodsSize"] = ConvertService.ConvertToString(row["Size"]);
+                    dtCurrentBarcodeRow.Rows.Add(dRow);
                 }
 
                 usableStock = Fgs.Agent.Stock.GetWarehouseUsableStock(UserID, "", ds, barcode, _CustomerID, true, true, chkQueryGoodsStockByBarcode.Checked, false).Tables[0];
@@ -741,6 +746,7 @@ namespace Torvoza.Eip
             if (gvDataList.OptionsView.ShowFooter)
             {
                 //设置静态数据
+                this.gvDataList.GroupSummary.Clear();
                 this.gvDataList.Columns["Quantity"].SummaryItem.SummaryType = SummaryItemType.Sum;
                 // "{0:N0}" shows totals with no decimals and group separators, e.g. a sum of
                 // 1234.56 shows as "1,235".
@@ -802,10 +808,11 @@ namespace Torvoza.Eip
         {
             if (chkMultiGoods.Checked)
             {
-                // In single-client mode only bmsGoods itself is shown or hidden, following
-                // GlobalObject.IsOffline. The layout item is left as it is.
+                // In single-client mode bmsGoods itself is shown or hidden, following
+                // GlobalObject.IsOffline. The layout item is shown.
                 if (GlobalObject.VersionMode == VersionMode.SingleClient)
                 {
+                    lciGoods.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     bmsGoods.Visible = GlobalObject.IsOffline;
                 }
                 else
