@@ -345,7 +345,7 @@ namespace Torvoza.Eip
         {
             // Completion is signalled only once a size has been entered, because size is the last
             // field in the entry order.
-            if (string.IsNullOrEmpty(cboSize.Text))
+            if (string.IsNullOrEmpty(cboSize.Text.Trim()))
                 return;
 
             this.OnScanCompletedByGoodsNo();
