@@ -389,7 +389,7 @@ namespace Torvoza.Eip
             this.lblXingZhi.Text = GetItemCaption(lblXingZhi.Name, lblXingZhi.Text);
             this.lblCategory2.Text = GetItemCaption(lblCategory2.Name, lblCategory2.Text);
             this.lblAuthorisation.Text = GetItemCaption(lblAuthorisation.Name, lblAuthorisation.Text);
-            this.deEstimatedDeliveryDate.Text = GetItemCaption(deEstimatedDeliveryDate.Name, deEstimatedDeliveryDate.Text);
+            this.lblEstimatedDeliveryDate.Text = GetItemCaption(deEstimatedDeliveryDate.Name, lblEstimatedDeliveryDate.Text);
             // The year and NewOld rows can be hidden through ReportIsOutItem.xml. The label and
             // its editor are hidden together so the layout stays paired.
             if (!isVisibility(lblYear.Name))
