@@ -30,7 +30,7 @@ namespace Torvoza.Eip
             // 
             this.buttonRegent1.Appearance.ForeColor = System.Drawing.Color.FromArgb(0, 0, 64);
             this.buttonRegent1.Appearance.Options.UseForeColor = true;
-            this.buttonRegent1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonRegent1.DialogResult = System.Windows.Forms.DialogResult.No;
             this.buttonRegent1.Location = new System.Drawing.Point(26, 339);
             this.buttonRegent1.Name = "buttonRegent1";
             this.buttonRegent1.Size = new System.Drawing.Size(47, 0);
