@@ -87,7 +87,13 @@ namespace Torvoza.Eip
 
         public DataTable DataSource
         {
-            set { _dt = value; }
+            set
+            {
+                _dt = value;
+                Torvoza.Common.GenericCommon.DataTableClearZeroToNull(_dt);
+                dgMain.DataSource = _dt;
+                dgMain.RefreshDataSource();
+            }
         }
 
         public string FieldInvisibleListStrings
