@@ -724,6 +724,7 @@ namespace Torvoza.Eip
                             if (!OnPmValidateEditor(goodsNo))
                             {
                                 ff.Close();
+                                ff.Dispose();
                                 return;
                             }
                             // Flags must be set before the cell writes below. Each write raises
@@ -744,6 +745,7 @@ namespace Torvoza.Eip
                             SetValueWhenOnlyOne(gridView1.GetFocusedDataRow(), goodsNo);
                         }
                         ff.Close();
+                        ff.Dispose();
                     }
                 }
             }
@@ -757,9 +759,8 @@ namespace Torvoza.Eip
             if (focusedRow == null) return;
             InitEditor(goodsNo);
             gridView1.SetRowCellValue(gridView1.FocusedRowHandle, "Goods_No", goodsNo);
-            // Colour takes the first entry whenever the list is not empty; length is filled only
-            // when there is exactly one entry.
-            if (ricbColor.Items.Count > 0) // 符合要求时自动设置颜色
+            // Colour and length are each filled only when their list has exactly one entry.
+            if (ricbColor.Items.Count == 1) // 符合要求时自动设置颜色
             {
                 _IsInputLong = _IsInputGoodsNo = _IsInputBoxType = _IsInputCartonQt = false;
                 _IsInputColorID = true;
