@@ -12,7 +12,6 @@ namespace Torvoza.Eip
         /// 应用程序的主入口点。
         /// </summary>
         [STAThread]
-        [MTAThread]
         private static void Main()
         {
             // Subscribed before any form runs so unhandled UI-thread exceptions go to the handler
