@@ -605,8 +605,10 @@ namespace Torvoza.Eip
             else if (this.IsSizeCol(this._FocusedColumn.FieldName))
             {
                 // The text length is checked before conversion, and anything longer than 18
-                // characters is rejected.
-                if (gvGoodsColor.EditingValue.ToString().Length > 18)
+                // characters, or not a whole number within int range, is rejected.
+                int parsedQty;
+                if (gvGoodsColor.EditingValue.ToString().Length > 18
+                    || (e.Value.ToString().Trim() != "" && !int.TryParse(e.Value.ToString().Trim(), out parsedQty)))
                 {
                     e.ErrorText = LanguageManager.GetLanguage(LanguageModuleID, "cmgc", "数量位数过长");
                     e.Valid = false;
@@ -1011,8 +1013,9 @@ namespace Torvoza.Eip
                 int column = this.gvGoodsColor.FocusedColumn.VisibleIndex;
                 string value = Clipboard.GetText();
                 if (!value.Contains("\r\n")) return;
-                // Lines are split on '\n' alone. The '\r' left at the end of each line is removed
-                // by Trim on its last cell.
+                // The trailing line break is dropped. Lines are split on '\n' alone. The '\r' left
+                // at the end of each line is removed by Trim on its last cell.
+                if (value.EndsWith("\r\n")) value = value.Substring(0, value.Length - 2);
                 string[] rValue = value.Split('\n');
                 foreach (string rv in rValue)
                 {
@@ -1364,6 +1367,14 @@ namespace Torvoza.Eip
                                         row[string.Format("S{0}", i)] = val;
                                 }
                             }
+                            int rowTotal = 0;
+                            foreach (DataColumn dc in dt.Columns)
+                            {
+                                if (IsSizeCol(dc.ColumnName))
+                                    rowTotal += ConvertService.ConvertToInt(row[dc]);
+                            }
+                            if (ConvertService.ConvertToInt(row["Quantity"]) != rowTotal)
+                                row["Quantity"] = rowTotal;
                             #endregion
                         }
                     }
@@ -1464,7 +1475,8 @@ namespace Torvoza.Eip
 
           private void gvUsableStock_RowStyle(object sender, RowStyleEventArgs e)
           {
-              if (gvUsableStock.GetRow(e.RowHandle)==null || _FocusedRow == null) return;
+              if (gvUsableStock.GetRow(e.RowHandle)==null || _FocusedRow == null
+                  || _FocusedRow.RowState == DataRowState.Deleted || _FocusedRow.RowState == DataRowState.Detached) return;
 
 
               DataRow row = gvUsableStock.GetDataRow(e.RowHandle);
