@@ -23,7 +23,10 @@ namespace Torvoza.Base
         public ChannelOptions()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => { if (_boldFont != null) _boldFont.Dispose(); };
         }
+
+        private Font _boldFont = null;
 
         /// <summary>
         /// 选项类型
@@ -395,6 +398,9 @@ namespace Torvoza.Base
             foreach (DataRow _row in dtRows)
             {
                 String _strName = _row["Name"].ConvertToString();
+                // In the all-rows pass, heading rows and rows without a value are not copied.
+                if (!isConvertChangedsData && (_strName.StartsWith("_") || _row["Data"] == DBNull.Value))
+                    continue;
                 //将Options其换中的数据更新为修改
                 DataRow[] rightRows = _options.Select("Name='" + _strName + "'");
 
@@ -650,7 +656,8 @@ namespace Torvoza.Base
 
         private void rItemButtonEditFile_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            OpenFileDialog _ofd = new OpenFileDialog();
+            using (OpenFileDialog _ofd = new OpenFileDialog())
+            {
             // The row's Tag column holds the file dialog filter string for File options. For Path
             // options it holds the folder dialog description.
             String _filter = treelistSetoptions.FocusedNode.GetValue("Tag").ConvertToString();
@@ -658,6 +665,7 @@ namespace Torvoza.Base
             if (_ofd.ShowDialog() == DialogResult.OK)
             {
                 treelistSetoptions.FocusedNode.SetValue("Data", _ofd.FileName);
+            }
             }
         }
 
@@ -750,7 +758,9 @@ namespace Torvoza.Base
             {//_代表为触发项
                 e.Appearance.BackColor = Color.Moccasin;
                 e.Appearance.ForeColor = Color.Black;
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                if (_boldFont == null)
+                    _boldFont = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = _boldFont;
             }
         }
 
@@ -855,7 +865,18 @@ namespace Torvoza.Base
             // Searching reloads data from the agent and then reapplies every right-hand value to
             // the fresh _options (ConvertData(false)), so edits that are not yet saved are kept
             // across the reload.
+            DataTable _pendingOptions = _options != null ? _options.GetChanges() : null;
             this.InitData();
+            if (_pendingOptions != null)
+            {
+                foreach (DataRow _pending in _pendingOptions.Rows)
+                {
+                    if (_pending.RowState == DataRowState.Deleted) continue;
+                    DataRow[] _rows = _options.Select("Name='" + _pending["Name"].ConvertToString() + "'");
+                    if (_rows.Length != 0) _rows[0]["Data"] = _pending["Data"];
+                    else _options.ImportRow(_pending);
+                }
+            }
             ConvertData(false);
             if (String.IsNullOrEmpty(filter))
             {
