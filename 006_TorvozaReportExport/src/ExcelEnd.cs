@@ -15,7 +15,7 @@ namespace Torvoza.Report.Export
 
         public ExcelEnd()
         {
-             
+            Data = new List<string>();
         }
 
         public ExcelEnd(string excelEndText)
