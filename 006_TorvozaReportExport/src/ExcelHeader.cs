@@ -15,7 +15,7 @@ namespace Torvoza.Report.Export
 
         public ExcelHeader()
         {
-
+            Data = new List<string>();
         }
 
         public ExcelHeader(string excelHeadText)
