@@ -84,8 +84,9 @@ namespace Torvoza.Report.Export {
                             }
                         }
                         else {
-                            Image image = Image.FromFile(item.Url);
-                            dr[PICTURE_FIELDNAME] = GenericCommon.ImageToBytes(image);
+                            using (Image image = Image.FromFile(item.Url)) {
+                                dr[PICTURE_FIELDNAME] = GenericCommon.ImageToBytes(image);
+                            }
                         }
                     }
                     catch (Exception ex) {
@@ -268,9 +269,10 @@ namespace Torvoza.Report.Export {
                 item.Url = ConvertService.ConvertToString(dr["URL"]);
                 item.Description = ConvertService.ConvertToString(dr["Description"]);
                 item.Color = ConvertService.ConvertToString(dr["Color"]);
-                // Keyed by Description, which the colour lookups compare against. Two rows with
-                // the same Description make Add throw.
-                items.Add(item.Description, item);
+                // Keyed by Description, which the colour lookups compare against. Only the first
+                // row with a given Description is kept.
+                if (!items.ContainsKey(item.Description))
+                    items.Add(item.Description, item);
             }
             return items;
         }
