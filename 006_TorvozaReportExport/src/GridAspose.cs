@@ -62,6 +62,7 @@ namespace Torvoza.Report.Export
         public GridAspose()
         {
             this.ExcludeField = new List<string>();
+            this.AllowExportPicture = true;
         }
 
         /// <summary>
@@ -90,6 +91,10 @@ namespace Torvoza.Report.Export
         {
             Style testStyle = this.excelStyle.GetHeaderTextStyle();
             Style style2 = this.excelStyle.GetHeaderStyle();
+            if (this.TotalData == null)
+            {
+                this.currentRow++;
+            }
             for (int r = 0; r < this.EndData.Rows.Count; r++)
             {
                 this.sheet.Cells[this.currentRow + r, 0].PutValue(this.EndData.Rows[r][0]);
@@ -116,9 +121,9 @@ namespace Torvoza.Report.Export
             this.titleData.Columns.Add("ColumnSpan", typeof(int));
             this.titleData.Columns.Add("RowIndex", typeof(int));
             this.titleData.Columns.Add("RowSpan", typeof(int));
-            // Only an exact subclass of BandedGridView takes the banded path; BandedGridView
-            // itself or a deeper subclass falls through to the flat one-row header.
-            if (this.GridView.GetType().BaseType == typeof(BandedGridView))
+            // BandedGridView and any subclass of it take the banded path; other views fall
+            // through to the flat one-row header.
+            if (this.GridView is BandedGridView)
             {
                 BandedGridView gridView = (BandedGridView) this.GridView;
                 this.gridLayerCount = this.GetMaxBandLevel(gridView);
@@ -373,9 +378,8 @@ namespace Torvoza.Report.Export
                         this.sheet.Cells[this.currentRow, columnIndex].SetStyle(this.bodyStyle[key]);
                         if (this.GridView.Columns[option].FieldName == "图片")
                         {
-                            // The flag is forced on just before it is tested, so the no-permission
-                            // branch below is never reached.
-                            this.AllowExportPicture = true;
+                            // The flag decides whether the picture or a no-permission note is
+                            // written.
                             if (this.AllowExportPicture)
                             {
                                 if (this.DrawPicture(columnIndex, row["图片"] as byte[]))
@@ -392,9 +396,9 @@ namespace Torvoza.Report.Export
                         }
                         else
                         {
-                            // row[option] indexes the DataRow by grid column position, so this
-                            // assumes grid column order matches the DataTable's column order.
-                            ExcelStyleAspose.PutCellValue(this.sheet.Cells[this.currentRow, columnIndex], row[option]);
+                            // The DataRow is indexed by the grid column's FieldName, so grid
+                            // column order need not match the DataTable's column order.
+                            ExcelStyleAspose.PutCellValue(this.sheet.Cells[this.currentRow, columnIndex], row[this.GridView.Columns[option].FieldName]);
                         }
                         columnIndex++;
                     }
@@ -899,9 +903,9 @@ namespace Torvoza.Report.Export
 
         private void AutoFitColumns()
         {
-            // MaxDataColumn is the index of the last used column, so this loop skips that final
+            // MaxDataColumn is the index of the last used column, so this loop includes that final
             // column. Widths fit the first 1001 rows only.
-            for (int i = 0; i < this.sheet.Cells.MaxDataColumn; i++)
+            for (int i = 0; i <= this.sheet.Cells.MaxDataColumn; i++)
             {
                 this.sheet.AutoFitColumn(i, 0, 0x3e8);
             }
