@@ -120,7 +120,7 @@ namespace Torvoza.Report.Export {
             Style headerStyle = excelStyle.GetHeaderStyle();
             for (Int32 i = 0; i < HeaderData.Rows.Count; i++) {
                 sheet.Cells[i, 0].PutValue(HeaderData.Rows[i][0]);
-                sheet.Cells.Merge(i, 0, 1, BodyData.Columns.Count);
+                sheet.Cells.Merge(i, 0, 1, BodyData.Columns.Count - ExcludeField.Count);
                 sheet.Cells[i, 0].SetStyle(i == 0 ? titleStyle : headerStyle);
                 sheet.Cells.SetRowHeight(i, i == 0 ? EXCEL_HEADER_HEIGHT : EXCEL_NORMAL_HEIGHT);
             }
@@ -157,10 +157,10 @@ namespace Torvoza.Report.Export {
             Int32 maxRowDepth = TitleData.AsEnumerable().Select(r => r.Field<Int32>("RowIndex") + r.Field<Int32>("RowSpan")).Max();
             sheet.FreezePanes(HeaderData.Rows.Count + maxRowDepth, 0, HeaderData.Rows.Count + maxRowDepth, 0);
             // Restyles the whole title block so cells covered by merges but not written still get
-            // borders. The row count passed is header count + depth, so the styled area reaches
-            // past the title rows by the header count.
+            // borders. The row count passed is the title depth, so the styled area covers the
+            // title rows only.
             SetRegionStyle(sheet.Cells, HeaderData.Rows.Count, 0, 
-                HeaderData.Rows.Count + maxRowDepth, BodyData.Columns.Count - ExcludeField.Count, titleStyle);
+                maxRowDepth, BodyData.Columns.Count - ExcludeField.Count, titleStyle);
         }
 
         /// <summary>
@@ -178,6 +178,7 @@ namespace Torvoza.Report.Export {
             try {
                 for (Int32 i = 0; i < BodyData.Rows.Count; i++) {
                     columnIndex = 0;
+                    rowHeight = EXCEL_NORMAL_HEIGHT;
                     // The + 1 matches the offset in bodyStartRowIndex. Body row i lands one past
                     // it.
                     rowIndex = bodyStartRowIndex + i + 1;
@@ -194,9 +195,8 @@ namespace Torvoza.Report.Export {
                                 // the width before fitting.
                                 if (DrawPicture(rowIndex, columnIndex, BodyData.Rows[i][GoodsPicture.PICTURE_FIELDNAME] as byte[],
                                                 sheet.Cells.GetColumnWidthPixel(columnIndex))) {
-                                    // Once any row gets a picture, rowHeight stays at the picture
-                                    // height for every later row, because it is never reset inside
-                                    // the loop.
+                                    // A row that gets a picture uses the picture height; rowHeight
+                                    // is reset at the start of each row.
                                     rowHeight = EXCEL_PICTURE_HEIGHT;
                                 }
                             }
@@ -301,9 +301,9 @@ namespace Torvoza.Report.Export {
         /// </summary>
         void AutoFitColumns()
         {
-            // MaxDataColumn is the last column index holding data. Because the loop uses <, that
-            // last column is not auto-fitted. Only rows 0..1000 are measured.
-            for (var i = 0; i < sheet.Cells.MaxDataColumn; i++) {
+            // MaxDataColumn is the last column index holding data. Because the loop uses <=, that
+            // last column is auto-fitted too. Only rows 0..1000 are measured.
+            for (var i = 0; i <= sheet.Cells.MaxDataColumn; i++) {
                 sheet.AutoFitColumn(i, 0, 1000);
             }
         }
