@@ -80,9 +80,10 @@ namespace Torvoza.Common
                 s = fieldList[i].Trim();
                 if (gridView.Columns[s] != null)
                 {
-                    // strMessage is not reset on each pass. When fieldCaptionList is shorter than
-                    // fieldList, later columns get the last caption that was read. For fields
-                    // {A,B,C} and captions {"x","y"}, C is captioned "y".
+                    // strMessage is reset on each pass. When fieldCaptionList is shorter than
+                    // fieldList, later columns keep their own caption. For fields
+                    // {A,B,C} and captions {"x","y"}, C keeps its caption.
+                    strMessage = "";
                     if (i < fieldCaptionList.Length)
                         strMessage = fieldCaptionList[i];
                     if (!string.IsNullOrEmpty(strMessage))
@@ -485,10 +486,9 @@ namespace Torvoza.Common
         {
             riCbo.Items.Clear();
             object[] os;
-            // The array's runtime type is string[]. Assigning a non-string cell throws
-            // ArrayTypeMismatchException, and DBNull does too. The source column must therefore
-            // hold strings.
-            os = new string[dataSource.Rows.Count];
+            // The array's runtime type is object[], so cells of any type, and DBNull, can be
+            // stored.
+            os = new object[dataSource.Rows.Count];
             for (int i = 0; i < os.Length; i++)
             {
                 // An empty field name falls back to the first column.
@@ -676,7 +676,8 @@ namespace Torvoza.Common
                 index++;
             }
             selectString = FormatSelectString(selectString);
-            DataRow dr = GetDataRowByDataTableSelect(dt, selectString);
+            DataRow[] drs = dt.Select(selectString);
+            DataRow dr = drs.Length > 0 ? drs[0] : null;
             if (dr != null)
             {
                 int rowIndex = dt.Rows.IndexOf(dr);
@@ -712,10 +713,10 @@ namespace Torvoza.Common
             if (flagsC < 1) return false;
             DataTable dtb = (DataTable)gv.GridControl.DataSource;
             DataTable dta = dtb.Copy();
-            // RemoveAt takes the focused row handle as a row index. This holds only when the grid
-            // is unsorted, ungrouped and unfiltered, and the handle is not a new-item or group
-            // row.
-            dta.Rows.RemoveAt(handle);
+            // The focused row is found by its position in the source table, which the copy keeps.
+            // A row not yet in the table, such as the new-item row, is not removed.
+            int rowIndex = dtb.Rows.IndexOf(dr);
+            if (rowIndex >= 0) dta.Rows.RemoveAt(rowIndex);
             string filter = " ";
             for (int i = 0; i < Cols.Length; i++)
             {
@@ -724,9 +725,9 @@ namespace Torvoza.Common
                     filter += " AND ";
                 }
                 // Builds a quoted equality test for every column, for example "Code = 'A1' AND
-                // Line = '2'". No quote escaping is applied, because this string does not go
-                // through FormatSelectString.
-                filter += Cols[i] + " = '" + (flags[i] ? var : ConvertService.ConvertToString(dr[Cols[i]])) + "'";
+                // Line = '2'". Quotes inside values are doubled here, because this string does
+                // not go through FormatSelectString.
+                filter += Cols[i] + " = '" + ((flags[i] ? var : ConvertService.ConvertToString(dr[Cols[i]])) ?? "").Replace("'", "''") + "'";
             }
             DataRow[] rs = dta.Select(filter);
             if (rs != null && rs.Length >= 1)
@@ -821,8 +822,14 @@ namespace Torvoza.Common
             if (string.IsNullOrEmpty(PictureUrl.Trim())) return null;
             WebRequest myWebRequest = WebRequest.Create(PictureUrl);
             // Network and HTTP errors are thrown here, outside the try. Only image decoding
-            // failures become null. The response and its stream are never disposed.
-            Stream myWebStream = myWebRequest.GetResponse().GetResponseStream();
+            // failures become null. The response is copied into memory and then disposed.
+            Stream myWebStream = new MemoryStream();
+            using (WebResponse myWebResponse = myWebRequest.GetResponse())
+            using (Stream responseStream = myWebResponse.GetResponseStream())
+            {
+                responseStream.CopyTo(myWebStream);
+            }
+            myWebStream.Position = 0;
             try
             {
                 // Image.FromStream needs its stream to stay open for the image's lifetime, so the
@@ -846,9 +853,9 @@ namespace Torvoza.Common
                 foreach (DataColumn dc in dtDetail.Columns)
                 {
                     // Checks numeric value types only, since DateTime, itself a ValueType, is
-                    // excluded. Bool columns also pass this test and are turned to null when
-                    // false. Enums and Guid are not caught, because their BaseType differs.
-                    if (dc.DataType.BaseType == typeof(ValueType) && dc.DataType != typeof(DateTime) && !dc.ReadOnly)
+                    // excluded. Bool columns are excluded as well. Enums and Guid are not caught,
+                    // because their BaseType differs.
+                    if (dc.DataType.BaseType == typeof(ValueType) && dc.DataType != typeof(DateTime) && dc.DataType != typeof(bool) && !dc.ReadOnly)
                     {
                         // Convert.ToDecimal throws for a struct column that does not implement
                         // IConvertible.
@@ -1158,13 +1165,13 @@ namespace Torvoza.Common
                 else
                 {
                     drNew = dtNew.NewRow();
-                    dtNew.Rows.Add(drNew);
                     foreach (DataColumn dc in dt.Columns)
                     {
                         // Read-only columns, such as remaining expression columns, are left to
                         // compute from the copied values.
                         if (!dtNew.Columns[dc.ColumnName].ReadOnly) drNew[dc.ColumnName] = dr[dc.ColumnName];
                     }
+                    dtNew.Rows.Add(drNew);
                 }
             }
             if (outFields != null)
@@ -1226,8 +1233,8 @@ namespace Torvoza.Common
             // doubled.
             string patternConnections = " AND | OR ";
             // Operators are tried in the listed order, so "<=" splits at "<" first. Splitting is
-            // case-insensitive, so IN and LIKE can match inside words or values.
-            string patternSymbols = "=|>|<|<=|>=|<>|=|IN|LIKE";
+            // case-insensitive, and IN and LIKE match only as whole words.
+            string patternSymbols = "=|>|<|<=|>=|<>|=|\\bIN\\b|\\bLIKE\\b";
             StringBuilder sbbBeRepleacedString = new StringBuilder(selectString);
             string[] strConnections = Regex.Split(selectString, patternConnections, RegexOptions.IgnoreCase);
 
@@ -1384,9 +1391,8 @@ namespace Torvoza.Common
             {
                 try
                 {
-                    // The grid must have a column named "Select", or this throws before export.
-                    // The finally block then throws again.
-                    gridView.Columns["Select"].Visible = false;
+                    // A grid without a column named "Select" is exported as it is.
+                    if (gridView.Columns["Select"] != null) gridView.Columns["Select"].Visible = false;
                     gridView.OptionsPrint.AutoWidth = false;
                     outputFile = saveFileDialog.FileName;
                     GridViewExport export = new GridViewExport(gridView);
@@ -1398,7 +1404,7 @@ namespace Torvoza.Common
                 {
                     // The Select column is always made visible again, even if it was hidden before
                     // the export.
-                    gridView.Columns["Select"].Visible = true;
+                    if (gridView.Columns["Select"] != null) gridView.Columns["Select"].Visible = true;
                 }
             }
         }
