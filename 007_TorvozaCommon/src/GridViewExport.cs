@@ -441,7 +441,7 @@ namespace Torvoza.Common
             }
             foreach (GridBand childGb in gb.Children)
             {
-                count += GetBandVisibleColumnCount(childGb, count);
+                count += GetBandVisibleColumnCount(childGb, 0);
             }
             return count;
         }
@@ -558,7 +558,7 @@ namespace Torvoza.Common
             // are set.
             if (BeforeResetSummaryItem != null) BeforeResetSummaryItem(this, EventArgs.Empty);
             if (!GridView.OptionsView.ShowFooter) return;
-            foreach (BandedGridColumn col in GridView.VisibleColumns)
+            foreach (GridColumn col in GridView.VisibleColumns)
             {
                 // Columns listed by field name get no summary, in either mode.
                 if (ExcludedSummaryColumns.Contains(col.FieldName)) { continue; }
@@ -694,7 +694,7 @@ namespace Torvoza.Common
                 tw.WriteLine(sbBorders);
                 tw.WriteLine(@"</Style>");
                 tw.WriteLine(@"</Styles>");
-                tw.WriteLine(@"<Worksheet ss:Name=""{0}"">", XlsSheetName);
+                tw.WriteLine(@"<Worksheet ss:Name=""{0}"">", System.Security.SecurityElement.Escape(XlsSheetName));
                 tw.WriteLine(@"<Table>");
                 XlsWriteColumnProps(tw, gridView);
                 int rowIndex = 1;
@@ -702,7 +702,7 @@ namespace Torvoza.Common
                 {
                     tw.WriteLine(@"<Row ss:AutoFitHeight=""1"">");
                     tw.WriteLine(@"<Cell ss:StyleID=""Title"" ss:MergeAcross=""{0}"">", colCount - 1);
-                    tw.WriteLine(@"<Data ss:Type=""String"">{0}</Data>", XlsExportTitle);
+                    tw.WriteLine(@"<Data ss:Type=""String"">{0}</Data>", EncodeXml(XlsExportTitle));
                     tw.WriteLine(@"</Cell>");
                     tw.WriteLine(@"</Row>");
                     rowIndex++;
@@ -833,8 +833,8 @@ namespace Torvoza.Common
                     }
                 } // GroupCount != 0
                 tw.WriteLine(@"<Row ss:AutoFitHeight=""1"">");
-                // The totals row takes visible columns in Columns order and skips hidden ones.
-                foreach (GridColumn col in gridView.Columns)
+                // The totals row takes visible columns in visible order and skips hidden ones.
+                foreach (GridColumn col in gridView.VisibleColumns)
                 {
                     if (!col.Visible)
                     {
