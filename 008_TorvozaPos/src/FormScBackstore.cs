@@ -336,7 +336,7 @@ namespace Torvoza.Pos
             if (CurrentEditStatus == EditStatus.New)
             {
                 DataTable dt = BillListAddNewRow(DataSource, returnStr, BILLID, typeof(Torvoza.Fgs.Agent.ScBackstore),
-                            new string[] {BILLID, "Posted", "Customer_ID", "CustomerAbv","Remark"}, new Object[] { returnStr, chkPosted.Checked,
+                            new string[] {BILLID, "Posted", "Customer_ID", "CustomerAbbrev","Remark"}, new Object[] { returnStr, chkPosted.Checked,
                     bteCustomer.Value,bteCustomer.Display, memoRemark.Text });
                 if (dt != null) DataSource = dt;
                 BusinessCommon.SetGirdViewFocusRow(devGridView1, BILLID, returnStr);
@@ -636,7 +636,7 @@ namespace Torvoza.Pos
             {
                 // Adds the bill passed in through BillID to the list, focuses it, which triggers
                 // ShowData, and switches to the detail tab.
-                DataTable dt = BusinessCommon.BillListAddNewRow(DataSource, _BillID, BILLID, typeof(Torvoza.Fgs.Agent.Apply),
+                DataTable dt = BusinessCommon.BillListAddNewRow(DataSource, _BillID, BILLID, typeof(Torvoza.Fgs.Agent.ScBackstore),
                             new string[] { BILLID,"Back_Date","Posted", "Customer_ID" }, new Object[] { _BillID, deScBackStoreDate.DateTime,chkPosted.Checked, bteCustomer.Value });
                 if (dt != null) DataSource = dt;
                 BusinessCommon.SetGirdViewFocusRow(devGridView1, BILLID, _BillID);
@@ -992,6 +992,7 @@ namespace Torvoza.Pos
             // quantities.
             DataSet ds = Fgs.Agent.ScBackstoreApply.SelectByID(scBackstoreApplyID);
             DataTable dtRemains = Fgs.Agent.ScBackstoreApply.GetRemainDetail(scBackstoreApplyID, false);
+            dgScBackStore.BeginUpdate();
 
             string strFind = "";            
             try
