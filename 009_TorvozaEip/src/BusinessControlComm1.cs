@@ -142,6 +142,7 @@ namespace Torvoza.Eip
                             // returns false so the goods row quantity stays unchanged.
                             dtSizeDetail.Clear();
                             dtSizeDetail.Merge(dtSizeDetailBackup);
+                            sizeForm.Dispose();
                             return false;
                         }
                         else
@@ -154,8 +155,10 @@ namespace Torvoza.Eip
                 }
 
                 gvGoodsDetail.SetRowCellValue(gvGoodsDetail.FocusedRowHandle, "Quantity", quantity);
+                sizeForm.Dispose();
                 return true;
             }
+            sizeForm.Dispose();
             return false;
         }
 
