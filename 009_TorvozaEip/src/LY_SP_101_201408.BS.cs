@@ -272,7 +272,8 @@ namespace Torvoza.Eip
             {
                 _IsForceInputNegative = value;
                 // Forcing negatives also allows them, so the size mask accepts the minus sign.
-                _isAllowNegative = true;
+                if (value)
+                    _isAllowNegative = true;
             }
         }
 
@@ -583,13 +584,13 @@ namespace Torvoza.Eip
                     {
                         e.ErrorText = LanguageManager.GetLanguage(LanguageModuleID, "TheSame",
                                                                             "当前颜色、内长已存在");
-                        // On a duplicate, the value is cleared, a message is shown, and Escape is
-                        // sent to drop the edit.
+                        // On a duplicate, the value is cleared, a message is shown, and the editor
+                        // is closed to drop the edit.
                         e.Value = "";
                         e.Valid = false;
                         BusinessCommon.ShowMessage(LanguageManager.GetLanguage(LanguageModuleID, "TheSame",
                                                                            "当前颜色、内长已存在"), "");
-                        System.Windows.Forms.SendKeys.Send("{Escape}");
+                        this.BeginInvoke(new Action(gvGoodsColor.HideEditor));
                     }
                 }
                 if (_FocusedColumn.FieldName == "Long")
@@ -627,6 +628,15 @@ namespace Torvoza.Eip
                     }
                     else
                     {
+
+                        int parsed;
+                        if (e.Value.ToString().Trim() != "" && !int.TryParse(e.Value.ToString().Trim(), out parsed))
+                        {
+                            e.ErrorText = LanguageManager.GetLanguage(LanguageModuleID, "cmgc",
+                                                                    "数量位数过长");
+                            e.Valid = false;
+                            return;
+                        }
 
                         if (this._IsForceInputNegative)
                         {
@@ -873,7 +883,7 @@ namespace Torvoza.Eip
                     }
                 }
             }
-            if (_ViewState > 0 && e.KeyCode == System.Windows.Forms.Keys.Delete)
+            if (_ViewState > 0 && e.KeyCode == System.Windows.Forms.Keys.Delete && _FocusedRow != null)
             {
                 // The confirmation defaults to No. Delete marks the row deleted, or removes it if
                 // it was just added, and RefreshData hides it.
@@ -885,6 +895,7 @@ namespace Torvoza.Eip
                 {
                     _FocusedRow.Delete();
                     gvGoodsColor.RefreshData();
+                    _FocusedRow = gvGoodsColor.GetDataRow(gvGoodsColor.FocusedRowHandle);
                     return;
                 }
             }
@@ -919,8 +930,11 @@ namespace Torvoza.Eip
                     }
                     else if (gvGoodsColor.FocusedColumn.FieldName == "Long")
                         columnFileName = "S1";
-                    gvGoodsColor.FocusedColumn = gvGoodsColor.Columns[columnFileName];
-                    SetDefaultFocusedRowColumnOnFirstNoCancelSizeColumn();
+                    if (columnFileName != string.Empty)
+                    {
+                        gvGoodsColor.FocusedColumn = gvGoodsColor.Columns[columnFileName];
+                        SetDefaultFocusedRowColumnOnFirstNoCancelSizeColumn();
+                    }
                 }
             }
 
@@ -1024,7 +1038,7 @@ namespace Torvoza.Eip
                     return;
                 // Lines are split on '\n' alone. The '\r' left at the end of each line is removed
                 // by Trim before the value test.
-                string[] datarow = datastr.Split(new char[] { '\n' });
+                string[] datarow = datastr.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string d in datarow)
                 {
                     string[] num = d.Split(new char[] { '\t' });
