@@ -40,7 +40,7 @@ namespace Torvoza.Eip
                 // nothing.
                 if (IsShowKpiItem("SalesRankingList"))
                 {
-                    dgSalesRankingList.DataSource = _DsKPI.Tables["SalesRankingList"];
+                    lock (_DsKPI) dgSalesRankingList.DataSource = _DsKPI.Tables["SalesRankingList"];
                     // The two arrays are paired by position: the first field name gets the first
                     // caption. Reordering one array without the other mislabels columns.
                     LanguageManager.GridViewSetCaption(gvSalesRankingList, "", new string[] { "Goods_No", "Goods_Name", "SaleQuantity", "SaleAmount", "SaleDpAmount", "AverageDiscount", "AveragePrice", "StockQuantity", "SizeRate", "SaleDays", "FirstDate" }
@@ -61,7 +61,7 @@ namespace Torvoza.Eip
                 {
                     // The target grid shows DayTarget with two decimals, for example 1234.5
                     // displays as 1,234.50.
-                    dgObjective.DataSource = _DsKPI.Tables["Objective"];
+                    lock (_DsKPI) dgObjective.DataSource = _DsKPI.Tables["Objective"];
                     LanguageManager.GridViewSetCaption(gvObjective, "", new string[] { "DayAmount", "DayTarget", "DayEfficiency", "MonthTarget", "MonthAmount", "MonthEfficiency" },
                         new string[] { "本日生意额", "本日销售目标", "本日达标率", "本月销售目标", "本月生意额", "本月达标率" });
                     gvObjective.Columns["DayTarget"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -78,7 +78,7 @@ namespace Torvoza.Eip
             {
                 if (IsShowKpiItem("Overstorage"))
                 {
-                    dgOverstorage.DataSource = _DsKPI.Tables["Overstorage"];
+                    lock (_DsKPI) dgOverstorage.DataSource = _DsKPI.Tables["Overstorage"];
                     LanguageManager.GridViewSetCaption(gvOverstorage, "", new string[] { "Goods_No", "Goods_Name", "SaleQuantity", "SaleAmount", "SaleDpAmount", "AverageDiscount", "AveragePrice", "StockQuantity", "SizeRate", "SaleDays", "FirstDate" }
                                         , new string[] { "货号", "品名", "销售数", "生意额", "吊牌额", "平均折扣", "均价", "库存", "齐码率", "销售天数", "上货日期" });
 
@@ -95,7 +95,7 @@ namespace Torvoza.Eip
             {
                 if (IsShowKpiItem("SalesmanAchievement"))
                 {
-                    dgSalesmanAchievement.DataSource = _DsKPI.Tables["SalesmanAchievement"];
+                    lock (_DsKPI) dgSalesmanAchievement.DataSource = _DsKPI.Tables["SalesmanAchievement"];
                     LanguageManager.GridViewSetCaption(gvSalesmanAchievement, "", new string[] { "SalesmanID", "SalesmanName", "DaySaleAmount", "DaySaleQuantity", "DayAverageDiscount", "MonthSaleAmount", "DayRank", "MonthRank" },
                         new string[] { "导购员编号", "导购名称", "日生意额", "日数量", "平均折扣", "本月累计", "日排名", "月排名" });
                     GenericCommon.GridViewBestFitColumns(gvSalesmanAchievement);
@@ -110,7 +110,7 @@ namespace Torvoza.Eip
             {
                 if (IsShowKpiItem("SalesStructure"))
                 {
-                    dgSalesStructure.DataSource = _DsKPI.Tables["SalesStructure"];
+                    lock (_DsKPI) dgSalesStructure.DataSource = _DsKPI.Tables["SalesStructure"];
                     // This caption array has two more entries than the field array. The field
                     // "StockQuantity" and "StockSKUQuantity" columns are hidden just below, so the
                     // surplus captions have no visible column.
@@ -137,7 +137,7 @@ namespace Torvoza.Eip
             {
                 if (IsShowKpiItem("SalesAnalysis"))
                 {
-                    dgSalesAnalysis.DataSource = _DsKPI.Tables["SalesAnalysis"];
+                    lock (_DsKPI) dgSalesAnalysis.DataSource = _DsKPI.Tables["SalesAnalysis"];
                     LanguageManager.GridViewSetCaption(gvSalesAnalysis, "", new string[] { "EnterCustomerCount", "TryCustomerCount", "SaleBillCount", "TransCustomerRate", "CustomerPrice", "CustomerQuantityRate" },
                         new string[] { "进店人数", "试衣数", "销售小票数", "转化率", "客单价", "联单率" });
                     GenericCommon.GridViewBestFitColumns(gvSalesAnalysis);
@@ -152,7 +152,7 @@ namespace Torvoza.Eip
             {
                 if (IsShowKpiItem("MoneyStatus"))
                 {
-                    dgMoneyStatus.DataSource = _DsKPI.Tables["MoneyStatus"];
+                    lock (_DsKPI) dgMoneyStatus.DataSource = _DsKPI.Tables["MoneyStatus"];
                     LanguageManager.GridViewSetCaption(gvMoneyStatus, "", new string[] { "ClassName", "Amount", "TotalAmount" },
                         new string[] { "班次", "生意额", "合计" });
                     GenericCommon.GridViewBestFitColumns(gvMoneyStatus);
@@ -167,7 +167,7 @@ namespace Torvoza.Eip
             {
                 if (IsShowKpiItem("VipConsume"))
                 {
-                    dgVipConsume.DataSource = _DsKPI.Tables["VipConsume"];
+                    lock (_DsKPI) dgVipConsume.DataSource = _DsKPI.Tables["VipConsume"];
                     LanguageManager.GridViewSetCaption(gvVipConsume, "", new string[] { "DaySaleAmount", "DayVipSaleAmount", "DayRate", "DayNewVipCount", "MonthVipSaleAmount", "MonthNewVipCount" },
                         new string[] { "生意额", "会员消费额", "占比", "新建会员数", "本月累计会员消费额", "本月累计新会员数" });
                     gvVipConsume.Columns["DayRate"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -234,6 +234,7 @@ namespace Torvoza.Eip
         private void WorkSummary_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (this.IsDisposed) return;
+            if (e != null && e.Error != null) return;
             
             DataSet ds = _DsSummary;
             dgSaleSummary.DataSource = ds.Tables[0];
@@ -342,7 +343,7 @@ namespace Torvoza.Eip
                 // The table is renamed before it is copied, so the copy carries the name the
                 // progress handler looks up.
                 dsSalesRankingList.Tables[0].TableName = "SalesRankingList";
-                _DsKPI.Tables.Add(dsSalesRankingList.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsSalesRankingList.Tables[0].Copy());
             }
             // Progress is reported even when the item is hidden, so the handler can still collapse
             // that panel.
@@ -352,7 +353,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsObjective = Torvoza.Pos.Agent.KPI.SalesTargetEfficiency(GlobalRegentObject.ShopID, ShopDate);
                 dsObjective.Tables[0].TableName = "Objective";
-                _DsKPI.Tables.Add(dsObjective.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsObjective.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(20);
 
@@ -360,7 +361,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsOverstorage = Torvoza.Pos.Agent.KPI.UnsalableRankingList(GlobalRegentObject.ShopID, ShopDate.AddMonths(-1), ShopDate);
                 dsOverstorage.Tables[0].TableName = "Overstorage";
-                _DsKPI.Tables.Add(dsOverstorage.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsOverstorage.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(30);
 
@@ -368,7 +369,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsSalesmanAchievement = Torvoza.Pos.Agent.KPI.SalesmanPerformance(GlobalRegentObject.ShopID, ShopDate);
                 dsSalesmanAchievement.Tables[0].TableName = "SalesmanAchievement";
-                _DsKPI.Tables.Add(dsSalesmanAchievement.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsSalesmanAchievement.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(40);
 
@@ -376,7 +377,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsSalesStructure = Torvoza.Pos.Agent.KPI.SaleStruct(GlobalRegentObject.ShopID, ShopDate);
                 dsSalesStructure.Tables[0].TableName = "SalesStructure";
-                _DsKPI.Tables.Add(dsSalesStructure.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsSalesStructure.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(50);
 
@@ -384,7 +385,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsSalesAnalysis = Torvoza.Pos.Agent.KPI.SaleAnalysis(GlobalRegentObject.ShopID, ShopDate);
                 dsSalesAnalysis.Tables[0].TableName = "SalesAnalysis";
-                _DsKPI.Tables.Add(dsSalesAnalysis.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsSalesAnalysis.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(60);
 
@@ -392,7 +393,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsMoneyStatus = Torvoza.Pos.Agent.KPI.FundsStatus(GlobalRegentObject.ShopID, ShopDate);
                 dsMoneyStatus.Tables[0].TableName = "MoneyStatus";
-                _DsKPI.Tables.Add(dsMoneyStatus.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsMoneyStatus.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(70);
 
@@ -400,7 +401,7 @@ namespace Torvoza.Eip
             {
                 DataSet dsVipConsume = Torvoza.Pos.Agent.KPI.VipConsume(GlobalRegentObject.ShopID, ShopDate);
                 dsVipConsume.Tables[0].TableName = "VipConsume";
-                _DsKPI.Tables.Add(dsVipConsume.Tables[0].Copy());
+                lock (_DsKPI) _DsKPI.Tables.Add(dsVipConsume.Tables[0].Copy());
             }
             WorkKPIData.ReportProgress(80);
 
