@@ -65,6 +65,7 @@ namespace Torvoza.Eip
         }
         private void backWorkerInitData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             DataSet dsCustomer = (DataSet)e.Result;
             // The receiving-shop selector is filled from this list only in franchise mode. Direct
             // mode sets the receiving shop from the logged-in shop when a new bill is created.
@@ -134,7 +135,7 @@ namespace Torvoza.Eip
             else
             {
                 SetPrice(this.gvSSGoodsDetail.GetFocusedDataRow(), sid, this.sltTinShop.Value);
-                ShowDetail();
+                ShowSSDetail();
             }
 
         }
