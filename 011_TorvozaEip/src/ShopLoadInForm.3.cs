@@ -253,11 +253,12 @@ namespace Torvoza.Eip
             DataRow drSS = null;
             DataRow drSSSizeDetail = null;
             bool isNew = false;
+            DataRow[] rowsBefore = _DsMain.Tables[SSGOODDETAILTABLE].Select();
             BusinessCommon.BillGetDataByCJQ(_DsMain.Tables[SSGOODDETAILTABLE], _DsMain.Tables[SSSIZEDETAIL], dsShow.Tables["Table"], txtShopTinID.Text, BILLID, SSGOODSDETAILID,
                 ref drSS, ref drSSSizeDetail, ref isNew, "DpPriceByRetail");
 
-            // This loop always prices the focused row, whichever scanned row it is looking at. It
-            // relies on BillGetDataByCJQ having left the right row focused.
+            // This loop prices every goods row that the scan added whose goods number matches a
+            // scanned row. As with a single scan, a goods row already on the bill keeps its price.
             for (int i = 0; i < dsShow.Tables["Table"].Rows.Count; i++)
             {
                 // Scanned rows that are deleted or detached are skipped, because reading their
@@ -267,7 +268,12 @@ namespace Torvoza.Eip
                     continue;
 
                 string goodsNo = ConvertService.ConvertToString(dsShow.Tables["Table"].Rows[i]["Goods_No"]);
-                SetPrice(gvSSGoodsDetail.GetFocusedDataRow(), goodsNo, sltTinShop.Value);
+                foreach (DataRow detailRow in _DsMain.Tables[SSGOODDETAILTABLE].Rows)
+                {
+                    if (detailRow.RowState != DataRowState.Deleted && Array.IndexOf(rowsBefore, detailRow) < 0 &&
+                        ConvertService.ConvertToString(detailRow["Goods_No"]) == goodsNo)
+                        SetPrice(detailRow, goodsNo, sltTinShop.Value);
+                }
             }
 
             if (dsShow.Tables["ErrorInfo"].Rows.Count != 0)
