@@ -165,7 +165,7 @@ namespace Torvoza.Eip
             new string[] { "货号", "货品名称", "吊牌价", "吊牌额", "零售额", "数量", "说明", "零售价", "调入折扣", "结算价", "结算额", "调出价", "调出折扣", "调出结算额", "项目" });
 
             //去掉单价
-            gvSSGoodsDetail.Columns["UnitPrice"].Visible = false;
+            gvGoodsDetail.Columns["UnitPrice"].Visible = false;
 
             gvGoodsDetail.Columns["Quantity"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
             gvGoodsDetail.Columns["Amount"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
