@@ -447,16 +447,20 @@ namespace Torvoza.Eip
               // editable columns.
               if (labelViewer1.IsHaveLabelRow() ||this.goodsIntegrateInputer1.barcodeScan1.OnlyLabelScan)
               {
-                  BusinessCommon.GridViewSetColumnsEdit(gvGoodsDetail, new string[] { "Discount", "UnitPrice", "BalancePrice", "OutPrice" }, true);
+                  BusinessCommon.GridViewSetColumnsEdit(gvSSGoodsDetail, new string[] { "Discount", "UnitPrice", "BalancePrice", "OutPrice" }, true);
                   gvSSGoodsDetail.AllowAddRow = false;
                   gvSSGoodsDetail.AllowDeleteRow = false;
               }
               else
               {
-                  BusinessCommon.GridViewSetColumnsEdit(gvGoodsDetail, new string[] { "Goods_No", "UnitPrice", "Discount", "BalancePrice", "OutPrice" }, true);
+                  BusinessCommon.GridViewSetColumnsEdit(gvSSGoodsDetail, new string[] { "Goods_No", "UnitPrice", "Discount", "BalancePrice", "OutPrice" }, true);
                   gvSSGoodsDetail.AllowAddRow = true;
                   gvSSGoodsDetail.AllowDeleteRow = true;
               }
+              // As when the grid is bound, the goods number can't be typed with the
+              // ShopLoadInMustUseBarcode right.
+              if (AccessRightManager.IsHaveRight("ShopLoadInMustUseBarcode"))
+                  gvSSGoodsDetail.Columns["Goods_No"].OptionsColumn.AllowEdit = false;
 
               // Balance price and discount are editable together, only with the
               // ShopLoadInEditBalancePrice right; this overrides the settings made just above.
