@@ -126,7 +126,7 @@ namespace Torvoza.Core
 
             if (ConnectionString == "" || ConnectionString == null)
             {
-                ConnectionString = "server=localhost;database=hrm2007;uid=sa;password=<password>;Connect Timeout=30";
+                ConnectionString = "server=localhost;database=hrm2007;Integrated Security=True;Connect Timeout=30";
             }
 
             return ConnectionString;
@@ -199,7 +199,7 @@ namespace Torvoza.Core
             {
                 value = CommonService.EncryptByRegent(value, "");
             }
-            CommonService.SetIni(Strings.Application.AssemblyLocation, appSetingKeyparma1, appSetingKeyparma2, value);
+            WritePrivateProfileString(appSetingKeyparma1, appSetingKeyparma2, objes != null && objes.Length == 0 ? CommonService.EncryptByRegent(value, "") : value, Strings.Application.AssemblyLocation);
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace Torvoza.Core
         public static void SaveConfigValue(string appSetingKey, string keyName, string value)
         {
             value = CommonService.EncryptByRegent(value, "");
-            CommonService.SetIni(Strings.Application.AssemblyLocation, appSetingKey, keyName, value);
+            WritePrivateProfileString(appSetingKey, keyName, value, Strings.Application.AssemblyLocation);
         }
         #region Ini文件操作
         /// <summary>
@@ -338,10 +338,9 @@ namespace Torvoza.Core
                 for (int i = 0; i < bResult.Length; i++)
                 {
                     byte bTemp = bResult[i];
-                    if (bTemp == 0)
+                    if (bTemp % 16 == 0)
                     {
-                        sbReturn.Append("0");
-                        sbReturn.Append("0");
+                        sbReturn.Append(bTemp.ToString("x2"));
                     }
                     else if (bTemp <= 255 && bTemp > 240)
                     {
@@ -591,7 +590,7 @@ namespace Torvoza.Core
 
             if (displayBracket == true && ReturnValue != null)
             {
-                ReturnValue = "(" + ReturnValue.Substring(1) + ")";
+                ReturnValue = "(" + ReturnValue.Substring(seperatorCharacter.Length) + ")";
             }
 
             return ReturnValue;
