@@ -587,10 +587,10 @@ namespace Torvoza.Core
                             strCommand.AppendLine("  bit DEFAULT NULL");
                             break;
                         case "String":
-                            // Lengths from 2 through 2047 are kept; anything else becomes 255. For
+                            // Lengths from 2 through 2047 are kept; anything else becomes max. For
                             // example, MaxLength 100 gives nvarchar(100), while -1 (unlimited) or
-                            // 5000 gives nvarchar(255).
-                            strCommand.ConcatFormat("  nvarchar({0}) {1} DEFAULT NULL", column.MaxLength > 1 && column.MaxLength < 2048 ? column.MaxLength : 255, column.AllowDBNull ? "" : "NOT NULL");
+                            // 5000 gives nvarchar(max).
+                            strCommand.ConcatFormat("  nvarchar({0}) {1} DEFAULT NULL", column.MaxLength > 1 && column.MaxLength < 2048 ? column.MaxLength.ToString() : "max", column.AllowDBNull ? "" : "NOT NULL");
                             break;
                         case "Byte":
                             strCommand.AppendLine(" tinyint DEFAULT NULL");
@@ -605,9 +605,9 @@ namespace Torvoza.Core
 
                             break;
                         case "Double":
-                            // A bare SQL Server decimal is decimal(18,0), so fractional parts of
-                            // Double columns are not kept.
-                            strCommand.AppendLine(" decimal DEFAULT NULL");
+                            // A bare SQL Server float is double precision, so fractional parts of
+                            // Double columns are kept.
+                            strCommand.AppendLine(" float DEFAULT NULL");
 
                             break;
                         case "Single":
@@ -618,10 +618,22 @@ namespace Torvoza.Core
                             strCommand.AppendLine("uniqueidentifier DEFAULT NULL");
 
                             break;
+                        case "DateTime":
+                            strCommand.AppendLine("datetime2 DEFAULT NULL");
+
+                            break;
+                        case "Int16":
+                            strCommand.AppendLine("smallint DEFAULT NULL");
+
+                            break;
+                        case "Decimal":
+                            // An exact decimal keeps the fraction as given, which float would round.
+                            strCommand.AppendLine("decimal(38,10) DEFAULT NULL");
+
+                            break;
                         default:
-                            // Other value types, such as DateTime, Int16 or Decimal, fall to
-                            // decimal here; reference types other than string fall to
-                            // nvarchar(max).
+                            // Other value types fall to decimal here; reference types other
+                            // than string fall to nvarchar(max).
                             if (column.DataType.IsValueType)
                             {
                                 strCommand.AppendLine("decimal DEFAULT NULL");
