@@ -20,9 +20,10 @@ namespace Torvoza.Core
         {
             // Returns an empty string when WMI reports no processor.
             string str = "";
-            ManagementClass mc = new ManagementClass("Win32_Processor");
-            ManagementObjectCollection moc = mc.GetInstances();
+            using (ManagementClass mc = new ManagementClass("Win32_Processor"))
+            using (ManagementObjectCollection moc = mc.GetInstances())
             foreach (ManagementObject mo in moc)
+            using (mo)
             {
                 // Only the first processor reported is used. If ProcessorId is null, the ToString
                 // call throws.
@@ -68,9 +69,10 @@ namespace Torvoza.Core
         public static string GetPNPDeviceID()
         {
             string str = "";
-            ManagementClass mc = new ManagementClass("Win32_DiskDrive");
-            ManagementObjectCollection moc = mc.GetInstances();
+            using (ManagementClass mc = new ManagementClass("Win32_DiskDrive"))
+            using (ManagementObjectCollection moc = mc.GetInstances())
             foreach (ManagementObject mo in moc)
+            using (mo)
             {
                 // Takes the first disk in WMI order, which can change when disks are added or
                 // removed.
@@ -87,9 +89,10 @@ namespace Torvoza.Core
         public static string GetMacAddress()
         {
             string str = "";
-            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-            ManagementObjectCollection moc = mc.GetInstances();
+            using (ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration"))
+            using (ManagementObjectCollection moc = mc.GetInstances())
             foreach (ManagementObject mo in moc)
+            using (mo)
             {
                 // Takes the first IP-enabled adapter. Enabling, disabling or adding adapters can
                 // change which MAC is returned.
