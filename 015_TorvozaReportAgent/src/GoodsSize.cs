@@ -35,6 +35,11 @@ namespace Torvoza.Report.Agent
             // The key is Goods_NO with a capital O, which differs from the C# parameter name; the
             // server expects this spelling.
             ResultDataSet resultMessage = Service.GetResultDataSetZip("Torvoza.Report.Server.BLL.GoodsSize.GetSizeDataByGoods_No", new { Goods_NO = goods_No });
+            if (resultMessage.Code > 0)
+            {
+                throw new Exception(resultMessage.Message);
+            }
+
             return resultMessage.Result.Tables[0];
         }
 
