@@ -127,6 +127,11 @@ namespace Torvoza.Report.Agent
             // The result object is converted with ConvertToBool because the JSON reply carries no
             // fixed type for Result.
             ResultObject resultMessage = Service.GetResultObject("Torvoza.Report.Server.BLL.ReportScheme.ExistsBySchemeName", new { SchemeName = schemeName, ModuleID = moduleID, UserNo = userNo });
+            if (resultMessage.Code > 0)
+            {
+                throw new System.Exception(resultMessage.Message);
+            }
+
             return ConvertService.ConvertToBool(resultMessage.Result);
         }
     }
