@@ -74,7 +74,8 @@ namespace Torvoza.Fgs.DAL
                     sb.AppendLine(" INSERT INTO BillAction( [ID], [UserNo], [ModuleID], [BillID], [ActionID], [ActionTime])");
                     // The row ID and the action time come from the database server through NewID
                     // and GETDATE, not from the client clock.
-                    sb.AppendLine(" VALUES( NewID(), @UserNo, @ModuleID, @BillID, @ActionID, GETDATE() )");
+                    sb.AppendLine(" SELECT NewID(), @UserNo, @ModuleID, @BillID, @ActionID, GETDATE()");
+                    sb.AppendLine(" WHERE NOT EXISTS (SELECT 1 FROM BillAction WITH (UPDLOCK, HOLDLOCK) WHERE ActionID = @ActionID AND ModuleID = @ModuleID AND BillID = @BillID)");
 
                     dbCommand = dbwms.GetSqlStringCommand(sb.ToString());
                     dbwms.AddInParameter(dbCommand, "UserNo", DbType.AnsiString, userNo);
@@ -201,7 +202,7 @@ namespace Torvoza.Fgs.DAL
                 {
                     case "id":
                         sbConditionSql.AppendLine(" AND A.[ID] = @ID");
-                        paramList.Add("@ID", DbType.AnsiString, DataConvert.ToGuid(fieldValue));
+                        paramList.Add("@ID", DbType.Guid, DataConvert.ToGuid(fieldValue));
                         break;
 
                     case "userno":
