@@ -144,15 +144,16 @@ namespace Torvoza.Fgs.DAL.CheckProcess
                 }
             }
             sbSql.Clear();
-            // First part: every payment that is not a stored-value card, one row per CheckPay row.
+            // First part: every payment that is not a stored-value card, one row per payment method.
             // NotInCome payments count as zero real income.
-            sbSql.AppendLine("SELECT A.PaymentID,B.IsAddValue,B.NotInCome,B.IsIntegral,A.PayMoney,CASE WHEN B.NotInCome=1 THEN 0 ELSE A.PayMoney END InComeAmount");
+            sbSql.AppendLine("SELECT A.PaymentID,B.IsAddValue,B.NotInCome,B.IsIntegral,SUM(A.PayMoney) PayMoney,CASE WHEN B.NotInCome=1 THEN 0 ELSE SUM(A.PayMoney) END InComeAmount");
             sbSql.AppendLine(",B.IsTokenCoil");
             sbSql.AppendLine("FROM CheckPay A");
             sbSql.AppendLine("LEFT JOIN RetailPayment B ON A.PaymentID=B.PaymentID");
             sbSql.AppendLine("WHERE 1=1");
             sbSql.AppendLine("AND ISNULL(B.IsAddValue,0)=0");
             sbSql.AppendLine("AND A.CheckID=@CheckID");
+            sbSql.AppendLine("GROUP BY A.PaymentID,B.IsAddValue,B.NotInCome,B.IsIntegral,B.IsTokenCoil");
             sbSql.AppendLine("UNION");
             // Second part: stored-value card payments, summed from CheckVipAmount. With the card
             // real-paid option on, income is the summed PayAmount. Otherwise income is the face
