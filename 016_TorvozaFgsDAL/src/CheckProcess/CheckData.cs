@@ -53,7 +53,8 @@ namespace Torvoza.Fgs.DAL.CheckProcess
             chk.PaymentWay1 = this.PaymentWay1;
             // The list copies are new lists holding the same element references, so editing a
             // goods line, payment or stored-value entry in the copy also changes the original.
-            // UseIntegral is not copied and stays 0 in the result.
+            // UseIntegral is copied as is.
+            chk.UseIntegral = this.UseIntegral;
             chk.Goods = Goods.Copy();
             chk.PayMethod = PayMethod.Copy();
             chk.VipAmount = VipAmount.Copy();
@@ -121,8 +122,8 @@ namespace Torvoza.Fgs.DAL.CheckProcess
         public CheckPayType PayFlag { get; set; }
 
         /// <summary>
-        /// Integral is never copied here, even when isCopyAmount is true, so the copy always has
-        /// Integral 0; only the goods-keyed subclass carries it.
+        /// Integral is copied with the amounts when isCopyAmount is true, as in the goods-keyed
+        /// subclass; otherwise the copy has Integral 0.
         /// </summary>
         public CheckPayMethod Copy(bool isCopyAmount)
         {
@@ -133,6 +134,7 @@ namespace Torvoza.Fgs.DAL.CheckProcess
                 {
                     pay.PayMoney = this.PayMoney;
                     pay.InComeAmount = this.InComeAmount;
+                    pay.Integral = this.Integral;
                 }
                 pay.PayFlag = this.PayFlag;
                 return pay;
