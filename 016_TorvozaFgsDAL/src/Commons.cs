@@ -478,6 +478,8 @@ namespace Torvoza.Fgs.DAL
                     SB.AppendLine("LEFT JOIN " + tmpCustomer_IdTable + " P ON A.RegistrationID=P.Customer_ID AND A.Goods_No=P.Goods_No");
                     SB.AppendLine("WHERE A.RegistrationID=@RegistrationID");
                 }
+                if (SB.Length == 0)
+                    continue;
                 cmd = db.GetSqlStringCommand(SB.ToString()); ;
                 cmd.Connection = conn;
                 cmd.Transaction = trans;
