@@ -425,7 +425,7 @@ namespace Torvoza.Fgs.DAL
                         sbCondition.AppendLine(" AND DA.Accounts LIKE @DictAccounts_Accounts");
                         paraList.Add("DictAccounts_Accounts", DbType.AnsiString, value);
                         break;
-                    case "dictAccounts_accountsname":
+                    case "dictaccounts_accountsname":
                         sbCondition.AppendLine(" AND DA.AccountsName LIKE @DictAccounts_AccountsName");
                         paraList.Add("DictAccounts_AccountsName", DbType.AnsiString, value);
                         break;
@@ -716,6 +716,8 @@ namespace Torvoza.Fgs.DAL
 
             sb.AppendLine(" FROM Company A ");
             sb.AppendLine("      LEFT JOIN Warehouse W ON A.DefaultWarehouse = W.Warehouse_No");
+            if (Generic.ExistColumn("Company", "BankID"))
+                sb.AppendLine("  LEFT JOIN DictAccounts DA ON A.BankID = DA.ID");
             if (existsOrgFilter)
                 sb.AppendLine("  LEFT JOIN RightOrganization RO ON A.OrganizationID = RO.ID");
             sb.AppendLine(" WHERE 1 = 1");
@@ -820,7 +822,7 @@ namespace Torvoza.Fgs.DAL
                             // The caller decides how it matches.
                             db.AddInParameter(comm, "DictAccounts_Accounts", DbType.AnsiString, DATA);                    
                             break;
-                        case "dictAccounts_accountsname":
+                        case "dictaccounts_accountsname":
                             sb.AppendLine(" AND DA.AccountsName LIKE @DictAccounts_AccountsName");
                             db.AddInParameter(comm, "DictAccounts_AccountsName", DbType.AnsiString, "%" + DATA.ToString().Trim() + "%");                    
                             break;
