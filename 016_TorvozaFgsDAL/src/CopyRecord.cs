@@ -278,7 +278,9 @@ namespace Torvoza.Fgs.DAL
                                         db.AddInParameter(dbCommand, "ModuleID", DbType.String, ModuleID);
                                         db.AddInParameter(dbCommand, "SourceID", DbType.String, sourceID ?? string.Empty);
                                         dbCommand.Connection = conn;
+                                        effectedRows = dbCommand.ExecuteNonQuery();
                                     }
+                                    continue;
                                 }
                                 else
                                 {
