@@ -402,6 +402,7 @@ namespace Torvoza.Fgs.DAL
 
                 // The input table must have Customer_ID and OverCrdt columns, because the UPDATE
                 // joins and copies by those names.
+                if (dsCustomer == null) return;
                 if (dsCustomer != null) tmpTable = DatabaseService.DataTableToSqlTmpTable(db, conn, dsCustomer.Tables[0]);
 
                 StringBuilder sbSql = new StringBuilder();
