@@ -93,7 +93,7 @@ namespace Torvoza.Fgs.DAL
                         case "organizationid":
                             if ( findValue.ToString() != "" )
                             {
-                                sb.AppendLine( "  OR CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID " );
+                                sb.AppendLine( "  AND CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID " );
                                 pl.Add( "OrganizationID", System.Data.DbType.AnsiString, "%" + ConvertService.ConvertToString( findValue ) + "%" );
                             }
                             break;
