@@ -26,15 +26,28 @@ namespace Torvoza.Fgs.DAL
             // Passing null for db or conn makes the method create them itself.
             if (db == null)
                 db = DatabaseService.NewDatabase();
+            bool ownConn = conn == null;
             if (conn == null)
+            {
                 conn = db.CreateConnection();
+                conn.Open();
+            }
             DbCommand command = db.GetSqlStringCommand(strBill);
             db.AddInParameter(command, "@Customer_ID", DbType.AnsiString, customer_id);
             db.AddInParameter(command, "@SaveDate", DbType.Date, date);
 
-            // The connection must already be open, and this method does not dispose it.
+            // A connection passed in must already be open and is not disposed here; one created
+            // here is opened and disposed by this method.
             command.Connection = conn;
-            return DataConvert.ToDateTime(command.ExecuteScalar());
+            try
+            {
+                return DataConvert.ToDateTime(command.ExecuteScalar());
+            }
+            finally
+            {
+                if (ownConn)
+                    conn.Dispose();
+            }
         }
     #region 客户表维护
         //保存客户权限
@@ -735,6 +748,10 @@ namespace Torvoza.Fgs.DAL
                     strBuilder.AppendLine("DELETE FROM CustomerMovingSetting WHERE Customer_Id = @Customer_ID");
                     strBuilder.AppendLine("DELETE FROM CustBrand WHERE Customer_Id = @Customer_ID");
                     strBuilder.AppendLine("DELETE FROM OffSeasonSetting WHERE Customer_Id = @Customer_ID");
+                    strBuilder.AppendLine("DELETE FROM CustomerGroup WHERE Customer_Id = @Customer_ID");
+                    strBuilder.AppendLine("DELETE FROM CustomerTaobaoPartner WHERE Customer_Id = @Customer_ID");
+                    strBuilder.AppendLine("DELETE FROM CustomerWeiXinPartner WHERE Customer_Id = @Customer_ID");
+                    strBuilder.AppendLine("DELETE FROM CustomerSharPolicy WHERE Customer_Id = @Customer_ID");
                     DbCommand Command = db.GetSqlStringCommand(strBuilder.ToString());
                     db.AddInParameter(Command, "Customer_ID", DbType.AnsiString, customerID);
                     Command.Connection = conn;
