@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Data;
 using System.Data.Common;
 using Torvoza.Core;
@@ -146,7 +147,8 @@ namespace Torvoza.Fgs.DAL
             }
 
             dsCustomer.Tables[0].TableName = "Customer";
-            dsCustomer.Tables[1].TableName = "Scheme";
+            if (dsCustomer.Tables.Count > 1)
+                dsCustomer.Tables[1].TableName = "Scheme";
 
             return dsCustomer;
 
@@ -223,7 +225,7 @@ namespace Torvoza.Fgs.DAL
                     }
                     else
                     {
-                        strSelect = strSelect.Replace(str, string.Format("ISNULL([{0}],'') AS [{0}]", str));
+                        strSelect = Regex.Replace(strSelect, "(?<=^|,)" + Regex.Escape(str) + "(?=,|$)", m => string.Format("ISNULL([{0}],'') AS [{0}]", str));
 
                     }
                     sb1.AppendFormat(",ISNULL([{0}],'') AS [{0}]", str);
