@@ -311,7 +311,7 @@ namespace Torvoza.Fgs.DAL
                                 break;
                         }
 
-                        taskID = Central.Task.AddTask(db, conn, transacton, targetType, targetId, ActionTask == "Update" ? Central.Task.TaskType.Update : Central.Task.TaskType.Insert);
+                        taskID = Central.Task.AddTask(db, conn, transacton, targetType, targetId, string.Equals(ActionTask, "Update", StringComparison.OrdinalIgnoreCase) ? Central.Task.TaskType.Update : Central.Task.TaskType.Insert);
 
                         if (taskID > 0)
                         {
