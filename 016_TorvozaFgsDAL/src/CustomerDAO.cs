@@ -173,10 +173,12 @@ namespace Torvoza.Fgs.DAL
                                     pubTempTableSql.AppendLine("  ) ");
                                     pubTempTableSql.AppendLine("SELECT Customer_ID INTO [" + pubTempTableName + "] FROM RootNodeCTE");
 
-                                    DbCommand cmd = db.GetSqlStringCommand(pubTempTableSql.ToString());
-                                    db.AddInParameter(cmd, "@ChannelID", DbType.AnsiString, sContactChannelNo);
-                                    cmd.Connection = conn;
-                                    cmd.ExecuteNonQuery();
+                                    using (DbCommand cmd = db.GetSqlStringCommand(pubTempTableSql.ToString()))
+                                    {
+                                        db.AddInParameter(cmd, "@ChannelID", DbType.AnsiString, sContactChannelNo);
+                                        cmd.Connection = conn;
+                                        cmd.ExecuteNonQuery();
+                                    }
 
                                     whereSqlString.AppendLine(" AND ISNULL(a.Customer_ID,'') IN (SELECT Customer_ID FROM [" + pubTempTableName + "])");
                                 }
