@@ -256,6 +256,7 @@ namespace Torvoza.Fgs.DAL
                 // inserted just above in the same batch. This only works if the goods insert runs
                 // first and the join is limited to this bill number.
                 sb.AppendLine("INNER JOIN ArrivalGoods B ON A.Goods_No = B.Goods_No AND B.ArrivalID = @BillNo");
+                sb.AppendLine("    AND (A.Price = B.Price OR (A.Price IS NULL AND B.Price IS NULL))");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Esti_Date = @Esti_Date");
@@ -505,6 +506,7 @@ namespace Torvoza.Fgs.DAL
                 // The detail rows depend on the goods lines inserted just above for this bill
                 // number.
                 sb.AppendLine("INNER JOIN PuReNoticeGoods B ON A.Goods_No = B.Goods_No AND B.PuReNoticeID = @BillNo");
+                sb.AppendLine("    AND (A.Price = B.Price OR (A.Price IS NULL AND B.Price IS NULL))");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Esti_Date = @Esti_Date");
