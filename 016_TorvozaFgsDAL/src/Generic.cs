@@ -514,7 +514,7 @@ namespace Torvoza.Fgs.DAL
                 dbCommand.Transaction = tran;
             }
 
-            object v = dbCommand.ExecuteScalar();
+            object v = tran != null ? dbCommand.ExecuteScalar() : db.ExecuteScalar(dbCommand);
             if (v == null)
             {
                 return string.Empty;
@@ -637,7 +637,8 @@ namespace Torvoza.Fgs.DAL
                 dbCommand.Transaction = tran;
             }
 
-            dbCommand.ExecuteNonQuery();
+            if (tran != null) dbCommand.ExecuteNonQuery();
+            else db.ExecuteNonQuery(dbCommand);
         }
 
         /// <summary>
@@ -668,7 +669,8 @@ namespace Torvoza.Fgs.DAL
                 dbCommand.Connection = conn;
             }
 
-            dbCommand.ExecuteNonQuery();
+            if (conn != null) dbCommand.ExecuteNonQuery();
+            else db.ExecuteNonQuery(dbCommand);
         }
 
         /// <summary>
@@ -1134,7 +1136,7 @@ namespace Torvoza.Fgs.DAL
             Comm.CommandType = CommandType.Text;
             Comm.Parameters = parm;
 
-            return da.ExecuteScalar(Comm).ToString();
+            return System.Convert.ToString(da.ExecuteScalar(Comm));
         }
 
         /// <summary>
@@ -2259,8 +2261,8 @@ namespace Torvoza.Fgs.DAL
                                 {
                                     strSql.AppendFormat("Update ModuleImportFields SET FieldName = '{2}' WHERE ModuleID = '{0}' AND FieldID = '{1}' \n",
                                                         moduleId,
-                                                        ConvertService.ConvertToString(row["FieldName"]).Trim(),
-                                                        ConvertService.ConvertToString(row["Caption"]).Trim());
+                                                        ConvertService.ConvertToString(row["FieldName"]).Trim().Replace("'", "''"),
+                                                        ConvertService.ConvertToString(row["Caption"]).Trim().Replace("'", "''"));
                                 }
                                 command = db.GetSqlStringCommand(strSql.ToString());
                                 command.Connection = conn;
@@ -4932,7 +4934,7 @@ namespace Torvoza.Fgs.DAL
             cmd.Transaction = trans;
             decimal recordCount = ConvertService.ConvertToInt(cmd.ExecuteScalar());
 
-            if (recordCount > 0)
+            if (recordCount > 0 && !string.IsNullOrEmpty(customer_ID))
             {
                 // 实现最后出货价
                 strSql.Clear();
