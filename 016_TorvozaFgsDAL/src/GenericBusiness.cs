@@ -35,8 +35,9 @@ namespace Torvoza.Fgs.DAL
         public static string GetMaxID(string tableName, string columnName, string prefix, int digit)
         {
             StringBuilder sbSelect = new StringBuilder();
-            sbSelect.AppendFormat("SELECT MAX({0}) FROM [{1}]", columnName, tableName);
+            sbSelect.AppendFormat("SELECT TOP 1 {0} FROM [{1}]", columnName, tableName);
             sbSelect.AppendFormat("WHERE [{0}] LIKE '{1}%'", columnName, (prefix ?? "").Replace("'", "''"));
+            sbSelect.AppendFormat(" ORDER BY LEN([{0}]) DESC, [{0}] DESC", columnName);
 
             DataAccess da = new DataAccess();
             string maxID = Common.ToString(da.ExecuteScalar(sbSelect.ToString()));
@@ -45,9 +46,9 @@ namespace Torvoza.Fgs.DAL
                 maxID = prefix + "1".PadLeft(digit, '0');
             else
             {
-                // Only the last digit characters are taken as the counter, so the stored values
-                // must end in a numeric part that is exactly that wide.
-                int tempID = Common.ToInt(maxID.Substring(maxID.Length - digit)) + 1;
+                // The counter is the last digit characters, or everything after the prefix when that
+                // is longer, so the stored values must end in a numeric part at least that wide.
+                int tempID = Common.ToInt(maxID.Substring(Math.Min((prefix ?? "").Length, maxID.Length - digit))) + 1;
                 // PadLeft never truncates, so with digit 4 the value after "PO9999" is "PO10000".
                 maxID = prefix + tempID.ToString().PadLeft(digit, '0');
             }
@@ -62,8 +63,9 @@ namespace Torvoza.Fgs.DAL
         public static string GetMaxID(DataAccess da, IDbTransaction tran, string tableName, string columnName, string prefix, int digit)
         {
             StringBuilder sbSelect = new StringBuilder();
-            sbSelect.AppendFormat("SELECT MAX({0}) FROM [{1}]", columnName, tableName);
+            sbSelect.AppendFormat("SELECT TOP 1 {0} FROM [{1}]", columnName, tableName);
             sbSelect.AppendFormat("WHERE [{0}] LIKE '{1}%'", columnName, (prefix ?? "").Replace("'", "''"));
+            sbSelect.AppendFormat(" ORDER BY LEN([{0}]) DESC, [{0}] DESC", columnName);
 
             DataAccess.CommandStruct CommandSt = new DataAccess.CommandStruct();
             CommandSt.CommandText = sbSelect.ToString();
@@ -75,7 +77,7 @@ namespace Torvoza.Fgs.DAL
                 maxID = prefix + "1".PadLeft(digit, '0');
             else
             {
-                int tempID = Common.ToInt(maxID.Substring(maxID.Length - digit)) + 1;
+                int tempID = Common.ToInt(maxID.Substring(Math.Min((prefix ?? "").Length, maxID.Length - digit))) + 1;
                 maxID = prefix + tempID.ToString().PadLeft(digit, '0');
             }
 
@@ -85,8 +87,9 @@ namespace Torvoza.Fgs.DAL
         public static string GetMaxID(Database db, DbTransaction tran, string tableName, string columnName, string prefix, int digit)
         {
             StringBuilder sbSelect = new StringBuilder();
-            sbSelect.AppendFormat("SELECT MAX({0}) FROM [{1}]", columnName, tableName);
+            sbSelect.AppendFormat("SELECT TOP 1 {0} FROM [{1}]", columnName, tableName);
             sbSelect.AppendFormat("WHERE [{0}] LIKE '{1}%'", columnName, (prefix ?? "").Replace("'", "''"));
+            sbSelect.AppendFormat(" ORDER BY LEN([{0}]) DESC, [{0}] DESC", columnName);
 
             var cmd = db.GetSqlStringCommand(sbSelect.ToString());
             // The command has to be attached to the transaction's own connection, or it cannot run
@@ -99,7 +102,7 @@ namespace Torvoza.Fgs.DAL
                 maxID = prefix + "1".PadLeft(digit, '0');
             else
             {
-                int tempID = Common.ToInt(maxID.Substring(maxID.Length - digit)) + 1;
+                int tempID = Common.ToInt(maxID.Substring(Math.Min((prefix ?? "").Length, maxID.Length - digit))) + 1;
                 maxID = prefix + tempID.ToString().PadLeft(digit, '0');
             }
 
