@@ -33,7 +33,7 @@ namespace Torvoza.Fgs.DAL
                     strSql.AppendLine("AND ISNUMERIC(RIGHT(VIP,9)) = 1");
                     break;
                 case 1:         //折扣卡
-                    defaultCardID = "V000000001";
+                    defaultCardID = "D000000001";
                     frontCardID = "D";                               
                     strSql.Length = 0;
                     strSql.AppendFormat("SELECT ISNULL(MAX(A.TokenCoilID),'{0}') ", defaultCardID);
@@ -81,6 +81,7 @@ namespace Torvoza.Fgs.DAL
                 {
                     tempUseCustomerTable = DatabaseService.DataTableToSqlTmpTable(db,conn, dsCardInfo.Tables[1]);
                 }
+                DbTransaction tran = conn.BeginTransaction();
                 try
                 {
                     foreach (DataRow row in dtCardInfo.Rows)
@@ -126,7 +127,7 @@ namespace Torvoza.Fgs.DAL
                     strSql.AppendFormat("-- 正在插入卡号 [{0}]", tokenCoilID.Replace("\r", " ").Replace("\n", " "));
                     cmd = db.GetSqlStringCommand(strSql.ToString());
                     cmd.Connection = conn;
-                    db.ExecuteNonQuery(cmd);
+                    db.ExecuteNonQuery(cmd, tran);
 
                     if (tokenCoilID.Substring(0, 1).ToString().ToUpper() == "V")
                     {
@@ -158,7 +159,7 @@ namespace Torvoza.Fgs.DAL
                         db.AddInParameter(cmd, "userNo", DbType.AnsiString, userNo);
                         db.AddInParameter(cmd, "limitGoods", DbType.AnsiString, limitGoods.ToString());
                         cmd.Connection = conn;
-                        db.ExecuteNonQuery(cmd);
+                        db.ExecuteNonQuery(cmd, tran);
                     }
                     if (tokenCoilID.Substring(0, 1).ToString().ToUpper() == "V")                     
                     {
@@ -185,7 +186,7 @@ namespace Torvoza.Fgs.DAL
                             db.AddInParameter(cmd, "remark", DbType.AnsiString, remark);
                             db.AddInParameter(cmd, "customerID", DbType.AnsiString, customerID);
                             cmd.Connection = conn;
-                            db.ExecuteNonQuery(cmd);
+                            db.ExecuteNonQuery(cmd, tran);
                         }
                     }
 
@@ -218,7 +219,7 @@ namespace Torvoza.Fgs.DAL
                         db.AddInParameter(cmd, "idCard", DbType.AnsiString, IDCard);
                         db.AddInParameter(cmd, "remark", DbType.AnsiString, remark);
                         db.AddInParameter(cmd, "limitGoods", DbType.AnsiString, limitGoods.ToString());
-                        db.ExecuteNonQuery(cmd);
+                        db.ExecuteNonQuery(cmd, tran);
                         if (!string.IsNullOrEmpty(tempUseCustomerTable))
                         {
                             strSql.Length = 0;
@@ -229,7 +230,7 @@ namespace Torvoza.Fgs.DAL
                             cmd = db.GetSqlStringCommand(strSql.ToString());
                             db.AddInParameter(cmd, "tokenCoilID", DbType.AnsiString, tokenCoilID.Trim());
                             cmd.Connection = conn;
-                            db.ExecuteNonQuery(cmd);
+                            db.ExecuteNonQuery(cmd, tran);
                         }
                     }
 
@@ -260,11 +261,13 @@ namespace Torvoza.Fgs.DAL
                         db.AddInParameter(cmd, "remark", DbType.AnsiString, remark);
                         db.AddInParameter(cmd, "userNo", DbType.AnsiString, userNo);
                         db.AddInParameter(cmd,"limitGoods",DbType.AnsiString, limitGoods.ToString());
-                        db.ExecuteNonQuery(cmd);
+                        db.ExecuteNonQuery(cmd, tran);
                     }
+                    tran.Commit();
                 }
                 catch (Exception ex)
                 {
+                    tran.Rollback();
                     tokenCoilID = ex.Message;
                 }
             }
@@ -318,7 +321,7 @@ namespace Torvoza.Fgs.DAL
                 }
                 catch (Exception ex)
                 {
-                    result = string.Empty;
+                    result = ex.Message;
                 }
             }
             return result;
@@ -492,7 +495,7 @@ namespace Torvoza.Fgs.DAL
                         case 0:     //折扣卡
                             strSql.Length = 0;
                             strSql.AppendFormat("UPDATE A SET Remark = '此卡已于 {0} 被 ' + @userNo + ' 做消卡处理'",
-                                DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"));
+                                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                             strSql.AppendLine("FROM TokenCoil A ");
                             strSql.AppendLine("WHERE A.TokenCoilID = @cardID ");
                             cmd = db.GetSqlStringCommand(strSql.ToString());
@@ -504,7 +507,7 @@ namespace Torvoza.Fgs.DAL
                         case 1:
                             strSql.Length = 0;
                             strSql.AppendFormat("UPDATE A SET Remark = '此卡已于 {0} 被 ' + @userNo + ' 做强制消卡处理'",
-                                DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"));
+                                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                             strSql.AppendLine("FROM TokenCoil A ");
                             strSql.AppendLine("WHERE A.TokenCoilID = @cardID ");
                             cmd = db.GetSqlStringCommand(strSql.ToString());
@@ -518,6 +521,7 @@ namespace Torvoza.Fgs.DAL
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             finally
@@ -556,6 +560,7 @@ namespace Torvoza.Fgs.DAL
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             finally
@@ -723,7 +728,7 @@ namespace Torvoza.Fgs.DAL
                 }
                 catch (Exception ex)
                 {
-
+                    throw;
                 }
             }
             finally
@@ -855,7 +860,10 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("WHERE A.Vip = @vip");
                 DbCommand limitCmd = db.GetSqlStringCommand(strSql.ToString());
                 db.AddInParameter(limitCmd, "vip", DbType.AnsiString, vip.Trim());
-                string limitGoods = db.ExecuteScalar(limitCmd).ToString();
+                object limitValue = db.ExecuteScalar(limitCmd);
+                if (limitValue == null)
+                    return blnPass;
+                string limitGoods = limitValue.ToString();
                 if (string.IsNullOrEmpty(limitGoods))
                 {
                     blnPass = true;
@@ -865,7 +873,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.Length = 0;
                 strSql.AppendLine("WITH cteGoods ");
                 strSql.AppendLine("AS (");
-                strSql.AppendLine("   SELECT Goods FROM Goods G ");
+                strSql.AppendLine("   SELECT Goods_No FROM Goods G ");
                 strSql.AppendLine("   WHERE 1 = 1 " + limitGoods.Trim());
                 strSql.AppendLine(")");
                 strSql.AppendLine("SELECT COUNT(1) FROM " + originalTableName + " A ");
@@ -899,7 +907,10 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("WHERE A.TokenCoilID = @tokenCoilID");
                 DbCommand limitCmd = db.GetSqlStringCommand(strSql.ToString());
                 db.AddInParameter(limitCmd, "tokenCoilID", DbType.AnsiString, tokenCoilID.Trim());
-                string limitGoods = db.ExecuteScalar(limitCmd).ToString();
+                object limitValue = db.ExecuteScalar(limitCmd);
+                if (limitValue == null)
+                    return blnPass;
+                string limitGoods = limitValue.ToString();
                 if (string.IsNullOrEmpty(limitGoods))
                 {
                     blnPass = true;
@@ -909,7 +920,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.Length = 0;
                 strSql.AppendLine("WITH cteGoods ");
                 strSql.AppendLine("AS (");
-                strSql.AppendLine("   SELECT Goods FROM Goods G ");
+                strSql.AppendLine("   SELECT Goods_No FROM Goods G ");
                 strSql.AppendLine("   WHERE 1 = 1 " + limitGoods.Trim());
                 strSql.AppendLine(")");
                 strSql.AppendLine("SELECT COUNT(1) FROM " + originalTableName + " A ");

@@ -83,6 +83,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             return ExecuteDataSet(command);
         }
 
+        public int ExecuteNonQuery(DbCommand command, DbTransaction transaction)
+        {
+            command.Connection = transaction.Connection;
+            command.Transaction = transaction;
+            return ExecuteNonQuery(command);
+        }
+
         /// <summary>The name a parameter has on the command; a provider may add its prefix.</summary>
         protected virtual string BuildParameterName(string name) => name;
 
