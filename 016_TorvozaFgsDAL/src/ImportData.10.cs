@@ -231,7 +231,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("          ,A.Explain");
                 sbSQL.AppendLine("    FROM " + sGoodsTable + " A ");
                 sbSQL.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSQL.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("    AND A.Return_Date = @Return_Date");
                 sbSQL.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sbSQL.AppendLine("    AND A.Customer_ID = @Customer_ID");
@@ -251,11 +251,11 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("INSERT INTO DealeReturnDetail(DealeReturnGoodsID,ColorID,Long" + sSizes + ")");
                 sbSQL.AppendLine("SELECT DealeReturnGoodsID,ColorID,Long" + sSizes);
                 sbSQL.AppendLine("FROM " + sGoodsTable + " A ");
-                // The detail rows find their goods row by goods number within this bill only. The
+                // The detail rows find their goods row by goods number, price and explanation within this bill only. The
                 // bill number filter keeps goods rows of earlier bills with the same goods number
                 // out of the join.
-                sbSQL.AppendLine("INNER JOIN DealeReturnGoods B ON A.Goods_No = B.Goods_No AND B.DealeReturnID = '" + sID + "'");
-                sbSQL.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("INNER JOIN DealeReturnGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND (A.Explain = B.Explain OR (A.Explain IS NULL AND B.Explain IS NULL)) AND B.DealeReturnID = '" + sID + "'");
+                sbSQL.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("AND A.Return_Date = @Return_Date");
                 sbSQL.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sbSQL.AppendLine("AND A.Customer_ID = @Customer_ID");
@@ -496,7 +496,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(InPrice,0)/ISNULL(A.DpPrice,0) END AS Discount");
                 sbSQL.AppendLine("    FROM " + sGoodsTable + " A ");
                 sbSQL.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSQL.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("    AND A.TOut_Date = @TOut_Date");
                 sbSQL.AppendLine("    AND A.TOutShop = @TOutShop");
                 sbSQL.AppendLine("    AND A.TInShop = @TInShop");
@@ -516,8 +516,8 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("FROM " + sGoodsTable + " A ");
                 // As with returns, the bill number filter limits the join to goods rows of the
                 // bill just inserted.
-                sbSQL.AppendLine("INNER JOIN ShopToutGoods B ON A.Goods_No = B.Goods_No AND B.ShopToutID = '" + sID + "'");
-                sbSQL.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("INNER JOIN ShopToutGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND (A.InPrice = B.InPrice OR (A.InPrice IS NULL AND B.InPrice IS NULL)) AND B.ShopToutID = '" + sID + "'");
+                sbSQL.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("AND A.TOut_Date = @TOut_Date");
                 sbSQL.AppendLine("AND A.TOutShop = @TOutShop");
                 sbSQL.AppendLine("AND A.TInShop = @TInShop");
