@@ -223,6 +223,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("    AND A.TIn_Date = @TIn_Date");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
                 sb.AppendLine("    AND A.TinShop = @TinShop");
+                sb.AppendLine("    AND ISNULL(A.Company_ID,'') = @Company_ID");
                 // drBill["Remark"].ToString() gives "" for a null remark. ISNULL maps stored nulls
                 // to "" so that those rows still match their own header.
                 sb.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
@@ -238,14 +239,15 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO ShopTinDetail(ShopTinGoodsID,ColorID,Long" + maxSizeReceiveCountSql + ")");
                 sb.AppendLine("SELECT ShopTinGoodsID,ColorID,Long" + maxSizeReceiveCountSql);
                 sb.AppendLine("FROM " + tmpTotalTable + " A ");
-                // Detail rows find their goods row only by Goods_No within this bill, so this
+                // Detail rows find their goods row by Goods_No and UnitPrice within this bill, so this
                 // insert must run after the goods insert in the same batch.
-                sb.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + billID + "'");
+                sb.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = ISNULL(B.UnitPrice,0) AND B.ShopTinID = '" + billID + "'");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.TIn_Date = @TIn_Date");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.TinShop = @TinShop");
+                sb.AppendLine("AND ISNULL(A.Company_ID,'') = @Company_ID");
                 sb.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
                 cmd = db.GetSqlStringCommand(sb.ToString());
                 cmd.Connection = conn;
@@ -488,9 +490,9 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO DealeReturnDetail(DealereturnGoodsID,ColorID,Long" + maxSizeReceiveCountSql + ")");
                 sb.AppendLine("SELECT DealereturnGoodsID,ColorID,Long" + maxSizeReceiveCountSql);
                 sb.AppendLine("FROM " + tmpTotalTable + " A ");
-                // The detail insert matches goods rows of this return bill by Goods_No, so it must
+                // The detail insert matches goods rows of this return bill by Goods_No and UnitPrice, so it must
                 // follow the goods insert in the same command.
-                sb.AppendLine("INNER JOIN DealeReturnGoods B ON A.Goods_No = B.Goods_No AND B.DealeReturnID = '" + billID + "'");
+                sb.AppendLine("INNER JOIN DealeReturnGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = ISNULL(B.UnitPrice,0) AND B.DealeReturnID = '" + billID + "'");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Return_Date = @Return_Date");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
@@ -667,6 +669,12 @@ namespace Torvoza.Fgs.DAL
                 AddBillRecord(successData, billID);
             }
             #endregion
+
+            sb.Length = 0;
+            sb.AppendLine("DROP TABLE " + tmpTotalTable);
+            cmd = db.GetSqlStringCommand(sb.ToString());
+            cmd.Connection = conn;
+            cmd.ExecuteNonQuery();
 
             DataSet dsSuccess = new DataSet();
             dsSuccess.Tables.Add(successData.Copy());
