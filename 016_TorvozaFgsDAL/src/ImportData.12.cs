@@ -533,12 +533,13 @@ namespace Torvoza.Fgs.DAL
 
                 sbSQL.Length = 0;
                 sbSQL.AppendLine("INSERT INTO CreditShort (CreditShortNo,Manual_ID,AppDate,Customer_ID,TakeEffectDt,LapseDate,Amount,Input_Date,Operator,Posted)");
-                // The INSERT reads the whole staging table with no filter on the current key row.
+                // The INSERT reads the staging rows of the current key row.
                 // The new number comes from the loop, and the posted flag starts at 0.
                 sbSQL.AppendLine("SELECT '" + strNewNo + "',Manual_ID,AppDate,Customer_ID,TakeEffectDt,LapseDate,Amount,GETDATE(),@Operator,0");
                 sbSQL.AppendLine("FROM " + creditshortTable);
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -597,6 +598,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("FROM " + chargesexTable);
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -653,6 +655,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("FROM " + SubscriptionCFTable);
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -710,6 +713,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("INNER JOIN DictAccounts B ON A.BankID = B.ID ");
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "A.");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -765,6 +769,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("FROM " + PaymentTable);
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -821,6 +826,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("FROM " + ChargesTable);
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -879,6 +885,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("INNER JOIN DictAccounts B ON A.BankID = B.ID");
 
                 dbCmd = db.GetSqlStringCommand(sbSQL.ToString());
+                AddKeyFilter(dbCmd, drNo, "A.");
                 db.AddInParameter(dbCmd, "@Operator", DbType.String, userNo);
                 dbCmd.Connection = conn;
                 dbCmd.ExecuteNonQuery();
@@ -894,5 +901,27 @@ namespace Torvoza.Fgs.DAL
             return ds1;
         }
         #endregion
+
+        private static void AddKeyFilter(DbCommand dbCmd, DataRow drKey, string prefix)
+        {
+            StringBuilder sbWhere = new StringBuilder("WHERE 1=1");
+            for (int i = 0; i < drKey.Table.Columns.Count; i++)
+            {
+                string col = drKey.Table.Columns[i].ColumnName;
+                if (drKey.IsNull(i))
+                {
+                    sbWhere.AppendFormat(" AND {0}[{1}] IS NULL", prefix, col);
+                }
+                else
+                {
+                    sbWhere.AppendFormat(" AND {0}[{1}] = @Key{2}", prefix, col, i);
+                    DbParameter p = dbCmd.CreateParameter();
+                    p.ParameterName = "@Key" + i.ToString();
+                    p.Value = drKey[i];
+                    dbCmd.Parameters.Add(p);
+                }
+            }
+            dbCmd.CommandText += "\n" + sbWhere.ToString();
+        }
     }
 }
