@@ -58,6 +58,7 @@ namespace Torvoza.Fgs.DAL
                 strSQL.AppendLine("FROM " + PrepayChargeCFTable );
 
                 com  = db.GetSqlStringCommand(strSQL.ToString());
+                AddKeyFilter(com, dr, "");
                 db.AddInParameter(com, "@BillNo", DbType.String, BillNo ?? string.Empty);
                 db.AddInParameter(com, "@Operator", DbType.String, userNo ?? string.Empty);
                 com.Connection = conn;
@@ -112,6 +113,7 @@ namespace Torvoza.Fgs.DAL
                 strSQL.AppendLine("LEFT JOIN DictAccounts B ON A.BankID = B.ID");
 
                 com = db.GetSqlStringCommand(strSQL.ToString());
+                AddKeyFilter(com, dr, "A.");
                 db.AddInParameter(com, "@BillNo", DbType.String, BillNo ?? string.Empty);
                 db.AddInParameter(com, "@Operator", DbType.String, userNo ?? string.Empty);
                 com.Connection = conn; 
@@ -160,6 +162,7 @@ namespace Torvoza.Fgs.DAL
                 strSQL.AppendLine("FROM " + PayChargeTable );
 
                 com  = db.GetSqlStringCommand(strSQL.ToString());
+                AddKeyFilter(com, dr, "");
                 db.AddInParameter(com, "@BillNo", DbType.String, BillNo ?? string.Empty);
                 db.AddInParameter(com, "@Operator", DbType.String, userNo ?? string.Empty);
                 com.Connection = conn;
@@ -502,7 +505,8 @@ namespace Torvoza.Fgs.DAL
                 DbCommand com = db.GetSqlStringCommand(sbSQL.ToString());
                 com.Connection = conn;
                 // Any stored value other than "0" counts as allowed.
-                ret = (db.ExecuteScalar(com).ToString() == "0" ? false : true);
+                object val = db.ExecuteScalar(com);
+                ret = (val == null || val.ToString() == "0" ? false : true);
             }
             return ret;
         }
