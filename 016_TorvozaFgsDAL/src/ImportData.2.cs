@@ -208,15 +208,18 @@ namespace Torvoza.Fgs.DAL
                     strSql.AppendLine("AND ISNULL(ErrorInfo,'') = ''"); //已找到异常数据的不再处理
                 }
 
-                cmd = db.GetSqlStringCommand(strSql.ToString());
-                // All statements up to this point form one batch sharing @UserNo. A null userNo
-                // becomes an empty string, which matches no rights row unless one exists for an
-                // empty user.
-                db.AddInParameter(cmd, "@UserNo", DbType.String, userNo ?? string.Empty);
-                cmd.Connection = connection;
-                // Runs the basic-data batch now, because the switch below resets strSql for most
-                // modules.
-                cmd.ExecuteNonQuery();
+                if (strSql.Length > 0)
+                {
+                    cmd = db.GetSqlStringCommand(strSql.ToString());
+                    // All statements up to this point form one batch sharing @UserNo. A null userNo
+                    // becomes an empty string, which matches no rights row unless one exists for an
+                    // empty user.
+                    db.AddInParameter(cmd, "@UserNo", DbType.String, userNo ?? string.Empty);
+                    cmd.Connection = connection;
+                    // Runs the basic-data batch now, because the switch below resets strSql for most
+                    // modules.
+                    cmd.ExecuteNonQuery();
+                }
                 strSql.Length = 0;
                 #endregion
 
@@ -1041,9 +1044,9 @@ namespace Torvoza.Fgs.DAL
                             strSql.AppendLine("AND ISNULL(ErrorInfo,'') = ''");
                             strSql.AppendLine("");
                             strSql.AppendLine("INSERT INTO DictFundType(FundType)");
-                            // The FundType rows are inserted without DISTINCT. Two new rows with
-                            // the same FundType insert it twice.
-                            strSql.AppendLine("SELECT FundType ");
+                            // Each new FundType is inserted once, even when several rows carry
+                            // it.
+                            strSql.AppendLine("SELECT DISTINCT FundType ");
                             strSql.AppendFormat("FROM {0} A \n", tableTmp);
                             strSql.AppendLine("WHERE NOT EXISTS(SELECT 1 FROM DictFundType B WHERE A.FundType = B.FundType)");
                             strSql.AppendLine("AND ISNULL(A.FundType,'') <> ''");
@@ -1057,12 +1060,13 @@ namespace Torvoza.Fgs.DAL
                             strSql.AppendLine("WHERE ISNULL(A.Currency,'') = ''");
                             strSql.AppendLine("AND ISNULL(ErrorInfo,'') = ''");
                             strSql.AppendLine("");
-                            // The Currency insert has no blank filter and no DISTINCT, so a NULL
-                            // or repeated currency is inserted as it stands.
+                            // The Currency insert skips blank currencies and inserts each new
+                            // currency once.
                             strSql.AppendLine("INSERT INTO DictCurrency(Currency)");
-                            strSql.AppendLine("SELECT Currency ");
+                            strSql.AppendLine("SELECT DISTINCT Currency ");
                             strSql.AppendFormat("FROM {0} A \n", tableTmp);
                             strSql.AppendLine("WHERE NOT EXISTS(SELECT 1 FROM DictCurrency B WHERE A.Currency = B.Currency)");
+                            strSql.AppendLine("AND ISNULL(A.Currency,'') <> ''");
                             strSql.AppendLine("");
                         }
 
@@ -1120,9 +1124,10 @@ namespace Torvoza.Fgs.DAL
                         if (dsImport.Tables[0].Columns.Contains("FundType"))
                         {
                             strSql.AppendLine("INSERT INTO DictFundType(FundType)");
-                            strSql.AppendLine("SELECT FundType ");
+                            strSql.AppendLine("SELECT DISTINCT FundType ");
                             strSql.AppendFormat("FROM {0} A \n", tableTmp);
                             strSql.AppendLine("WHERE NOT EXISTS(SELECT 1 FROM DictFundType B WHERE A.FundType = B.FundType)");
+                            strSql.AppendLine("AND ISNULL(A.FundType,'') <> ''");
                             strSql.AppendLine("");
                         }
 
