@@ -233,6 +233,7 @@ namespace Torvoza.Fgs.DAL
                 cmd.Connection = conn;
                 db.AddInParameter(cmd, "@BillNo", DbType.String, billNo);
                 db.AddInParameter(cmd, "@Operator", DbType.String, userNo);
+                AddKeyFilter(cmd, Row, "");
                 cmd.ExecuteNonQuery();
                 #endregion
                 
@@ -292,6 +293,7 @@ namespace Torvoza.Fgs.DAL
                 cmd.Connection = conn;
                 db.AddInParameter(cmd, "@BillNo", DbType.String, billNo);
                 db.AddInParameter(cmd, "@Operator", DbType.String, userNo);
+                AddKeyFilter(cmd, Row, "");
                 cmd.ExecuteNonQuery();
                 #endregion
                 
@@ -519,20 +521,21 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("          ,A.UnitPrice");
                 sSql.AppendLine("          ,SUM(A.Quantity) AS Quantity");
                 // Discount is the ratio of the imported price to the customer reference price. For
-                // example, 80 / 100 gives 0.8. It is 0 when the goods' list price is 0.
-                sSql.AppendLine("          ,CASE B.UnitPrice WHEN 0 THEN 0 ELSE ISNULL(A.UnitPrice,0)/ISNULL(A.DpPrice,0) END AS Discount ");
+                // example, 80 / 100 gives 0.8. It is 0 when the customer reference price is missing or 0.
+                sSql.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.UnitPrice,0)/A.DpPrice END AS Discount ");
                 sSql.AppendLine("          ,A.TaxRate");
                 // The untaxed price removes tax from the unit price. For example, 113 / (1 + 0.13)
                 // gives 100.
                 sSql.AppendLine("          ,ISNULL(A.UnitPrice,0)/(1+A.TaxRate) AS NotTaxPrice ");
                 sSql.AppendLine("    FROM " + tempTableName1 + " A ");
                 sSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sSql.AppendLine("    AND A.Order_Date = @Order_Date");
                 sSql.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 // A null Type in the table compares as '' here. This matches the parameter,
                 // because DBNull.ToString() also yields "".
                 sSql.AppendLine("    AND ISNULL(A.Type,'') = @Type");
+                sSql.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
                 // Goods are grouped again, so one line is produced per goods, delivery date and
                 // price combination within the bill.
                 sSql.AppendLine("    GROUP BY A.Goods_No, A.Deliver_Date, A.UnitPrice, B.UnitPrice, A.TaxRate,A.DpPrice");
@@ -547,13 +550,14 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("INSERT INTO OrderDetail(OrderGoodsID,ColorID,Long" + fieldList + ")");
                 sSql.AppendLine("SELECT OrderGoodsID,ColorID,Long" + fieldList);
                 sSql.AppendLine("FROM " + tempTableName1 + " A ");
-                // Details find their line through Goods_No within this bill only, so ids from
-                // other bills are never picked up.
-                sSql.AppendLine("INNER JOIN OrderGoods B ON A.Goods_No = B.Goods_No AND B.OrderID = @BillNo");
-                sSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                // Details find their line through Goods_No, delivery date and price within this
+                // bill only, so ids from other bills are never picked up.
+                sSql.AppendLine("INNER JOIN OrderGoods B ON A.Goods_No = B.Goods_No AND B.OrderID = @BillNo AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND (A.Deliver_Date = B.Deliver_Date OR (A.Deliver_Date IS NULL AND B.Deliver_Date IS NULL))");
+                sSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sSql.AppendLine("AND A.Order_Date = @Order_Date");
                 sSql.AppendLine("AND A.Customer_ID = @Customer_ID");
                 sSql.AppendLine("AND ISNULL(A.Type,'') = @Type");
+                sSql.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
                 #endregion
 
                 cmd = db.GetSqlStringCommand(sSql.ToString());
@@ -772,8 +776,8 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("          ,A.UnitPrice");
                 sSql.AppendLine("          ,SUM(A.Quantity) AS Quantity");
                 // Discount is the imported price divided by the customer reference price. It is 0
-                // when the goods' list price is 0.
-                sSql.AppendLine("          ,CASE B.UnitPrice WHEN 0 THEN 0 ELSE ISNULL(A.UnitPrice,0)/ISNULL(A.DpPrice,0) END AS Discount ");
+                // when the customer reference price is missing or 0.
+                sSql.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.UnitPrice,0)/A.DpPrice END AS Discount ");
                 sSql.AppendLine("          ,A.TaxRate");
                 // The untaxed price is the unit price divided by (1 + tax rate). For example, 226
                 // at 0.13 gives 200.
@@ -783,7 +787,7 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
                 sSql.AppendLine("    AND A.Sorting_Date = @Sorting_Date");
                 sSql.AppendLine("    AND A.Customer_ID = @Customer_ID");
-                sSql.AppendLine("    AND A.Type = @Type");
+                sSql.AppendLine("    AND ISNULL(A.Type,'') = @Type");
                 sSql.AppendLine("    GROUP BY A.Goods_No, A.UnitPrice, B.UnitPrice, A.TaxRate,A.DpPrice");
                 sSql.AppendLine(")");
                 sSql.AppendLine("INSERT INTO SortingGoods(SortingID,SortingGoodsID,Goods_No,UnitPrice,Quantity,Discount,TaxRate,NotTaxPrice)");
@@ -796,12 +800,12 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("INSERT INTO SortingDetail(SortingGoodsID,ColorID,Long" + fieldList + ")");
                 sSql.AppendLine("SELECT SortingGoodsID,ColorID,Long" + fieldList);
                 sSql.AppendLine("FROM " + tempTableName1 + " A ");
-                // Details attach to this bill's lines by goods number.
-                sSql.AppendLine("INNER JOIN SortingGoods B ON A.Goods_No = B.Goods_No AND B.SortingID = @BillNo");
+                // Details attach to this bill's lines by goods number and price.
+                sSql.AppendLine("INNER JOIN SortingGoods B ON A.Goods_No = B.Goods_No AND B.SortingID = @BillNo AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
                 sSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sSql.AppendLine("AND A.Sorting_Date = @Sorting_Date");
                 sSql.AppendLine("AND A.Customer_ID = @Customer_ID");
-                sSql.AppendLine("AND A.Type = @Type");
+                sSql.AppendLine("AND ISNULL(A.Type,'') = @Type");
                 #endregion
 
                 cmd = db.GetSqlStringCommand(sSql.ToString());
