@@ -266,7 +266,7 @@ namespace Torvoza.Fgs.DAL
                 strBuilder.AppendLine("          ,ISNULL(A.BalancePrice,0)/(1+A.TaxRate) AS NotTaxPrice ");
                 strBuilder.AppendLine("    FROM " + deliveryTemp + " A ");
                 strBuilder.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                strBuilder.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                strBuilder.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strBuilder.AppendLine("    AND A.Delivery_Date = @Delivery_Date");
                 strBuilder.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 strBuilder.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
@@ -283,13 +283,13 @@ namespace Torvoza.Fgs.DAL
                 strBuilder.AppendLine("FROM cteGoods ");
                 strBuilder.AppendLine("");
                 strBuilder.AppendLine("--插入三级表");
-                // Detail rows are tied to the goods lines just inserted through Goods_No within
-                // this bill. Because of that, the goods insert must run first in the same batch.
+                // Detail rows are tied to the goods lines just inserted through Goods_No and price
+                // within this bill. Because of that, the goods insert must run first in the same batch.
                 strBuilder.AppendLine("INSERT INTO DeliveryDetail(DeliveryGoodsID,ColorID,Long" + 前台尺码 + ")");
                 strBuilder.AppendLine("SELECT DeliveryGoodsID,ColorID,Long" + 前台尺码);
                 strBuilder.AppendLine("FROM " + deliveryTemp + " A ");
-                strBuilder.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND B.DeliveryID = @DeliveryID");
-                strBuilder.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                strBuilder.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND B.DeliveryID = @DeliveryID");
+                strBuilder.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strBuilder.AppendLine("AND A.Delivery_Date = @Delivery_Date");
                 strBuilder.AppendLine("AND A.Customer_ID = @Customer_ID");
                 strBuilder.AppendLine("AND A.Warehouse_No = @Warehouse_No");
@@ -575,9 +575,9 @@ namespace Torvoza.Fgs.DAL
                 strBuilder.AppendLine("INSERT INTO DeliveryDetail(DeliveryGoodsID,ColorID,Long" + 前台尺码 + ")");
                 strBuilder.AppendLine("SELECT DeliveryGoodsID,ColorID,Long" + 前台尺码);
                 strBuilder.AppendLine("FROM " + deliveryTemp + " A ");
-                // Details are linked to this bill's goods lines through Goods_No, so the goods
+                // Details are linked to this bill's goods lines through Goods_No and price, so the goods
                 // insert earlier in the batch must run first.
-                strBuilder.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND B.DeliveryID = @DeliveryID");
+                strBuilder.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND B.DeliveryID = @DeliveryID");
                 strBuilder.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 strBuilder.AppendLine("AND A.Delivery_Date = @Delivery_Date");
                 strBuilder.AppendLine("AND A.Customer_ID = @Customer_ID");
