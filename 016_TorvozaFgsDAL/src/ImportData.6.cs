@@ -228,6 +228,8 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("    AND A.esti_Date = @Esti_Date");
                 sb.AppendLine("    AND ISNULL(A.ReceiptMode,'') = @ReceiptMode");
                 sb.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
+                sb.AppendLine("    AND ISNULL(A.Company_ID,'') = @Company_ID");
+                sb.AppendLine("    AND ISNULL(A.GoodsType,'') = @GoodsType");
                 sb.AppendLine("    GROUP BY A.Goods_No, A.Price, A.DpPrice, A.Explain");
                 sb.AppendLine(")");
                 sb.AppendLine("INSERT INTO PuRenoticeGoods(PuRenoticeID,PuRenoticeGoodsID,Goods_No,Price,Quantity,Explain,Discount,TaxRate,NotTaxPrice)");
@@ -241,14 +243,16 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO PuRenoticeDetail(PuRenoticeGoodsID,ColorID,Long" + sizeNames + ")");
                 sb.AppendLine("SELECT PuRenoticeGoodsID,ColorID,Long" + sizeNames);
                 sb.AppendLine("FROM " + vGoodsTempTable + " A ");
-                // Detail rows find their goods line by Goods_No, limited to this bill's lines.
-                sb.AppendLine("INNER JOIN PuRenoticeGoods B ON A.Goods_No = B.Goods_No AND B.PuRenoticeID = @BillNo");
+                // Detail rows find their goods line by Goods_No, Price and Explain, limited to this bill's lines.
+                sb.AppendLine("INNER JOIN PuRenoticeGoods B ON A.Goods_No = B.Goods_No AND B.PuRenoticeID = @BillNo AND ISNULL(A.Price,0) = B.Price AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("AND A.esti_Date = @Esti_Date");
                 sb.AppendLine("AND ISNULL(A.ReceiptMode,'') = @ReceiptMode");
                 sb.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
+                sb.AppendLine("AND ISNULL(A.Company_ID,'') = @Company_ID");
+                sb.AppendLine("AND ISNULL(A.GoodsType,'') = @GoodsType");
 
                 cmd = db.GetSqlStringCommand(sb.ToString());
                 // Every value is sent as a string, including the date, so it is compared against
@@ -467,8 +471,8 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO ApplyDetail(ApplyGoodsID,ColorID,Long" + sizeNames + ")");
                 sb.AppendLine("SELECT ApplyGoodsID,ColorID,Long" + sizeNames);
                 sb.AppendLine("FROM " + vGoodsTempTable + " A ");
-                // Details join to this request's goods lines by Goods_No.
-                sb.AppendLine("INNER JOIN ApplyGoods B ON A.Goods_No = B.Goods_No AND B.ApplyID = @BillNo");
+                // Details join to this request's goods lines by Goods_No and UnitPrice.
+                sb.AppendLine("INNER JOIN ApplyGoods B ON A.Goods_No = B.Goods_No AND B.ApplyID = @BillNo AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("AND A.ApplyDate = @ApplyDate");
                 sb.AppendLine("AND A.Warehouse_No = @Warehouse_No");
@@ -696,8 +700,8 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO RenoticeDetail(RenoticeGoodsID,ColorID,Long" + sizeNames + ")");
                 sb.AppendLine("SELECT RenoticeGoodsID,ColorID,Long" + sizeNames);
                 sb.AppendLine("FROM " + vGoodsTempTable + " A ");
-                // Details join to this notice's goods lines by Goods_No.
-                sb.AppendLine("INNER JOIN RenoticeGoods B ON A.Goods_No = B.Goods_No AND B.RenoticeID = @BillNo");
+                // Details join to this notice's goods lines by Goods_No, BalancePrice and Explain.
+                sb.AppendLine("INNER JOIN RenoticeGoods B ON A.Goods_No = B.Goods_No AND B.RenoticeID = @BillNo AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
                 sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.Customer_ID = @Customer_ID");
