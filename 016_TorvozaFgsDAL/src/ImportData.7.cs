@@ -235,6 +235,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.TInWarehouse_No = @TInWarehouse_No");
                 sb.AppendLine("    AND A.TOutWarehouse_No = @TOutWarehouse_No");
+                sb.AppendLine("    AND ISNULL(A.Mode,'') = @Mode");
                 // The header value comes from DataRow.ToString, which turns a null Remark into an
                 // empty string, so the staging side is wrapped in ISNULL to match that empty
                 // string.
@@ -257,6 +258,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("AND A.TInWarehouse_No = @TInWarehouse_No");
                 sb.AppendLine("AND A.TOutWarehouse_No = @TOutWarehouse_No");
+                sb.AppendLine("AND ISNULL(A.Mode,'') = @Mode");
                 sb.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
 
                 cmd = db.GetSqlStringCommand(sb.ToString());
