@@ -248,9 +248,9 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("INSERT INTO DeliveryDetail(DeliveryGoodsID,ColorID,Long" + Sizes + ")");
                 strSql.AppendLine("SELECT DeliveryGoodsID,ColorID,Long" + Sizes);
                 strSql.AppendLine("FROM " + MTable + " A ");
-                // Detail rows find their goods line by Goods_No within this document only. The
-                // goods lines must therefore be inserted earlier in the same batch.
-                strSql.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND B.DeliveryID = '" + BillID + "'");
+                // Detail rows find their goods line by Goods_No, price and explanation within this
+                // document only. The goods lines must therefore be inserted earlier in the same batch.
+                strSql.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.DeliveryID = '" + BillID + "'");
                 strSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 strSql.AppendLine("AND A.Delivery_Date = @Delivery_Date");
                 strSql.AppendLine("AND A.ToWarehouse_No = @ToWarehouse_No");
@@ -508,7 +508,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("INSERT INTO PuReceiptDetail(PuReceiptGoodsID,ColorID,Long" + Sizes + ")");
                 strSql.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + Sizes);
                 strSql.AppendLine("FROM " + MTable + " A ");
-                strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = '" + BillID + "'");
+                strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.PuReceiptID = '" + BillID + "'");
                 strSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 strSql.AppendLine("AND A.Receipt_Date = @Receipt_Date");
                 strSql.AppendLine("AND A.FmWarehouse_No = @FmWarehouse_No");
@@ -520,7 +520,7 @@ namespace Torvoza.Fgs.DAL
                 // into PuReceiptSSGoods above.
                 strSql.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + Sizes);
                 strSql.AppendLine("FROM " + MTable + " A ");
-                strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = '" + BillID + "'");
+                strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.PuReceiptID = '" + BillID + "'");
                 strSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 strSql.AppendLine("AND A.Receipt_Date = @Receipt_Date");
                 strSql.AppendLine("AND A.FmWarehouse_No = @FmWarehouse_No");
