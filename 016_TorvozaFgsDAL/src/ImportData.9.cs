@@ -267,12 +267,13 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("");
 
                 strSql.AppendLine("--插入三级表");
-                // Detail rows find their goods line through Goods_No within this bill, and take
-                // the size columns from the summary table.
+                // Detail rows find their goods line through Goods_No, BalancePrice and Explain
+                // within this bill, and take the size columns from the summary table.
                 strSql.AppendLine("INSERT INTO PuReceiptDetail(PuReceiptGoodsID,ColorID,Long" + strSSField + ")");
                 strSql.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + strSSField);
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = '" + strReBillNo + "'");
+                strSql.AppendLine("AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
                 strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
                 strSql.AppendLine("AND A.Receipt_Date = @ReceiptDate");
                 strSql.AppendLine("AND A.Warehouse_No = @WarehouseNo");
@@ -288,6 +289,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + strSSField);
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = '" + strReBillNo + "'");
+                strSql.AppendLine("AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
                 strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
                 strSql.AppendLine("AND A.Receipt_Date = @ReceiptDate");
                 strSql.AppendLine("AND A.Warehouse_No = @WarehouseNo");
@@ -545,12 +547,13 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("");
 
                 strSql.AppendLine("--插入三级表");
-                // Detail rows are joined to their goods line by Goods_No, limited to this bill's
-                // lines. The goods insert above must run first.
+                // Detail rows are joined to their goods line by Goods_No and UnitPrice, limited to
+                // this bill's lines. The goods insert above must run first.
                 strSql.AppendLine("INSERT INTO ShopTinDetail(ShopTinGoodsID,ColorID,Long" + strSSField + ")");
                 strSql.AppendLine("SELECT ShopTinGoodsID,ColorID,Long" + strSSField);
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + strReBillNo + "'");
+                strSql.AppendLine("AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
                 strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
                 strSql.AppendLine("AND A.TIn_Date = @TInDate");
                 strSql.AppendLine("AND A.TinShop = @TinShop");
@@ -563,6 +566,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("SELECT ShopTinGoodsID,ColorID,Long" + strSSField);
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + strReBillNo + "'");
+                strSql.AppendLine("AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
                 strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
                 strSql.AppendLine("AND A.TIn_Date = @TInDate");
                 strSql.AppendLine("AND A.TinShop = @TinShop");
