@@ -272,9 +272,9 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("INSERT INTO ShopTinSSDetail(ShopTinSSGoodsID,ColorID,Long" + sSizeGroup + ")");
                 sbSql.AppendLine("SELECT ShopTinGoodsID,ColorID,Long" + sSizeGroup);
                 sbSql.AppendLine("FROM " + tempDetailTable + " A ");
-                // Finds each detail row's goods line ID by goods number within this bill's lines.
+                // Finds each detail row's goods line ID by goods number and price within this bill's lines.
                 // This depends on the goods lines already being inserted earlier in the batch.
-                sbSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + billid + "'");
+                sbSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND B.ShopTinID = '" + billid + "'");
                 sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sbSql.AppendLine("AND A.TIn_Date = @TIn_Date");
                 sbSql.AppendLine("AND A.TOutShop = @TOutShop");
@@ -289,7 +289,7 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("INSERT INTO ShopTinDetail(ShopTinGoodsID,ColorID,Long" + sSizeGroup + ")");
                 sbSql.AppendLine("SELECT ShopTinGoodsID,ColorID,Long" + sSizeGroup);
                 sbSql.AppendLine("FROM " + tempDetailTable + " A ");
-                sbSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + billid + "'");
+                sbSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND B.ShopTinID = '" + billid + "'");
                 sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sbSql.AppendLine("AND A.TIn_Date = @TIn_Date");
                 sbSql.AppendLine("AND A.TOutShop = @TOutShop");
@@ -378,7 +378,7 @@ namespace Torvoza.Fgs.DAL
                 {
                     isBalance = true;
                 }
-                if (item.ColumnName.ToLower().Trim() == "loadloadinprice")
+                if (item.ColumnName.ToLower().Trim() == "loadinprice")
                 {
                     IsPrice = true;
                 }
@@ -577,9 +577,9 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("INSERT INTO ShopApplyOutDetail(ShopApplyOutGoodsID,ColorID,Long" + sSizeGroup + ")");
                 sbSql.AppendLine("SELECT ShopApplyOutGoodsID,ColorID,Long" + sSizeGroup);
                 sbSql.AppendLine("FROM " + tempDetailTable + " A ");
-                // Detail rows get their line ID by matching goods numbers among this bill's goods
+                // Detail rows get their line ID by matching goods numbers and prices among this bill's goods
                 // lines, which are inserted earlier in the same batch.
-                sbSql.AppendLine("INNER JOIN ShopApplyOutGoods B ON A.Goods_No = B.Goods_No AND B.ShopApplyOutID = '" + billid + "'");
+                sbSql.AppendLine("INNER JOIN ShopApplyOutGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND (A.LoadInPrice = B.LoadInPrice OR (A.LoadInPrice IS NULL AND B.LoadInPrice IS NULL)) AND B.ShopApplyOutID = '" + billid + "'");
                 sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
                 sbSql.AppendLine("AND A.Esti_Date = @Esti_Date");
                 sbSql.AppendLine("AND A.TOutShop = @TOutShop");
