@@ -398,7 +398,7 @@ namespace Torvoza.Fgs.DAL
                 // When written keys exist, the opening parenthesis here pairs with the closing one
                 // after NOT IN. The effect is that stores starting today are listed only for
                 // documents not yet written.
-                strSql.AppendFormat("AND {0} PaC.TakeEffectDt = @ExecDate ", string.IsNullOrEmpty(sCustMarketPlaceDiscountID) ? "" : "(");
+                strSql.AppendFormat("AND ({0} PaC.TakeEffectDt = @ExecDate ", string.IsNullOrEmpty(sCustMarketPlaceDiscountID) ? "" : "(");
                 if (!string.IsNullOrEmpty(sCustMarketPlaceDiscountID)) {
                     // Keys are the customer ID followed by the document ID. For example, customer
                     // C01 and document M001 give C01M001.
@@ -415,6 +415,7 @@ namespace Torvoza.Fgs.DAL
                     // and matches no real key.
                     strSql.AppendLine(" AND PaC.Customer_id + PaC.MarketPlaceDiscountID IN (''))");
                 }
+                strSql.AppendLine(")");
 
                 dbCommand = db.GetSqlStringCommand(strSql.ToString());
                 dbCommand.Connection = conn;
