@@ -665,6 +665,7 @@ namespace Torvoza.Fgs.DAL
                 cmdTmp.CommandType = CommandType.StoredProcedure;
                 cmdTmp.Connection = conn;
                 db.AddInParameter(cmdTmp, "RenoticeID", DbType.AnsiString, RenoticeID);
+                db.AddInParameter(cmdTmp, "GoodsTable", DbType.AnsiString, tmpGoodsTable);
                 db.AddInParameter(cmdTmp, "DataTable", DbType.AnsiString, dataTable);
                 cmdTmp.ExecuteNonQuery();
                 sbSql.Clear();
