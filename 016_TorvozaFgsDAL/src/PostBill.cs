@@ -122,7 +122,7 @@ namespace Torvoza.Fgs.DAL
                 cmd.Connection = trans.Connection;
                 cmd.Transaction = trans;
             }
-            return cmd.ExecuteNonQuery();
+            return trans != null ? cmd.ExecuteNonQuery() : db.ExecuteNonQuery(cmd);
         }
 
         /// <summary>
@@ -358,6 +358,11 @@ namespace Torvoza.Fgs.DAL
                 tempCmd3.Transaction = trans;
                 tempCmd3.ExecuteNonQuery();
             }
+
+            DbCommand dropCmd = db.GetSqlStringCommand(string.Format(" DROP TABLE [{0}] DROP TABLE [{1}]", tempTable1, tempTable2));
+            dropCmd.Connection = trans.Connection;
+            dropCmd.Transaction = trans;
+            dropCmd.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -368,6 +373,7 @@ namespace Torvoza.Fgs.DAL
         private void BuildBillTable(PostBillType _BillType)
         {
             _StockTable = string.Empty;
+            _IsUpdateTimeByPostedDate = false;
 
             switch (_BillType)
             {
