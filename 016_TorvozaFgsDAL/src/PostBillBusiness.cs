@@ -161,12 +161,12 @@ namespace Torvoza.Fgs.DAL
             db.AddInParameter(dbCommand, "BillID", DbType.AnsiString, billID);
             // The posting date is always today's date; the postedDate argument is not used by this
             // overload.
-            db.AddInParameter(dbCommand, "PostedDate", DbType.AnsiString, DateTime.Today.Date);
+            db.AddInParameter(dbCommand, "PostedDate", DbType.DateTime, DateTime.Today.Date);
             db.AddInParameter(dbCommand, "PostUser", DbType.AnsiString, postUser);
-            db.AddInParameter(dbCommand, "PostedTime", DbType.AnsiString, DateTime.Now);
+            db.AddInParameter(dbCommand, "PostedTime", DbType.DateTime, DateTime.Now);
             dbCommand.Connection = trans.Connection;
             dbCommand.Transaction = trans;
-            dbCommand.ExecuteNonQuery();
+            if (dbCommand.ExecuteNonQuery() == 0) return;
 
             // Stock is written after the bill is marked posted and on the same transaction, so a
             // failure while writing stock rolls back the posted flag as well.
@@ -242,7 +242,7 @@ namespace Torvoza.Fgs.DAL
             cmdU.Parameters[3] = dataAccess.AddParameter("@PostedTime", DataAccess.DataType.DateTime);
             cmdU.Parameters[3].Value = DateTime.Now;
 
-            dataAccess.NewCommand(cmdU, dataAccess.Connection, transaction).ExecuteNonQuery();
+            if (dataAccess.NewCommand(cmdU, dataAccess.Connection, transaction).ExecuteNonQuery() == 0) return;
 
             if (writeStock)
             {
@@ -421,7 +421,11 @@ namespace Torvoza.Fgs.DAL
                 cmdU.Parameters[2] = dataAccess.AddParameter("@PostUser", DataAccess.DataType.String);
                 cmdU.Parameters[2].Value = postUser;
 
-                dataAccess.NewCommand(cmdU, dataAccess.Connection, transaction).ExecuteNonQuery();
+                if (dataAccess.NewCommand(cmdU, dataAccess.Connection, transaction).ExecuteNonQuery() == 0)
+                {
+                    transaction.Rollback();
+                    return;
+                }
 
                 // The old detail rows are deleted before their goods rows, because they are found
                 // through the goods rows of this bill; deleting the goods first would leave the
@@ -924,8 +928,8 @@ namespace Torvoza.Fgs.DAL
                 DbCommand dmlCommand5 = db.GetSqlStringCommand(builder.ToString());
                 dmlCommand5.Connection = trans.Connection;
                 dmlCommand5.Transaction = trans;
-                // TableName receives the trace table's own name, not the bill's main table.
-                db.AddInParameter(dmlCommand5, "TableName", DbType.AnsiString, stockTraceTableName);
+                // TableName receives the bill's main table.
+                db.AddInParameter(dmlCommand5, "TableName", DbType.AnsiString, mainTable);
                 db.AddInParameter(dmlCommand5, "BillID", DbType.AnsiString, billID);
                 dmlCommand5.ExecuteNonQuery();
             }
@@ -1062,7 +1066,7 @@ namespace Torvoza.Fgs.DAL
                 cmdI3.CommandType = System.Data.CommandType.Text;
                 cmdI3.Parameters = new System.Data.IDataParameter[2];
                 cmdI3.Parameters[0] = dataAccess.AddParameter("@TableName", DataAccess.DataType.String);
-                cmdI3.Parameters[0].Value = stockTraceTableName;
+                cmdI3.Parameters[0].Value = mainTable;
                 cmdI3.Parameters[1] = dataAccess.AddParameter("@BillID", DataAccess.DataType.String);
                 cmdI3.Parameters[1].Value = billID;
 
