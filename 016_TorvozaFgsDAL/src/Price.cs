@@ -432,13 +432,13 @@ namespace Torvoza.Fgs.DAL
                 if (string.IsNullOrEmpty(goods_No))
                 {
                     // Goods that got no price in the first step are passed on to the wholesale
-                    // lookup. In single-goods mode every other goods in dsGoods is passed instead,
-                    // whether or not it was priced.
+                    // lookup. In single-goods mode only the requested goods is passed, and only
+                    // when it got no price.
                     sbSql.AppendFormat("   WHERE NOT EXISTS(SELECT 1 FROM [{0}] WHERE Goods_No=a.[{1}])", retailBalancePriceTable, dsGoods.Tables[0].Columns[0].ColumnName);
                 }
                 else
                 {
-                    sbSql.AppendLine("   WHERE Goods_No<>@Goods_No");
+                    sbSql.AppendFormat("   WHERE a.[{1}]=@Goods_No AND NOT EXISTS(SELECT 1 FROM [{0}] WHERE Goods_No=@Goods_No)", retailBalancePriceTable, dsGoods.Tables[0].Columns[0].ColumnName);
                 }
 
                 DbCommand dbCommand5 = db.GetSqlStringCommand(sbSql.ToString());
@@ -551,14 +551,14 @@ namespace Torvoza.Fgs.DAL
                 bool isDate = true;
                 if (isDate)
                 {
-                    sql += " AND SaveDate <= @Date";
+                    sql += " AND SaveDate < DATEADD(day, 1, @Date)";
                 }
                 DbCommand dbCommand = db.GetSqlStringCommand(sql);
                 db.AddInParameter(dbCommand, "Company_ID", DbType.AnsiString, company_ID);
                 if (isDate)
                 {
-                    // DbType.Date drops the time of day, so a file saved on the same day but later
-                    // than midnight is excluded when SaveDate stores a time.
+                    // DbType.Date drops the time of day; the filter compares against the next day,
+                    // so any file saved during the given day is included.
                     db.AddInParameter(dbCommand, "Date", DbType.Date, date);
                 }
                 DataSet ds = db.ExecuteDataSet(dbCommand);
@@ -799,10 +799,12 @@ namespace Torvoza.Fgs.DAL
 
             DataAccess da = new DataAccess();
             // The connection is opened manually so the temp table made from dtGoods stays on the
-            // same session as the procedure; if the query throws, Close is skipped.
+            // same session as the procedure; it is closed even if the query throws.
             da.ManualConnection = true;
             da.Connection = (da.NewConnection());
             da.Open();
+            try
+            {
 
             IDataParameter[] ps = new IDataParameter[2];
             ps[0] = da.AddParameter("@Customer_id", DataAccess.DataType.StrongChar);
@@ -832,9 +834,12 @@ namespace Torvoza.Fgs.DAL
             cs.CommandType = CommandType.StoredProcedure;
             cs.Parameters = ps;
             ds = da.ExecuteQueryDataSet(cs);
-
+            }
+            finally
+            {
             da.Close();
             da.ManualConnection = false;
+            }
 
             return ds;
         }
@@ -1160,6 +1165,7 @@ namespace Torvoza.Fgs.DAL
             db.AddInParameter(sqlCommand, "@Customer_ID", DbType.AnsiString, customer_id);
             db.AddInParameter(sqlCommand, "@Mode", DbType.AnsiString, mode);
             sqlCommand.Connection = conn;
+            sqlCommand.Transaction = trans;
             sqlCommand.ExecuteNonQuery();
 
             string dataTable2 = DatabaseService.NewTempTableName();
@@ -1171,14 +1177,15 @@ namespace Torvoza.Fgs.DAL
             sql.AppendLine("                 WHERE D.Goods_No = A.Goods_No )");
             sqlCommand = db.GetSqlStringCommand(sql.ToString());
             sqlCommand.Connection = conn;
+            sqlCommand.Transaction = trans;
             // SELECT INTO returns the number of rows copied, so ret is the count of goods with no
             // delivery history; the wholesale lookup runs only when at least one is missing.
             int ret = sqlCommand.ExecuteNonQuery();
             if (ret > 0)
             {
-                // The trans argument is never attached to these commands, so this only works when
-                // conn has no open transaction or the provider accepts that.
-                string dataTable3 = GetPriceByBatch(db, conn, customer_id, dataTable2);
+                // The trans argument is attached to these commands, including the wholesale
+                // lookup.
+                string dataTable3 = GetPriceByBatch(db, conn, trans, customer_id, dataTable2);
                 string priceField = "QiPrice";
                 // The mode name picks the wholesale price column; an unknown or empty mode falls
                 // back to QiPrice, the same as 期货. A null wholesale price becomes 0, so goods with
@@ -1207,6 +1214,7 @@ namespace Torvoza.Fgs.DAL
                 sql.AppendLine("FROM [" + dataTable3 + "]");
                 sqlCommand = db.GetSqlStringCommand(sql.ToString());
                 sqlCommand.Connection = conn;
+                sqlCommand.Transaction = trans;
                 sqlCommand.ExecuteNonQuery();
             }
 
@@ -1337,6 +1345,7 @@ namespace Torvoza.Fgs.DAL
             sqlCommand = db.GetSqlStringCommand(sql.ToString());
             db.AddInParameter(sqlCommand, "@Customer_ID", DbType.AnsiString, customer_id);
             sqlCommand.Connection = conn;
+            sqlCommand.Transaction = trans;
             sqlCommand.ExecuteNonQuery();
 
             string dataTable2 = DatabaseService.NewTempTableName();
@@ -1348,10 +1357,11 @@ namespace Torvoza.Fgs.DAL
             sql.AppendLine("                 WHERE D.Goods_No = A.Goods_No )");
             sqlCommand = db.GetSqlStringCommand(sql.ToString());
             sqlCommand.Connection = conn;
+            sqlCommand.Transaction = trans;
             int ret = sqlCommand.ExecuteNonQuery();
             if (ret > 0)
             {
-                string dataTable3 = GetPriceByBatch(db, conn, customer_id, dataTable2);
+                string dataTable3 = GetPriceByBatch(db, conn, trans, customer_id, dataTable2);
                 string priceField = "QiPrice";
                 switch (mode)
                 {
@@ -1377,6 +1387,7 @@ namespace Torvoza.Fgs.DAL
                 sql.AppendLine("FROM [" + dataTable3 + "]");
                 sqlCommand = db.GetSqlStringCommand(sql.ToString());
                 sqlCommand.Connection = conn;
+                sqlCommand.Transaction = trans;
                 sqlCommand.ExecuteNonQuery();
             }
 
