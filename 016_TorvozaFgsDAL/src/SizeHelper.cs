@@ -53,7 +53,7 @@ namespace Torvoza.Fgs.DAL
             sb.Append("0");
             for (int i = 1; i <= sizeCount; i++)
             {
-                sb.AppendFormat("+ISNULL(S{0},0)", i);
+                sb.AppendFormat("+ISNULL({0}S{1},0)", sizePre, i);
             }
 
             return sb.ToString();
