@@ -109,6 +109,7 @@ namespace Torvoza.Fgs.DAL
             Database db = DatabaseService.NewDatabase();
             using (DbConnection conn = db.CreateConnection())
             {
+                conn.Open();
                 string tableName = string.Empty;
             
                 if (dsSupply.Tables.Contains("Supply"))
@@ -433,7 +434,7 @@ namespace Torvoza.Fgs.DAL
             sbCmd.AppendLine(" FROM Supply a");
             sbCmd.AppendLine("      LEFT JOIN Company c ON a.Company_ID = c.Company_ID ");
             sbCmd.AppendLine("      LEFT JOIN DictInternalKey DI1 ON DI1.[Type] = 'SupplyType' AND a.[Type] = DI1.ID ");
-            sbCmd.AppendLine("      LEFT JOIN DictInternalKey DI2 ON DI2.[Type] = 'RebateCalculateType' AND a.[Type] = DI2.ID ");
+            sbCmd.AppendLine("      LEFT JOIN DictInternalKey DI2 ON DI2.[Type] = 'RebateCalculateType' AND a.RebateCalculateType = DI2.ID ");
             if (hasOrganizationID)
                 sbCmd.AppendLine("LEFT JOIN RightOrganization RO ON A.OrganizationID = RO.ID");
             sbCmd.AppendLine("     LEFT JOIN [Right] op ON op.UserNo=a.Operator");
@@ -1140,7 +1141,7 @@ namespace Torvoza.Fgs.DAL
                         case "organizationid":
                             if (objValue.ToString() != "")
                             {
-                                sbCmdText.AppendLine("  OR CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID ");
+                                sbCmdText.AppendLine("  AND CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID ");
                                 db.AddInParameter(comm, "OrganizationID", DbType.AnsiString, objValue);
                             }
                             break;
