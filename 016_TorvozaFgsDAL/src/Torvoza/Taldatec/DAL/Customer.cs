@@ -28,8 +28,10 @@ namespace Torvoza.Fgs.DAL
                     conn.Open();
                     if (tableList == "") tableList = "Customer";
                     string[] a_Table = tableList.Split(',');
+                    List<string> matchedTables = new List<string>();
                     foreach (string strTable in a_Table)
                     {
+                        int sqlLength = sbSQL.Length;
                         if (strTable.ToLower() == "customer")
                         {
                             sbSQL.AppendLine("");
@@ -156,6 +158,7 @@ namespace Torvoza.Fgs.DAL
                             sbSQL.AppendLine("WHERE A.Customer_ID = @Customer_ID");
                         }
                         #endregion
+                        if (sbSQL.Length != sqlLength) matchedTables.Add(strTable);
                     }
                     DbCommand cmd = db.GetSqlStringCommand(sbSQL.ToString().ToString());
                     db.AddInParameter(cmd, "@Customer_ID", DbType.AnsiString, customerID);
@@ -163,7 +166,7 @@ namespace Torvoza.Fgs.DAL
                     ds = DatabaseService.ExecuteDataSetWithKey(cmd);
 
                     int TableIndex = 0;
-                    foreach (string strTable in a_Table)
+                    foreach (string strTable in matchedTables)
                     {
                         ds.Tables[TableIndex].TableName = strTable;
                         if (!strTable.Equals("Customer", StringComparison.OrdinalIgnoreCase)) ds.Tables[TableIndex].Constraints.Clear();
