@@ -417,7 +417,7 @@ namespace Torvoza.Fgs.DAL
                     case "organizationid":
                         if (!string.IsNullOrEmpty(v))
                         {
-                            sbWhere.AppendLine(" OR CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID ");
+                            sbWhere.AppendLine(" AND CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID ");
                             parameters.Add("OrganizationID", DbType.AnsiString, "%" + v + "%");
                         }
                         break;
@@ -680,11 +680,11 @@ namespace Torvoza.Fgs.DAL
                         case "tele":
                             if (values.ToString().Contains("%"))
                             {
-                                strWhere.AppendLine(" AND a.Tele1 like @Tele1");
+                                strWhere.AppendLine(" AND a.Tele like @Tele1");
                             }
                             else
                             {
-                                strWhere.AppendLine(" AND a.Tele1 = @Tele1");
+                                strWhere.AppendLine(" AND a.Tele = @Tele1");
                             }
                             parameters.Add("Tele1", DbType.AnsiString, values);
                             break;
