@@ -482,7 +482,7 @@ namespace Torvoza.Common.Dal
             sql.AppendFormat(" WHERE [{0}]>@timestamp ORDER BY [{0}] ASC", timestampFieldName);
             Database db = DatabaseService.NewDatabase();
             DbCommand cmd = db.GetSqlStringCommand(sql.ToString());
-            db.AddInParameter(cmd, "timestamp", DbType.Int32, timestamp);
+            db.AddInParameter(cmd, "timestamp", DbType.Int64, timestamp);
             DataTable dt = db.ExecuteDataSet(cmd).Tables[0];
             dt.TableName = tableName;
             if (!string.IsNullOrEmpty(columnsToTrimAndUpper))
