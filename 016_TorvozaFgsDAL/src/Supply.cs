@@ -404,7 +404,7 @@ namespace Torvoza.Fgs.DAL
                     case "organizationid":
                         if (objValue.ToString() != "")
                         {
-                            sbCmdText.AppendLine("  OR CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID ");
+                            sbCmdText.AppendLine("  AND CAST(a.OrganizationID AS VARCHAR(64)) LIKE @OrganizationID ");
                             sqlParameters.Add("OrganizationID", DbType.AnsiString, objValue);
                         }
                         break;
