@@ -585,7 +585,7 @@ namespace Torvoza.Fgs.DAL
             cmdU.Parameters[2] = da.AddParameter("@PostUser", DataAccess.DataType.String);
             cmdU.Parameters[2].Value = postUser;
 
-            da.NewCommand(cmdU, da.Connection, trans).ExecuteNonQuery();
+            if (da.NewCommand(cmdU, da.Connection, trans).ExecuteNonQuery() == 0) return;
 
             if (hasTransaction)
             {
