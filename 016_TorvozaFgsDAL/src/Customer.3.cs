@@ -144,10 +144,12 @@ namespace Torvoza.Fgs.DAL
                                     cteSql.AppendLine( "  ) " );
                                     cteSql.AppendLine( "SELECT Customer_ID INTO [" + queryCustomerID + "] FROM RootNodeCTE" );
 
-                                    System.Data.Common.DbCommand cmd = db.GetSqlStringCommand( cteSql.ToString() );
-                                    db.AddInParameter( cmd, "@ChannelID", System.Data.DbType.AnsiString, queryChannelId );
-                                    cmd.Connection = conn;
-                                    cmd.ExecuteNonQuery();
+                                    using ( System.Data.Common.DbCommand cmd = db.GetSqlStringCommand( cteSql.ToString() ) )
+                                    {
+                                        db.AddInParameter( cmd, "@ChannelID", System.Data.DbType.AnsiString, queryChannelId );
+                                        cmd.Connection = conn;
+                                        cmd.ExecuteNonQuery();
+                                    }
 
                                     sb.AppendLine( " AND ISNULL(a.Customer_ID,'') IN (SELECT Customer_ID FROM [" + queryCustomerID + "])" );
                                 }

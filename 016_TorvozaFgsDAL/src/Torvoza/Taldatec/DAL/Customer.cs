@@ -499,10 +499,12 @@ namespace Torvoza.Fgs.DAL
                                 sb.AppendLine("           INNER JOIN Customer ct  ON RootNodeCTE.Customer_id = ct.ParentChannelID");
                                 sb.AppendLine("  ) ");
                                 sb.AppendLine("SELECT Customer_ID INTO [" + tmpTable + "] FROM RootNodeCTE");
-                                DbCommand cmd = db.GetSqlStringCommand(sb.ToString());
-                                db.AddInParameter(cmd, "@ChannelID", DbType.AnsiString, channelID);
-                                cmd.Connection = conn;
-                                cmd.ExecuteNonQuery();
+                                using (DbCommand cmd = db.GetSqlStringCommand(sb.ToString()))
+                                {
+                                    db.AddInParameter(cmd, "@ChannelID", DbType.AnsiString, channelID);
+                                    cmd.Connection = conn;
+                                    cmd.ExecuteNonQuery();
+                                }
 
                                 sbSql.AppendLine(" AND ISNULL(a.Customer_ID,'') IN (SELECT Customer_ID FROM [" + tmpTable + "])");
                             }
