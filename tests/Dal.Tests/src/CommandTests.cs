@@ -149,5 +149,21 @@ namespace Dal.Tests
             Assert.Contains("INTO " + detail, provider.Executed[1].CommandText);
             Assert.Equal("销售单", Param(provider.Executed[1], "@AccBillType"));
         }
+
+        [Fact]
+        public void ALastPriceWithoutACustomerComesFromThePriceScheme()
+        {
+            DataTable prices = new DataTable();
+            foreach (string column in new[] { "QiPrice", "PuPrice", "BuPrice", "MaiPrice" })
+                prices.Columns.Add(column, typeof(decimal));
+            prices.Rows.Add(100m, 90m, 80m, 70m);
+            provider.Scalars.Enqueue(3);    // the goods' posted deliveries, to any customer
+            provider.Tables.Enqueue(prices);
+
+            decimal price = Torvoza.Fgs.DAL.Generic.GetLastDeliveryPrice(db, conn, null, "", "G001", "铺货");
+
+            Assert.Equal(90m, price);
+            Assert.Equal("p_GetPriceByBatch", provider.Executed.Last().CommandText);
+        }
     }
 }
