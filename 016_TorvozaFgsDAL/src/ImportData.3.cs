@@ -784,10 +784,12 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("          ,ISNULL(A.UnitPrice,0)/(1+A.TaxRate) AS NotTaxPrice ");
                 sSql.AppendLine("    FROM " + tempTableName1 + " A ");
                 sSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sSql.AppendLine("    AND A.Sorting_Date = @Sorting_Date");
+                sSql.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sSql.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 sSql.AppendLine("    AND ISNULL(A.Type,'') = @Type");
+                sSql.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
                 sSql.AppendLine("    GROUP BY A.Goods_No, A.UnitPrice, B.UnitPrice, A.TaxRate,A.DpPrice");
                 sSql.AppendLine(")");
                 sSql.AppendLine("INSERT INTO SortingGoods(SortingID,SortingGoodsID,Goods_No,UnitPrice,Quantity,Discount,TaxRate,NotTaxPrice)");
@@ -802,10 +804,12 @@ namespace Torvoza.Fgs.DAL
                 sSql.AppendLine("FROM " + tempTableName1 + " A ");
                 // Details attach to this bill's lines by goods number and price.
                 sSql.AppendLine("INNER JOIN SortingGoods B ON A.Goods_No = B.Goods_No AND B.SortingID = @BillNo AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
-                sSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sSql.AppendLine("AND A.Sorting_Date = @Sorting_Date");
+                sSql.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sSql.AppendLine("AND A.Customer_ID = @Customer_ID");
                 sSql.AppendLine("AND ISNULL(A.Type,'') = @Type");
+                sSql.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
                 #endregion
 
                 cmd = db.GetSqlStringCommand(sSql.ToString());
