@@ -557,7 +557,7 @@ namespace Torvoza.Fgs.DAL
                 strBuilder.AppendLine("          ,ISNULL(A.UnitPrice,0)/(1+A.TaxRate) AS NotTaxPrice ");
                 strBuilder.AppendLine("    FROM " + deliveryTemp + " A ");
                 strBuilder.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                strBuilder.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                strBuilder.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strBuilder.AppendLine("    AND A.Delivery_Date = @Delivery_Date");
                 strBuilder.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 strBuilder.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
@@ -578,7 +578,7 @@ namespace Torvoza.Fgs.DAL
                 // Details are linked to this bill's goods lines through Goods_No and price, so the goods
                 // insert earlier in the batch must run first.
                 strBuilder.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND B.DeliveryID = @DeliveryID");
-                strBuilder.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                strBuilder.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strBuilder.AppendLine("AND A.Delivery_Date = @Delivery_Date");
                 strBuilder.AppendLine("AND A.Customer_ID = @Customer_ID");
                 strBuilder.AppendLine("AND A.Warehouse_No = @Warehouse_No");
