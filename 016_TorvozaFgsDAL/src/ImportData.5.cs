@@ -236,7 +236,7 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("          ,ISNULL(A.Price,0)/(1+A.TaxRate) AS NotTaxPrice ");
                 sbSql.AppendLine("    FROM " + curGoodsTable + " A ");
                 sbSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("    AND A.Purch_Date = @Purch_Date");
                 sbSql.AppendLine("    AND A.Supply_No = @Supply_No");
                 // A NULL header value in staging reads back as DBNull, and ToString turns that
@@ -253,13 +253,14 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("FROM cteGoods ");
                 sbSql.AppendLine("");
                 sbSql.AppendLine("--插入三级表");
-                // The detail rows are found again by joining on Goods_No within this bill only, so
-                // size rows cannot attach to goods rows of another bill.
+                // The detail rows are found again by joining on Goods_No, prices, delivery date and
+                // Explain within this bill only, so size rows cannot attach to goods rows of another
+                // bill or to another line of the same goods.
                 sbSql.AppendLine("INSERT INTO PurchaseDetail(PurchaseGoodsID,ColorID,Long" + sizeSqls2 + ")");
                 sbSql.AppendLine("SELECT PurchaseGoodsID,ColorID,Long" + sizeSqls2);
                 sbSql.AppendLine("FROM " + curGoodsTable + " A ");
-                sbSql.AppendLine("INNER JOIN PurchaseGoods B ON A.Goods_No = B.Goods_No AND B.Purchase_ID = @BillNo");
-                sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("INNER JOIN PurchaseGoods B ON A.Goods_No = B.Goods_No AND B.Purchase_ID = @BillNo AND ISNULL(A.Price,0) = B.Price AND ISNULL(A.MaterialPrice,0) = ISNULL(B.MaterialPrice,0) AND ISNULL(A.Deliver_Date,'') = ISNULL(B.Deliver_Date,'') AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
+                sbSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("AND A.Purch_Date = @Purch_Date");
                 sbSql.AppendLine("AND A.Supply_No = @Supply_No");
                 sbSql.AppendLine("AND ISNULL(A.Company_ID,'') = @Company_ID");
@@ -474,13 +475,14 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("          ,CASE ISNULL(DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.Price,0)/ISNULL(A.DpPrice,0) END AS Discount");
                 sbSql.AppendLine("    FROM " + curGoodsTable + " A ");
                 sbSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("    AND A.Supply_No = @Supply_No");
                 sbSql.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sbSql.AppendLine("    AND A.esti_Date = @esti_Date");
                 // ISNULL lets header values that were NULL in staging match the empty-string
                 // parameters taken from DBNull.ToString.
                 sbSql.AppendLine("    AND ISNULL(A.ReceiptMode,'') = @ReceiptMode");
+                sbSql.AppendLine("    AND ISNULL(A.GoodsType,'') = @GoodsType");
                 sbSql.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
                 sbSql.AppendLine("    GROUP BY A.Goods_No, A.Price, A.DpPrice");
                 sbSql.AppendLine(")");
@@ -492,13 +494,14 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("INSERT INTO ArrivalDetail(ArrivalGoodsID,ColorID,Long" + sizeSqls2 + ")");
                 sbSql.AppendLine("SELECT ArrivalGoodsID,ColorID,Long" + sizeSqls2);
                 sbSql.AppendLine("FROM " + curGoodsTable + " A ");
-                // The detail rows join only to goods rows of this bill.
-                sbSql.AppendLine("INNER JOIN ArrivalGoods B ON A.Goods_No = B.Goods_No AND B.ArrivalID = @BillNo");
-                sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                // The detail rows join only to goods rows of this bill, by goods and price.
+                sbSql.AppendLine("INNER JOIN ArrivalGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.Price,0) = B.Price AND B.ArrivalID = @BillNo");
+                sbSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("AND A.Supply_No = @Supply_No");
                 sbSql.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sbSql.AppendLine("AND A.esti_Date = @esti_Date");
                 sbSql.AppendLine("AND ISNULL(A.ReceiptMode,'') = @ReceiptMode");
+                sbSql.AppendLine("AND ISNULL(A.GoodsType,'') = @GoodsType");
                 sbSql.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
                 cmd = db.GetSqlStringCommand(sbSql.ToString());
                 cmd.Connection = conn;
