@@ -222,7 +222,7 @@ namespace Torvoza.Fgs.DAL
                 // These filters must match the header fields of the current group. The nullable
                 // fields are compared through ISNULL(...,'') because DBNull.ToString() gives an
                 // empty parameter value. The fields compared with a plain = never match NULL.
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
                 sb.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("    AND A.esti_Date = @Esti_Date");
@@ -245,7 +245,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("FROM " + vGoodsTempTable + " A ");
                 // Detail rows find their goods line by Goods_No, Price and Explain, limited to this bill's lines.
                 sb.AppendLine("INNER JOIN PuRenoticeGoods B ON A.Goods_No = B.Goods_No AND B.PuRenoticeID = @BillNo AND ISNULL(A.Price,0) = B.Price AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("AND A.esti_Date = @Esti_Date");
@@ -457,7 +457,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
                 // The filters must match the current group. Remark goes through ISNULL because an
                 // empty cell becomes an empty parameter.
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.ApplyDate = @ApplyDate");
                 sb.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
@@ -473,7 +473,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("FROM " + vGoodsTempTable + " A ");
                 // Details join to this request's goods lines by Goods_No and UnitPrice.
                 sb.AppendLine("INNER JOIN ApplyGoods B ON A.Goods_No = B.Goods_No AND B.ApplyID = @BillNo AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.ApplyDate = @ApplyDate");
                 sb.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
@@ -682,7 +682,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
                 // The filters must match the current group. The optional fields are compared
                 // through ISNULL(...,'') to match the empty string that DBNull gives.
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 sb.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
@@ -702,7 +702,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("FROM " + vGoodsTempTable + " A ");
                 // Details join to this notice's goods lines by Goods_No, BalancePrice and Explain.
                 sb.AppendLine("INNER JOIN RenoticeGoods B ON A.Goods_No = B.Goods_No AND B.RenoticeID = @BillNo AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 sb.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
