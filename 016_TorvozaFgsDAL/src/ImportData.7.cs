@@ -231,7 +231,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.BalancePrice,0)/ISNULL(A.DpPrice,0) END AS Discount");
                 sb.AppendLine("    FROM " + BillDetailTable + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.TInWarehouse_No = @TInWarehouse_No");
                 sb.AppendLine("    AND A.TOutWarehouse_No = @TOutWarehouse_No");
@@ -251,10 +251,10 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO ApplyOutDetail(ApplyOutGoodsID,ColorID,Long" + sFields + ")");
                 sb.AppendLine("SELECT ApplyOutGoodsID,ColorID,Long" + sFields);
                 sb.AppendLine("FROM " + BillDetailTable + " A ");
-                // Detail rows find their goods line by Goods_No within this bill only. The goods
+                // Detail rows find their goods line by Goods_No and price within this bill only. The goods
                 // insert above must run first in the same batch, or there is nothing to join to.
-                sb.AppendLine("INNER JOIN ApplyOutGoods B ON A.Goods_No = B.Goods_No AND B.ApplyOutID = @MasterID");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("INNER JOIN ApplyOutGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND B.ApplyOutID = @MasterID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("AND A.TInWarehouse_No = @TInWarehouse_No");
                 sb.AppendLine("AND A.TOutWarehouse_No = @TOutWarehouse_No");
@@ -490,7 +490,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,Explain");
                 sb.AppendLine("    FROM " + BillDetailTable + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Receipt_Date = @Receipt_Date");
                 sb.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
@@ -512,10 +512,10 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("INSERT INTO PuReceiptDetail(PuReceiptGoodsID,ColorID,Long" + sFields + ")");
                 sb.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + sFields);
                 sb.AppendLine("FROM " + BillDetailTable + " A ");
-                // Detail rows link to the goods lines just inserted for this bill by Goods_No.
-                // This relies on the goods insert earlier in the same batch.
-                sb.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = @MasterID");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                // Detail rows link to the goods lines just inserted for this bill by Goods_No, price
+                // and Explain. This relies on the goods insert earlier in the same batch.
+                sb.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.PuReceiptID = @MasterID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Receipt_Date = @Receipt_Date");
                 sb.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
@@ -747,7 +747,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,A.Explain");
                 sb.AppendLine("    FROM " + BillDetailTable + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Receipt_Date = @Receipt_Date");
                 sb.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
@@ -768,9 +768,9 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("SELECT PuReturnGoodsID,ColorID,Long" + sFields);
                 sb.AppendLine("FROM " + BillDetailTable + " A ");
                 // This join reaches the goods lines inserted earlier in this batch for this bill,
-                // matched by Goods_No.
-                sb.AppendLine("INNER JOIN PuReturnGoods B ON A.Goods_No = B.Goods_No AND B.PuReturnID = @MasterID");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                // matched by Goods_No, price and Explain.
+                sb.AppendLine("INNER JOIN PuReturnGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.PuReturnID = @MasterID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Receipt_Date = @Receipt_Date");
                 sb.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
