@@ -226,7 +226,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("          ,A.Explain");
                 strSql.AppendLine("    FROM " + MTable + " A ");
                 strSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                strSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                strSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strSql.AppendLine("    AND A.Delivery_Date = @Delivery_Date");
                 strSql.AppendLine("    AND A.ToWarehouse_No = @ToWarehouse_No");
                 strSql.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
@@ -251,7 +251,7 @@ namespace Torvoza.Fgs.DAL
                 // Detail rows find their goods line by Goods_No, price and explanation within this
                 // document only. The goods lines must therefore be inserted earlier in the same batch.
                 strSql.AppendLine("INNER JOIN DeliveryGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = B.UnitPrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.DeliveryID = '" + BillID + "'");
-                strSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strSql.AppendLine("AND A.Delivery_Date = @Delivery_Date");
                 strSql.AppendLine("AND A.ToWarehouse_No = @ToWarehouse_No");
                 strSql.AppendLine("AND A.Warehouse_No = @Warehouse_No");
@@ -483,7 +483,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("          ,A.Explain");
                 strSql.AppendLine("    FROM " + MTable + " A ");
                 strSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                strSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                strSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strSql.AppendLine("    AND A.Receipt_Date = @Receipt_Date");
                 strSql.AppendLine("    AND A.FmWarehouse_No = @FmWarehouse_No");
                 strSql.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
@@ -509,7 +509,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + Sizes);
                 strSql.AppendLine("FROM " + MTable + " A ");
                 strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.PuReceiptID = '" + BillID + "'");
-                strSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strSql.AppendLine("AND A.Receipt_Date = @Receipt_Date");
                 strSql.AppendLine("AND A.FmWarehouse_No = @FmWarehouse_No");
                 strSql.AppendLine("AND A.Warehouse_No = @Warehouse_No");
@@ -521,7 +521,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("SELECT PuReceiptGoodsID,ColorID,Long" + Sizes);
                 strSql.AppendLine("FROM " + MTable + " A ");
                 strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'') AND B.PuReceiptID = '" + BillID + "'");
-                strSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 strSql.AppendLine("AND A.Receipt_Date = @Receipt_Date");
                 strSql.AppendLine("AND A.FmWarehouse_No = @FmWarehouse_No");
                 strSql.AppendLine("AND A.Warehouse_No = @Warehouse_No");
