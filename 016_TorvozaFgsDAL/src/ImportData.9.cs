@@ -238,7 +238,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("          ,ISNULL(A.BalancePrice,0)/(1+ISNULL(A.TaxRate,0)) AS NotTaxPrice");
                 strSql.AppendLine("    FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                strSql.AppendLine("    WHERE A.Manual_ID = @ManualID");
+                strSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @ManualID");
                 strSql.AppendLine("    AND A.Receipt_Date = @ReceiptDate");
                 strSql.AppendLine("    AND A.Warehouse_No = @WarehouseNo");
                 strSql.AppendLine("    AND A.Customer_ID = @CustomerID");
@@ -246,6 +246,7 @@ namespace Torvoza.Fgs.DAL
                 // string, so rows with blank fields still match their group.
                 strSql.AppendLine("    AND ISNULL(A.ReturnType,'') = @ReturnType");
                 strSql.AppendLine("    AND ISNULL(A.ReturnMode,'') = @ReturnMode");
+                strSql.AppendLine("    AND ISNULL(A.PriceType,'') = @PriceType");
                 // Waster is written into the SQL as the literal 1 only when the header value is
                 // exactly "1". Any other value, including an empty one, is written as 0.
                 strSql.AppendLine("    AND ISNULL(A.Waster,0) = " + (row["Waster"].ToString() == "1" ? "1" : "0"));
@@ -274,12 +275,13 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = '" + strReBillNo + "'");
                 strSql.AppendLine("AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
-                strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @ManualID");
                 strSql.AppendLine("AND A.Receipt_Date = @ReceiptDate");
                 strSql.AppendLine("AND A.Warehouse_No = @WarehouseNo");
                 strSql.AppendLine("AND A.Customer_ID = @CustomerID");
                 strSql.AppendLine("AND ISNULL(A.ReturnType,'') = @ReturnType");
                 strSql.AppendLine("AND ISNULL(A.ReturnMode,'') = @ReturnMode");
+                strSql.AppendLine("AND ISNULL(A.PriceType,'') = @PriceType");
                 strSql.AppendLine("AND ISNULL(A.Waster,0) = " + (row["Waster"].ToString() == "1" ? "1" : "0"));
                 strSql.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
 
@@ -290,12 +292,13 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN PuReceiptGoods B ON A.Goods_No = B.Goods_No AND B.PuReceiptID = '" + strReBillNo + "'");
                 strSql.AppendLine("AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND ISNULL(A.Explain,'') = ISNULL(B.Explain,'')");
-                strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @ManualID");
                 strSql.AppendLine("AND A.Receipt_Date = @ReceiptDate");
                 strSql.AppendLine("AND A.Warehouse_No = @WarehouseNo");
                 strSql.AppendLine("AND A.Customer_ID = @CustomerID");
                 strSql.AppendLine("AND ISNULL(A.ReturnType,'') = @ReturnType");
                 strSql.AppendLine("AND ISNULL(A.ReturnMode,'') = @ReturnMode");
+                strSql.AppendLine("AND ISNULL(A.PriceType,'') = @PriceType");
                 strSql.AppendLine("AND ISNULL(A.Waster,0) = " + (row["Waster"].ToString() == "1" ? "1" : "0"));
                 strSql.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
 
@@ -524,7 +527,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("          ,SUM(A.Quantity) AS Quantity");
                 strSql.AppendLine("    FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                strSql.AppendLine("    WHERE A.Manual_ID = @ManualID");
+                strSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @ManualID");
                 strSql.AppendLine("    AND A.TIn_Date = @TInDate");
                 strSql.AppendLine("    AND A.TinShop = @TinShop");
                 strSql.AppendLine("    AND A.FmWarehouse_No = @FmWarehouseNo");
@@ -554,7 +557,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + strReBillNo + "'");
                 strSql.AppendLine("AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
-                strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @ManualID");
                 strSql.AppendLine("AND A.TIn_Date = @TInDate");
                 strSql.AppendLine("AND A.TinShop = @TinShop");
                 strSql.AppendLine("AND A.FmWarehouse_No = @FmWarehouseNo");
@@ -567,7 +570,7 @@ namespace Torvoza.Fgs.DAL
                 strSql.AppendLine("FROM " + tempSummaryTable + " A ");
                 strSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND B.ShopTinID = '" + strReBillNo + "'");
                 strSql.AppendLine("AND ISNULL(A.UnitPrice,0) = B.UnitPrice");
-                strSql.AppendLine("WHERE A.Manual_ID = @ManualID");
+                strSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @ManualID");
                 strSql.AppendLine("AND A.TIn_Date = @TInDate");
                 strSql.AppendLine("AND A.TinShop = @TinShop");
                 strSql.AppendLine("AND A.FmWarehouse_No = @FmWarehouseNo");
