@@ -219,7 +219,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,SUM(A.Quantity) AS Quantity");
                 sb.AppendLine("    FROM " + tmpTotalTable + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.TIn_Date = @TIn_Date");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
                 sb.AppendLine("    AND A.TinShop = @TinShop");
@@ -242,8 +242,8 @@ namespace Torvoza.Fgs.DAL
                 // Detail rows find their goods row by Goods_No and UnitPrice within this bill, so this
                 // insert must run after the goods insert in the same batch.
                 sb.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = ISNULL(B.UnitPrice,0) AND B.ShopTinID = '" + billID + "'");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
-                sb.AppendLine("AND A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
+                sb.AppendLine("AND ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.TIn_Date = @TIn_Date");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.TinShop = @TinShop");
@@ -470,7 +470,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.UnitPrice,0)/ISNULL(A.DpPrice,0) END AS Discount ");
                 sb.AppendLine("    FROM " + tmpTotalTable + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Return_Date = @Return_Date");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
                 sb.AppendLine("    AND A.Customer_ID = @Customer_ID");
@@ -493,7 +493,7 @@ namespace Torvoza.Fgs.DAL
                 // The detail insert matches goods rows of this return bill by Goods_No and UnitPrice, so it must
                 // follow the goods insert in the same command.
                 sb.AppendLine("INNER JOIN DealeReturnGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.UnitPrice,0) = ISNULL(B.UnitPrice,0) AND B.DealeReturnID = '" + billID + "'");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Return_Date = @Return_Date");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.Customer_ID = @Customer_ID");
