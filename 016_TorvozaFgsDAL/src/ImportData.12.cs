@@ -137,7 +137,7 @@ namespace Torvoza.Fgs.DAL
                 // Goods missing from the Goods table get no goods line. Because the detail insert
                 // joins on BalanceGoods, they get no detail rows either.
                 sbSQL.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSQL.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("    AND A.Balance_Date = @Balance_Date");
                 sbSQL.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 // A NULL remark in the staging table is compared as an empty string. This matches
@@ -162,7 +162,7 @@ namespace Torvoza.Fgs.DAL
                 // Joining on this bill's BalanceID picks up only the goods line IDs just created
                 // for this bill. This is why the goods insert has to come first in the same batch.
                 sbSQL.AppendLine("INNER JOIN BalanceGoods B ON A.Goods_No = B.Goods_No AND B.BalanceID = '" + sBalanceID + "'");
-                sbSQL.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("AND A.Balance_Date = @Balance_Date");
                 sbSQL.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 sbSQL.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
@@ -301,7 +301,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("          ,SUM(A.Quantity) AS Quantity");
                 sbSQL.AppendLine("    FROM " + sExportTable + " A ");
                 sbSQL.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSQL.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("    AND A.PdStock_Date = @PdStock_Date");
                 sbSQL.AppendLine("    AND A.Customer_ID = @Customer_ID");
                 // NULL remarks compare as an empty string, which matches the empty string that
@@ -322,7 +322,7 @@ namespace Torvoza.Fgs.DAL
                 // Filtering on this bill's PdStockID keeps the join to goods lines from matching
                 // goods already stored for other bills in PdStockGoods.
                 sbSQL.AppendLine("INNER JOIN PdStockGoods B ON A.Goods_No = B.Goods_No AND B.PdStockID = '" + sPdStockID + "'");
-                sbSQL.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("AND A.PdStock_Date = @PdStock_Date");
                 sbSQL.AppendLine("AND A.Customer_ID = @Customer_ID");
                 sbSQL.AppendLine("AND ISNULL(A.Remark,'') = @Remark");
@@ -450,7 +450,7 @@ namespace Torvoza.Fgs.DAL
                 sbSQL.AppendLine("          ,SUM(A.Quantity) AS Quantity");
                 sbSQL.AppendLine("    FROM " + sExportTable + " A ");
                 sbSQL.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSQL.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("    AND A.PdStock_Date = @PdStock_Date");
                 sbSQL.AppendLine("    AND A.Warehouse_No = @Warehouse_No");
                 sbSQL.AppendLine("    AND ISNULL(A.Remark,'') = @Remark");
@@ -469,7 +469,7 @@ namespace Torvoza.Fgs.DAL
                 // Restricting to this bill's PdStockID is needed because PdStockGoods also holds
                 // lines from shop counts and earlier bills.
                 sbSQL.AppendLine("INNER JOIN PdStockGoods B ON A.Goods_No = B.Goods_No AND B.PdStockID = '" + sPdStockID + "'");
-                sbSQL.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSQL.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSQL.AppendLine("AND A.PdStock_Date = @PdStock_Date");
                 sbSQL.AppendLine("AND A.Warehouse_No = @Warehouse_No");
                 // The filters must match the GROUP BY keys used to build the temporary export
