@@ -244,7 +244,7 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("    FROM " + tempDetailTable + " A ");
                 // The join to Goods leaves out lines whose goods are missing from the goods list.
                 sbSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("    AND A.TIn_Date = @TIn_Date");
                 sbSql.AppendLine("    AND A.TOutShop = @TOutShop");
                 sbSql.AppendLine("    AND A.TInShop = @TInShop");
@@ -275,7 +275,7 @@ namespace Torvoza.Fgs.DAL
                 // Finds each detail row's goods line ID by goods number and price within this bill's lines.
                 // This depends on the goods lines already being inserted earlier in the batch.
                 sbSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND B.ShopTinID = '" + billid + "'");
-                sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("AND A.TIn_Date = @TIn_Date");
                 sbSql.AppendLine("AND A.TOutShop = @TOutShop");
                 sbSql.AppendLine("AND A.TInShop = @TInShop");
@@ -290,7 +290,7 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("SELECT ShopTinGoodsID,ColorID,Long" + sSizeGroup);
                 sbSql.AppendLine("FROM " + tempDetailTable + " A ");
                 sbSql.AppendLine("INNER JOIN ShopTinGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND B.ShopTinID = '" + billid + "'");
-                sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("AND A.TIn_Date = @TIn_Date");
                 sbSql.AppendLine("AND A.TOutShop = @TOutShop");
                 sbSql.AppendLine("AND A.TInShop = @TInShop");
@@ -557,7 +557,7 @@ namespace Torvoza.Fgs.DAL
                 sbSql.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.LoadInPrice,0)/ISNULL(A.DpPrice,0) END AS Discount");
                 sbSql.AppendLine("    FROM " + tempDetailTable + " A ");
                 sbSql.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sbSql.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sbSql.AppendLine("    AND A.TOutShop = @TOutShop");
                 sbSql.AppendLine("    AND A.TInShop = @TInShop");
@@ -580,7 +580,7 @@ namespace Torvoza.Fgs.DAL
                 // Detail rows get their line ID by matching goods numbers and prices among this bill's goods
                 // lines, which are inserted earlier in the same batch.
                 sbSql.AppendLine("INNER JOIN ShopApplyOutGoods B ON A.Goods_No = B.Goods_No AND ISNULL(A.BalancePrice,0) = B.BalancePrice AND (A.LoadInPrice = B.LoadInPrice OR (A.LoadInPrice IS NULL AND B.LoadInPrice IS NULL)) AND B.ShopApplyOutID = '" + billid + "'");
-                sbSql.AppendLine("WHERE A.Manual_ID = @Manual_ID");
+                sbSql.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sbSql.AppendLine("AND A.Esti_Date = @Esti_Date");
                 sbSql.AppendLine("AND A.TOutShop = @TOutShop");
                 sbSql.AppendLine("AND A.TInShop = @TInShop");
