@@ -228,7 +228,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.Price,0)/ISNULL(A.DpPrice,0) END AS Discount");
                 sb.AppendLine("    FROM " + vTempTable2 + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
                 sb.AppendLine("    AND A.Customer_ID = @Customer_ID");
@@ -257,8 +257,8 @@ namespace Torvoza.Fgs.DAL
                 // first and the join is limited to this bill number.
                 sb.AppendLine("INNER JOIN ArrivalGoods B ON A.Goods_No = B.Goods_No AND B.ArrivalID = @BillNo");
                 sb.AppendLine("    AND (A.Price = B.Price OR (A.Price IS NULL AND B.Price IS NULL))");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
-                sb.AppendLine("AND A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
+                sb.AppendLine("AND ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.Customer_ID = @Customer_ID");
@@ -482,7 +482,7 @@ namespace Torvoza.Fgs.DAL
                 sb.AppendLine("          ,CASE ISNULL(A.DpPrice,0) WHEN 0 THEN 0 ELSE ISNULL(A.Price,0)/ISNULL(A.DpPrice,0) END AS Discount");
                 sb.AppendLine("    FROM " + vTempTable2 + " A ");
                 sb.AppendLine("    INNER JOIN Goods B ON A.Goods_No = B.Goods_No ");
-                sb.AppendLine("    WHERE A.Manual_ID = @Manual_ID");
+                sb.AppendLine("    WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("    AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("    AND A.Supply_No = @Supply_No");
                 sb.AppendLine("    AND A.Customer_ID = @Customer_ID");
@@ -507,8 +507,8 @@ namespace Torvoza.Fgs.DAL
                 // number.
                 sb.AppendLine("INNER JOIN PuReNoticeGoods B ON A.Goods_No = B.Goods_No AND B.PuReNoticeID = @BillNo");
                 sb.AppendLine("    AND (A.Price = B.Price OR (A.Price IS NULL AND B.Price IS NULL))");
-                sb.AppendLine("WHERE A.Manual_ID = @Manual_ID");
-                sb.AppendLine("AND A.Manual_ID = @Manual_ID");
+                sb.AppendLine("WHERE ISNULL(A.Manual_ID,'') = @Manual_ID");
+                sb.AppendLine("AND ISNULL(A.Manual_ID,'') = @Manual_ID");
                 sb.AppendLine("AND A.Esti_Date = @Esti_Date");
                 sb.AppendLine("AND A.Supply_No = @Supply_No");
                 sb.AppendLine("AND A.Customer_ID = @Customer_ID");
