@@ -184,6 +184,12 @@ namespace Torvoza.Fgs.DAL
                 db.ExecuteNonQuery(cmd);
             }
 
+            strBuilder.Length = 0;
+            strBuilder.AppendLine("DROP TABLE " + customerPriceTable);
+            cmd = db.GetSqlStringCommand(strBuilder.ToString());
+            cmd.Connection = conn;
+            cmd.ExecuteNonQuery();
+
 
 
 
@@ -482,6 +488,12 @@ namespace Torvoza.Fgs.DAL
                 cmd.Connection = conn;
                 db.ExecuteNonQuery(cmd);
             }
+
+            strBuilder.Length = 0;
+            strBuilder.AppendLine("DROP TABLE " + customerPriceTable);
+            cmd = db.GetSqlStringCommand(strBuilder.ToString());
+            cmd.Connection = conn;
+            cmd.ExecuteNonQuery();
 
 
 
