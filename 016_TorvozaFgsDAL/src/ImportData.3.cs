@@ -714,6 +714,12 @@ namespace Torvoza.Fgs.DAL
                 cmd.Connection = conn;
                 db.ExecuteNonQuery(cmd);
             }
+            sSql.Length = 0;
+            sSql.AppendLine("DROP TABLE " + custPriceTable);
+            cmd = db.GetSqlStringCommand(sSql.ToString());
+            cmd.Connection = conn;
+            cmd.ExecuteNonQuery();
+
             tempTableName1 = DatabaseService.NewTempTableName();
             sSql.Length = 0;
             // Grouping by the main fields together with price, goods, colour and length merges
