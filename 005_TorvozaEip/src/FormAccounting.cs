@@ -1067,7 +1067,7 @@ namespace Torvoza.Eip
                                             {
                                                 dr["Price"] = drPriceDr[priceField];
                                                 dr["DpPrice"] = drPriceDr[dpPriceField];
-                                                if (drPriceDr[DiscountFieldName] != null)
+                                                if (drPriceDr[DiscountFieldName] != DBNull.Value)
                                                     dr["Discount"] = drPriceDr[DiscountFieldName];
                                                 else
                                                     dr["Discount"] = ConvertService.ConvertToDecimal(drPriceDr[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(drPriceDr[priceField]) + new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drPriceDr[dpPriceField]));
@@ -1222,7 +1222,7 @@ namespace Torvoza.Eip
                                     {
                                         dListRow["Price"] = drBillDetail[outPriceField];
                                         dListRow["DpPrice"] = drBillDetail[dpPriceField];
-                                        if (drBillDetail[outDiscountField] != null)
+                                        if (drBillDetail[outDiscountField] != DBNull.Value)
                                             dListRow["Discount"] = drBillDetail[outDiscountField];
                                         else
                                             dListRow["Discount"] = ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(dListRow["Price"])+new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]));
@@ -1231,7 +1231,7 @@ namespace Torvoza.Eip
                                     {
                                         dListRow["Price"] = drBillDetail[inPriceField];
                                         dListRow["DpPrice"] = drBillDetail[dpPriceField];
-                                        if (drBillDetail[inDiscountField] != null)
+                                        if (drBillDetail[inDiscountField] != DBNull.Value)
                                             dListRow["Discount"] = drBillDetail[inDiscountField];
                                         else
                                             dListRow["Discount"] = ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(dListRow["Price"])+new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]));
@@ -1285,7 +1285,7 @@ namespace Torvoza.Eip
                                             {
                                                 dr["Price"] = drOutPriceDr[inPriceField];
                                                 dr["DpPrice"] = drOutPriceDr[dpPriceField];
-                                                if (drOutPriceDr[inDiscountField] != null)
+                                                if (drOutPriceDr[inDiscountField] != DBNull.Value)
                                                     dr["Discount"] = drOutPriceDr[inDiscountField];
                                                 else
                                                     dr["Discount"] = ConvertService.ConvertToDecimal(drOutPriceDr[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(dr["Price"]) + new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drOutPriceDr[dpPriceField]));
@@ -1295,7 +1295,7 @@ namespace Torvoza.Eip
                                             {
                                                 dr["Price"] = drOutPriceDr[outPriceField];
                                                 dr["DpPrice"] = drOutPriceDr[dpPriceField];
-                                                if (drOutPriceDr[outDiscountField] != null)
+                                                if (drOutPriceDr[outDiscountField] != DBNull.Value)
                                                     dr["Discount"] = drOutPriceDr[outDiscountField];
                                                 else
                                                     dr["Discount"] = ConvertService.ConvertToDecimal(drOutPriceDr[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(dr["Price"]) + new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drOutPriceDr[dpPriceField]));
@@ -1635,7 +1635,7 @@ namespace Torvoza.Eip
                                     {
                                         dListRow["Price"] = drBillDetail[priceField];
                                         dListRow["DpPrice"] = drBillDetail[dpPriceField];
-                                        if (drBillDetail[DiscountFieldName]!=null)
+                                        if (drBillDetail[DiscountFieldName] != DBNull.Value)
                                             dListRow["Discount"] = drBillDetail[DiscountFieldName];
                                         else
                                             dListRow["Discount"] = ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(drBillDetail[priceField])+new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]));
@@ -1650,7 +1650,7 @@ namespace Torvoza.Eip
                                     {
                                         dListRow["Price"] = drBillDetail[priceField];
                                         dListRow["DpPrice"] = drBillDetail[dpPriceField];
-                                        if (drBillDetail[DiscountFieldName]!=null)
+                                        if (drBillDetail[DiscountFieldName] != DBNull.Value)
                                             dListRow["Discount"] = drBillDetail[DiscountFieldName];
                                         else
                                             dListRow["Discount"] = ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]) == 0 ? 0 : BillFormatDiscountDecimal((ConvertService.ConvertToDecimal(drBillDetail[priceField])+new decimal(0.0000000001)) / ConvertService.ConvertToDecimal(drBillDetail[dpPriceField]));
