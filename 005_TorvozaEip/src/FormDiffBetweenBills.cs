@@ -387,7 +387,7 @@ namespace Torvoza.Eip
                     if (!sLocation.Split(',').Contains(drDiffQty[j - 1]["Location"].ToString().Trim()))
                         sLocation = sLocation + drDiffQty[j - 1]["Location"].ToString().Trim() + ",";
 
-                    if (!sBoxNo.Contains(drDiffQty[j - 1]["BoxNo"].ToString().Trim()))
+                    if (!sBoxNo.Split(',').Contains(drDiffQty[j - 1]["BoxNo"].ToString().Trim()))
                         sBoxNo = sBoxNo + drDiffQty[j - 1]["BoxNo"].ToString().Trim() + ",";
                 }
 
