@@ -173,6 +173,8 @@ namespace Torvoza.Eip
             }
 
             cboSheetName.Properties.Items.Clear();
+            try
+            {
             using (FileStream stream = File.OpenRead(FileName))
             {
                 IWorkbook workbook = WorkbookFactory.Create(stream);
@@ -185,6 +187,12 @@ namespace Torvoza.Eip
                 {
                     cboSheetName.SelectedIndex = 0;
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                BusinessCommon.ShowMessage(ex.Message, "提醒");
+                return;
             }
 
             // Setting SelectedIndex fires SelectedIndexChanged only when the index changes. If the
