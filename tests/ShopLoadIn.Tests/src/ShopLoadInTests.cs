@@ -453,5 +453,74 @@ namespace ShopLoadIn.Tests
                 Answering(DialogResult.OK, () => Assert.False(ShopLoadInValidator.IsAllowNegative(args)));
             }
         }
+
+        /// <summary>
+        /// Delete on a label row of 3 (G001 01/00 in S1), as 011's label grid hands it on, when the first received line holds 5 of that size:
+        /// that line gives up the 3, and the second line's 4 stay.
+        /// </summary>
+        [Fact]
+        public void DeletingALabelRow_TakesItsQuantityFromTheFirstLineThatHoldsIt_AndLeavesTheNext()
+        {
+            DataTable goods = new DataTable("ShopTinSSGoods");
+            goods.Columns.Add("ShopTinSSGoodsID", typeof(int));
+            goods.Columns.Add("Goods_No");
+            goods.Columns.Add("Quantity", typeof(int));
+            goods.Rows.Add(1, "G001", 5);
+            goods.Rows.Add(2, "G001", 4);
+            DataTable sizes = new DataTable("ShopTinSSDetail");
+            sizes.Columns.Add("ShopTinSSGoodsID", typeof(int));
+            sizes.Columns.Add("ColorID");
+            sizes.Columns.Add("Long");
+            sizes.Columns.Add("Quantity", typeof(int));
+            sizes.Columns.Add("S1", typeof(int));
+            sizes.Rows.Add(1, "01", "00", 5, 5);
+            sizes.Rows.Add(2, "01", "00", 4, 4);
+            DataTable labels = new DataTable("GoodsLabel");
+            foreach (string column in new[] { "Goods_No", "ColorID", "Long", "FieldName" })
+                labels.Columns.Add(column);
+            labels.Columns.Add("Quantity", typeof(int));
+            labels.Rows.Add("G001", "01", "00", "S1", 3);
+            using (LabelViewer viewer = new LabelViewer { DataSource = labels })
+            {
+                Answering(DialogResult.Yes, () => BusinessControlComm.DeleteRowsFromGoodsDetail(new KeyEventArgs(Keys.Delete), goods, sizes, "ShopTinSSGoodsID", viewer));
+
+                Assert.Equal(new[] { 2, 4 }, sizes.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["S1"])).ToArray());
+                Assert.Equal(new[] { 2, 4 }, goods.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Quantity"])).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// 批量导入's form (005's, as 011 opens it) on a sheet whose codes are numbers and which has an empty row between its
+        /// lines: both lines are read, the codes as their text (the colours' import fields of the stand-in).
+        /// </summary>
+        [Fact]
+        public void BatchImport_ReadsNumericCodes_AndTheLinesPastAnEmptyRow()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "batch-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("颜色");
+            NPOI.SS.UserModel.IRow header = sheet.CreateRow(0);
+            string[] captions = { "颜色编号", "颜色说明", "颜色组", "停用" };
+            for (int c = 0; c < captions.Length; c++) header.CreateCell(c).SetCellValue(captions[c]);
+            foreach (object[] line in new[] { new object[] { 1, 7, "紫" }, new object[] { 3, 8, "灰" } })
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow((int)line[0]);
+                row.CreateCell(0).SetCellValue((int)line[1]);
+                row.CreateCell(1).SetCellValue((string)line[2]);
+                row.CreateCell(3).SetCellValue("0");
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+
+            using (Start(new ServiceHost.HostLog()))
+            using (BillBatchImportForm form = new BillBatchImportForm("DictColor", "颜色"))
+            {
+                form.Show();
+                ((Control)typeof(BillBatchImportForm).GetField("bteFile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = file;
+                DataTable read = (DataTable)typeof(BillBatchImportForm).GetMethod("Import", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+                Assert.Equal(new[] { "7 紫", "8 灰" }, read.Rows.Cast<DataRow>().Select(r => r["ColorID"] + " " + r["Color"]).ToArray());
+            }
+            File.Delete(file);
+        }
     }
 }
