@@ -253,7 +253,7 @@ namespace Torvoza.Eip
             lblXingZhi.Text = GetItemCaption(lblXingZhi.Name, lblXingZhi.Text);
             lblCategory2.Text = GetItemCaption(lblCategory2.Name, lblCategory2.Text);
             lblAuthorisation.Text = GetItemCaption(lblAuthorisation.Name, lblAuthorisation.Text);
-            deEstimatedDeliveryDate.Text = GetItemCaption(deEstimatedDeliveryDate.Name, deEstimatedDeliveryDate.Text);
+            lblEstimatedDeliveryDate.Text = GetItemCaption(deEstimatedDeliveryDate.Name, lblEstimatedDeliveryDate.Text);
 
             //年份别 与导出配置有关连
             if (!this.isVisibility(this.lblYear.Name))
