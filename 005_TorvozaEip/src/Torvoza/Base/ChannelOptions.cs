@@ -671,12 +671,14 @@ namespace Torvoza.Base
 
         private void rItemButtonEditPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            FolderBrowserDialog _fbd = new FolderBrowserDialog();
+            using (FolderBrowserDialog _fbd = new FolderBrowserDialog())
+            {
             _fbd.Description = treelistSetoptions.FocusedNode.GetValue("Tag").ConvertToString();
             _fbd.ShowNewFolderButton = false;
             if (_fbd.ShowDialog() == DialogResult.OK)
             {
                 treelistSetoptions.FocusedNode.SetValue("Data", _fbd.SelectedPath);
+            }
             }
         }
 
