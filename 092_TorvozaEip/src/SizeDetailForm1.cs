@@ -890,7 +890,7 @@ namespace Torvoza.Eip
         /// </summary>
         private void devGridView2_RowStyle(object sender, RowStyleEventArgs e)
         {
-            if (devGridView2.GetRow(e.RowHandle) == null || _FocusedRow == null)
+            if (devGridView2.GetRow(e.RowHandle) == null || _FocusedRow == null || _FocusedRow.RowState == DataRowState.Deleted || _FocusedRow.RowState == DataRowState.Detached)
                 return;
             DataRow currRow = devGridView2.GetDataRow(e.RowHandle);
             if (currRow["ColorID"].ToString().Trim() == _FocusedRow["ColorID"].ToString().Trim()
