@@ -944,8 +944,11 @@ namespace Torvoza.Eip
             }
             else if (IsSizeCol(_FocusedColumn.FieldName))
             {
-                // The limit counts characters, including a leading minus sign.
-                if (gvGoodsColor.EditingValue.ToString().Length > 18)
+                // The limit counts characters, including a leading minus sign. Text that is not a
+                // whole number within int range is rejected too.
+                int nParsedQty;
+                if (gvGoodsColor.EditingValue.ToString().Length > 18
+                    || (e.Value.ToString().Trim() != "" && !int.TryParse(e.Value.ToString().Trim(), out nParsedQty)))
                 {
                     e.ErrorText = LanguageManager.GetLanguage(LanguageModuleID, "cmgc", "数量位数过长");
                     e.Valid = false;
@@ -1162,7 +1165,7 @@ namespace Torvoza.Eip
 
         private void devGridView2_RowStyle(object sender, RowStyleEventArgs e)
         {
-            if (devGridView2.GetRow(e.RowHandle) == null || _FocusedRow == null)
+            if (devGridView2.GetRow(e.RowHandle) == null || _FocusedRow == null || _FocusedRow.RowState == DataRowState.Deleted || _FocusedRow.RowState == DataRowState.Detached)
             {
                 return;
             }
@@ -1179,7 +1182,7 @@ namespace Torvoza.Eip
 
         private void devGridView3_RowStyle(object sender, RowStyleEventArgs e)
         {
-            if (devGridView3.GetRow(e.RowHandle) == null || _FocusedRow == null)
+            if (devGridView3.GetRow(e.RowHandle) == null || _FocusedRow == null || _FocusedRow.RowState == DataRowState.Deleted || _FocusedRow.RowState == DataRowState.Detached)
             {
                 return;
             }
@@ -2051,8 +2054,8 @@ namespace Torvoza.Eip
                     if (dt.Columns.Contains(_GoodsDetailIDField))
                     {
                         // Values are written straight into the DataTable, so ValidatingEditor does
-                        // not run for them. That means no stock check, no subtotal rebuild from
-                        // it, and no change flag.
+                        // not run for them. That means no stock check and no change flag; the
+                        // subtotal is rebuilt below.
                         DataRow[] drList = dt.Select(string.Format("{0} = '{1}'", _GoodsDetailIDField, _DetailID));
                         //遍历每一行
                         foreach (DataRow dr in drList)
@@ -2096,6 +2099,12 @@ namespace Torvoza.Eip
                                     dr[string.Format("S{0}", nLoopIndex)] = nQty;
                                 }
                             }
+                            int nRowTotal = 0;
+                            foreach (DataColumn dc in dt.Columns)
+                            {
+                                if (IsSizeCol(dc.ColumnName)) nRowTotal += ConvertService.ConvertToInt(dr[dc]);
+                            }
+                            if (ConvertService.ConvertToInt(dr["Quantity"]) != nRowTotal) dr["Quantity"] = nRowTotal;
                         }
 
                     }
