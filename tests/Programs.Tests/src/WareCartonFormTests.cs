@@ -388,5 +388,58 @@ namespace Programs.Tests
                 Assert.Equal(2, Field<Torvoza.Controls.DevGridView>(form, "gvGoodsDetail").RowCount);
             });
         }
+
+        /// <summary>
+        /// In the size dialog that Enter on 数量 opens, an 11-digit quantity is refused with a message, and the 2 typed
+        /// after it is the size saved.
+        /// </summary>
+        [Fact]
+        public void AnElevenDigitSizeQuantity_IsRefused_AndTheSizeTypedAfterItIsSaved()
+        {
+            WithCarton((form, log) =>
+            {
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
+                Field<Torvoza.Controls.SelectControl>(form, "bteWarehouse_No").Value = "W01";
+                Field<Torvoza.Controls.SelectControl>(form, "bteCustomer_ID").Value = "C002";
+                DataGridView grid = Field<Torvoza.Controls.DevGridView>(form, "gvGoodsDetail").GridControl.Controls.OfType<DataGridView>().Single();
+                TypeInCell(grid, 0, "Goods_No", "G001", Keys.Return);
+                List<string> messages = new List<string>();
+                bool taken = true;
+                Exception error = null;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        System.Windows.Forms.Form dialog = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "SizeDetailForm");
+                        if (dialog == null) return;
+                        timer.Stop();
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        sizes.FocusedRowHandle = 0;
+                        sizes.FocusedColumn = sizes.Columns["S1"];
+                        sizes.ShowEditor();
+                        sizes.EditingValue = "12345678901";
+                        using (Timer answer = new Timer { Interval = 100 })
+                        {
+                            // The refusal's message box is answered; the size dialog stays open.
+                            answer.Tick += (s2, e2) => Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f != dialog).ToList().ForEach(box => { messages.Add(box.Text); box.Close(); });
+                            answer.Start();
+                            try { taken = sizes.ValidateEditor(); }
+                            catch (Exception ex) { error = ex; }
+                        }
+                        sizes.EditingValue = "2";
+                        sizes.CloseEditor();
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    TypeInCell(grid, 0, "Quantity", null, Keys.Return);
+                }
+                Assert.Null(error);
+                Assert.False(taken);
+                Assert.Single(messages);
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "保存").PerformClick());
+                string save = log.ToString().Split('\n').First(l => l.StartsWith("MathodRoutingSave("));
+                Assert.Contains("<Long>00</Long> <S1>2</S1>", save);
+            });
+        }
     }
 }
