@@ -20,8 +20,13 @@ namespace Torvoza.Report.Agent
 
             // The action string is the full server-side type and method name, so a rename on the
             // server breaks this call with no compile error here. Only the first table of the
-            // reply is used, and the reply code is not checked before Result is read.
+            // reply is used.
             ResultDataSet resultMessage = Service.GetResultDataSetZip("Torvoza.Report.Server.BLL.ReportScheme.SelectSchemeByModuleIDAndUserNo", new { ModuleID = moduleID, UserNo = userNo });
+            if (resultMessage.Code > 0)
+            {
+                throw new System.Exception(resultMessage.Message);
+            }
+
             return resultMessage.Result.Tables[0];
         }
         /// <summary>
@@ -45,6 +50,11 @@ namespace Torvoza.Report.Agent
             // Lookup is by name rather than ID, so two schemes with the same name both match this
             // query.
             ResultDataSet resultMessage = Service.GetResultDataSetZip("Torvoza.Report.Server.BLL.ReportScheme.SelectSchemeFieldBySchemeName", new { SchemeName = schemeName });
+            if (resultMessage.Code > 0)
+            {
+                throw new System.Exception(resultMessage.Message);
+            }
+
             return resultMessage.Result.Tables[0];
         }
         /// <summary>
