@@ -23,7 +23,7 @@ namespace Core.Tests
                 string sql = db.CreateDatabaseTable(table);
                 Assert.StartsWith("CREATE TABLE Goods", sql);
                 Assert.Contains("nvarchar(20) NOT NULL DEFAULT NULL", sql);
-                Assert.Contains("nvarchar(255)  DEFAULT NULL", sql);
+                Assert.Contains("nvarchar(max)  DEFAULT NULL", sql);
                 Assert.Contains(" int DEFAULT NULL", sql);
                 Assert.Contains(",PRIMARY KEY (GoodsID", sql);
                 Assert.Equal(string.Empty, db.CreateDatabaseTable(new DataTable("Empty")));
