@@ -115,6 +115,17 @@ namespace Agents.Tests
         }
 
         [Fact]
+        public void AFailedSchemeNameCheck_IsThrownWithItsMessage_NotTakenForAFreeName()
+        {
+            using (SoapListener server = new SoapListener(body => "<CallActionResult>{\"Code\":3,\"Message\":\"no connection\",\"Result\":null}</CallActionResult>"))
+            {
+                Torvoza.Report.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.Equal("no connection", Assert.Throws<Exception>(() => Torvoza.Report.Agent.ReportScheme.ExistsBySchemeName("S1", "M1", "U1")).Message);
+            }
+        }
+
+        [Fact]
         public void ACallByName_NamesTheServerMethod_AndCarriesItsArguments()
         {
             object[] arguments = null;

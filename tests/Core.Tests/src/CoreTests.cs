@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Text;
 using Torvoza.Core;
 using Xunit;
 
@@ -28,6 +30,38 @@ namespace Core.Tests
                 Assert.Contains(",PRIMARY KEY (GoodsID", sql);
                 Assert.Equal(string.Empty, db.CreateDatabaseTable(new DataTable("Empty")));
             }
+        }
+
+        [Fact]
+        public void CreateDatabaseTable_KeepsFractionsAndDates()
+        {
+            DataTable table = new DataTable("Sale");
+            table.Columns.Add("Rate", typeof(double));
+            table.Columns.Add("Amount", typeof(decimal));
+            table.Columns.Add("SaleDate", typeof(DateTime));
+
+            using (DbExecute db = new DbExecute("Data Source=127.0.0.1;Initial Catalog=none;Integrated Security=true"))
+            {
+                string sql = db.CreateDatabaseTable(table);
+                Assert.Contains(" float DEFAULT NULL", sql);
+                Assert.Contains("decimal(38,10) DEFAULT NULL", sql);
+                Assert.Contains("datetime2 DEFAULT NULL", sql);
+            }
+        }
+
+        [Fact]
+        public void MD5Encoding_GivesTwoHexDigitsForEveryByte()
+        {
+            // MD5("abc") starts with the byte 0x90, a multiple of 16.
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", CommonService.MD5Encoding("abc", Encoding.UTF8));
+        }
+
+        [Fact]
+        public void List2String_InBrackets_KeepsTheFirstElementWhole()
+        {
+            List<string> list = new List<string> { "A1", "B2" };
+            Assert.Equal("(A1B2)", CommonService.List2String(list, true));
+            Assert.Equal("(A1,B2)", CommonService.List2String(list, ",", true));
         }
 
         [Fact]
