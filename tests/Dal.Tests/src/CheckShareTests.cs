@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Torvoza.Fgs.DAL.CheckProcess;
 using Xunit;
@@ -36,6 +37,33 @@ namespace Dal.Tests
             Assert.Equal(18m, Share("G1", "现金"));
             Assert.Equal(28m, Share("G2", "储值卡"));
             Assert.Equal(42m, Share("G2", "现金"));
+        }
+
+        [Fact]
+        public void AnExchangesNewGoodsTakeItsOwnPointsWithThoseOfTheReturnedLine()
+        {
+            CheckMain check = new CheckMain { CheckID = "C2", PaymentWay1 = "C1", UseIntegral = 100m };
+            CheckGoods returned = Goods("R1", -1, 50m);
+            returned.OriginalCheckGoodsID = "O1";
+            check.Goods.Add(returned);
+            check.Goods.Add(Goods("N1", 1, 150m));
+            check.PayMethod.Add(new CheckPayMethod { PaymentID = "积分", PayMoney = 10m, InComeAmount = 10m, PayFlag = CheckPayType.IsIntegral });
+            check.PayMethod.Add(new CheckPayMethod { PaymentID = "现金", PayMoney = 90m, InComeAmount = 90m });
+            DataTable oldShare = new DataTable();
+            foreach (string column in new[] { "CheckGoodsID", "PaymentID", "PayAmount", "InComeAmount", "UseIntegral", "IsAddValue", "NotInCome", "IsIntegral" })
+                oldShare.Columns.Add(column);
+            oldShare.Rows.Add("O1", "积分", 5, 5, 50, 0, 0, 1);
+            oldShare.Rows.Add("O1", "现金", 45, 45, 0, 0, 0, 0);
+            RecordingProvider provider = new RecordingProvider();
+            RecordingDatabase db = new RecordingDatabase(provider);
+            provider.Scalars.Enqueue("0");
+            provider.Scalars.Enqueue("1");
+            provider.Tables.Enqueue(oldShare);
+
+            List<ResultGoods> shares = new Check(db, db.CreateConnection(), null).CalcAndShare(check);
+
+            // The exchange's 100 points and the 50 that the returned line gives back.
+            Assert.Equal(150m, shares.Single(r => r.CheckGoodsID == "N1").PayMethod.Single(p => p.PaymentID == "积分").Integral);
         }
 
         [Fact]
