@@ -98,9 +98,8 @@ namespace Torvoza.Report.Export
             for (int r = 0; r < this.EndData.Rows.Count; r++)
             {
                 this.sheet.Cells[this.currentRow + r, 0].PutValue(this.EndData.Rows[r][0]);
-                // The merge spans every grid column, excluded ones included, so a closing line can
-                // reach past the last exported column.
-                this.sheet.Cells.Merge(this.currentRow + r, 0, 1, this.GridView.Columns.Count);
+                // The merge spans the exported columns, excluded ones left out.
+                this.sheet.Cells.Merge(this.currentRow + r, 0, 1, this.GridView.Columns.Count - this.ExcludeField.Count);
                 this.sheet.Cells[this.currentRow + r, 0].SetStyle((r == 0) ? testStyle : style2);
                 Worksheet sheet = this.sheet;
                 double height = (r == 0) ? 25 : 0x10;
@@ -245,7 +244,7 @@ namespace Torvoza.Report.Export
             for (int r = 0; r < this.HeaderData.Rows.Count; r++)
             {
                 this.sheet.Cells[r, 0].PutValue(this.HeaderData.Rows[r][0]);
-                this.sheet.Cells.Merge(r, 0, 1, this.GridView.Columns.Count);
+                this.sheet.Cells.Merge(r, 0, 1, this.GridView.Columns.Count - this.ExcludeField.Count);
                 this.sheet.Cells[r, 0].SetStyle((r == 0) ? testStyle : style2);
                 Worksheet sheet = this.sheet;
                 double height = (r == 0) ? 25 : 0x10;
@@ -275,9 +274,8 @@ namespace Torvoza.Report.Export
             // Freezes everything above the first data row so the headings and column titles stay
             // visible while scrolling.
             this.sheet.FreezePanes(this.currentRow + 1, 0, this.currentRow + 1, 0);
-            // The header styling covers from the first title row for currentRow + 1 rows, which
-            // goes past the title block by the heading line count.
-            this.SetRegionStyle(this.sheet.Cells, this.HeaderData.Rows.Count, 0, this.currentRow + 1, this.GridView.Columns.Count - this.ExcludeField.Count, style);
+            // The header styling covers the title block, from the first title row for its depth.
+            this.SetRegionStyle(this.sheet.Cells, this.HeaderData.Rows.Count, 0, maxLayerCount, this.GridView.Columns.Count - this.ExcludeField.Count, style);
         }
 
         private void WriteBodyData()
