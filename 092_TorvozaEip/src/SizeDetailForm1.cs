@@ -258,7 +258,8 @@ namespace Torvoza.Eip
 
                 // Forcing negatives implies allowing them, so the size mask will accept a minus
                 // sign. Set this before SetGoodsSizeHeader.
-                _isAllowNegative = true;
+                if (value)
+                    _isAllowNegative = true;
             }
         }
         /// <summary>
@@ -721,9 +722,9 @@ namespace Torvoza.Eip
                     e.Value = "";
                     e.Valid = false;
                     BusinessCommon.ShowMessage(LanguageManager.GetLanguage(LanguageModuleID, "TheSame", "当前颜色、内长已存在"), "");
-                    // Queues an Escape so the grid cancels the edit after the message closes, and
-                    // the duplicate never reaches the row.
-                    SendKeys.Send("{Escape}");
+                    // Closes the editor after the message, so the grid drops the edit and the
+                    // duplicate never reaches the row.
+                    BeginInvoke(new Action(gvGoodsColor.HideEditor));
                 }
             }
 
@@ -956,6 +957,7 @@ namespace Torvoza.Eip
                     if (dr != null)
                         dr.Delete();
                     gvGoodsColor.RefreshData();
+                    _FocusedRow = gvGoodsColor.GetDataRow(gvGoodsColor.FocusedRowHandle);
                 }
                 else
                 {
