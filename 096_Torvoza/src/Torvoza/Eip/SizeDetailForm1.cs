@@ -434,7 +434,8 @@ namespace Torvoza.Eip
             set
             {
                 _IsForceInputNegative = value;
-                _isAllowNegative = true; //首先允许用户进行 "-" 减号的输入!
+                if (value)
+                    _isAllowNegative = true; //首先允许用户进行 "-" 减号的输入!
             }
         }
         
@@ -915,9 +916,9 @@ namespace Torvoza.Eip
                     e.Value = "";
                     e.Valid = false;
                     BusinessCommon.ShowMessage(LanguageManager.GetLanguage(LanguageModuleID, "TheSame", "当前颜色、内长已存在"), "");
-                    // On a duplicate the value is blanked, the message is shown, and an Escape key
-                    // press is queued so the grid drops the edit of this cell.
-                    System.Windows.Forms.SendKeys.Send("{Escape}");
+                    // On a duplicate the value is blanked, the message is shown, and the editor is
+                    // closed so the grid drops the edit of this cell.
+                    this.BeginInvoke(new Action(gvGoodsColor.HideEditor));
                 }
             }
 
@@ -1260,8 +1261,10 @@ namespace Torvoza.Eip
                     DataRow row = gvGoodsColor.GetDataRow(gvGoodsColor.FocusedRowHandle);
                     // An added row is removed outright; a loaded row stays in the table marked
                     // Deleted.
-                    row.Delete();
+                    if (row != null)
+                        row.Delete();
                     gvGoodsColor.RefreshData();
+                    _FocusedRow = gvGoodsColor.GetDataRow(gvGoodsColor.FocusedRowHandle);
                 }
 
                 else if (e.KeyCode == Keys.Home)
