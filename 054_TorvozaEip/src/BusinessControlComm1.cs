@@ -100,7 +100,9 @@ namespace Torvoza.Eip
             // Read before the dialog opens so both sums filter on the line that was focused when
             // it opened.
             string _detailID = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField));
-            if (sizeDetailForm.ShowDialog() == DialogResult.OK)
+            DialogResult dialogResult = sizeDetailForm.ShowDialog();
+            sizeDetailForm.Dispose();
+            if (dialogResult == DialogResult.OK)
             {
                 int currentQuantity = ConvertService.ConvertToInt(dtSizeDetail.Compute("Sum(Quantity)", goodsDetailIDField + " = '" + _detailID + "'"));
                 // The prompt only appears when the pm viewer already holds rows; otherwise the new

@@ -191,7 +191,9 @@ namespace Torvoza.Eip
 
             int quantityBackup = 0;//备份商品明细数量
             string detailID = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField));//配码明细ID
-            if (form1.ShowDialog() == DialogResult.OK)
+            DialogResult dialogResult = form1.ShowDialog();
+            form1.Dispose();
+            if (dialogResult == DialogResult.OK)
             {
                 // New line total is the sum of Quantity over this line's size rows; it is written
                 // to the goods row only after any packing check passes.

@@ -129,7 +129,9 @@ namespace Torvoza.Eip
 
             DataTable dtSizeDetailBackup = dtSizeDetail.Copy();
 
-            if (frm.ShowDialog() == DialogResult.OK)
+            DialogResult dialogResult = frm.ShowDialog();
+            frm.Dispose();
+            if (dialogResult == DialogResult.OK)
             {
                 string detailID = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField));
                 // Total of all size rows belonging to the focused line, e.g. two colour rows of 3
