@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Torvoza.Report.Export;
@@ -84,6 +86,46 @@ namespace ReportExport.Tests
             Assert.Null(sheet.GetRow(4).GetCell(2));
             Assert.Equal("总计", sheet.GetRow(6).GetCell(0).StringCellValue);
             Assert.Equal(19.5, sheet.GetRow(6).GetCell(1).NumericCellValue);
+        }
+
+        /// <summary>A grid written by GridAspose: each cell under its own column, the closing line under the last row.</summary>
+        [Fact]
+        public void EachCellTakesItsColumnsValueAndTheClosingLineFollowsTheLastRow()
+        {
+            DataTable body = new DataTable("Body");
+            body.Columns.Add("货号");
+            body.Columns.Add("金额", typeof(decimal));
+            body.Rows.Add("G001", 12.5m);
+            body.Rows.Add("G002", 7m);
+            // The grid shows 金额 before 货号, the other way round from the table.
+            GridView view = new GridView();
+            view.Columns.AddVisible("金额");
+            view.Columns.AddVisible("货号");
+            new GridControl { MainView = view, DataSource = body };
+
+            DataTable header = new DataTable("Header");
+            header.Columns.Add("Text");
+            header.Rows.Add("销售报表");
+            DataTable end = header.Clone();
+            end.Rows.Add("制表人：SYSTEM");
+            DataTable scheme = new DataTable("Scheme");
+            foreach (string column in new[] { "ColumnName", "DataTypeName", "NumericScale" })
+                scheme.Columns.Add(column);
+            scheme.Rows.Add("货号", "string", "0");
+            scheme.Rows.Add("金额", "decimal", "2");
+
+            string path = Path.Combine(Path.GetTempPath(), "grid-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            new GridAspose { GridView = view, HeaderData = header, EndData = end, SchemeData = scheme }.BuildExcel(path);
+            ISheet sheet;
+            using (FileStream stream = File.OpenRead(path))
+                sheet = new XSSFWorkbook(stream).GetSheetAt(0);
+            File.Delete(path);
+
+            Assert.Equal("金额", sheet.GetRow(1).GetCell(0).StringCellValue);
+            Assert.Equal(12.5, sheet.GetRow(2).GetCell(0).NumericCellValue);
+            Assert.Equal("G001", sheet.GetRow(2).GetCell(1).StringCellValue);
+            Assert.Equal("G002", sheet.GetRow(3).GetCell(1).StringCellValue);
+            Assert.Equal("制表人：SYSTEM", sheet.GetRow(4).GetCell(0).StringCellValue);
         }
     }
 }
