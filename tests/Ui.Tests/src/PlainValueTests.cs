@@ -2,14 +2,15 @@ using System.Data;
 using System.IO;
 using System.Xml;
 using DevExpress.Data;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Torvoza.Common;
 using Xunit;
 
 namespace Ui.Tests
 {
-    /// <summary>GenericCommon's duplicate checks and grouping, and GridViewExport's workbook, on plain values.</summary>
-    public class QuotedValueTests
+    /// <summary>GenericCommon's duplicate checks, grouping, combo items and zero clearing, and GridViewExport's workbook, on plain values.</summary>
+    public class PlainValueTests
     {
         [Fact]
         public void DuplicateChecksFindAnotherRowWhoseValueHoldsAQuote()
@@ -34,6 +35,29 @@ namespace Ui.Tests
 
             Assert.Equal(3, grouped.Rows.Count);
             Assert.Equal(5, grouped.Rows.Find("C3")["Qty"]);
+        }
+
+        [Fact]
+        public void ComboItemsComeFromANumericColumn()
+        {
+            RepositoryItemComboBox combo = new RepositoryItemComboBox();
+
+            GenericCommon.InitRepositoryItemComboBox(combo, Grids.Goods(), "Qty");
+
+            Assert.Equal(5, combo.Items[2]);
+        }
+
+        [Fact]
+        public void ClearZeroToNullLeavesFalseInABooleanColumn()
+        {
+            DataTable data = Grids.Goods();
+            data.Columns.Add("Posted", typeof(bool));
+            data.Rows[0]["Posted"] = false;
+
+            GenericCommon.DataTableClearZeroToNull(data);
+
+            Assert.Equal(false, data.Rows[0]["Posted"]);
+            Assert.Equal(System.DBNull.Value, data.Rows[1]["Qty"]);
         }
 
         [Fact]
