@@ -147,12 +147,13 @@ namespace Torvoza.Eip
         /// </summary>
         public bool IsForceInputNegative
         {
-            // Setting this, even to false, also turns on _isAllowNegative so the size editors
-            // accept a minus sign. Set it before SetGoodsSizeHeader, which picks the mask.
+            // Setting this to true also turns on _isAllowNegative so the size editors accept a
+            // minus sign. Set it before SetGoodsSizeHeader, which picks the mask.
             set
             {
                 _IsForceInputNegative = value;
-                _isAllowNegative = true;
+                if (value)
+                    _isAllowNegative = true;
             }
         }
 
@@ -573,9 +574,9 @@ namespace Torvoza.Eip
                     e.Value = "";
                     e.Valid = false;
                     BusinessCommon.ShowMessage(LanguageManager.GetLanguage(LanguageModuleID, "TheSame", "当前颜色、内长已存在"), "");
-                    // Escape cancels the active edit so the duplicate color is not kept in the
-                    // cell.
-                    SendKeys.Send("{Escape}");
+                    // Closing the editor cancels the edit so the duplicate color is not kept in
+                    // the cell.
+                    BeginInvoke(new Action(gvGoodsColor.HideEditor));
                 }
             }
             if (this._FocusedColumn.FieldName == "Long")
