@@ -201,7 +201,9 @@ namespace Torvoza.Eip
             // The detail ID is read again untrimmed and used for both sums and row selects.
             // DetailID on the form above uses the trimmed value.
             string currentDetailId = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField));
-            if (SizeDetailForm.ShowDialog() == DialogResult.OK)
+            DialogResult dialogResult = SizeDetailForm.ShowDialog();
+            SizeDetailForm.Dispose();
+            if (dialogResult == DialogResult.OK)
             {
                 // The quantity written back to the goods row is the sum over the size rows of the
                 // focused detail only. The detail ID is quoted into the filter text.
@@ -311,7 +313,9 @@ namespace Torvoza.Eip
             dtSizeDetail.AcceptChanges();
             DataTable dtSizeDetailBackup = dtSizeDetail.Copy();
             string currentDetailId = ConvertService.ConvertToString(gvGoodsDetail.GetFocusedRowCellValue(goodsDetailIDField));
-            if (SizeDetailForm.ShowDialog() == DialogResult.OK)
+            DialogResult dialogResult = SizeDetailForm.ShowDialog();
+            SizeDetailForm.Dispose();
+            if (dialogResult == DialogResult.OK)
             {
                 int quantityCurrent = ConvertService.ConvertToInt(dtSizeDetail.Compute("Sum(Quantity)", goodsDetailIDField + " = '" + currentDetailId + "'"));
                 if (isHavePmRow)
