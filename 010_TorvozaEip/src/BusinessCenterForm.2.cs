@@ -263,6 +263,7 @@ namespace Torvoza.Eip
         private void WorkAlertData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (this.IsDisposed) return;
+            if (e != null && e.Error != null) return;
 
             // Adds a text column named "Action" when the alert result lacks one. Every row then
             // gets the same localized link text.
