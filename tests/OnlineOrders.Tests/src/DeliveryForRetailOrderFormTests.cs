@@ -529,6 +529,44 @@ namespace OnlineOrders.Tests
             }
         }
 
+        [Fact]
+        public void AQueryListingOneOrder_LeavesNoNextOrLastOrderToMoveTo()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtRetailOrderID").Text = "RO000021";
+                Answering(() => Invoke(form, "btnQuery_Click", null, null));
+
+                Assert.Equal(1, Orders(form).Rows.Count);
+                Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(form, "btnNext").Enabled);
+                Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(form, "btnLast").Enabled);
+            }
+        }
+
+        /// <summary>The seller's area of a cloud-printed label carries the order's values as they are, spaces and all.</summary>
+        [Fact]
+        public void ACloudLabelsSellerArea_KeepsTheSpacesInsideItsValues()
+        {
+            DataSet print = new DataSet();
+            DataTable head = print.Tables.Add("KS2_Print");
+            head.Columns.Add("零售订单号"); head.Columns.Add("收货地址");
+            head.Rows.Add("RO000002", "Room 5, Block A");
+            DataTable goods = print.Tables.Add("KS2_PrintGoods");
+            goods.Columns.Add("零售订单号"); goods.Columns.Add("货品名称");
+            goods.Rows.Add("RO000002", "Red T shirt");
+            DataTable parameters = new DataTable();
+            parameters.Columns.Add("CustomAreaTemplateID");
+
+            string json = (string)typeof(EPrintByTaoBaoCaiNiao).GetMethod("GetSellerDefinitonContentCloud", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new EPrintByTaoBaoCaiNiao(), new object[] { print, null, parameters.Rows.Add("T1"), "RO000002" });
+
+            Assert.Contains("\"收货地址\":\"Room 5, Block A\"", json);
+            Assert.Contains("\"货品名称\":\"Red T shirt\"", json);
+        }
+
         private static DataRow Order(string status, int eExpressType)
         {
             DataTable table = new DataTable();
