@@ -530,6 +530,28 @@ namespace OnlineOrders.Tests
         }
 
         [Fact]
+        public void ModifyingAnOrderWhoseWaybillWasObtained_LeavesItsExpressNumberAndCarrierLocked()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory, data = Path.Combine(folder, "waybilldata");
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(folder, "ordersdata"))) File.Copy(file, Path.Combine(data, Path.GetFileName(file)), true);
+            string order = Path.Combine(data, "KS2_RefuseOrderSelectByID.RO000002.xml");
+            File.WriteAllText(order, File.ReadAllText(order).Replace("<isGetEPrint>false</isGetEPrint>", "<isGetEPrint>true</isGetEPrint>"));
+            using (Start(new ServiceHost.HostLog(), data))
+            using (DeliveryForRetailOrderForm form = new DeliveryForRetailOrderForm())
+            {
+                Answering(() => form.Show());
+                Answering(() => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Answering(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 1);
+                Answering(() => Invoke(form, "btnModify_ItemClick", null, null));
+
+                Assert.True(Field<DevExpress.XtraEditors.TextEdit>(form, "txtExpressNo").Properties.ReadOnly);
+                Assert.False(Field<DevExpress.XtraEditors.TextEdit>(form, "txtHeavy").Properties.ReadOnly);
+                Assert.True(Field<Torvoza.Controls.SelectControl>(form, "sltLogistics").Properties.ReadOnly);
+            }
+        }
+
+        [Fact]
         public void AQueryListingOneOrder_LeavesNoNextOrLastOrderToMoveTo()
         {
             StringWriter log = new ServiceHost.HostLog();
