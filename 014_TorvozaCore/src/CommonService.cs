@@ -187,19 +187,8 @@ namespace Torvoza.Core
             }
             string appSetingKeyparma1 = appSetingKey.Substring(0, istrkey);
             string appSetingKeyparma2 = appSetingKey.Substring(istrkey + 1).ToUpper();
-            string objes = CommonService.GetIni(Strings.Application.AssemblyLocation, appSetingKeyparma1, appSetingKeyparma2);
-            if (objes != null)
-            {
-                if (objes.Length > 0)
-                {
-                    value = CommonService.EncryptByRegent(value, "");
-                }
-            }
-            else
-            {
-                value = CommonService.EncryptByRegent(value, "");
-            }
-            WritePrivateProfileString(appSetingKeyparma1, appSetingKeyparma2, objes != null && objes.Length == 0 ? CommonService.EncryptByRegent(value, "") : value, Strings.Application.AssemblyLocation);
+            // SetIni encrypts the value once as it writes it.
+            CommonService.SetIni(Strings.Application.AssemblyLocation, appSetingKeyparma1, appSetingKeyparma2, value);
         }
 
         /// <summary>
@@ -210,8 +199,7 @@ namespace Torvoza.Core
         /// <param name="value"></param>
         public static void SaveConfigValue(string appSetingKey, string keyName, string value)
         {
-            value = CommonService.EncryptByRegent(value, "");
-            WritePrivateProfileString(appSetingKey, keyName, value, Strings.Application.AssemblyLocation);
+            CommonService.SetIni(Strings.Application.AssemblyLocation, appSetingKey, keyName, value);
         }
         #region Ini文件操作
         /// <summary>
