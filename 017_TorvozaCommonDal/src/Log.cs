@@ -55,17 +55,20 @@ namespace Torvoza.Common.Dal
                 System.IO.DirectoryInfo di = new DirectoryInfo(path + "\\");
                 if (!di.Exists)
                     di.Create();
-                StreamWriter sw;
-                if (File.Exists(logFullPath))
-                    sw = File.AppendText(logFullPath);
-                else
-                    sw = File.CreateText(logFullPath);
-                sw.WriteLine(Title + "--------------------------------------------------------------------[ " + DateTime.Now.ToString() + " ] ");
-                sw.WriteLine(ex);
-                sw.WriteLine(" ");
-                sw.WriteLine(" ");
-                sw.Flush();
-                sw.Close();
+                lock (padlock)
+                {
+                    StreamWriter sw;
+                    if (File.Exists(logFullPath))
+                        sw = File.AppendText(logFullPath);
+                    else
+                        sw = File.CreateText(logFullPath);
+                    sw.WriteLine(Title + "--------------------------------------------------------------------[ " + DateTime.Now.ToString() + " ] ");
+                    sw.WriteLine(ex);
+                    sw.WriteLine(" ");
+                    sw.WriteLine(" ");
+                    sw.Flush();
+                    sw.Close();
+                }
             }
             catch
             {
@@ -92,18 +95,21 @@ namespace Torvoza.Common.Dal
                 System.IO.DirectoryInfo di = new DirectoryInfo(path + "\\");
                 if (!di.Exists)
                     di.Create();
-                StreamWriter sw;
-                if (File.Exists(logFullPath))
-                    sw = File.AppendText(logFullPath);
-                else
-                    sw = File.CreateText(logFullPath);
-                sw.WriteLine(Title + "--------------------------------------------------------------------[ " + DateTime.Now.ToString() + " ] ");
-                sw.WriteLine(ex);
-                sw.WriteLine(" ");
-                sw.WriteLine(sqlStr);
-                sw.WriteLine(" ");
-                sw.Flush();
-                sw.Close();
+                lock (padlock)
+                {
+                    StreamWriter sw;
+                    if (File.Exists(logFullPath))
+                        sw = File.AppendText(logFullPath);
+                    else
+                        sw = File.CreateText(logFullPath);
+                    sw.WriteLine(Title + "--------------------------------------------------------------------[ " + DateTime.Now.ToString() + " ] ");
+                    sw.WriteLine(ex);
+                    sw.WriteLine(" ");
+                    sw.WriteLine(sqlStr);
+                    sw.WriteLine(" ");
+                    sw.Flush();
+                    sw.Close();
+                }
             }
             catch
             {
@@ -129,17 +135,20 @@ namespace Torvoza.Common.Dal
                 System.IO.DirectoryInfo di = new DirectoryInfo(path + "\\");
                 if (!di.Exists)
                     di.Create();
-                StreamWriter sw;
-                if (File.Exists(logFullPath))
-                    sw = File.AppendText(logFullPath);
-                else
-                    sw = File.CreateText(logFullPath);
-                sw.WriteLine(Title + "--------------------------------------------------------------------[ " + DateTime.Now.ToString() + " ] ");
-                sw.WriteLine(Str);
-                sw.WriteLine(" ");
-                sw.WriteLine(" ");
-                sw.Flush();
-                sw.Close();
+                lock (padlock)
+                {
+                    StreamWriter sw;
+                    if (File.Exists(logFullPath))
+                        sw = File.AppendText(logFullPath);
+                    else
+                        sw = File.CreateText(logFullPath);
+                    sw.WriteLine(Title + "--------------------------------------------------------------------[ " + DateTime.Now.ToString() + " ] ");
+                    sw.WriteLine(Str);
+                    sw.WriteLine(" ");
+                    sw.WriteLine(" ");
+                    sw.Flush();
+                    sw.Close();
+                }
             }
             catch
             {
