@@ -27,17 +27,26 @@ namespace Torvoza.Common.Dal
             {
                 db = DatabaseService.NewDatabase();
             }
-            DbCommand cmd = db.GetStoredProcCommand("p_GetUsableStock");
-            if (conn != null)
+            using (DbCommand cmd = db.GetStoredProcCommand("p_GetUsableStock"))
             {
-                cmd.Connection = conn;
+                if (conn != null)
+                {
+                    cmd.Connection = conn;
+                }
+                db.AddInParameter(cmd, "Warehouse_No", DbType.String, warehouse_no);
+                db.AddInParameter(cmd, "Goods_No", DbType.String, string.Empty);
+                db.AddInParameter(cmd, "GoodsTable", DbType.String, goodsTable);
+                db.AddInParameter(cmd, "DataTable", DbType.String, dataTable);
+                db.AddInParameter(cmd, "SpID", DbType.Int32, 0);
+                if (conn != null)
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                else
+                {
+                    db.ExecuteNonQuery(cmd);
+                }
             }
-            db.AddInParameter(cmd, "Warehouse_No", DbType.String, warehouse_no);
-            db.AddInParameter(cmd, "Goods_No", DbType.String, string.Empty);
-            db.AddInParameter(cmd, "GoodsTable", DbType.String, goodsTable);
-            db.AddInParameter(cmd, "DataTable", DbType.String, dataTable);
-            db.AddInParameter(cmd, "SpID", DbType.Int32, 0);
-            cmd.ExecuteNonQuery();
             return dataTable;
         }
     }
