@@ -62,6 +62,8 @@ namespace Torvoza.Common.Dal
                             {
                                 if (addNode.LocalName == "add")
                                 {
+                                    paraName = "";
+                                    paraType = DbType.String;
                                     foreach (XmlAttribute attr in addNode.Attributes)
                                     {
                                         switch (attr.Name)
@@ -74,13 +76,12 @@ namespace Torvoza.Common.Dal
                                                 break;
                                         }
                                     }
+
+                                    // Each add element registers its own entry; a repeated name throws.
+                                    dataSetMapping.Parameters.Add(paraName, paraType);
                                 }
                             }
 
-                            // A Parameters block adds one entry holding the last add element's
-                            // attributes; earlier add elements in the same block are overwritten,
-                            // and a repeated name throws.
-                            dataSetMapping.Parameters.Add(paraName, paraType);
                             continue;
                         }
 
@@ -148,6 +149,7 @@ namespace Torvoza.Common.Dal
         public DataSet ExecuteDataSet()
         {
             //1.读取XML
+            this.dataSetMapping = new XmlDataSet();
             this.ReadXmlData();
 
             //2.取得sqlString
