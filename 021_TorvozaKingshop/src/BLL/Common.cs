@@ -78,12 +78,13 @@ namespace Torvoza.KingShop.BLL
         {
             bool _exist = false;
             RegistryKey local = Registry.LocalMachine;
-            // Opening with write access under HKLM needs administrator rights; without them, or if
-            // the Run key is missing, key is null and GetValueNames throws.
-            RegistryKey key = local.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+            // Opening with read access is enough to list the values; if the Run key is missing,
+            // key is null and GetValueNames throws.
+            RegistryKey key = local.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", false);
             string[] keyNames;
 
             keyNames = key.GetValueNames();
+            key.Close();
             foreach (string Name in keyNames)
             {
                 // Value names are compared case-insensitively, matching how the registry treats
@@ -106,6 +107,7 @@ namespace Torvoza.KingShop.BLL
                 // Any failure, including a null key or a non-string value, is reported as "0", the
                 // same as a missing name.
                 string tmpStr = (string)key.GetValue(keyName, "0");
+                key.Close();
                 local.Close();
                 return tmpStr.ToString();
             }
@@ -125,6 +127,7 @@ namespace Torvoza.KingShop.BLL
             try
             {
                 key.SetValue(keyName, keyValue);
+                key.Close();
                 local.Close();
                 return true;
             }
@@ -148,6 +151,7 @@ namespace Torvoza.KingShop.BLL
                     if (Name.ToUpper() == keyName.ToUpper())
                         key.DeleteValue(Name, false);
                 }
+                key.Close();
             }
             catch
             {
@@ -183,7 +187,7 @@ namespace Torvoza.KingShop.BLL
         /// </summary>
         static byte[] GetImgBytes(string filePath)
         {
-            FileStream fileStream = new FileStream(filePath, FileMode.Open);
+            FileStream fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
             byte[] imgByte = new byte[fileStream.Length];
             fileStream.Read(imgByte, 0, (int)fileStream.Length);
             fileStream.Close();
