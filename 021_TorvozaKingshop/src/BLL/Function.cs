@@ -95,7 +95,7 @@ namespace Torvoza.KingShop.BLL
 
                 if (ShunFengFront.Length > loopBefore.Length)
                 {
-                    for (int j=0;j<ShunFengFront.Length-loopBefore.Length;j++)
+                    while (loopBefore.Length < ShunFengFront.Length)
                         loopBefore = "0" + loopBefore;
                 }
                 b1 = int.Parse(loopBefore.Substring(0, 1));
@@ -150,7 +150,7 @@ namespace Torvoza.KingShop.BLL
                 ShunFengNo = loopBefore + check.ToString();
                 // Kept in step with loopBefore so the next pass compares against the number just
                 // produced.
-                ShunFengFront = (long.Parse(ShunFengFront) + 1).ToString();
+                ShunFengFront = loopBefore;
 
             }
             return list;
@@ -194,9 +194,8 @@ namespace Torvoza.KingShop.BLL
                 string ShunFengNo = EMSFront + EMSTail;
                 list.Add(ShunFengNo + check.ToString() + EMSNo.Substring(ShunFengNo.Length + 1, EMSNo.Length - (ShunFengNo.Length + 1)));
 
-                // Leading zeros in the serial are dropped here; after that a shorter EMSTail makes
-                // Substring(7, 1) throw on the next pass.
-                EMSTail = (long.Parse(EMSTail) + 1).ToString();
+                // Leading zeros in the serial are restored here so EMSTail keeps its eight digits.
+                EMSTail = (long.Parse(EMSTail) + 1).ToString().PadLeft(8, '0');
             }
             return list;
 
@@ -226,8 +225,7 @@ namespace Torvoza.KingShop.BLL
             for (int i = _chr.Length - 1; i >= 0; i--)
             {
                 int result;
-                // Digits anywhere in the string are collected, not only the trailing run, so the
-                // prefix is worked out by length rather than by content.
+                // Only the last run of digits is collected; a non-digit before it ends the run.
                 if (Int32.TryParse(_chr[i].ToString(), out result))
                 {
                     char _char = _chr[i];
@@ -237,6 +235,10 @@ namespace Torvoza.KingShop.BLL
                 else if (_KillNum == "")
                 {
                     _ErrorNum++;
+                }
+                else
+                {
+                    break;
                 }
             }
 
