@@ -12,7 +12,7 @@ namespace Torvoza.KingShop.BLL
         public static string ChangeChinese(double d)
         {
             d = Math.Abs(d);
-            string s = ((ulong)(d * 100)).ToString();
+            string s = ((ulong)Math.Round(d * 100)).ToString();
             string outDigits = "";
             string digits = "零壹贰叁肆伍陆柒捌玖拾";
             string metrics = "分角元拾佰仟万拾佰仟亿拾佰仟万";
