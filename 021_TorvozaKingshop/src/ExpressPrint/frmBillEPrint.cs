@@ -194,7 +194,7 @@ namespace Torvoza.Kingshop.ExpressPrint
             cboPayMode.Properties.PopupFormMinSize = new Size(LueEExpressType.Size.Width - 16, 0);
             cboPayMode.Properties.ShowHeader = false;
             cboPayMode.Properties.NullText = "";
-            cboPayMode.EditValue = 0;
+            cboPayMode.EditValue = "0";
             cboPayMode.Properties.ReadOnly = false;
             #endregion
 
@@ -347,6 +347,11 @@ namespace Torvoza.Kingshop.ExpressPrint
                     BusinessCommon.ShowMessage("预约取件时间格式异常 !", "提示", MessageBoxIcon.Information);
                     return;
                 }
+                if (appointmentTime < DateTime.Now)
+                {
+                    BusinessCommon.ShowMessage("预约取件时间必须大于当前时间 !", "提示", MessageBoxIcon.Information);
+                    return;
+                }
                 // Normalised to seconds, e.g. a picked 14:30 is sent as 14:30:00.
                 _AppointmentTime = appointmentTime.ToString("yyyy-MM-dd HH:mm:ss");
                 //付款方式
@@ -384,6 +389,7 @@ namespace Torvoza.Kingshop.ExpressPrint
             // Set before the shared print path runs, because that path reads IsPreview.
             this.IsPreview = true;
             this.BtnPrint_Click(null, null);
+            this.IsPreview = this.DialogResult == DialogResult.OK;
         }
 
         /// <summary>
@@ -395,6 +401,7 @@ namespace Torvoza.Kingshop.ExpressPrint
         {
             this.IsAgain = true;
             this.BtnPrint_Click(null, null);
+            this.IsAgain = this.DialogResult == DialogResult.OK;
         }
 
         /// <summary>
@@ -416,6 +423,7 @@ namespace Torvoza.Kingshop.ExpressPrint
         {
             this.IsGetExpressNo = true;
             this.BtnPrint_Click(null, null);
+            this.IsGetExpressNo = this.DialogResult == DialogResult.OK;
         }
 
         /// <summary>
