@@ -650,9 +650,9 @@ namespace Torvoza.Kingshop.ExpressPrint
             if (e.Column.FieldName == "ReceiverMobile" || e.Column.FieldName == "ReceiverPhone" ||
                 e.Column.FieldName=="ReceiverName" || e.Column.FieldName == "ReceiverAddress" || e.Column.FieldName == "BuyerNo")
             {
-                // The event gives a list-source index, which is mapped to a data-source row before
+                // The event gives a list-source index, which is mapped to a row handle before
                 // the row is read. A null row leaves the text unchanged.
-                var dr = gvExpressPrint.GetDataRow(gvExpressPrint.GetDataSourceRowIndex(e.ListSourceRowIndex));
+                var dr = gvExpressPrint.GetDataRow(gvExpressPrint.GetRowHandle(e.ListSourceRowIndex));
                 if (dr != null)
                 {
                     #region 京东脱敏
