@@ -652,7 +652,7 @@ namespace Torvoza.Kingshop.ExpressPrint
                                     //判断是否时单声道
                                     if (templateType == "6")
                                     {
-                                        logisticsl = "JDExpressNoPrint_SingleSection.repx";
+                                        logisticsl = "JDExpressNoPrint_SingleSection";
                                     }
                                     else
                                     {
