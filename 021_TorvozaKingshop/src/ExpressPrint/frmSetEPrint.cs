@@ -73,8 +73,8 @@ namespace Torvoza.Kingshop.ExpressPrint
             set
             {
                 isVisibleProductCode = value;
-                label2.Visible = true;
-                sltProductCode.Visible = true;
+                label2.Visible = value;
+                sltProductCode.Visible = value;
             }
         }
         private string productCode;
@@ -314,7 +314,12 @@ namespace Torvoza.Kingshop.ExpressPrint
         {
             // Runs the confirm logic first so the template name and the other properties are
             // filled in before PreviewAction reads them. That logic also sets DialogResult to OK.
+            this.DialogResult = DialogResult.None;
             btnSure_Click(null, null);
+            if (this.DialogResult != DialogResult.OK)
+            {
+                return;
+            }
             if (PreviewAction != null)
             {
                 PreviewAction(sender, e);
