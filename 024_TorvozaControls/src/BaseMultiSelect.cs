@@ -237,7 +237,10 @@ namespace Torvoza.Controls
             string szVal = string.Format("{0}", view.RowCount);
             // The indicator column is made as wide as the row count text, so the numbers drawn in
             // the indicator fit. Example: 1000 rows measure the four characters of "1000".
-            view.IndicatorWidth = view.GridControl.CreateGraphics().MeasureString(szVal, view.Appearance.RowSeparator.Font).ToSize().Width;
+            using (Graphics graphics = view.GridControl.CreateGraphics())
+            {
+                view.IndicatorWidth = graphics.MeasureString(szVal, view.Appearance.RowSeparator.Font).ToSize().Width;
+            }
         }
 
         /// <summary>
