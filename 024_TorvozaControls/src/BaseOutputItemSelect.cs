@@ -161,7 +161,7 @@ namespace Torvoza.Controls
                 {
                     foreach (TreeListNode cNode in node.Nodes)
                     {
-                        if (cNode.Visible == true)
+                        if (cNode.Visible == true && !nodes.Contains(cNode))
                         {
                             nodes.Add(cNode);
                         }
@@ -169,7 +169,7 @@ namespace Torvoza.Controls
                 }
                 else
                 {
-                    if (node.Visible == true)
+                    if (node.Visible == true && !nodes.Contains(node))
                     {
                         nodes.Add(node);
                     }
@@ -358,6 +358,8 @@ namespace Torvoza.Controls
 
             foreach (DataRow row in _outputData.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                { continue; }
                 // Only the first node with this code is hidden.
                 TreeListNode node = tlItem.FindNodeByFieldValue("OutputItemCode", row["OutputItemCode"].ToString());
                 if (node != null)
