@@ -83,18 +83,18 @@ namespace Torvoza.Controls
         /// <param name="tooltip">游標移過顯示的tooltip訊息</param>
         public void AddOutputItem(string fieldName, string caption, string expression, bool isGroup, string tooltip)
         {
-            // The first call adds a ROOT parent row. Later items carry the current requireID as
+            // The first call adds a ROOT parent row. Later items carry the ROOT row's ID 1 as
             // ParentID and ID 0, so RecountRequireID can number them.
             string strParentID = "ROOT";
-            if (this.tblOutputItem.Rows.Count == 0)
+            if (!Contains(this.tblOutputItem, strParentID))
             {
                 // 與下方是相反的
-                this.requireID = 1;
+                if (this.requireID == 0) this.requireID = 1;
                 // This row has six values for eight columns, so OrderIndex and ToolTip stay null.
-                this.tblOutputItem.Rows.Add(new object[] { this.requireID, 0, strParentID, "Output", "", false });
+                this.tblOutputItem.Rows.Add(new object[] { 1, 0, strParentID, "Output", "", false });
             }
 
-            this.tblOutputItem.Rows.Add(new object[] { 0, this.requireID, fieldName, caption, expression, isGroup, null, tooltip });
+            this.tblOutputItem.Rows.Add(new object[] { 0, 1, fieldName, caption, expression, isGroup, null, tooltip });
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace Torvoza.Controls
                 }
 
                 // 只做Group時，不必填寫Expression
-                if (row["Expression"].ToString().Substring(0, 1) == "$")
+                if (row["Expression"].ToString().StartsWith("$", StringComparison.Ordinal))
                     builder.AppendFormat(",{0}", row["Expression"]);
                 else
                     builder.AppendFormat(",{0} {1}", row["Expression"], row["FieldName"]);
@@ -323,15 +323,15 @@ namespace Torvoza.Controls
             {
                 // Rows are walked in table order. Each ID 0 row takes the next number after the
                 // last non-zero ID seen, for example 1000, 0, 0 becomes 1000, 1001, 1002.
-                // Convert.ToInt16 overflows once IDs pass 32767.
-                if (Convert.ToInt16(row["ID"]) == 0)
+                // IDs are read as 32-bit integers.
+                if (Convert.ToInt32(row["ID"]) == 0)
                 {
                     no++;
                     row["ID"] = no;
                 }
                 else
                 {
-                    no = Convert.ToInt16(row["ID"]);
+                    no = Convert.ToInt32(row["ID"]);
                 }
             }
         }
