@@ -116,13 +116,13 @@ namespace Torvoza.Controls
             set
             {
                 // 若有需要，複製一份資料
-                if (this.useBakDataSource) value = value.Copy();
-                // With UseBakDataSource on, a null value throws on Copy; with it off, later
+                if (this.useBakDataSource && value != null) value = value.Copy();
+                // With UseBakDataSource on, a null value is stored without copying; with it off, later
                 // outside edits to the table show up here.
                 this.dataSource = value;
 
                 // Caption
-                if (this.captions.Count >= 1)
+                if (this.captions.Count >= 1 && this.dataSource != null)
                 {
                     // Only columns named in captions get a new Caption; other columns keep theirs.
                     foreach (DataColumn dataColumn in this.dataSource.Columns)
@@ -159,12 +159,13 @@ namespace Torvoza.Controls
             get
             {
                 if (this.dataSource == null) return null;
+                if (this.SelectedDataRow == null) return null;
 
                 // Value column lookup order: ValueColumn if set, else the first primary key
                 // column, else column 0.
                 if (!string.IsNullOrEmpty(this.ValueColumn))
                 {
-                    // Throws when no row is selected, because SelectedDataRow is null.
+                    // Reads from the selected row; null is returned above when none is selected.
                     return this.SelectedDataRow[this.ValueColumn];
                 }
                 else
@@ -231,10 +232,12 @@ namespace Torvoza.Controls
             {
                 object value;
 
+                if (this.SelectedDataRow == null) return "";
+
                 if (!string.IsNullOrEmpty(this.DisplayColumn))
                 {
-                    // DisplayColumn is read directly from the row, so this throws when no row is
-                    // selected.
+                    // DisplayColumn is read directly from the row; with no row selected an empty
+                    // string is returned above.
                     value = this.SelectedDataRow[this.DisplayColumn];
                 }
                 else
