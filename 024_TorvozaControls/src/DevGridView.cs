@@ -233,16 +233,16 @@ namespace Torvoza.Controls
         {
             if ((!_ShowColumnChooser) && (e.MenuType == GridMenuType.Column))
             {
-                // Only the first matching item is removed, because the break is required after
-                // changing the collection being looped over. A later call to the handler still
-                // finds the other item.
-                foreach (DevExpress.Utils.Menu.DXMenuItem item in ((DevExpress.Utils.Menu.DXSubMenuItem)((PopupMenuShowingEventArgs)e).Menu).Items)
+                // Items are walked from last to first, so removing one item does not skip the
+                // next, and every matching item is removed.
+                var items = ((DevExpress.Utils.Menu.DXSubMenuItem)((PopupMenuShowingEventArgs)e).Menu).Items;
+                for (int i = items.Count - 1; i >= 0; i--)
                 {
+                    DevExpress.Utils.Menu.DXMenuItem item = items[i];
                     if ((item.Caption == "Choose Columns...") ||
                         (item.Caption == "Best Fit"))
                     {
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)((PopupMenuShowingEventArgs)e).Menu).Items.Remove(item);
-                        break;
+                        items.Remove(item);
                     }
                 }
             }
@@ -253,7 +253,10 @@ namespace Torvoza.Controls
             String text = String.Format("{0:n0}", this.RowCount);
             // Sizes the indicator column to fit the formatted row count. For example, 12345 rows
             // are formatted as "12,345" and measured in the row-separator font.
-            this.IndicatorWidth = GridControl.CreateGraphics().MeasureString(text, this.Appearance.RowSeparator.Font).ToSize().Width;
+            using (var graphics = GridControl.CreateGraphics())
+            {
+                this.IndicatorWidth = graphics.MeasureString(text, this.Appearance.RowSeparator.Font).ToSize().Width;
+            }
         }
 
         private void OnCustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
