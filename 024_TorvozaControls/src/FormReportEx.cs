@@ -65,18 +65,24 @@ namespace Torvoza.Controls
 
         private void gridView1_Export(IExportProvider exportProvider)
         {
-            // The previous cursor is kept so it can be restored; an exception in ExportTo skips
-            // the restore and the provider's Dispose.
+            // The previous cursor is kept so it can be restored; the restore and the provider's
+            // Dispose run even when ExportTo throws.
             Cursor current = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
             base.FindForm().Refresh();
             BaseExportLink exportTo = this.devGridView1.CreateExportLink(exportProvider);
             (exportTo as GridViewExportLink).ExpandAll = false;
             exportTo.Progress += new ProgressEventHandler(this.gridView1_CustomExportRow);
-            exportTo.ExportTo(true);
-            ((IDisposable)exportProvider).Dispose();
-            exportTo.Progress -= new ProgressEventHandler(this.gridView1_CustomExportRow);
-            Cursor.Current = current;
+            try
+            {
+                exportTo.ExportTo(true);
+            }
+            finally
+            {
+                ((IDisposable)exportProvider).Dispose();
+                exportTo.Progress -= new ProgressEventHandler(this.gridView1_CustomExportRow);
+                Cursor.Current = current;
+            }
         }
 
         private string getFilePath(string aFileName, string aFilter)
