@@ -340,6 +340,12 @@ namespace Torvoza.Controls
                     mDisplay = "";
                 }
             }
+            else
+            {
+                mCurrentRow = null;
+                mValue = Torvoza.Core.ConvertService.ConvertToString(value).Trim();
+                mDisplay = "";
+            }
             // 最後填入文字
             EditValue = value;
 
