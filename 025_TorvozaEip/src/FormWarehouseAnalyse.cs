@@ -250,8 +250,8 @@ namespace Torvoza.Eip
 
                 dlg = new DevExpress.Utils.WaitDialogForm("正在更新盘点数据.....", "请稍后");
                 dlg.Show();
-                // dsGoods stays null for a full count, or when a spot count has no goods selected.
-                // In both cases the update receives no goods limit.
+                // dsGoods stays null for a full count, and the update then receives no goods limit.
+                // A spot count with no goods selected is refused.
                 DataSet dsGoods = null;
                 if (checkBoxRegent2.Checked)
                 {
@@ -263,6 +263,11 @@ namespace Torvoza.Eip
                     {
                         dsGoods = new DataSet();
                         dsGoods.Tables.Add(dtGoods);
+                    }
+                    else
+                    {
+                        BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "SelectGoods", "请选择盘点的货号!"), "");
+                        return;
                     }
                 }
                 else
