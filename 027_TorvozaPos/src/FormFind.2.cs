@@ -617,14 +617,15 @@ namespace Torvoza.Pos
                     alertDataSet.Tables[0].Columns["Action"].SetOrdinal(0);
                     dgUnPost.DataSource = alertDataSet.Tables[0];
                     dgUnPost.RefreshDataSource();
-                    // This branch sets a caption on "Customer_Id" but keeps "Customer_id" visible.
-                    // Both spellings are case-sensitive matches.
+                    // This branch captions and keeps visible whichever of "Customer_Id" or
+                    // "Customer_id" is returned. Both spellings are case-sensitive matches.
                     gvUnPost.Columns["RenoticeApplyID"].Caption = "申请单号";
                     gvUnPost.Columns["RetailOrderID"].Caption = "零售订单号";
                     gvUnPost.Columns["ApplyDate"].Caption = "申请日期";
                     gvUnPost.Columns["RetailOrderDate"].Caption = "单据日期";
                     gvUnPost.Columns["Warehouse_No"].Caption = "仓库编号";
-                    gvUnPost.Columns["Customer_Id"].Caption = "渠道编号";
+                    if (gvUnPost.Columns["Customer_Id"] != null) gvUnPost.Columns["Customer_Id"].Caption = "渠道编号";
+                    if (gvUnPost.Columns["Customer_id"] != null) gvUnPost.Columns["Customer_id"].Caption = "渠道编号";
                     for (Int32 i = 0; i < gvUnPost.Columns.Count; i++)
                     {
                         switch (gvUnPost.Columns[i].FieldName)
@@ -633,6 +634,7 @@ namespace Torvoza.Pos
                             case "RetailOrderID":
                             case "RetailOrderDate":
                             case "Customer_id":
+                            case "Customer_Id":
                             case "ApplyDate":
                             case "RenoticeApplyID":
                             case "Action":
