@@ -231,10 +231,11 @@ namespace Torvoza.Pos
                 System.Reflection.EventInfo eInfo = frm.GetType().GetEvent("HandleBill");
                 if (eInfo != null)
                 {
-                    // The handler is added and never removed, so the opened form keeps this panel
-                    // reachable for as long as the form lives.
+                    // The handler is removed when this panel closes, so the opened form does not
+                    // keep this panel reachable after that.
                     EventHandler<EventArgs> eHandler = new EventHandler<EventArgs>(this.btnInquire_Click);
                     eInfo.AddEventHandler(frm, eHandler);
+                    this.FormClosed += delegate { eInfo.RemoveEventHandler(frm, eHandler); };
                 }
             }
         }
