@@ -508,6 +508,8 @@ namespace Torvoza.Eip
             else
             {
                 ClearUI();
+                this._IsPosted = false;
+                this._IsCancel = false;
             }
 
             promoMainInfo1.YearDataSource = _DsMain.Tables["TicketRuleYear"];
