@@ -169,15 +169,17 @@ namespace Torvoza.Eip
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 // The rule is deleted on the server before the list row and editors are cleared.
-                // _BillID is kept so the log entry can still record it.
-                Torvoza.Fgs.Agent.TicketRule.DeleteByID(this._BillID, RegentConsole.ConsoleVariable.UserID,
+                // The deleted id is kept in a local so the log entry can still record it.
+                string deletedID = this._BillID;
+                Torvoza.Fgs.Agent.TicketRule.DeleteByID(deletedID, RegentConsole.ConsoleVariable.UserID,
                     GlobalRegent.ConvertToInt(ticketRuleTypeID));
 
                 BusinessCommon.DeleteListRow(this.devGridView1, "TicketRuleID", promoMainInfo1.SPromoID);
 
                 ClearUI();
+                this._BillID = "";
 
-                BusinessCommon.RecordOperateLogData(0, "", this.Text, "删除", _BillID.Trim(), "");
+                BusinessCommon.RecordOperateLogData(0, "", this.Text, "删除", deletedID.Trim(), "");
             }
         }
 
@@ -493,6 +495,8 @@ namespace Torvoza.Eip
             else
             {
                 ClearUI();
+                _IsPosted = false;
+                _IsCancel = false;
             }
             // These bindings run whether or not a header row was found. Each control then works on
             // a table owned by _DsMain, so later edits go into the same DataSet that Save sends.
