@@ -117,6 +117,13 @@ namespace Torvoza.Eip
                     }
                 }
             }
+            else
+            {
+                dt = new DataTable();
+                dt.Columns.Add("isCheck", typeof(System.Boolean));
+                dt.Columns.Add("TicketRuleID");
+                dt.Columns.Add("Description");
+            }
             // Setting the data source raises dgMain_DataSourceChanged, which sets captions and
             // locks the rule columns.
             dgMain.DataSource = dt;
