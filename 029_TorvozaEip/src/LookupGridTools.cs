@@ -419,8 +419,8 @@ namespace Torvoza.Eip
 
         private bool GetIDValue()
         {
-            // With no data rows, _AcceptID keeps its previous value, and callers that ignore the
-            // false result, such as OnFocusedRowChanged, still publish that old ID.
+            // With no data rows, _AcceptID keeps its previous value, so callers that ignore the
+            // false result would still publish that old ID.
             if (gridViewData.DataRowCount > 0)
             {
                 _AcceptID =  (string)gridViewData.GetFocusedRowCellValue("Bill"); 
@@ -432,7 +432,8 @@ namespace Torvoza.Eip
 
         private void OnFocusedRowChanged()
         {
-            this.GetIDValue();
+            if (!this.GetIDValue())
+                _AcceptID = "";
 
             EventHandler<ObjectEventArgs> handler = FocusedRowChanged;
             ObjectEventArgs e = new ObjectEventArgs();
