@@ -154,6 +154,10 @@ namespace Torvoza.Eip
             DataTable dt = ((DataTable)gcTime.DataSource);
             foreach (DataRow row in dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 string StartTime = GenericObject.ConvertToString(row["StartTime"]);
                 string EndTime = GenericObject.ConvertToString(row["EndTime"]);
                 // The new start overlaps an existing slot when StartTime <= teBegin < EndTime;
@@ -166,12 +170,12 @@ namespace Torvoza.Eip
                   Message="时间段不能交叉";
                     return false;
                 }
-                // Same half-open test for the new end, so an end of 09:00 against slot 09:00-11:00
-                // is rejected while an end exactly at another slot's start is only allowed when it
-                // falls before that start.
+                // The new slot overlaps an existing slot when StartTime < teEnd and teBegin < EndTime,
+                // which also catches a new slot enclosing an existing one, while an end exactly at
+                // another slot's start is allowed.
                 ds = DateTime.Parse(teEnd.Text) - DateTime.Parse(StartTime);
-                dse = DateTime.Parse(EndTime) - DateTime.Parse(teEnd.Text);
-                if (ds.TotalSeconds >= 0 && dse.TotalSeconds > 0)
+                dse = DateTime.Parse(EndTime) - DateTime.Parse(teBegin.Text);
+                if (ds.TotalSeconds > 0 && dse.TotalSeconds > 0)
                 {
                     Message = "时间段不能交叉";
                     return false;
