@@ -297,7 +297,7 @@ namespace Torvoza.Eip
             if (this._ReturnValue.Tables.Contains("RepOffice"))
             {
                 bteRepOffice.Tag = this._ReturnValue.Tables["RepOffice"];
-                bteRepOffice.Text = Utility.StringConnecter(this._ReturnValue.Tables["RepOffice"], "RepOffice");
+                bteRepOffice.Text = Utility.StringConnecter(this._ReturnValue.Tables["RepOffice"], "RepOffice_ID");
             }
             if (this._ReturnValue.Tables.Contains("VipUseGroup"))
             {
