@@ -84,7 +84,10 @@ namespace Torvoza.Kingshop.RetailOrder
                 // Customer_ID are dropped.
                 foreach (DataRow d in _DsMain.Tables["KS2_RetailOrderCustomer"].Rows)
                 {
-                    d[BILLID] = this.txtRetailOrderID.Text;
+                    if (d.RowState != DataRowState.Deleted)
+                    {
+                        d[BILLID] = this.txtRetailOrderID.Text;
+                    }
                 }
                 DataRow[] drArrCustomer = _DsMain.Tables["KS2_RetailOrderCustomer"].Select("Customer_ID='' OR Customer_ID is null");
                 foreach (DataRow drRemove in drArrCustomer)
@@ -142,6 +145,10 @@ namespace Torvoza.Kingshop.RetailOrder
                 {
                     foreach (DataRow dr1 in this._DsMain.Tables[d.TableName].Rows)
                     {
+                        if (dr1.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         DataRow dr2 = d.NewRow();
                         foreach (DataColumn cols in d.Columns)
                         {
@@ -183,10 +190,9 @@ namespace Torvoza.Kingshop.RetailOrder
                 selectSellerNo.CurrentRow = null;
                 SetControlStatus(EditStatus.UnEdit);
 
-                // Changes are rolled back first. The form then reloads from the focused goods
-                // row's bill id.
+                // Changes are rolled back first. The form then reloads from the original order id.
                 _DsMain.RejectChanges();
-                ShowData("");
+                ShowData(RetailOrderID);
             }
         }
 
@@ -229,9 +235,11 @@ namespace Torvoza.Kingshop.RetailOrder
                 // The review dialog receives the sorting data built for the listed orders.
                 DataSet result = KS2_RetailOrderProcess.Post_GetSortingDataByRetailOrder(PostDS);
 
-                frmPostRetailOrder p = new frmPostRetailOrder();
-                p.PostDS = result;
-                p.ShowDialog();
+                using (frmPostRetailOrder p = new frmPostRetailOrder())
+                {
+                    p.PostDS = result;
+                    p.ShowDialog();
+                }
                 #endregion
 
             }
@@ -351,30 +359,32 @@ namespace Torvoza.Kingshop.RetailOrder
 
         private void selectStockId_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            frmSelectStock frm = new frmSelectStock();
-            frm.KSCustomer_ID = this.selectSellerNo.Value.ToString();
-
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (frmSelectStock frm = new frmSelectStock())
             {
-                // For StockType 1 the chosen id goes into Customer_ID, and for other types it goes
-                // into Warehouse_No. The other field is always emptied, so only one holds the
-                // stock source.
-                this._DsMain.Tables[MAINTABLE].Rows[0]["StockType"] = frm.StockType;
-                if (frm.StockType == 1)
-                {
-                    this._DsMain.Tables[MAINTABLE].Rows[0]["Customer_ID"] = frm.StockId;
-                    this._DsMain.Tables[MAINTABLE].Rows[0]["Warehouse_No"] = "";
-                }
-                else
-                {
-                    this._DsMain.Tables[MAINTABLE].Rows[0]["Customer_ID"] = "";
-                    this._DsMain.Tables[MAINTABLE].Rows[0]["Warehouse_No"] = frm.StockId;
+                frm.KSCustomer_ID = this.selectSellerNo.Value.ToString();
 
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // For StockType 1 the chosen id goes into Customer_ID, and for other types it goes
+                    // into Warehouse_No. The other field is always emptied, so only one holds the
+                    // stock source.
+                    this._DsMain.Tables[MAINTABLE].Rows[0]["StockType"] = frm.StockType;
+                    if (frm.StockType == 1)
+                    {
+                        this._DsMain.Tables[MAINTABLE].Rows[0]["Customer_ID"] = frm.StockId;
+                        this._DsMain.Tables[MAINTABLE].Rows[0]["Warehouse_No"] = "";
+                    }
+                    else
+                    {
+                        this._DsMain.Tables[MAINTABLE].Rows[0]["Customer_ID"] = "";
+                        this._DsMain.Tables[MAINTABLE].Rows[0]["Warehouse_No"] = frm.StockId;
+
+                    }
+                    this.StockID = frm.StockId;
+                    this.StockType = frm.StockType;
+                    this.selectStockId.Text = frm.StockId;
+                    this.txtStockName.Text = frm.StockName;
                 }
-                this.StockID = frm.StockId;
-                this.StockType = frm.StockType;
-                this.selectStockId.Text = frm.StockId;
-                this.txtStockName.Text = frm.StockName;
             }
         }
 
