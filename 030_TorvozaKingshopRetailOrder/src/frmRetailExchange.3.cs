@@ -128,8 +128,8 @@ namespace Torvoza.Kingshop.RetailOrder
                 {
                     string[] barcodeString = Torvoza.Fgs.Agent.BarCode.GetBarcodeList(strGoodsID, strColorID, SizeGrp, strSize);
                     // When several barcodes match, the first one returned is used; an empty result
-                    // leaves the existing barcode as it was.
-                    if (barcodeString.Length > 0) dr["BarCode"] = barcodeString[0];
+                    // clears the barcode.
+                    dr["BarCode"] = barcodeString.Length > 0 ? barcodeString[0] : "";
                 }
                 else
                 {
