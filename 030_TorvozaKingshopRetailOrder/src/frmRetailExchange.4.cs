@@ -40,7 +40,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 this.selectSellerNo.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(this.selectStockId.EditValue.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(this.selectStockId.EditValue)))
             {
                 BusinessCommon.ShowMessage("配货单位不能为空", "");
                 this.selectStockId.Focus();
@@ -203,6 +203,7 @@ namespace Torvoza.Kingshop.RetailOrder
             //遍历原单
             foreach (DataRow OrderdRow in _DsMain.Tables["KS2_RetailOrderGoods"].Rows)
             {  
+                 if (OrderdRow.RowState == DataRowState.Deleted) continue;
                  num3 += Convert.ToInt32(OrderdRow["Quantity"]);
                  num4 += Convert.ToDecimal(OrderdRow["TotalFee"]);
             }
@@ -250,6 +251,7 @@ namespace Torvoza.Kingshop.RetailOrder
             // barcodes produce duplicate rows; they are not merged.
             for (int j = 0; j < dt.Rows.Count; j++)
             {
+                if (dt.Rows[j].RowState == DataRowState.Deleted) continue;
                 DataRow drSku = skuTable.NewRow();
                 drSku["StockID"] = StockID;
                 drSku["StockType"] = StockType;
@@ -274,6 +276,12 @@ namespace Torvoza.Kingshop.RetailOrder
             for (int i = 0; i < notEnoughTable.Rows.Count; i++)
             {
                 notEnoughInfo = notEnoughInfo + "[" + Convert.ToString(notEnoughTable.Rows[i]["BarCode"]).Trim() + "]";
+            }
+            if (!string.IsNullOrEmpty(notEnoughInfo))
+            {
+                BusinessCommon.ShowMessage("可用库存不足：" + notEnoughInfo, "");
+                this.gridView_GoodsInfo.Focus();
+                return false;
             }
             return true;
         }
