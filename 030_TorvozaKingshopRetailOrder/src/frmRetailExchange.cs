@@ -333,6 +333,7 @@ namespace Torvoza.Kingshop.RetailOrder
                         dr["Customer_ID"] = drReturn["Customer_ID"];
                         dr["Abbrev"] = drReturn["Abbrev"];
                     }
+                    frm.Dispose();
                 }
             }
         }
