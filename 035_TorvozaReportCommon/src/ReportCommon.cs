@@ -112,7 +112,7 @@ namespace Torvoza.Report.Common
             ctl.Properties.DisplayFormat.FormatType = FormatType.DateTime;
             ctl.Properties.EditFormat.FormatString = formatString;
             ctl.Properties.EditFormat.FormatType = FormatType.DateTime;
-            (ctl.Properties as RepositoryItemTextEdit).Mask.EditMask = "G";
+            (ctl.Properties as RepositoryItemTextEdit).Mask.EditMask = formatString;
         }
 
         public static DataTable ConvertSelectedOutputItem(DataTable allOutputTable, DataTable schemeFieldTable)
