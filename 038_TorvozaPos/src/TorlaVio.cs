@@ -383,6 +383,8 @@ namespace Torvoza.Pos
                     GenericCommon.WriteTextLog("扫码之后的barcode：" + barcode);
                     GenericCommon.WriteTextLog("扫码之后的guid：" + guid.ToString());
 
+                    if (waitForm != null)
+                        waitForm.Close();
                     waitForm = new WaitDialogForm();
                     waitForm.TopMost = false;
                     waitForm.Show();
@@ -604,7 +606,8 @@ namespace Torvoza.Pos
                     }
                 }
             }
-            return true;
+            BusinessCommon.ShowMessage("交易失败", "");
+            return false;
         }
 
         //根据接口返回值创建一个类似的类
@@ -811,15 +814,15 @@ namespace Torvoza.Pos
 
                     string urlget = url;
                     CookieCollection Cookies = new CookieCollection();
-                    HttpWebResponse response = CreateGetHttpResponse(urlget, null, null, Cookies, reqMethod.ToString(), headerDict);
+                    using (HttpWebResponse response = CreateGetHttpResponse(urlget, null, null, Cookies, reqMethod.ToString(), headerDict))
+                    using (StreamReader streamReader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                    {
+                        //返回结果
+                        string reStr = streamReader.ReadToEnd();
+                        streamReader.Close();
 
-                    StreamReader streamReader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
-
-                    //返回结果
-                    string reStr = streamReader.ReadToEnd();
-                    streamReader.Close();
-
-                    return reStr.ToString();
+                        return reStr.ToString();
+                    }
 
                 }
                 catch (Exception ex)
