@@ -150,6 +150,7 @@ namespace Torvoza.Erp
             this.gvBase.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gvBase_InvalidRowException);
             this.gvBase.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gvBase_ValidateRow);
             this.gvBase.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gvBase_ValidatingEditor);
+            this.gvBase.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvBase_FocusedRowChanged);
             // 
             // splitContainerControl1
             // 
@@ -1760,7 +1761,7 @@ namespace Torvoza.Erp
         private void gvBase_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             IDict dt = this.GetCurrentDictType();
-            if (dt.ModuleID != "DictBoxDetail") return;
+            if (dt == null || dt.ModuleID != "DictBoxDetail") return;
             DataRow dr = this.gvBase.GetFocusedDataRow();
             if (dr == null) return;
             string sizeClass = ConvertService.ConvertToString(dr["Size_class"]);
