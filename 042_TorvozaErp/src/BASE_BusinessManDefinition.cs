@@ -54,7 +54,7 @@ namespace Torvoza.Erp
         /// <returns></returns>
         bool IDict.Save(Generic info, DataSet ds)
         {
-            Generic.SaveDataSet(ds);
+            DictUtility.SaveCustomizeCaptions(ds);
             return true;
         }
 
@@ -104,7 +104,8 @@ namespace Torvoza.Erp
             // removal's effect on row state.
             dt = dt.DefaultView.ToTable();
             if (dt.Columns.Contains("RowIndex")) dt.Columns.Remove("RowIndex");
-            // Accepting changes makes the added slot rows look unchanged.
+            // Accepting changes makes the added slot rows look unchanged, so opening and saving
+            // stores nothing new; Save inserts a slot whose caption was edited.
             dt.AcceptChanges();
             #endregion
 

@@ -112,6 +112,22 @@ namespace Torvoza.Erp
         }
 
         /// <summary>
+        /// 保存自定义字段名: an edited slot that ReportOutputItemCustomize does not hold yet (shown
+        /// with its default caption) is inserted rather than updated.
+        /// </summary>
+        public static void SaveCustomizeCaptions(DataSet ds)
+        {
+            DataTable stored = Torvoza.Fgs.Agent.Generic.GetTableData("ReportOutputItemCustomize", "ModuleType, FieldName", "").Tables[0];
+            foreach (DataRow row in ds.Tables[0].Select("", "", DataViewRowState.ModifiedCurrent))
+            {
+                if (stored.Select(string.Format("ModuleType = '{0}' AND FieldName = '{1}'", row["ModuleType"], row["FieldName"])).Length > 0) continue;
+                row.AcceptChanges();
+                row.SetAdded();
+            }
+            Torvoza.Fgs.Agent.Generic.SaveDataSet(ds);
+        }
+
+        /// <summary>
         /// 移除表的主键
         /// </summary>
         /// <param name="dt">表</param>
