@@ -57,21 +57,9 @@ namespace Torvoza.Erp
             // For example, module ID "CustomerDefineValue3" gives "3", so rows are tagged
             // "Definition3".
             string customNum = _ModuleID.Replace("CustomerDefineValue", "");
-            int orderIndex = 0;
-            DataTable t_dt = Generic.GetTableData("DictCustomerDefinitionValue");
-            if (t_dt.Rows.Count > 0)
-            {
-                // Compute yields DBNull when no row of this type exists; its string form is empty,
-                // so the index then stays at zero.
-                if(t_dt.Compute("MAX(DefinitionIndex)", "DefinitionType = '" + string.Format("Definition{0}", customNum) + "'").ToString()!="")
-                {
-                    // Convert.ToInt16 limits the stored maximum index to 32767.
-                    orderIndex = Convert.ToInt16(t_dt.Compute("MAX(DefinitionIndex)", "DefinitionType = '" + string.Format("Definition{0}", customNum)+"'"));
-                }
-            }
-            // New numbering continues after the highest stored index, e.g. a stored max of 5 makes
-            // the first live row 6.
-            n = orderIndex;
+            // The loaded list holds every row of this type, so numbering restarts at 1 for the
+            // first live row.
+            n = 0;
             if (ds != null && ds.Tables.Count > 0)
             {
                 dt = ds.Tables[0];
