@@ -153,6 +153,8 @@ namespace Torvoza.Erp
             else
             {
                 dg.DataSource = null;
+                gv.Columns.Clear();
+                return;
             }
             gv.PopulateColumns();
             GridSetting(gv); //表格设置
