@@ -145,10 +145,10 @@ namespace Torvoza.Erp
                         // 将此前该尺码是否为主尺码的信息记录下来
                         if (_dictSizeTable != null)
                         {
-                            // The main-size flag is looked up by class and field position, not by
-                            // size text. After compaction shifts a size to another column, the
-                            // flag stays with the column rather than with the size.
-                            DataRow[] drr = _dictSizeTable.Select(string.Format("Size_Class = '{0}' AND FieldName = 'S{1}'", strSizeClass, j));
+                            // The main-size flag is looked up by class and size text, not by
+                            // field position. After compaction shifts a size to another column,
+                            // the flag stays with the size rather than with the column.
+                            DataRow[] drr = _dictSizeTable.Select(string.Format("Size_Class = '{0}' AND Size = '{1}'", strSizeClass, strSize.Replace("'", "''")));
                             if (drr.Length > 0)
                             {
                                 dr["IsMain"] = ConvertService.ConvertToBool(drr[0]["IsMain"]);
