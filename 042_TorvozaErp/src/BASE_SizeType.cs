@@ -252,9 +252,9 @@ namespace  Torvoza.Erp
             // ones fill further S cells of it.
             foreach (DataRow dr in dtTemp.Rows)
             {
-                // The id goes unescaped into the Select filter, so a quote in it breaks the
-                // expression.
-                DataRow[] drResult = dt.Select("SizeTypeID='" + ConvertService.ConvertToString(dr["SizeTypeID"]) + "'");
+                // The id goes into the Select filter with its quotes doubled, so a quote in it
+                // stays part of the value.
+                DataRow[] drResult = dt.Select("SizeTypeID='" + ConvertService.ConvertToString(dr["SizeTypeID"]).Replace("'", "''") + "'");
                 if (drResult.Length == 0)
                 {
                     drTemp = dt.NewRow();
