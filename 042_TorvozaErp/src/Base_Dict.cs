@@ -949,7 +949,7 @@ namespace Torvoza.Erp
 
 						// A duplicate goods/color pair is rejected if it appears earlier in the
 						// file or already in the grid. Quotes in either value break these filters.
-						DataRow[] dr1 = ds.Tables[0].Select(string.Format("Goods_No='{0}' And ColorID='{1}'", GoodsNo, ColorID));
+						DataRow[] dr1 = ds.Tables[0].Select(string.Format("Goods_No='{0}' And ColorID='{1}'", GoodsNo.Replace("'", "''"), ColorID.Replace("'", "''")));
 						if (dr1.Length > 0)
 						{
 							blnRes = false;
@@ -958,7 +958,7 @@ namespace Torvoza.Erp
 							continue;
 						}
 
-						dr1 = dtMod.Select(string.Format("Goods_No='{0}' And ColorID='{1}'", GoodsNo, ColorID));
+						dr1 = dtMod.Select(string.Format("Goods_No='{0}' And ColorID='{1}'", GoodsNo.Replace("'", "''"), ColorID.Replace("'", "''")));
 						if (dr1.Length > 0)
 						{
 							blnRes = false;
@@ -1997,9 +1997,9 @@ namespace Torvoza.Erp
                             if (allowExplainRepeat != "1")
                             {
                                 // When explanations must be unique, a color is rejected if its
-                                // explanation already exists in the database. Rows earlier in the
-                                // same file are not checked against it.
-                                DataRow exist = GenericCommon.GetDataRowByDataTableSelect(dtFromDB, string.Format("Color = '{0}' ", dr["Color"]));
+                                // explanation already exists in the database under another color
+                                // ID. Rows earlier in the same file are not checked against it.
+                                DataRow exist = GenericCommon.GetDataRowByDataTableSelect(dtFromDB, string.Format("Color = '{0}' And ColorID <> '{1}' ", dr["Color"], categoryName));
                                 if (exist != null)
                                 {
                                     AddErrorRow(dtImportError, dr, "颜色说明不能重复！");
