@@ -1488,10 +1488,10 @@ namespace Torvoza.Erp
                 string caption = string.Empty;
 
                 // Only captions for Definition1..count are fetched. The count is concatenated into
-                // the filter, and the name prefix is checked with LEFT(FieldName, 10). The LEFT
-                // check runs before CONVERT in the filter. A FieldName with trailing non-numeric
-                // text after "Definition" would make the CONVERT fail on the server.
-                DataTable definitionTable = Generic.GetTableData("ReportOutputItemCustomize", "FieldName, Caption", " AND (ModuleType = 'customer') AND (LEFT(FieldName, 10) = 'Definition') AND CONVERT(INT, REPLACE(FieldName, 'Definition', '')) <= " + count).Tables[0];
+                // the filter, and the name prefix is checked with LEFT(FieldName, 10). The CONVERT
+                // sits inside a CASE and runs only when the text after "Definition" is all digits,
+                // so other FieldName values are filtered out instead of failing on the server.
+                DataTable definitionTable = Generic.GetTableData("ReportOutputItemCustomize", "FieldName, Caption", " AND (ModuleType = 'customer') AND (LEFT(FieldName, 10) = 'Definition') AND (CASE WHEN LEFT(FieldName, 10) = 'Definition' AND LEN(FieldName) > 10 AND SUBSTRING(FieldName, 11, LEN(FieldName)) NOT LIKE '%[^0-9]%' THEN CONVERT(INT, REPLACE(FieldName, 'Definition', '')) END) <= " + count).Tables[0];
 
                 // A count of zero or less adds no child rows, but the header stays in the tree.
                 for (int i = 1; i <= count; i++)
