@@ -142,6 +142,8 @@ namespace Torvoza.Erp
                     key.DefaultValue = 0;
                 else if (key.DataType == typeof(Guid))
                     key.DefaultValue = Guid.Empty;
+                else if (key.DataType.IsValueType)
+                    key.DefaultValue = Activator.CreateInstance(key.DataType);
                 else
                     key.DefaultValue = "";
             }
@@ -291,11 +293,10 @@ namespace Torvoza.Erp
                 column.AllowDBNull = true;
                 if (isDef)
                 {
-                    // Value-type columns get 0 and all others get "", so a DateTime or Guid column
-                    // would be given an int default.
+                    // Value-type columns get their type's zero value and all others get "".
                     if (column.DataType.IsValueType)
                     {
-                        column.DefaultValue = 0;
+                        column.DefaultValue = Activator.CreateInstance(column.DataType);
                     }
                     else
                     {
