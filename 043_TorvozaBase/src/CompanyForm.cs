@@ -313,7 +313,6 @@ namespace Torvoza.Base
             this.bteBank.FilterCaption = "编号";
             this.bteBank.FieldCaptionList = new string[] {
                 LanguageManager.GetLanguage(LanguageModuleID, "", "编号"),
-                LanguageManager.GetLanguage(LanguageModuleID, "", "公司名称"),
                 LanguageManager.GetLanguage(LanguageModuleID, "", "开户银行"),
                 LanguageManager.GetLanguage(LanguageModuleID, "", "账户"),
                 LanguageManager.GetLanguage(LanguageModuleID, "", "开户名")
@@ -385,6 +384,10 @@ namespace Torvoza.Base
         private void ToolbarSave_Click(object sender, ItemClickEventArgs e)
         {
 
+            // Pushes any value still held in the focused editor into the bound row before the row
+            // is read and saved.
+            this.BindingContext[_DsMain.Tables[MAINTABLE]].EndCurrentEdit();
+
             if (!CheckBeforeSave())
             {
                 return;
@@ -393,10 +396,6 @@ namespace Torvoza.Base
             {
                 return;
             }
-
-            // Pushes any value still held in the focused editor into the bound row before the row
-            // is read and saved.
-            this.BindingContext[_DsMain.Tables[MAINTABLE]].EndCurrentEdit();
 
             // OrganizationID is not data-bound, so it is written into the row by hand. It is
             // Guid.Empty when none was picked.
