@@ -99,7 +99,7 @@ namespace Torvoza.Base
         {
             if (_dtSizeClass != null)
             {
-                string SizeClass = gvInput.GetFocusedRowCellValue("__SizeClass__").ToString();
+                string SizeClass = Convert.ToString(gvInput.GetFocusedRowCellValue("__SizeClass__"));
                 ShowSizeCaption(SizeClass);
             }
         }
@@ -230,11 +230,15 @@ namespace Torvoza.Base
                     dlg.Caption = "调用BarTender模板,请稍候...";
                     System.Threading.Thread.Sleep(1000);
 
-                    Seagull.BarTender.Print.Engine btEngine = new Seagull.BarTender.Print.Engine(true);
-                    // The template is printed as stored; this code passes no data source or copy
-                    // count to it.
-                    Seagull.BarTender.Print.LabelFormatDocument btFormat = btEngine.Documents.Open(btwFileName);
-                    btFormat.Print();
+                    using (Seagull.BarTender.Print.Engine btEngine = new Seagull.BarTender.Print.Engine(true))
+                    {
+                        // The template is printed as stored; this code passes no data source or copy
+                        // count to it.
+                        Seagull.BarTender.Print.LabelFormatDocument btFormat = btEngine.Documents.Open(btwFileName);
+                        btFormat.Print();
+                        btFormat.Close(Seagull.BarTender.Print.SaveOptions.DoNotSaveChanges);
+                        btEngine.Stop();
+                    }
                 }
             }
             catch (Exception ex)
@@ -393,6 +397,7 @@ namespace Torvoza.Base
                 RegistryKey registry = Registry.LocalMachine;
                 RegistryKey key1 = registry.CreateSubKey("SOFTWARE\\RegentPlugin");
                 key1.SetValue("OutPut", path.Trim());
+                key1.Close();
                 registry.Close();
             }
         }
@@ -400,9 +405,10 @@ namespace Torvoza.Base
         private string GetOutPutPath()
         {
             RegistryKey registry = Registry.LocalMachine;
-            RegistryKey key1 = registry.CreateSubKey("SOFTWARE\\RegentPlugin");
+            RegistryKey key1 = registry.OpenSubKey("SOFTWARE\\RegentPlugin");
             // "D:" is returned when no folder has been remembered yet.
-            string outputPath = key1.GetValue("OutPut", "D:").ToString();
+            string outputPath = key1 == null ? "D:" : key1.GetValue("OutPut", "D:").ToString();
+            if (key1 != null) key1.Close();
             return outputPath;
         }
 

@@ -12,6 +12,11 @@ namespace Seagull.BarTender.Print
         Failure
     }
 
+    public enum SaveOptions
+    {
+        DoNotSaveChanges
+    }
+
     /// <summary>The print engine; its documents are label templates (.btw).</summary>
     public class Engine : IDisposable
     {
@@ -21,6 +26,9 @@ namespace Seagull.BarTender.Print
         }
 
         public Documents Documents { get; private set; }
+
+        /// <summary>Stops the engine; nothing runs behind this stand-in.</summary>
+        public void Stop() { }
 
         public void Dispose() { }
     }
@@ -48,5 +56,8 @@ namespace Seagull.BarTender.Print
         {
             return Result.Success;
         }
+
+        /// <summary>Closes the document; the template file is left as it is.</summary>
+        public void Close(SaveOptions options) { }
     }
 }
