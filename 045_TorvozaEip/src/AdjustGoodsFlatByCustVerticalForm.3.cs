@@ -201,12 +201,13 @@ namespace Torvoza.Eip
         {
             #region 对AutoAdjustWorker线程结束判断
 
-            // Cancelling only signals the worker; it may still be busy when RunWorkerAsync is
-            // called below.
+            // Cancelling only signals the worker and it may stay busy for a while, so this click
+            // only cancels and does not start a new run.
             if (autoAdjustWorker.IsBusy)
             {
                 // 如果线程正在工作，请取消自动调货线程
                 autoAdjustWorker.CancelAsync();
+                return;
             }
 
             #endregion 对AutoAdjustWorker线程结束判断
