@@ -533,6 +533,7 @@ namespace Torvoza.Eip
                                     // 获取此次匹配的可调货的调出方Size数据
                                     var outSize = outSizeData.Where(x => ConvertService.ConvertToInt(x["ID"]) == outID);
                                     int outSizeCount = outSize.Count();
+                                    outStockRow["NeatCode"] = DBNull.Value;
                                     // 根据调出方各尺码可用库存与调入方待调数量的匹配情况，标记调出方的齐码类型
                                     if (outSizeCount > 0)
                                     {
