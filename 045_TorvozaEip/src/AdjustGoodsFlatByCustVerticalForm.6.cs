@@ -360,7 +360,7 @@ namespace Torvoza.Eip
             DataView dv = bdgSorting.advBandedGridView1.DataSource as DataView;
             // Narrows the main grid to the single goods line being moved. EndMove depends on this
             // to find that row at index 0.
-            dv.RowFilter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND StockID = '{3}' AND StockType = {4}", strGoods_No, strColorID, strLong, strStockID, stockType);
+            dv.RowFilter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND StockID = '{3}' AND StockType = {4}", strGoods_No.Replace("'", "''"), strColorID.Replace("'", "''"), strLong.Replace("'", "''"), strStockID.Replace("'", "''"), stockType);
 
             // 显示明细窗口
             splitContainerControl1.PanelVisibility = SplitPanelVisibility.Both;
@@ -394,7 +394,7 @@ namespace Torvoza.Eip
             dv.RowFilter = string.Empty;
 
             // 定位到原焦点行
-            int index = dv.Table.Rows.IndexOf(drFocused);
+            int index = bdgSorting.advBandedGridView1.GetRowHandle(dv.Cast<DataRowView>().ToList().FindIndex(x => x.Row == drFocused));
             if (index >= 0)
             {
                 bdgSorting.advBandedGridView1.MakeRowVisible(index, true);
