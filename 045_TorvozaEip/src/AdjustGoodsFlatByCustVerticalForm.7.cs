@@ -569,23 +569,36 @@ namespace Torvoza.Eip
                         if (!File.Exists(fileNameNew))
                         {
                             Crc32 crc = new Crc32();
-                            ZipOutputStream newFile = new ZipOutputStream(File.Create(fileNameNew));
-                            newFile.SetLevel(5);
-                            FileStream fis = File.OpenRead(ff);
-                            byte[] filebuff = new byte[fis.Length];
-                            fis.Read(filebuff, 0, filebuff.Length);
-                            // The entry's size and CRC are set up front from the whole file read
-                            // into memory. A file larger than int range cannot be buffered this
-                            // way.
-                            ZipEntry zipentry = new ZipEntry(fname) { DateTime = DateTime.Now, Size = fis.Length };
-                            fis.Close();
-                            crc.Reset();
-                            crc.Update(filebuff);
-                            zipentry.Crc = crc.Value;
-                            newFile.PutNextEntry(zipentry);
-                            newFile.Write(filebuff, 0, filebuff.Length);
-                            newFile.Finish();
-                            newFile.Close();
+                            FileStream zipStream = null;
+                            FileStream fis = null;
+                            try
+                            {
+                                zipStream = File.Create(fileNameNew);
+                                ZipOutputStream newFile = new ZipOutputStream(zipStream);
+                                newFile.SetLevel(5);
+                                fis = File.OpenRead(ff);
+                                byte[] filebuff = new byte[fis.Length];
+                                fis.Read(filebuff, 0, filebuff.Length);
+                                // The entry's size and CRC are set up front from the whole file read
+                                // into memory. A file larger than int range cannot be buffered this
+                                // way.
+                                ZipEntry zipentry = new ZipEntry(fname) { DateTime = DateTime.Now, Size = fis.Length };
+                                fis.Close();
+                                crc.Reset();
+                                crc.Update(filebuff);
+                                zipentry.Crc = crc.Value;
+                                newFile.PutNextEntry(zipentry);
+                                newFile.Write(filebuff, 0, filebuff.Length);
+                                newFile.Finish();
+                                newFile.Close();
+                            }
+                            catch
+                            {
+                                if (fis != null) fis.Close();
+                                if (zipStream != null) zipStream.Close();
+                                File.Delete(fileNameNew);
+                                throw;
+                            }
                             GC.Collect();
                             if (File.Exists(fileNameNew))
                             {
