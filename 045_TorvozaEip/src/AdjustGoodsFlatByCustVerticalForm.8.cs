@@ -243,7 +243,7 @@ namespace Torvoza.Eip
                             // The pair is removed from the caller's dtOutInItem, not from
                             // dtDistinct. It still goes to the parent-channel query below, and
                             // only the drOut null check there keeps it from producing entries.
-                            dtOutInItem.AsEnumerable().Where(x => x["OutItem"] == item["OutItem"] && x["InItem"] == item["InItem"])
+                            dtOutInItem.AsEnumerable().Where(x => object.Equals(x["OutItem"], item["OutItem"]) && object.Equals(x["InItem"], item["InItem"]))
                                 .ToList().ForEach(x => dtOutInItem.Rows.Remove(x));
                             // AcceptChanges commits the removals so they do not linger as pending
                             // changes on the caller's table.
@@ -260,7 +260,7 @@ namespace Torvoza.Eip
                         // customer match only if they are the same channel.
                         if (accountCustomerFrom.Equals(accountCustomerTo, System.StringComparison.OrdinalIgnoreCase))
                         {
-                            dtOutInItem.AsEnumerable().Where(x => x["OutItem"] == item["OutItem"] && x["InItem"] == item["InItem"])
+                            dtOutInItem.AsEnumerable().Where(x => object.Equals(x["OutItem"], item["OutItem"]) && object.Equals(x["InItem"], item["InItem"]))
                                 .ToList().ForEach(x => dtOutInItem.Rows.Remove(x));
                             dtOutInItem.AcceptChanges();
                         }
