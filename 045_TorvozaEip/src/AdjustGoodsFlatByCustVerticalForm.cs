@@ -471,6 +471,7 @@ namespace Torvoza.Eip
                 this.bteTemp.Text = ConvertService.ConvertToString(dr["SmartSortingID"]);
                 ShowTemp(this.bteTemp.Text);
             }
+            form.Dispose();
         }
         /// <summary>
         /// 配置调货输出项目
