@@ -175,7 +175,7 @@ namespace Dorvitec.FgsForms
                 {
                     // Matching on ID and abbreviation keeps the discounts already typed for
                     // channels that are still selected.
-                    selectRow = dtOriginal.Select("Customer_ID = '" + dr[0] + "' AND CustomerAbbrev = '" + dr[1] + "'");
+                    selectRow = dtOriginal.Select("Customer_ID = '" + dr[0].ToString().Replace("'", "''") + "' AND CustomerAbbrev = '" + dr[1].ToString().Replace("'", "''") + "'");
                     if (selectRow != null && selectRow.Length > 0)
                     {
                         isNew = false;
@@ -289,10 +289,10 @@ namespace Dorvitec.FgsForms
 
             DataTable dt1 = dtSelect.Copy();
 
-            // Reads the channel grid's table, so channels must be bound before goods. The default
-            // prices come per channel and goods from this call, and the standard prices from the
-            // next.
-            DataTable defaultPrice = PriceBatchAdjust.GetDefaultPriceByDiscount(dtCustomer.GetDataTableDataSet(),
+            // Reads the channel grid's table; with no channels bound yet only the general rows are
+            // built. The default prices come per channel and goods from this call, and the standard
+            // prices from the next.
+            DataTable defaultPrice = dtCustomer == null ? new DataTable() : PriceBatchAdjust.GetDefaultPriceByDiscount(dtCustomer.GetDataTableDataSet(),
                 dt1.GetDataTableDataSet()).Tables[0];
             DataTable commonDataTable = Goods.GetGoodsStandardPrice(dt1);
 
@@ -329,7 +329,7 @@ namespace Dorvitec.FgsForms
                     // selected. Other goods start from the goods price table.
                     selectRow =
                         dtPrice2.Select("Goods_No = '" + dr["Goods_No"] + "' AND Goods_Name = '" + dr["Goods_Name"] +
-                                        "'");
+                                        "' AND Customer_ID = '" + GeneralCustomer + "'");
                     if (selectRow != null && selectRow.Length > 0)
                     {
                         isNew = false;
@@ -484,7 +484,7 @@ namespace Dorvitec.FgsForms
             // Trim makes the filter match IDs that carry padding. Only the focused channel's rows
             // show, and this runs again whenever the focus changes.
             string filterExpression =
-              $" Trim(Customer_ID) = '{gvCustomer.GetFocusedRowCellValue("Customer_ID").ConvertToString()}'";
+              $" Trim(Customer_ID) = '{gvCustomer.GetFocusedRowCellValue("Customer_ID").ConvertToString().Trim()}'";
             gvPrice.ActiveFilter.Add(gvPrice.Columns["Customer_ID"],
                 new ColumnFilterInfo(filterExpression, ""));
         }
@@ -798,6 +798,11 @@ namespace Dorvitec.FgsForms
                     DataTable dtCustomer = Torvoza.Fgs.Agent.Generic.GetCustomerList(GlobalRegent.StaticUserID, true, true, true, true);
                     SetCustomerDataSource(dtCustomer);
                     SetDiscountDataSource(dtCustomer);
+                    DataTable dtGoods = GetSelectGoods();
+                    if (Torvoza.Common.GenericCommon.IsHasRow(dtGoods))
+                    {
+                        SetPriceDataSource(dtGoods);
+                    }
                 }
             }
             // OK is enabled only on the last page, so saving always follows a refresh.
