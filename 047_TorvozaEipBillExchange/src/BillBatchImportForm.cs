@@ -302,6 +302,7 @@ namespace Torvoza.Eip.BillExchange
                 {
                     if (!CheckData()) return;
                     DtImport = this.Import();
+                    if (DtImport == null) return;
                 }
 
                 DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -372,7 +373,7 @@ namespace Torvoza.Eip.BillExchange
                 }
 
                 //显示有问题的记录
-                GridViewerForm childForm = new GridViewerForm(dtErrData);
+                using (GridViewerForm childForm = new GridViewerForm(dtErrData))
                 {
                     childForm.Text = "错误信息";
                     // Highlights the row-number column so users can find the failing Excel rows.
@@ -508,65 +509,72 @@ namespace Torvoza.Eip.BillExchange
             }
 
             //取出所有的列表值+++++++++++++++
-            using (FileStream fsFile = File.OpenRead(bteFile.Text))
+            try
             {
-                IWorkbook workbook = WorkbookFactory.Create(fsFile);
-
-                //读取工作表
-                ISheet sheet = workbook.GetSheet(cboSheetName.Text);
-
-                //读取表头
-                IRow header = sheet.GetRow(0);
-                // A sheet with no first row leaves the existing mapping untouched.
-                if (header == null)
-                    return;
-
-                //判断“Excel字段”下拉列表框中的数据是否已经存在
-                DataTable dt = (DataTable)dgMain.DataSource;
-
-                // Old mappings are cleared first, so headers from a previously chosen sheet do not
-                // survive.
-                GenericCommon.SetDataTableFieldValue("ExcelField", "", dt);
-
-                List<string> noFieldList = new List<string>();
-                if (dt != null)
+                using (FileStream fsFile = File.OpenRead(bteFile.Text))
                 {
-                    // Header cells are matched to system fields by exact FieldName. A match fills
-                    // ExcelField and ticks the field.
-                    for (int i = 0; i < header.LastCellNum; i++)
-                    {
-                        string str = "";
-                        if (header.GetCell(i) != null)
-                            if (header.GetCell(i).CellType == CellType.Numeric)
-                                str = header.GetCell(i).NumericCellValue.ConvertToString();
-                            else
-                                str = header.GetCell(i).StringCellValue;
-                        else
-                            continue;
+                    IWorkbook workbook = WorkbookFactory.Create(fsFile);
 
-                        // Single quotes are doubled to keep the DataTable.Select filter valid for
-                        // headers that contain apostrophes.
-                        DataRow dr = GenericCommon.GetDataRowByDataTableSelect(dt, String.Format("FieldName = '{0}'", str.Replace("'", "''")));
-                        if (dr != null)
+                    //读取工作表
+                    ISheet sheet = workbook.GetSheet(cboSheetName.Text);
+
+                    //读取表头
+                    IRow header = sheet.GetRow(0);
+                    // A sheet with no first row leaves the existing mapping untouched.
+                    if (header == null)
+                        return;
+
+                    //判断“Excel字段”下拉列表框中的数据是否已经存在
+                    DataTable dt = (DataTable)dgMain.DataSource;
+
+                    // Old mappings are cleared first, so headers from a previously chosen sheet do not
+                    // survive.
+                    GenericCommon.SetDataTableFieldValue("ExcelField", "", dt);
+
+                    List<string> noFieldList = new List<string>();
+                    if (dt != null)
+                    {
+                        // Header cells are matched to system fields by exact FieldName. A match fills
+                        // ExcelField and ticks the field.
+                        for (int i = 0; i < header.LastCellNum; i++)
                         {
-                            dr["ExcelField"] = str;
-                            dr["Select"] = true;
-                        }
-                        else
-                        {
-                            // Headers with no matching field are offered in the dropdown for
-                            // manual mapping.
-                            noFieldList.Add(str);
+                            string str = "";
+                            if (header.GetCell(i) != null)
+                                if (header.GetCell(i).CellType == CellType.Numeric)
+                                    str = header.GetCell(i).NumericCellValue.ConvertToString();
+                                else
+                                    str = header.GetCell(i).StringCellValue;
+                            else
+                                continue;
+
+                            // Single quotes are doubled to keep the DataTable.Select filter valid for
+                            // headers that contain apostrophes.
+                            DataRow dr = GenericCommon.GetDataRowByDataTableSelect(dt, String.Format("FieldName = '{0}'", str.Replace("'", "''")));
+                            if (dr != null)
+                            {
+                                dr["ExcelField"] = str;
+                                dr["Select"] = true;
+                            }
+                            else
+                            {
+                                // Headers with no matching field are offered in the dropdown for
+                                // manual mapping.
+                                noFieldList.Add(str);
+                            }
                         }
                     }
-                }
 
-                ricb.Items.Clear();
-                noFieldList.ForEach(m => ricb.Items.Add(m));
-                //向表格控件里面注入相应的控件++++++++++++++++++++++++
-                gvMain.Columns["ExcelField"].ColumnEdit = ricb;
-                gvMain.Columns["ExcelField"].OptionsColumn.AllowEdit = true;
-                ricb.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+                    ricb.Items.Clear();
+                    noFieldList.ForEach(m => ricb.Items.Add(m));
+                    //向表格控件里面注入相应的控件++++++++++++++++++++++++
+                    gvMain.Columns["ExcelField"].ColumnEdit = ricb;
+                    gvMain.Columns["ExcelField"].OptionsColumn.AllowEdit = true;
+                    ricb.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+                }
+            }
+            catch (Exception ex)
+            {
+                BusinessCommon.ShowMessage(ex.Message, "提醒");
             }
         }
 
@@ -689,16 +697,24 @@ namespace Torvoza.Eip.BillExchange
                     }
                 }
 
-                using (FileStream fs = new FileStream(strFilePath, FileMode.Create, FileAccess.Write))
+                try
                 {
-                    book.Write(fs);//向打开的这个xls文件中写入mySheet表并保存。
-                    fs.Close();
-
-                    if (File.Exists(strFilePath))
+                    using (FileStream fs = new FileStream(strFilePath, FileMode.Create, FileAccess.Write))
                     {
-                        //  打开文件 
-                        System.Diagnostics.Process.Start(strFilePath);
+                        book.Write(fs);//向打开的这个xls文件中写入mySheet表并保存。
+                        fs.Close();
+
+                        if (File.Exists(strFilePath))
+                        {
+                            //  打开文件 
+                            System.Diagnostics.Process.Start(strFilePath);
+                        }
                     }
+                }
+                catch (IOException ex)
+                {
+                    BusinessCommon.ShowMessage(ex.Message, "提醒");
+                    return false;
                 }
 
                 return true;
@@ -790,8 +806,8 @@ namespace Torvoza.Eip.BillExchange
             //导入的数据至少为1条
             if (!GenericCommon.IsHasRow(dtImport)) return;
 
-            GridViewerForm childForm = new GridViewerForm(dtImport);
-            childForm.ShowDialog();
+            using (GridViewerForm childForm = new GridViewerForm(dtImport))
+                childForm.ShowDialog();
         }
 
         /// <summary>
