@@ -93,8 +93,12 @@ namespace Torvoza.Eip.BillExchange
                         }
                     }
                 }
-                // The rows are reduced to distinct combinations of the ID, goods, size class and
-                // extra display columns. This keeps an item that appears in both stages from being
+                if (isConcatAmount && !columnGoodsList.Contains(billInfo.BillPriceFieldName))
+                {
+                    columnGoodsList.Add(billInfo.BillPriceFieldName);
+                }
+                // The rows are reduced to distinct combinations of the ID, goods, size class, price
+                // and extra display columns. This keeps an item that appears in both stages from being
                 // walked twice.
                 dtGoodsDetailA = dtGoodsDetailA.DefaultView.ToTable(true, columnGoodsList.ToArray());
             }
@@ -286,7 +290,7 @@ namespace Torvoza.Eip.BillExchange
                                 // When balance prices are hidden, the price column and any column
                                 // whose name contains "discount" are written blank. The comparison
                                 // ignores case.
-                                if (billInfo.IsHideBalancePrice && (addKeyName.ToLower() == billInfo.BillPriceFieldName.ToLower() || addKeyName.ToLower().Contains("discount")))
+                                if (billInfo.IsHideBalancePrice && ((!string.IsNullOrEmpty(billInfo.BillPriceFieldName) && addKeyName.ToLower() == billInfo.BillPriceFieldName.ToLower()) || addKeyName.ToLower().Contains("discount")))
                                 {
                                     row.CreateCell(++columnIndex).SetCellValue(string.Empty);
                                 }
@@ -316,25 +320,25 @@ namespace Torvoza.Eip.BillExchange
                             row.CreateCell(++columnIndex).SetCellValue(Torvoza.Core.ConvertService.ConvertToString(dr[addKeyName]));
                         }
                     }
+                }
 
-                    // When balance prices are hidden, an empty cell still takes the amount
-                    // position so later columns keep their place.
-                    if (billInfo.IsHideBalancePrice)
-                        row.CreateCell(++columnIndex).SetCellValue(string.Empty);
-                    else
+                // When balance prices are hidden, an empty cell still takes the amount
+                // position so later columns keep their place.
+                if (billInfo.IsHideBalancePrice)
+                    row.CreateCell(++columnIndex).SetCellValue(string.Empty);
+                else
+                {
+                    if (!string.IsNullOrWhiteSpace(billInfo.BillPriceFieldName) && dtDetailExpand.Columns.Contains(billInfo.BillPriceFieldName))
                     {
-                        if (!string.IsNullOrWhiteSpace(billInfo.BillPriceFieldName) && dtDetailExpand.Columns.Contains(billInfo.BillPriceFieldName))
-                        {
-                            decimal qty = 0.00M;
-                            if (billInfo.IsHasSS)
-                                qty = Core.ConvertService.ConvertToDecimal(dr["SsQuantity"]);
-                            else
-                                qty = Core.ConvertService.ConvertToDecimal(dr["Quantity"]);
-                            // With a second stage, the amount uses the second-stage quantity. For
-                            // example, SsQuantity 3 times price 12.5 gives 37.5.
-                            decimal amount = qty * Core.ConvertService.ConvertToDecimal(dr[billInfo.BillPriceFieldName]);
-                            row.CreateCell(++columnIndex).SetCellValue(ConvertService.ConvertToString(GlobalObject.SizeQtyFieldTypeDecimal ? ConvertToDouble(amount) : ConvertService.ConvertToInt(amount)));
-                        }
+                        decimal qty = 0.00M;
+                        if (billInfo.IsHasSS)
+                            qty = Core.ConvertService.ConvertToDecimal(dr["SsQuantity"]);
+                        else
+                            qty = Core.ConvertService.ConvertToDecimal(dr["Quantity"]);
+                        // With a second stage, the amount uses the second-stage quantity. For
+                        // example, SsQuantity 3 times price 12.5 gives 37.5.
+                        decimal amount = qty * Core.ConvertService.ConvertToDecimal(dr[billInfo.BillPriceFieldName]);
+                        row.CreateCell(++columnIndex).SetCellValue(ConvertService.ConvertToString(GlobalObject.SizeQtyFieldTypeDecimal ? ConvertToDouble(amount) : ConvertService.ConvertToInt(amount)));
                     }
                 }
             }
@@ -633,19 +637,16 @@ namespace Torvoza.Eip.BillExchange
                     columnIndex += sizeCount;
                     row.CreateCell(++columnIndex).SetCellValue(GlobalObject.SizeQtyFieldTypeDecimal ? ConvertToDouble(tempRowSumQty) : Torvoza.Core.ConvertService.ConvertToInt(tempRowSumQty));
                     // 从视图类扩展
-                    if (billInfo.AddDisplayColumns != null)
+                    if (!string.IsNullOrWhiteSpace(billInfo.BillPriceFieldName))
                     {
-                        if (!string.IsNullOrWhiteSpace(billInfo.BillPriceFieldName))
+                        // A zero amount total is written as an empty cell.
+                        if (sumAmount == 0)
                         {
-                            // A zero amount total is written as an empty cell.
-                            if (sumAmount == 0)
-                            {
-                                row.CreateCell(amountColumnIndex).SetCellValue(string.Empty);
-                            }
-                            else
-                            {
-                                row.CreateCell(amountColumnIndex).SetCellValue(Convert.ToString(sumAmount));
-                            }
+                            row.CreateCell(amountColumnIndex).SetCellValue(string.Empty);
+                        }
+                        else
+                        {
+                            row.CreateCell(amountColumnIndex).SetCellValue(Convert.ToString(sumAmount));
                         }
                     }
                 }
