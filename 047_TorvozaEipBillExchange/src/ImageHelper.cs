@@ -39,10 +39,10 @@ namespace Torvoza.Eip.BillExchange
             if (goodsNO.Contains("*"))
                 goodsNO = goodsNO.Replace("*", "");
 
-            // Only the file name is URL-encoded, so a space in it becomes "+", not "%20". The base
+            // Only the file name is URL-encoded, and a space in it is written as "%20". The base
             // address and folder are joined as given, so a trailing slash on the address gives a
             // double slash.
-            return url + "/" + dir + "/" + HttpUtility.UrlEncode(goodsNO + "." + format);
+            return url + "/" + dir + "/" + HttpUtility.UrlEncode(goodsNO + "." + format).Replace("+", "%20");
         }
     }
 }
