@@ -445,12 +445,12 @@ namespace Torvoza.Eip.BillExchange
                                         if (!billInfo.HasLocation)
                                         {
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo));
+                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo.Replace("'", "''")));
                                         }
                                         else
                                         {
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo, "Location", barcode));
+                                                string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo.Replace("'", "''"), "Location", barcode));
                                         }
 
                                         string detailID = "";
@@ -1429,7 +1429,8 @@ namespace Torvoza.Eip.BillExchange
 
                                                 for (int i = 0; i < AdditionalFileName.Length; i++)
                                                 {
-                                                    if (string.IsNullOrWhiteSpace(ConvertService.ConvertToString(columnTitle.Cells.Count - 1)))
+                                                    int cellIndex = columnTitle.Cells.Count - AdditionalFileName.Length + i;
+                                                    if (string.IsNullOrWhiteSpace(ConvertService.ConvertToString(columnTitle.GetCell(cellIndex))))
                                                     {
                                                         continue;
                                                     }
@@ -1437,32 +1438,32 @@ namespace Torvoza.Eip.BillExchange
                                                     if (drGoodsDetail.Table.Columns.Contains(AdditionalFileName[i]))
                                                     {
 
-                                                        if (row.GetCell(columnTitle.Cells.Count - 1) != null)
+                                                        if (row.GetCell(cellIndex) != null)
                                                         {
 
                                                             if (dtGoodsDetail.Columns[AdditionalFileName[i]].DataType == typeof(decimal))
                                                             {
                                                                 drGoodsDetail[AdditionalFileName[i]]
-                                                                        = ConvertService.ConvertToDecimal(getCellValue(row.GetCell(columnTitle.Cells.Count - 1)));
+                                                                        = ConvertService.ConvertToDecimal(getCellValue(row.GetCell(cellIndex)));
                                                             }
                                                             else if (dtGoodsDetail.Columns[AdditionalFileName[i]].DataType == typeof(DateTime))
                                                             {
-                                                                if (row.GetCell(columnTitle.Cells.Count - 1).CellType == CellType.Numeric)
+                                                                if (row.GetCell(cellIndex).CellType == CellType.Numeric)
                                                                 {
-                                                                    short dataformat = row.GetCell(columnTitle.Cells.Count - 1).CellStyle.DataFormat;
+                                                                    short dataformat = row.GetCell(cellIndex).CellStyle.DataFormat;
 
                                                                     if (dataformat == 0x0e || dataformat == 0x1f || dataformat == 57 || dataformat == 58 || dataformat == 0x14 || dataformat == 180 || dataformat == 181
                                                                     || dataformat == 184)
                                                                         drGoodsDetail[AdditionalFileName[i]]
-                                                                            = row.GetCell(columnTitle.Cells.Count - 1).DateCellValue;
+                                                                            = row.GetCell(cellIndex).DateCellValue;
                                                                     else
                                                                         drGoodsDetail[AdditionalFileName[i]]
                                                                                 = DBNull.Value;
                                                                 }
-                                                                else if (row.GetCell(columnTitle.Cells.Count - 1).CellType == CellType.String)
+                                                                else if (row.GetCell(cellIndex).CellType == CellType.String)
                                                                 {
                                                                     DateTime time;
-                                                                    if (DateTime.TryParse(row.GetCell(columnTitle.Cells.Count - 1).ToString(), out time))
+                                                                    if (DateTime.TryParse(row.GetCell(cellIndex).ToString(), out time))
                                                                         drGoodsDetail[AdditionalFileName[i]]
                                                                                 = time;
                                                                     else
@@ -1476,11 +1477,11 @@ namespace Torvoza.Eip.BillExchange
                                                             else if (dtGoodsDetail.Columns[AdditionalFileName[i]].DataType == typeof(int))
                                                             {
                                                                 drGoodsDetail[AdditionalFileName[i]]
-                                                                    = ConvertService.ConvertToInt(row.GetCell(columnTitle.Cells.Count - 1).NumericCellValue);
+                                                                    = ConvertService.ConvertToInt(row.GetCell(cellIndex).NumericCellValue);
                                                             }
                                                             else
                                                                 drGoodsDetail[AdditionalFileName[i]]
-                                                                    = ConvertService.ConvertToString(row.GetCell(columnTitle.Cells.Count - 1));
+                                                                    = ConvertService.ConvertToString(row.GetCell(cellIndex));
                                                         }
                                                     }
                                                 }
@@ -1590,7 +1591,7 @@ namespace Torvoza.Eip.BillExchange
                 if (colName!=null && colName.Length>0)
                 {
                     fields = new List<ImportField>();
-                    colName.ToList().ForEach(s => fields.Add(new ImportField { FieldName = "货号", Remark = "", OrderIndex = 0, AllowEmpty = false, Select = true }));
+                    colName.ToList().ForEach(s => fields.Add(new ImportField { FieldName = s, Remark = "", OrderIndex = fields.Count, AllowEmpty = false, Select = true }));
                 }
                 else
                     fields = new List<ImportField>
@@ -1756,7 +1757,7 @@ namespace Torvoza.Eip.BillExchange
                                 }
                             }
 
-                            if (_titleCol_Size.Count > titleCol_Size.Count)
+                            if (_titleCol_Size.Count > titleCol_Size.Count && dtError.Columns.Count == 0)
                                 titleCol_Size = _titleCol_Size;
 
                             continue;
