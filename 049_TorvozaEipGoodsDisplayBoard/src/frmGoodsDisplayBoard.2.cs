@@ -256,23 +256,30 @@ namespace Torvoza.Eip.GoodsDisplayBoard
             QueryManager manager = new QueryManager();
 
             manager.Clear();
-            manager.AddCondition("Customer_ID", this.bteSelectCustomer_ISP.GetData(), QueryManager.ConditionType.In);
-            manager.AddCondition("Warehouse_No", this.bteSelectWarehouse_ISP.GetData(), QueryManager.ConditionType.In);
+            DateTime beginDate = DateTime.MinValue;
+            DateTime endDate = DateTime.MinValue;
+            this.Invoke((MethodInvoker)delegate
+            {
+                manager.AddCondition("Customer_ID", this.bteSelectCustomer_ISP.GetData(), QueryManager.ConditionType.In);
+                manager.AddCondition("Warehouse_No", this.bteSelectWarehouse_ISP.GetData(), QueryManager.ConditionType.In);
 
-            // Checked goods values are sent as a separate table, alongside the plain conditions.
-            DataTable criteriaTable = Torvoza.Eip.Controls.Common.CheckedItems2DataTable(cbeQueryGoodsValue_ISP);
-            // The placeholder "无" shown for blank values is turned back into an empty string, so
-            // the query receives what the data holds.
-            ReplaceEmpty(criteriaTable);
-            // The table is named QueryGoodsValue before it is added, since that name identifies it
-            // within the condition set.
-            criteriaTable.TableName = "QueryGoodsValue";
-            manager.AddCondition("QueryGoodsType", this.cbxQueryGoodsType_ISP.Text, QueryManager.ConditionType.Equal);
-            manager.QueryCondition.Tables.Add(criteriaTable);
-            manager.AddCondition("Target", this.cbxTarget_ISP.Text, QueryManager.ConditionType.Equal);
+                // Checked goods values are sent as a separate table, alongside the plain conditions.
+                DataTable criteriaTable = Torvoza.Eip.Controls.Common.CheckedItems2DataTable(cbeQueryGoodsValue_ISP);
+                // The placeholder "无" shown for blank values is turned back into an empty string, so
+                // the query receives what the data holds.
+                ReplaceEmpty(criteriaTable);
+                // The table is named QueryGoodsValue before it is added, since that name identifies it
+                // within the condition set.
+                criteriaTable.TableName = "QueryGoodsValue";
+                manager.AddCondition("QueryGoodsType", this.cbxQueryGoodsType_ISP.Text, QueryManager.ConditionType.Equal);
+                manager.QueryCondition.Tables.Add(criteriaTable);
+                manager.AddCondition("Target", this.cbxTarget_ISP.Text, QueryManager.ConditionType.Equal);
+                beginDate = deBegin_ISP.DateTime;
+                endDate = deEnd_ISP.DateTime;
+            });
 
             //获取数据
-            ResultDataSet r = GlobalDisplayBoard.GoodsGetDataByID(0, GlobalObject.UserID, deBegin_ISP.DateTime, deEnd_ISP.DateTime, manager.QueryCondition);
+            ResultDataSet r = GlobalDisplayBoard.GoodsGetDataByID(0, GlobalObject.UserID, beginDate, endDate, manager.QueryCondition);
             // The result is wrapped in an array so extra values can travel with it. The goods-sold
             // worker adds the target text as a second element.
             e.Result = new object[] { r };
@@ -577,14 +584,23 @@ namespace Torvoza.Eip.GoodsDisplayBoard
             QueryManager manager = new QueryManager();
 
             manager.Clear();
-            manager.AddCondition("Customer_ID", bteSelectCustomer_AOPSS.GetData(), QueryManager.ConditionType.In);
-            manager.AddCondition("Goods_No", bteSelectGoods_AOPSS.GetData(), QueryManager.ConditionType.In);
-            manager.AddCondition("Target", cbxTarget_AOPSS.Text, QueryManager.ConditionType.Equal);
+            string target = null;
+            DateTime beginDate = DateTime.MinValue;
+            DateTime endDate = DateTime.MinValue;
+            this.Invoke((MethodInvoker)delegate
+            {
+                manager.AddCondition("Customer_ID", bteSelectCustomer_AOPSS.GetData(), QueryManager.ConditionType.In);
+                manager.AddCondition("Goods_No", bteSelectGoods_AOPSS.GetData(), QueryManager.ConditionType.In);
+                target = cbxTarget_AOPSS.Text;
+                beginDate = deBegin_AOPSS.DateTime;
+                endDate = deEnd_AOPSS.DateTime;
+            });
+            manager.AddCondition("Target", target, QueryManager.ConditionType.Equal);
             //获取数据
-            ResultDataSet r = GlobalDisplayBoard.GoodsGetDataByID(2, GlobalObject.UserID, deBegin_AOPSS.DateTime, deEnd_AOPSS.DateTime, manager.QueryCondition);
+            ResultDataSet r = GlobalDisplayBoard.GoodsGetDataByID(2, GlobalObject.UserID, beginDate, endDate, manager.QueryCondition);
             // The target text is passed along with the result so the completed handler sees the
             // value used for this query.
-            e.Result = new object[] { r, cbxTarget_AOPSS.Text };
+            e.Result = new object[] { r, target };
         }
 
 
