@@ -483,6 +483,7 @@ namespace Torvoza.Eip.GoodsDisplayBoard
             this.MenuDateType.Manager.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(Manager_ItemClick);
             // The date shortcut links share one handler. That handler decides which begin/end pair
             // the next menu choice applies to.
+            lk_ISP.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.dateLabel_LinkClicked);
             lk_SIC.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.dateLabel_LinkClicked);
             lk_AOPSS.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.dateLabel_LinkClicked);
             lk_PASBA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.dateLabel_LinkClicked);
