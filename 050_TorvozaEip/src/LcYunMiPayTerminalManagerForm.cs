@@ -423,7 +423,7 @@ namespace Torvoza.Eip
                 {
                     // The error notes are written back into the user's own file and then opened,
                     // so the file must not be open elsewhere.
-                    using (FileStream file = System.IO.File.Open(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    using (FileStream file = System.IO.File.Open(fileName, FileMode.Create, FileAccess.ReadWrite))
                     {
                         workbook.Write(file);
                         file.Close();
@@ -496,8 +496,8 @@ namespace Torvoza.Eip
                     importFields.Add(new ImportField() { FieldName = fields[i], Remark = "", OrderIndex = i, AllowEmpty = false, Select = true });
                 }
                 // Each caption column's order index follows on from the fixed fields. With one
-                // fixed field, sindex starts at 0.
-                var sindex = importFields.Count - 1;
+                // fixed field, sindex starts at 1.
+                var sindex = importFields.Count;
                 foreach (var pair in captions)
                 {
                     importFields.Add(new ImportField() { FieldName = pair.Value, Remark = "", OrderIndex = sindex, AllowEmpty = true, Select = true });
@@ -612,7 +612,7 @@ namespace Torvoza.Eip
                     if (ErrorRowCount <= 0)
                     {
                         //检查渠道号是否重复
-                        var dataRowGroups = dtImport.AsEnumerable().GroupBy(a => new { Customer_ID= a[strCustomerName].ToString().TrimEnd(), MachineID= a["机器号"].ToString() });
+                        var dataRowGroups = dtImport.AsEnumerable().GroupBy(a => new { Customer_ID= a[strCustomerName].ToString().TrimEnd(), MachineID= dtImport.Columns.Contains("机器号") ? a["机器号"].ToString() : string.Empty });
                         var dataRowGroupsError = dataRowGroups.Where(a => a.Count() > 1);
                         if (dataRowGroupsError.Count() > 0)
                         {
@@ -638,7 +638,7 @@ namespace Torvoza.Eip
                 }
                 if (ErrorRowCount > 0)
                 {
-                    using (FileStream file = System.IO.File.Open(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    using (FileStream file = System.IO.File.Open(fileName, FileMode.Create, FileAccess.ReadWrite))
                     {
                         workbook.Write(file);
                         file.Close();
@@ -881,7 +881,7 @@ namespace Torvoza.Eip
 
             if (selectForm.ShowDialog() == DialogResult.OK)
             {
-                gvPartner.SetFocusedRowCellValue("Customer_ID", ConvertService.ConvertToString(selectForm.DataRowReturn["Customer_ID"]).Trim());
+                gvPartner.EditingValue = ConvertService.ConvertToString(selectForm.DataRowReturn["Customer_ID"]).Trim();
                 gvPartner.SetFocusedRowCellValue("Abbrev", ConvertService.ConvertToString(selectForm.DataRowReturn["Abbrev"]).Trim());
                 // Validating right after setting the value runs the existence and duplicate checks
                 // on the chosen channel.
