@@ -163,6 +163,10 @@ namespace Torvoza.Eip
         private void barItemAdd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Each click creates a new dialog, which replaces the one used for caption lookups.
+            if (selectFilter != null)
+            {
+                selectFilter.Dispose();
+            }
             selectFilter = CreateSelect.GetSelect(this.selectType);
             // The new group is one above the current largest, so a max of 3 gives 4. It is
             // computed before the dialog opens.
@@ -197,6 +201,10 @@ namespace Torvoza.Eip
                 return;
             }
 
+            if (selectFilter != null)
+            {
+                selectFilter.Dispose();
+            }
             selectFilter = CreateSelect.GetSelect(this.selectType);
             int iGroupID = ConvertService.ConvertToInt(gvCustomerCondition.GetFocusedRowCellValue("GroupID"));
 
