@@ -379,7 +379,7 @@ namespace Torvoza.Eip
                 if (this._ReturnValue.Tables.Contains("RepOffice"))
                 {
                     this.bteRepOffice.Tag = this._ReturnValue.Tables["RepOffice"];
-                    this.bteRepOffice.Text = Utility.StringConnecter(this._ReturnValue.Tables["RepOffice"], "RepOffice", ",");
+                    this.bteRepOffice.Text = Utility.StringConnecter(this._ReturnValue.Tables["RepOffice"], "RepOffice_ID", ",");
                 }
                 if (this._ReturnValue.Tables.Contains("Customer"))
                 {
