@@ -200,6 +200,8 @@ namespace Torvoza.Eip
             {
                 _DsMain = dsTemp.Copy();
                 SetDataBinding();
+                if (_DsMain.Tables[MAINTABLE].Rows.Count > 0)
+                    rgType.SelectedIndex = ConvertService.ConvertToInt(_DsMain.Tables[MAINTABLE].Rows[0]["Type"]);
             }
             else
             {
