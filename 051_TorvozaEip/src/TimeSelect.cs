@@ -173,6 +173,10 @@ namespace Torvoza.Eip
             DataTable dt = gcTime.DataSource as DataTable;
             foreach (DataRow dr in dt.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 string beginTime = ConvertService.ConvertToString(dr["StartTime"]);
                 string endTime = ConvertService.ConvertToString(dr["EndTime"]);
                 TimeSpan ts1 = DateTime.Parse(this.teBegin.Text).Subtract(DateTime.Parse(beginTime));
@@ -186,7 +190,7 @@ namespace Torvoza.Eip
                 ts1 = DateTime.Parse(this.teEnd.Text).Subtract(DateTime.Parse(beginTime));
                 ts2 = DateTime.Parse(endTime).Subtract(DateTime.Parse(this.teEnd.Text));
                 //选择结束时间候落在已存在的时间段中
-                if (ts1.TotalSeconds >= 0 && ts2.TotalSeconds > 0)
+                if (ts1.TotalSeconds > 0 && ts2.TotalSeconds > 0)
                 {
                     Message = "时间段不能交叉";
                     return false;
@@ -312,6 +316,7 @@ namespace Torvoza.Eip
             this.teEnd.EditValue = new System.DateTime(2011, 6, 10, 0, 0, 0, 0);
             this.teEnd.Location = new System.Drawing.Point(168, 12);
             this.teEnd.Name = "teEnd";
+            this.teEnd.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.teEnd.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.teEnd.Properties.Mask.EditMask = "t";
