@@ -180,14 +180,14 @@ namespace Torvoza.Eip
             {
                 BusinessCommon.UpdateCurrentGridRow(this.gvSpiltGoods);
             }
-            else if (e.Column.FieldName == "Deliver_Date")
+            if (e.Column.FieldName == "Deliver_Date")
             {
                 this.gvSpiltGoods.FocusedColumn = this.gvSpiltGoods.Columns["Price"];
             }
             else if (e.Column.FieldName == "Quantity" && e.RowHandle > -1)
             {
                 DataRow currentRow = this.gvSpiltGoods.GetDataRow(e.RowHandle);
-                if (Convert.ToInt32(currentRow["Quantity"]) < Convert.ToInt32(e.Value))
+                if (ConvertToInt(currentRow["Quantity"]) < ConvertToInt(e.Value))
                 {
                     BusinessCommon.ShowMessage("要拆分的数量不能大于订单数量!", "");
                     this.gvSpiltGoods.SetRowCellValue(e.RowHandle, e.Column, currentRow["Quantity"]);
@@ -551,7 +551,7 @@ namespace Torvoza.Eip
                 {
                     // All rows of one split must share the first row's remark. ISNULL makes a null
                     // remark match an empty one.
-                    if (targetDataRow.Length != dtSplitData.Select(string.Format("ID = {0} AND ISNULL(Remark,'') = '{1}'", ConvertToInt(row["ID"]), ConvertToString(targetDataRow[0]["Remark"]).Trim())).Length)
+                    if (targetDataRow.Length != dtSplitData.Select(string.Format("ID = {0} AND ISNULL(Remark,'') = '{1}'", ConvertToInt(row["ID"]), ConvertToString(targetDataRow[0]["Remark"]).Trim().Replace("'", "''"))).Length)
                     {
                         BusinessCommon.ShowMessage("相同序号下，需要保持一致", "");
                         return false;
