@@ -1164,7 +1164,7 @@ namespace Torvoza.Eip
             {
 
                 System.Data.DataTable dt = BusinessCommon.BillListAddNewRow(DataSource, cKey, BILLID, typeof(Torvoza.Fgs.Agent.ShopMove),
-                new string[] { BILLID,"MoveDate","Posted","TOutShop","TinShop" },
+                new string[] { BILLID,"Move_Date","Posted","TOutShop","TinShop" },
                 new object[] { cKey, deMoveDate.DateTime, chkPosted.Checked, this.selToutShop.Value, this.selTinShop.Value });
 
                 if (dt != null) DataSource = dt;
@@ -1803,7 +1803,7 @@ namespace Torvoza.Eip
 
             if (BusinessCommon.ExistGoodsID2((System.Data.DataTable)this.dgGoodsDetail.DataSource, goodsID, ref rNO))
             {
-                string s = LanguageManager.GetLanguage("", "SameGoodsIDLine", "货号重复\n行号:" + rNO).Replace("0", rNO.ToString());
+                string s = LanguageManager.GetLanguage("", "SameGoodsIDLine", "货号重复\n行号:0").Replace("0", rNO.ToString());
                 BusinessCommon.ShowMessage(s, "");
                 gvGoodsDetail.FocusedRowHandle = rNO - 1;
                 return;
@@ -1977,6 +1977,7 @@ namespace Torvoza.Eip
 
             gvGoodsDetail.Columns["Quantity"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             gvGoodsDetail.Columns["Amount"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            gvGoodsDetail.Columns["InPrice"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
 
             gvGoodsDetail.Columns[BILLID].Visible = false;
             gvGoodsDetail.Columns[GOODSDETAILID].Visible = false;
