@@ -633,7 +633,7 @@ namespace Torvoza.Eip
             }
             else if (this.gvSSGoodsDetail.FocusedColumn.FieldName == "Discount")
             {
-                string Disinput = e.Value.ToString();
+                string Disinput = ConvertService.ConvertToString(e.Value);
                 decimal Discount;
                 try
                 {
@@ -658,7 +658,7 @@ namespace Torvoza.Eip
             }
             else if (this.gvSSGoodsDetail.FocusedColumn.FieldName == "UnitPrice")
             {
-                string Priceinput = e.Value.ToString();
+                string Priceinput = ConvertService.ConvertToString(e.Value);
                 decimal price;
                 try
                 {
@@ -696,8 +696,8 @@ namespace Torvoza.Eip
             }
             if (drBill != null && drBill.Length > 0)
             {
-                setRow["UnitPrice"] = drBill[0]["BalancePrice"];
-                setRow["BalancePrice"] = drBill[0]["UnitPrice"];
+                setRow["UnitPrice"] = drBill[0]["UnitPrice"];
+                setRow["BalancePrice"] = drBill[0]["BalancePrice"];
             }
             else
             {
@@ -749,7 +749,7 @@ namespace Torvoza.Eip
             // 1.
             if (BusinessCommon.ExistGoodsID2(this._DsMain.Tables[SSGOODDETAILTABLE], sGoodsNo, ref row))
             {
-                string sMessage = LanguageManager.GetLanguage("", "SameGoodsIDLine", "货号重复\n行号:" + row.ToString()).Replace("0", row.ToString());
+                string sMessage = LanguageManager.GetLanguage("", "SameGoodsIDLine", "货号重复\n行号:0").Replace("0", row.ToString());
                 BusinessCommon.ShowMessage(sMessage);
                 this.gvSSGoodsDetail.FocusedRowHandle = row - 1;
                 return;
@@ -765,7 +765,7 @@ namespace Torvoza.Eip
             SetPrice(this.gvSSGoodsDetail.GetFocusedDataRow(), sGoodsNo, this.sltCustomer.Value);
 
             this.gvSSGoodsDetail.FocusedColumn = this.gvSSGoodsDetail.Columns["Quantity"];
-            ShowDetail();
+            ShowSSDetail();
             BusinessControlComm.ShowPicture(true, gvSSGoodsDetail);
         }
 
@@ -1459,14 +1459,14 @@ namespace Torvoza.Eip
 
         private void gvDeliveryList_DoubleClick(object sender, EventArgs e)
         {
-            if (this.dgGoodsDetail.DataSource == null)
+            if (this.dgDeliveryList.DataSource == null)
             {
                 return;
             }
 
-            if (gvGoodsDetail.FocusedColumn.FieldName.Equals("Quantity"))
+            if (gvDeliveryList.FocusedColumn.FieldName.Equals("Quantity"))
             {
-                OpenSizeDetailFormOriginal();
+                OpenSizeDetailDeList();
             }
         }
 
@@ -1642,6 +1642,8 @@ namespace Torvoza.Eip
                 PageIndex = 1;
             if (e.Page.Equals(this.xtraTabPage4))
                 PageIndex = 2;
+            if (e.Page.Equals(this.xtraTabPage3))
+                PageIndex = 3;
             // Opening the shipped or difference tab refreshes the shipped side first.
             if (e.Page.Equals(this.xtraTabPage1))
             {
