@@ -459,6 +459,7 @@ namespace Torvoza.Eip
                 {
                     BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "", "请选择收货店铺！"), "");
                     sltCustomer.Focus();
+                    gvSSGoodsDetail.HideEditor();
                     return;
                 }
 
@@ -565,8 +566,8 @@ namespace Torvoza.Eip
                 drRefs = _DsRefBill.Tables[SSGOODDETAILTABLE].Select("Goods_No = '" + goodsNo + "'");
             if (drRefs != null && drRefs.Length > 0)
             {
-                setRow["UnitPrice"] = drRefs[0]["BalancePrice"];
-                setRow["BalancePrice"] = drRefs[0]["UnitPrice"];
+                setRow["UnitPrice"] = drRefs[0]["UnitPrice"];
+                setRow["BalancePrice"] = drRefs[0]["BalancePrice"];
             }
             else
             {
@@ -620,7 +621,7 @@ namespace Torvoza.Eip
             {
                 // The localized text replaces the character "0" with the row number, so any 0
                 // elsewhere in the message is replaced too.
-                string strMessage = LanguageManager.GetLanguage("", "SameGoodsIDLine", "货号重复\n行号:" + rowIndex)
+                string strMessage = LanguageManager.GetLanguage("", "SameGoodsIDLine", "货号重复\n行号:0")
                     .Replace("0", rowIndex.ToString());
                 BusinessCommon.ShowMessage(strMessage, "");
                 gvSSGoodsDetail.FocusedRowHandle = rowIndex - 1;
@@ -828,12 +829,12 @@ namespace Torvoza.Eip
             f.SetGoodsColorEditor(BusinessCommon.GoodsGetColorList(goods_id));
             f.SetGoodsLongEditor(BusinessCommon.GoodsGetLongList(goods_id));
 
-            if (ConvertService.ConvertToInt(gvGoodsDetail.GetFocusedRowCellValue("Quantity")) == 0) ShowDetail();
+            if (ConvertService.ConvertToInt(gvDeliveryList.GetFocusedRowCellValue("Quantity")) == 0) ShowDeliveryDetail();
 
             string[] strGoodsSizeHeader = new string[_MaxSizeCount];
             for (int iNum = 1; iNum <= _MaxSizeCount; iNum++)
             {
-                strGoodsSizeHeader[iNum - 1] = gvSizeDetail.Columns["S" + iNum.ToString()].Caption;
+                strGoodsSizeHeader[iNum - 1] = gvDeliveryListDetail.Columns["S" + iNum.ToString()].Caption;
             }
             f.SetGoodsSizeHeader(strGoodsSizeHeader, _MaxSizeCount);
 
@@ -1291,6 +1292,7 @@ namespace Torvoza.Eip
             // The draft's delivery plan ID is stored so that a later save carries it on the header
             // row.
             DeliveryAdviceID = dsTemp.Tables[MAINTABLE].Rows[0]["DeliveryAdviceID"].ToString();
+            bteDeliveryID.Text = GenericCommon.StringConnecter(mTable, "BoxNo", ",");
             DataSet dsDeliveryList = MergeShopTinByBox.SelectBoxData(DeliveryAdviceID, dsTable);
             GetList(dsDeliveryList);
         }
