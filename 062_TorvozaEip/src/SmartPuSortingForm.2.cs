@@ -253,7 +253,12 @@ namespace Torvoza.Eip
                         }
                     }
                 }
-                else drDetail[fieldSize] = 0; 
+                else
+                {
+                    int nDetailCurrent = ConvertService.ConvertToInt(drDetail[fieldSize]);
+                    foreach (DataRow dr in drOtherInfos) dr[fieldSize] = ConvertService.ConvertToInt(dr[fieldSize]) + nDetailCurrent;
+                    drDetail[fieldSize] = 0;
+                }
             }
         }
 
@@ -295,6 +300,7 @@ namespace Torvoza.Eip
             // allocated.
             usable += ConvertService.ConvertToInt(drDetail[customerID]);
             drDetail[customerID] = DBNull.Value;
+            drDetail["UsableStockQuantity"] = usable;
             // Read but not used below.
             int sumAssignQuantity = ConvertService.ConvertToInt(drDetail["SumAssignQuantity"]);
 
