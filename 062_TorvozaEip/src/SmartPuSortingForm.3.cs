@@ -430,7 +430,7 @@ namespace Torvoza.Eip
                     var saveData = this.GetSaveData(dtQuantity);
 
                     // The save is refused when no row has a nonzero quantity.
-                    if (!GenericCommon.IsHasRow(saveData.Tables[0]))
+                    if (saveData == null || !GenericCommon.IsHasRow(saveData.Tables[0]))
                     {
                         BusinessCommon.ShowMessage(LanguageManager.GetLanguage("Common", "ARG", "请输入配货数量"), LanguageManager.GetLanguage("Common", "#00WINDOW_ARG"));
                         return;
@@ -469,7 +469,7 @@ namespace Torvoza.Eip
 
                     var saveData = this.GetSaveDataHorz(dtQuantity);
 
-                    if (!GenericCommon.IsHasRow(saveData.Tables[0]))
+                    if (saveData == null || !GenericCommon.IsHasRow(saveData.Tables[0]))
                     {
                         BusinessCommon.ShowMessage(LanguageManager.GetLanguage("Common", "ARG", "请输入配货数量"), LanguageManager.GetLanguage("Common", "#00WINDOW_ARG"));
                         return;
@@ -525,7 +525,7 @@ namespace Torvoza.Eip
         /// </summary>
         private DataSet GetSaveData(DataTable dt)
         {
-            // A null table returns null, which the caller then indexes without checking.
+            // A null table returns null, which the caller treats as nothing to save.
             if (dt == null)
             {
                 return null;
