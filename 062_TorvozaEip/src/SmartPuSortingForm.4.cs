@@ -166,6 +166,7 @@ namespace Torvoza.Eip
                         }
                     }
                 }
+                frmDifferentQuantity.Dispose();
                 // Returns false whenever any row was over stock, even after the user adjusted
                 // quantities in the dialog, so the caller has to check again before saving.
                 return false;
@@ -260,9 +261,9 @@ namespace Torvoza.Eip
             dt.Columns.Add("OwnQty", typeof(string));
             dt.Columns.Add("StockQty", typeof(string));
             // Allocatable quantity is the smaller of own and stock quantity, with nulls treated as
-            // 0; the columns are strings, so the comparison is done by the expression engine on
-            // those values.
-            dt.Columns.Add("CanSortingQty", typeof(string), "iif(IsNull(OwnQty,0) <= IsNull(StockQty,0), OwnQty, StockQty)");
+            // 0; the columns are strings, so the expression converts them to numbers before
+            // comparing.
+            dt.Columns.Add("CanSortingQty", typeof(string), "iif(Convert(IsNull(OwnQty,'0'), 'System.Decimal') <= Convert(IsNull(StockQty,'0'), 'System.Decimal'), OwnQty, StockQty)");
             dt.Columns.Add("SortingQty", typeof(string));
             return dt;
         }
