@@ -164,9 +164,9 @@ namespace Torvoza.Eip
                     return;
                 DataRow DataRow = gvDetailHorz.GetDataRow(gvDetailHorz.FocusedRowHandle);
                 DataTable dtDetialHorz = (DataTable)dgDetailHorz.DataSource;
-                // Goods_No and ColorID are placed unescaped into the filter, so a quote in either
-                // breaks Select.
-                DataRow[] rows = dtDetialHorz.Select("Goods_No = '" + DataRow["Goods_No"].ToString() + "' AND ColorID = '" + DataRow["ColorID"].ToString() + "'");
+                // Goods_No and ColorID have their quotes doubled before they are placed into the
+                // filter.
+                DataRow[] rows = dtDetialHorz.Select("Goods_No = '" + DataRow["Goods_No"].ToString().Replace("'", "''") + "' AND ColorID = '" + DataRow["ColorID"].ToString().Replace("'", "''") + "'");
                 if (rows.Length != 0)
                 {
                     foreach (DataRow dr in rows)
@@ -363,7 +363,7 @@ namespace Torvoza.Eip
 
 
             // Only the first matching rule row is used; a detail row with no rule row is skipped.
-            DataRow[] drs = dtOweData.Select("Customer_ID = '" + customerID + "' AND Goods_No = '" + goodsNo + "' AND ColorID = '" + colorID + "' AND Long = '" + goodsLong + "'");
+            DataRow[] drs = dtOweData.Select("Customer_ID = '" + customerID.Replace("'", "''") + "' AND Goods_No = '" + goodsNo.Replace("'", "''") + "' AND ColorID = '" + colorID.Replace("'", "''") + "' AND Long = '" + goodsLong.Replace("'", "''") + "'");
             if (drs.Length == 0)
                 return;
             DataRow drOweData = drs[0];
