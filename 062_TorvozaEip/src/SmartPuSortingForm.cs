@@ -124,6 +124,7 @@ namespace Torvoza.Eip
         string strModuleID = "Torvoza.Fgs.DAL.SmartPuSortingFind";
         string strSchemeName = "智能铺货输出项目";
         private IContainer components = null;
+        private BackgroundWorker _currentPictureWorker = null;
 
         public SmartPuSortingForm()
         {
@@ -317,6 +318,11 @@ namespace Torvoza.Eip
                             if (this.IsCustomerColumn(gvColumn))
                                 this.SortingHorz(dr, gvColumn.FieldName);
                         }
+                    }
+                    foreach (GridColumn gvColumn in this.gvDetailHorz.Columns)
+                    {
+                        if (this.IsCustomerColumn(gvColumn))
+                            UpdateAmountHorz(gvColumn.FieldName);
                     }
                 }
             }
@@ -545,12 +551,12 @@ namespace Torvoza.Eip
         }
 
         /// <summary>
-        /// A new worker starts on every focus change, so the picture shown is from whichever lookup
-        /// finishes last.
+        /// A new worker starts on every focus change, and only the latest worker's picture is shown.
         /// </summary>
         private void BackgroupShowPicture(string goodsNo, string colorID)
         {
             BackgroundWorker shopPictureWorker = new BackgroundWorker();
+            this._currentPictureWorker = shopPictureWorker;
             shopPictureWorker.DoWork += backWorkShopPicture_DoWork;
             shopPictureWorker.RunWorkerCompleted += backWorkShopPicture_RunWorkerCompleted;
             shopPictureWorker.RunWorkerAsync(new string[] { goodsNo, colorID });
@@ -562,12 +568,20 @@ namespace Torvoza.Eip
         /// </summary>
         private void backWorkShopPicture_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (sender != this._currentPictureWorker)
+            {
+                Image stale = e.Result as Image;
+                if (stale != null) stale.Dispose();
+                return;
+            }
+            Image previous = this.pictureEdit1.Image;
             if (e.Result == null)
             {
                 this.pictureEdit1.Image = null;
             }
             else
                 this.pictureEdit1.Image = e.Result as Image;
+            if (previous != null && previous != this.pictureEdit1.Image) previous.Dispose();
         }
 
         private void backWorkShopPicture_DoWork(object sender, DoWorkEventArgs e)
