@@ -227,13 +227,15 @@ namespace Torvoza.Eip
             BusinessControlComm.ShowPicture(true, gvDetail);
         }
 
+        private System.ComponentModel.BackgroundWorker latestPictureWorker;
+
         // 后台显示图片
         private void BackgroupShowPicture(string goodsNo, string colorID)
         {
-            // Every focus change starts its own worker with no cancellation, so when the user
-            // moves quickly the picture shown is whichever request finished last, not always the
-            // one for the current row.
+            // Every focus change starts its own worker; only the most recently started one may
+            // set the picture, so the picture shown belongs to the current row.
             System.ComponentModel.BackgroundWorker worker = new System.ComponentModel.BackgroundWorker();
+            latestPictureWorker = worker;
             worker.DoWork += new System.ComponentModel.DoWorkEventHandler(backWorkShopPicture_DoWork);
             worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(backWorkShopPicture_RunWorkerCompleted); // 声明完成事件
             worker.RunWorkerAsync(new string[] { goodsNo, colorID });
@@ -244,6 +246,7 @@ namespace Torvoza.Eip
             // RunWorkerCompleted is raised on the thread that started the worker, so the picture
             // control can be set here; if DoWork threw, reading e.Result raises that error again
             // at this line.
+            if (sender != latestPictureWorker) return;
             pictureEdit1.Image = (Image)e.Result;
         }
         // 异步获取图片
