@@ -396,8 +396,8 @@ namespace Torvoza.Eip
                 DataTable dtOtherInfo = (DataTable)dgOtherInfoHorz.DataSource;
                 DataRow dr = GenericCommon.GetDataRowByDataTableSelect(dtOtherInfo, filter);
                 // The remaining owed quantity is the row's total owed ('合计') minus the summed
-                // assignment; this assumes an owed row exists for the focused size.
-                int val = dr["合计"].ConvertToInt() - gvDetailHorz.GetFocusedRowCellValue("SumAssignQuantity").ConvertToInt();
+                // assignment; a size with no owed row counts as owing nothing.
+                int val = (dr?["合计"].ConvertToInt() ?? 0) - gvDetailHorz.GetFocusedRowCellValue("SumAssignQuantity").ConvertToInt();
 
                 gvDetailHorz.SetRowCellValue(gvDetailHorz.FocusedRowHandle, "SUMOrderOweDetail", val);
 
