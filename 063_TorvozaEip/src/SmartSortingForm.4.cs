@@ -119,8 +119,9 @@ namespace Torvoza.Eip
                 if (XtraMessageBox.Show("配货未完成，请确认是否退出？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                     e.Cancel = true;
             }
-            // The occupy-stock refresh is stopped even if closing is cancelled.
-            SortingUpdateOccupyStock.StopUpdateOccupyStock();
+            // The occupy-stock refresh is stopped only when closing goes ahead.
+            if (!e.Cancel)
+                SortingUpdateOccupyStock.StopUpdateOccupyStock();
         }
 
         private void btnSerchDetail_Click(object sender, EventArgs e)
