@@ -59,8 +59,8 @@ namespace Torvoza.Eip
                 string strFilter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND OrderID = '{4}' AND ItemKey = 'UsableStock'"
                     , drDetail["Goods_No"], drDetail["ColorID"], drDetail["Long"], drDetail["Customer_ID"], drDetail["OrderID"]);
 
-                // drStock is used below without a null check. If a detail row has no matching
-                // UsableStock row, the size comparison fails on it.
+                // If a detail row has no matching UsableStock row, its usable stock is read as 0
+                // in the size comparison.
                 DataRow drStock = GenericCommon.GetDataRowByDataTableSelect(dsStock.Tables[0], strFilter);
 
                 // drOwn is only looked up while the over-order check is enabled. When the check is
@@ -105,13 +105,13 @@ namespace Torvoza.Eip
                     // length, so the shared stock is checked against the total allocated across
                     // the whole grid, not against this one row. Example: two customers at 4 and 3
                     // with stock 6 gives 7 > 6, and both rows are flagged.
-                    if (sumAssignQuantity > ConvertService.ConvertToInt(drStock[fieldName]))
+                    if (sumAssignQuantity > ConvertService.ConvertToInt(drStock?[fieldName]))
                     {
                         isOk = false;
                     }
 
                     if (!isOk)
-                        AddDiffRow(drDetail, dtDiff, values[i - 1], drDetail[fieldName], drOwn == null ? 0 : drOwn[fieldName], drStock[fieldName]);
+                        AddDiffRow(drDetail, dtDiff, values[i - 1], drDetail[fieldName], drOwn == null ? 0 : drOwn[fieldName], drStock == null ? 0 : drStock[fieldName]);
 
                 }
             }
@@ -291,9 +291,8 @@ namespace Torvoza.Eip
             dt.Columns.Add("StockQty", typeof(string));
             // CanSortingQty is a computed column: the smaller of OwnQty and StockQty, with null
             // read as 0 for the comparison. Example: OwnQty 5 and StockQty 3 give 3. The columns
-            // are strings, so the comparison follows DataColumn expression conversion rules rather
-            // than plain integer order.
-            dt.Columns.Add("CanSortingQty", typeof(string), "iif(IsNull(OwnQty,0) <= IsNull(StockQty,0), OwnQty, StockQty)");
+            // are strings, so both sides are converted to integers before they are compared.
+            dt.Columns.Add("CanSortingQty", typeof(string), "iif(IsNull(Convert(OwnQty, 'System.Int32'),0) <= IsNull(Convert(StockQty, 'System.Int32'),0), OwnQty, StockQty)");
             return dt;
         }
         #endregion
@@ -420,7 +419,7 @@ namespace Torvoza.Eip
                             , drSubTempDetail["Goods_No"], drSubTempDetail["ColorID"], drSubTempDetail["Long"], fieldName);
 
                         DataRow drDetailHorz = GenericCommon.GetDataRowByDataTableSelect(dtDetailHorz, strFilter);
-                        if (drDetailHorz != null)
+                        if (drDetailHorz != null && dtDetailHorz.Columns.Contains(ConvertService.ConvertToString(drSubTempDetail["OrderID"])))
                         {
                             //赋值
                             drDetailHorz[ConvertService.ConvertToString(drSubTempDetail["OrderID"])] = drSubTempDetail[fieldName];
