@@ -173,9 +173,9 @@ namespace Torvoza.Eip
                     string customerID = ConvertService.ConvertToString(drSelectRow["Customer_ID"]);
                     string abbrev = ConvertService.ConvertToString(drSelectRow["Abbrev"]);
                     string dyID = ConvertService.ConvertToString(drSelectRow["OrderID"]);
-                    // A store with several selected orders is counted only once, using the first
-                    // order found. Its other orders are not added in.
-                    if (dtResult.Select("店铺编号='" + customerID + "'").Length > 0) continue;
+                    // A store with several selected orders gets one row, and each of its selected
+                    // orders is added into that row.
+                    DataRow[] drExisting = dtResult.Select("店铺编号='" + customerID + "'");
 
                     decimal totalAmount = 0;
                     int quantity = 0;
@@ -200,6 +200,13 @@ namespace Torvoza.Eip
                         int qty = ConvertService.ConvertToInt(drDetail[dyID]);
                         totalAmount += unitPrice * qty;
                         quantity += qty;
+                    }
+
+                    if (drExisting.Length > 0)
+                    {
+                        drExisting[0]["数量"] = ConvertService.ConvertToInt(drExisting[0]["数量"]) + quantity;
+                        drExisting[0]["金额"] = ConvertService.ConvertToDecimal(drExisting[0]["金额"]) + totalAmount;
+                        continue;
                     }
 
                     DataRow newrow = dtResult.NewRow();
