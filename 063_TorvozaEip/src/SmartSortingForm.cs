@@ -451,8 +451,7 @@ namespace Torvoza.Eip
 
                         // The OrderOweDetail row is matched by goods, color, length, customer and
                         // order, trimmed and case-insensitive. When nothing matches, drRow is null
-                        // and the size update below throws on the first size that has a positive
-                        // quantity.
+                        // and only the usable stock rows get the released quantity back.
                         var rs = dtOtherInfo.AsEnumerable().Where(r => ConvertService.ConvertToString(r["Goods_No"]).Trim().Equals(dr["goods_No"].ToString().Trim(), StringComparison.OrdinalIgnoreCase)
                             && ConvertService.ConvertToString(r["ColorID"]).Trim().Equals(dr["colorID"].ToString().Trim(), StringComparison.OrdinalIgnoreCase)
                             && ConvertService.ConvertToString(r["Long"]).Trim().Equals(dr["Long"].ToString().Trim(), StringComparison.OrdinalIgnoreCase)
@@ -477,7 +476,7 @@ namespace Torvoza.Eip
                                 {
                                     d[colName] = ConvertService.ConvertToInt(d[colName]) + ConvertService.ConvertToInt(dr[colName]);
                                 }
-                                if (ConvertService.ConvertToInt(dr[colName]) > 0)
+                                if (drRow != null && ConvertService.ConvertToInt(dr[colName]) > 0)
                                     drRow[colName] = ConvertService.ConvertToInt(drRow[colName]) + ConvertService.ConvertToInt(dr[colName]);
                             }
                             //清空明细
