@@ -517,11 +517,12 @@ namespace Torvoza.Eip
         /// </summary>
         private void RefreshSizeListByColorLong(string colorID, string longNo)
         {
-            // A negative handle means no data row is focused, for example the new-item row or a
-            // group row, so there is no row to read.
-            if (gvStockAlertSet.FocusedRowHandle < 0)  return;
+            // A negative handle other than the new-item row means no data row is focused, for
+            // example a group row, so there is no row to read.
+            if (gvStockAlertSet.FocusedRowHandle < 0 && !gvStockAlertSet.IsNewItemRow(gvStockAlertSet.FocusedRowHandle))  return;
 
             DataRow dataRow = gvStockAlertSet.GetFocusedDataRow();
+            if (dataRow == null)  return;
 
             //如果货号为空，直接返回
             string goodsNo = ConvertService.ConvertToString(dataRow["Goods_No"]).Trim();
@@ -909,9 +910,9 @@ namespace Torvoza.Eip
 		/// <param name="e"></param>
 		private void gvStockAlertSet_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
 		{
-            // Rows are validated only while editing. Negative handles, such as the new-item row,
-            // are skipped.
-            if (this.CurrentEditStatus == EditStatus.None || e.RowHandle < 0) return;
+            // Rows are validated only while editing. Negative handles other than the new-item row,
+            // such as group rows, are skipped.
+            if (this.CurrentEditStatus == EditStatus.None || (e.RowHandle < 0 && !this.gvStockAlertSet.IsNewItemRow(e.RowHandle))) return;
 
             DataTable dt = (DataTable)dgvStockAlertSet.DataSource;
             DataRow dr = this.gvStockAlertSet.GetDataRow(e.RowHandle);
@@ -919,7 +920,7 @@ namespace Torvoza.Eip
             bool ischonfu = false;          //是否重复的标志
             string filter = "";             //判断是否存在的语法
 
-            if (dr.RowState == DataRowState.Deleted || dr.RowState == DataRowState.Detached)
+            if (dr.RowState == DataRowState.Deleted || (dr.RowState == DataRowState.Detached && !this.gvStockAlertSet.IsNewItemRow(e.RowHandle)))
                 return;
 
             string channelID = ConvertService.ConvertToString(dr["ChannelID"]).Trim();
@@ -1128,7 +1129,7 @@ namespace Torvoza.Eip
                 // The context menu does not open over column headers or in the designer.
                 if (!this.DesignMode && !info.InColumnPanel)
                 {
-                    popupMenuContext.ShowPopup(Control.MousePosition);
+                    popupMenu1.ShowPopup(Control.MousePosition);
                 }
             }
         }
