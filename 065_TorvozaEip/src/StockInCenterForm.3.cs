@@ -264,9 +264,9 @@ namespace Torvoza.Eip
 
                             detailQty = detailQty - ConvertService.ConvertToInt(goodsIntegrateInputer1.barcodeScan1.Quantity);
                             // The notice total is the scanned total including this scan plus
-                            // |detailQty|. With a total of 50 and detailQty -10 it is 60, or 66 at
+                            // detailQty. With a total of 50 and detailQty 10 it is 60, or 66 at
                             // 0.1.
-                            int allowMaxQty = allowmaxQty + Math.Abs(detailQty);//厂家到货通知数量
+                            int allowMaxQty = allowmaxQty + detailQty;//厂家到货通知数量
 
                             if (overPercentage > 0)
                             {
