@@ -269,7 +269,7 @@ namespace Torvoza.Eip
                 WarehouseNo = sltInItem.Value;
 
             //客户、仓库均确定后，可录入条码。
-            BusinessControlComm.SetBarcodeScanByOption(goodsIntegrateInputer1.barcodeScan1, sltOutItem.Value, "Ware_BillScanTextMode");
+            BusinessControlComm.SetBarcodeScanByOption(goodsIntegrateInputer1.barcodeScan1, sltInItem.Value, "Ware_BillScanTextMode");
         }
 
 
@@ -327,11 +327,9 @@ namespace Torvoza.Eip
                 BillType = ConvertService.ConvertToString(billDR["BillType"]);
                 txtRemark.Text = ConvertService.ConvertToString(billDR["备注"]);
                 cbxPickingUserNo.Text = ConvertService.ConvertToString(billDR["拣货人"]);
+                string loadedStatus = ConvertService.ConvertToString(billDR["状态"]);
                 if (gvBillData.Columns.ColumnByFieldName("状态") != null && gvBillData.Columns.ColumnByFieldName("状态").Visible)
-                    gvBillData.SetFocusedRowCellValue("状态", "未处理");
-                // The status is reset to 未处理 in both the grid and _DsMain. SetCompleteStatus reads
-                // _DsMain, so this keeps the edit controls enabled for the newly focused bill.
-                _DsMain.Tables[0].Rows[0]["状态"] = "未处理";
+                    gvBillData.SetFocusedRowCellValue("状态", loadedStatus);
                 cbxScanUserNo.Text = ConvertService.ConvertToString(billDR["扫描人"]);
             }
             ShowBoxDetail(false);
