@@ -399,7 +399,7 @@ namespace Torvoza.Eip
             {
                 if (!this.DesignMode)
                 {
-                    popupMenu1.ShowPopup(this.PointToScreen(e.Location));
+                    popupMenu1.ShowPopup(((System.Windows.Forms.Control)sender).PointToScreen(e.Location));
                 }
             }
         }
