@@ -266,12 +266,12 @@ namespace Torvoza.Eip
                                     if (ciCurrent > ciImport)
                                     {
                                         decimal dAllowPercent = dPerCent;
-                                        if (dAllowPercent <= 0 && isIgnoreWarehouseOption == false)
+                                        if (dAllowPercent <= 0)
                                         {
                                             BusinessCommon.ShowMessage("采购收货数不能超出采购数(按货号控制)", "提示");
                                             return false;
                                         }
-                                        if (ciImport * (1 + dAllowPercent) < ciCurrent && isIgnoreWarehouseOption == false)
+                                        if (ciImport * (1 + dAllowPercent) < ciCurrent)
                                         {
                                             BusinessCommon.ShowMessage("采购收货数不能超出采购数百分比", "提示");
                                             return false;
@@ -288,7 +288,7 @@ namespace Torvoza.Eip
                                 // summed difference. For example, 120 packed with a difference sum
                                 // of -20 gives 100 planned. With a 0.1 allowance, 120 is more than
                                 // 110, so completion is refused.
-                                int ciTempImport = ciTempCurrent - Math.Abs(ciDiffQty);
+                                int ciTempImport = ciTempCurrent + ciDiffQty;
                                 if (ciTempCurrent > ciTempImport)
                                 {
                                     decimal dAllowPercent = dPerCent;
