@@ -169,7 +169,13 @@ namespace Torvoza.Eip
         private DataTable _dt = null;
         public DataTable DataSource
         {
-            set { _dt = value; }
+            set
+            {
+                _dt = value;
+                Regent.Common.Utility.GridViewZeroClearNull(_dt);
+                dgMain.DataSource = _dt;
+                dgMain.RefreshDataSource();
+            }
         }
 
         /// <summary>
