@@ -255,7 +255,7 @@ namespace Torvoza.Eip
             #endregion           
 
             /* 详单数量发生变化（与商品明细主表对比） */
-            if (bBoxDetailExist | bDeleteBoxesExist)        // 临时单据操作发生添加或移除空箱
+            if (bBoxDetailExist | (bDeleteBoxesExist && bDeleteBoxDetailExist))        // 临时单据操作发生添加或移除空箱
             {
                 DataSet dsDeleteTempGoodsDetail = new DataSet();
                 DataTable dtDeleteTempGoodsDetail = new DataTable();
