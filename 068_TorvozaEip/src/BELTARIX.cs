@@ -549,8 +549,9 @@ namespace Torvoza.Eip
                 }
                 return ret;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                GenericCommon.WriteTextLog("\r\n" + "--------***接口调用日志***--------" + "#根据券号拉取优惠券信息#" + "异常#" + ex.ToString());
                 return null;
             }
         }
@@ -739,15 +740,20 @@ namespace Torvoza.Eip
             // coupon name holding one Chinese character is 1 char but 3 bytes, so using
             // jsonParam.Length would cut the body short.
             req.ContentLength = length;
-            Stream outStream = req.GetRequestStream();
-            outStream.Write(data, 0, length);
-            outStream.Close();
-            HttpWebResponse HttpWResp = (HttpWebResponse)req.GetResponse();
-            Stream myStream = HttpWResp.GetResponseStream();
-            StreamReader sr = new StreamReader(myStream, Encoding.GetEncoding("utf-8"));
-            string strRsp = sr.ReadToEnd();
-            sr.Close();
-            myStream.Close();
+            using (Stream outStream = req.GetRequestStream())
+            {
+                outStream.Write(data, 0, length);
+                outStream.Close();
+            }
+            string strRsp;
+            using (HttpWebResponse HttpWResp = (HttpWebResponse)req.GetResponse())
+            using (Stream myStream = HttpWResp.GetResponseStream())
+            using (StreamReader sr = new StreamReader(myStream, Encoding.GetEncoding("utf-8")))
+            {
+                strRsp = sr.ReadToEnd();
+                sr.Close();
+                myStream.Close();
+            }
             GenericCommon.WriteTextLog("\r\n" + "--------***接口调用日志***--------" + "#请求接口#" + "完成" + "#结果#" + strRsp);
             return (strRsp);
         }
