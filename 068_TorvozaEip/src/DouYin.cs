@@ -69,10 +69,9 @@ namespace Torvoza.Eip
                 // Short links redirect first. The final URL is resolved with at most three hops
                 // before its query is read.
                 var reqUrl = GetRequestUrl(_TokenCoilId, 3);
-                // The whole URL is split on '&', so the first piece still contains the path and
-                // '?'. A match only happens when object_id is not the first parameter. If no piece
-                // matches, encryptedData stays empty.
-                var reqList = reqUrl.Split('&');
+                // Only the query after '?' is split on '&'. If no piece matches, encryptedData
+                // stays empty.
+                var reqList = reqUrl.Substring(reqUrl.IndexOf('?') + 1).Split('&');
                 foreach (var s in reqList)
                 {
                     var urls = s.Split('=');
@@ -254,7 +253,7 @@ namespace Torvoza.Eip
                     if (isOverlay == true)
                     {
                         dr["IsPickup"] = 0;
-                        dr["Amount"] = amount.ListMarketAmount;
+                        dr["Amount"] = ConvertService.ConvertToInt64(amount.ListMarketAmount) == 0 ? 0 : ConvertService.ConvertToInt64(amount.ListMarketAmount) / 100d;
                     }
                     else
                     {
@@ -547,9 +546,8 @@ namespace Torvoza.Eip
                         if (diffHour < 1)
                         {
                             var certificateCancelResp = CertificateCancel(ConvertService.ConvertToString(tokenCoilRow["VerifyId"]), certificateId, encryptedCode);
-                            // CertificateCancel reports failure only when the request throws. It
-                            // does not read the response body, so a platform-side refusal still
-                            // counts as success.
+                            // CertificateCancel reports failure when the request throws or the
+                            // platform reply carries a non-zero error code.
                             if (certificateCancelResp.Code != 0)
                             {
                                 var afterSaleOrderRsp = AfterSaleOrderDetailGet(onlineOrderID, certificateId, onlineAccountID);
@@ -692,7 +690,8 @@ namespace Torvoza.Eip
         }
 
         /// <summary>
-        /// Failure is reported only for exceptions. The reply is logged but not parsed.
+        /// Failure is reported for exceptions and for replies without data or with a non-zero
+        /// error code.
         /// </summary>
         private Result CertificateCancel(string verifyId, string certificateId, string encryptedCode)
         {
@@ -702,6 +701,12 @@ namespace Torvoza.Eip
                 GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#抖音撤销核销接口#请求" + string.Join(";", certificateId, encryptedCode));
                 var rsp = DouYinCoupon.CertificateCancel(_CustomerID, verifyId, certificateId, encryptedCode);
                 GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#抖音撤销核销接口#返回" + rsp);
+                var response = JsonConvert.DeserializeObject<DouYinCouponVerifyResp>(rsp);
+                if (response == null || response.Data == null || response.Data.ErrorCode != 0)
+                {
+                    result.Code = -1;
+                    result.Message = "请求抖音撤销核销接口失败!" + response?.Data?.Description;
+                }
             }
             catch (Exception ex)
             {
@@ -838,8 +843,7 @@ namespace Torvoza.Eip
             }
 
             /// <summary>
-            /// Amounts in fen. Import converts them to yuan, except for a stackable pickup coupon's
-            /// list market amount.
+            /// Amounts in fen. Import converts them to yuan.
             /// </summary>
             public class Amount
             {
