@@ -318,7 +318,7 @@ namespace Torvoza.Eip
                         {
                             // A failed classify-list call aborts the whole import with null.
                             JObject classifyInfoObj = GetClassifyInfoList();
-                            if (ConvertService.ConvertToInt64(classifyInfoObj["code"]["errcode"]) != 0)
+                            if (classifyInfoObj == null || ConvertService.ConvertToInt64(classifyInfoObj["code"]["errcode"]) != 0)
                             {
                                 return null;
                             }
@@ -503,9 +503,9 @@ namespace Torvoza.Eip
                             if (tokenCoilResultMsg != null && tokenCoilResultMsg.Data != null && ConvertService.ConvertToInt64(tokenCoilResultMsg.Code.errcode) == 0 && (tokenCoilResultMsg.Data.type == 0 || tokenCoilResultMsg.Data.type == 1) && tokenCoilResultMsg.Data.useSceneList != null && tokenCoilResultMsg.Data.useSceneList.Contains((int)UseScene.最低消费))
                             {
                                 dr["LowerLimit"] = ConvertService.ConvertToDecimal(tokenCoilResultMsg.Data.cashTicketCondition);
-                                // Unlike the single-code path, the discount here is not divided by
+                                // As in the single-code path, the discount here is divided by
                                 // 10.
-                                dr["Discount"] = ConvertService.ConvertToDecimal(tokenCoilResultMsg.Data.discount) == 0 ? 1 : ConvertService.ConvertToDecimal(tokenCoilResultMsg.Data.discount);
+                                dr["Discount"] = ConvertService.ConvertToDecimal(tokenCoilResultMsg.Data.discount) == 0 ? 1 : ConvertService.ConvertToDecimal(tokenCoilResultMsg.Data.discount) / 10;
                                 dr["Input_Date"] = ConvertStringToDateTime(tokenCoilResultMsg.Data.createDate);
                                 dr["Operator"] = Torvoza.Common.GlobalObject.UserID;
                                 dr["PostUser"] = Torvoza.Common.GlobalObject.UserID;
@@ -575,7 +575,7 @@ namespace Torvoza.Eip
                                         // reused for later coupons.
                                         if (classifyInfoObj == null)
                                             classifyInfoObj = GetClassifyInfoList();
-                                        if (ConvertService.ConvertToInt64(classifyInfoObj["code"]["errcode"]) != 0)
+                                        if (classifyInfoObj == null || ConvertService.ConvertToInt64(classifyInfoObj["code"]["errcode"]) != 0)
                                         {
                                             return null;
                                         }
@@ -1233,15 +1233,20 @@ namespace Torvoza.Eip
             byte[] byteData = Encoding.UTF8.GetBytes(jsonParam);
             int length = byteData.Length;
             httpWebRequest.ContentLength = length;
-            Stream requestStream = httpWebRequest.GetRequestStream();
-            requestStream.Write(byteData, 0, length);
-            requestStream.Close();
-            HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-            Stream responseStream = httpWebResponse.GetResponseStream();
-            StreamReader streamReader = new StreamReader(responseStream, Encoding.GetEncoding("utf-8"));
-            string content = streamReader.ReadToEnd();
-            streamReader.Close();
-            responseStream.Close();
+            using (Stream requestStream = httpWebRequest.GetRequestStream())
+            {
+                requestStream.Write(byteData, 0, length);
+                requestStream.Close();
+            }
+            string content;
+            using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+            using (Stream responseStream = httpWebResponse.GetResponseStream())
+            using (StreamReader streamReader = new StreamReader(responseStream, Encoding.GetEncoding("utf-8")))
+            {
+                content = streamReader.ReadToEnd();
+                streamReader.Close();
+                responseStream.Close();
+            }
             // Goods detail responses are not logged, keeping the log small when many products are
             // queried.
             if (url != "https://dopen.weimob.com/api/1_0/ec/goods/queryGoodsDetail")
