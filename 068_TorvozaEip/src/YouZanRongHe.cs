@@ -318,7 +318,7 @@ namespace Torvoza.Eip
                         // import returns null.
                         if (range_type != 3)
                         {
-                            foreach (var item in (tObject["applicableShopInfos"] as JArray).Select(x => ConvertService.ConvertToString(x["outShopId"])))
+                            foreach (var item in ((tObject["applicableShopInfos"] as JArray) ?? new JArray()).Select(x => ConvertService.ConvertToString(x["outShopId"])))
                             {
                                 // Blank shop IDs are skipped, so a list holding only blanks fails
                                 // the check below.
@@ -419,6 +419,7 @@ namespace Torvoza.Eip
             {
                 ds = Torvoza.Fgs.Agent.TokenCoil.SelectByID("");
                 ds.Tables["TokenCoil"].Clear();
+                ds.Tables["TokenCoilCust"].Clear();
                 if (!ds.Tables["TokenCoil"].Columns.Contains("Type")) ds.Tables["TokenCoil"].Columns.Add("Type", typeof(int));
                 if (!ds.Tables["TokenCoil"].Columns.Contains("CouponSource")) ds.Tables["TokenCoil"].Columns.Add("CouponSource", typeof(int));
                 foreach (var voucher in resultMsg.Data.vouchers)
@@ -438,7 +439,7 @@ namespace Torvoza.Eip
                         UpdateErpCouponStatus(nPreferentialMode, strTicketID, voucher.status);
 
                         // 只返回需要的代用券
-                        if (_TokenCoilId.Equals(strTicketID, StringComparison.OrdinalIgnoreCase))
+                        if (_TokenCoilId.Equals(voucher.couponNo, StringComparison.OrdinalIgnoreCase) || _TokenCoilId.Equals(strTicketID, StringComparison.OrdinalIgnoreCase))
                         {
                             ds.Tables.Add(Common.CreateTickedIDTable(strTicketID));
                         }
@@ -506,8 +507,6 @@ namespace Torvoza.Eip
                                 else nPriceType = ConvertService.ConvertToInt(Torvoza.Fgs.Agent.ChannelOptionsSet.GetCustomerOptionData(_CustomerID.Trim(), "Cust_ApiDownTicketPriceType"));
                                 drTokenCoil["PriceType"] = nPriceType;
                             }
-
-                            ds.Tables["TokenCoilCust"].Clear();
 
                             #region 门店商品适用范围
 
@@ -1258,13 +1257,16 @@ namespace Torvoza.Eip
             writer.Write(data, 0, length);
             writer.Close();
             //获得响应流
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            Stream stream = response.GetResponseStream();
-            StreamReader sr = new StreamReader(stream, Encoding.GetEncoding("utf-8"));
-            //返回读取到的字符串
-            string result = sr.ReadToEnd();
-            sr.Close();
-            stream.Close();
+            string result;
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            using (StreamReader sr = new StreamReader(stream, Encoding.GetEncoding("utf-8")))
+            {
+                //返回读取到的字符串
+                result = sr.ReadToEnd();
+                sr.Close();
+                stream.Close();
+            }
 
             GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#接口：" + url + "#请求：" + jsonParam + "#返回：" + result);
 
