@@ -252,6 +252,16 @@ namespace Torvoza.Eip
 
                     }
 
+                    if (TokenCoilResult == null || TokenCoilResult.Data == null)
+
+                    {
+
+                        GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#未获取到优惠券/优惠码详情");
+
+                        return dsTokenCoil;
+
+                    }
+
                     // An empty ID is passed to get the table schema. Rows are cleared so only the
                     // single new coupon row is returned.
                     dsTokenCoil = Fgs.Agent.TokenCoil.SelectByID("");
@@ -333,9 +343,9 @@ namespace Torvoza.Eip
 
                     drInput["TokenCoilUseID"] = checkIDResult.Data.Coupon.group_id;
 
-                    DateTime valid_start_at = ConvertStringToDateTime(TokenCoilResult.Data.valid_start_at);
+                    DateTime valid_start_at = string.IsNullOrWhiteSpace(TokenCoilResult.Data.valid_start_at) ? DateTime.MinValue : ConvertStringToDateTime(TokenCoilResult.Data.valid_start_at);
 
-                    DateTime expire_at = ConvertStringToDateTime(TokenCoilResult.Data.expire_at);
+                    DateTime expire_at = string.IsNullOrWhiteSpace(TokenCoilResult.Data.expire_at) ? DateTime.MinValue : ConvertStringToDateTime(TokenCoilResult.Data.expire_at);
 
                     int valid_time_generate_type = data["valid_time_generate_type"].ConvertToInt();
 
@@ -579,7 +589,7 @@ namespace Torvoza.Eip
 
                             DataTable tableShop = Fgs.Agent.Generic.GetTableData("KS2_RetailChainShop", "ShopNo, VIPCustomer_ID", " AND KSCustomer_ID = '" + safeKSCustomerID + "' ").Tables[0];
 
-                            foreach (string storeID in (data["applicable_shop_ids"] as JArray).Select(x => x.ConvertToString()))
+                            foreach (string storeID in ((data["applicable_shop_ids"] as JArray) ?? new JArray()).Select(x => x.ConvertToString()))
 
                             {
 
@@ -1531,26 +1541,32 @@ namespace Torvoza.Eip
 
             webRequest.ContentLength = payload.Length;
 
-            System.IO.Stream writeStream = webRequest.GetRequestStream();
-            writeStream.Write(payload, 0, payload.Length);
+            using (System.IO.Stream writeStream = webRequest.GetRequestStream())
+            {
+                writeStream.Write(payload, 0, payload.Length);
 
-            writeStream.Close();
-
-
-
-            HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-
-            System.IO.Stream readStream = webResponse.GetResponseStream();
-
-            System.IO.StreamReader sr = new System.IO.StreamReader(readStream, Encoding.GetEncoding("utf-8"));
-
-            string responseJsonValue = sr.ReadToEnd();
+                writeStream.Close();
+            }
 
 
 
-            sr.Close();
+            string responseJsonValue;
 
-            readStream.Close();
+            using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+
+            using (System.IO.Stream readStream = webResponse.GetResponseStream())
+
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(readStream, Encoding.GetEncoding("utf-8")))
+            {
+
+                responseJsonValue = sr.ReadToEnd();
+
+
+
+                sr.Close();
+
+                readStream.Close();
+            }
 
             // Responses from the item lookup are not logged. That call runs once per applicable
             // item and would otherwise flood the log.
