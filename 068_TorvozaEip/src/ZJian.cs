@@ -393,6 +393,7 @@ namespace Torvoza.Eip
             }
             catch (Exception sqle)
             {
+                GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#根据核销码获取优惠券/优惠码#报错:" + sqle.Message + "\r\n" + sqle.ToString());
             }
             return null;
         }
@@ -417,6 +418,7 @@ namespace Torvoza.Eip
             }
             catch (Exception ex)
             {
+                GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#获取优惠券/码活动详情#报错:" + ex.Message + "\r\n" + ex.ToString());
             }
             return null;
         }
@@ -927,18 +929,23 @@ namespace Torvoza.Eip
             }
             //发送请求，获得请求流 
 
-            Stream writer = request.GetRequestStream();//
-            writer.Write(payload, 0, len);
-            writer.Close();
+            using (Stream writer = request.GetRequestStream())//
+            {
+                writer.Write(payload, 0, len);
+                writer.Close();
+            }
 
             // A non-2xx HTTP status throws WebException here. It is caught by the calling method
             // and turned into a failure, or into null for the coupon lookups.
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            Stream s = response.GetResponseStream();
-            StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-            string postContent = sRead.ReadToEnd();
-            sRead.Close();
-            s.Close();
+            string postContent;
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            using (Stream s = response.GetResponseStream())
+            using (StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8")))
+            {
+                postContent = sRead.ReadToEnd();
+                sRead.Close();
+                s.Close();
+            }
             // The full request, including phone numbers, and the full response are written to the
             // text log.
             GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#接口：" + url + "#请求：" + jsonParam + "#返回：" + postContent);
