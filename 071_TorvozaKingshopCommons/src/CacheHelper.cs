@@ -54,7 +54,8 @@ namespace Torvoza.Kingshop.Commons
                 o = func();
                 // SetCache stores without expiry; the value stays until it is removed, its memory
                 // is reclaimed or the app pool recycles.
-                SetCache(cacheKey, o);
+                if (o != null)
+                    SetCache(cacheKey, o);
             }
 
             return o;
@@ -68,7 +69,8 @@ namespace Torvoza.Kingshop.Commons
                 // The delegate's method is called on obj with no arguments, so a method that needs
                 // parameters throws here.
                 o = func.Method.Invoke(obj, null);
-                SetCache(cacheKey, o);
+                if (o != null)
+                    SetCache(cacheKey, o);
             }
 
             return o;
@@ -195,8 +197,8 @@ namespace Torvoza.Kingshop.Commons
             if (!File.Exists(path))
             {
                 CreateCacheDirectory();
-                // CreateNew throws if another thread created the file after the Exists check.
-                using (FileStream fs = new FileStream(path, FileMode.CreateNew, FileAccess.ReadWrite))
+                // OpenOrCreate leaves a file that another thread created after the Exists check as it is.
+                using (FileStream fs = new FileStream(path, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                 {
                     StreamWriter sw = new StreamWriter(fs);
                     sw.Write("");
