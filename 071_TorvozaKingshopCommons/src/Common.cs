@@ -337,10 +337,10 @@ namespace Torvoza.Kingshop.Commons
                     if (Attr != null)
                     {
                         Attr.Key = obj.ToString();
-                        // Overwrites the attribute's Default with the value now in RootPath +
-                        // "web.config" (or the declared default). That value fills the Data
-                        // column.
-                        Attr.Default = Common.GetSettingsValue(obj, GlobalStaticVariable.RootPath + "web.config") ?? "";
+                        // Overwrites the attribute's Default with the value now in the program's
+                        // configuration, which GetConfig opens for a path ending in "web" (or the
+                        // declared default). That value fills the Data column.
+                        Attr.Default = Common.GetSettingsValue(obj, GlobalStaticVariable.RootPath + "web") ?? "";
                         Check.Add(Attr);
                     }
                 }
@@ -431,13 +431,15 @@ namespace Torvoza.Kingshop.Commons
 
             // GetResponse throws WebException for error status codes, so no body is returned for
             // them. Timeout is in milliseconds.
-            var response = (HttpWebResponse)httpReq.GetResponse();  //获取响应
-            Stream receiveStream = response.GetResponseStream();
-            StreamReader readStream = new StreamReader(receiveStream, Encoding.GetEncoding(decode));
-            string content = readStream.ReadToEnd();
-            readStream.Close();
-            receiveStream.Close();
-            return content;
+            using (var response = (HttpWebResponse)httpReq.GetResponse())  //获取响应
+            using (Stream receiveStream = response.GetResponseStream())
+            using (StreamReader readStream = new StreamReader(receiveStream, Encoding.GetEncoding(decode)))
+            {
+                string content = readStream.ReadToEnd();
+                readStream.Close();
+                receiveStream.Close();
+                return content;
+            }
         }
 
         /// <summary>
@@ -475,7 +477,10 @@ namespace Torvoza.Kingshop.Commons
                 //设置请求的ContentLength 
                 httpReq.ContentLength = btyDatas.Length;
                 //发送请求 
-                httpReq.GetRequestStream().Write(btyDatas, 0, btyDatas.Length);
+                using (Stream requestStream = httpReq.GetRequestStream())
+                {
+                    requestStream.Write(btyDatas, 0, btyDatas.Length);
+                }
             }
 
 
@@ -911,15 +916,18 @@ namespace Torvoza.Kingshop.Commons
             {
                 return null;
             }
-            FileStream fs = File.OpenRead(path); //OpenRead
-            int filelength = 0;
-            filelength = (int)fs.Length; //获得文件长度 
-            Byte[] image = new Byte[filelength]; //建立一个字节数组 
-            fs.Read(image, 0, filelength); //按字节流读取 
-            System.Drawing.Image result = System.Drawing.Image.FromStream(fs);
-            fs.Close();
-            Bitmap Resultbitmap = new Bitmap(result);
-            return Resultbitmap;
+            using (FileStream fs = File.OpenRead(path)) //OpenRead
+            {
+                int filelength = 0;
+                filelength = (int)fs.Length; //获得文件长度 
+                Byte[] image = new Byte[filelength]; //建立一个字节数组 
+                fs.Read(image, 0, filelength); //按字节流读取 
+                fs.Position = 0;
+                System.Drawing.Image result = System.Drawing.Image.FromStream(fs);
+                Bitmap Resultbitmap = new Bitmap(result);
+                fs.Close();
+                return Resultbitmap;
+            }
         }
 
         /// <summary>
@@ -1010,7 +1018,7 @@ namespace Torvoza.Kingshop.Commons
                 address = Regex.Replace(address, @"0 -|0?(\d{3}) (\d{4}) (\d{4})", "$1$2$3");
 
                 //身份证号
-                var mc = Regex.Match(address, @"(^\d{15}$)|(^\d{18}$)|(^\d{17}(\d|X|x)$)");
+                var mc = Regex.Match(address, @"(?<!\d)(\d{17}(\d|X|x)|\d{15})(?!\d)");
                 // Extraction order matters. The ID goes before the mobile, the mobile before the
                 // landline and the landline before the postcode, because each later pattern also
                 // matches digits inside the earlier values. Each value found is blanked out before
@@ -1408,7 +1416,7 @@ namespace Torvoza.Kingshop.Commons
                     }
                     else
                     {
-                        user._District = user._District.Trim();
+                        user._District = (user._District ?? "").Trim();
                         //根据区获取城市信心
                         string addr = address.Substring(0, SerchNum);
                         // Picks a province whose name contains that prefix and which has a city
