@@ -681,7 +681,7 @@ namespace Torvoza.Kingshop.Commons
                     // match within a single line only, because '.' does not match a newline.
                     System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex("<\\?xml(.+)\\?>");
                     xml = reg.Replace(xml, "");
-                    reg = new System.Text.RegularExpressions.Regex("<!--(.+)-->");
+                    reg = new System.Text.RegularExpressions.Regex("<!--(.+?)-->");
                     xml = reg.Replace(xml, "");
                     XmlDocument xmldoc = new XmlDocument();
                     xmldoc.LoadXml(xml);
