@@ -210,7 +210,8 @@ namespace Torvoza.Kingshop.GoodsStatus
                 frm.FieldLockSelect = "IsMust";
                 frm.Key = "SyncSelect";
                 // Rows already marked SyncSelect = 1 start out ticked in the dialog.
-                frm.SelectedRecord = src.Select("SyncSelect = 1").CopyToDataTable();
+                DataRow[] selectedRows = src.Select("SyncSelect = 1");
+                frm.SelectedRecord = selectedRows.Length > 0 ? selectedRows.CopyToDataTable() : src.Clone();
 
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -380,7 +381,7 @@ namespace Torvoza.Kingshop.GoodsStatus
                 if (result.Code != 0)
                 {
                     // The failure list opens only when the call failed and returned PostErrorInfo
-                    // rows. A failure with no rows shows nothing.
+                    // rows. A failure with no rows shows the returned message.
                     if (resultTable != null && resultTable.Rows.Count > 0)
                     {
                         GridViewerForm query = new GridViewerForm(resultTable);
@@ -388,6 +389,10 @@ namespace Torvoza.Kingshop.GoodsStatus
                         query.FieldListStrings = "Barcode,Code,Msg";
                         query.FieldCaptionListStrings = "条形码,异常编号,异常提示";
                         query.ShowDialog();
+                    }
+                    else
+                    {
+                        BusinessCommon.ShowMessage(result.Message, this.Text, MessageBoxIcon.Asterisk);
                     }
                 }
                 else
@@ -567,9 +572,9 @@ namespace Torvoza.Kingshop.GoodsStatus
         {
             // The worker's result is an anonymous object, so "result" is read by reflection. The
             // property name must stay the same as the one set in refreshworker_DoWork.
-            Type type = e.Result.GetType();
+            Type type = (e.Error == null && !e.Cancelled && e.Result != null) ? e.Result.GetType() : null;
             Result result = null;
-            if (type.GetProperty("result") != null)
+            if (type != null && type.GetProperty("result") != null)
             {
                 result = (Result)type.GetProperty("result").GetValue(e.Result, null);
             }
