@@ -187,8 +187,8 @@ namespace Torvoza.Kingshop.JDExpressPrint
         private void btnQuery_ItemClick(object sender, ItemClickEventArgs e)
         {
             // A query started while a decryption is still running asks that run to cancel. The
-            // DoWork handler shown never checks CancellationPending, so the old run may still
-            // finish and write into whatever _DsMain holds at that moment.
+            // DoWork handler shown never checks CancellationPending, so the old run still
+            // finishes; its result is then discarded and the worker starts again on the new data.
             if (refreshworkerJDDecrypt.IsBusy)
             {
                 refreshworkerJDDecrypt.CancelAsync();
@@ -199,15 +199,20 @@ namespace Torvoza.Kingshop.JDExpressPrint
             try
             {
                 DataSet _ds = KS2_JingDangPrint.Find(dsFilter);
-                // _DsMain is replaced before the worker starts, because DoWork reads _DsMain
-                // directly rather than taking the data set as an argument.
+                // _DsMain is replaced before the worker starts; DoWork works on a copy of the
+                // order table passed as its argument.
                 this._DsMain = _ds;
 
                 // The worker is started only if it is idle. If the cancelled run is still busy,
-                // this query's rows are not decrypted until the next query.
+                // a new run is queued and starts when that run completes.
                 if (!refreshworkerJDDecrypt.IsBusy)
                 {
-                    refreshworkerJDDecrypt.RunWorkerAsync();
+                    _decryptPending = false;
+                    refreshworkerJDDecrypt.RunWorkerAsync(_ds.Tables["KS2_RetailOrder"].Copy());
+                }
+                else
+                {
+                    _decryptPending = true;
                 }
                 //用结果集的数据
 
@@ -406,8 +411,10 @@ namespace Torvoza.Kingshop.JDExpressPrint
         //打印机设置
         private void barPrinterSet_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmSetPrint f = new frmSetPrint();
-            f.ShowDialog();
+            using (frmSetPrint f = new frmSetPrint())
+            {
+                f.ShowDialog();
+            }
         }
 
 
@@ -832,9 +839,16 @@ namespace Torvoza.Kingshop.JDExpressPrint
                 if (!FillExpressEBill(selectedRow))
                 { return; }
                 this.isPreview = true;
-                string logisticsID = ConvertService.ConvertToString(selectedRow[0]["LogisticsID"]);
-                string printName = KS2_RetailOrderExpressPrint.GetPrinterNameByOther(System.Environment.MachineName, logisticsID);
-                DisposePrint(IsPrintName, selectedRow, printName, 2);
+                try
+                {
+                    string logisticsID = ConvertService.ConvertToString(selectedRow[0]["LogisticsID"]);
+                    string printName = KS2_RetailOrderExpressPrint.GetPrinterNameByOther(System.Environment.MachineName, logisticsID);
+                    DisposePrint(IsPrintName, selectedRow, printName, 2);
+                }
+                finally
+                {
+                    this.isPreview = false;
+                }
             }
             catch (System.Exception ex)
             {
@@ -873,7 +887,7 @@ namespace Torvoza.Kingshop.JDExpressPrint
                     dt.Rows.Add(newrow);
                 }
 
-                if (IsPrintRow(selectedRow))
+                if (IsPrintRow(selectedRow) && GetPrintDataSet(selectedRow, IsPrintName) != null)
                 {
                     // The printed flags are reset on the server before printing again. If the
                     // print below then fails, the reset already stands.
@@ -902,14 +916,15 @@ namespace Torvoza.Kingshop.JDExpressPrint
                     if (!IsPrintRow(selectedRow))
                     { return; }
                     string printName = Torvoza.KingShop.BLL.Common.ReadAppSetting("KS2_DeliveryPrinter");
+                    if (GetPrintDataSet(selectedRow, IsPrintName) == null)
+                    { return; }
                     DisposePrint(IsPrintName, selectedRow, printName, 1);
 
                     // 修改出货单打印成功后的状态
                     foreach (DataRow row in selectedRow)
                     {
-                        // Each order is marked as delivery-printed after DisposePrint returns. No
-                        // print result is checked here, so the flag is set even when DisposePrint
-                        // built nothing because validation failed.
+                        // Each order is marked as delivery-printed after DisposePrint returns. A
+                        // selection that fails validation returns above before anything is marked.
                         KS2_RetailOrderExpressPrint.UpdateIsPrintDeliveryBySortingID(System.Convert.ToString(row["SortingId"]).Trim(), true, GlobalObject.UserID);
                     }
                 }
@@ -1569,11 +1584,11 @@ namespace Torvoza.Kingshop.JDExpressPrint
                 string shop = row[0]["KSCustomer_ID"].ToString().Trim();
                 foreach (DataRow dr in row)
                 {
-                    if (!logisticsID.Contains(dr["LogisticsId"].ToString().Trim()))
+                    if (logisticsID != dr["LogisticsId"].ToString().Trim())
                     {
                         blogistics = blogistics + 1;
                     }
-                    if (!shop.Contains(dr["KSCustomer_ID"].ToString().Trim()))
+                    if (shop != dr["KSCustomer_ID"].ToString().Trim())
                     {
                         bShop = bShop + 1;
                     }
@@ -1795,18 +1810,22 @@ namespace Torvoza.Kingshop.JDExpressPrint
         {
             try
             {
-                // Without the Modify right, only the toolbar edit buttons are disabled. The
-                // right-click edit items are not disabled here.
+                // Without the Modify right, the toolbar edit buttons and the right-click edit
+                // items are disabled.
                 if (!AccessRightManager.IsHaveRight("KS_JDExpressPrint", "Modify"))
                 {
                     this.btnUpdateLgcID.Enabled = false;
                     this.btnUpdateLgcName.Enabled = false;
+                    this.RbtnUpdate.Enabled = false;
                 }
                 if (!AccessRightManager.IsHaveRight("KS_JDExpressPrint", "Post"))
                 {
                     this.barSubItem1.Enabled = false;
                     this.barSubItem2.Enabled = false;
                     this.barSubItem3.Enabled = false;
+                    this.RbtnPickPrint.Enabled = false;
+                    this.RbtnExpressPrint.Enabled = false;
+                    this.RbtnDeliveryPrint.Enabled = false;
                 }
                 // The worker is created here, before the first query below, because
                 // btnQuery_ItemClick reads its IsBusy state.
@@ -1947,9 +1966,8 @@ namespace Torvoza.Kingshop.JDExpressPrint
         }
         private void frmExpressPrint_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The layout is saved to a relative path, which resolves against the current working
-            // directory. The query loads it from Application.StartupPath.
-            this.gvExpressPrint.SaveLayoutToXml("frmJDExpressPrint_GridStyle.xml");
+            // The layout is saved under Application.StartupPath, where the query loads it from.
+            this.gvExpressPrint.SaveLayoutToXml(Application.StartupPath + "\\frmJDExpressPrint_GridStyle.xml");
 
             if (IsSetJDSafe)
             {
@@ -2127,6 +2145,7 @@ namespace Torvoza.Kingshop.JDExpressPrint
         #region 手机号和名字明文转换功能
 
         BackgroundWorker refreshworkerJDDecrypt = null;
+        private bool _decryptPending = false;
         #region 解密-background-work-thread
         /// <summary>
         /// work-thread解密
@@ -2138,11 +2157,12 @@ namespace Torvoza.Kingshop.JDExpressPrint
             // The worker builds a detached copy of the order table so the decryption call never
             // touches rows the grid is bound to on the UI thread. Only the structure is cloned
             // here; rows are copied one by one below.
-            DataTable d = _DsMain.Tables["KS2_RetailOrder"].Clone();
+            DataTable src = (DataTable)e.Argument;
+            DataTable d = src.Clone();
             // Only orders whose PlatformID is 2 are sent for decryption. If there are none, the
             // work is marked cancelled, so the completed handler returns without touching the
             // grid.
-            DataRow[] drs = _DsMain.Tables["KS2_RetailOrder"].Select("PlatformID='2'");
+            DataRow[] drs = src.Select("PlatformID='2'");
             if (drs.Length == 0)
             {
                 e.Cancel = true;
@@ -2166,7 +2186,7 @@ namespace Torvoza.Kingshop.JDExpressPrint
                 }
                 // The decryption call is awaited synchronously through Result. This blocks the
                 // worker thread, not the UI thread. An exception here reaches RunWorkerCompleted
-                // through e.Error, and that handler does not read e.Error.
+                // through e.Error, and that handler then returns without reading the result.
                 DataTable dt = KS2_RetailOrderProcess.JingDongOrderDecrypt(d).Result;
                 // The table is wrapped in JdDecrypt<DataTable>. The completed handler reads it
                 // back by reflection through a property named "dtResult", so renaming that
@@ -2182,6 +2202,16 @@ namespace Torvoza.Kingshop.JDExpressPrint
         /// <param name="e"></param>
         void refreshworkerJDDecrypt_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (_decryptPending)
+            {
+                _decryptPending = false;
+                refreshworkerJDDecrypt.RunWorkerAsync(_DsMain.Tables["KS2_RetailOrder"].Copy());
+                return;
+            }
+            if (e.Error != null)
+            {
+                return;
+            }
             // A cancelled run, including one cancelled because no platform-2 rows existed, leaves
             // the grid with the values the query returned.
             if (e.Cancelled)
