@@ -111,9 +111,9 @@ namespace Torvoza.Brineren.JITOrdersProcess
             this.radioType.Properties.Appearance.Options.UseBackColor = true;
             this.radioType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.radioType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "PO开始时间"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "销售开始时间"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "PO单号")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("PO开始时间", "PO开始时间"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("销售开始时间", "销售开始时间"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("PO单号", "PO单号")});
             this.radioType.Size = new System.Drawing.Size(101, 84);
             this.radioType.TabIndex = 30;
             // 
