@@ -169,11 +169,11 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
 
         private void gvShowGrid_CellValueChanging(object sender, CellValueChangedEventArgs e)
         {
-            DataSet table = KS2_Area.SelectByName(e.Value.ToString());
+            DataSet table = KS2_Area.SelectByName(Convert.ToString(e.Value));
             if (e.Column.FieldName == "Province")
             {
-                FillCity(e.Value.ToString());
-                this.gvShowGrid.SetRowCellValue(e.RowHandle, "City", table.Tables[0].Rows[0]["name"]);
+                FillCity(Convert.ToString(e.Value));
+                this.gvShowGrid.SetRowCellValue(e.RowHandle, "City", table.Tables[0].Rows.Count > 0 ? table.Tables[0].Rows[0]["name"] : DBNull.Value);
             }
         }
 
@@ -201,9 +201,9 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
                     this.gvShowGrid.Columns["Selected"].OptionsColumn.AllowEdit = true;
                     gvShowGrid.Columns["Province"].ColumnEdit = cmbReceiverState;
                     gvShowGrid.Columns["City"].ColumnEdit = cmbReceiverCity;
-                    this.btnAdd.Enabled = true;
-                    this.btnUpdate.Enabled = true;
-                    this.btnDelete.Enabled = true;
+                    this.btnAdd.Enabled = AccessRightManager.IsHaveRight("KS_LogisticsCostSetting", "AddNew");
+                    this.btnUpdate.Enabled = AccessRightManager.IsHaveRight("KS_LogisticsCostSetting", "Modify");
+                    this.btnDelete.Enabled = AccessRightManager.IsHaveRight("KS_LogisticsCostSetting", "DeleteRec");
                     SetControlState(EditStatus.Browse);
                     gvShowGrid_FocusedRowChanged(null, null);
                 }
@@ -350,6 +350,7 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
 
                 if (_DsMain.Tables[0].GetChanges() != null || _DsMain.Tables[1].GetChanges() != null)
                 {
+                    if (!CheckSaveBefore()) return;
                     DataSet dsTable = new DataSet();
                     if (_DsMain.Tables[0].GetChanges() == null)
                     {
@@ -431,7 +432,7 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
             SaveFileDialog1.Filter = "*.xls|*.*";
             if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                this.devGridControl1.ExportToXls(SaveFileDialog1.FileName + ".xls");
+                this.devGridControl1.ExportToXls(SaveFileDialog1.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? SaveFileDialog1.FileName : SaveFileDialog1.FileName + ".xls");
                 BusinessCommon.RecordOperateLogData(0, FileName, ModuleName, "导出",
                     "", "");
                 DevExpress.XtraEditors.XtraMessageBox.Show("导出成功", "提示");
@@ -475,15 +476,16 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
                             for (int i = 1; i <= sheet.LastRowNum; i++)
                             {
                                 IRow row = sheet.GetRow(i);
+                                if (row == null) continue;
 
-                                string LogisticsID = row.GetCell(1).ToString();
-                                string LogisticsName = row.GetCell(2).ToString();
-                                string Province = row.GetCell(3).ToString();
+                                string LogisticsID = Convert.ToString(row.GetCell(1));
+                                string LogisticsName = Convert.ToString(row.GetCell(2));
+                                string Province = Convert.ToString(row.GetCell(3));
                                 string City = row.GetCell(4) == null ? "" : row.GetCell(4).ToString();
-                                string Firstheavy = row.GetCell(5).ToString();
-                                string FirstheavyCost = row.GetCell(6).ToString();
-                                string LastheavyCost = row.GetCell(7).ToString();
-                                string HeavyUnit = row.GetCell(8).ToString();
+                                string Firstheavy = Convert.ToString(row.GetCell(5));
+                                string FirstheavyCost = Convert.ToString(row.GetCell(6));
+                                string LastheavyCost = Convert.ToString(row.GetCell(7));
+                                string HeavyUnit = Convert.ToString(row.GetCell(8));
 
                                 string sfilter = string.Format("LogisticsID = '{0}' AND Province= '{2}' AND City = '{3}'  "
                                 , LogisticsID, LogisticsName, Province, City);
@@ -605,12 +607,12 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
                     }
                 }
             }
-            btnAdd.Enabled = state1;
+            btnAdd.Enabled = state1 && AccessRightManager.IsHaveRight("KS_LogisticsCostSetting", "AddNew");
             btnQury.Enabled = state1;
-            btnUpdate.Enabled = state1;
+            btnUpdate.Enabled = state1 && AccessRightManager.IsHaveRight("KS_LogisticsCostSetting", "Modify");
             btnSave.Enabled = !state1;
             btnCancel.Enabled = !state1;
-            btnDelete.Enabled = state1;
+            btnDelete.Enabled = state1 && AccessRightManager.IsHaveRight("KS_LogisticsCostSetting", "DeleteRec");
             barSubItem1.Enabled = !state1;
 
         }
@@ -699,7 +701,7 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
             for (int i = 0; i < this.gvShowGrid.RowCount; i++)
             {
                 DataRow dr = this.gvShowGrid.GetDataRow(i);
-                dr["Selected"] = !(bool)dr["Selected"];
+                dr["Selected"] = !ConvertService.ConvertToBool(dr["Selected"]);
             }
         }
 
