@@ -102,8 +102,8 @@ namespace Torvoza.Kingshop.RetailOrder
             int cellIndex = dic.Where(d => d.Key == field).First().Value;
             if (isDateType)
             {
-                // Only the date branch checks for an empty cell; the numeric and text branches
-                // read the cell directly.
+                // The date and numeric branches check for an empty cell; the text branch reads
+                // the cell directly.
                 if (row.GetCell(cellIndex) == null)
                     return "";
                 else if (row.GetCell(cellIndex).CellType == NPOI.SS.UserModel.CellType.String)
@@ -113,8 +113,10 @@ namespace Torvoza.Kingshop.RetailOrder
             }
             else if (isNumericType)
             {
-                // A text or blank cell in a numeric column throws here rather than returning a
-                // default.
+                // An absent cell gives an empty value; a text cell in a numeric column throws
+                // here rather than returning a default.
+                if (row.GetCell(cellIndex) == null)
+                    return "";
                 return row.GetCell(cellIndex).NumericCellValue.ConvertToString();
             }
             else
