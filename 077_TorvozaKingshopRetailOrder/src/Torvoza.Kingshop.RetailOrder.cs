@@ -15,6 +15,9 @@ namespace Torvoza.Kingshop.RetailOrder
   public partial class frmRetailOrder : Torvoza.Controls.FormBill
   {
     #region 方法
+    private object latestRefreshArgs;
+    private object runningRefreshArgs;
+
     /// <summary>
     /// 显示数据
     /// </summary>
@@ -115,12 +118,14 @@ namespace Torvoza.Kingshop.RetailOrder
       // table.
       ds.Tables[0].TableName = MAINTABLE;
       this.DataSource = ds;
+      latestRefreshArgs = new { id = id, currentID = currentID };
       if (refreshworker != null && !refreshworker.IsBusy)
       {
         // DoWork reads these values back by reflection using the property names "id" and
         // "currentID". Renaming either property breaks the worker. If the worker is still busy
-        // from an earlier load, this load's detail tables are not fetched.
-        refreshworker.RunWorkerAsync(new { id = id, currentID = currentID });
+        // from an earlier load, this load's detail tables are fetched once it finishes.
+        runningRefreshArgs = latestRefreshArgs;
+        refreshworker.RunWorkerAsync(latestRefreshArgs);
       }
       // The same lock is taken in refreshworker_RunWorkerCompleted, because both paths replace
       // tables inside _DsMain.
@@ -378,6 +383,14 @@ namespace Torvoza.Kingshop.RetailOrder
     /// </summary>
     private void refreshworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+      if (!ReferenceEquals(runningRefreshArgs, latestRefreshArgs))
+      {
+        runningRefreshArgs = latestRefreshArgs;
+        ((BackgroundWorker)sender).RunWorkerAsync(latestRefreshArgs);
+        return;
+      }
+      if (e.Error != null)
+        return;
       DataSet ds = (DataSet)this.DataSource;
       var itp = e.Result.GetType();
       DataSet retOrder = null;
