@@ -138,7 +138,7 @@ namespace Torvoza.Kingshop.RetailOrder
 
                             #region 2016-09-09 是否为空行
                             // The row is skipped silently only when every listed field is empty
-                            // and yet a barcode or the full goods key is present.
+                            // and neither a barcode nor the full goods key is present.
                             if (EOrderID == string.Empty &&
                                 RetailOrderDate == string.Empty &&
                                 BuyerNo == string.Empty &&
@@ -151,7 +151,7 @@ namespace Torvoza.Kingshop.RetailOrder
                                 ReceiverState == string.Empty &&
                                 ReceiverCity == string.Empty &&
                                 ReceiverAddress == string.Empty &&
-                                (BarCode != string.Empty || new string[] { Goods_no, Size, Long, ColorID }.All(x => !string.IsNullOrEmpty(x))) &&
+                                BarCode == string.Empty && !new string[] { Goods_no, Size, Long, ColorID }.All(x => !string.IsNullOrEmpty(x)) &&
                                 RtlPriceString == string.Empty &&
                                 QuantityString == string.Empty)
                             {
@@ -317,7 +317,7 @@ namespace Torvoza.Kingshop.RetailOrder
                                 // A row for an order id that has already failed once is dropped
                                 // here, so one order is never split between saved and rejected
                                 // rows.
-                                if (!strTempOrderId.Contains("," + EOrderID))
+                                if (!(strTempOrderId + ",").Contains("," + EOrderID + ","))
                                 {
                                     // Rows that fail the rebate check go to the error table with
                                     // their values copied by position. The column layouts are
@@ -427,8 +427,8 @@ namespace Torvoza.Kingshop.RetailOrder
                                     }
                                     dtError.Rows.Add(SUser);
                                 }
-                                // Recorded even for an empty id. The check above uses Contains, so
-                                // an id that is a prefix of a recorded id also counts as seen.
+                                // Recorded even for an empty id. The check above matches whole
+                                // ids between commas.
                                 strTempOrderId = strTempOrderId + "," + EOrderID;
                             }
                             Form.SetProgressValue();
