@@ -76,14 +76,13 @@ namespace Torvoza.Kingshop.RetailOrder
                 string filterExpression = string.Format("BarCode = '{0}' and DiscountPrice > 0  ", Convert.ToString(drTemp["BarCode"]).Trim());
 
                 DataRow[] drCheckRow = _DsMain.Tables["KS2_RetailOrderGoods"].Select(filterExpression);
-                if (drCheckRow.Length > 0)
+                if (drCheckRow.Length > 0 && !che_IsGiftGoods.Checked)
                 {
                     if (che_IsGiftGoods.Checked)
                     {
 
-                        // When gift mode is on, existing lines are reordered so a row with
-                        // DiscountPrice 0 comes first. The filter above only admits DiscountPrice
-                        // > 0, so every row here sorts the same and the first match is still used.
+                        // Gift scans do not merge, so this reorder is not reached. The filter above
+                        // only admits DiscountPrice > 0, so every row here sorts the same anyway.
                         drCheckRow = drCheckRow.OrderBy(s => ConvertService.ConvertToDecimal(s["DiscountPrice"]) == 0 ? 0 : 1).ToArray();
                     }
                     // Quantities are added as Int32. Both cells must hold integers, or
@@ -282,13 +281,13 @@ namespace Torvoza.Kingshop.RetailOrder
             {
                 if (setData == "1-实卖价/吊牌价")
                 {
-                    var dPrice = ConvertService.ConvertToInt(FocusRow["DiscountPrice"]);
-                    var price = ConvertService.ConvertToInt(FocusRow["UnitPrice"]);
+                    var dPrice = ConvertService.ConvertToDecimal(FocusRow["DiscountPrice"]);
+                    var price = ConvertService.ConvertToDecimal(FocusRow["UnitPrice"]);
                     if (price != 0)
                     {
                         // The ratio is rounded to 2 places before the compare. For example, 79 /
                         // 100 gives 0.79, which passes a limit of 0.79.
-                        decimal tmpValue = Math.Round(Convert.ToDecimal((float)dPrice / price), 2);
+                        decimal tmpValue = Math.Round(dPrice / price, 2);
                         if (tmpValue < settingRebate)
                         {
                             ErrData = string.Format("实卖价/吊牌价不能小于系统设定的折扣值:{0}", settingRebate);
@@ -302,11 +301,11 @@ namespace Torvoza.Kingshop.RetailOrder
 
                 if (setData == "2-实卖价/售价")
                 {
-                    var dPrice = ConvertService.ConvertToInt(FocusRow["DiscountPrice"]);
-                    var price = ConvertService.ConvertToInt(FocusRow["Price"]);
+                    var dPrice = ConvertService.ConvertToDecimal(FocusRow["DiscountPrice"]);
+                    var price = ConvertService.ConvertToDecimal(FocusRow["Price"]);
                     if (price != 0)
                     {
-                        decimal tmpValue = Math.Round(Convert.ToDecimal((float)dPrice / price), 2);
+                        decimal tmpValue = Math.Round(dPrice / price, 2);
                         if (tmpValue < settingRebate)
                         {
                             ErrData = string.Format("实卖价/售价不能小于系统设定的折扣值:{0}", settingRebate);
