@@ -447,11 +447,11 @@ namespace Torvoza.Kingshop.RetailOrder
 
 
             // When the option forbids changing the payment mode, the mode editor is disabled while
-            // the delivery-postage-only box is left writable in every state.
+            // the delivery-postage-only box is left writable in every editing state.
             if (!Core.ConvertService.ConvertToBool(CacheManager.GetOption("KS_CanModifyOrderPaymentMode")))
             {
                 this.paymentMode.Enabled = false;
-                ckIsOnlyDeliveryPostFee.Properties.ReadOnly = false;
+                ckIsOnlyDeliveryPostFee.Properties.ReadOnly = currentEditStatus == EditStatus.Browse;
             }
 
             //没有权限修改商品信息
