@@ -342,7 +342,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 this.lookUpPayStatus.Focus();
                 return false;
             }
-            else if (this.lookUpPayStatus.EditValue.ToString() == "2" && this.paymentMode.EditValue.ToString() != "1")
+            else if (this.lookUpPayStatus.EditValue.ToString() == "2" && Convert.ToString(this.paymentMode.EditValue) != "1")
             {
                 BusinessCommon.ShowMessage("付款状态跟付款方式冲突!", "");
                 this.paymentMode.Focus();
