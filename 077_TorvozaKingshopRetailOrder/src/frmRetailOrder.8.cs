@@ -153,9 +153,9 @@ namespace Torvoza.Kingshop.RetailOrder
             #endregion
 
             #region 备注信息日志
-            // This compares object references, not strings, so boxed values that are equal still
-            // count as different. The log text comes from the text box, not from the row.
-            if (_DsMain.Tables[MAINTABLE].Rows[0]["OperatorRemark"] != _ds.Tables[MAINTABLE].Rows[0]["OperatorRemark"])
+            // This compares the values as strings. The log text comes from the text box, not
+            // from the row.
+            if (_DsMain.Tables[MAINTABLE].Rows[0]["OperatorRemark"].ToString() != _ds.Tables[MAINTABLE].Rows[0]["OperatorRemark"].ToString())
             {
                 DataRow drNew = dsTemp.Tables["KS2_RetailOrderRemarkLog"].NewRow();
                 drNew["AutoID"] = Guid.NewGuid().ToString();
@@ -446,11 +446,11 @@ namespace Torvoza.Kingshop.RetailOrder
         private string StringEscaping(string barcode)
         {
             // This prepares a barcode for DataTable.Select. A quote is doubled, and the other
-            // listed special characters are wrapped in brackets. Inside the class, "#-&" is a
-            // range, so every character from '#' to '&' is bracketed as well.
+            // listed special characters are left as they are. Inside the class, "#-&" is a
+            // range, so every character from '#' to '&' is matched as well.
             barcode = Regex.Replace(barcode,
                                         @"[\[\+\\\|\(\)\^\*\""\]'%~#-&]",
-                                        match => match.Value == @"'" ? @"''" : @"[" + match.Value + @"]"); //SQL表达式单引号转义，其他字符括号转义
+                                        match => match.Value == @"'" ? @"''" : match.Value); //SQL表达式单引号转义，其他字符保持不变
 
             return barcode;
         }
@@ -489,7 +489,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 allInfo = Regex.Replace(allInfo, "0 -|0?(\\d{3}) (\\d{4}) (\\d{4})", @"$1$2$3");
 
                 //检查手机号 身份证号
-                Match matchIDN = Regex.Match(allInfo, "(^\\d{15}$)|(^\\d{18}$)|(^\\d{17}(\\d|X|x)$)");
+                Match matchIDN = Regex.Match(allInfo, "(?<!\\d)(\\d{15}|\\d{18}|\\d{17}(\\d|X|x))(?!\\d)");
                 if (matchIDN.Success && !string.IsNullOrWhiteSpace(matchIDN.Value))
                 {
                     result.IDN = matchIDN.Value.ToUpper();
