@@ -292,7 +292,7 @@ namespace Torvoza.Kingshop.RetailOrder
                         // accepted.
                         string addr = address.Substring(0, keyIndex);
                         DataRow provinceRow = (from x in District
-                                           where x.Field<int>("Type") == 3 && x.Field<string>("Name").IndexOf(addr) > -1 && (from z in District
+                                           where x.Field<int>("Type") == 3 && addr.IndexOf(x.Field<string>("Name")) > -1 && (from z in District
                                                                                                                              where z.Field<int>("Type") == 4 && z.Field<int>("ParentID") == x.Field<int>("ID") && (from s in lstDistrict
                                                                                                                                                                                                    where s.Field<int>("ParentID") == z.Field<int>("ID")
                                                                                                                                                                                                    select s).Count<DataRow>() > 0
@@ -300,10 +300,10 @@ namespace Torvoza.Kingshop.RetailOrder
                                            select x).FirstOrDefault<DataRow>();
                         if (provinceRow != null && !string.IsNullOrWhiteSpace(provinceRow.Field<string>("Name")))
                         {
-                            // This takes the first city under the matched province, not
-                            // necessarily the city that owns the district.
+                            // This takes the first city under the matched province that owns
+                            // one of the candidate districts.
                             string cityName = (from t in District
-                                        where t.Field<int>("ParentID") == provinceRow.Field<int>("ID") && t.Field<int>("Type") == 4
+                                        where t.Field<int>("ParentID") == provinceRow.Field<int>("ID") && t.Field<int>("Type") == 4 && lstDistrict.Any(s => s.Field<int>("ParentID") == t.Field<int>("ID"))
                                         select t).Select((DataRow x) => x.Field<string>("Name")).FirstOrDefault<string>();
                             addressInfo.State = provinceRow.Field<string>("Name");
                             addressInfo.City = cityName;
