@@ -370,9 +370,9 @@ namespace Torvoza.Kingshop.RetailOrder
                     BusinessCommon.ShowMessage("数量必须大于0", "");
                     // CellValueChanging fires before the edit is committed, so the
                     // KS2_RetailOrderGoods table still holds the previous quantity. Writing it
-                    // back cancels the edit. The row handle is used directly as the table row
-                    // index.
-                    gridView_GoodsInfo.SetRowCellValue(e.RowHandle, e.Column, this._DsMain.Tables["KS2_RetailOrderGoods"].Rows[e.RowHandle][e.Column.FieldName]);
+                    // back cancels the edit. The row handle is mapped to its data row through the
+                    // view.
+                    gridView_GoodsInfo.SetRowCellValue(e.RowHandle, e.Column, gridView_GoodsInfo.GetDataRow(e.RowHandle)[e.Column.FieldName]);
                     return;
                 }
             }
