@@ -195,10 +195,14 @@ namespace Torvoza.Kingshop.RetailOrder
             {
                 this._DsMain.Tables[0].Columns.Add("IsExpressPrint");
             }
-             // UpdateSortingExpress runs even when OrdersProcess_Save stopped at validation or
-             // rejected the changes, because that method returns no result.
+             // OrdersProcess_Save returns no result, so success is detected by the snapshot it
+             // replaces only after a successful save; UpdateSortingExpress runs only then.
+             DataSet oldSnapshot = this._DsMainOld;
              OrdersProcess_Save();
-            KS2_RetailOrderExpressPrint.UpdateSortingExpress(_DsMain);
+            if (!ReferenceEquals(oldSnapshot, this._DsMainOld))
+            {
+                KS2_RetailOrderExpressPrint.UpdateSortingExpress(_DsMain);
+            }
         }
 
         /// <summary>
