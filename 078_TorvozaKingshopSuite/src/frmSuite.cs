@@ -860,7 +860,7 @@ namespace Torvoza.Kingshop.Suite {
                 String id = devGridView1.GetFocusedDataRow()[ "SuiteID" ].ToString();
                 KS2_Suite.DeleteByID( id, Torvoza.Common.GlobalObject.UserID );
                 BusinessCommon.RecordOperateLogData( ( short )0, FileName, ModuleName, "删除", "套餐编号:" + id, "" );
-                BusinessCommon.DeleteListRow( devGridView1, "SuiteID", txtSuiteID.Text );
+                BusinessCommon.DeleteListRow( devGridView1, "SuiteID", id );
                 devGridView1_FocusedRowChanged( null, null );
             }
         }
