@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml;
 using Torvoza.Core;
 
@@ -130,10 +131,10 @@ namespace Torvoza.Taobao.Agent
             nodeArgs.AppendChild(node);
 
             node = document.CreateElement("refund_amount");
-            // decimal.ToString() with no format uses the current culture and keeps the value's
-            // scale, so 12.5m gives "12.5" and 12.50m gives "12.50", and a culture with a comma
-            // decimal separator gives "12,5".
-            node.InnerText = RefundAmount.ToString();
+            // decimal.ToString() with no format string and the invariant culture keeps the value's
+            // scale, so 12.5m gives "12.5" and 12.50m gives "12.50", with a dot as the decimal
+            // separator.
+            node.InnerText = RefundAmount.ToString(CultureInfo.InvariantCulture);
             nodeArgs.AppendChild(node);
 
             // Sent as its own element next to the trade numbers and kept apart from them.
