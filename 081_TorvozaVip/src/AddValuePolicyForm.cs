@@ -539,9 +539,11 @@ namespace Torvoza.Vip
         private void bteTime_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             DataTable dt = GenTimeTable();
-            PromoTimeSelect dlg = new PromoTimeSelect();
-            dlg.FilterTable = dt;
-            dlg.ShowDialog();
+            using (PromoTimeSelect dlg = new PromoTimeSelect())
+            {
+                dlg.FilterTable = dt;
+                dlg.ShowDialog();
+            }
             TimeDataSource = dt;
         }
 
@@ -1209,7 +1211,7 @@ namespace Torvoza.Vip
             {
                 foreach (DataRow dr in t.Rows)
                 {
-                    if (dr[BILLID] != null)
+                    if (dr.RowState != DataRowState.Deleted && dr[BILLID] != null)
                     {
                         dr[BILLID] = this.txtAddValuePolicyID.Text;
                     }
@@ -1536,14 +1538,16 @@ namespace Torvoza.Vip
 
         private void bteGift_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            SelectGoods s = new SelectGoods();
-            // The current gift rows are passed into the dialog so it opens with the existing
-            // choices. On OK they are replaced and the summary is rebuilt.
-            s.ReturnValue = ConvertDataset();
-            if (s.ShowDialog() == DialogResult.OK)
+            using (SelectGoods s = new SelectGoods())
             {
-                GetData(s.ReturnValue);
-                this.bteGift.EditValue =  ConvertString();
+                // The current gift rows are passed into the dialog so it opens with the existing
+                // choices. On OK they are replaced and the summary is rebuilt.
+                s.ReturnValue = ConvertDataset();
+                if (s.ShowDialog() == DialogResult.OK)
+                {
+                    GetData(s.ReturnValue);
+                    this.bteGift.EditValue =  ConvertString();
+                }
             }
         }
 
