@@ -59,6 +59,7 @@ namespace Torvoza.Vip
                 bte.Text = StringConnecter(frm.ReturnValue, key, ",");
                 bte.Tag = frm.ReturnValue;
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -90,6 +91,7 @@ namespace Torvoza.Vip
                 bte.Text = StringConnecter(dt, key, ",");
 
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -300,7 +302,7 @@ namespace Torvoza.Vip
                     {
                         case Torvoza.Common.QueryManager.ConditionType.Collection:    // 集合
                             // strTableName is declared outside the loops, so a condition type not
-                            // listed falls to default and keeps the previous row's table name.
+                            // listed falls to default, which clears the previous row's table name.
                             strTableName = Torvoza.Common.QueryManager.GetDataTableNameByID(table.TableName, strField).ToLower();
                             break;
                         case Torvoza.Common.QueryManager.ConditionType.BETWEEN:       // 段
@@ -313,6 +315,7 @@ namespace Torvoza.Vip
                             strTableName = "";
                             break;
                         default:
+                            strTableName = "";
                             break;
                     }
 
