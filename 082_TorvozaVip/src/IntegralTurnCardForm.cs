@@ -438,6 +438,21 @@ namespace Torvoza.Vip
                 this.txtTurnInCard.Focus();
                 return false;
             }
+            if (this.txtTurnOutCard.Text.Equals(this.txtTurnInCard.Text, StringComparison.OrdinalIgnoreCase))
+            {
+                XtraMessageBox.Show(GetCaption("SameIn"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.txtTurnInCard.Focus();
+                return false;
+            }
+            if (this.wsRegentGeneric.IsExistColumn("Customer", "CustomerGroup"))
+            {
+                if (Fgs.Agent.CustomerVip.IsAccordVipUseGroup(this.txtTurnOutCard.Text.Trim(), Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID) == false
+                    || Fgs.Agent.CustomerVip.IsAccordVipUseGroup(this.txtTurnInCard.Text.Trim(), Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID) == false)
+                {
+                    Regent.Common.Utility.ShowMessage("该会员只能在与该会员的发卡店铺同一会员使用组的店铺使用", "");
+                    return false;
+                }
+            }
             // A slip dated later than now is rejected.
             if (Utility.CheckBillDateOverNow(this.deDate.DateTime)) return false;
 
@@ -445,6 +460,12 @@ namespace Torvoza.Vip
             if (this.seTurnInIntegral.Value <= 0)
             {
                 XtraMessageBox.Show(GetCaption("TurnIntegral"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.seTurnInIntegral.Focus();
+                return false;
+            }
+            if (this.seTurnInIntegral.Value > Regent.Generic.GenericObject.ConvertToDecimal(this.txtJiFenAmountOut.Text))
+            {
+                XtraMessageBox.Show(GetCaption("TurnBlaceIntegral"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.seTurnInIntegral.Focus();
                 return false;
             }
@@ -463,10 +484,12 @@ namespace Torvoza.Vip
                     }
                     else
                     {
-                        Dorvitec.Vip.FormVerifyVip frm = new Dorvitec.Vip.FormVerifyVip(txtTurnOutCard.Text);
-                        if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+                        using (Dorvitec.Vip.FormVerifyVip frm = new Dorvitec.Vip.FormVerifyVip(txtTurnOutCard.Text))
                         {
-                            return false;
+                            if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+                            {
+                                return false;
+                            }
                         }
                     }
                 }
