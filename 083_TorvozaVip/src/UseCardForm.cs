@@ -126,8 +126,8 @@ namespace Torvoza.Vip
         {
             // Selecting a summary row reloads the history for that goods number and card type on
             // the current card.
-            string goodsNo = this.gvSum.GetFocusedRowCellValue("Goods_No").ToString();
-            string goodsType = this.gvSum.GetFocusedRowCellValue("CardType").ToString();
+            string goodsNo = Convert.ToString(this.gvSum.GetFocusedRowCellValue("Goods_No"));
+            string goodsType = Convert.ToString(this.gvSum.GetFocusedRowCellValue("CardType"));
             string vipCard = this.txtVipCard.Text.Trim();
 
             dtUseCard = UseCard.GetUseCardLog(vipCard, goodsNo, goodsType, null).Tables[0];
@@ -897,7 +897,7 @@ namespace Torvoza.Vip
             }
             if (e.KeyCode == Keys.F5)
             {
-                if (_BarManager.GetBarItem(ToolbarItems.Design).Enabled)
+                if (AccessRightManager.IsHaveRight("SRptOptions") && _BarManager.GetBarItem(ToolbarItems.Design).Enabled)
                     ToolbarDesign_Click(null, null);
             }
         }
