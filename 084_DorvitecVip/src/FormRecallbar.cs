@@ -335,8 +335,10 @@ namespace Dorvitec.Vip
             this.gvMain.PostEditor();
             this.gvMain.UpdateCurrentRow();
             // GetChanges returns only added, modified and deleted rows, so the service receives
-            // just the edits; with no pending edits it returns null and the next line would throw.
+            // just the edits; with no pending edits it returns null and there is nothing to send.
             DataSet ds = _DsMain.GetChanges();
+            if (ds == null)
+                return true;
             // Added rows whose content is blank are dropped before sending, and every remaining
             // row is stamped with the card shown in txtVip, so a row typed before InitNewRow
             // filled the card still saves under the right member.
@@ -377,16 +379,17 @@ namespace Dorvitec.Vip
                     number = Torvoza.Core.ConvertService.ConvertToString(reportControl1.GridView.GetFocusedDataRow()["卡号"]);
                 }
             }
-            txtVip.Text = number;
-            _DsMain = wsDorvitecModule.ReCallBarSelectByVip(number);
-            // On a negative ReturnID the grid keeps its previous data source, so the grid and
-            // _DsMain can then refer to different tables until the next successful load.
+            DataSet dsLoaded = wsDorvitecModule.ReCallBarSelectByVip(number);
+            // On a negative ReturnID the card box, the grid and _DsMain all keep their previous
+            // data until the next successful load.
             if (wsDorvitecModule.ReturnID < 0)
             {
                 MessageBox.Show(wsDorvitecModule.ReturnMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
+                txtVip.Text = number;
+                _DsMain = dsLoaded;
                 this.dgMain.DataSource = _DsMain.Tables[0];
                 this.gvMain.BestFitColumns();
             }
@@ -559,6 +562,8 @@ namespace Dorvitec.Vip
         {
             // The result DataSet is disposed after its table is handed to the filter; the filter
             // keeps a reference to the table itself.
+            if (e.Error != null)
+                return;
             using (DataSet ds = (DataSet)e.Result)
             {
 
