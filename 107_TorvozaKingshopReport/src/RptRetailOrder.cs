@@ -94,7 +94,7 @@ namespace Torvoza.Kingshop.Report
         /// </summary>
         private static byte[] GetImgBytes(string filePath)
         {
-            FileStream fsImage = new FileStream(filePath, FileMode.Open);
+            FileStream fsImage = new FileStream(filePath, FileMode.Open, FileAccess.Read);
             byte[] arrImg = new byte[fsImage.Length];
             fsImage.Read(arrImg, 0, (int)fsImage.Length);
             fsImage.Close();
