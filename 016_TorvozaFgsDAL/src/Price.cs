@@ -102,14 +102,12 @@ namespace Torvoza.Fgs.DAL
             string dataTable = DatabaseService.NewTempTableName();
 
             DbCommand dbCommand = db.GetStoredProcCommand("p_GetPriceByRetail");
-            // With conn null and no transaction, ExecuteNonQuery throws, because the command has
-            // no connection.
             if (conn != null) dbCommand.Connection = conn;
             if (trans != null) dbCommand.Transaction = trans;
             db.AddInParameter(dbCommand, "Customer_ID", DbType.AnsiString, customer_ID);
             db.AddInParameter(dbCommand, "GoodsTable", DbType.AnsiString, goodsTable);
             db.AddInParameter(dbCommand, "DataTable", DbType.AnsiString, dataTable);
-            dbCommand.ExecuteNonQuery();
+            if (conn != null) dbCommand.ExecuteNonQuery(); else db.ExecuteNonQuery(dbCommand);
 
             return dataTable;
         }
