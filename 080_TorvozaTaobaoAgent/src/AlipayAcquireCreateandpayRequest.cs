@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using Torvoza.Core;
@@ -217,10 +218,10 @@ namespace Torvoza.Taobao.Agent
 
             // total_fee
             XmlElement total_fee = xmlDocument.CreateElement("total_fee");
-            // TotalFee is a decimal and its text comes from ConvertToString, so the formatting
-            // depends on that helper. The documented range is 0.01 to 100000000.00 yuan, but
-            // nothing here enforces it, and an unset fee is 0.
-            total_fee.InnerText = ConvertService.ConvertToString(TotalFee);
+            // TotalFee is a decimal written in the invariant culture, with a dot as the decimal
+            // separator. The documented range is 0.01 to 100000000.00 yuan, but nothing here
+            // enforces it, and an unset fee is 0.
+            total_fee.InnerText = TotalFee.ToString(CultureInfo.InvariantCulture);
             args.AppendChild(total_fee);
 
 
