@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Security;
@@ -63,6 +64,27 @@ namespace Agents.Tests
                 Assert.True(refused.IsError);
                 Assert.Equal("ILLEGAL_PARTNER", refused.ErrCode);
                 Assert.Null(refused.TradeNo);
+            }
+        }
+
+        [Fact]
+        public void AlipayAmounts_AreSentWithADot_OnAServerWhoseCultureWritesAComma()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            using (SoapListener server = new SoapListener(body => "<alipay_build_requestResult>" + SecurityElement.Escape("<alipay><is_success>F</is_success><error>E</error></alipay>") + "</alipay_build_requestResult>"))
+            {
+                Service.ServiceUrl = server.Url;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    AliPayApi.AlipayAcquireCreateandpay(new AlipayAcquireCreateandpayRequest { TotalFee = 12.5m });
+                    AliPayApi.AlipayAcquireRefund(new AlipayAcquireRefundRequest { RefundAmount = 12.5m });
+                }
+                finally { CultureInfo.CurrentCulture = culture; }
+
+                string[] amounts = server.Requests.Select(r => SoapListener.Arg((XmlElement)r.GetElementsByTagName("alipay_build_request")[0], "args")).ToArray();
+                Assert.Contains("<total_fee>12.5</total_fee>", amounts[0]);
+                Assert.Contains("<refund_amount>12.5</refund_amount>", amounts[1]);
             }
         }
 
