@@ -568,7 +568,7 @@ namespace Torvoza.Eip.BillExchange
                             if (drGoodsDetail[addKeyName].Equals(DBNull.Value) || string.IsNullOrEmpty(drGoodsDetail[addKeyName].ToString()))
                                 row.CreateCell(++columnIndex).SetCellValue(string.Empty);
                             else
-                                if (billInfo.IsHideBalancePrice && (addKeyName.ToLower() == billInfo.BillPriceFieldName.ToLower() || addKeyName.ToLower().Contains("discount")))
+                                if (billInfo.IsHideBalancePrice && ((!string.IsNullOrEmpty(billInfo.BillPriceFieldName) && addKeyName.ToLower() == billInfo.BillPriceFieldName.ToLower()) || addKeyName.ToLower().Contains("discount")))
                                 {
                                     row.CreateCell(++columnIndex).SetCellValue(string.Empty);
                                 }
