@@ -386,17 +386,24 @@ namespace Torvoza.Eip.GoodsDisplayBoard
             QueryManager manager = new QueryManager();
 
             manager.Clear();
-            manager.AddCondition("Customer_ID", this.bteSelectCustomer_SIC.GetData(), QueryManager.ConditionType.In);
-            manager.AddCondition("Warehouse_No", this.bteSelectWarehouse_SIC.GetData(), QueryManager.ConditionType.In);
+            DateTime beginDate = DateTime.MinValue;
+            DateTime endDate = DateTime.MinValue;
+            this.Invoke((MethodInvoker)delegate
+            {
+                manager.AddCondition("Customer_ID", this.bteSelectCustomer_SIC.GetData(), QueryManager.ConditionType.In);
+                manager.AddCondition("Warehouse_No", this.bteSelectWarehouse_SIC.GetData(), QueryManager.ConditionType.In);
 
-            DataTable criteriaTable = Torvoza.Eip.Controls.Common.CheckedItems2DataTable(cbeQueryGoodsValue_SIC);
-            ReplaceEmpty(criteriaTable);
-            criteriaTable.TableName = "QueryGoodsValue";
-            manager.AddCondition("QueryGoodsType", this.cbxQueryGoodsType_SIC.Text, QueryManager.ConditionType.Equal);
-            manager.QueryCondition.Tables.Add(criteriaTable);
-            manager.AddCondition("Target", this.cbxTarget_SIC.Text, QueryManager.ConditionType.Equal);
+                DataTable criteriaTable = Torvoza.Eip.Controls.Common.CheckedItems2DataTable(cbeQueryGoodsValue_SIC);
+                ReplaceEmpty(criteriaTable);
+                criteriaTable.TableName = "QueryGoodsValue";
+                manager.AddCondition("QueryGoodsType", this.cbxQueryGoodsType_SIC.Text, QueryManager.ConditionType.Equal);
+                manager.QueryCondition.Tables.Add(criteriaTable);
+                manager.AddCondition("Target", this.cbxTarget_SIC.Text, QueryManager.ConditionType.Equal);
+                beginDate = deBegin_SIC.DateTime;
+                endDate = deEnd_SIC.DateTime;
+            });
             //获取数据
-            ResultDataSet r = GlobalDisplayBoard.GoodsGetDataByID(1, GlobalObject.UserID, deBegin_SIC.DateTime, deEnd_SIC.DateTime, manager.QueryCondition);
+            ResultDataSet r = GlobalDisplayBoard.GoodsGetDataByID(1, GlobalObject.UserID, beginDate, endDate, manager.QueryCondition);
             e.Result = new object[] { r };
         }
         /// <summary>

@@ -159,12 +159,18 @@ namespace Torvoza.Eip.GoodsDisplayBoard {
             QueryManager queryManger = new QueryManager();
             queryManger.Clear();
 
-            queryManger.AddCondition("Customer_ID", bteSelectCustomer_PASBA.GetData(), QueryManager.ConditionType.In);     //查询条件
-            queryManger.AddCondition("Goods_No", bteSelectGoods_PASBA.GetData(), QueryManager.ConditionType.In);           //查询条件
-            queryManger.AddCondition("Warehouse_No", bteSelectWarehouse_PASBA.GetData(), QueryManager.ConditionType.In);   //查询条件
+            DateTime beginDate = DateTime.MinValue;
+            DateTime endDate = DateTime.MinValue;
+            this.Invoke((MethodInvoker)delegate {
+                queryManger.AddCondition("Customer_ID", bteSelectCustomer_PASBA.GetData(), QueryManager.ConditionType.In);     //查询条件
+                queryManger.AddCondition("Goods_No", bteSelectGoods_PASBA.GetData(), QueryManager.ConditionType.In);           //查询条件
+                queryManger.AddCondition("Warehouse_No", bteSelectWarehouse_PASBA.GetData(), QueryManager.ConditionType.In);   //查询条件
+                beginDate = deBegin_PASBA.DateTime;
+                endDate = deEnd_PASBA.DateTime;
+            });
 
             // The first argument selects which dashboard query to run; this view always passes 3.
-            var resultDataSet = Fgs.Agent.GlobalDisplayBoard.GoodsGetDataByID(3, GlobalObject.UserID, deBegin_PASBA.DateTime, deEnd_PASBA.DateTime, queryManger.QueryCondition);
+            var resultDataSet = Fgs.Agent.GlobalDisplayBoard.GoodsGetDataByID(3, GlobalObject.UserID, beginDate, endDate, queryManger.QueryCondition);
             e.Result = new object[] { resultDataSet };
         }
 
