@@ -203,6 +203,21 @@ namespace ShopParts.Tests
         }
 
         [Fact]
+        public void GoodsBoard_InventoryStructureDateLink_OpensTheDateMenu()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            using (Start(new ServiceHost.HostLog()))
+            using (Torvoza.Eip.GoodsDisplayBoard.frmGoodsDisplayBoard form = new Torvoza.Eip.GoodsDisplayBoard.frmGoodsDisplayBoard())
+            {
+                form.Show();
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<LinkLabel>(form, "lk_ISP"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "bbiLastMonth").PerformClick();
+
+                Assert.Equal(new DateTime(2026, 11, 30), Field<DevExpress.XtraEditors.DateEdit>(form, "deEnd_ISP").DateTime);
+            }
+        }
+
+        [Fact]
         public void OrderCancelGoodsFilter_QueriesTheOrdersGoodsNotDisabled_OnLoad()
         {
             GlobalObject.UserID = "SYSTEM";
