@@ -178,6 +178,32 @@ namespace Members.Tests
             }
         }
 
+        /// <summary>调价's price guide: goods picked again keep the general prices typed, not a channel's default prices.</summary>
+        [Fact]
+        public void PriceGuide_GoodsPickedAgain_KeepTheGeneralPricesTyped()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Dorvitec.FgsForms.FormPriceGuide form = new Dorvitec.FgsForms.FormPriceGuide(new DataSet()))
+            {
+                DataTable channels = new DataTable();
+                channels.Columns.Add("Customer_ID");
+                channels.Columns.Add("Abbrev");
+                channels.Rows.Add("C001", "一店");
+                DataTable goods = new DataTable();
+                goods.Columns.Add("Goods_No");
+                goods.Columns.Add("Goods_Name");
+                goods.Rows.Add("G001", "衬衫");
+                Invoke(form, "SetCustomerDataSource", channels);
+                Invoke(form, "SetPriceDataSource", goods);
+                Func<DataRow> general = () => ((DataTable)Field<Regent.Windows.DataGridViewRegent>(form, "dgPrice2").DataSource).Select("Customer_ID = '#General#'").Single();
+                general()["QHPrice"] = 88m;
+
+                Invoke(form, "SetPriceDataSource", goods);
+
+                Assert.Equal(88m, general()["QHPrice"]);
+            }
+        }
+
         [Fact]
         public void AnAllocationOverStock_IsTrimmedToStock_WhenTheUserAgrees()
         {
