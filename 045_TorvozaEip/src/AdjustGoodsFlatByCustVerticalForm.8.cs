@@ -103,7 +103,7 @@ namespace Torvoza.Eip
             var dtCustomer = Fgs.Agent.Customer.SelectParentChannelByBatch(dtsGetParentChannel, billType, "cus.Customer_ID,cus.Abbrev");
             foreach (System.Data.DataRow drOrderCustomer in dtDistinct.Rows)
             {
-                var drsCustomer = dtCustomer.Select($"OldCustomer_ID = '{drOrderCustomer["InItem"]}' AND OldFrom_ID = '{drOrderCustomer["OutItem"]}' ");
+                var drsCustomer = dtCustomer.Select($"OldCustomer_ID = '{drOrderCustomer["InItem"].ToString().Replace("'", "''")}' AND OldFrom_ID = '{drOrderCustomer["OutItem"].ToString().Replace("'", "''")}' ");
                 foreach (var drCustomer in drsCustomer)
                 {
                     // The row is added before its fields are filled, so the table holds it even if
@@ -148,7 +148,7 @@ namespace Torvoza.Eip
             var dtCustomer = Fgs.Agent.ApplyOut.SelectParentChannelByBatch(dtsGetParentChannel, "Customer_ID,Abbrev").Tables[0];
             foreach (System.Data.DataRow drOrderCustomer in dtDistinct.Rows)
             {
-                var drsCustomer = dtCustomer.Select($"OldCustomer_ID = '{drOrderCustomer["InItem"]}' AND OldFrom_ID = '{drOrderCustomer["OutItem"]}' ");
+                var drsCustomer = dtCustomer.Select($"OldCustomer_ID = '{drOrderCustomer["InItem"].ToString().Replace("'", "''")}' AND OldFrom_ID = '{drOrderCustomer["OutItem"].ToString().Replace("'", "''")}' ");
                 foreach (var drCustomer in drsCustomer)
                 {
                     if (drCustomer == null) continue;
@@ -282,7 +282,7 @@ namespace Torvoza.Eip
             var dtCustomer = Fgs.Agent.Customer.SelectParentChannelByBatch(dtsGetParentChannel, 3, "cus.Customer_ID,cus.Abbrev");
             foreach (System.Data.DataRow drOrderCustomer in dtDistinct.Rows)
             {
-                var drsCustomer = dtCustomer.Select($"OldCustomer_ID = '{drOrderCustomer["InItem"]}' AND OldFrom_ID = '{drOrderCustomer["OutItem"]}' ");
+                var drsCustomer = dtCustomer.Select($"OldCustomer_ID = '{drOrderCustomer["InItem"].ToString().Replace("'", "''")}' AND OldFrom_ID = '{drOrderCustomer["OutItem"].ToString().Replace("'", "''")}' ");
                 foreach (var drCustomer in drsCustomer)
                 {
                     if (drCustomer == null) continue;
