@@ -661,9 +661,9 @@ namespace Torvoza.Vip
                     }
                     fs.Close();
                 }
-                // The read stream is closed before this line. OpenOrCreate does not cut the file
-                // down first, so the new workbook is written over the old bytes.
-                using (FileStream write = System.IO.File.Open(sFileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                // The read stream is closed before this line. Create cuts the file down first, so
+                // no old bytes are left after the new workbook.
+                using (FileStream write = System.IO.File.Open(sFileName, FileMode.Create, FileAccess.ReadWrite))
                 {
                     workBook.Write(write);
                     write.Close();

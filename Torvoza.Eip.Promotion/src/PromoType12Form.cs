@@ -557,7 +557,7 @@ namespace Torvoza.Eip
                     // The workbook is written back to the chosen file so the user can open it and
                     // see each row's reason. The input stream is closed first, before the same
                     // path is reopened.
-                    using (FileStream outstream = File.Open(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    using (FileStream outstream = File.Open(fileName, FileMode.Create, FileAccess.ReadWrite))
                     {
                         workbook.Write(outstream);
                         outstream.Close();
