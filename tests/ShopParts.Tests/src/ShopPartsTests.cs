@@ -262,6 +262,45 @@ namespace ShopParts.Tests
             }
         }
 
+        /// <summary>渠道终端信息's import of a sheet without the optional 机器号 column saves its terminals.</summary>
+        [Fact]
+        public void LcYunMiPayTerminals_ASheetWithoutMachineNumbers_IsImported()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            string file = Path.Combine(Path.GetTempPath(), "terminals-" + Guid.NewGuid().ToString("N") + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("终端");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("渠道编号");
+            sheet.GetRow(0).CreateCell(1).SetCellValue("发起终端号");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue("C001");
+            sheet.GetRow(1).CreateCell(1).SetCellValue("T9");
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (LcYunMiPayTerminalManagerForm form = new LcYunMiPayTerminalManagerForm())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                ToolStripSplitButton imports = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripSplitButton>()).First(b => b.Text.StartsWith("複製"));
+                imports.ShowDropDown();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Torvoza.Eip.BillExchange.BillBatchImportForm dialog in Application.OpenForms.OfType<Torvoza.Eip.BillExchange.BillBatchImportForm>().ToList())
+                    {
+                        Field<Control>(dialog, "bteFile").Text = file;
+                        Field<Control>(dialog, "cboSheetName").Text = "终端";
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                imports.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "渠道终端信息").PerformClick();
+
+                string save = log.ToString().Split('\n').Last(l => l.Contains("methodName=Save"));
+                Assert.Contains("<From_TerminalCode>T9</From_TerminalCode>", save);
+            }
+            File.Delete(file);
+        }
+
         [Fact]
         public void DiscountTicketWizard_GeneratesTheTickets_ForTheChosenShops()
         {
