@@ -1684,25 +1684,30 @@ namespace Torvoza.Eip
 
             webRequest.ContentLength = payload.Length;
 
-            System.IO.Stream writeStream = webRequest.GetRequestStream();
+            using (System.IO.Stream writeStream = webRequest.GetRequestStream())
+            {
+                writeStream.Write(payload, 0, payload.Length);
 
-            writeStream.Write(payload, 0, payload.Length);
-
-            writeStream.Close();
-
+                writeStream.Close();
+            }
 
 
-            HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
 
-            System.IO.Stream readStream = webResponse.GetResponseStream();
+            string jsonResult;
 
-            System.IO.StreamReader sr = new System.IO.StreamReader(readStream, Encoding.GetEncoding("utf-8"));
+            using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
 
-            string jsonResult = sr.ReadToEnd();
+            using (System.IO.Stream readStream = webResponse.GetResponseStream())
 
-            sr.Close();
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(readStream, Encoding.GetEncoding("utf-8")))
+            {
 
-            readStream.Close();
+                jsonResult = sr.ReadToEnd();
+
+                sr.Close();
+
+                readStream.Close();
+            }
 
 
 
