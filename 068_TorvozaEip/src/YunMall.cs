@@ -628,17 +628,22 @@ namespace Torvoza.Eip
                     request.Headers.Add(keyvalue.Key, keyvalue.Value);
                 }
             }
-            Stream writer = request.GetRequestStream();
-            writer.Write(payload, 0, length);
-            writer.Close();
+            using (Stream writer = request.GetRequestStream())
+            {
+                writer.Write(payload, 0, length);
+                writer.Close();
+            }
             // A non-success HTTP status throws WebException, which ends up in the callers' catch
             // blocks.
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            Stream stream = response.GetResponseStream();
-            StreamReader sr = new StreamReader(stream, Encoding.GetEncoding("utf-8"));
-            string s = sr.ReadToEnd();
-            sr.Close();
-            stream.Close();
+            string s;
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            using (StreamReader sr = new StreamReader(stream, Encoding.GetEncoding("utf-8")))
+            {
+                s = sr.ReadToEnd();
+                sr.Close();
+                stream.Close();
+            }
             Torvoza.Common.GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#接口：" + url + "#请求：" + jsonParam + "#返回：" + s);
             return s;
         }
