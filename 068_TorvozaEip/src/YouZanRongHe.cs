@@ -1253,9 +1253,11 @@ namespace Torvoza.Eip
 
             // The body has to be written and the stream closed before GetResponse. Otherwise the
             // request is never completed.
-            Stream writer = request.GetRequestStream();
-            writer.Write(data, 0, length);
-            writer.Close();
+            using (Stream writer = request.GetRequestStream())
+            {
+                writer.Write(data, 0, length);
+                writer.Close();
+            }
             //获得响应流
             string result;
             using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
