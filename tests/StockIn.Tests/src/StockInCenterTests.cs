@@ -200,6 +200,18 @@ namespace StockIn.Tests
         }
 
         [Fact]
+        public void UnderTotalControl_ScanningPastTheNoticesTotal_IsRefused()
+        {
+            using (Host.Start(new ServiceHost.HostLog()))
+            using (StockInCenterForm form = Open("Ware_PureceiptAndArrivalDifference", "3"))
+            {
+                var shown = Host.Answering(DialogResult.OK, () => Scan(form, OnNotice, 9));
+                Assert.Contains(shown, s => s.Contains("厂家来货总数不能超出厂家到货通知总数"));
+                Assert.Empty(Table(form, "dgSizeDetail").Select("BoxNo = ''"));
+            }
+        }
+
+        [Fact]
         public void TakingOffGoodsThatAreNotInTheOpenBox_IsRefused()
         {
             using (Host.Start(new ServiceHost.HostLog()))
