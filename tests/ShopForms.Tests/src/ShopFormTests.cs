@@ -112,6 +112,20 @@ namespace ShopForms.Tests
         }
 
         [Fact]
+        public void ADouYinLink_SendsItsObjectIdToPrepare_WhenItIsTheFirstParameter()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (SoapHost host = Start(log))
+            {
+                ITokenCoilApi api = new DouYin();
+                api.CustomerID = "C1";
+                api.TokenCoilId = host.Url + "coupon?object_id=ABC123&channel=scan";
+                api.GetTokenCoilByApi();
+                Assert.Contains("[C1, ABC123, ]", log.ToString().Split('\n').First(l => l.Contains("methodName=CertificatePrepare")));
+            }
+        }
+
+        [Fact]
         public void AnImportedVoucher_IsFoundByItsNumber_AndADiscountTicketIsNot()
         {
             StringWriter log = new ServiceHost.HostLog();
