@@ -176,5 +176,16 @@ namespace ShopForms.Tests
                 Assert.Contains("LowerLimit", grid.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             }
         }
+
+        [Fact]
+        public void RightClickingTheStockAlertGrid_OpensTheMenuOfSelectAllAndClear()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (StockAlertSettingForm form = new StockAlertSettingForm())
+            {
+                typeof(StockAlertSettingForm).GetMethod("gvStockAlertSet_MouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Right, 1, 40, 120, 0) });
+                Assert.True(((DevExpress.XtraBars.PopupMenu)typeof(StockAlertSettingForm).GetField("popupMenu1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Visible);
+            }
+        }
     }
 }
