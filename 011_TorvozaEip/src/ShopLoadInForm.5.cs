@@ -538,7 +538,7 @@ namespace Torvoza.Eip
                 // ShowContextMenu is set.
                 if (DesignMode || !ShowContextMenu)
                     return;
-                popupMenuContext.ShowPopup(PointToScreen(e.Location));
+                popupMenuContext.ShowPopup(((Control)sender).PointToScreen(e.Location));
             }
         }
         private void ToolbarBatchImport_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
