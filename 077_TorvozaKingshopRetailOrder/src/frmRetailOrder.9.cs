@@ -286,7 +286,7 @@ namespace Torvoza.Kingshop.RetailOrder
                     }
                     else
                     {
-                        addressInfo._District = addressInfo._District.Trim();
+                        addressInfo._District = (addressInfo._District ?? "").Trim();
                         // The text before the district key is matched against province names. Only
                         // a province that actually contains one of the candidate districts is
                         // accepted.
