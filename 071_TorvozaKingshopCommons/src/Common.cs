@@ -1419,14 +1419,13 @@ namespace Torvoza.Kingshop.Commons
                         user._District = (user._District ?? "").Trim();
                         //根据区获取城市信心
                         string addr = address.Substring(0, SerchNum);
-                        // Picks a province whose name contains that prefix and which has a city
-                        // owning one of the matched districts. An empty prefix matches every
-                        // province name. City then becomes that province's first city in table
-                        // order.
-                        DataRow city = District.Where(x => x.Field<int>("Type") == 3 && x.Field<string>("Name").IndexOf(addr) > -1 && (District.Where(z => z.Field<int>("Type") == 4 && z.Field<int>("ParentID") == x.Field<int>("ID") && lstDistrict.Where(s => s.Field<int>("ParentID") == z.Field<int>("ID")).Count() > 0).Count()) > 0).FirstOrDefault();
+                        // Picks a province whose name that prefix contains and which has a city
+                        // owning one of the matched districts. City then becomes that province's
+                        // first city that owns one of them.
+                        DataRow city = District.Where(x => x.Field<int>("Type") == 3 && addr.IndexOf(x.Field<string>("Name")) > -1 && (District.Where(z => z.Field<int>("Type") == 4 && z.Field<int>("ParentID") == x.Field<int>("ID") && lstDistrict.Where(s => s.Field<int>("ParentID") == z.Field<int>("ID")).Count() > 0).Count()) > 0).FirstOrDefault();
                         if (city != null && !string.IsNullOrWhiteSpace(city.Field<string>("Name")))
                         {
-                            var cityName2 = District.Where(t => t.Field<int>("ParentID") == city.Field<int>("ID") && t.Field<int>("Type") == 4).Select(x => x.Field<string>("Name")).FirstOrDefault();
+                            var cityName2 = District.Where(t => t.Field<int>("ParentID") == city.Field<int>("ID") && t.Field<int>("Type") == 4 && lstDistrict.Any(s => s.Field<int>("ParentID") == t.Field<int>("ID"))).Select(x => x.Field<string>("Name")).FirstOrDefault();
                             user.State = city.Field<string>("Name");
                             user.City = cityName2;
                         }
