@@ -702,10 +702,10 @@ namespace Torvoza.Kingshop.OrdersProcess
             // Column filters are cleared before saving the layout, so the next session does not
             // open with rows hidden.
             gridView_All.ClearColumnsFilter();
-            gridView_All.SaveLayoutToXml("frmOrdersProcess_gridView_All_GridStyle.xml");
+            gridView_All.SaveLayoutToXml(Application.StartupPath + "\\frmOrdersProcess_gridView_All_GridStyle.xml");
 
             gridView_GoodsInfo.ClearColumnsFilter();
-            gridView_GoodsInfo.SaveLayoutToXml("frmOrdersProcess_gridView_GoodsInfo_GridStyle.xml");
+            gridView_GoodsInfo.SaveLayoutToXml(Application.StartupPath + "\\frmOrdersProcess_gridView_GoodsInfo_GridStyle.xml");
 
         }
 
