@@ -598,8 +598,8 @@ namespace Torvoza.Kingshop.SyncStockSetting
             saveFileDialog.Filter = "*.xls|*.*";
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // ".xls" is always appended to the chosen file name.
-                devGridControl1.ExportToXls(saveFileDialog.FileName + ".xls");
+                // ".xls" is appended unless the chosen file name already ends with it.
+                devGridControl1.ExportToXls(saveFileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".xls");
                 XtraMessageBox.Show("导出成功", "提示");
               
             }
