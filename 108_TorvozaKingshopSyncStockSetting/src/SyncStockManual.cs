@@ -424,8 +424,8 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 sfd.Filter = "*.xls|*.*";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    // ".xls" is appended to whatever name the dialog returns.
-                    gvScaleSet.ExportToXls(sfd.FileName + ".xls");
+                    // ".xls" is appended unless the name the dialog returns already ends with it.
+                    gvScaleSet.ExportToXls(sfd.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? sfd.FileName : sfd.FileName + ".xls");
                     BusinessCommon.ShowMessage("导出成功", "提示");
                 }
             }
