@@ -423,9 +423,9 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 dlg.Filter = "*.xls|*.*";
                 if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // The extension is always appended to the chosen name. For example, "stock" is
-                    // saved as "stock.xls".
-                    gvScaleSet.ExportToXls(dlg.FileName + ".xls");
+                    // The extension is appended unless the chosen name already ends with it. For
+                    // example, "stock" is saved as "stock.xls".
+                    gvScaleSet.ExportToXls(dlg.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? dlg.FileName : dlg.FileName + ".xls");
                     BusinessCommon.ShowMessage("导出成功", "提示");
                 }
             }
