@@ -466,8 +466,8 @@ namespace Torvoza.Kingshop.SyncStockSetting
         sfd.Filter = "*.xls|*.*";
         if (sfd.ShowDialog() == DialogResult.OK)
         {
-          // ".xls" is always appended to the chosen file name.
-          gvScaleSet.ExportToXls(sfd.FileName + ".xls");
+          // ".xls" is appended unless the chosen file name already ends with it.
+          gvScaleSet.ExportToXls(sfd.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? sfd.FileName : sfd.FileName + ".xls");
           BusinessCommon.ShowMessage("导出成功", "提示");
         }
       }
