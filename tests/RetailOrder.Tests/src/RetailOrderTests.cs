@@ -34,6 +34,28 @@ namespace RetailOrder.Tests
         }
 
         [Fact]
+        public void SmartParse_TakesOutAnIdNumber_AndPlacesADistrictThatTwoCitiesShare_InTheProvinceWrittenBeforeIt()
+        {
+            DataSet areas = Replies.Table("KS2_Area", "ID,ParentID,Name,Type",
+                new object[] { 4, 0, "北京市", 3 }, new object[] { 5, 4, "北京市", 4 }, new object[] { 6, 5, "朝阳区", 5 },
+                new object[] { 7, 0, "吉林省", 3 }, new object[] { 8, 7, "吉林市", 4 }, new object[] { 9, 7, "长春市", 4 }, new object[] { 10, 9, "朝阳区", 5 });
+            // The areas are cached once a process: this test's own are read afresh, and forgotten after it.
+            System.Collections.IDictionary cached = (System.Collections.IDictionary)typeof(Torvoza.Kingshop.CacheData).GetField("tables", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            using (SoapListener server = new SoapListener(body => Replies.Zipped(body, areas)))
+            {
+                Torvoza.Fgs.Agent.Service.ServiceUrl = server.Url;
+                cached.Clear();
+                try
+                {
+                    AddressInfo info = frmRetailOrder.SmartAddressInfo("李四，13900139000，220102199003071234，吉林省长春朝阳区人民大街1号", true, false);
+
+                    Assert.Equal(new[] { "220102199003071234", "13900139000", "吉林省", "长春市", "朝阳区" }, new[] { info.IDN, info.Mobile, info.State, info.City, info.District });
+                }
+                finally { cached.Clear(); }
+            }
+        }
+
+        [Fact]
         public void AReceiversPhoneNameAndAddress_ShowMasked_WhileTheValuesStayWhole()
         {
             TextEdit mobile = new TextEdit { EditValue = "13800138000" };
