@@ -287,6 +287,26 @@ namespace RetailOrder.Tests
         }
 
         [Fact]
+        public void AGoodsScannedAgainInGiftMode_TakesAFreeLineOfItsOwn_AndItsPaidLineKeepsItsQuantity()
+        {
+            WithForm((form, field, log) =>
+            {
+                Run(form, "ToolbarNew_Click", null, null);
+                Torvoza.Eip.BarcodeScan scan = (Torvoza.Eip.BarcodeScan)field("barcodeInput");
+                System.Windows.Forms.TextBox barcode = (System.Windows.Forms.TextBox)typeof(Torvoza.Eip.BarcodeScan).GetField("txtBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scan);
+                foreach (bool gift in new[] { false, true })
+                {
+                    ((CheckEdit)field("che_IsGiftGoods")).Checked = gift;
+                    barcode.Text = "6900000000002";
+                    Run(scan, "Input_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+                }
+
+                Assert.Equal(new[] { "1 paid", "1 free" }, form._DsMain.Tables["KS2_RetailOrderGoods"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r["Goods_No"].ToString() == "G001")
+                    .Select(r => Convert.ToInt32(r["Quantity"]) + (Convert.ToDecimal(r["DiscountPrice"]) == 0 ? " free" : " paid")));
+            });
+        }
+
+        [Fact]
         public void SmartParseButtonOfANewOrder_FillsTheReceiverFromThePastedAddress()
         {
             WithForm((form, field, log) =>
