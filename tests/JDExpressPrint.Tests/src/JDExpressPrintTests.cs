@@ -18,11 +18,11 @@ namespace JDExpressPrint.Tests
     public class JDExpressPrintTests
     {
         /// <summary>The services' stand-in on its data, and the SYSTEM user's rights from it, as the README's host program loads them.</summary>
-        private static SoapHost Start()
+        private static SoapHost Start(TextWriter log = null)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), new ServiceHost.HostLog());
+            SoapHost host = new SoapHost(folder, Path.Combine(folder, "hostdata"), log ?? new ServiceHost.HostLog());
             host.Start();
             Torvoza.Fgs.Agent.Service.ServiceUrl = host.Url + "RegentWarehouse.asmx";
             Torvoza.Com.Agent.Service.ServiceUrl = host.Url + "RegentCommon.asmx";
@@ -155,6 +155,23 @@ namespace JDExpressPrint.Tests
                 RetailOrder.Tests.Replies.Messages(() => Click(form, "btnChoseAll"));
                 DataTable picked = Previewed("KSDeliverySum.repx", () => Click(form, "barPriewPick")).Single(t => t.TableName == "KS2_Sorting");
                 Assert.Equal(new object[] { "RO000012/G02/2" }, picked.Rows.Cast<DataRow>().Select(r => r["零售订单号"] + "/" + r["货品编号"] + "/" + r["数量"]).ToArray());
+            }
+        }
+
+        /// <summary>发货单 › 打印 of both orders ticked, the second with no carrier, is refused as of two carriers: no order is marked delivery-printed.</summary>
+        [Fact]
+        public void DeliveryPrint_OfOrdersOfTwoCarriers_IsRefused_AndMarksNoOrderPrinted()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (SoapHost host = Start(log))
+            using (frmExpressPrint form = new frmExpressPrint())
+            {
+                RetailOrder.Tests.Replies.Messages(form.Show);
+                Click(form, "btnChoseAll");
+                ((DataSet)typeof(frmExpressPrint).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Tables["KS2_RetailOrder"].Rows[1]["LogisticsId"] = "";
+
+                Assert.Contains("一次只能打印同一个快递公司的单据", RetailOrder.Tests.Replies.Messages(() => Click(form, "barDeliveryPrint")).Single());
+                Assert.DoesNotContain("UpdateIsPrintDelivery", log.ToString());
             }
         }
 
