@@ -75,7 +75,7 @@ namespace Torvoza.Erp
 
         bool IDict.Save(Generic info, DataSet ds)
         {
-            Generic.SaveDataSet(ds);
+            DictUtility.SaveCustomizeCaptions(ds);
             return true;
         }
 
