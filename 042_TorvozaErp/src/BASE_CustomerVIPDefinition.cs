@@ -72,7 +72,7 @@ namespace Torvoza.Erp
 
         bool Torvoza.Erp.IDict.Save(Torvoza.Fgs.Agent.Generic info, System.Data.DataSet ds)
         {
-            Torvoza.Fgs.Agent.Generic.SaveDataSet(ds);
+            DictUtility.SaveCustomizeCaptions(ds);
             return true;
         }
 
