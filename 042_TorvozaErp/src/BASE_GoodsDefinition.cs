@@ -62,7 +62,7 @@ namespace Torvoza.Erp
 
         bool IDict.Save(Generic info, System.Data.DataSet ds)
         {
-            Generic.SaveDataSet(ds);
+            DictUtility.SaveCustomizeCaptions(ds);
             return true;
         }
 
