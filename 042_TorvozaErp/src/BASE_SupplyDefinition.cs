@@ -54,7 +54,7 @@ namespace Torvoza.Erp
         /// <returns></returns>
         bool IDict.Save(Generic info, DataSet ds)
         {
-            Generic.SaveDataSet(ds);
+            DictUtility.SaveCustomizeCaptions(ds);
             return true;
         }
         /// <summary>
