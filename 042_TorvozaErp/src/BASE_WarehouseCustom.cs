@@ -59,7 +59,7 @@ namespace Torvoza.Erp
 
         bool IDict.Save(Generic info, System.Data.DataSet ds)
         {
-            Generic.SaveDataSet(ds);
+            DictUtility.SaveCustomizeCaptions(ds);
             return true;
         }
 
