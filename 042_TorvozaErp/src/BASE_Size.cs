@@ -148,7 +148,7 @@ namespace Torvoza.Erp
                             // The main-size flag is looked up by class and size text, not by
                             // field position. After compaction shifts a size to another column,
                             // the flag stays with the size rather than with the column.
-                            DataRow[] drr = _dictSizeTable.Select(string.Format("Size_Class = '{0}' AND Size = '{1}'", strSizeClass, strSize.Replace("'", "''")));
+                            DataRow[] drr = _dictSizeTable.Select(string.Format("Size_Class = '{0}' AND Size = '{1}'", strSizeClass.Replace("'", "''"), strSize.Replace("'", "''")));
                             if (drr.Length > 0)
                             {
                                 dr["IsMain"] = ConvertService.ConvertToBool(drr[0]["IsMain"]);
@@ -318,7 +318,7 @@ namespace Torvoza.Erp
                 // The first stored row of a class creates its grid row, and later rows fill that
                 // same row. Each FieldName must be one of S1..S{iMaxSizeCount}, otherwise the
                 // indexer throws.
-                DataRow[] drs = dt.Select("Size_Class='" + ConvertService.ConvertToString(dr["Size_Class"]) + "'");
+                DataRow[] drs = dt.Select("Size_Class='" + ConvertService.ConvertToString(dr["Size_Class"]).Replace("'", "''") + "'");
                 if (drs.Length == 0)
                 {
                     drT = dt.NewRow();
@@ -399,7 +399,7 @@ namespace Torvoza.Erp
                 {
                     // Cells whose stored row has IsMain set are painted orange. This uses the last
                     // loaded flags, not what is currently in the grid.
-                    DataRow[] drs = _dictSizeTable.Select(String.Format("Size_Class = '{0}' AND FieldName = '{1}' AND IsMain = 1", sClass, sSizeField));
+                    DataRow[] drs = _dictSizeTable.Select(String.Format("Size_Class = '{0}' AND FieldName = '{1}' AND IsMain = 1", sClass.Replace("'", "''"), sSizeField));
                     if (drs.Length > 0)
                     {
                         e.Appearance.BackColor = Color.FromArgb(255, 128, 0);
@@ -428,7 +428,7 @@ namespace Torvoza.Erp
 
             // A cell with no stored row yet does nothing, so a size must be saved before it can be
             // marked main.
-            DataRow[] drs = _dictSizeTable.Select(String.Format("Size_Class = '{0}' AND FieldName = '{1}'", sClass, fieldName));
+            DataRow[] drs = _dictSizeTable.Select(String.Format("Size_Class = '{0}' AND FieldName = '{1}'", sClass.Replace("'", "''"), fieldName));
             if (drs.Length != 0)
             {
                 bool bIsMain = ConvertService.ConvertToBool(drs[0]["IsMain"]);
