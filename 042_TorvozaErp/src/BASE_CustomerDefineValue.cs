@@ -104,9 +104,9 @@ namespace Torvoza.Erp
             else
             {
                 dg.DataSource = null;
+                gv.Columns.Clear();
+                return;
             }
-            // Columns are rebuilt even with no data source so GridSetting runs on the current
-            // column set.
             gv.PopulateColumns();
             GridSetting(gv);
         }
