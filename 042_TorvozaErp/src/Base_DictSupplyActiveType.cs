@@ -104,9 +104,9 @@ namespace Torvoza.Erp
         /// <returns>true表示重复</returns>
         bool IDict.IsRecordExist(String value, DataTable dtSource, string currentField, DevExpress.XtraGrid.Views.Grid.GridView gvGridView)
         {
-            // Reports a duplicate only when currentField is the column named ColorID; for any
-            // other field the result is false.
-            bool result = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
+            // Reports a duplicate when currentField is the first column and another row already
+            // holds the value.
+            bool result = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
             return result;
         }
 
