@@ -368,8 +368,9 @@ namespace Torvoza.Eip
                         case QueryManager.ConditionType.范围:
                         case QueryManager.ConditionType.日期:
                         case QueryManager.ConditionType.年月:
-                            // These types carry their value in the Data column itself, handled
-                            // below.
+                        default:
+                            // These types, and any other, carry their value in the Data column
+                            // itself, handled below.
                             tableName = "";
                             break;
                     }
