@@ -64,6 +64,7 @@ namespace Torvoza.Eip
                 // The text and the Tag are only updated on OK, so cancelling keeps the old choice.
                 bte.Tag = msf.ReturnValue;
             }
+            msf.Dispose();
         }
 
         public static void ButtonEditShowMultiSelect2(ButtonEditRegent bte, DataTable dataSource, string field, string fieldName, string key)
@@ -91,6 +92,7 @@ namespace Torvoza.Eip
                 bte.Text = Utility.StringConnecter(dtFeedback, key, ",");
 
             }
+            msf.Dispose();
         }
 
         /// <summary>
