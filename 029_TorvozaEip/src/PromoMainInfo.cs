@@ -174,9 +174,11 @@ namespace Torvoza.Eip
         private void btnTime_Click(object sender, EventArgs e)
         {
             if (TimeDataSource == null) return;
-            PromoTimeSelect dlg = new PromoTimeSelect();
-            dlg.FilterTable = TimeDataSource;
-            dlg.ShowDialog();
+            using (PromoTimeSelect dlg = new PromoTimeSelect())
+            {
+                dlg.FilterTable = TimeDataSource;
+                dlg.ShowDialog();
+            }
         }
 
         /// <summary>
