@@ -212,6 +212,23 @@ namespace Dict.Tests
             });
         }
 
+        /// <summary>款型1, a pattern already held, typed on a new row and entered is refused.</summary>
+        [Fact]
+        public void ADuplicatePatternEntered_IsRefused()
+        {
+            WithDictionary("DictPattern", (form, log) =>
+            {
+                Item(form, "编辑").PerformClick();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").Controls.OfType<DataGridView>().Single();
+                grid.Focus();
+                grid.CurrentCell = grid[0, 1];
+                Key(Keys.Down);
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "款型1";
+                Assert.StartsWith("提示信息\n", Answering(() => Key(Keys.Enter)));
+            });
+        }
+
         /// <summary>
         /// On the replenishment rules, a mode already held picked in a new row's drop-down and entered is refused once, the
         /// editor closed and the focus left in 订货方式.
@@ -288,13 +305,13 @@ namespace Dict.Tests
             });
         }
 
-        /// <summary>导入 on the form's dictionary of a sheet 颜色 with the colours 07 紫 and 08 灰, as the user picks the file and 导入s it.</summary>
-        private static void ImportTwoColours(Base_Dict form)
+        /// <summary>导入 on the form's dictionary of a sheet 颜色 with the colours 07 紫 and 08 灰 (or those given), as the user picks the file and 导入s it.</summary>
+        private static void ImportTwoColours(Base_Dict form, params string[][] colours)
         {
             string file = Path.Combine(Path.GetTempPath(), "colours-import.xls");
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("颜色");
-            string[][] rows = { new[] { "颜色编号", "颜色说明", "颜色组", "停用" }, new[] { "07", "紫", "", "0" }, new[] { "08", "灰", "", "false" } };
+            string[][] rows = new[] { new[] { "颜色编号", "颜色说明", "颜色组", "停用" } }.Concat(colours.Length > 0 ? colours : new[] { new[] { "07", "紫", "", "0" }, new[] { "08", "灰", "", "false" } }).ToArray();
             for (int r = 0; r < rows.Length; r++)
             {
                 NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
@@ -359,6 +376,20 @@ namespace Dict.Tests
                     Assert.Equal(new[] { "01 白 01 False", "02 黑 02 True", "07 紫  False", "08 灰  False" },
                         listed.Select().Select(r => r["ColorID"] + " " + r["Color"] + " " + r["ColorGroup"] + " " + r["ShutOut"]));
                 }
+            });
+        }
+
+        /// <summary>
+        /// 导入 of a listed colour (01 白) with its explanation unchanged and its group changed is no repeated explanation: the
+        /// colour is saved with its new group.
+        /// </summary>
+        [Fact]
+        public void ImportOfAListedColourWithItsOwnExplanation_UpdatesIt()
+        {
+            WithDictionary("DictColor", (form, log) =>
+            {
+                ImportTwoColours(form, new[] { "01", "白", "02", "0" });
+                Assert.Contains("<ColorID>01</ColorID> <Color>白</Color> <ColorGroup>02</ColorGroup>", log.ToString().Split('\n').First(l => l.StartsWith("GenericSaveImportDataSet(")));
             });
         }
     }
