@@ -117,6 +117,35 @@ namespace Members.Tests
             }
         }
 
+        /// <summary>
+        /// A transfer slip from V001 (120 points usable) is refused at 保存 when the transfer-in card is V001 too, or when it
+        /// moves 200 points; 100 points to V002 pass.
+        /// </summary>
+        [Fact]
+        public void APointsTransferToTheSameCard_OrOverTheUsablePoints_IsRefusedAtSave()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Torvoza.Vip.IntegralTurnCardForm form = new Torvoza.Vip.IntegralTurnCardForm())
+            {
+                DevExpress.XtraEditors.TextEdit outCard = Field<DevExpress.XtraEditors.TextEdit>(form, "txtTurnOutCard"), inCard = Field<DevExpress.XtraEditors.TextEdit>(form, "txtTurnInCard");
+                outCard.Text = "V001";
+                Invoke(form, "txtTurnOutCard_Validating", outCard, new System.ComponentModel.CancelEventArgs());
+                Field<DevExpress.XtraEditors.DateEdit>(form, "deDate").DateTime = DateTime.Today;
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "seTurnInIntegral").Value = 100;
+                foreach (string card in new[] { "V001", "V002" })
+                {
+                    inCard.Text = card;
+                    bool saved = true;
+                    Answering(() => saved = (bool)Invoke(form, "CheckBeforeSave"));
+                    Assert.Equal(card == "V002", saved);
+                }
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "seTurnInIntegral").Value = 200;
+                bool over = true;
+                Answering(() => over = (bool)Invoke(form, "CheckBeforeSave"));
+                Assert.False(over);
+            }
+        }
+
         [Fact]
         public void ATypedVoucher_ValidToday_GivesTheExchangeItsAmount()
         {
