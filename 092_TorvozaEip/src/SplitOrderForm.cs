@@ -135,14 +135,14 @@ namespace Torvoza.Eip
             {
                 BusinessCommon.UpdateCurrentGridRow(gvSpiltGoods);
             }
-            else if (e.Column.FieldName == "Deliver_Date")
+            if (e.Column.FieldName == "Deliver_Date")
             {
                 gvSpiltGoods.FocusedColumn = gvSpiltGoods.Columns["Price"];
             }
             else if (e.Column.FieldName == "Quantity" && e.RowHandle  > -1)
             {
                 DataRow dr = gvSpiltGoods.GetDataRow(e.RowHandle);
-                if(Convert.ToInt32(dr["Quantity"]) < Convert.ToInt32(e.Value))
+                if(ConvertService.ConvertToInt(dr["Quantity"]) < ConvertService.ConvertToInt(e.Value))
                 {
                     BusinessCommon.ShowMessage("要拆分的数量不能大于订单数量!", "");
                     gvSpiltGoods.SetRowCellValue(e.RowHandle, e.Column, dr["Quantity"]);
