@@ -274,7 +274,7 @@ namespace Torvoza.Eip
             if (intCurrentRow >= 0)
             {
                 string strMessage = LanguageManager.GetLanguage("", "SameGoodsIDLine",
-                    "货号重复\n行号:" + (intCurrentRow + 1).ToString()).Replace("0", intCurrentRow.ToString());
+                    "货号重复\n行号:0").Replace("0", (intCurrentRow + 1).ToString());
                 BusinessCommon.ShowMessage(strMessage, "");
                 gvDetail.FocusedRowHandle = intCurrentRow;
                 return;
@@ -728,7 +728,7 @@ namespace Torvoza.Eip
                 if (intCurrentRow >= 0)
                 {
                     string strMessage = LanguageManager.GetLanguage("", "SameGoodsIDLine",
-                        "货号重复\n行号:" + (intCurrentRow + 1).ToString()).Replace("0", intCurrentRow.ToString());
+                        "货号重复\n行号:0").Replace("0", (intCurrentRow + 1).ToString());
                     gvDetail.HideEditor();
                     BusinessCommon.ShowMessage(strMessage, "");
 
