@@ -332,7 +332,7 @@ namespace Torvoza.Eip
             if (findrowhandle >= 0)
             {
                 string strerr = LanguageManager.GetLanguage("", "SameGoodsIDLine",
-                            "货号重复\n行号:" + (findrowhandle + 1).ToString().ToString()).Replace("0", findrowhandle.ToString());
+                            "货号重复\n行号:0").Replace("0", (findrowhandle + 1).ToString());
                 BusinessCommon.ShowMessage(strerr, "");
                 gvDetail.FocusedRowHandle = findrowhandle;//将焦点移到表格中已经存在的商品一行
                 return;
@@ -996,7 +996,7 @@ namespace Torvoza.Eip
                 if (findrowhandle >= 0 && findrowhandle != gvDetail.FocusedRowHandle)
                 {
                     string strerr = LanguageManager.GetLanguage("", "SameGoodsIDLine",
-                                "货号重复\n行号:" + (findrowhandle + 1).ToString().ToString()).Replace("0", findrowhandle.ToString());
+                                "货号重复\n行号:0").Replace("0", (findrowhandle + 1).ToString());
                     gvDetail.HideEditor();
                     BusinessCommon.ShowMessage(strerr, "");
 
