@@ -467,6 +467,7 @@ namespace Torvoza.Eip
                 {
                     BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "", "请选择发货仓库！"), "");
                     sltWarehouse.Focus();
+                    gvSSGoodsDetail.HideEditor();
                     return;
                 }
 
