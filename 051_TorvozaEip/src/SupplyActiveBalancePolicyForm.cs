@@ -941,6 +941,7 @@ namespace Torvoza.Eip
             string value="";
             foreach (DataRow dr in this._DsMain.Tables[TIMETABLE].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 string time = dr["StartTime"].ToString() + "~" + dr["EndTime"].ToString();
                 value += value ==""?time:","+time;
             }
