@@ -222,6 +222,42 @@ namespace Promo.Tests
             }
         }
 
+        [Fact]
+        public void SelectCustomer_ShowsTheOfficesOfTheGroupItModifies()
+        {
+            DataTable conditions = Conditions();
+            conditions.Rows.Add(2, "RepOffice_ID", "R02");
+            using (SelectCustomer form = new SelectCustomer())
+            {
+                form.ReturnValue = form.ConvertDataset(2, conditions);
+                form.Show();
+                Assert.Equal("R02", Field<ButtonEdit>(form, "bteRepOffice").Text);
+                Assert.Equal("加盟", Field<ButtonEdit>(form, "bteMathod").Text);
+            }
+        }
+
+        [Fact]
+        public void TimeSelect_TakesASlotEndingWhereAnotherStarts_AfterOneIsRemoved()
+        {
+            DataTable slots = new DataTable();
+            slots.Columns.Add("SupplyActiveBalancePolicyID");
+            slots.Columns.Add("StartTime");
+            slots.Columns.Add("EndTime");
+            slots.Rows.Add("P1", "9:00", "11:00");
+            slots.Rows.Add("P1", "12:00", "13:00");
+            slots.AcceptChanges();
+            using (TimeSelect dlg = new TimeSelect("SupplyActiveBalancePolicyID") { FilterTable = slots })
+            {
+                dlg.Show();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gvTime").FocusedRowHandle = 1;
+                Invoke(dlg, "bteMinu_Click");
+                Field<TimeEdit>(dlg, "teBegin").EditValue = DateTime.Today.AddHours(8);
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(9);
+                string message = "";
+                Assert.True(dlg.IsValidTimeSegment(ref message), message);
+            }
+        }
+
         private static DevExpress.XtraTreeList.Nodes.TreeListNode FindNode(DevExpress.XtraTreeList.Nodes.TreeListNodes nodes, string moduleID)
         {
             foreach (DevExpress.XtraTreeList.Nodes.TreeListNode node in nodes)
