@@ -110,6 +110,24 @@ namespace Shop.Tests
         }
 
         [Fact]
+        public void ShopMoveForm_RefusesToSaveAMoveOverTheReceivingShopsCredit()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (ShopMoveForm form = new ShopMoveForm())
+            {
+                form.Show();
+                Field<Control>(form, "shopMoveFilter1").Controls.Cast<Control>().First(c => c.Name == "TinShop").Text = "A1";
+                Field<SimpleButton>(form, "btnFind").PerformClick();
+                Run(form, "ToolbarModify_Click", null, null);
+                // 2 of G001 at an in-price of 100 against A1's balance of 50 (GetCreditAudit.A1.xml).
+                List<string> shown = AnsweringMessages(() => Run(form, "ToolbarSave_Click", null, null));
+                Assert.Contains(shown, m => m.Contains("超审核权限"));
+                Assert.DoesNotContain(log.ToString().Split('\n'), l => l.StartsWith("MathodRoutingSave("));
+            }
+        }
+
+        [Fact]
         public void ShopReceiveMerge_PicksAmongTheDeliveryNotesOfItsWarehouseAndShop()
         {
             StringWriter log = new ServiceHost.HostLog();
