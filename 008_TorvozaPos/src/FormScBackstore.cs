@@ -1161,7 +1161,7 @@ namespace Torvoza.Pos
             {
                 if (!this.DesignMode && this.ShowContextMenu)
                 {
-                    this.popupMenuContext.ShowPopup(this.PointToScreen(e.Location));
+                    this.popupMenuContext.ShowPopup(((Control)sender).PointToScreen(e.Location));
                 }
             }
         }

@@ -1561,7 +1561,7 @@ namespace Torvoza.Eip
         private void layoutControl1_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right && !DesignMode && ShowContextMenu)
-                this.popupMenuContext.ShowPopup(this.PointToScreen(e.Location));
+                this.popupMenuContext.ShowPopup(((Control)sender).PointToScreen(e.Location));
         }
     }
 }
