@@ -207,13 +207,12 @@ namespace Torvoza.Kingshop.OrdersProcess
                 string Size = drTemp["Size"].ToString().Trim();
 
                 // A barcode is resolved only when goods, colour, long and size are all set, and
-                // the first candidate is taken. With any part missing, the barcode is blanked so
+                // the first candidate is taken. With any part missing or no barcode found, it is blanked so
                 // an earlier one does not stay on the line.
                 if (!string.IsNullOrEmpty(Goods_No) && !string.IsNullOrEmpty(ColorId) && !string.IsNullOrEmpty(Long) && !string.IsNullOrEmpty(Size))
                 {
                     string[] arrBarcode = BarCode.GetBarcodeList(Goods_No, ColorId, Long, Size);
-                    if (arrBarcode.Length > 0)
-                        drTemp["BarCode"] = arrBarcode[0];
+                    drTemp["BarCode"] = arrBarcode.Length > 0 ? arrBarcode[0] : "";
                 }
                 else
                 {
