@@ -150,15 +150,16 @@ namespace Torvoza.Eip
             if (XtraMessageBox.Show("是否删除？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 // The delete is keyed on _BillID, but the list row is removed by the ID shown in
-                // the main info. These are the same only while ShowData has set both.
-                TicketRule.DeleteByID(this._BillID, GlobalObject.UserID, ticketRuleTypeID.ConvertToInt());
+                // the main info. These are the same only while ShowData has set both. Removing the
+                // row loads the next one, so the deleted ID is kept in a local for the log.
+                string deletedID = this._BillID;
+                TicketRule.DeleteByID(deletedID, GlobalObject.UserID, ticketRuleTypeID.ConvertToInt());
 
                 BusinessCommon.DeleteListRow(this.devGridView1, "TicketRuleID", this.promoMainInfo1.SPromoID);
 
                 ClearUI();
-                // _BillID is logged after ClearUI, and ClearUI does not reset it, so the deleted
-                // ID is still available here.
-                BusinessCommon.RecordOperateLogData((Int16)0, "", this.Text, "删除", _BillID.Trim(), "");
+                this._BillID = "";
+                BusinessCommon.RecordOperateLogData((Int16)0, "", this.Text, "删除", deletedID.Trim(), "");
             }
         }
 
