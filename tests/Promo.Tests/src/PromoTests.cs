@@ -190,6 +190,32 @@ namespace Promo.Tests
         }
 
         [Fact]
+        public void PromoTimeSelect_RefusesASlotAroundAnother_TakesOneEndingAtItsStart_AndSkipsARemovedSlot()
+        {
+            DataTable slots = new DataTable();
+            slots.Columns.Add("TicketRuleID");
+            slots.Columns.Add("StartTime");
+            slots.Columns.Add("EndTime");
+            slots.Rows.Add("T1", "09:00", "11:00");
+            slots.AcceptChanges();
+            using (PromoTimeSelect dlg = new PromoTimeSelect { FilterTable = slots })
+            {
+                dlg.Show();
+                string message = "";
+                Field<TimeEdit>(dlg, "teBegin").EditValue = DateTime.Today.AddHours(8);
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(12);
+                Assert.False(dlg.IsValidTimeSegment(ref message));
+
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(9);
+                Assert.True(dlg.IsValidTimeSegment(ref message));
+
+                Invoke(dlg, "bteMinu_Click");
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(12);
+                Assert.True(dlg.IsValidTimeSegment(ref message));
+            }
+        }
+
+        [Fact]
         public void BaseDict_OpensOnItsDictionaryTree()
         {
             GlobalObject.UserID = "SYSTEM";
