@@ -101,6 +101,24 @@ namespace Members.Tests
         }
 
         [Fact]
+        public void SavingRecallRecords_WithNoEdits_SendsNothing()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (Dorvitec.Vip.FormRecallbar form = new Dorvitec.Vip.FormRecallbar(null))
+            {
+                Invoke(form, "ShowData", "V001");
+                Field<DataSet>(form, "_DsMain").AcceptChanges(); // the stand-in's rows arrive as added; a server's as loaded
+                bool saved = false;
+
+                Answering(() => saved = (bool)Invoke(form, "ButtonSaveMethod"));
+
+                Assert.True(saved);
+                Assert.Null(Call(log, "ReCallBarSave"));
+            }
+        }
+
+        [Fact]
         public void ASwipedTransferOutCard_ShowsItsNumberNameAndUsablePoints()
         {
             using (Start(new ServiceHost.HostLog()))
