@@ -395,7 +395,17 @@ namespace Torvoza.Base
             if (!string.IsNullOrEmpty(path))
             {
                 RegistryKey registry = Registry.LocalMachine;
-                RegistryKey key1 = registry.CreateSubKey("SOFTWARE\\RegentPlugin");
+                RegistryKey key1;
+                try
+                {
+                    key1 = registry.CreateSubKey("SOFTWARE\\RegentPlugin");
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // A user who may not write the machine's settings keeps the exported file; the
+                    // folder is just not remembered.
+                    return;
+                }
                 key1.SetValue("OutPut", path.Trim());
                 key1.Close();
                 registry.Close();
