@@ -396,7 +396,7 @@ namespace Torvoza.Kingshop.RetailOrder
                     }
                 }
 
-                if (this._DsMain.Tables[MAINTABLE].Rows[0]["OperatorRemark"] != old.Tables[MAINTABLE].Rows[0]["OperatorRemark"])
+                if (this._DsMain.Tables[MAINTABLE].Rows[0]["OperatorRemark"].ToString() != old.Tables[MAINTABLE].Rows[0]["OperatorRemark"].ToString())
                 {
                     newRow = ds.Tables["KS2_RetailOrderRemarkLog"].NewRow();
                     newRow["AutoID"] = Guid.NewGuid().ToString();
