@@ -190,9 +190,9 @@ namespace Torvoza.Eip
 
             
 
-                // This is the same test for the new end, so an end equal to an existing start is
-                // refused.
-                if (ts1.TotalSeconds >= 0 && ts2.TotalSeconds > 0)
+                // This is the same test for the new end, with both ends exclusive, so an end equal
+                // to an existing start is allowed.
+                if (ts1.TotalSeconds > 0 && ts2.TotalSeconds > 0)
                 {
                     Message = "时间段不能交叉";
                     return false;
