@@ -237,9 +237,8 @@ namespace Torvoza.Eip
             DataTable dt = dgDetailHorz.DataSource as DataTable;
 
             // A column is a channel column when its trimmed field name matches a Customer_ID in
-            // the "Customer" table of the bound data set. The value goes straight into the filter
-            // text, so a quote in a field name would break the expression.
-            var row = GenericCommon.GetDataRowByDataTableSelect(dt.DataSet.Tables["Customer"], @"Customer_ID = '" + column.FieldName.Trim() + "'");
+            // the "Customer" table of the bound data set. Its quotes are doubled in the filter.
+            var row = GenericCommon.GetDataRowByDataTableSelect(dt.DataSet.Tables["Customer"], @"Customer_ID = '" + column.FieldName.Trim().Replace("'", "''") + "'");
 
             if (row != null)
                 return true;
@@ -259,8 +258,8 @@ namespace Torvoza.Eip
                     var customerId = ConvertService.ConvertToString(dr["Customer_ID"]);
                     // In the list layout, each channel's total is a sum over its rows in the
                     // detail table.
-                    var amount = ConvertService.ConvertToDecimal(dt.Compute("SUM(Amount)", string.Format(@"Customer_ID = '{0}'", customerId)));
-                    var quantity = ConvertService.ConvertToInt(dt.Compute("SUM(Quantity)", string.Format(@"Customer_ID = '{0}'", customerId)));
+                    var amount = ConvertService.ConvertToDecimal(dt.Compute("SUM(Amount)", string.Format(@"Customer_ID = '{0}'", customerId.Replace("'", "''"))));
+                    var quantity = ConvertService.ConvertToInt(dt.Compute("SUM(Quantity)", string.Format(@"Customer_ID = '{0}'", customerId.Replace("'", "''"))));
                     dr["CurrentSortingAmount"] = amount;
                     dr["CurrentSortingQt"] = quantity;
                 }
@@ -281,7 +280,7 @@ namespace Torvoza.Eip
                         // The price comes from the BalancePrice row of the other-info grid for the
                         // same goods, colour, length and size, read from that channel's column.
                         string filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}' AND ItemKey = 'BalancePrice'",
-                            row["Goods_No"], row["ColorID"], row["Long"], row["Size"]);
+                            row["Goods_No"].ToString().Replace("'", "''"), row["ColorID"].ToString().Replace("'", "''"), row["Long"].ToString().Replace("'", "''"), row["Size"].ToString().Replace("'", "''"));
                         decimal price = 0;
                         var priceRow = GenericCommon.GetDataRowByDataTableSelect(dgOtherInfoHorz.DataSource as DataTable, filterStr);
                         // When no price row exists, the price stays 0, so the quantity still
@@ -369,10 +368,10 @@ namespace Torvoza.Eip
                 // Usable stock for the list layout is looked up per goods, colour, length and
                 // channel on the UsableStock row, in the column for the focused size.
                 var filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'",
-                            gvDetail.GetFocusedRowCellValue("Goods_No"),
-                            gvDetail.GetFocusedRowCellValue("ColorID"),
-                            gvDetail.GetFocusedRowCellValue("Long"),
-                            gvDetail.GetFocusedRowCellValue("Customer_ID"));
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")).Replace("'", "''"),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")).Replace("'", "''"),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")).Replace("'", "''"),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Customer_ID")).Replace("'", "''"));
                 var selectedRow = GenericCommon.GetDataRowByDataTableSelect(dgOtherInfo.DataSource as DataTable, filterStr);
                 // The cap is the remaining usable stock plus the old cell value. For example,
                 // remaining 4 with an old value of 2 allows up to 6.
@@ -386,9 +385,9 @@ namespace Torvoza.Eip
                 else
                 {
                     filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND ItemKey = 'UsableStock'",
-                            gvDetail.GetFocusedRowCellValue("Goods_No"),
-                            gvDetail.GetFocusedRowCellValue("ColorID"),
-                            gvDetail.GetFocusedRowCellValue("Long"));
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")).Replace("'", "''"),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")).Replace("'", "''"),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")).Replace("'", "''"));
                     //获取DataTable中相同的货号所有行
                     var rows = GenericCommon.GetDataRowArrayByDataTableSelect(dgOtherInfo.DataSource as DataTable, filterStr);
 

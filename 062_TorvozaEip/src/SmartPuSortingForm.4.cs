@@ -98,13 +98,13 @@ namespace Torvoza.Eip
             foreach (DataRow dr in drs)
             {
                 string[] sizes = Goods.GetGoodsSizeList(ConvertService.ConvertToString(dr["Goods_No"]));
-                string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Customer_ID"]);
+                string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"].ToString().Replace("'", "''"), dr["ColorID"].ToString().Replace("'", "''"), dr["Long"].ToString().Replace("'", "''"), dr["Customer_ID"].ToString().Replace("'", "''"));
                 // The usable-stock row is looked up per channel, and the row found is imported as
                 // is; if the lookup returns null, ImportRow adds nothing and the indexing below it
                 // fails.
                 DataRow drStock = GenericCommon.GetDataRowByDataTableSelect(dsStock.Tables[0], filter);
                 dtStockTemp.ImportRow(drStock);
-                filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}'", dr["Goods_No"], dr["ColorID"], dr["Long"]);
+                filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}'", dr["Goods_No"].ToString().Replace("'", "''"), dr["ColorID"].ToString().Replace("'", "''"), dr["Long"].ToString().Replace("'", "''"));
                 for (int i = 1; i <= sizes.Length; i++)
                 {
                     string filedName = "S" + i.ToString();
@@ -131,7 +131,7 @@ namespace Torvoza.Eip
                 {
                     foreach (DataRow dr in frmDifferentQuantity.DtUpdateDetail.Rows)
                     {
-                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}'", dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Customer_ID"]);
+                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}'", dr["Goods_No"].ToString().Replace("'", "''"), dr["ColorID"].ToString().Replace("'", "''"), dr["Long"].ToString().Replace("'", "''"), dr["Customer_ID"].ToString().Replace("'", "''"));
                         DataRow drSize = GenericCommon.GetDataRowByDataTableSelect(dt, filter);
                         string[] sizes = Goods.GetGoodsSizeList(ConvertService.ConvertToString(dr["Goods_No"]));
                         if (drSize != null)
@@ -152,7 +152,7 @@ namespace Torvoza.Eip
                     foreach (DataRow dr in frmDifferentQuantity.DtUpdateStock.Rows)
                     {
                         string[] sizes = Goods.GetGoodsSizeList(ConvertService.ConvertToString(dr["Goods_No"]));
-                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Customer_ID"]);
+                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"].ToString().Replace("'", "''"), dr["ColorID"].ToString().Replace("'", "''"), dr["Long"].ToString().Replace("'", "''"), dr["Customer_ID"].ToString().Replace("'", "''"));
                         for (int i = 1; i <= sizes.Length; i++)
                         {
                             string filedName = "S" + i.ToString();

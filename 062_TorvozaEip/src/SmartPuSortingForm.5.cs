@@ -175,7 +175,7 @@ namespace Torvoza.Eip
                         {
                             // A column counts as a customer quantity column only when its name
                             // matches a Customer_ID in the Customer table.
-                            DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(dtDetialHorz.DataSet.Tables["Customer"], "Customer_ID = '" + dc.ColumnName + "'");
+                            DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(dtDetialHorz.DataSet.Tables["Customer"], "Customer_ID = '" + dc.ColumnName.Replace("'", "''") + "'");
                             if (drCustomer != null)
                             {
                                 dr["UsableStockQuantity"] = dr["UsableStockQuantity"].ConvertToInt() + dr[dc.ColumnName].ConvertToInt();
@@ -278,9 +278,8 @@ namespace Torvoza.Eip
                             sCategory = dtGoodsBrand.Rows[0]["Category"].ToString();
                             sSizeClass = dtGoodsBrand.Rows[0]["Size_Class"].ToString();
 
-                            // Key values are placed straight into the filter text, so a quote in
-                            // any of them breaks the expression.
-                            DataRow[] drSortRules = dtSortingByPartRulesDetail.Select("Customer_ID = '" + sCustomerID + "' AND Brand = '" + sBrand + "' AND Category = '" + sCategory + "' AND Size_Class = '" + sSizeClass + "'");
+                            // Key values have their quotes doubled in the filter text.
+                            DataRow[] drSortRules = dtSortingByPartRulesDetail.Select("Customer_ID = '" + sCustomerID.Replace("'", "''") + "' AND Brand = '" + sBrand.Replace("'", "''") + "' AND Category = '" + sCategory.Replace("'", "''") + "' AND Size_Class = '" + sSizeClass.Replace("'", "''") + "'");
                             if (drSortRules.Length == 1)
                             {
                                 DataRow drSortingRule = drSortRules[0];

@@ -347,7 +347,7 @@ namespace Torvoza.Eip
                 if (gvDetail.RowCount == 0) return;
                 // Sorts every row that belongs to the focused row's channel, not just the focused
                 // row.
-                DataRow[] drs = ((DataTable)dgDetail.DataSource).Select(string.Format("Customer_ID = '{0}'", gvDetail.GetFocusedRowCellValue("Customer_ID")));
+                DataRow[] drs = ((DataTable)dgDetail.DataSource).Select(string.Format("Customer_ID = '{0}'", ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Customer_ID")).Replace("'", "''")));
                 foreach (DataRow dr in drs)
                 {
                     this.Sorting(dr);
@@ -493,7 +493,7 @@ namespace Torvoza.Eip
                 // A column whose field name equals a Customer_ID in the Customer table of the same
                 // DataSet is captioned with that channel's abbreviation.
                 DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(
-                        dt.DataSet.Tables["Customer"], "Customer_ID = '" + gvColumn.FieldName.Trim() + "'");
+                        dt.DataSet.Tables["Customer"], "Customer_ID = '" + gvColumn.FieldName.Trim().Replace("'", "''") + "'");
                 if (drCustomer != null) gvColumn.Caption = ConvertService.ConvertToString(drCustomer["Abbrev"]);
             }
         }
@@ -523,7 +523,7 @@ namespace Torvoza.Eip
             #region 客户信用
 
             // Credit rows are limited to the focused channel, leaving out the item named 出货订金代付比例.
-            this.gvCustomerCredit.ActiveFilterString = string.Format("ItemName <> '出货订金代付比例' AND TRIM(Customer_ID) = '{0}'", customerID);
+            this.gvCustomerCredit.ActiveFilterString = string.Format("ItemName <> '出货订金代付比例' AND TRIM(Customer_ID) = '{0}'", customerID.Replace("'", "''"));
             UpdateCrecitSortingData();
 
             #endregion
@@ -531,7 +531,7 @@ namespace Torvoza.Eip
             #region 客户订货
             if (this.dgOtherInfo.DataSource != null)
             {
-                string strFilter = string.Format("TRIM(Goods_No) = '{0}' AND TRIM(ColorID) = '{1}' AND TRIM(Long) = '{2}' AND TRIM(Customer_ID) = '{3}'", goodsNo, colorID, longValue, customerID);
+                string strFilter = string.Format("TRIM(Goods_No) = '{0}' AND TRIM(ColorID) = '{1}' AND TRIM(Long) = '{2}' AND TRIM(Customer_ID) = '{3}'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), longValue.Replace("'", "''"), customerID.Replace("'", "''"));
                 this.gvOtherInfo.ActiveFilterString = strFilter;
 
                 // Copies captions S1 through SMaxSizeCount from the detail grid so the
@@ -613,7 +613,7 @@ namespace Torvoza.Eip
             // The order-history filter in the horizontal layout matches by size as well, since
             // each row there is one size.
             string strFilter = string.Format("TRIM(Goods_No) = '{0}' AND TRIM(ColorID) = '{1}' AND TRIM(Long) = '{2}' AND TRIM(Size) = '{3}'",
-                                             goodsNo, colorID, longValue, sizeValue);
+                                             goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), longValue.Replace("'", "''"), sizeValue.Replace("'", "''"));
             this.gvOtherInfoHorz.ActiveFilterString = strFilter;
 
             #region 显示商品图片
