@@ -131,5 +131,46 @@ namespace Sorting.Tests
                 Assert.DoesNotContain(log.ToString().Split('\n'), l => l.StartsWith("SmartPuSortingSave"));
             }
         }
+
+        [Fact]
+        public void SmartPuSorting_SortingARowThatNoRuleCovers_ClearsItAndGivesItsQuantityBackToTheUsableStock()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            CacheManager.MaxSizeCount = 1;
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (SmartPuSortingForm form = new SmartPuSortingForm())
+            {
+                AnsweringMessages(() =>
+                {
+                    form.Show();
+                    Field<Torvoza.Controls.SelectControl>(form, "sltWarehouse").Value = "W01";
+                    form.GetType().GetMethod("btnSerchDetail_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    form.GetType().GetMethod("barItemSorting_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                });
+
+                // The row asked 2 of size 1 with 5 left usable; no rule covers it, so it is cleared and the stock is 7 again.
+                Assert.Equal(0, ((DataTable)Field<Torvoza.Controls.DevGridControl>(form, "dgDetail").DataSource).Rows[0]["S1"]);
+                Assert.Equal(7, Convert.ToInt32(((DataTable)Field<Torvoza.Controls.DevGridControl>(form, "dgOtherInfo").DataSource).Select("ItemKey = 'UsableStock'")[0]["S1"]));
+            }
+        }
+
+        [Fact]
+        public void SmartPuSorting_SaveBeforeAnySearch_AsksForTheQuantities()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (SmartPuSortingForm form = new SmartPuSortingForm())
+            {
+                List<string> shown = AnsweringMessages(() =>
+                {
+                    form.Show();
+                    form.GetType().GetMethod("btnSaveSorting_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                });
+
+                Assert.Single(shown);
+            }
+        }
     }
 }
