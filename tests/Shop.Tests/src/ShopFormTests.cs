@@ -191,5 +191,25 @@ namespace Shop.Tests
                 Assert.Equal("G1", summary.Rows[0]["Goods_No"]);
             }
         }
+
+        [Fact]
+        public void WarehouseAnalyse_ASpotCountWithNoGoodsChosen_IsNotWrittenToTheWarehouse()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (FormWarehouseAnalyse form = new FormWarehouseAnalyse())
+            {
+                form.Show();
+                Field<Control>(form, "comboBoxEditRegent1").Text = "2026-12-01";
+                Field<Control>(form, "buttonEditRegent1").Text = "W1";
+                AnsweringMessages(Field<SimpleButton>(form, "buttonRegent1").PerformClick);
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "checkBoxRegent2").Checked = true;
+
+                List<string> shown = AnsweringMessages(Field<SimpleButton>(form, "buttonRegent2").PerformClick);
+
+                Assert.Contains(shown, m => m.Contains("请选择盘点的货号"));
+                Assert.DoesNotContain("UpdateStocktakeToStock(", log.ToString());
+            }
+        }
     }
 }
