@@ -239,6 +239,17 @@ namespace PosFind.Tests
         }
 
         [Fact]
+        public void OfflineReturns_ShowTheChannelColumnOfTheReturnedSpelling_WithItsCaption()
+        {
+            using (FormFind form = Open("KS_ReturnByOffLine", "电商线下退货", out _))
+            {
+                DevExpress.XtraGrid.Columns.GridColumn channel = Field<GridView>(form, "gvUnPost").Columns["Customer_Id"];
+                Assert.True(channel.Visible);
+                Assert.Equal("渠道编号", channel.Caption);
+            }
+        }
+
+        [Fact]
         public void ActionOnATransferNotReceived_OpensTheShopLoadInMadeFromIt()
         {
             using (FormFind form = Open("ShopNoLoadIn", "渠道未调入", out _))
