@@ -74,6 +74,20 @@ namespace Ui.Tests
             Assert.Equal("B2", picker.Text);
         }
 
+        /// <summary>A picker's list cleared by a null source shows no text, and its value is null.</summary>
+        [Fact]
+        public void APickerWhoseListIsCleared_ShowsNoText()
+        {
+            ButtonEditSingleSelect picker = new ButtonEditSingleSelect();
+            picker.SelectProperties.DataSource = Grids.Goods();
+
+            picker.SelectProperties.DataSource = null;
+            picker.ResetDisplayText();
+
+            Assert.Equal("", picker.Text);
+            Assert.Null(picker.SelectProperties.SelectedValue);
+        }
+
         [Fact]
         public void SelectControlShowsTheCodeAndNameOfAKnownValueOnly()
         {
@@ -153,6 +167,18 @@ namespace Ui.Tests
             Assert.Equal("s.ShopID s.ShopID,$SUM(q.Qty) Qty", output);
             Assert.Equal("group by s.ShopID", group);
             Assert.Equal("order by s.ShopID", orderBy);
+        }
+
+        [Fact]
+        public void AnOutputItemAddedAfterADictionaryGroup_HangsUnderTheOutputRoot()
+        {
+            BaseOutputItemSelectProperties items = new BaseOutputItemSelectProperties();
+            items.AddOutputItem(new Dictionary<string, string> { { "ShopID", "店铺" } }, "s");
+            items.AddOutputItem("Qty", "数量", "$SUM(q.Qty) Qty", false);
+
+            DataTable rows = items.OutputData.Tables["OutputItem"];
+            DataRow qty = rows.Select("FieldID = 'Qty'")[0];
+            Assert.Equal("ROOT", rows.Select("ID = " + qty["ParentID"]).Single()["FieldID"]);
         }
     }
 }
