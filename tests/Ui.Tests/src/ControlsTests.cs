@@ -133,5 +133,36 @@ namespace Ui.Tests
 
             Assert.Equal("Code,Qty", button.Text);
         }
+
+        /// <summary>An item removed in the output dialog of a chosen list loaded from outside leaves the others chosen.</summary>
+        [Fact]
+        public void AnOutputItemRemovedInTheDialog_LeavesTheOthersChosen()
+        {
+            DataTable items = new DataTable();
+            foreach (string name in new[] { "ID", "ParentID", "FieldName", "OutputItemCode", "Tran_No", "PNo", "STOCK_QTY", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14" })
+                items.Columns.Add(name);
+            items.Rows.Add("1", "0", "Goods", "G", "0");
+            items.Rows.Add("2", "1", "Code", "G1", "0");
+            items.Rows.Add("3", "1", "Qty", "G2", "0");
+            DataTable chosen = items.Clone();
+            chosen.Rows.Add("2", "1", "Code", "G1", "1");
+            chosen.Rows.Add("3", "1", "Qty", "G2", "2");
+            chosen.AcceptChanges();
+            ButtonEditOutputItemSelect button = new ButtonEditOutputItemSelect { OutputItemData = items, OutputItemSelectedData = chosen };
+            FormOutputItemSelect dialog = (FormOutputItemSelect)typeof(ButtonEditOutputItemSelect).GetField("_outputItemSelect", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(button);
+            dialog.Shown += (s, e) =>
+            {
+                BaseOutputItemSelect select = (BaseOutputItemSelect)dialog.GetType().GetField("outputItemSelect", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                GridView list = (GridView)typeof(BaseOutputItemSelect).GetField("grdOut_Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(select);
+                list.ClearSelection();
+                list.SelectRow(0);
+                ((DevExpress.XtraEditors.SimpleButton)typeof(BaseOutputItemSelect).GetField("removeButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(select)).PerformClick();
+                dialog.DialogResult = DialogResult.OK;
+            };
+
+            button.PerformClick(button.Properties.Buttons[0]);
+
+            Assert.Equal("Qty", button.Text);
+        }
     }
 }
