@@ -391,8 +391,7 @@ namespace Torvoza.KingShop.Logistics
                 Display = "";
             }
 
-            // Without a data source no lookup is done and the previously cached code and name stay
-            // in place.
+            // Without a data source the value given is kept as the code, with no name.
             if (DataSource != null)
             {
                 System.Data.DataRow[] rows = DataSource.Select(string.Format("{0} = '{1}'", _ValueMember, EscapeFilterValue(value)));
@@ -414,7 +413,13 @@ namespace Torvoza.KingShop.Logistics
 
                     }
                 }
-            }            
+            }
+            else
+            {
+                _CurrentRow = null;
+                _Value = Core.ConvertService.ConvertToString(value).Trim();
+                _Display = "";
+            }
             // EditValue is set before the text is rebuilt, because GetDisplayText reads EditValue
             // to decide whether to clear the value.
             this.EditValue = value;
