@@ -445,12 +445,12 @@ namespace Torvoza.Eip.BillExchange
                                         if (!billInfo.HasLocation)
                                         {
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo.Replace("'", "''")));
+                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo));
                                         }
                                         else
                                         {
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo.Replace("'", "''"), "Location", barcode));
+                                                string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo, "Location", barcode));
                                         }
 
                                         string detailID = "";
@@ -963,12 +963,12 @@ namespace Torvoza.Eip.BillExchange
                                     if (!billInfo.HasLocation)
                                     {
                                         drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                            string.Format("{0} = '{1}'", "Goods_No", goodsNo.Replace("'", "''")));
+                                            string.Format("{0} = '{1}'", "Goods_No", goodsNo));
                                     }
                                     else
                                     {
                                         drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                            string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo.Replace("'", "''"), "Location", barcode));
+                                            string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo, "Location", barcode));
                                     }
 
                                     string detailID = "";
@@ -1382,12 +1382,12 @@ namespace Torvoza.Eip.BillExchange
                                         if (!billInfo.HasLocation)
                                         {
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo.Replace("'", "''")));
+                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo));
                                         }
                                         else
                                         {
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo.Replace("'", "''"), "Location", barcode));
+                                                string.Format("{0} = '{1}' AND {2} = '{3}'", "Goods_No", goodsNo, "Location", barcode));
                                         }
 
                                         string detailID = "";
@@ -1988,7 +1988,7 @@ namespace Torvoza.Eip.BillExchange
                                             // Horizontal import always merges by item number.
                                             // Locations are not considered here.
                                             drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo.Replace("'", "''")));
+                                                string.Format("{0} = '{1}'", "Goods_No", goodsNo));
                                             string detailID = "";
 
                                             if (drGoodsDetail == null)
@@ -2290,7 +2290,7 @@ namespace Torvoza.Eip.BillExchange
                         DataRow drGoodsDetail = null;
 
                         drGoodsDetail = Common.GenericCommon.GetDataRowByDataTableSelect(dtGoodsDetail,
-                            string.Format("{0} = '{1}'", "Goods_No", goodsNo.Replace("'", "''")));
+                            string.Format("{0} = '{1}'", "Goods_No", goodsNo));
 
                         string detailID = "";
 

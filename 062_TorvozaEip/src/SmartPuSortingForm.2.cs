@@ -199,7 +199,7 @@ namespace Torvoza.Eip
             DataTable dtOtherInfo = (DataTable)dgOtherInfo.DataSource;
             // The customer's own UsableStock row; without it, or without a rule, every size is
             // reset to 0.
-            string selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), goodsLong.Replace("'", "''"), customerID.Replace("'", "''"));
+            string selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", goodsNo, colorID, goodsLong, customerID);
             DataRow drOtherInfo = GenericCommon.GetDataRowByDataTableSelect(dtOtherInfo, selectString);
             selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND ItemKey = 'UsableStock'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), goodsLong.Replace("'", "''"));
             // All customers' UsableStock rows for the same style, colour and length, which share
@@ -286,7 +286,7 @@ namespace Torvoza.Eip
 
             // Customer sort and region come from the Customer table; an unknown customer keeps
             // both empty, so only a rule with empty region values can match it.
-            DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(drDetail.Table.DataSet.Tables["Customer"], "Customer_ID = '" + customerID.Replace("'", "''") + "'");
+            DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(drDetail.Table.DataSet.Tables["Customer"], "Customer_ID = '" + customerID + "'");
             if (drCustomer != null) 
             {
                 sort = ConvertService.ConvertToString(drCustomer["Sort"]);
@@ -350,7 +350,7 @@ namespace Torvoza.Eip
                 }
                 else ds = _DsSortingRule;
 
-                selectString = string.Format("Brand = '{0}' AND Category = '{1}' AND Size_Class = '{2}' AND Customer_ID = '{3}'", brand.Replace("'", "''"), category.Replace("'", "''"), sizeclass.Replace("'", "''"), customerID.Replace("'", "''"));
+                selectString = string.Format("Brand = '{0}' AND Category = '{1}' AND Size_Class = '{2}' AND Customer_ID = '{3}'", brand, category, sizeclass, customerID);
                 drRule = GenericCommon.GetDataRowByDataTableSelect(ds.Tables[0], selectString);
             }
             else
@@ -362,14 +362,14 @@ namespace Torvoza.Eip
                 }
                 else ds = _DsSortingRuleDetail;
 
-                selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND CustomerSort = '{3}' AND Region = '{4}'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), goodsLong.Replace("'", "''"), sort.Replace("'", "''"), region.Replace("'", "''"));
+                selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND CustomerSort = '{3}' AND Region = '{4}'", goodsNo, colorID, goodsLong, sort, region);
                 drRule = GenericCommon.GetDataRowByDataTableSelect(ds.Tables[0], selectString);
 
                 // Falls back to a style rule with no region when no rule exists for the customer's
                 // region.
                 if (drRule == null)
                 {
-                    selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND CustomerSort = '{3}' AND (Region IS NULL OR Region = '')", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), goodsLong.Replace("'", "''"), sort.Replace("'", "''"));
+                    selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND CustomerSort = '{3}' AND (Region IS NULL OR Region = '')", goodsNo, colorID, goodsLong, sort);
                     drRule = GenericCommon.GetDataRowByDataTableSelect(ds.Tables[0], selectString);
                 }
             }
@@ -409,7 +409,7 @@ namespace Torvoza.Eip
             foreach (DataRow dr in dtDetailHorz.Rows)
             {
                 string selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}' AND ItemKey = 'BalancePrice'",
-                                dr["Goods_No"].ToString().Replace("'", "''"), dr["ColorID"].ToString().Replace("'", "''"), dr["Long"].ToString().Replace("'", "''"), dr["Size"].ToString().Replace("'", "''"));
+                                dr["Goods_No"].ToString(), dr["ColorID"].ToString(), dr["Long"].ToString(), dr["Size"].ToString());
                 decimal drPrice;
                 drPrice = default(decimal);
                 DataRow drOtherInfoHorz = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgOtherInfoHorz.DataSource, selectString);
@@ -420,7 +420,7 @@ namespace Torvoza.Eip
                 amount += drPrice * quantity;
             }
 
-            DataRow drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '本次配货' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            DataRow drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '本次配货' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 drCustomerCredit["ItemValue"] = amount;
@@ -429,7 +429,7 @@ namespace Torvoza.Eip
             decimal rate;
             rate = default(decimal);
 
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '出货订金代付比例' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '出货订金代付比例' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 rate = ConvertService.ConvertToDecimal(drCustomerCredit["ItemValue"]);
@@ -438,7 +438,7 @@ namespace Torvoza.Eip
             // The deposit paid on shipment is the allocation amount times the customer's rate:
             // 10,000 × 0.3 = 3,000.
             decimal shopDealPayFirstShipmetAmount = amount * rate;
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '订金代付' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '订金代付' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 drCustomerCredit["ItemValue"] = shopDealPayFirstShipmetAmount;
@@ -446,17 +446,17 @@ namespace Torvoza.Eip
 
             decimal totalReceivableAmount;
             totalReceivableAmount = default(decimal);
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '累计应收' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '累计应收' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
                 totalReceivableAmount = ConvertService.ConvertToDecimal(drCustomerCredit["ItemValue"]);
 
             decimal totalAmount;
             totalAmount = default(decimal);
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '信用额度' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '信用额度' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
                 totalAmount = ConvertService.ConvertToDecimal(drCustomerCredit["ItemValue"]);
 
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '可用信用' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '可用信用' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 // Available credit = limit − total receivable − this allocation + deposit. For
@@ -477,7 +477,7 @@ namespace Torvoza.Eip
             if (string.IsNullOrEmpty(customerID)) return;
 
             decimal amount = ConvertService.ConvertToDecimal(dtDetail.Compute("SUM(Amount)", string.Format("Customer_ID = '{0}'", customerID.Replace("'", "''"))));
-            DataRow drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '本次配货' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            DataRow drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '本次配货' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 drCustomerCredit["ItemValue"] = amount;
@@ -485,13 +485,13 @@ namespace Torvoza.Eip
 
             decimal rate;
             rate = default(decimal);
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '出货订金代付比例' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '出货订金代付比例' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 rate = ConvertService.ConvertToDecimal(drCustomerCredit["ItemValue"]);
             }
             decimal shopDealPayFirstShipmetAmount = amount * rate;
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '订金代付' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '订金代付' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 drCustomerCredit["ItemValue"] = shopDealPayFirstShipmetAmount;
@@ -499,17 +499,17 @@ namespace Torvoza.Eip
 
             decimal totalReceivableAmount;
             totalReceivableAmount=default(decimal);
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '累计应收' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '累计应收' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
                 totalReceivableAmount = ConvertService.ConvertToDecimal(drCustomerCredit["ItemValue"]);
 
             decimal totalAmount;
             totalAmount=default(decimal);
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '信用额度' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '信用额度' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
                 totalAmount = ConvertService.ConvertToDecimal(drCustomerCredit["ItemValue"]);
 
-            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '可用信用' AND Customer_ID = '{0}'", customerID.Replace("'", "''")));
+            drCustomerCredit = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgCustomerCredit.DataSource, string.Format("ItemName = '可用信用' AND Customer_ID = '{0}'", customerID));
             if (drCustomerCredit != null)
             {
                 drCustomerCredit["ItemValue"] = totalAmount - totalReceivableAmount - amount + shopDealPayFirstShipmetAmount;

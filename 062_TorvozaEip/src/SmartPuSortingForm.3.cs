@@ -237,8 +237,8 @@ namespace Torvoza.Eip
             DataTable dt = dgDetailHorz.DataSource as DataTable;
 
             // A column is a channel column when its trimmed field name matches a Customer_ID in
-            // the "Customer" table of the bound data set. Its quotes are doubled in the filter.
-            var row = GenericCommon.GetDataRowByDataTableSelect(dt.DataSet.Tables["Customer"], @"Customer_ID = '" + column.FieldName.Trim().Replace("'", "''") + "'");
+            // the "Customer" table of the bound data set; GetDataRowByDataTableSelect doubles its quotes.
+            var row = GenericCommon.GetDataRowByDataTableSelect(dt.DataSet.Tables["Customer"], @"Customer_ID = '" + column.FieldName.Trim() + "'");
 
             if (row != null)
                 return true;
@@ -280,7 +280,7 @@ namespace Torvoza.Eip
                         // The price comes from the BalancePrice row of the other-info grid for the
                         // same goods, colour, length and size, read from that channel's column.
                         string filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}' AND ItemKey = 'BalancePrice'",
-                            row["Goods_No"].ToString().Replace("'", "''"), row["ColorID"].ToString().Replace("'", "''"), row["Long"].ToString().Replace("'", "''"), row["Size"].ToString().Replace("'", "''"));
+                            row["Goods_No"].ToString(), row["ColorID"].ToString(), row["Long"].ToString(), row["Size"].ToString());
                         decimal price = 0;
                         var priceRow = GenericCommon.GetDataRowByDataTableSelect(dgOtherInfoHorz.DataSource as DataTable, filterStr);
                         // When no price row exists, the price stays 0, so the quantity still
@@ -368,10 +368,10 @@ namespace Torvoza.Eip
                 // Usable stock for the list layout is looked up per goods, colour, length and
                 // channel on the UsableStock row, in the column for the focused size.
                 var filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'",
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")).Replace("'", "''"),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")).Replace("'", "''"),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")).Replace("'", "''"),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Customer_ID")).Replace("'", "''"));
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Customer_ID")));
                 var selectedRow = GenericCommon.GetDataRowByDataTableSelect(dgOtherInfo.DataSource as DataTable, filterStr);
                 // The cap is the remaining usable stock plus the old cell value. For example,
                 // remaining 4 with an old value of 2 allows up to 6.
@@ -385,9 +385,9 @@ namespace Torvoza.Eip
                 else
                 {
                     filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND ItemKey = 'UsableStock'",
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")).Replace("'", "''"),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")).Replace("'", "''"),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")).Replace("'", "''"));
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")),
+                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")));
                     //获取DataTable中相同的货号所有行
                     var rows = GenericCommon.GetDataRowArrayByDataTableSelect(dgOtherInfo.DataSource as DataTable, filterStr);
 

@@ -175,7 +175,7 @@ namespace Torvoza.Eip
                         {
                             // A column counts as a customer quantity column only when its name
                             // matches a Customer_ID in the Customer table.
-                            DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(dtDetialHorz.DataSet.Tables["Customer"], "Customer_ID = '" + dc.ColumnName.Replace("'", "''") + "'");
+                            DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(dtDetialHorz.DataSet.Tables["Customer"], "Customer_ID = '" + dc.ColumnName + "'");
                             if (drCustomer != null)
                             {
                                 dr["UsableStockQuantity"] = dr["UsableStockQuantity"].ConvertToInt() + dr[dc.ColumnName].ConvertToInt();

@@ -493,7 +493,7 @@ namespace Torvoza.Eip
                 // A column whose field name equals a Customer_ID in the Customer table of the same
                 // DataSet is captioned with that channel's abbreviation.
                 DataRow drCustomer = GenericCommon.GetDataRowByDataTableSelect(
-                        dt.DataSet.Tables["Customer"], "Customer_ID = '" + gvColumn.FieldName.Trim().Replace("'", "''") + "'");
+                        dt.DataSet.Tables["Customer"], "Customer_ID = '" + gvColumn.FieldName.Trim() + "'");
                 if (drCustomer != null) gvColumn.Caption = ConvertService.ConvertToString(drCustomer["Abbrev"]);
             }
         }
