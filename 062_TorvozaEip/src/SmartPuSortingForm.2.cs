@@ -206,7 +206,7 @@ namespace Torvoza.Eip
             // one stock pool and are updated together.
             DataRow[] drOtherInfos = dtOtherInfo.Select(selectString);
 
-            selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}'", goodsNo.Replace("'", "''"), colorID.Replace("'", "''"), goodsLong.Replace("'", "''"));
+            selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}'", goodsNo, colorID, goodsLong);
             DataTable dtDetail = (DataTable)dgDetail.DataSource;
 
             drRule = GetSortingRule(brand, category, sizeclass, customerID, goodsNo, colorID, goodsLong, sort, region);
