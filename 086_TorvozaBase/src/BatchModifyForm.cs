@@ -312,7 +312,7 @@ namespace Torvoza.Base
                     // A field with no matching dictionary table keeps an empty combo box.
                     if (dsCombo.Tables[fieldName] != null)
                     {
-                        InitMutiSelectControl((RepositoryItemComboBox)e.RepositoryItem, dsCombo.Tables[fieldName], false);
+                        InitMutiSelectControl((RepositoryItemComboBox)e.RepositoryItem, dsCombo.Tables[fieldName].DefaultView.ToTable(), false);
                     }
                 }
             }
