@@ -414,7 +414,9 @@ namespace Torvoza.Base
                 }
                 else
                 {
-                    // Options with no stored row get a new row holding only Name and Data.
+                    if (!isConvertChangedData && dr["Data"] == DBNull.Value) continue;
+                    // Options with no stored row get a new row holding only Name and Data; when
+                    // converting all rows, only those that hold a value do.
                     opdr = _options.NewRow();
                     opdr["Name"] = dr["Name"];
                     _options.Rows.Add(opdr);
@@ -443,7 +445,8 @@ namespace Torvoza.Base
                         str = ((Color)dr["Data"]).ToArgb().ToString();
                     }
                 }
-                opdr["Data"] = str;
+                if (ConvertService.ConvertToString(opdr["Data"]) != str)
+                    opdr["Data"] = str;
                 
             }
         }
@@ -692,6 +695,7 @@ namespace Torvoza.Base
         {
             //存在正则表达式时进行验证
             String conditionExpression = ConvertService.ConvertToString(treelistSetoptions.FocusedNode.GetValue("ConditionExpression")).Trim();
+            treelistSetoptions.SetColumnError(treelistSetoptions.Columns["Data"], "");
             // The rule only applies when the expression is anchored with both ^ and $. Otherwise
             // the value is not checked, except for the special case below.
             if (!string.IsNullOrEmpty(conditionExpression) && conditionExpression.StartsWith("^") && conditionExpression.EndsWith("$"))
@@ -700,7 +704,8 @@ namespace Torvoza.Base
                 e.ErrorText = ConvertService.ConvertToString(treelistSetoptions.FocusedNode.GetValue("ConditionMessage")).Trim();
                 // The column error is what Save checks through HasColumnErrors before it saves
                 // anything.
-                treelistSetoptions.SetColumnError(treelistSetoptions.Columns["Data"], e.ErrorText);//报错
+                if (!e.Valid)
+                    treelistSetoptions.SetColumnError(treelistSetoptions.Columns["Data"], e.ErrorText);//报错
             }
             else if (ConvertService.ConvertToString(treelistSetoptions.FocusedNode.GetValue("Name")).Equals("GoodsLabelNumberLength", StringComparison.OrdinalIgnoreCase))//单独处理条码长度
             {
