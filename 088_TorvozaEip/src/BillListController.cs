@@ -244,7 +244,12 @@ namespace Torvoza.Eip
                 {
                     File.Delete(fileName);
                 }
-
+            }
+            catch
+            {
+            }
+            try
+            {
                 ReportService.DropReportData(Bill.ID);
                 ReportService.DropReportData(_FilterID);
             }
@@ -543,16 +548,19 @@ namespace Torvoza.Eip
 
         private void MenuExport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // RunWorkerAsync throws if an export is still running; Export runs on the worker
-            // thread.
+            // RunWorkerAsync throws if an export is still running; the worker posts Export to the
+            // UI thread.
             exportWorker.RunWorkerAsync();
         }
 
         private void exportWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // The checkbox column is left out of the export; the name is given in lower case.
-            ReportControl.ExportExcludeField = new List<string> { FIELDNAME_SELECT.ToLower() };
-            ReportControl.Export();
+            ((System.Windows.Forms.Form)Bill).BeginInvoke(new MethodInvoker(() =>
+            {
+                ReportControl.ExportExcludeField = new List<string> { FIELDNAME_SELECT.ToLower() };
+                ReportControl.Export();
+            }));
         }
 
         private void ReportControl1_ShowFilterPopupListBox(object sender, FilterPopupListBoxEventArgs e)
