@@ -452,7 +452,7 @@ namespace Torvoza.Eip
                     // The length is measured in bytes of the system ANSI code page, so in a
                     // double-byte code page each Chinese character counts as 2 against MaxLength.
                     // Only the first column that is too long is flagged.
-                    if (Encoding.Default.GetByteCount(gridView.GetRowCellValue(rowHandle, col).ToString()) > dtSource.Columns[col.FieldName].MaxLength)
+                    if (dtSource.Columns[col.FieldName].MaxLength >= 0 && Encoding.Default.GetByteCount(gridView.GetRowCellValue(rowHandle, col).ToString()) > dtSource.Columns[col.FieldName].MaxLength)
                     {
                         gridView.SetColumnError(gridView.Columns[col.FieldName], LanguageManager.GetLanguage("", "", "超出长度"));
                         return false;
@@ -714,8 +714,10 @@ namespace Torvoza.Eip
                 // until closed.
                 if (!string.IsNullOrEmpty(message.Trim()))
                 {
-                    CustMessageBoxForm form = new CustMessageBoxForm(message, LanguageManager.GetLanguage("", "", "提示"));
-                    form.ShowDialog();
+                    using (CustMessageBoxForm form = new CustMessageBoxForm(message, LanguageManager.GetLanguage("", "", "提示")))
+                    {
+                        form.ShowDialog();
+                    }
                 }
             }
             catch { }
