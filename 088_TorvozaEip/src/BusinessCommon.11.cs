@@ -374,6 +374,7 @@ namespace Torvoza.Eip
             // Finds the cancel row by colour and length only. A size column counts as cancelled
             // when that row holds 1 in the column of the same name; a missing column or missing
             // row means not cancelled.
+            if (item == null) return false;
             item = GenericCommon.GetDataRowByDataTableSelect(GoodsSizeCancelDetailTable, string.Format("TRIM(ColorID)='{0}' AND TRIM(Long)='{1}'",
                 item["ColorID"].ToString().Trim(), item["Long"].ToString().Trim()));
             if (item != null)
