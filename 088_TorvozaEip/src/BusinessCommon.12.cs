@@ -448,10 +448,10 @@ namespace Torvoza.Eip
                 else if (dtMain.Columns.Contains("JzOperator")
                     && barManager.GetBarItem(StatusbarItems.chargeuser) != null)
                 {
-                    // In the JzOperator branch, JiZhangOperatorName is likewise read directly in
-                    // this test, so tables that use JzOperator must still carry a
-                    // JiZhangOperatorName column.
-                    if (string.IsNullOrWhiteSpace(ConvertService.ConvertToString(drMain["JiZhangOperatorName"]).Trim())
+                    // In the JzOperator branch, JiZhangOperatorName is read in this test only
+                    // when that column exists.
+                    if ((!dtMain.Columns.Contains("JiZhangOperatorName")
+                        || string.IsNullOrWhiteSpace(ConvertService.ConvertToString(drMain["JiZhangOperatorName"]).Trim()))
                         && string.IsNullOrWhiteSpace(ConvertService.ConvertToString(drMain["JzOperator"]).Trim()))
                     {
                         if (barManager.GetBarItem(StatusbarItems.chargeusertext) != null)
