@@ -159,7 +159,6 @@ namespace Torvoza.Eip
             // so the file must not be locked by another program.
             FileStream fs = new FileStream(fileName, System.IO.FileMode.Open, FileAccess.ReadWrite);
             IWorkbook workbook = null;
-            workbook = WorkbookFactory.Create(fs);
 
             // The clone keeps dt's columns. "No" remembers the sheet row each number came from, so
             // the result can be written back beside it.
@@ -169,11 +168,12 @@ namespace Torvoza.Eip
             bool checkflag = true;
             try
             {
+                workbook = WorkbookFactory.Create(fs);
                 ISheet sheet = workbook.GetSheetAt(0);
                 int count = 0;
                 // Row 0 is taken as the header, so the loop runs from 1 to count - 1. With
                 // FirstRowNum 0 and LastRowNum 10, count is 11 and rows 1..10 are read.
-                count = sheet.LastRowNum - sheet.FirstRowNum + 1;
+                count = sheet.LastRowNum + 1;
 
                 DataRow row = null;
                 for (int index = 1; index < count; index++)
@@ -239,6 +239,7 @@ namespace Torvoza.Eip
 
                 // The marked workbook is written back over the chosen file, so the user can open
                 // it and see which rows failed.
+                fs.Close();
                 fs = new FileStream(fileName, System.IO.FileMode.Create, FileAccess.Write);
                 workbook.Write(fs);
 
