@@ -66,12 +66,12 @@ namespace Torvoza.Eip
                 && endBit != "")  //结束位：空
                 {
                     // The second Substring argument is a length, not an end position. It is the
-                    // end bit clamped to the barcode length. Example: start 1, end 11 on a
-                    // 21-character barcode keeps the first 11 characters.
+                    // end bit clamped to the characters left from the start position. Example:
+                    // start 1, end 11 on a 21-character barcode keeps the first 11 characters.
                     int endIndex = Torvoza.Core.ConvertService.ConvertToInt(endBit);
-                    if (endIndex > barcode.Length)
+                    if (endIndex > barcode.Length - ConvertService.ConvertToInt(startBit) + 1)
                     {
-                        endIndex = barcode.Length;
+                        endIndex = barcode.Length - ConvertService.ConvertToInt(startBit) + 1;
                     }
                     defaultBarcode = barcode
                         .Substring(ConvertService.ConvertToInt(startBit)-1, endIndex);
@@ -125,7 +125,7 @@ namespace Torvoza.Eip
                         if (((start - 1) >= 0)
                         && ((end - start + 1) >= 0)
                         && ((start - 1) <= defaultBarcode.Length)
-                        && !((end - start + 1) > defaultBarcode.Length))
+                        && !(end > defaultBarcode.Length))
                         {
                             returnBarcode = barcode.Substring(start - 1, end - start + 1);
                         }
@@ -185,7 +185,7 @@ namespace Torvoza.Eip
             }
             // The Select call only confirms the value exists before moving focus. The actual row
             // handle comes from LocateByValue on the view.
-            DataRow[] drList = dtSource.Select(FieldName + " = '" + Value + "'");
+            DataRow[] drList = dtSource.Select(FieldName + " = '" + (Value ?? "").Replace("'", "''") + "'");
             if (drList.Length > 0)
             {
                 GridView.FocusedRowHandle = GridView.LocateByValue(0, GridView.Columns[FieldName], Value);
@@ -407,7 +407,6 @@ namespace Torvoza.Eip
             // check.
             FileStream refinfo = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite);
             IWorkbook workbook = null;
-            workbook = WorkbookFactory.Create(refinfo);
             DataSet dsTemp = dsCustomerList.Clone();
             // No keeps each ID's sheet row index so that results can be written back beside the
             // source row.
@@ -415,6 +414,7 @@ namespace Torvoza.Eip
             bool noErrorInExcelData = true;
             try
             {
+                workbook = WorkbookFactory.Create(refinfo);
                 ISheet sheet = workbook.GetSheetAt(0);
                 int SheetCellLength = 0;
                 SheetCellLength = sheet.LastRowNum - sheet.FirstRowNum + 1;
@@ -422,7 +422,7 @@ namespace Torvoza.Eip
                 //读第0个活页，从第2行开始读，第一行为excel附带，无实际意义  
                 for (int j = 1; j < SheetCellLength; j++)
                 {
-                    if (sheet.GetRow(j).GetCell(0) == null)
+                    if (sheet.GetRow(j) == null || sheet.GetRow(j).GetCell(0) == null)
                     {
                         continue;
                     }
@@ -467,6 +467,7 @@ namespace Torvoza.Eip
                 dsCustomerList.Tables[0].Merge(d);
                 // The workbook, now carrying the marks, overwrites the source file, so the user
                 // sees which rows failed.
+                refinfo.Close();
                 refinfo = new FileStream(fileName, FileMode.Create, FileAccess.Write);
                 workbook.Write(refinfo);
                 return noErrorInExcelData;
@@ -611,83 +612,90 @@ namespace Torvoza.Eip
         public static DataTable GetSheetData(string fileName, string SheetName, bool isHasRowNum)
         {
             FileStream refinfo = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-            DataTable dt = new DataTable();
-            IWorkbook workbook = WorkbookFactory.Create(refinfo);
-            ISheet sheet = workbook.GetSheet(SheetName);
-            // The first physical row supplies the column names.
-            IRow row = sheet.GetRow(sheet.FirstRowNum);
-            // Columns are read left to right up to the first blank header, with at most 200
-            // columns.
-            for (int col = 0; col < 200; col++)
+            try
             {
-                IRow rowValue = sheet.GetRow(sheet.FirstRowNum + 1);
-                string colName = ConvertService.ConvertToString(row.GetCell(col)).Trim();
-                if (colName == "")
+                DataTable dt = new DataTable();
+                IWorkbook workbook = WorkbookFactory.Create(refinfo);
+                ISheet sheet = workbook.GetSheet(SheetName);
+                // The first physical row supplies the column names.
+                IRow row = sheet.GetRow(sheet.FirstRowNum);
+                // Columns are read left to right up to the first blank header, with at most 200
+                // columns.
+                for (int col = 0; col < 200; col++)
                 {
-                    break;
+                    IRow rowValue = sheet.GetRow(sheet.FirstRowNum + 1);
+                    string colName = ConvertService.ConvertToString(row.GetCell(col)).Trim();
+                    if (colName == "")
+                    {
+                        break;
+                    }
+                    dt.Columns.Add(colName, typeof(string));
                 }
-                dt.Columns.Add(colName, typeof(string));
-            }
-            if (isHasRowNum)
-            {
-                // The row index column is added after the data columns, so the data loop below
-                // stops one column short of it. It is moved to position 0 at the end.
-                dt.Columns.Add(field_RowIndex, typeof(int));
-                dt.Columns[field_RowIndex].Caption = "行号";
-            }
-            // When isHasRowNum is true the count is at least 1, so null is returned only without a
-            // row index and with no headers.
-            if (dt.Columns.Count == 0)
-            {
-                return null;
-            }
-            //从第二行开始取值
-            for (int j = sheet.FirstRowNum + 1; j <= sheet.LastRowNum; j++)
-            {
-                row = sheet.GetRow(j);
-                // Physically absent rows are skipped, but row numbers still follow the sheet.
-                // RowNum + 1 is the 1-based row number Excel shows.
-                if (row == null)
-                {
-                    continue;
-                }
-                DataRow newRow = dt.NewRow();
-                dt.Rows.Add(newRow);
                 if (isHasRowNum)
                 {
-                    newRow[field_RowIndex] = row.RowNum + 1;
+                    // The row index column is added after the data columns, so the data loop below
+                    // stops one column short of it. It is moved to position 0 at the end.
+                    dt.Columns.Add(field_RowIndex, typeof(int));
+                    dt.Columns[field_RowIndex].Caption = "行号";
                 }
-                for (int q = 0; q < dt.Columns.Count - (isHasRowNum ? 1 : 0); q++)
+                // When isHasRowNum is true the count is at least 1, so null is returned only without a
+                // row index and with no headers.
+                if (dt.Columns.Count == 0)
                 {
-                    if (row.GetCell(q) != null)
+                    return null;
+                }
+                //从第二行开始取值
+                for (int j = sheet.FirstRowNum + 1; j <= sheet.LastRowNum; j++)
+                {
+                    row = sheet.GetRow(j);
+                    // Physically absent rows are skipped, but row numbers still follow the sheet.
+                    // RowNum + 1 is the 1-based row number Excel shows.
+                    if (row == null)
                     {
-                        switch (row.GetCell(q).CellType)
+                        continue;
+                    }
+                    DataRow newRow = dt.NewRow();
+                    dt.Rows.Add(newRow);
+                    if (isHasRowNum)
+                    {
+                        newRow[field_RowIndex] = row.RowNum + 1;
+                    }
+                    for (int q = 0; q < dt.Columns.Count - (isHasRowNum ? 1 : 0); q++)
+                    {
+                        if (row.GetCell(q) != null)
                         {
-                            case CellType.Numeric:
-                                if (DateUtil.IsCellDateFormatted(row.GetCell(q)))
-                                {
-                                    // Date-formatted numeric cells are stored as text in
-                                    // yyyy/MM/dd form.
-                                    newRow[q] = row.GetCell(q).DateCellValue.Value.ToString("yyyy/MM/dd");
-                                }
-                                else
-                                {
+                            switch (row.GetCell(q).CellType)
+                            {
+                                case CellType.Numeric:
+                                    if (DateUtil.IsCellDateFormatted(row.GetCell(q)))
+                                    {
+                                        // Date-formatted numeric cells are stored as text in
+                                        // yyyy/MM/dd form.
+                                        newRow[q] = row.GetCell(q).DateCellValue.Value.ToString("yyyy/MM/dd");
+                                    }
+                                    else
+                                    {
+                                        newRow[q] = row.GetCell(q);
+                                    }
+                                    break;
+                                default:
                                     newRow[q] = row.GetCell(q);
-                                }
-                                break;
-                            default:
-                                newRow[q] = row.GetCell(q);
-                                break;
+                                    break;
+                            }
                         }
                     }
                 }
+                refinfo.Close();
+                if (isHasRowNum)
+                {
+                    dt.Columns[field_RowIndex].SetOrdinal(0);
+                }
+                return dt;
             }
-            refinfo.Close();
-            if (isHasRowNum)
+            finally
             {
-                dt.Columns[field_RowIndex].SetOrdinal(0);
+                refinfo.Close();
             }
-            return dt;
         }
         /// <summary>
         ///  从EXCEL获取数据到Table为字符型 
@@ -699,100 +707,99 @@ namespace Torvoza.Eip
         public static DataTable GetSheetData(string fileName, string SheetName, string[] colName, string[] colNameType)
         {
             FileStream refinfo = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-            DataTable dt = new DataTable();
-            IWorkbook workbook = WorkbookFactory.Create(refinfo);
-            ISheet sheet = workbook.GetSheet(SheetName);
-            IRow row = sheet.GetRow(sheet.FirstRowNum);
-            for (int col = 0; col < 200; col++)
+            try
             {
-                string colValueName = ConvertService.ConvertToString(row.GetCell(col)).Trim();
-                if (colValueName == "")
+                DataTable dt = new DataTable();
+                IWorkbook workbook = WorkbookFactory.Create(refinfo);
+                ISheet sheet = workbook.GetSheet(SheetName);
+                IRow row = sheet.GetRow(sheet.FirstRowNum);
+                for (int col = 0; col < 200; col++)
                 {
-                    break;
-                }
-                // Each header is looked up in colName from the end of the array. A match takes the
-                // type named at the same index, and an unrecognised type name or an unmatched
-                // header becomes string.
-                if (colName.Length != 0) //如果有传数据列的别名到数组，那么添加的列将会有所要求  
-                {
-                    bool isAdded = false;
-                    for (int j = colName.Length; j > 0; j--)
+                    string colValueName = ConvertService.ConvertToString(row.GetCell(col)).Trim();
+                    if (colValueName == "")
                     {
-                        //数据列别名匹配，否则直接把下一列的列名添加到TABLE中  
-                        if (colValueName.Equals(colName[j - 1]))
-                        {
-                            if (colNameType[j - 1].Equals("DateTime"))
-                            {
-                                dt.Columns.Add(colValueName, typeof(DateTime));
-                                colName[j - 1].Remove(j - 1);
-                                colNameType[j - 1].Remove(j - 1);
-                            }
-                            else if (colNameType[j - 1].Equals("Int"))
-                            {
-                                dt.Columns.Add(colValueName, typeof(int));
-                                colName[j - 1].Remove(j - 1);
-                                colNameType[j - 1].Remove(j - 1);
-                            }
-                            else if (colNameType[j - 1].Equals("decimal"))
-                            {
-                                dt.Columns.Add(colValueName, typeof(decimal));
-                                colName[j - 1].Remove(j - 1);
-                                colNameType[j - 1].Remove(j - 1);
-                            }
-                            else if (colNameType[j - 1].Equals("Boolean"))
-                            {
-                                dt.Columns.Add(colValueName, typeof(bool));
-                                colName[j - 1].Remove(j - 1);
-                                colNameType[j - 1].Remove(j - 1);
-                            }
-                            else
-                            {
-                                dt.Columns.Add(colValueName, typeof(string));
-                            }
-                            isAdded = true;
-                            break;
-                        }
+                        break;
                     }
-                    if (!isAdded)
+                    // Each header is looked up in colName from the end of the array. A match takes the
+                    // type named at the same index, and an unrecognised type name or an unmatched
+                    // header becomes string.
+                    if (colName.Length != 0) //如果有传数据列的别名到数组，那么添加的列将会有所要求  
+                    {
+                        bool isAdded = false;
+                        for (int j = colName.Length; j > 0; j--)
+                        {
+                            //数据列别名匹配，否则直接把下一列的列名添加到TABLE中  
+                            if (colValueName.Equals(colName[j - 1]))
+                            {
+                                if (colNameType[j - 1].Equals("DateTime"))
+                                {
+                                    dt.Columns.Add(colValueName, typeof(DateTime));
+                                }
+                                else if (colNameType[j - 1].Equals("Int"))
+                                {
+                                    dt.Columns.Add(colValueName, typeof(int));
+                                }
+                                else if (colNameType[j - 1].Equals("decimal"))
+                                {
+                                    dt.Columns.Add(colValueName, typeof(decimal));
+                                }
+                                else if (colNameType[j - 1].Equals("Boolean"))
+                                {
+                                    dt.Columns.Add(colValueName, typeof(bool));
+                                }
+                                else
+                                {
+                                    dt.Columns.Add(colValueName, typeof(string));
+                                }
+                                isAdded = true;
+                                break;
+                            }
+                        }
+                        if (!isAdded)
+                            dt.Columns.Add(colValueName, typeof(string));
+                    }
+                    else
                         dt.Columns.Add(colValueName, typeof(string));
                 }
-                else
-                    dt.Columns.Add(colValueName, typeof(string));
-            }
-            // An empty first header cell yields no columns and a null result.
-            if (dt.Columns.Count == 0)
-            {
-                return null;
-            }
-            //从第二行开始取值  
-            for (int j = sheet.FirstRowNum + 1; j <= sheet.LastRowNum; j++)
-            {
-                row = sheet.GetRow(j);
-                if (row == null)
+                // An empty first header cell yields no columns and a null result.
+                if (dt.Columns.Count == 0)
                 {
-                    continue;
+                    return null;
                 }
-                DataRow newRow = dt.NewRow();
-                dt.Rows.Add(newRow);
-                for (int q = 0; q < dt.Columns.Count; q++)
+                //从第二行开始取值  
+                for (int j = sheet.FirstRowNum + 1; j <= sheet.LastRowNum; j++)
                 {
-                    //根据列的类型，进行了表格添加值。  
-                    if (row.GetCell(q) != null)
+                    row = sheet.GetRow(j);
+                    if (row == null)
                     {
-                        // Values are read according to the column type. DateTime columns read
-                        // DateCellValue and decimal columns read NumericCellValue, so those cells
-                        // must hold numbers.
-                        if (dt.Columns[q].DataType.Equals(typeof(DateTime)))
-                            newRow[q] = row.GetCell(q).DateCellValue;
-                        else if (dt.Columns[q].DataType.Equals(typeof(decimal)))
-                            newRow[q] = row.GetCell(q).NumericCellValue;
-                        else
-                            newRow[q] = row.GetCell(q);
+                        continue;
+                    }
+                    DataRow newRow = dt.NewRow();
+                    dt.Rows.Add(newRow);
+                    for (int q = 0; q < dt.Columns.Count; q++)
+                    {
+                        //根据列的类型，进行了表格添加值。  
+                        if (row.GetCell(q) != null)
+                        {
+                            // Values are read according to the column type. DateTime columns read
+                            // DateCellValue and decimal columns read NumericCellValue, so those cells
+                            // must hold numbers.
+                            if (dt.Columns[q].DataType.Equals(typeof(DateTime)))
+                                newRow[q] = row.GetCell(q).DateCellValue;
+                            else if (dt.Columns[q].DataType.Equals(typeof(decimal)))
+                                newRow[q] = row.GetCell(q).NumericCellValue;
+                            else
+                                newRow[q] = row.GetCell(q).ToString();
+                        }
                     }
                 }
+                refinfo.Close();
+                return dt;
             }
-            refinfo.Close();
-            return dt;
+            finally
+            {
+                refinfo.Close();
+            }
         }
         /// <summary>
         /// 从TXT中获得数据
@@ -811,57 +818,65 @@ namespace Torvoza.Eip
             string sLine = "";
             string[] arrValue;
             StreamReader objReader = new StreamReader(fs, Encoding.Default);
-            sLine = objReader.ReadLine();
-            // The header line is split on the literal separator string, and every field becomes a
-            // string column.
-            string[] arrColName = sLine.Split(new string[] { sep }, StringSplitOptions.None);
-            // Split always returns at least one element, so a header line always produces at least
-            // one column.
-            if (arrColName.Length == 0)
-            {
-                return null;
-            }
-            foreach (string arr in arrColName)
-            {
-                dt.Columns.Add(arr, typeof(string));
-            }
-            if (isHasRowNum)
-            {
-                dt.Columns.Add(field_RowIndex, typeof(int));
-                dt.Columns[field_RowIndex].Caption = "行号";
-            }
-            // no counts physical lines with the header as line 1, so the first data line is 2.
-            // Blank lines still advance the count, so the number matches the file.
-            int no = 1;
-            while (!objReader.EndOfStream)
+            try
             {
                 sLine = objReader.ReadLine();
-                no++;
-                if (sLine.Trim() == "")
+                // The header line is split on the literal separator string, and every field becomes a
+                // string column.
+                string[] arrColName = sLine.Split(new string[] { sep }, StringSplitOptions.None);
+                // Split always returns at least one element, so a header line always produces at least
+                // one column.
+                if (arrColName.Length == 0)
                 {
-                    continue;
+                    return null;
                 }
-                arrValue = sLine.Split(new string[] { sep }, StringSplitOptions.None);
-                DataRow dr = dt.NewRow();
-                dt.Rows.Add(dr);
+                foreach (string arr in arrColName)
+                {
+                    dt.Columns.Add(arr, typeof(string));
+                }
                 if (isHasRowNum)
                 {
-                    dr[field_RowIndex] = no;
+                    dt.Columns.Add(field_RowIndex, typeof(int));
+                    dt.Columns[field_RowIndex].Caption = "行号";
                 }
-                // Values are assigned by header position, so each data line is expected to have at
-                // least as many fields as the header.
-                for (int j = 0; j < arrColName.Length; j++)
+                // no counts physical lines with the header as line 1, so the first data line is 2.
+                // Blank lines still advance the count, so the number matches the file.
+                int no = 1;
+                while (!objReader.EndOfStream)
                 {
-                    dr[arrColName[j]] = arrValue[j];
+                    sLine = objReader.ReadLine();
+                    no++;
+                    if (sLine.Trim() == "")
+                    {
+                        continue;
+                    }
+                    arrValue = sLine.Split(new string[] { sep }, StringSplitOptions.None);
+                    DataRow dr = dt.NewRow();
+                    dt.Rows.Add(dr);
+                    if (isHasRowNum)
+                    {
+                        dr[field_RowIndex] = no;
+                    }
+                    // Values are assigned by header position, so each data line is expected to have at
+                    // least as many fields as the header.
+                    for (int j = 0; j < arrColName.Length; j++)
+                    {
+                        dr[arrColName[j]] = arrValue[j];
+                    }
                 }
+                objReader.Close();
+                fs.Close();
+                if (isHasRowNum)
+                {
+                    dt.Columns[field_RowIndex].SetOrdinal(0);
+                }
+                return dt;
             }
-            objReader.Close();
-            fs.Close();
-            if (isHasRowNum)
+            finally
             {
-                dt.Columns[field_RowIndex].SetOrdinal(0);
+                objReader.Close();
+                fs.Close();
             }
-            return dt;
         }
         /// <summary>
         /// 取渠道的门市 为空取所有的门市列表
