@@ -547,9 +547,9 @@ namespace Torvoza.Eip
             // The cast runs before the null test below, so a menu that is not a PopupMenu throws
             // here instead of being skipped.
             PopupMenu dropDownControl = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Reports)).DropDownControl;
-            dropDownControl.ItemLinks.Clear();
             if (dropDownControl != null)
             {
+                dropDownControl.ItemLinks.Clear();
                 DataTable templateData = GetTemplateData(moduleID);
                 DataView defaultView = templateData.DefaultView;
                 // Templates are listed in OrderIndex order. ToTable makes a sorted copy, so the
@@ -589,9 +589,9 @@ namespace Torvoza.Eip
         public static void InitButtonItemPrint(string moduleID,string defaultTempLate2FileName, ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler printClickEvent2, ItemClickEventHandler mangerClickEvent)
         {
             PopupMenu dropDownControl = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Reports)).DropDownControl;
-            dropDownControl.ItemLinks.Clear();
             if (dropDownControl != null)
             {
+                dropDownControl.ItemLinks.Clear();
                 DataTable templateData = GetTemplateData(moduleID);
                 DataView defaultView = templateData.DefaultView;
                 defaultView.Sort = "OrderIndex ASC";
@@ -639,9 +639,9 @@ namespace Torvoza.Eip
         public static void InitButtonItemPrint(string moduleID, ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent, Action action)
         {
             PopupMenu dropDownControl = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Reports)).DropDownControl;
-            dropDownControl.ItemLinks.Clear();
             if (dropDownControl != null)
             {
+                dropDownControl.ItemLinks.Clear();
                 DataTable templateData = GetTemplateData(moduleID);
                 DataView defaultView = templateData.DefaultView;
                 defaultView.Sort = "OrderIndex ASC";
@@ -677,9 +677,9 @@ namespace Torvoza.Eip
         public static void InitButtonItemPrint(string moduleID,Dictionary<string, ItemClickEventHandler> DictTemplet, ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent,Action<BarButtonItem> action)
         {
             PopupMenu dropDownControl = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(ToolbarItems.Reports)).DropDownControl;
-            dropDownControl.ItemLinks.Clear();
             if (dropDownControl != null)
             {
+                dropDownControl.ItemLinks.Clear();
                 DataTable templateData = GetTemplateData(moduleID);
                 DataView defaultView = templateData.DefaultView;
                 defaultView.Sort = "OrderIndex ASC";
