@@ -699,32 +699,34 @@ namespace Torvoza.Eip
         {
             try
             {
-                SpeechSynthesizer speechSynthesizer = new SpeechSynthesizer();
-                //得到当前语言
-                var language = InputLanguage.CurrentInputLanguage.Culture;
-                //把当前语言对应的发音人取出来
-                var voice = speechSynthesizer.GetInstalledVoices(language).FirstOrDefault();
-
-                if (voice == null)
+                using (SpeechSynthesizer speechSynthesizer = new SpeechSynthesizer())
                 {
-                    strNum = "Unsupported Language";
-                }
+                    //得到当前语言
+                    var language = InputLanguage.CurrentInputLanguage.Culture;
+                    //把当前语言对应的发音人取出来
+                    var voice = speechSynthesizer.GetInstalledVoices(language).FirstOrDefault();
 
-                else
-                {
-                    if (!voice.Enabled)
+                    if (voice == null)
                     {
-                        strNum = "Voice Disabled";
-
+                        strNum = "Unsupported Language";
                     }
 
                     else
                     {
-                        speechSynthesizer.SelectVoice(voice.VoiceInfo.Name);
+                        if (!voice.Enabled)
+                        {
+                            strNum = "Voice Disabled";
 
+                        }
+
+                        else
+                        {
+                            speechSynthesizer.SelectVoice(voice.VoiceInfo.Name);
+
+                        }
                     }
+                    speechSynthesizer.Speak(strNum);
                 }
-                speechSynthesizer.Speak(strNum);
 
             }
             catch (Exception ex)
