@@ -276,10 +276,9 @@ namespace Torvoza.Eip
             {
                 if (dtGoods == null)
                 {
-                    // In single-item mode the value is read from dpPriceFieldName, not
-                    // getdpPriceFieldName. The returned table must therefore contain a column with
-                    // the target field's name.
-                    dpPriceByBatch = ConvertService.ConvertToDecimal(dtDpPrice.Rows[0][dpPriceFieldName]);
+                    // In single-item mode the value is read from the source column
+                    // getdpPriceFieldName of the returned table.
+                    dpPriceByBatch = ConvertService.ConvertToDecimal(dtDpPrice.Rows[0][getdpPriceFieldName]);
                 }
                 else
                 {
@@ -470,10 +469,11 @@ namespace Torvoza.Eip
                     continue;
                 }
                 DataRow[] drs1 = dsBill.Tables[1].Select(goodsDetailIDField + " = '" + dr[goodsDetailIDField].ToString() + "' ");
+                goodsNo = "";
                 if (drs1.Length != 0)
                 {
-                    // goodsNo is not reset per line. A size line with no goods line reuses the
-                    // previous line's goods number.
+                    // goodsNo is reset per line. A size line with no goods line gets an empty
+                    // goods number.
                     goodsNo = drs1[0]["Goods_No"].ToString();
                 }
                 filterString = "Goods_No = '{0}' and ColorID = '{1}' and Long = '{2}'";
