@@ -40,8 +40,8 @@ namespace Torvoza.Eip
         /// <summary>
         /// Reads the first sheet of an Excel file into a one-table DataSet. Row 0 must hold the
         /// headers. The result is null unless both the box-number header "手工箱号" and the barcode
-        /// header "条形码" are found. The file is opened with OpenOrCreate and ReadWrite, so it must
-        /// not be locked by another program.
+        /// header "条形码" are found. The file is opened for reading only and may be held open by
+        /// another program.
         /// </summary>
         private static DataSet GetDataFromBacodeByExeclMultBox(string fileName)
         {
@@ -49,7 +49,7 @@ namespace Torvoza.Eip
             FormWaiting f = new FormWaiting();
             try
             {
-                using (System.IO.FileStream file = System.IO.File.Open(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                using (System.IO.FileStream file = System.IO.File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {   
                     hssfworkbook = WorkbookFactory.Create(file); 
                     f.Show();
@@ -103,10 +103,9 @@ namespace Torvoza.Eip
                         // when the sheet starts at row 0 the last index read is LastRowNum.
                         for (int row = 1; row < rowCount; row++)                        
                         {
-                            // A row is skipped when its first cell is empty, whatever column the
-                            // data sits in. A sheet whose column A is not one of the imported
-                            // fields can therefore lose rows.
-                            if (sheet.GetRow(row) == null || sheet.GetRow(row).GetCell(0) == null) continue;
+                            // A row is skipped when both its box-number cell and its barcode
+                            // cell are missing.
+                            if (sheet.GetRow(row) == null || (sheet.GetRow(row).GetCell(ColumeMNoCanShu) == null && sheet.GetRow(row).GetCell(ColumeBarCanShu) == null)) continue;
                             if (ColumeMNoCanShu != -1)
                             {
                                 strMNo = ConvertService.ConvertToString(sheet.GetRow(row).GetCell(ColumeMNoCanShu)).Trim();
@@ -412,7 +411,7 @@ namespace Torvoza.Eip
                             Message = LanguageManager.GetLanguage("", "BarcodeSizeNotExist", "条形码对应的尺码不存在");
                             break;
                         case "-8":  //标签状态不符合
-                            Message = LanguageManager.GetLanguage("", "BarcodeSizeNotExist", "标签状态不符合");
+                            Message = "标签状态不符合";
                             break;
                         case "-9":
                             Message = "该标签的货品尺码已停用";
@@ -535,7 +534,7 @@ namespace Torvoza.Eip
                         }
                         else find = true;
                     }
-                    if (find)
+                    if (find && tmpSizeClassIndex != -1)
                     {
                         TmpCurrentGridViewSizes = listAllSize[tmpSizeClassIndex];
                         listAllSize.RemoveAt(tmpSizeClassIndex);
@@ -550,7 +549,7 @@ namespace Torvoza.Eip
 
 
 
-            using (System.IO.FileStream file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.ReadWrite))
+            using (System.IO.FileStream file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {                    
                 IWorkbook hssfworkbook = WorkbookFactory.Create(file);
                 ISheet sheet = hssfworkbook.GetSheet(hssfworkbook.GetSheetName(0));
@@ -586,7 +585,7 @@ namespace Torvoza.Eip
                     if (find)
                     {
                         listSizeIndex.Add(i);
-                        i = i + TmpCurrentGridViewSizes.Length;
+                        i = i + Math.Max(TmpCurrentGridViewSizes.Length - 1, 0);
                     }
                 }
                 if (listAllSize.Count() > 0)
