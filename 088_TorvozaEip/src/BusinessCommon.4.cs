@@ -270,6 +270,9 @@ namespace Torvoza.Eip
                     {
                         foreach (DataRow drDetailRow in drSel)
                         {
+                            // An imported row adds to ImportQty only the first time it is matched,
+                            // and the current row's quantities are added only once.
+                            bool isCounted = ConvertService.ConvertToBool(drDetailRow["IsInAccept"]);
                             drDetailRow["IsInAccept"] = true;
                             for (int i = 1; i <= intMaxSizeCount; i++)
                             {
@@ -277,7 +280,7 @@ namespace Torvoza.Eip
                                 // listed, as long as one side is above zero.
                                 if (ConvertService.ConvertToDecimal(drCurrent["s" + i]) > 0 || ConvertService.ConvertToDecimal(drDetailRow["s" + i]) > 0)
                                 {
-                                    AddDifferentRow(dtDifferent, drSelect[0], drCurrent, dtGodosSize, "s" + i.ToString(), ConvertService.ConvertToDecimal(drDetailRow["s" + i]), ConvertService.ConvertToDecimal(drCurrent["s" + i]));
+                                    AddDifferentRow(dtDifferent, drSelect[0], drCurrent, dtGodosSize, "s" + i.ToString(), isCounted ? 0 : ConvertService.ConvertToDecimal(drDetailRow["s" + i]), drDetailRow == drSel[0] ? ConvertService.ConvertToDecimal(drCurrent["s" + i]) : 0);
                                 }
                             }
                         }
@@ -336,8 +339,8 @@ namespace Torvoza.Eip
 
         /// <summary>
         /// Adds one difference row, or merges into an existing row with the same goods, colour,
-        /// length and size field. On a merge only CurrentQty is summed, for example 2 plus 3 gives
-        /// 5. ImportQty keeps the value from the first insert.
+        /// length and size field. On a merge ImportQty and CurrentQty are each summed, for example
+        /// 2 plus 3 gives 5.
         /// </summary>
         private static void AddDifferentRow(DataTable dtDifferent, DataRow drGoodsDetail, DataRow drSizeDetail, DataTable dtDictSize, string sizeFieldName, decimal importQty, decimal currentQty)
         {
@@ -352,6 +355,7 @@ namespace Torvoza.Eip
                 DataRow drFoundRow = foundRow[0];
                 if (drFoundRow != null)
                 {
+                    drFoundRow["ImportQty"] = ConvertService.ConvertToDecimal(drFoundRow["ImportQty"]) + importQty;
                     drFoundRow["CurrentQty"] = ConvertService.ConvertToDecimal(drFoundRow["CurrentQty"]) + currentQty;
                 }
             }
@@ -580,6 +584,7 @@ namespace Torvoza.Eip
             System.IO.Stream fileStream = new System.IO.FileStream(fileName,
                System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
             NPOI.SS.UserModel.IWorkbook workbook = NPOI.SS.UserModel.WorkbookFactory.Create(fileStream);
+            fileStream.Close();
             NPOI.SS.UserModel.ISheet sheet = workbook.GetSheetAt(0);
 
             int referIndex = 0;
@@ -635,7 +640,7 @@ namespace Torvoza.Eip
                     NPOI.SS.UserModel.ICell referCell = row.GetCell(referIndex);
                     if (referCell != null)
                     {
-                        string referValue = referCell.StringCellValue.Trim();
+                        string referValue = referCell.ToString().Trim();
                         if (!string.IsNullOrEmpty(referValue))
                         {
                             SourceRowIndex++;
