@@ -159,12 +159,12 @@ namespace Torvoza.Eip
                #endregion
 
                 // For a custom layout the stream is reopened so the first line is read again as
-                // data, because the plugin header replaced it; this reopen uses the system default
-                // encoding, not the one detected for the file.
+                // data, because the plugin header replaced it; this reopen uses the same encoding
+                // detected for the file.
                 if (isCustom)
                 {
                     sr.Close();
-                    sr = new System.IO.StreamReader(fileName, Encoding.Default);
+                    sr = new System.IO.StreamReader(fileName, GetTxtEncoding(fileName));
                 }
 
 
@@ -175,6 +175,7 @@ namespace Torvoza.Eip
                     // will split the value.
                     contentLine = contentLine.Replace("\"", "");
                     contentLine = contentLine.Replace("“", "");
+                    contentLine = contentLine.Replace("”", "");
 
                     if (string.IsNullOrWhiteSpace(contentLine))
                         continue;
@@ -799,7 +800,7 @@ namespace Torvoza.Eip
                                 message = LanguageManager.GetLanguage("", "BarcodeSizeNotExist", "条形码对应的尺码不存在");
                                 break;
                             case "-8":
-                                message = LanguageManager.GetLanguage("", "BarcodeSizeNotExist", "标签状态不符合");
+                                message = "标签状态不符合";
                                 break;
                             case "-9":
                                 message = "该标签的货品尺码已停用";
@@ -915,7 +916,7 @@ namespace Torvoza.Eip
 
                 // Rows with no label number are rejected here even when their status is not
                 // negative.
-                DataRow[] drs = ds.Tables[0].Select("Status < 0 OR ISNULL(LabelNo,0) = ''");
+                DataRow[] drs = ds.Tables[0].Select("Status < 0 OR ISNULL(LabelNo,'') = ''");
 
                 string message = "";
                 string status = "";
@@ -954,7 +955,7 @@ namespace Torvoza.Eip
                             message = LanguageManager.GetLanguage("", "BarcodeSizeNotExist", "条形码对应的尺码不存在");
                             break;
                         case "-8":
-                            message = LanguageManager.GetLanguage("", "BarcodeSizeNotExist", "标签状态不符合");
+                            message = "标签状态不符合";
                             break;
                         case "-9":
                             message = "该标签的货品尺码已停用";
