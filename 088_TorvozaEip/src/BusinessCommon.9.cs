@@ -380,7 +380,7 @@ namespace Torvoza.Eip
             dt.Columns.Add(string.Format("{0}$Quantity", preBill), GetSizeQtyFieldType(), GetSizeTotalExpression(sizeCount, preBill));
             for (int i = 1; i <= sizeCount; i++)
             {
-                string str2 = string.Format("{0}$S{1}", LanguageManager.GetLanguage("", "", "差异数"), i);
+                string str2 = string.Format("{0}$S{1}", "差异数", i);
                 string str = string.Format("{0}$S{1}", preBill, i);
                 string str1 = string.Format("{0}$S{1}", preBillLoadIn, i);
 
@@ -418,6 +418,10 @@ namespace Torvoza.Eip
             // matching bill row, or a new row is created where the bill has none.
             foreach (DataRow drGoods in dtBillLoadInDetail.Rows)
             {
+                if (drGoods.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 DataRow drGoodsMain = GenericCommon.GetDataRowByDataTableSelect(dtBillLoadInGoods, string.Format("{0} = '{1}'", loadInGoodsDetailIDField, drGoods[loadInGoodsDetailIDField]));
                 DataRow drRow = GenericCommon.GetDataRowByDataTableSelect(dt, string.Format("Goods_No = '{0}' AND ColorID = '{1}'AND Long = '{2}'", drGoodsMain["Goods_No"], drGoods["ColorID"], drGoods["Long"]));
                 if (drRow == null)
@@ -462,8 +466,8 @@ namespace Torvoza.Eip
         public static DateTime GetFromDateByOptions()
         {
             int findBillDays = GetFindBillFilterDays();
-            // Offline there is no server date, so the base is local time minus one month.
-            DateTime dt = DateTime.Now.AddMonths(-1);
+            // Offline there is no server date, so the base is local time.
+            DateTime dt = DateTime.Now;
             if (!GlobalObject.IsOffline)
             {
                 dt = Torvoza.Fgs.Agent.Generic.GetServerDate();
