@@ -42,9 +42,8 @@ namespace Torvoza.Eip
                 }
             }
             System.Windows.Forms.Form OpenForm = gridView.GridControl.FindForm();
-            // If nothing was fetched on the first call the cache is still null and this line
-            // throws; callers reach it only after a successful load.
-            if (GenericCommon.IsHasRow(_DsPropertis.Tables[0]))
+            // Only rows stored for this form and user count as a saved layout.
+            if (GenericCommon.IsHasRow(_DsPropertis.Tables[0]) && IsExit(formName, userNo))
             {
 
                 foreach (DevExpress.XtraGrid.Columns.GridColumn column in gridView.Columns)
@@ -241,7 +240,7 @@ namespace Torvoza.Eip
                         }
                         // A scheme field matches a data column by its ID or, failing that, by its
                         // name; the grid column is then looked up by the data column's real name,
-                        // so a grid with no such column throws.
+                        // and a grid with no such column is skipped.
                         if (dtGoodsDataDictionary.Columns.Contains(fieldID) || dtGoodsDataDictionary.Columns.Contains(fieldName))
                         {
                             if (dtGoodsDataDictionary.Columns.Contains(fieldID))
@@ -249,7 +248,8 @@ namespace Torvoza.Eip
                             else if (dtGoodsDataDictionary.Columns.Contains(fieldName))
                                 fieldID = dtGoodsDataDictionary.Columns[fieldName].ColumnName;
 
-                            gridView.Columns[fieldID].VisibleIndex = ConvertService.ConvertToInt(dataRow1["OrderIndex"]);
+                            if (gridView.Columns[fieldID] != null)
+                                gridView.Columns[fieldID].VisibleIndex = ConvertService.ConvertToInt(dataRow1["OrderIndex"]);
                         }
                     }
                 }
