@@ -59,13 +59,13 @@ namespace Torvoza.Eip.Controls
             this.FormSelect.Text = Caption;
             if (this.FormSelect.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             ResetDisplayText();
-            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
             // Must come after ResetDisplayText, because setting Text raises EditValueChanged,
             // which sets isSingleSelect to true. Clearing it afterwards makes GetData return the
             // dialog's QueryCondition instead of parsing the summary text.
             isSingleSelect = false;
             // Text was just changed in code, so the editor is marked as not edited by the user.
             IsModified = false;
+            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
         private void ButtonEditMultiSelect_Validating(object sender, CancelEventArgs e)
@@ -117,7 +117,7 @@ namespace Torvoza.Eip.Controls
                 // A table whose name was recorded at line 140 was already summarised inside its
                 // parent row's entry. Skipping it keeps its rows from appearing twice. This only
                 // works when the parent table comes before the child in ds.Tables.
-                if (recordTableList.Contains(dt.TableName)) continue;
+                if (recordTableList.Contains(dt.TableName.ToLower())) continue;
                 foreach (DataRow dr in dt.Rows)
                 {
                     var id = dr["ID"].ToString();
@@ -129,22 +129,21 @@ namespace Torvoza.Eip.Controls
                     {
                         case ConditionType.多选:
                             // Names are lowercased both for the lookup and for recordTableList.
-                            // Line 104 compares the unchanged dt.TableName, so a sub-table is
-                            // skipped only if its name is already lowercase.
+                            // The skip check above lowercases dt.TableName before comparing.
                             displayTableName = GetDataTableNameByID(dt.TableName, id).ToLower();
-                            currentData = GetManyData(ds.Tables[displayTableName]);
+                            currentData = ds.Tables.Contains(displayTableName) ? GetManyData(ds.Tables[displayTableName]) : "";
                             break;
                         case ConditionType.附加:
 
                             if (FormSelect.QueryControl.ModuleName == "会员" && FormSelect.QueryControl.ConditonTableName != CONDITION_TABLENAME_VIP)
                             {
                                 displayTableName = string.Format("__{0}{1}__", FormSelect.QueryControl.ConditonTableName, id).ToLower();
-                                currentData = GetDataSetData(ds.Tables[displayTableName]);
+                                currentData = ds.Tables.Contains(displayTableName) ? GetDataSetData(ds.Tables[displayTableName]) : "";
                             }
                             else
                             {
                                 displayTableName = string.Format("__{0}__", id).ToLower();
-                                currentData = GetDataSetData(ds.Tables[displayTableName]);
+                                currentData = ds.Tables.Contains(displayTableName) ? GetDataSetData(ds.Tables[displayTableName]) : "";
                             }
                             break;
                         case ConditionType.单选:
