@@ -113,7 +113,7 @@ namespace Torvoza.Eip.Controls
                     break;
                 case "bbilastmonth":
                     // For 2024-03-15: begin is 2024-02-01 and end is 2024-02-29.
-                    BeginDateEdit.EditValue = currentDate.AddMonths(-1).AddDays(-currentDate.Day + 1);
+                    BeginDateEdit.EditValue = currentDate.AddDays(-currentDate.Day + 1).AddMonths(-1);
                     EndDateEdit.EditValue = currentDate.AddDays(-currentDate.Day);
                     break;
                 case "bbithismonth":
@@ -123,13 +123,13 @@ namespace Torvoza.Eip.Controls
                 case "bbilastweek":
                     // Weeks run Monday to Sunday. For Wednesday 2024-05-15 the day seven back is
                     // 05-08, so begin is 05-06 and end is 05-12.
-                    BeginDateEdit.EditValue = currentDate.AddDays(-7).AddDays(-(int)currentDate.AddDays(-7).DayOfWeek + 1);
-                    EndDateEdit.EditValue = currentDate.AddDays(-7).AddDays(7 - (int)currentDate.AddDays(-7).DayOfWeek);
+                    BeginDateEdit.EditValue = currentDate.AddDays(-7).AddDays(-(((int)currentDate.AddDays(-7).DayOfWeek + 6) % 7));
+                    EndDateEdit.EditValue = currentDate.AddDays(-7).AddDays(6 - (((int)currentDate.AddDays(-7).DayOfWeek + 6) % 7));
                     break;
                 case "bbithisweek":
                     // Seven days back has the same weekday as today. For Wednesday 2024-05-15,
                     // begin is 05-13.
-                    BeginDateEdit.EditValue = currentDate.AddDays(-(int)currentDate.AddDays(-7).DayOfWeek + 1);
+                    BeginDateEdit.EditValue = currentDate.AddDays(-(((int)currentDate.AddDays(-7).DayOfWeek + 6) % 7));
                     EndDateEdit.EditValue = currentDate;
                     break;
                 case "bbiyesterday":
