@@ -528,6 +528,8 @@ namespace Torvoza.Eip.Controls
                 // The returned rows carry a Status column. Only rows with Status 1 count as valid,
                 // as ExistsExceptionData and PasteData show.
                 importData = this.QueryControl.DataAccess.CheckUpdateImportData(GlobalObject.UserID,importData).Result;
+                if (importData == null)
+                    return;
                 bool existsExceptionData = ExistsExceptionData(sheet, ref importData);
                 // Saves the error marks written into column 1 back into the user's own file, so
                 // FormExcelFile can show them.
@@ -683,8 +685,9 @@ namespace Torvoza.Eip.Controls
 
         public virtual void FocusControl()
         {
-            // Assumes IDTextEdit exists. The F2 handler checks for null before calling this, but
-            // the load-completed path does not.
+            // Does nothing when the query control has no IDTextEdit.
+            if (this.QueryControl.IDTextEdit == null)
+                return;
             this.QueryControl.IDTextEdit.SelectAll();
             this.QueryControl.IDTextEdit.Focus();
         }
