@@ -11,7 +11,7 @@ namespace Torvoza.Eip.Controls
         /// <param name="dateEdit">时间控件</param>
         /// <param name="formatString">格式化类型(空返回Datetime类型)</param>
         /// <returns></returns>
-        public static object ToDateTime(this DateEdit dateEdit, string formatString = "yyyy-MM-dd HH:mm:dd")
+        public static object ToDateTime(this DateEdit dateEdit, string formatString = "yyyy-MM-dd HH:mm:ss")
         {
             // Date drops the time, so both the DateTime and the string are always at midnight.
             if (dateEdit.EditValue == null) return null;
