@@ -677,7 +677,7 @@ namespace Torvoza.Eip.Controls
             this.tableLayoutPanel1.Controls.Add(this.label14, 0, 10);
             this.tableLayoutPanel1.Controls.Add(this.Custom3, 1, 9);
             this.tableLayoutPanel1.Controls.Add(this.label13, 0, 9);
-            this.tableLayoutPanel1.Controls.Add(this.Custom2, 2, 8);
+            this.tableLayoutPanel1.Controls.Add(this.Custom2, 1, 8);
             this.tableLayoutPanel1.Controls.Add(this.label12, 0, 8);
             this.tableLayoutPanel1.Controls.Add(this.Custom1, 1, 7);
             this.tableLayoutPanel1.Controls.Add(this.bteWareGroup, 1, 4);
