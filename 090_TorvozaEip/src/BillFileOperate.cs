@@ -53,17 +53,20 @@ namespace Torvoza.Eip
         public bool BillImport()
         {
             FormWaiting frmWaiting=null;
+            DataTable dtFlagged = null;
             try
             {
                 #region 导入实现
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.DefaultExt = "xlsx";
                 openFileDialog.Filter = "Excel files (*.xls)|*.xls;*.xlsx|All files (*.*)|*.*";
-                if (openFileDialog.ShowDialog() != DialogResult.OK)
+                DialogResult fileResult = openFileDialog.ShowDialog();
+                string filepath = openFileDialog.FileName;
+                openFileDialog.Dispose();
+                if (fileResult != DialogResult.OK)
                 {
                     return false;
                 }
-                string filepath = openFileDialog.FileName;
                 string strExtension = Path.GetExtension(filepath);
 
                 // This is checked after the file choice, so the user picks a file before learning
@@ -78,8 +81,8 @@ namespace Torvoza.Eip
                 frmWaiting.TopLevel=true;
                 frmWaiting.Show();
 
-                // The extension check is case-sensitive, so ".XLSX" does not take this path.
-                if (strExtension.Equals(".xls")||strExtension.Equals(".xlsx"))
+                // The extension check ignores case, so ".XLSX" also takes this path.
+                if (strExtension.Equals(".xls", StringComparison.OrdinalIgnoreCase)||strExtension.Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
 
 
@@ -89,9 +92,12 @@ namespace Torvoza.Eip
                     // by the finally block.
                     if (frm1.ShowDialog() != DialogResult.OK)
                     {
+                        frm1.Dispose();
                         return false;
                     }
-                    DataTable dt1 = BusinessCommon.GetSheetData(filepath, frm1.SheetName);
+                    string strSheetName = frm1.SheetName;
+                    frm1.Dispose();
+                    DataTable dt1 = BusinessCommon.GetSheetData(filepath, strSheetName);
                     if (dt1 == null)
                     {
                         BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "", "没有读取到数据，数据第一行必须是字段名称，请检查！"), "");
@@ -193,6 +199,7 @@ namespace Torvoza.Eip
                     // again after the load.
                     dtNew.Columns.Add("isNew", typeof(bool));
                     DsMain.Tables[DetialName].Columns.Add("isNew", typeof(bool));
+                    dtFlagged = DsMain.Tables[DetialName];
 
                     foreach (DataRow dr in dt1.Rows)
                     {
@@ -202,9 +209,9 @@ namespace Torvoza.Eip
                             continue;
                         }
                         // Item numbers in the sheet are matched case-insensitively against the
-                        // permitted list; the permitted side is trimmed but the sheet value is
-                        // not.
-                        DataRow drFilterRight = dsFilterRight.Tables["Goods"].AsEnumerable().FirstOrDefault(a => string.Equals(a["Goods_No"].ToString().Trim(), strGoodsNO, StringComparison.OrdinalIgnoreCase));
+                        // permitted list; both the permitted side and the sheet value are
+                        // trimmed.
+                        DataRow drFilterRight = dsFilterRight.Tables["Goods"].AsEnumerable().FirstOrDefault(a => string.Equals(a["Goods_No"].ToString().Trim(), strGoodsNO.Trim(), StringComparison.OrdinalIgnoreCase));
                         if (drFilterRight == null)
                         {
                             // Unknown or not-permitted items are collected as "[number,name]，"
@@ -259,14 +266,19 @@ namespace Torvoza.Eip
             }
             catch (Exception ex)
             {
-                // Errors are only shown, and the method still returns true afterwards.
+                // Errors are shown, and the import is reported as failed.
                 BusinessCommon.ShowMessage(ex.Message, "错误");
+                return false;
             }
             finally
             {
                 if (frmWaiting != null)
                 {
                     frmWaiting.Close();
+                }
+                if (dtFlagged != null && dtFlagged.Columns.Contains("isNew"))
+                {
+                    dtFlagged.Columns.Remove("isNew");
                 }
             }
             // Returns true also for a file whose extension is neither .xls nor .xlsx, in which
