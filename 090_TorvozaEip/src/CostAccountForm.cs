@@ -308,7 +308,7 @@ namespace Torvoza.Eip
                         BusinessCommon.ShowMessage(string.Format("该户口已做过成本结存，[{0}/{1}]仓库变更日期为{2}，请删除{2}后所有成本结存！", channelNo.Trim(),channelName, changeDate), "提示");
                         return false;
                     }
-                    return true;
+                    continue;
                 }
             }
             foreach (DataRow dr in dtCurrent2.Rows)
@@ -341,7 +341,7 @@ namespace Torvoza.Eip
                         BusinessCommon.ShowMessage(string.Format("该户口已做过成本结存，[{0}/{1}]店铺变更日期为{2}，请删除{2}后所有成本结存！", channelNo.Trim(), channelName, changeDate), "提示");
                         return false;
                     }
-                    return true;
+                    continue;
                 }
             }
             foreach (DataRow dr in dtCurrent2.Rows)
@@ -440,12 +440,12 @@ namespace Torvoza.Eip
         {
             // Order matters: local field checks, then the server check for channels in other
             // accounts, then, in Modify, the closing check, and last the validator.
+            // Pushes pending edits from the bound text boxes into the row before the checks,
+            // since the channel check and the validator read the data table.
+            BindingContext[_DsMain.Tables[MAINTABLE]].EndCurrentEdit();
             if (!CheckBeforeSave())
                 return;
             if (!BusinessCommon.CheckMaxLength(Controls)) return;
-            // Pushes pending edits from the bound text boxes into the row before saving. The
-            // checks above read the controls' Text directly, so they do not depend on this step.
-            BindingContext[_DsMain.Tables[MAINTABLE]].EndCurrentEdit();
             DataRow dr = _DsMain.Tables[MAINTABLE].Rows[0];
             bool isUpdate = false;
             if (CurrentEditStatus == FormBill.EditStatus.Modify)
@@ -528,6 +528,7 @@ namespace Torvoza.Eip
                 form.FieldCaptionListStrings = "性质,编号,简称,错误信息";
                 form.Text = "错误信息";
                 form.ShowDialog();
+                form.Dispose();
                 return true;
             }
             else
