@@ -93,14 +93,14 @@ namespace Torvoza.Eip
                 // Quantity accepts two decimals only when the system stores size quantities as
                 // decimals. Otherwise it accepts digits only. Neither mask allows a minus sign.
                 if (GlobalObject.SizeQtyFieldTypeDecimal)
-                    rpi.Mask.EditMask = @"\d*.?\d{0,2}";
+                    rpi.Mask.EditMask = @"\d*\.?\d{0,2}";
                 else
                     rpi.Mask.EditMask = @"\d*";
                 gvDetail.Columns["Quantity"].ColumnEdit = rpi;
 
                 rpi = new RepositoryItemTextEdit();
                 rpi.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-                rpi.Mask.EditMask = @"\d*.?\d{0,2}";
+                rpi.Mask.EditMask = @"\d*\.?\d{0,2}";
                 gvDetail.Columns["CostAmount"].ColumnEdit = rpi;
 
                 gvDetail.Columns["CostPrice"].DisplayFormat.FormatType = FormatType.Numeric;
@@ -211,6 +211,7 @@ namespace Torvoza.Eip
                     {
                         _BarManager.GetBarItem(ToolbarItems.Import).Enabled = false;
                         _BarManager.GetBarItem(ToolbarItems.Save).Caption = "确定(&O)";
+                        gvDetail.OptionsBehavior.Editable = false;
                     }
                     break;
             }
@@ -1050,7 +1051,7 @@ namespace Torvoza.Eip
             // 62.5, shown as 62.5000.
             if (e.Column.FieldName == "CostAmount")
             {
-                int Quantity = ConvertService.ConvertToInt(gvDetail.GetRowCellValue(e.RowHandle, "Quantity"));
+                decimal Quantity = ConvertService.ConvertToDecimal(gvDetail.GetRowCellValue(e.RowHandle, "Quantity"));
                 if (Quantity == 0)
                 {
                     // Setting CostPrice raises this event again for CostPrice, which neither
@@ -1064,7 +1065,7 @@ namespace Torvoza.Eip
             }
             else if (e.Column.FieldName == "Quantity")
             {
-                int Quantity = ConvertService.ConvertToInt(e.Value);
+                decimal Quantity = ConvertService.ConvertToDecimal(e.Value);
                 if (Quantity == 0)
                 {
                     gvDetail.SetRowCellValue(e.RowHandle, "CostPrice", 0);
