@@ -138,8 +138,8 @@ namespace Torvoza.Eip.ShowScheme
                 dr["SchemeName"] = outputItem.txtSchemeName.Text.Trim();
                 dr["ModuleID"] = "Customer";
                 // DataRowCount is read before the row is added. With 5 rows listed, the new row
-                // gets 4.
-                dr["OrderIndex"] = devGridView1.DataRowCount - 1;
+                // gets 5.
+                dr["OrderIndex"] = devGridView1.DataRowCount;
                 dr["IsSystem"] = false;
                 dr["Fields"] = BusinessCommon.StringConnecter(outputItem.DtSchemeFields, "FieldName");
                 _DsMain.Tables[MAINTABLE].Rows.Add(dr);
@@ -248,7 +248,7 @@ namespace Torvoza.Eip.ShowScheme
         /// </summary>
         void ToolbarOther2_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (devGridView1.FocusedRowHandle == devGridView1.RowCount - 3) return;
+            if (devGridView1.FocusedRowHandle > devGridView1.RowCount - 3) return;
             // Row handles follow the sorted view, so handle + 1 is the row shown just below.
             DataRow row1 = devGridView1.GetDataRow(devGridView1.FocusedRowHandle + 1);
             DataRow row2 = devGridView1.GetDataRow(devGridView1.FocusedRowHandle);
