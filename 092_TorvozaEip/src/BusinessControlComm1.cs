@@ -133,8 +133,8 @@ namespace Torvoza.Eip
             // The packing viewer is looked up by control name on the hosting form; when it is not
             // found, PmShow stays false and the packing check is skipped.
             XtraTabPage xtraTabPage2 = (XtraTabPage)GenericCommon.FindControl("xtraTabPage2", form.Controls);
-            XtraTabControl xtraTabControl2 = (XtraTabControl)GenericCommon.FindControl("xtraTabControl2", xtraTabPage2.Controls);
-            PmViewer pmViewer1 = (PmViewer)GenericCommon.FindControl("pmViewer1", xtraTabControl2.Controls);
+            XtraTabControl xtraTabControl2 = xtraTabPage2 == null ? null : (XtraTabControl)GenericCommon.FindControl("xtraTabControl2", xtraTabPage2.Controls);
+            PmViewer pmViewer1 = xtraTabControl2 == null ? null : (PmViewer)GenericCommon.FindControl("pmViewer1", xtraTabControl2.Controls);
             bool PmShow = false;
             if (pmViewer1 != null)
             {
