@@ -131,7 +131,7 @@ namespace Torvoza.Eip
 
         private void gvSpiltGoods_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (e.Column.FieldName != "Goods_No")
+            if (e.Column.FieldName == "Goods_No")
             {
                 BusinessCommon.UpdateCurrentGridRow(gvSpiltGoods);
             }
