@@ -52,7 +52,7 @@ namespace Torvoza.Eip
 
         private void cbxImportType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string tips = "";
+            string tips = "货号";
             // Builds the list of key columns shown to staff; it must list the same captions the
             // template and import checks use, or the hint will not match what the import demands.
             if (_SPromoTypeID == 7)
@@ -183,6 +183,11 @@ namespace Torvoza.Eip
                 //set 文本格式
                 sheet.SetDefaultColumnStyle(0, stylerow);
                 sheet.SetDefaultColumnStyle(1, stylerow);
+                if (_SPromoTypeID == 27)
+                {
+                    sheet.SetDefaultColumnStyle(2, stylerow);
+                    sheet.SetDefaultColumnStyle(3, stylerow);
+                }
 
                 using (FileStream fileoutput = new FileStream(ofd.FileName, FileMode.Create))
                 {
@@ -257,13 +262,13 @@ namespace Torvoza.Eip
             {
                 if (IsAsString)
                 {
-                    // Row 0 becomes the column names. Cells.Rows.Count and MaxColumn + 1 set the
+                    // Row 0 becomes the column names. MaxDataRow + 1 and MaxColumn + 1 set the
                     // rows and columns read; for example, MaxColumn 3 reads four columns.
-                    _dtImport = sheet.Cells.ExportDataTableAsString(0, 0, cells.Rows.Count, cells.MaxColumn + 1, true);
+                    _dtImport = sheet.Cells.ExportDataTableAsString(0, 0, cells.MaxDataRow + 1, cells.MaxColumn + 1, true);
                 }
                 else
                 {
-                    _dtImport = sheet.Cells.ExportDataTable(0, 0, cells.Rows.Count, cells.MaxColumn + 1, true);
+                    _dtImport = sheet.Cells.ExportDataTable(0, 0, cells.MaxDataRow + 1, cells.MaxColumn + 1, true);
                 }
             }
             catch (Exception ex)

@@ -10,6 +10,9 @@ namespace Aspose.Cells
         /// <summary>The index of the last column that holds a cell, -1 for an empty sheet.</summary>
         public int MaxColumn => MaxDataColumn;
 
+        /// <summary>The index of the last row that holds a cell, -1 for an empty sheet.</summary>
+        public int MaxDataRow => sheet.PhysicalNumberOfRows == 0 ? -1 : sheet.LastRowNum;
+
         /// <summary>The range's values; with exportColumnName its first row gives the columns' names.</summary>
         public DataTable ExportDataTable(int firstRow, int firstColumn, int totalRows, int totalColumns, bool exportColumnName)
         {
