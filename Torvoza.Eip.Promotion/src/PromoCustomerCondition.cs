@@ -172,10 +172,10 @@ namespace Torvoza.Eip
                     {
                         if (dr["FieldName"].ToString() == "Customer_ID")
                         {
-                            // The first-row branch trims this ID but this one does not. If the
-                            // stored value has padding, the lookup can miss, and the raw value is
-                            // appended without an abbreviation.
-                            string strCustomerID = Torvoza.Core.ConvertService.ConvertToString(dr["Value"]);
+                            // The first-row branch trims this ID and so does this one. If the
+                            // lookup still misses, the raw value is appended without an
+                            // abbreviation.
+                            string strCustomerID = Torvoza.Core.ConvertService.ConvertToString(dr["Value"]).Trim();
                             findcRow = Regent.Generic.GenericObject.GetDataRowByDataTableSelect(customerTable, string.Format("Customer_ID = '{0}'", strCustomerID));
                             if (findcRow != null)
                             {
@@ -311,6 +311,7 @@ namespace Torvoza.Eip
                 GetData(formSeleect.QueryCondition, groupIDMax);
                 ShowData();
             }
+            formSeleect.Dispose();
         }
 
         private void barItemModify_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -337,6 +338,7 @@ namespace Torvoza.Eip
                 GetData(formSeleect.QueryCondition, groupID);
                 ShowData();
             }
+            formSeleect.Dispose();
         }
 
         private void barItemDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -486,6 +488,7 @@ namespace Torvoza.Eip
                         gridViewerForm.FieldCaptionListStrings = "渠道编号,渠道简称";
                         gridViewerForm.FieldListStrings = "Customer_ID,Abbrev";
                         gridViewerForm.ShowDialog();
+                        gridViewerForm.Dispose();
                     }
                 }
             }
