@@ -363,8 +363,10 @@ namespace Torvoza.Eip
                 GetData(frm.QueryCondition, groupID);
                 ShowData();
             }
-            // Focus moves to the last row even when the dialog is cancelled. The Add event is
-            // raised in both cases too.
+            else
+                return;
+            // Focus moves to the last row only when the dialog is confirmed. The Add event is
+            // raised only in that case too.
             this.gvDetail.FocusedRowHandle = this.gvDetail.RowCount - 1;  //移动焦点到最后一行
             EventHandler<ObjectEventArgs> click = this.Click;
             ObjectEventArgs objArgs = new ObjectEventArgs();
