@@ -159,6 +159,8 @@ namespace Torvoza.Eip
             this.groupTokenCoil.Visible = false;
             this.chkReturnTicketType.Checked = false;
             this.chkInputTokenCoil.Checked = false;
+            _blnReturnTicketType = false;
+            _blnInputTokenCoil = false;
             this.cmbDateType.Text = "";
             this.seLowerLimit.Value = 0;
             this.spinEdit1.Value = 0;
