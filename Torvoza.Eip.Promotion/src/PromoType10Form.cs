@@ -118,7 +118,7 @@ namespace Torvoza.Eip {
         private void gvPromo_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e) {
             // Skips the duplicate check when an earlier validation has already failed.
             if (!e.Valid) return;
-            string newQty = e.Value.ToString();
+            string newQty = Convert.ToString(e.Value);
             bool isExists = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionQuantity" }, newQty);
             if (isExists) {
                 e.Valid = false;
