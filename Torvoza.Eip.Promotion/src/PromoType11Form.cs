@@ -126,18 +126,18 @@ namespace Torvoza.Eip
             {
                 return;
             }
-            string value = e.Value.ToString();
-            bool isExists = Torvoza.Common.GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionQuantity" }, value);
+            string value = ConvertService.ConvertToString(e.Value);
+            bool isExists = Torvoza.Common.GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "PaymentID" }, value.Trim().Split(new char[] { '：' })[0].Trim());
             if (isExists)
             {
                 e.Valid = false;
-                e.ErrorText = "数量(条件)不能重复,请检查！";
+                e.ErrorText = "付款方式不能重复,请检查！";
             }
             else if (gvPromo.FocusedColumn.FieldName == "PaymentID")
             {
                 // A blank entry skips the lookup and passes here. CheckPromoMathod refuses it at
                 // save.
-                if (gvPromo.EditingValue.ToString().Trim() != "")
+                if (ConvertService.ConvertToString(gvPromo.EditingValue).Trim() != "")
                 {
                     bool found = false;
                     // Combo items read "id：name" with a full-width colon, so only the part before
