@@ -138,11 +138,11 @@ namespace Torvoza.Eip
                 return;
 
             string strValue = e.Value.ToString();
-            bool isExist = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionQuantity" }, strValue);
+            bool isExist = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionAmount" }, strValue);
             if (isExist)
             {
                 e.Valid = false;
-                e.ErrorText = "数量(条件)不能重复,请检查！"; 
+                e.ErrorText = "金额(条件)不能重复,请检查！"; 
             }
         }
 
@@ -175,7 +175,7 @@ namespace Torvoza.Eip
             switch (currentEditStatus)
             {
                 case FormBill.EditStatus.Add:
-                    this.SetControlStatus(false);
+                    this.SetControlStatus(true);
                     break;
                 case FormBill.EditStatus.Modify:
                     SetControlStatus(true);
