@@ -172,7 +172,7 @@ namespace Torvoza.Eip
             {
                 return;
             }
-            string strCurrentValue = e.Value.ToString();
+            string strCurrentValue = Convert.ToString(e.Value);
             // Rejects a value already present in the ConditionQuantity column of another row.
             bool exists = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionQuantity" }, strCurrentValue);
             if (exists)
@@ -202,6 +202,7 @@ namespace Torvoza.Eip
                 this.btePaymentID.Text = dr["PaymentId"].ToString().Trim() + "/" + dr["PaymentName"].ToString().Trim();
             }
             ffrDepot.Close();
+            ffrDepot.Dispose();
         }
 
         /// <summary>
@@ -445,7 +446,7 @@ namespace Torvoza.Eip
                 Regent.Common.Utility.ShowMessage("请输入折扣!", "");
                 return false;
             }
-            if (ConvertService.ConvertToInt(this.txtDiscount.Text.Trim()) < 0)
+            if (ConvertService.ConvertToDecimal(this.txtDiscount.Text.Trim()) < 0)
             {
                 Regent.Common.Utility.ShowMessage("折扣不能为负数!", "");
                 return false;
