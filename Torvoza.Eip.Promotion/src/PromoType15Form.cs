@@ -203,8 +203,9 @@ namespace Torvoza.Eip
             DataTable dt = (dgPromo.DataSource as DataTable).Copy();
             if (dt != null && dt.Rows.Count > 0)
             {
-                int rowHandle = gvPromo.GetDataSourceRowIndex(gvPromo.FocusedRowHandle);
-                DataRow focusedRow = dt.Rows[rowHandle];
+                DataRow sourceRow = gvPromo.GetFocusedDataRow();
+                int rowHandle = sourceRow == null ? -1 : (dgPromo.DataSource as DataTable).Rows.IndexOf(sourceRow);
+                DataRow focusedRow = rowHandle >= 0 ? dt.Rows[rowHandle] : dt.NewRow();
                 // The value being validated is not yet posted, so the focused row is rebuilt from
                 // the grid's cells and the new value is written last to override its own column.
                 focusedRow["VipGrade"] = gvPromo.GetFocusedRowCellValue("VipGrade");
@@ -218,7 +219,10 @@ namespace Torvoza.Eip
 
                 // The focused row is taken out so it cannot match itself, and AcceptChanges drops
                 // rows already marked deleted, so only other live rows are compared.
-                dt.Rows.Remove(focusedRow);
+                if (focusedRow.RowState != DataRowState.Detached)
+                {
+                    dt.Rows.Remove(focusedRow);
+                }
                 dt.AcceptChanges();
                 DataRow[] rows = dt.Select(filter);
                 if (rows.Length > 0)
