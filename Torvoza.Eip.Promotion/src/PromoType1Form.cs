@@ -149,7 +149,7 @@ namespace Torvoza.Eip
             {
                 return;
             }
-            String currentVal = e.Value.ToString();		//Note: The typed value
+            String currentVal = ConvertService.ConvertToString(e.Value);		//Note: The typed value
 
             // Per the error text, each row's pair of condition quantity and surcharge must not
             // repeat in another row.
@@ -259,6 +259,11 @@ namespace Torvoza.Eip
             gvPromo.PostEditor();
         }
 
+        private static bool IsOptionChecked(string value)
+        {
+            return value.Equals("True", StringComparison.OrdinalIgnoreCase) || value == "1" || value == "勾选";
+        }
+
         public bool CheckBeforeSave()
         {
             if (false == this.CheckPromoMathod())
@@ -270,10 +275,10 @@ namespace Torvoza.Eip
             }
             else
             {
-                // Save is refused only when both MaxPay and PriceGiftSortType read exactly "True";
-                // any other value, including "1" or "0", lets it through.
-                bool MaxPay = (GenericObject.GetDataRowByDataTableSelect(this._DsMain.Tables["SPromoExProp"], "Name = 'MaxPay'")["Value"].ToString() == "True") ? true : false;
-                bool GiftType = (GenericObject.GetDataRowByDataTableSelect(this._DsMain.Tables["SPromoExProp"], "Name = 'PriceGiftSortType'")["Value"].ToString() == "True") ? true : false;
+                // Save is refused when both MaxPay and PriceGiftSortType are checked, whether
+                // stored as "True", "1" or "勾选"; any other value lets it through.
+                bool MaxPay = IsOptionChecked(GenericObject.GetDataRowByDataTableSelect(this._DsMain.Tables["SPromoExProp"], "Name = 'MaxPay'")["Value"].ToString());
+                bool GiftType = IsOptionChecked(GenericObject.GetDataRowByDataTableSelect(this._DsMain.Tables["SPromoExProp"], "Name = 'PriceGiftSortType'")["Value"].ToString());
                 if ((MaxPay == GiftType) && MaxPay)
                 {
                     Regent.Common.Utility.ShowMessage("【逐次买高送低】与【最高支付】不允许同时勾选！", "数据检查");
