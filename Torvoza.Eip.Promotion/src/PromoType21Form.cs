@@ -213,7 +213,7 @@ namespace Torvoza.Eip
                 return;
             }
 
-            string strValue = e.Value.ToString();
+            string strValue = Convert.ToString(e.Value);
             // Any edited value that matches an existing ConditionQuantity is rejected before the
             // PaymentID handling runs.
             bool isExistsSameRecord = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new[] { "ConditionQuantity" }, strValue);
@@ -226,7 +226,7 @@ namespace Torvoza.Eip
             {
                 // Empty text is accepted without any lookup. The row check before saving catches a
                 // missing PaymentID.
-                if (gvPromo.EditingValue.ToString().Trim() != "")
+                if (Convert.ToString(gvPromo.EditingValue).Trim() != "")
                 {
                     bool isT = false;
                     // The text is split on the full-width colon because the combo items are built
