@@ -106,11 +106,11 @@ namespace Torvoza.Eip
         {
             if (e.Valid == false) return;
             string columnValue = e.Value.ToString();
-            bool isExistsSameRecord = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionAmount" }, columnValue);
+            bool isExistsSameRecord = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionQuantity" }, columnValue);
             if (isExistsSameRecord)
             {
                 e.Valid = false;
-                e.ErrorText = "促销金额不能重复,请检查！";
+                e.ErrorText = "促销件数不能重复,请检查！";
             }
         }
 
