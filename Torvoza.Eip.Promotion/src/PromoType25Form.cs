@@ -267,7 +267,7 @@ namespace Torvoza.Eip
             {
                 return;
             }
-            string value = e.Value.ToString();
+            string value = ConvertService.ConvertToString(e.Value);
             bool exists = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionQuantity" }, value);
             if (exists)
             {
