@@ -307,6 +307,7 @@ namespace Torvoza.Eip
                 }
             }
             form.Close();
+            form.Dispose();
             return true;
         }
 
@@ -387,6 +388,11 @@ namespace Torvoza.Eip
                 // This line is reached only after the existence check above has passed.
                 DataTable dt = Goods.SelectByID(strGoodsNo).Tables["Goods"];
 
+                if (ConvertService.ConvertToString(gvPromo.GetFocusedRowCellValue("Goods_No")) != ConvertService.ConvertToString(dt.Rows[0]["Goods_No"]))
+                {
+                    gvPromo.SetFocusedRowCellValue("ColorID", "");
+                    gvPromo.SetFocusedRowCellValue("Color", "");
+                }
                 gvPromo.SetFocusedRowCellValue("Goods_No", dt.Rows[0]["Goods_No"]);
                 gvPromo.SetFocusedRowCellValue("Goods_Name", dt.Rows[0]["Goods_Name"]);
 
@@ -579,6 +585,7 @@ namespace Torvoza.Eip
 
             foreach (DataRow r in dt.Rows)
             {
+                if (r.RowState == DataRowState.Deleted) continue;
                 if (Torvoza.Core.ConvertService.ConvertToBool(r["IsDiscount"]))
                 {
                     object[] agr = new object[] { r };
@@ -684,6 +691,7 @@ namespace Torvoza.Eip
             dtCopy.Columns.Add("Goods_No", typeof(string));
             foreach (DataRow dr in dt.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 DataRow rt = dtCopy.NewRow();
                 rt["Goods_No"] = dr["Goods_No"];
                 dtCopy.Rows.Add(rt);
@@ -698,6 +706,7 @@ namespace Torvoza.Eip
                     //循环取货号
                     foreach (DataRow dr in dt.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted) continue;
                         if (isDiscount)
                         {
 
@@ -798,6 +807,7 @@ namespace Torvoza.Eip
             {
                 for (int r = 0; r < dt.Rows.Count; r++)
                 {
+                    if (dt.Rows[r].RowState == DataRowState.Deleted) continue;
                     string goodsId = Torvoza.Core.ConvertService.ConvertToString(dt.Rows[r]["Goods_No"]);
                     string colorId = Torvoza.Core.ConvertService.ConvertToString(dt.Rows[r]["ColorID"]);
                     decimal price = Math.Round(Torvoza.Core.ConvertService.ConvertToDecimal(dt.Rows[r]["UnitPrice"]), 2);
@@ -832,7 +842,8 @@ namespace Torvoza.Eip
             //当前网格的数据
             DataTable dtPromoDetail = _DsMain.Tables["SPromoExSpType26"];
 
-            ImportDataForm form = new ImportDataForm();
+            using (ImportDataForm form = new ImportDataForm())
+            {
             form.SPromoTypeID = this.SPromoTypeID;
 
             DialogResult ok = form.ShowDialog();
@@ -846,7 +857,7 @@ namespace Torvoza.Eip
                     valueName = ("Discount");
 
 
-                // Grouping below uses the values as they stand in the sheet. Every row of a
+                // Grouping below uses the trimmed values from the sheet. Every row of a
                 // duplicated pair is moved to dtRepeat, not only the extra copies. The import is
                 // then aborted after the list is shown, so nothing is added to the grid.
                 DataTable dtRepeat = dtBefore.Clone();
@@ -854,7 +865,7 @@ namespace Torvoza.Eip
 
                 //重复数据检查-- Start-------------
                 var cs =  (from g in dtBefore.AsEnumerable()
-                group g by new { Goods_No = g.Field<string>("Goods_No"), ColorID = g.Field<string>("ColorID") }
+                group g by new { Goods_No = (g.Field<string>("Goods_No") ?? "").Trim(), ColorID = (g.Field<string>("ColorID") ?? "").Trim() }
                     into m
                      select new
                      {
@@ -867,7 +878,7 @@ namespace Torvoza.Eip
 
                 foreach (var item in cs)
                 {
-                    DataRow[] dr = dtBefore.Select("Goods_No = '" + item.Goods_No + "' AND ColorID = '" + item.ColorID + "'");
+                    DataRow[] dr = dtBefore.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && (x.Field<string>("Goods_No") ?? "").Trim() == item.Goods_No && (x.Field<string>("ColorID") ?? "").Trim() == item.ColorID).ToArray();
                     foreach (DataRow r in dr)
                     {
                         dtRepeat.Rows.Add(r.ItemArray);
@@ -955,7 +966,7 @@ namespace Torvoza.Eip
                 foreach(DataRow r in lstError)
                 {
 
-                    DataRow[] selectedRow = dtBefore.Select("Goods_No = '" + r.ItemArray[0].ToString().Trim() + "' AND ColorID = '" + r.ItemArray[1].ToString().Trim() +"'");
+                    DataRow[] selectedRow = dtBefore.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && (x.Field<string>("Goods_No") ?? "").Trim() == r.ItemArray[0].ToString().Trim() && (x.Field<string>("ColorID") ?? "").Trim() == r.ItemArray[1].ToString().Trim()).ToArray();
                     foreach (DataRow rError in selectedRow)
                     {
                         dtErrorGoodsColor.Rows.Add(rError.ItemArray);
@@ -1042,6 +1053,7 @@ namespace Torvoza.Eip
 
                     dtPromoDetail.Rows.Add(drPromoDetail);
                 });
+            }
 
 
 
