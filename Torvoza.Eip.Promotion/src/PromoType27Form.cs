@@ -228,7 +228,7 @@ namespace Torvoza.Eip
                     InitEditors(goodsID);
                 }
             }
-            frmFilter.Close();
+            frmFilter.Dispose();
             return true;
         }
 
@@ -294,6 +294,7 @@ namespace Torvoza.Eip
                 // the number rather than the typed text.
                 var table = Goods.SelectByID(goodsID).Tables["Goods"];
                 gvPromo.SetFocusedRowCellValue("Goods_No", table.Rows[0]["Goods_No"]);
+                e.Value = table.Rows[0]["Goods_No"];
                 gvPromo.SetFocusedRowCellValue("Goods_Name", table.Rows[0]["Goods_Name"]);
                 InitEditors(goodsID);
             }
@@ -565,7 +566,7 @@ namespace Torvoza.Eip
             DataTable dt = (DataTable)dgPromo.DataSource;
             foreach (DataRow row in dt.Rows)
             {
-                if (ConvertService.ConvertToBool(row["IsDiscount"]))
+                if (row.RowState != DataRowState.Deleted && ConvertService.ConvertToBool(row["IsDiscount"]))
                 {
                     Object[] c = { row };
                     cells.Add(c);
@@ -665,6 +666,7 @@ namespace Torvoza.Eip
             dtGoodsInfo.Columns.Add("Goods_No", typeof(string));
             foreach (DataRow row in dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) continue;
                 DataRow newRow = dtGoodsInfo.NewRow();
                 newRow["Goods_No"] = row["Goods_No"];
                 dtGoodsInfo.Rows.Add(newRow);
@@ -676,6 +678,7 @@ namespace Torvoza.Eip
                     var dtGoods = Goods.Select("", "", dtGoodsInfo, "Goods_No,Goods.UnitPrice");
                     foreach (DataRow row in dt.Rows)
                     {
+                        if (row.RowState == DataRowState.Deleted) continue;
                         // Discount mode: a goods number with no list price gets price 0.
                         if (isDiscount)
                         {
@@ -767,6 +770,7 @@ namespace Torvoza.Eip
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    if (dt.Rows[i].RowState == DataRowState.Deleted) continue;
                     var goodsNo = ConvertService.ConvertToString(dt.Rows[i]["Goods_No"]);
                     var longs = ConvertService.ConvertToString(dt.Rows[i]["Long"]);
                     var colorID = ConvertService.ConvertToString(dt.Rows[i]["ColorID"]);
