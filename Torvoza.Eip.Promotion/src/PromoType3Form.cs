@@ -113,6 +113,7 @@ namespace Torvoza.Eip
             {
                 decimal ConditionAmount = 0;
                 decimal SPromoQuantity = 0;
+                bool hasRule = false;
              
 
                 foreach (DataRow drow in dtMestod.Rows)
@@ -123,6 +124,7 @@ namespace Torvoza.Eip
                     {
                         continue;
                     }
+                    hasRule = true;
                     ConditionAmount = ConvertService.ConvertToDecimal(drow["ConditionAmount"]);
                     SPromoQuantity = ConvertService.ConvertToDecimal(drow["SPromoQuantity"]);
 
@@ -134,7 +136,7 @@ namespace Torvoza.Eip
                         return false;
                     }
                 }
-                return true;
+                return hasRule;
             }
         }
         #endregion
@@ -185,7 +187,7 @@ namespace Torvoza.Eip
             {
                 return;
             }
-            string value = e.Value.ToString();
+            string value = Convert.ToString(e.Value);
             // The edited value is checked for a repeat across ConditionAmount and Surcharge
             // together, matching the error text below.
             bool isExistsSame = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[]{ "ConditionAmount", "Surcharge"}, value);
