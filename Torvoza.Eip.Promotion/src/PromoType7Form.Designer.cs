@@ -1063,9 +1063,11 @@ namespace Torvoza.Eip
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 savefile = sfd.FileName;
+                sfd.Dispose();
             }
             else
             {
+                sfd.Dispose();
                 return;
             }
 
@@ -1113,9 +1115,10 @@ namespace Torvoza.Eip
                 ImportDataForm dataForm = new ImportDataForm();
                 dataForm.SPromoTypeID = this.SPromoTypeID;
                 DialogResult res = dataForm.ShowDialog();
-                if (res != DialogResult.OK) return;
+                if (res != DialogResult.OK) { dataForm.Dispose(); return; }
 
                 DataTable dtExcel = dataForm.ImportData;
+                dataForm.Dispose();
                 DataTable dtPromo = promoGoodsCondition1.DataSource;
                 DataTable dtPromoDetail = dgPromo.DataSource as DataTable;
                 int GroupID = Core.ConvertService.ConvertToInt(dtPromo.Compute("Max(GroupID)", "")) + 1;
@@ -1233,6 +1236,8 @@ namespace Torvoza.Eip
 
                 DataTable dtImportErr = dtExcel.Clone();
                 if (!dtImportErr.Columns.Contains("错误信息")) dtImportErr.Columns.Add("错误信息", typeof(string));
+                if (!dtImportErr.Columns.Contains("货号")) dtImportErr.Columns.Add("货号", typeof(string));
+                if (!dtImportErr.Columns.Contains("零售价")) dtImportErr.Columns.Add("零售价", typeof(decimal));
 
                 if (importList != null && importList.Count() > 0)
                 {
