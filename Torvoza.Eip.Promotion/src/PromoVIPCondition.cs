@@ -338,7 +338,7 @@ namespace Torvoza.Eip
                     }
                     else if (tSelectVip != null && tSelectVip.Rows.Count > 0 && m["FieldName"].ToString() == "Vip")
                     {
-                        string vip = ConvertService.ConvertToString(m["Value"]);
+                        string vip = ConvertService.ConvertToString(m["Value"]).Trim();
                         VipRow = GenericObject.GetDataRowByDataTableSelect(tSelectVip, string.Format("Vip = '{0}'", vip));
                         if (VipRow != null)
                             dr["Value"] += "," + vip + "/" + ConvertService.ConvertToString(VipRow["Name"]);
