@@ -137,9 +137,10 @@ namespace Torvoza.Eip
             this.GridSetting();
             this.ClearUI();
 
-            // The shop and bill-number editors start disabled and are kept out of
-            // SetControlStatus(bool), so editing never turns them on.
-            this.bteCustomer.Enabled = false;
+            // The bill-number editor, and the shop editor when VersionMode is 0 (the shop is then
+            // preset), start disabled and are kept out of SetControlStatus(bool), so editing never
+            // turns them on. Otherwise the shop is chosen while editing.
+            this.bteCustomer.Enabled = (int)GlobalRegent.VersionMode != 0;
             this.txtSalesPlanID.Enabled = false;
             this.SetControlStatus(CurrentEditStatus);
         }        
@@ -514,12 +515,11 @@ namespace Torvoza.Eip
         private void SetControlStatus(bool edit)
         {
             Control[] exceptControls =null;
-              // With VersionMode 0 bteCustomer is listed twice; the list holds the same controls
-              // either way.
+              // With VersionMode 0 the shop is preset and stays locked; otherwise it is editable.
               if ((int)GlobalRegent.VersionMode == 0)
                exceptControls = new Control[] { this.devGridControl1, this.btnFind, this.bteCustomer, this.txtSalesPlanID,this.bteCustomer }; 
              else
-                exceptControls = new Control[] { this.devGridControl1, this.btnFind, this.bteCustomer, this.txtSalesPlanID };
+                exceptControls = new Control[] { this.devGridControl1, this.btnFind, this.txtSalesPlanID };
             GenericCommon.SetControlStatus(this.tableLayoutPanel1.Controls, edit, exceptControls);
             this.devGridControl1.Enabled = !edit;
             this.btnFind.Enabled = !edit;
