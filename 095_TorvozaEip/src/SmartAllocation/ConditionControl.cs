@@ -106,6 +106,10 @@ namespace Torvoza.Eip.SmartAllocation
 		/// </summary>
 		public bool InitSelectForm()
 		{
+			if (this.formSelect != null)
+			{
+				this.formSelect.Dispose();
+			}
 			this.formSelect = new Torvoza.Eip.Controls.FormSelect();
 			this.formSelect.IsMultiSelect = this.IsMultiSelect;
 			this.formSelect.IsNeedSaveCondition = true;
@@ -167,6 +171,11 @@ namespace Torvoza.Eip.SmartAllocation
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
+			}
+			if (disposing && this.formSelect != null)
+			{
+				this.formSelect.Dispose();
+				this.formSelect = null;
 			}
 			base.Dispose(disposing);
 		}
