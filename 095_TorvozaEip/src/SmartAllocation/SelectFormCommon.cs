@@ -45,9 +45,9 @@ namespace Torvoza.Eip.SmartAllocation
             {
                 return result;
             }
-            // Rows are grouped by the exact FieldName text, so "Brand" and "brand" become separate
-            // condition rows and separate child tables.
-            var enumCondition = dtSelect.AsEnumerable().GroupBy(a => a["FieldName"].ToString());
+            // Rows are grouped by FieldName ignoring case, so "Brand" and "brand" become one
+            // condition row and share one child table.
+            var enumCondition = dtSelect.AsEnumerable().GroupBy(a => a["FieldName"].ToString(), StringComparer.OrdinalIgnoreCase);
             DataTable tableData = result.Tables[0];
             foreach (var tableData2 in enumCondition)
             {
