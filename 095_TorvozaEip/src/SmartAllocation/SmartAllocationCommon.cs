@@ -176,6 +176,7 @@ namespace Torvoza.Eip.SmartAllocation
                 // The editor text becomes the joined keys, e.g. rows "A", "B" give "A,B".
                 bte.Text = StringConnecter(dt, key, ",");
             }
+            result.Dispose();
         }
         
         public static void InitTransFerType(ComboBoxEdit cboEdit, bool isAddEmpty)
