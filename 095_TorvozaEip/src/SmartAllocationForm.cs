@@ -386,6 +386,8 @@ namespace Torvoza.Eip
             string WManualID = Torvoza.Sorting.Agent.SmartAllocation.Save(_DsMain, isUpdate, txtSmartAllocationID.Text, Torvoza.Common.GlobalObject.UserID);
             this.txtSmartAllocationID.Text = WManualID;
             SetControlStatus(Torvoza.Controls.FormBill.EditStatus.View);
+            HaveCustomerEditRight = true;
+            HaveWareEditRight = true;
             ShowData(txtSmartAllocationID.Text, txtType.Text);
             BusinessCommon.RecordOperateLogData(0, "", _ModuleName, "保存", txtSmartAllocationID.Text, "");
             // A newly saved plan is appended to the list as not approved and not cancelled. It is
@@ -404,9 +406,6 @@ namespace Torvoza.Eip
             {
                 ShowOperatInfo();
             }
-
-            HaveCustomerEditRight = true;
-            HaveWareEditRight = true;
         }
 
         /// <summary>
@@ -466,7 +465,7 @@ namespace Torvoza.Eip
         /// </summary>
         private void reportControl1_FocusedRowChanged(object sender, EventArgs e)
         {
-            ShowData("", "配货");
+            ShowData("", "");
         }
         #endregion
 
@@ -825,11 +824,11 @@ namespace Torvoza.Eip
                         tag.TagTitle = dr.Row["TagTitle"].ToString();
                         tag.DataSource = _DsMain;
                         tag.Init();
+                        dicTagCache[key] = tag;
                     }
-                    dicTagCache[key] = tag;
                 }
-                tag = dicTagCache[key];
-                listTag.Add(tag);
+                if (dicTagCache.TryGetValue(key, out tag))
+                    listTag.Add(tag);
 
             }
 
