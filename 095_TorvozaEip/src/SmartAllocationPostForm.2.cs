@@ -115,10 +115,9 @@ namespace Torvoza.Eip
                     if (outItem.IsWarehouse)
                     {
                         // Warehouse shippers take detail rows whose OutStockType is "2" or blank,
-                        // so rows with no type count as warehouse demand. This filter does not use
-                        // outItem, so every such row in the result is summed for each warehouse
-                        // shipper.
-                        rows = dsResult.Tables["SmartAllocationExecuteResultDetail"].AsEnumerable().Where(r => (r.Field<string>("OutStockType") == "2" || string.IsNullOrWhiteSpace(r.Field<string>("OutStockType"))));
+                        // so rows with no type count as warehouse demand. Only rows shipped by
+                        // this warehouse (matching OutItem) are summed for it.
+                        rows = dsResult.Tables["SmartAllocationExecuteResultDetail"].AsEnumerable().Where(r => (r.Field<string>("OutStockType") == "2" || string.IsNullOrWhiteSpace(r.Field<string>("OutStockType"))) && r.Field<string>("OutItem") == outItem.OutItem);
                         foreach (DataRow row in rows)
                         {
                             string Goods_No = row.Field<string>("Goods_No");
@@ -159,7 +158,7 @@ namespace Torvoza.Eip
                     else
                     {
                         // Store shippers take only rows with OutStockType "1". This filter does
-                        // not use outItem either.
+                        // not use outItem.
                         rows = dsResult.Tables["SmartAllocationExecuteResultDetail"].AsEnumerable().Where(r => r.Field<string>("OutStockType") == "1");
                         foreach (DataRow row in rows)
                         {
