@@ -199,7 +199,7 @@ namespace Torvoza.Eip {
 				}
 			}
 
-			DataSet dsExcuteResult = SmartAllocationPost.SelectByID(pKAutoID);
+			DataSet dsExcuteResult = SmartAllocationPost.SelectByID(_billNo);
 
 			// On the first load the whole fetched set is copied. Later loads copy the header
 			// values into the existing first row instead of replacing the table, so anything bound
@@ -227,6 +227,8 @@ namespace Torvoza.Eip {
 			_DsExcuteResult.Tables["SmartAllocationExecuteResultDetail"].Merge(dsExcuteResult.Tables["SmartAllocationExecuteResultDetail"]);
 
 			// The allocation ID is read from the freshly fetched header, not from the kept copy.
+			if (dsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows.Count == 0)
+				return;
 			DataRow row = dsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows[0];
 			var replenishmentID = ConvertService.ConvertToString(row["SmartAllocationID"]);
 
