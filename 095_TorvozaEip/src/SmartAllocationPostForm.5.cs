@@ -134,8 +134,8 @@ namespace Torvoza.Eip
             int qty, string sizeFieldName, DataRow drTemp, DataRow drGoods)
         {
             DataRow dr = dt.NewRow();
-            //重新设置ID（解决删除一行明细后，调货明细不连续的问题)
-            dr["ID"] = dt.Rows.Count.ToString().PadLeft(5, '0');
+            //重新设置ID（取现有最大临时单号加一，删除一行明细后也不会重复)
+            dr["ID"] = (dt.AsEnumerable().Select(row => ConvertService.ConvertToInt(row["ID"])).DefaultIfEmpty(-1).Max() + 1).ToString().PadLeft(5, '0');
             dr["BillType"] = type;
             dr["BillName"] = billName;
             dr["OutItem"] = outItem;
@@ -664,9 +664,8 @@ namespace Torvoza.Eip
                 dr.AcceptChanges();
                 var dv = this.bdgSorting.advBandedGridView1.DataSource as DataView;
                 dv.RowFilter = string.Empty; //此处清空视图的筛选条件
-                // Row handles are used as table indexes here, which only holds while the view is
-                // unsorted and ungrouped.
-                var rowIndex = dv.Table.Rows.IndexOf(dr);
+                // The row's position in the view's data source is turned into a grid row handle.
+                var rowIndex = this.bdgSorting.advBandedGridView1.GetRowHandle(dv.Cast<DataRowView>().ToList().FindIndex(x => x.Row == dr));
                 if (rowIndex >= 0)
                 {
                     //设置选中筛选前的第一行
