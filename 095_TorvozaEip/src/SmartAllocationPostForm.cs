@@ -193,7 +193,7 @@ namespace Torvoza.Eip
             if (((GridView)devGridView1).Columns["Selected"] != null)
                 ((GridView)devGridView1).Columns["Selected"].Visible = false;
             if (((GridView)devGridView1).Columns["Input_Date"] != null)
-                ((GridView)devGridView1).Columns["Input_Date"].DisplayFormat.FormatString = "yyyy-MM-dd hh:mm:ss";
+                ((GridView)devGridView1).Columns["Input_Date"].DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
         }
 
         private void devGridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
