@@ -311,10 +311,14 @@ namespace Torvoza.Eip
                         if (dtBillSizeSorting.Columns.Contains("Quantity"))
                         {
                             // The stored Quantity column is text, so it is replaced with an int
-                            // column before the sums below; existing values in it are discarded
+                            // column before the sums below; existing values are carried over
                             // and rewritten per difference row.
+                            Dictionary<DataRow, int> oldQuantities = new Dictionary<DataRow, int>();
+                            foreach (DataRow drQty in dtBillSizeSorting.Rows)
+                                if (drQty.RowState != DataRowState.Deleted) oldQuantities[drQty] = ConvertService.ConvertToInt(drQty["Quantity"]);
                             dtBillSizeSorting.Columns.Remove("Quantity");     //SortingDetail表上net 将Quantity字段类型定义成了：nchar(5)，这里转成为int类型
                             dtBillSizeSorting.Columns.Add("Quantity", typeof(int));
+                            foreach (KeyValuePair<DataRow, int> kv in oldQuantities) kv.Key["Quantity"] = kv.Value;
                         }
 
 
@@ -367,8 +371,7 @@ namespace Torvoza.Eip
 
                             //修改数量
                             decimal dDiffQuantity = 0;
-                            // The old size-row quantity is read from the untouched bill table,
-                            // because the working copy's Quantity column was recreated empty.
+                            // The old size-row quantity is read from the untouched bill table.
                             DataRow[] drTemp = dsBill.Tables["SortingDetail"].Select(string.Format("SortingGoodsID = '{0}' and ColorID = '{1}' and Long = '{2}'", ConvertService.ConvertToString(drs[0]["SortingGoodsID"]), ConvertService.ConvertToString(dr["ColorID"]), ConvertService.ConvertToString(dr["Long"])));   //取当前行之前的值
                             // Parent quantity drops by the amount removed, e.g. parent 10, old
                             // size row 6, new 4 gives 10 - (6 - 4) = 8. Without an old row the
