@@ -752,6 +752,14 @@ namespace Torvoza.Eip
             {
                 if (IsCancelSizeCol(strColumn, gvGoodsColor.FocusedRowHandle) || gvGoodsColor.Columns[strColumn].VisibleIndex < 0)
                 {
+                    // A disabled or hidden size passes focus on to the next size, S3 to S4,
+                    // until an enabled one or the last size (kept, so Enter there goes on).
+                    GridColumn next = IsSizeCol(strColumn) ? gvGoodsColor.Columns["S" + (Convert.ToInt32(strColumn.Substring(1)) + 1)] : null;
+                    if (next != null)
+                    {
+                        gvGoodsColor.FocusedColumn = next;
+                        SetDefaultFocusedRowColumnOnFirstNoCancelSizeColumn();
+                    }
                     
                 }
                 else
