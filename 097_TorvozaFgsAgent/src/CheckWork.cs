@@ -42,8 +42,15 @@ namespace Torvoza.Fgs.Agent
             int er = 0;
             string em = string.Empty;
 
-            // The error outputs are ignored here, so a failure shows only as the returned flag.
-            return Service.GetModuleService().CheckWorkIsOnDuty(customer_id, posclass, employee, ref er, ref em);
+            // A code of -1 or lower is turned into an exception carrying the service's message.
+            bool result = Service.GetModuleService().CheckWorkIsOnDuty(customer_id, posclass, employee, ref er, ref em);
+
+            if (er <= -1)
+            {
+                throw new Exception(em);
+            }
+
+            return result;
         }
 
         public static bool IsOffDuty(string customer_id, string posclass, string employee)
@@ -51,8 +58,15 @@ namespace Torvoza.Fgs.Agent
             int er = 0;
             string em = string.Empty;
 
-            // As with IsOnDuty, the error outputs are dropped.
-            return Service.GetModuleService().CheckWorkIsOffDuty(customer_id, posclass, employee, ref er, ref em);
+            // As with IsOnDuty, a code of -1 or lower becomes an exception.
+            bool result = Service.GetModuleService().CheckWorkIsOffDuty(customer_id, posclass, employee, ref er, ref em);
+
+            if (er <= -1)
+            {
+                throw new Exception(em);
+            }
+
+            return result;
         }
 
         public static DataTable GetCheckWorkData(string customer_id, string posclass, DateTime beginDate, DateTime endDate)
