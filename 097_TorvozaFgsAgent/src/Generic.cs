@@ -1276,7 +1276,7 @@ namespace Torvoza.Fgs.Agent
                 DataSet dsPageData = GetPageDataTable(pageTableName, index, pageRecordCount);
                 int tempRowCount = dsPageData.Tables["DataSourceTable"].Rows.Count;
                 if (dtReportData == null)
-                    dtReportData = dsPageData.Tables["DataSourceTable"];
+                    dtReportData = dsPageData.Tables["DataSourceTable"].Copy();
                 else
                     MergeTable(dtReportData, dsPageData.Tables["DataSourceTable"]);
                 recordCount += tempRowCount;
@@ -1284,7 +1284,7 @@ namespace Torvoza.Fgs.Agent
                 dsPageData.Dispose();
             }
 
-            if (dtReportData.DataSet != dsSourceData)
+            if (dtReportData != null && dtReportData.DataSet != dsSourceData)
             {
                 if (dtReportData.DataSet != null)
                     dtReportData.DataSet.Tables.Remove(dtReportData);
