@@ -53,7 +53,7 @@ namespace Torvoza.Fgs.Agent
         }
         public static int Delete(string customer_id, string goods_no, string slong, string colorid, string size)
         {
-            object[] parameters = new object[] { customer_id, slong, colorid, size };
+            object[] parameters = new object[] { customer_id, goods_no, slong, colorid, size };
             object result = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "Delete", parameters);
             return Torvoza.Core.ConvertService.ConvertToInt(result);
         }
