@@ -715,9 +715,9 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static System.Data.DataSet GetUsableStock(string userNo, string warehouse_No, string customer_ID, string goods_No, string colorID, string glong, string size)
         {
-            // Delegates with no warehouse or goods sets, an empty customer id, verticalSize true,
-            // and exportRetailPrice and likeGoodsNo false. customer_ID is not forwarded.
-            return GetWarehouseUsableStock(userNo, warehouse_No, (System.Data.DataSet)null, goods_No, (System.Data.DataSet)null, colorID, glong, size, string.Empty, false, true, false);
+            // Delegates with no warehouse or goods sets, the given customer id, verticalSize true,
+            // and exportRetailPrice and likeGoodsNo false.
+            return GetWarehouseUsableStock(userNo, warehouse_No, (System.Data.DataSet)null, goods_No, (System.Data.DataSet)null, colorID, glong, size, customer_ID, false, true, false);
         }
 
         /// <summary>
