@@ -29,9 +29,9 @@ namespace Torvoza.Fgs.Agent
 			if (dtTokenCoilID != null)
 			{
 				ds = new DataSet();
-				// A DataTable can belong to only one DataSet, so a table that already sits in
-				// another DataSet makes Add throw here.
-				ds.Tables.Add(dtTokenCoilID);
+				// A DataTable can belong to only one DataSet, so a copy is added rather than
+				// the caller's table.
+				ds.Tables.Add(dtTokenCoilID.Copy());
 				tokenCoil = ZIP.CompressDS(ds);
 			}
 
