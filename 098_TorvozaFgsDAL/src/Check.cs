@@ -1038,7 +1038,7 @@ namespace Torvoza.Fgs.DAL
                 sql.AppendLine("     SELECT B.RetailOrderID");
                 sql.AppendLine("         , B.SplitRetailOrderID");
                 sql.AppendLine("         , B.IsSplit");
-                sql.AppendLine("         , A.RetailOrderID AS OrignalRetailOrderID");
+                sql.AppendLine("         , A.OrignalRetailOrderID AS OrignalRetailOrderID");
                 sql.AppendLine("     FROM SplitRetailOrder A");
                 sql.AppendLine("     INNER JOIN KS2_RetailOrder B ON A.RetailOrderID = B.SplitRetailOrderID ");
                 sql.AppendLine("     WHERE 1 = 1");
@@ -1289,7 +1289,7 @@ namespace Torvoza.Fgs.DAL
             sql.AppendFormat("    Union");
             sql.AppendFormat("    SELECT a.CheckID, bm.BuisnessManID,bm.Name,a.Scale");
             sql.AppendFormat("    FROM CheckLScale A INNER JOIN BuisnessMan BM ON A.Employee=BM.BuisnessManID");
-            sql.AppendFormat("    WHERE a.CheckID='' ) a", billId);
+            sql.AppendFormat("    WHERE a.CheckID=@BillID ) a", billId);
             sql.AppendLine("");
 
             sql.AppendFormat("    select STUFF((select '/'+CheckID from {0} for xml path('')),1,1,'') as CheckID", temp);
