@@ -72,9 +72,7 @@ namespace Torvoza.Fgs.DAL
             // goods-condition rows are removed by this ID, and also through the shared
             // DiscountTicketUseID where no other coupon still uses it.
             const string sql =
-@"DELETE FROM DiscountTicket
-                           WHERE DiscountTicketID = @DiscountTicketID
-                           DELETE FROM DiscountTicketAdd
+@"DELETE FROM DiscountTicketAdd
                            WHERE DiscountTicketID = @DiscountTicketID
                            DELETE FROM DiscountTicketCust
                            WHERE DiscountTicketUseID = (SELECT TOP 1 DiscountTicketUseID FROM DiscountTicket WHERE DiscountTicketID = @DiscountTicketID)
@@ -89,6 +87,8 @@ namespace Torvoza.Fgs.DAL
                            WHERE DiscountTicketUseID = (SELECT TOP 1 DiscountTicketUseID FROM DiscountTicket WHERE DiscountTicketID = @DiscountTicketID) 
                            AND DiscountTicketID <> @DiscountTicketID ) 
                            DELETE FROM DiscountTicketGoodsCondition
+                           WHERE DiscountTicketID = @DiscountTicketID
+                           DELETE FROM DiscountTicket
                            WHERE DiscountTicketID = @DiscountTicketID
                         ";
             #endregion
@@ -687,7 +687,7 @@ namespace Torvoza.Fgs.DAL
 
                         case "billdateend":
                             sbSql.AppendLine(" AND a.Input_Date <= @InputDateEnd");
-                            db.AddInParameter(comm, "InputDateEnd", DbType.Date, Commons.AppendDateMaxMillisecond(data));
+                            db.AddInParameter(comm, "InputDateEnd", DbType.DateTime, Commons.AppendDateMaxMillisecond(data));
                             break;
 
                         case "inputdatebegin":
@@ -697,7 +697,7 @@ namespace Torvoza.Fgs.DAL
 
                         case "inputdateend":
                             sbSql.AppendLine(" AND a.Input_Date <= @InputDateEnd");
-                            db.AddInParameter(comm, "InputDateEnd", DbType.Date, Commons.AppendDateMaxMillisecond(data));
+                            db.AddInParameter(comm, "InputDateEnd", DbType.DateTime, Commons.AppendDateMaxMillisecond(data));
                             break;
 
                         case "posteddatebegin":
@@ -707,7 +707,7 @@ namespace Torvoza.Fgs.DAL
 
                         case "posteddateend":
                             sbSql.AppendLine(" AND a.PostedDate <= @PostedDateEnd");
-                            db.AddInParameter(comm, "PostedDateEnd", DbType.Date, Commons.AppendDateMaxMillisecond(data));
+                            db.AddInParameter(comm, "PostedDateEnd", DbType.DateTime, Commons.AppendDateMaxMillisecond(data));
                             break;
 
                         case "posted":
@@ -716,7 +716,7 @@ namespace Torvoza.Fgs.DAL
                             break;
 
                         case "remark":
-                            sbSql.AppendFormat(" AND a.Remark {0} @Remark \n", comparator);
+                            sbSql.AppendFormat(" AND a.Remarks {0} @Remark \n", comparator);
                             db.AddInParameter(comm, "Remark", DbType.AnsiString, likeValue);
                             break;
 
@@ -1082,7 +1082,7 @@ namespace Torvoza.Fgs.DAL
                             // it.
                             if (fieldDr[0].ToString() != "Goods_No")
                             {
-                                sbWhere.AppendLine("  UNION ALL ");
+                                sbWhere.AppendLine("  UNION ");
                                 sbWhere.AppendLine("  SELECT A.Goods_No FROM Goods A ");
                                 sbWhere.AppendFormat("WHERE EXISTS(SELECT 1 FROM DiscountTicketGoodsCondition B WHERE ((ISNULL(B.DiscountTicketUseID,'') <> '' AND B.DiscountTicketUseID = @DiscountTicketUseID) OR DiscountTicketID = @DiscountTicketID) AND A.[{0}] = B.Value AND B.FieldName = '{1}')", fieldDr[0].ToString().Replace("]", "]]"), fieldDr[0].ToString().Replace("'", "''"));
                             }
