@@ -337,7 +337,7 @@ namespace Torvoza.Fgs.DAL
                     }
 
                     //条码附表
-                    if (isModify && !string.IsNullOrWhiteSpace(tb_BarCode))
+                    if (!string.IsNullOrWhiteSpace(tb_BarCode))
                     {
                         sbcommand.AppendLine("    DELETE FROM [BarCode]  WHERE Goods_No = @Goods_No");
                         sbcommand.AppendLine("    INSERT INTO [BarCode]");
