@@ -281,7 +281,7 @@ namespace Torvoza.Fgs.DAL
                 string tmpTable = DatabaseService.DataTableToSqlTmpTable(vDB, conn, dsCondition.Tables[0]);
                 ParameterList pl = GetSearchCondition(dsCondition, tmpTable, out tmpString);
                 // This is the default column list when none is given.
-                string strColumns = "Goods_No, Goods_Name";
+                string strColumns = "A.Goods_No, A.Goods_Name";
                 if (!string.IsNullOrEmpty(columns))
                 {
                     string[] arr = columns.Split(',');
@@ -291,8 +291,8 @@ namespace Torvoza.Fgs.DAL
                         foreach (string col in arr)
                         {
                             // Each requested column is bracketed with any ] doubled, so a name is
-                            // always taken as one identifier. For example, "a]b" becomes [a]]b].
-                            strColumns += string.Format(",[{0}]", col.Replace("]", "]]"));
+                            // always taken as one identifier. For example, "a]b" becomes A.[a]]b].
+                            strColumns += string.Format(",A.[{0}]", col.Trim().Replace("]", "]]"));
                         }
 
                         // This drops the leading comma left by the loop.
@@ -307,6 +307,7 @@ namespace Torvoza.Fgs.DAL
                 sb.Length = 0;
                 sb.AppendLine(" SELECT " + distinct + strColumns);
                 sb.AppendLine(" FROM Goods A ");
+                sb.AppendLine("     LEFT JOIN Supply S ON A.Supply_No = S.Supply_No");
                 sb.AppendLine(" WHERE 1 = 1 " + tmpString);
 
                 DbCommand cmd = vDB.GetSqlStringCommand(sb.ToString());
@@ -518,8 +519,8 @@ namespace Torvoza.Fgs.DAL
 
                         #region
                         case "brand":
-                            sb.AppendLine(" AND ISNULL(A.Brand,'') LIKE @Brand ");
-                            param.Add("Brand", DbType.AnsiString, string.Format("%{0}%", objData.ToString()));
+                            sb.AppendLine(" AND ISNULL(A.Brand,'') LIKE @Brand" + i + " ");
+                            param.Add("Brand" + i, DbType.AnsiString, string.Format("%{0}%", objData.ToString()));
                             break;
                         case "category":
                             sb.AppendLine(" AND ISNULL(A.Category,'') LIKE @Category ");
