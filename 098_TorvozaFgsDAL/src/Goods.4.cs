@@ -99,7 +99,7 @@ namespace Torvoza.Fgs.DAL
                     }
                     else
                     {
-                        fileUrl = fullPictureDir + HttpUtility.UrlEncode(fileName).Replace("+", "%20");
+                        fileUrl = fullPictureDir + fileName;
                     }
                     // The display name is the goods number, then "-" and the description, or
                     // failing that "-" and the colour ID. With neither, it is the bare goods
@@ -108,7 +108,7 @@ namespace Torvoza.Fgs.DAL
                     // A picture whose generated name is already in the table is skipped, so the
                     // first stored record for each description or colour wins, and a folder file
                     // with the same name is not added again later.
-                    if (dt.Select(string.Format("FileName = '{0}'", newFileName)).Length > 0) { continue;}
+                    if (dt.Select(string.Format("FileName = '{0}'", newFileName.Replace("'", "''"))).Length > 0) { continue;}
                     if (!string.IsNullOrWhiteSpace(description))
                     {
                         dr = dt.NewRow();
@@ -177,7 +177,7 @@ namespace Torvoza.Fgs.DAL
                         url = f;                    
                     // Stored records were added first, so a folder file named like an existing
                     // entry never replaces it.
-                    if (dt.Select(string.Format("FileName = '{0}'", fileName)).Length > 0) { continue; }
+                    if (dt.Select(string.Format("FileName = '{0}'", fileName.Replace("'", "''"))).Length > 0) { continue; }
                     DataRow dr = dt.NewRow();
                     if (fileName.Contains("-"))
                     {
