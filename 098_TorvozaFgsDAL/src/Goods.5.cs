@@ -46,7 +46,7 @@ namespace Torvoza.Fgs.DAL
                 #region 按货号方案生成新货号
                 // Numbers are generated only in insert mode. In update mode the supplied Goods_No
                 // identifies existing items.
-                if (!IsAllowUpdateGoods)
+                if (!IsAllowUpdateGoods && dsGoods.Tables.Contains("Goods") && dsGoods.Tables["Goods"].Columns.Contains("GoodsSchemeID"))
                 {
                     string schemeId = string.Empty;
                     // Distinct scheme IDs let each scheme's generator run once. A blank scheme ID
@@ -152,7 +152,7 @@ namespace Torvoza.Fgs.DAL
                 cmd.Connection = conn;
                 // This read happens after the renumbering, so the rows carry the generated
                 // Goods_No values used by the washing-way rebuild.
-                DataTable dtImportGoods = db.ExecuteDataSet(cmd).Tables[0];
+                DataTable dtImportGoods = goodsTable.Length > 0 ? db.ExecuteDataSet(cmd).Tables[0] : null;
                 int definitionCount = ConvertService.ConvertToInt(Torvoza.Common.Dal.Commons.getGoodsDefinitionCount(userId));
                 string logTable = string.Empty;
                 DataTable dtLogData = dsGoods.Tables["LogData"];
@@ -391,16 +391,18 @@ namespace Torvoza.Fgs.DAL
                                 // Quotes are doubled because the number is embedded in the DELETE
                                 // and WHERE literals.
                                 string goodsNo = ConvertService.ConvertToString(drImport["Goods_no"]).Trim().Replace("'", "''");
+                                string insertedOnly = IsAllowUpdateGoods ? string.Empty : string.Format(" AND EXISTS(SELECT 1 FROM [{0}] WHERE Task_Type = 'INSERT' AND Target_ID = '{1}') ", taskTable, goodsNo);
                                 sbSql.AppendLine("");
-                                // The item's washing ways are always removed first. They are
+                                // The item's washing ways are removed first, in insert mode only
+                                // for items inserted by this import. They are
                                 // rebuilt from the group only when the row names a group, so a
                                 // blank group leaves none.
-                                sbSql.AppendLine(string.Format("DELETE FROM GoodsWashingWays  WHERE Goods_no = '{0}' ", goodsNo));
+                                sbSql.AppendLine(string.Format("DELETE FROM GoodsWashingWays  WHERE Goods_no = '{0}' ", goodsNo) + insertedOnly);
                                 if (!string.IsNullOrWhiteSpace(ConvertService.ConvertToString(drImport["WashingWaysGroup_no"])))
                                 {
                                     sbSql.AppendLine(string.Format("INSERT INTO GoodsWashingWays SELECT g.Goods_no,w.WashingWays_GUID FROM {0} g ", goodsTable));
                                     sbSql.AppendLine("inner join WashingWaysGroup w on g.WashingWaysGroup_no=w.WashingWaysGroup_no ");
-                                    sbSql.AppendLine(string.Format("WHERE g.Goods_no = '{0}' ", goodsNo));
+                                    sbSql.AppendLine(string.Format("WHERE g.Goods_no = '{0}' ", goodsNo) + insertedOnly);
                                 }
                             }
                         }
@@ -417,7 +419,7 @@ namespace Torvoza.Fgs.DAL
                             // Dictionaries only gain values not already present, and empty values
                             // are skipped. Values that are added queue an 'Add' task unless the
                             // statement has no OUTPUT clause.
-                            sbSql.AppendLine(" SELECT DISTINCT LTRIM(RTRIM(Brand)) FROM [" + goodsTable + "] A WHERE ISNULL(Brand,'') <> '' AND NOT EXISTS( SELECT 1 FROM DictBrand WHERE A.Brand = Brand )");
+                            sbSql.AppendLine(" SELECT DISTINCT LTRIM(RTRIM(Brand)) FROM [" + goodsTable + "] A WHERE ISNULL(Brand,'') <> '' AND NOT EXISTS( SELECT 1 FROM DictBrand WHERE LTRIM(RTRIM(A.Brand)) = Brand )");
                         }
                         if (dtGoods.Columns.Contains("Category"))
                         {
@@ -849,7 +851,7 @@ namespace Torvoza.Fgs.DAL
                     cmd.Connection = conn;
                     cmd.Transaction = tran;
                     cmd.CommandTimeout = 60000;
-                    cmd.ExecuteNonQuery();
+                    if (!string.IsNullOrEmpty(goodsTable)) cmd.ExecuteNonQuery();
                     tran.Commit();
                     // Clearing tran stops the catch block from rolling back an already committed
                     // transaction. If running the tasks below fails, the import stays committed.
