@@ -349,7 +349,7 @@ namespace Torvoza.Fgs.DAL
             string fTmpGoodsPictureDir = System.Configuration.ConfigurationManager.AppSettings["GoodsPictureDir"] ?? "GoodsPicture";
 
             //保存所有图片的真正起始目录。
-            string fGoodsPictureDir = GetFullPictureDir();
+            string fGoodsPictureDir = HttpContext.Current != null ? GetFullPictureDir() : null;
 
             string fFileName;
             byte[] fPictureBytes;
@@ -367,7 +367,10 @@ namespace Torvoza.Fgs.DAL
                 {
                     if (HttpContext.Current != null)
                     {
-                        File.WriteAllBytes(fGoodsPictureDir + fFileName, fPictureBytes);
+                        string fFullFileName = Path.GetFullPath(fGoodsPictureDir + fFileName);
+                        if (!fFullFileName.StartsWith(Path.GetFullPath(fGoodsPictureDir), StringComparison.OrdinalIgnoreCase))
+                            throw new ArgumentException("FileName");
+                        File.WriteAllBytes(fFullFileName, fPictureBytes);
                     }
 
                 }
