@@ -475,7 +475,8 @@ namespace Torvoza.Fgs.DAL
                 }
                 catch (Exception ex)
                 {
-                    trans.Rollback();
+                    if (trans != null)
+                        trans.Rollback();
                     throw ex;
                 }
             }
