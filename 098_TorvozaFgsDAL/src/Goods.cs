@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -91,7 +92,8 @@ namespace Torvoza.Fgs.DAL
                     string tmpProc = DatabaseService.NewTempTableName();
                     strSQL.Clear();
                     strSQL.Append("p_GetPriceByRetail");
-                    cmd = db.GetSqlStringCommand(strSQL.ToString());
+                    cmd = db.GetStoredProcCommand(strSQL.ToString());
+                    cmd.Connection = conn;
                     db.AddInParameter(cmd, "@Customer_ID", DbType.AnsiString, tmp3);
                     db.AddInParameter(cmd, "@GoodsTable", DbType.AnsiString, tableName);
                     db.AddInParameter(cmd, "@DataTable", DbType.AnsiString, tmpProc);
@@ -136,17 +138,23 @@ namespace Torvoza.Fgs.DAL
             da.ManualConnection = true;
             da.Connection = da.NewConnection();
             da.Open();
-            string strGoodsName = da.DataTableToSqlTmpTable(string.Empty, dtGoods);
+            try
+            {
+                string strGoodsName = da.DataTableToSqlTmpTable(string.Empty, dtGoods);
 
-            sql.Length = 0;
-            sql.AppendLine("SELECT g.Goods_No, g.Goods_Name, g.UnitPrice, g.QiPrice, g.BuPrice, g.PuPrice, g.MaiPrice");
-            sql.AppendLine("FROM Goods g");
-            sql.AppendFormat("WHERE EXISTS (SELECT 1 FROM {0} WHERE Goods_No = g.Goods_No) \n", strGoodsName);
-            
-            DataSet dsResult = da.ExecuteQueryDataSet(sql.ToString());
-            da.Close();
-            da.ManualConnection = false;     
-            return dsResult;
+                sql.Length = 0;
+                sql.AppendLine("SELECT g.Goods_No, g.Goods_Name, g.UnitPrice, g.QiPrice, g.BuPrice, g.PuPrice, g.MaiPrice");
+                sql.AppendLine("FROM Goods g");
+                sql.AppendFormat("WHERE EXISTS (SELECT 1 FROM {0} WHERE Goods_No = g.Goods_No) \n", strGoodsName);
+
+                DataSet dsResult = da.ExecuteQueryDataSet(sql.ToString());
+                return dsResult;
+            }
+            finally
+            {
+                da.Close();
+                da.ManualConnection = false;
+            }
         }
 
         /// <summary>
@@ -164,20 +172,26 @@ namespace Torvoza.Fgs.DAL
             da.ManualConnection = true;
             da.Connection = da.NewConnection();
             da.Open();
-            string strGoodsName = da.DataTableToSqlTmpTable(string.Empty, dtGoods);
-            string strCustomerName = da.DataTableToSqlTmpTable(string.Empty, dtCustomer);
+            try
+            {
+                string strGoodsName = da.DataTableToSqlTmpTable(string.Empty, dtGoods);
+                string strCustomerName = da.DataTableToSqlTmpTable(string.Empty, dtCustomer);
 
-            sql.Length = 0;
-            sql.AppendLine("SELECT a.Customer_ID,a.Goods_No,a.Goods_Name,a.DpPriceByRetail,a.DpPriceByBatch");
-            sql.AppendLine("FROM vGoodsDpPrice a");
-            sql.AppendLine("     INNER JOIN Goods g ON a.Goods_No=g.Goods_No");
-            sql.AppendFormat("WHERE EXISTS (SELECT 1 FROM {0} WHERE Customer_ID = a.Customer_ID) \n", strCustomerName);
-            sql.AppendFormat("   AND EXISTS (SELECT 1 FROM {0} WHERE Goods_No = a.Goods_No) \n", strGoodsName);
+                sql.Length = 0;
+                sql.AppendLine("SELECT a.Customer_ID,a.Goods_No,a.Goods_Name,a.DpPriceByRetail,a.DpPriceByBatch");
+                sql.AppendLine("FROM vGoodsDpPrice a");
+                sql.AppendLine("     INNER JOIN Goods g ON a.Goods_No=g.Goods_No");
+                sql.AppendFormat("WHERE EXISTS (SELECT 1 FROM {0} WHERE Customer_ID = a.Customer_ID) \n", strCustomerName);
+                sql.AppendFormat("   AND EXISTS (SELECT 1 FROM {0} WHERE Goods_No = a.Goods_No) \n", strGoodsName);
 
-            DataSet dsResult = da.ExecuteQueryDataSet(sql.ToString());
-            da.Close();
-            da.ManualConnection = false;
-            return dsResult;
+                DataSet dsResult = da.ExecuteQueryDataSet(sql.ToString());
+                return dsResult;
+            }
+            finally
+            {
+                da.Close();
+                da.ManualConnection = false;
+            }
         }
 
        /// <summary>
@@ -371,11 +385,11 @@ namespace Torvoza.Fgs.DAL
                 StringBuilder SQL = new StringBuilder();
                 SQL.AppendFormat("SELECT {0} FROM [Goods] \n", columnNames);
 
-                if (dsGoods != null && dsGoods.Tables[0].Columns.Contains("ColorID"))
+                if (dsGoods != null ? dsGoods.Tables[0].Columns.Contains("ColorID") : Regex.IsMatch(columnNames, @"\bColorID\b"))
                     SQL.AppendLine("INNER JOIN vGoodsColor ON Goods.Goods_no = vGoodsColor.Goods_No");
-                if (dsGoods != null && dsGoods.Tables[0].Columns.Contains("Long"))
+                if (dsGoods != null ? dsGoods.Tables[0].Columns.Contains("Long") : Regex.IsMatch(columnNames, @"\bLong\b"))
                     SQL.AppendLine("INNER JOIN GoodsLong ON Goods.Goods_no = GoodsLong.Goods_No");
-                if (dsGoods != null && dsGoods.Tables[0].Columns.Contains("Size"))
+                if (dsGoods != null ? dsGoods.Tables[0].Columns.Contains("Size") : Regex.IsMatch(columnNames, @"\bSize\b"))
                     SQL.AppendLine("INNER JOIN vGoodsSize ON Goods.Goods_no = vGoodsSize.Goods_No ");
 
                 SQL.AppendLine(" LEFT JOIN PriceEx ON Goods.Goods_No=PriceEx.Goods_No");
@@ -419,9 +433,10 @@ namespace Torvoza.Fgs.DAL
         /// <returns></returns>
         public static DataSet SelectData(string goods_No, string customer_ID, DataSet dsGoods, string columnNames)
         {
-            if (columnNames.Contains("ColorID") ||
+            if (!string.IsNullOrEmpty(columnNames) &&
+                (columnNames.Contains("ColorID") ||
                 columnNames.Contains("Long") ||
-                columnNames.Contains("Size"))
+                columnNames.Contains("Size")))
                 return SelectDataIncCL(goods_No, customer_ID, dsGoods, columnNames);
             else
                 return SelectDataNol(goods_No, customer_ID, dsGoods, columnNames);
