@@ -231,7 +231,7 @@ namespace Torvoza.Fgs.DAL
                     // because the condition built at line 361 refers to the Bar alias.
                     int iCount = dsFindCondition.Tables[0].Select("ID='BarCode'").Count();
                     sql.Length = 0;
-                    sql.AppendFormat(" SELECT cast( 0 as bit) as [Selected], a.Warehouse_No, W.Warehouse_Na, a.Goods_No, G.Goods_Name, a.ColorID, GC.Color, a.Long, a.Size, a.Location, a.Explain \n", 
+                    sql.AppendFormat(" SELECT cast( 0 as bit) as [Selected], a.Warehouse_No, W.Warehouse_Na, a.Goods_No, G.Goods_Name, a.ColorID, GC.Color, a.Long, a.Size, a.Location, a.Explain {0} \n", 
                        (iCount>0?",Bar.BarCode":string.Empty));
                     sql.AppendLine(" FROM [Location] A ");
                     sql.AppendLine("    LEFT JOIN Warehouse W ON A.Warehouse_No = W.Warehouse_No ");
@@ -434,7 +434,7 @@ namespace Torvoza.Fgs.DAL
                     sql.AppendLine(" WHERE Warehouse_No = @OWarehouse_No AND Goods_No = @OGoods_No ");
                     // Delete and update find the stored row by its Original values. This lets an
                     // edit change any key column, including the bin itself.
-                    sql.AppendLine("   AND ColorID = @OColorID AND Location = @OLocation AND Long = @OLong AND Size=@OSize");
+                    sql.AppendLine("   AND ColorID = @OColorID AND Location = @OLocation AND ISNULL(Long,'') = ISNULL(@OLong,'') AND ISNULL(Size,'') = ISNULL(@OSize,'')");
                     string sDelSql = sql.ToString();
 
 
@@ -442,7 +442,7 @@ namespace Torvoza.Fgs.DAL
                     sql.AppendLine(" UPDATE [Location] ");
                     sql.AppendLine(" SET Warehouse_No = @Warehouse_No, Goods_No = @Goods_No, ColorID = @ColorID, Location = @Location, Long = @Long, Size=@Size, Explain = @Explain");
                     sql.AppendLine(" WHERE Warehouse_No = @OWarehouse_No AND Goods_No = @OGoods_No ");
-                    sql.AppendLine("   AND ColorID = @OColorID AND Long = @OLong AND Size=@OSize AND Location = @OLocation");
+                    sql.AppendLine("   AND ColorID = @OColorID AND ISNULL(Long,'') = ISNULL(@OLong,'') AND ISNULL(Size,'') = ISNULL(@OSize,'') AND Location = @OLocation");
                     string sUpdSql = sql.ToString();
 
                     sql.Length = 0;
@@ -937,7 +937,7 @@ namespace Torvoza.Fgs.DAL
             }
             catch (Exception ex)
             {
-                if (tran != null) tran.Rollback();
+                if (tran != null && tran.Connection != null) tran.Rollback();
                 throw ex;
             }
         }
