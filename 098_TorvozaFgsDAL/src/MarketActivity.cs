@@ -141,7 +141,7 @@ namespace Torvoza.Fgs.DAL
                     sbSqlQuery.AppendLine();
 
                     sbSqlQuery.AppendLine("INSERT INTO MarketActivityDetail ( MarketActivityID , Item , Amount) ");
-                    sbSqlQuery.AppendLine("     SELECT MarketActivityID ,Item, Amount");
+                    sbSqlQuery.AppendLine("     SELECT @MarketActivityID ,Item, Amount");
                     sbSqlQuery.AppendLine("     FROM    "+sTmpMarketActivityDetail);
                 }else{
                     // The new number is obtained outside the transaction, before any rows are
