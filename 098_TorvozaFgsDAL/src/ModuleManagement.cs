@@ -16,7 +16,7 @@ namespace Torvoza.Fgs.DAL
         /// <param name="ModuleID">传入模组ID</param>
         /// <param name="AutoId">页面节点id</param>
         /// <param name="User_no">传入用户编号</param>
-        /// <returns>"true" 表示新增成功，"false"表示已存在记录。</returns>
+        /// <returns>"true" 表示新增成功，"false"表示已存在记录或未新增任何记录。</returns>
         public static bool AddStandardModule(string ModuleID,string AutoID,string User_no)
         {
             Database db = DatabaseService.NewDatabase();
@@ -47,7 +47,7 @@ namespace Torvoza.Fgs.DAL
                     }
 
                     // ParentId is an int formatted into the text, not user input. If ModuleID has
-                    // no UIModuleNet row, nothing is inserted yet true is still returned.
+                    // no UIModuleNet row, nothing is inserted and false is returned.
                     sql_str = string.Format(@"INSERT INTO CommonlyUserModule(AutoId,ParentId,Depth,UserNo,ModuleId,ModuleName,Insert_Date)
                                                             SELECT UI.ID,'{0}',2,@UserNo,UI.MODULEID,UI.MODULENAME,GETDATE()
                                                             FROM UIModuleNet UI
@@ -58,7 +58,10 @@ namespace Torvoza.Fgs.DAL
                     db.AddInParameter(cmd, "UserNo", DbType.AnsiString, User_no ?? string.Empty);
                     cmd.Connection = conn;
 
-                    cmd.ExecuteNonQuery();
+                    if (cmd.ExecuteNonQuery() == 0)
+                    {
+                        return false;
+                    }
                     
                 }
                 catch (Exception ex)
