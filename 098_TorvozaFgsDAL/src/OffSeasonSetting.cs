@@ -135,11 +135,11 @@ namespace Torvoza.Fgs.DAL
             StringBuilder sbSQLQuery = new StringBuilder();
 
             sbSQLQuery.Length = 0;
-            // Inserts only if no equal row exists, comparing with the same ISNULL rule as
-            // CheckExist, and stores null parameters as ''.
+            // Inserts only if no equal row exists, mapping nulls to '' on both the stored and
+            // the parameter side, and stores null parameters as ''.
             sbSQLQuery.AppendLine(" If Not Exists( SELECT 1 FROM OffSeasonSetting ");
-            sbSQLQuery.AppendLine("    WHERE ISNULL(Customer_ID,'') = @Customer_ID AND ISNULL(Brand,'') = @Brand ");
-            sbSQLQuery.AppendLine("      AND ISNULL([Year],'') = @Year AND ISNULL(Category,'') = @Category AND ISNULL(Season,'') = @Season )");
+            sbSQLQuery.AppendLine("    WHERE ISNULL(Customer_ID,'') = ISNULL(@Customer_ID,'') AND ISNULL(Brand,'') = ISNULL(@Brand,'') ");
+            sbSQLQuery.AppendLine("      AND ISNULL([Year],'') = ISNULL(@Year,'') AND ISNULL(Category,'') = ISNULL(@Category,'') AND ISNULL(Season,'') = ISNULL(@Season,'') )");
             sbSQLQuery.AppendLine(" INSERT INTO OffSeasonSetting( ID, Customer_ID, [Brand], [Year], [Category], [Season] )");
             sbSQLQuery.AppendLine(" VALUES( NEWID(), ISNULL(@Customer_ID,''), ISNULL(@Brand,''), ISNULL(@Year,''), ISNULL(@Category,''), ISNULL(@Season,'') )");
 
