@@ -44,8 +44,8 @@ namespace Torvoza.Fgs.DAL
                 // these sentinel values are replaced before they reach a parameter.
                 if (beginDate == DateTime.MinValue || beginDate == DateTime.MaxValue)
                     beginDate = new DateTime(1900, 01, 01);
-                if (beginDate == DateTime.MinValue || beginDate == DateTime.MaxValue)
-                    beginDate = new DateTime(1900, 01, 01);
+                if (endDate == DateTime.MinValue)
+                    endDate = DateTime.MaxValue.Date;
 
                 sb.Length = 0;
                 sb.AppendLine(" SELECT DISTINCT A.OrderID, A.Order_Date, ISNULL(A.Manual_ID,'') AS Manual_ID");
@@ -300,6 +300,7 @@ namespace Torvoza.Fgs.DAL
                     sb.AppendLine(" FROM OrderGoods A");
                     sb.AppendLine(" WHERE EXISTS (SELECT 1  FROM " + tmpTableOrders + " WHERE OrderID = A.OrderID)");
                     sb.AppendLine("   AND EXISTS (SELECT 1  FROM " + tmpTableGoodsChild + " WHERE Goods_No = A.Goods_No)");
+                    sb.AppendLine("   AND ISNULL(A.ApplyID,'') = ''");
                     cmd = db.GetSqlStringCommand(sb.ToString());
                     db.AddInParameter(cmd, "@ApplyID", DbType.AnsiString, new_billNo);
                     cmd.Connection = conn;
