@@ -59,10 +59,9 @@ namespace Torvoza.Fgs.DAL
                 // replaced before being sent.
                 if (DeliverBeginDate == DateTime.MinValue || DeliverBeginDate == DateTime.MaxValue)
                     DeliverBeginDate = new DateTime(1900, 01, 01);
-                // A missing end date becomes 1900-01-01. Only lines due on or before that date
-                // then match.
+                // A missing end date becomes 9999-12-31, so no upper bound applies.
                 if (DeliverEndDate == DateTime.MinValue || DeliverEndDate == DateTime.MaxValue)
-                    DeliverEndDate = new DateTime(1900, 01, 01);
+                    DeliverEndDate = new DateTime(9999, 12, 31);
 
                 sb.Length = 0;
                 sb.AppendLine(" SELECT DISTINCT A.OrderID, A.Order_Date, ISNULL(A.Manual_ID,'') AS Manual_ID");
