@@ -41,10 +41,10 @@ namespace Torvoza.Fgs.DAL
                 if (DeliverBeginDate == DateTime.MinValue || DeliverBeginDate == DateTime.MaxValue)
                     DeliverBeginDate = new DateTime(1900, 1, 1);
 
-                // An unset end date also becomes 1900-01-01, which leaves only deliveries on or
-                // before that day, so callers must pass a real end date to get rows.
+                // An unset end date becomes the latest date, so the upper bound admits every
+                // delivery date.
                 if (DeliverEndDate == DateTime.MinValue || DeliverEndDate == DateTime.MaxValue)
-                    DeliverEndDate = new DateTime(1900, 1, 1);
+                    DeliverEndDate = DateTime.MaxValue.Date;
 
 
                 sqlBuilder.Length = 0;
