@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Torvoza.Core;
 using PluginManager;
@@ -58,11 +59,11 @@ namespace Torvoza.Fgs.DAL
                 if (OrderBeginDate == DateTime.MinValue || OrderBeginDate == DateTime.MaxValue)
                     OrderBeginDate = new DateTime(1900, 1, 1);
                 if (OrderEndDate == DateTime.MinValue || OrderEndDate == DateTime.MaxValue)
-                    OrderEndDate = new DateTime(1900, 1, 1);
+                    OrderEndDate = DateTime.MaxValue.Date;
                 if (DeliverBeginDate == DateTime.MinValue || DeliverBeginDate == DateTime.MaxValue)
                     DeliverBeginDate = new DateTime(1900, 1, 1);
                 if (DeliverEndDate == DateTime.MinValue || DeliverEndDate == DateTime.MaxValue)
-                    DeliverEndDate = new DateTime(1900, 1, 1);
+                    DeliverEndDate = DateTime.MaxValue.Date;
 
                 #endregion
 
@@ -486,7 +487,7 @@ namespace Torvoza.Fgs.DAL
 
                 dcmd = db.GetSqlStringCommand(sbSql.ToString());
                 // Bound as AnsiString, so the date's string form is what CONVERT parses.
-                db.AddInParameter(dcmd, "@DeliveryDate", DbType.AnsiString, delivery_date);
+                db.AddInParameter(dcmd, "@DeliveryDate", DbType.AnsiString, delivery_date.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
                 dcmd.Connection = conn;
                 dcmd.ExecuteNonQuery();
 
@@ -874,12 +875,13 @@ namespace Torvoza.Fgs.DAL
                     sPurchaseID = Generic.GetNewBillNo("P", "Purchase", "Purchase_ID", string.Empty);
 
                     //生成采购主表
-                    if (string.IsNullOrEmpty(company_id.Trim()))
+                    if (string.IsNullOrEmpty((company_id ?? string.Empty).Trim()))
                     {
                         sbSql.AppendLine("SELECT Company_ID FROM Supply WHERE Supply_No = @Supply_No");
                         dcmd = db.GetSqlStringCommand(sbSql.ToString());
                         db.AddInParameter(dcmd, "@Supply_No", DbType.AnsiString, supply_no ?? string.Empty);
                         dcmd.Connection = conn;
+                        dcmd.Transaction = tran;
                         DataSet dsCompany = db.ExecuteDataSet(dcmd);
                         company_id = dsCompany.Tables[0].Rows[0]["Company_ID"].ToString().Trim();
                     }
