@@ -330,6 +330,7 @@ namespace Torvoza.Fgs.DAL
                   sbSql.AppendLine("INSERT INTO GoodsLabel(LabelNo,Goods_No,ColorID,Long,Size,Quantity,LabelStatus,Operator,Input_Date)");
                   sbSql.AppendLine("SELECT LabelNo,Goods_No,ColorID,Long,Size,1,0,'条形码打印',GETDATE()");
                   sbSql.AppendLine("FROM " + tbBarCode);
+                  sbSql.AppendLine("WHERE ISNULL(LabelNo,'') <> '' ");
                   comm = db.GetSqlStringCommand(sbSql.ToString());
                   comm.Connection = conn;
                   comm.ExecuteNonQuery();
@@ -349,7 +350,7 @@ namespace Torvoza.Fgs.DAL
 
               sbSql.Clear();
               // 序号 is a running row number over the whole print set.
-              sbSql.AppendLine("SELECT ROW_NUMBER() OVER(ORDER BY A.Goods_No ASC) AS 序号");
+              sbSql.AppendLine("SELECT ROW_NUMBER() OVER(ORDER BY A.Goods_No ASC, A.ColorID ASC, A.Long ASC, A.Size ASC, A.AutoID ASC) AS 序号");
 
               foreach (DataRow dr in dtPrintBarCodeFields.Rows)
               {
@@ -371,7 +372,7 @@ namespace Torvoza.Fgs.DAL
               // LEFT JOINs so goods without a pattern or size-type entry still print.
               sbSql.AppendLine("LEFT JOIN DictSizeType DST ON B.SizeTypeID = DST.SizeTypeID AND E.FieldName = DST.FieldName ");
 
-              sbSql.AppendLine("ORDER BY A.Goods_No ASC, A.ColorID ASC, A.Long ASC , A.Size ASC ");
+              sbSql.AppendLine("ORDER BY A.Goods_No ASC, A.ColorID ASC, A.Long ASC , A.Size ASC, A.AutoID ASC ");
 
 
               comm = db.GetSqlStringCommand(sbSql.ToString());
