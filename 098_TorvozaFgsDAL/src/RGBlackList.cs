@@ -97,7 +97,7 @@ namespace Torvoza.Fgs.DAL
             // is stored as an empty string and treated as equal to an existing empty value;
             // calling twice with the same pair inserts once.
             builder.AppendLine(" If Not Exists( SELECT 1 FROM RGBlackList ");
-            builder.AppendLine("    WHERE ISNULL(Customer_ID,'') = @Customer_ID AND ISNULL(Goods_No,'') = @Goods_No )");
+            builder.AppendLine("    WHERE ISNULL(Customer_ID,'') = ISNULL(@Customer_ID,'') AND ISNULL(Goods_No,'') = ISNULL(@Goods_No,'') )");
             builder.AppendLine(" INSERT INTO RGBlackList( Customer_ID, [Goods_No], [Remark] )");
             builder.AppendLine(" VALUES( ISNULL(@Customer_ID,''), ISNULL(@Goods_No,''), ISNULL(@Remark,'') )");
 
