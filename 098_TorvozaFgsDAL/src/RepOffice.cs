@@ -74,14 +74,16 @@ namespace Torvoza.Fgs.DAL
         /// <returns></returns>
         public static DataSet SelectByID(string repOffice_ID)
         {
+            bool existColumn = Generic.ExistColumn("RepOffice", "OrganizationID");
             StringBuilder strSql = new StringBuilder();
             string tableName = string.Empty;
             strSql.Length = 0;
-            strSql.AppendLine(" SELECT A.* , C.Company_abv, C.Company_Na, W.Warehouse_Na AS DefaultWarehouse_Na, RO.Organization");
+            strSql.AppendLine(" SELECT A.* , C.Company_abv, C.Company_Na, W.Warehouse_Na AS DefaultWarehouse_Na");
+            strSql.AppendLine(String.Format(" {0}", existColumn ? ",RO.Organization" : ""));
             strSql.AppendLine(" FROM RepOffice A ");
             strSql.AppendLine("      LEFT JOIN Company C ON A.Company_ID = C.Company_ID");
             strSql.AppendLine("      LEFT JOIN Warehouse W ON A.DefaultWarehouse = W.Warehouse_No");
-            strSql.AppendLine("      LEFT JOIN RightOrganization RO ON A.OrganizationID = RO.ID");
+            strSql.AppendLine(String.Format("{0}", existColumn ? "      LEFT JOIN RightOrganization RO ON A.OrganizationID = RO.ID" : ""));
             strSql.AppendLine(" WHERE A.RepOffice_ID = @RepOffice_ID ");
 
             Database db = DatabaseService.NewDatabase();
