@@ -51,6 +51,8 @@ namespace Torvoza.Fgs.DAL
             StringBuilder strSql = new StringBuilder();
 
             DataAccess da = new DataAccess();
+            try
+            {
             // The manual connection keeps one session open for the whole method, so the temp table
             // created by the progress query is still there when the detail query reads it.
             da.ManualConnection = true;
@@ -193,12 +195,14 @@ namespace Torvoza.Fgs.DAL
             ds.Tables.Add(dt);
             ds.Tables.Add(dtDetail);
 
-            // Close runs only on the success path. If an earlier query throws, the connection is
-            // not closed here.
-            da.Close();
-            da.ManualConnection = false;
-
             return ds;
+            }
+            finally
+            {
+                // Close runs whether or not a query throws, so the connection is always released.
+                da.Close();
+                da.ManualConnection = false;
+            }
         }
 
         /// <summary>
