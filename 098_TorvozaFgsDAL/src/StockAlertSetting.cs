@@ -486,13 +486,13 @@ namespace Torvoza.Fgs.DAL
                     // check.
                     string idWhere = string.IsNullOrWhiteSpace(ID) ? string.Empty : " AND [ID] <> @ID ";
                     if (AlertMode == "0")
-	                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID AND [Long] = @Long AND [Size] = @Size AND [LowerLimit] = {0} AND [UpperLimit] = {1}{2}", LowerLimit, UpperLimit, idWhere);
+	                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID AND [Long] = @Long AND [Size] = @Size{2}", LowerLimit, UpperLimit, idWhere);
                     else if (AlertMode == "1")
-	                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID AND [LowerLimit] = {0} AND [UpperLimit] = {1}{2}", LowerLimit, UpperLimit, idWhere);
+	                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID{2}", LowerLimit, UpperLimit, idWhere);
                     else if (AlertMode == "2")
-                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [LowerLimit] = {0} AND [UpperLimit] = {1}{2}", LowerLimit, UpperLimit, idWhere);
+                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no{2}", LowerLimit, UpperLimit, idWhere);
                     else
-                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [LowerLimit] = {0} AND [UpperLimit] = {1}{2}", LowerLimit, UpperLimit, idWhere);
+                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID{2}", LowerLimit, UpperLimit, idWhere);
                     command.Length = 0;
                 command.AppendLine("SELECT COUNT(1)");
                 command.AppendLine("FROM [StockAlertSetting] ");
