@@ -257,7 +257,7 @@ namespace Torvoza.Fgs.DAL
                             // Input and posted end bounds go through AppendDateMaxMillisecond
                             // instead of being cut to midnight, so rows stamped during the end day
                             // still match.
-                            db.AddInParameter(comm, "InputDateEnd", DbType.Date, Commons.AppendDateMaxMillisecond(data));
+                            db.AddInParameter(comm, "InputDateEnd", DbType.DateTime, Commons.AppendDateMaxMillisecond(data));
                             break;
                         case "posteddatebegin":
                             strSql.AppendLine(" AND a.PostedDate >= @PostedDateBegin");
@@ -265,7 +265,7 @@ namespace Torvoza.Fgs.DAL
                             break;
                         case "posteddateend":
                             strSql.AppendLine(" AND a.PostedDate <= @PostedDateEnd");
-                            db.AddInParameter(comm, "PostedDateEnd", DbType.Date, Commons.AppendDateMaxMillisecond(data));
+                            db.AddInParameter(comm, "PostedDateEnd", DbType.DateTime, Commons.AppendDateMaxMillisecond(data));
                             break;
                         case "canceldatebegin":
                             strSql.AppendLine(" AND a.CancelDate >= @CancelDateBegin");
@@ -1013,6 +1013,7 @@ namespace Torvoza.Fgs.DAL
                 // All ticket, customer, goods and points rows for every member go into one
                 // transaction, so any failure undoes the whole run.
                 DbTransaction trans = conn.BeginTransaction();
+                bool committed = false;
                 try
                 {
                     int ticketID = 0;
@@ -1045,9 +1046,9 @@ namespace Torvoza.Fgs.DAL
                             // rounded down, for example 250 points at 100 each gives 2 tickets.
                             int nums = (int)Math.Floor(integral / ruleIntegral);
                             if (nums <= 0) continue;
-                            // count caps the tickets made for each member and rule, not for the
-                            // whole run.
-                            if (nums >= count) nums = count; //不允许超出生成总张数限制
+                            // count caps the tickets made in the whole run, across all members
+                            // and rules.
+                            if (nums >= count - createCount) nums = count - createCount; //不允许超出生成总张数限制
 
                             if (type == 1)
                             {
@@ -1202,7 +1203,7 @@ namespace Torvoza.Fgs.DAL
                                     dbcmd1.ExecuteNonQuery();
 
                                     //发生客户
-                                    if (tableTicketRuleCustomer.Rows.Count > 0)
+                                    if (tableTicketRuleCustomer.Rows.Cast<DataRow>().Any(r => r["TicketRuleID"].ToString() == drTicketRuleType["TicketRuleID"].ToString()))
                                     {
                                         StringBuilder sbSql = new StringBuilder();
                                         sbSql.Clear();
@@ -1213,10 +1214,11 @@ namespace Torvoza.Fgs.DAL
                                         sbSql.AppendLine("FROM Customer ");
                                         sbSql.AppendLine("WHERE  1 = 1 ");
                                         List<string> customerValues = new List<string>();
-                                        // Every customer row of every selected rule is AND'ed here
+                                        // Every customer row of the current rule is AND'ed here
                                         // with no grouping, and values are passed as parameters.
                                         foreach (DataRow dr in tableTicketRuleCustomer.Rows)
                                         {
+                                            if (dr["TicketRuleID"].ToString() != drTicketRuleType["TicketRuleID"].ToString()) continue;
                                             sbSql.AppendLine(" AND [" + dr["FieldName"].ToString().Replace("]", "]]") + "] = @Value" + customerValues.Count.ToString());
                                             customerValues.Add(dr["Value"].ToString());
                                         }
@@ -1277,6 +1279,7 @@ namespace Torvoza.Fgs.DAL
                     // The commit happens before the external points exchange below, so that call
                     // cannot undo the tickets.
                     trans.Commit();
+                    committed = true;
 
                     string useAliIntegral = Generic.GetOptions("UseAliIntegral");
                     // When option UseAliIntegral is "1", the exchange is reported for every member
@@ -1294,7 +1297,7 @@ namespace Torvoza.Fgs.DAL
                 }
                 catch (Exception ex)
                 {
-                    trans.Rollback();
+                    if (!committed) trans.Rollback();
                     throw ex;
                 }
             }
