@@ -128,11 +128,12 @@ namespace Torvoza.Fgs.DAL
                     }
                 }
 
-                // The code typed by the user is passed here, not the TokenCoilID of the row found;
-                // a Manual_ID that differs from TokenCoilID finds no goods conditions.
+                // The TokenCoilID of the first row found is passed here, not the code typed by the
+                // user, so a Manual_ID that differs from TokenCoilID still finds its goods conditions.
                 if (!string.IsNullOrWhiteSpace(tokenCoilId))
                 {
-                    string sqlWhere = GetGoodsWhereString(db, insertComm, conn, tokenCoilId);
+                    string foundTokenCoilId = tokenCoilTable.Rows.Count > 0 ? Torvoza.Core.ConvertService.ConvertToString(tokenCoilTable.Rows[0]["TokenCoilID"]) : tokenCoilId;
+                    string sqlWhere = GetGoodsWhereString(db, insertComm, conn, foundTokenCoilId);
                     if (!string.IsNullOrEmpty(sqlWhere))
                     {
                         isUsedTips = true;
@@ -242,14 +243,14 @@ namespace Torvoza.Fgs.DAL
                         // In use-id mode, customer rows carry an empty TokenCoilID and link by
                         // TokenCoilUseID. GROUP BY keeps one row per customer even when the import
                         // lists a customer many times.
-                        if (existTokenCoilUseID)
+                        if (existTokenCoilUseID && !string.IsNullOrWhiteSpace(tempTokenCoilCustTableName))
                         {
                             commText.AppendLine("INSERT INTO TokenCoilCust(TokenCoilID, Customer_ID, TokenCoilUseID) ");
                             commText.AppendFormat(" SELECT  '', D.Customer_ID, '{1}' FROM {0} D \n", tempTokenCoilCustTableName, tempTokenCoilUseID);
                             commText.AppendFormat("WHERE NOT EXISTS(SELECT 1 FROM TokenCoilCust TC WHERE TC.Customer_ID = D.Customer_ID AND TC.TokenCoilUseID = '{0}') \n", tempTokenCoilUseID);
                             commText.AppendLine("GROUP BY D.Customer_ID ");
                         }
-                        else
+                        else if (!string.IsNullOrWhiteSpace(tempTokenCoilCustTableName))
                         {
                             commText.AppendLine("    INSERT INTO TokenCoilCust (TokenCoilID, Customer_ID) ");
                             commText.AppendFormat(" SELECT TokenCoilID, Customer_ID FROM {0} D ", tempTokenCoilCustTableName);
