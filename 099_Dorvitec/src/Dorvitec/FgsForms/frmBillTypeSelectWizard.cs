@@ -137,11 +137,12 @@ namespace Dorvitec.FgsForms
             ID = string.Empty;
             if (!string.IsNullOrWhiteSpace(txtBillType))
             {
-                // The name is matched against the UnPostBillType table, not against the combo
-                // list, so any name found there passes. Single quotes are doubled so the name
+                // The name is matched against the UnPostBillType table and must also be one of the
+                // user's allowed types from GetModuleData. Single quotes are doubled so the name
                 // stays inside the SQL string literal.
                 DataTable UIModuleData = Torvoza.Fgs.Agent.Generic.GetTableData("UnPostBillType", "TOP 1 ID ", " AND ModuleName = '" + txtBillType.Replace("'", "''") + "'").Tables[0];
-                if (UIModuleData != null && UIModuleData.Rows.Count > 0)
+                if (UIModuleData != null && UIModuleData.Rows.Count > 0
+                    && GetModuleData().AsEnumerable().Any(r => Torvoza.Core.ConvertService.ConvertToString(r["ModuleName"]).Trim().Equals(txtBillType, StringComparison.InvariantCultureIgnoreCase)))
                 {
                     ModuleID = txtBillType;
                     ID = Torvoza.Core.ConvertService.ConvertToString(UIModuleData.Rows[0]["ID"]).Trim();
