@@ -1064,6 +1064,16 @@ namespace Torvoza.Fgs
             {
                 GetTokenCoilNew();
             }
+            //下架分配
+            else if (listForm[BillModuleName] == typeof(Torvoza.Wms.WMS_ShelfDownAssignForm))
+            {
+                GetShelfDownAssign();
+            }
+            //上架分配
+            else if (listForm[BillModuleName] == typeof(Torvoza.Wms.WMS_ShelfUpAssignForm))
+            {
+                GetShelfUpAssign();
+            }
             // 成本金额调整单
             else if (listForm[BillModuleName].FullName == "Torvoza.Eip.CostAdjustForm")          
             {
