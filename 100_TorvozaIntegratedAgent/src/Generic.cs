@@ -1321,7 +1321,7 @@ namespace Torvoza.Integrated.Agent
                 // never ends the loop, so it relies on the total being reached.
                 int getRecordCount = dsGetPageTable.Tables["DataSourceTable"].Rows.Count;
                 if (queryTable == null)
-                    queryTable = dsGetPageTable.Tables["DataSourceTable"];
+                    queryTable = dsGetPageTable.Tables["DataSourceTable"].Copy();
                 else
                     MergeTable(queryTable, dsGetPageTable.Tables["DataSourceTable"]);
 
