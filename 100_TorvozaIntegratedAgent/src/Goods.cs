@@ -93,17 +93,8 @@ namespace Torvoza.Integrated.Agent
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                // A table that already belongs to a DataSet cannot be added to a second one, so
-                // only that case is copied. A free-standing table is added as is and becomes owned
-                // by the new DataSet.
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtGoods);
-                }
+                // A copy is added, so the caller's table stays free of the new DataSet.
+                ds.Tables.Add(dtGoods.Copy());
                 zipBytes = RegentZip.ZIP.CompressDS(ds);
             }
             byte[] buf = Service.GetService().GoodsSelect(goods_No, customer_ID, zipBytes, columnNames);
