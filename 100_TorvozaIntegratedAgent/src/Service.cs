@@ -13,6 +13,8 @@ namespace Torvoza.Integrated.Agent
     {
         private static RegentIntegrated.RegentIntegrated service = null;
 
+        private static readonly object serviceLock = new object();
+
         /// <summary>
         /// 服务地址
         /// </summary>
@@ -25,8 +27,9 @@ namespace Torvoza.Integrated.Agent
         public static RegentIntegrated.RegentIntegrated GetService()
         {
             // The client is built once, on the first call; later changes to
-            // GlobalObject.ServiceUrl do not reach an existing client. With no lock, two threads
-            // on the first call can each build one.
+            // GlobalObject.ServiceUrl do not reach an existing client. A lock makes other threads
+            // wait until the client is fully set up.
+            lock (serviceLock)
             if (service == null)
             {
                 service = new RegentIntegrated.RegentIntegrated();
