@@ -569,12 +569,12 @@ namespace Torvoza.Kingshop.Agent
         }
 
         /// <summary>
-        /// The remote name called is CreateDeliveryJITOptimization, not one matching this method's
-        /// name; callers get whatever that operation returns.
+        /// The remote name called matches this method's name; callers get whatever that operation
+        /// returns.
         /// </summary>
         public static Result CancelExpressEBillForCustomer(string RetailOrderID, string UserNo)
         {
-            return Service.GetResult("KS2_RetailOrderProcess.CreateDeliveryJITOptimization", new { RetailOrderID, UserNo });
+            return Service.GetResult("KS2_RetailOrderProcess.CancelExpressEBillForCustomer", new { RetailOrderID, UserNo });
         }
 
 
