@@ -256,6 +256,10 @@ namespace Torvoza.Kingshop.NewDal
                         ds.Tables[1].TableName = "KS2_RetailOrderGoods";
                         DatabaseService.DropTable(connection, grpbyorder);
                         DatabaseService.DropTable(connection, ordersorting);
+                        if (OrderBy == "2")
+                        {
+                            DatabaseService.DropTable(connection, grpbygoodsno);
+                        }
                         return ds;
                     }
                 }
@@ -464,6 +468,8 @@ namespace Torvoza.Kingshop.NewDal
                         DatabaseService.DropTable(connection, GetSortingIDTable);
                         DatabaseService.DropTable(connection, ColToDataTable);
                         DatabaseService.DropTable(connection, SortingIDTable);
+                        DatabaseService.DropTable(connection, PackageTable);
+                        DatabaseService.DropTable(connection, GetSortingIDPackageTable);
                         return ds;
                     }
                 }
