@@ -324,7 +324,7 @@ namespace Torvoza.Kingshop.NewDal {
                                       select SortingGoodsID , SortingID , Goods_No , Grade ,
                                         UnitPrice , Quantity , Explain , Discount ,NotTaxPrice , TaxRate
                                       from {0} a
-                                  where not exists(select 1 from Sorting where SortingID=a.SortingID)
+                                  where not exists(select 1 from SortingGoods where SortingGoodsID=a.SortingGoodsID)
                                   ",
                                         tbSortingGoodsUpload);
                     dbCmd = targetDB.GetSqlStringCommand(sql);
@@ -340,7 +340,7 @@ namespace Torvoza.Kingshop.NewDal {
                                       select c.SortingGoodsID , c.ColorID , c.Long,{1}
                                       from {0} c
                                         inner join {2} b on b.SortingGoodsID=c.SortingGoodsID
-                                  where not exists(select 1 from Sorting where SortingID=b.SortingID)
+                                  where not exists(select 1 from SortingDetail where SortingGoodsID=c.SortingGoodsID)
                                   ",
                                         tbSortingDetailUpload, sizeColumns, tbSortingGoodsUpload);
                     dbCmd = targetDB.GetSqlStringCommand(sql);
