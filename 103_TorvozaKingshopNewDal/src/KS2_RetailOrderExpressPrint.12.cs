@@ -358,8 +358,9 @@ namespace Torvoza.Kingshop.NewDal
                {
                    ts.Rollback();
                }
-               // The error is logged and not rethrown, so callers cannot tell that saving failed.
+               // The error is logged and rethrown, so callers can tell that saving failed.
                Log.Instance.SaveLog("KS2_RetailOrderExpressPrint.SavePickingExpressNo", ex, sb.ToString());
+               throw;
            }
            finally
            { 
