@@ -241,6 +241,8 @@ namespace Torvoza.Kingshop.NewDal
                         // RowNum was only needed for de-duplication and must not appear on the
                         // printed list.
                         ds.Tables[0].Columns.Remove("RowNum");
+                        if (dtExcption != null)
+                            ds.Tables.Add(dtExcption.Copy());
                         // The working temp tables are dropped before the result is returned on
                         // this connection.
                         DatabaseService.DropTable(conn, TempTableB);
@@ -340,7 +342,7 @@ namespace Torvoza.Kingshop.NewDal
                     SBSql.AppendLine(" and not exists (select 1 from KS2_GoodsGroup kg where A.Goods_No = kg.MainGoodsNo and A.ColorID = kg.MainColorID");
                     SBSql.AppendLine("                                                             and A.Long = kg.MainLong and A.Size = kg.MainSize)");
                     SBSql.AppendLine(" union all");
-                    SBSql.AppendLine(" select A.RetailOrderID,a.SortingID, a.Warehouse_No, A.Warehouse_Na, kg.ChildGoodsNo Goods_No, kg.ChildLong Long, kg.ChildColorID ColorID, A.Color");
+                    SBSql.AppendLine(" select A.RetailOrderID,a.SortingID, a.Warehouse_No, A.Warehouse_Na, kg.ChildGoodsNo Goods_No, kg.ChildLong Long, kg.ChildColorID ColorID, ISNULL(vgc.Color, '') Color");
                     // A bundle's quantity is expanded to its children here as well, for example 2
                     // bundles × 3 children = 6.
                     SBSql.AppendLine(" , kg.ChildSize Size, kg.ChildQuantity * A.Quantity Quantity, MAX(bc.BarCode)");
@@ -355,7 +357,7 @@ namespace Torvoza.Kingshop.NewDal
                     SBSql.AppendLine(" LEFT JOIN vGoodsColor vgc ON vgc.Goods_No=kg.ChildGoodsNo AND vgc.ColorID=kg.ChildColorID");
                     SBSql.AppendLine(" left join BarCode bc on kg.ChildGoodsNo = bc.Goods_no and kg.ChildColorID = bc.ColorID and kg.ChildLong = bc.Long and kg.ChildSize = bc.Size");
                     SBSql.AppendLine(" where ISNULL(kg.ChildGoodsNo,'') <>'' and ISNULL(kg.ChildColorID,'') <>'' and ISNULL(kg.ChildLong,'') <> '' and ISNULL(kg.ChildSize,'')<>''");
-                    SBSql.AppendLine(" group by A.RetailOrderID,a.SortingID, A.Warehouse_No, A.Warehouse_Na, kg.ChildGoodsNo, kg.ChildLong, kg.ChildColorID, A.Color, kg.ChildSize, kg.ChildQuantity , A.Quantity");
+                    SBSql.AppendLine(" group by A.RetailOrderID,a.SortingID, A.Warehouse_No, A.Warehouse_Na, kg.ChildGoodsNo, kg.ChildLong, kg.ChildColorID, vgc.Color, kg.ChildSize, kg.ChildQuantity , A.Quantity");
 
                     if (RetailOrderNogroup)
                     {
