@@ -155,7 +155,7 @@ namespace Torvoza.Kingshop.NewDal
                     // The stock type is 1 for a customer stock and 2 for a warehouse stock,
                     // matching the 发货单位 rule. An order with no LogisticsID matches a stock address
                     // for any logistics company.
-                    sbSql.AppendLine("LEFT JOIN KS2_StockWaybillAddress KSW ON ISNULL(A.Warehouse_No, A.Customer_id) = KSW.StockID AND KSW.StockType = (CASE WHEN ISNULL(A.Warehouse_No, '') = '' THEN 1 ELSE 2 END) AND KSW.CpCode = ISNULL(KLE.CpCode,KL.CpCode) AND A.EExpressType = KSW.EExpressType AND A.KSCustomer_ID = KSW.KSCustomer_ID AND (ISNULL(A.LogisticsID,'') = ISNULL(KSW.LogisticsID,'') OR ISNULL(A.LogisticsID,'') = '')");
+                    sbSql.AppendLine("LEFT JOIN KS2_StockWaybillAddress KSW ON (CASE WHEN ISNULL(A.Warehouse_No, '') = '' THEN A.Customer_id ELSE A.Warehouse_No END) = KSW.StockID AND KSW.StockType = (CASE WHEN ISNULL(A.Warehouse_No, '') = '' THEN 1 ELSE 2 END) AND KSW.CpCode = ISNULL(KLE.CpCode,KL.CpCode) AND A.EExpressType = KSW.EExpressType AND A.KSCustomer_ID = KSW.KSCustomer_ID AND (ISNULL(A.LogisticsID,'') = ISNULL(KSW.LogisticsID,'') OR ISNULL(A.LogisticsID,'') = '')");
                     sbSql.AppendLine("LEFT JOIN KS2_PickingOrders po ON po.RetailOrderID=a.RetailOrderID");
                     sbSql.AppendLine("LEFT JOIN Customer ctr ON ctr.Customer_ID=a.CheckCustomer_ID");
                     sbSql.AppendLine("LEFT JOIN Customer cust ON cust.Customer_ID=A.Customer_id");
@@ -264,10 +264,10 @@ namespace Torvoza.Kingshop.NewDal
                             // whenever the column exists.
                             drPrint["订单金额大写"] = ChangeChinese(Convert.ToDouble(drPrint["订单金额"].ToString()));
                         }
-                        // The relation links each goods row to its print row. By default it also
-                        // adds a constraint, so Add fails if a goods row has an order ID that is
-                        // not in KS2_Print.
-                        dsResult.Relations.Add(dsResult.Tables[0].Columns["零售订单号"], dsResult.Tables[1].Columns["零售订单号"]);
+                        // The relation links each goods row to its print row. It adds no
+                        // constraints, so goods rows without a print row and repeated order IDs
+                        // are allowed.
+                        dsResult.Relations.Add(null, dsResult.Tables[0].Columns["零售订单号"], dsResult.Tables[1].Columns["零售订单号"], false);
 
                         // The #TA and #TB tables go away when the connection closes at the end of
                         // the using block.
