@@ -281,9 +281,9 @@ namespace Torvoza.Kingshop.NewDal
                             WritePictureToDataTable(ds.Tables[1], "图片路径", "货号", "ColorID");
                         }
 
-                        // By default this adds constraints. 配货单号 must be unique in the header
-                        // table, and every goods row's 配货单号 must exist there, or Add throws.
-                        ds.Relations.Add(ds.Tables[0].Columns["配货单号"], ds.Tables[1].Columns["配货单号"]);
+                        // No constraints are created, so header rows may repeat 配货单号 and
+                        // goods rows are linked to them without a unique key.
+                        ds.Relations.Add(null, ds.Tables[0].Columns["配货单号"], ds.Tables[1].Columns["配货单号"], false);
                         DatabaseService.DropTable(conn, sortingGoodsTable);
                         DatabaseService.DropTable(conn, sortingGoodsTableColumn);
                         DatabaseService.DropTable(conn, sortingTable);
@@ -360,7 +360,7 @@ namespace Torvoza.Kingshop.NewDal
             }
             catch (Exception ex)
             {
-                if (trans != null)
+                if (trans != null && trans.Connection != null)
                 {
                     trans.Rollback();
                 }
