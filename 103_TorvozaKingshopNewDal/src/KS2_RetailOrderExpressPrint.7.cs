@@ -798,14 +798,17 @@ namespace Torvoza.Kingshop.NewDal
                     strb.AppendLine("UPDATE KS2_RetailOrder SET IsPrintDelivery=@IsPrintDelivery ");
                     strb.AppendLine("FROM KS2_RetailOrder a INNER JOIN Sorting b ON a.RetailOrderID=b.RetailOrderID ");
                     strb.AppendFormat("WHERE b.SortingID=@SortingID \n");
-                    strb.AppendLine("insert into KS2_RetailOrderRemarkLog([AutoID],[RetailOrderID],[Remark],[Operator],[ModifyTime])");
-                    strb.AppendLine("select newID(),RetailOrderID,'打印出货单',@UserNo,getDate()");
-                    strb.AppendLine("FROM Sorting");
-                    strb.AppendFormat("WHERE SortingID=@SortingID \n");
+                    if (isB)
+                    {
+                        strb.AppendLine("insert into KS2_RetailOrderRemarkLog([AutoID],[RetailOrderID],[Remark],[Operator],[ModifyTime])");
+                        strb.AppendLine("select newID(),RetailOrderID,'打印出货单',@UserNo,getDate()");
+                        strb.AppendLine("FROM Sorting");
+                        strb.AppendFormat("WHERE SortingID=@SortingID \n");
+                    }
                     using (dbCmd = db.GetSqlStringCommand(strb.ToString()))
                     {
                         db.AddInParameter(dbCmd, "SortingID", DbType.AnsiString, SortingID);
-                        db.AddInParameter(dbCmd, "IsPrintDelivery", DbType.Boolean, true);
+                        db.AddInParameter(dbCmd, "IsPrintDelivery", DbType.Boolean, isB);
                         db.AddInParameter(dbCmd, "UserNo", DbType.AnsiString, UserNo ?? "");
                         dbCmd.Connection = dbCon;
                         string aa = (string)db.ExecuteScalar(dbCmd);
