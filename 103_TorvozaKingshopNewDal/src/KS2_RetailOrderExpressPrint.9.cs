@@ -514,17 +514,23 @@ namespace Torvoza.Kingshop.NewDal
                     DbCommand dbCommand = null;
 
                     sbSql.Length = 0;
-                    sbSql.AppendLine("SELECT COUNT(A.RetailOrderID) FROM KS2_RetailOrder A");
+                    sbSql.AppendLine("SELECT COUNT(A.RetailOrderID) FROM KS2_RetailOrder A WITH(UPDLOCK, HOLDLOCK)");
                     // The input table must hold a RetailOrderID column.
                     sbSql.AppendLine("INNER JOIN " + tbRetailOrderID + " B ON A.RetailOrderID=B.RetailOrderID");
                     sbSql.AppendLine("WHERE A.PrintStatus='打印中'");
+                    DbTransaction transaction = conn.BeginTransaction();
                     using (dbCommand = db.GetSqlStringCommand(sbSql.ToString()))
                     {
                         dbCommand.Connection = conn;
-                        // The check and the update below are separate statements with no
-                        // transaction between them.
+                        dbCommand.Transaction = transaction;
+                        // The check and the update below run in one transaction, and the check
+                        // holds update locks on the rows it reads.
                         int iCount = Convert.ToInt32(dbCommand.ExecuteScalar());
-                        if (iCount > 0) return false;
+                        if (iCount > 0)
+                        {
+                            transaction.Rollback();
+                            return false;
+                        }
 
                     }
 
@@ -534,7 +540,9 @@ namespace Torvoza.Kingshop.NewDal
                     using (dbCommand = db.GetSqlStringCommand(sbSql.ToString()))
                     {
                         dbCommand.Connection = conn;
+                        dbCommand.Transaction = transaction;
                         dbCommand.ExecuteNonQuery();
+                        transaction.Commit();
                         return true;
                     }
                 }
