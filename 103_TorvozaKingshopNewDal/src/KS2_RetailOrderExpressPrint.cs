@@ -376,7 +376,7 @@ namespace Torvoza.Kingshop.NewDal
                 // NULL only when treated as 0.
                 sql.AppendLine(" WHERE ISNULL(IsMerge,0)=0 AND ISNULL(IsSplit,0)=0 " + helper.GetConditionSQL());
                 //去除：【特殊需求】SOP订单不显示
-                sql.AppendLine("            AND (KC.DeliveryType<>'sop' OR A.PlatformID<>2 OR ISNULL(A.PaymentTypeID,0)<>1 ) ");
+                sql.AppendLine("            AND (ISNULL(KC.DeliveryType,'')<>'sop' OR A.PlatformID<>2 OR ISNULL(A.PaymentTypeID,0)<>1 ) ");
 
                 //货品条件
                 if (dsFindCondition.Tables.Count > 1)
