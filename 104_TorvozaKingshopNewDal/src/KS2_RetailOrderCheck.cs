@@ -207,14 +207,14 @@ namespace Torvoza.Kingshop.NewDal
         /// </summary>
         public void CheckPickedUp(DataTable dtPassData, DataTable ErrorData)
         {
-            // This option value is read on every call. Any OrderType 2 row is rejected below,
-            // whatever the value.
+            // This option value is read on every call. OrderType 2 rows are rejected below unless
+            // the option is set to 1.
             bool IsOwnPickAllowManualRejection = ConvertService.ConvertToBool(Torvoza.Fgs.DAL.OptionsSetNet.GetOptionDataByName("KS_IsOwnPickAllowManualRejection") == "1");
             for (int index = dtPassData.Rows.Count - 1; index >= 0; index--)
             {
                 DataRow dr = dtPassData.Rows[index];
                 // OrderType is compared as text, so the column must convert to exactly "2".
-                if (ConvertService.ConvertToString(dr["OrderType"]) == "2")//自提订单
+                if (!IsOwnPickAllowManualRejection && ConvertService.ConvertToString(dr["OrderType"]) == "2")//自提订单
                 {
                     //线上自提订单不允许操作拒单，转单等
                     DataRow errorDr = ErrorData.NewRow();
@@ -596,7 +596,7 @@ namespace Torvoza.Kingshop.NewDal
                 // A refund with status SUCCESS always blocks. WAIT_SELLER_AGREE blocks only when
                 // the customer's KS2_RefundGoodsCanSorting option is not '1' or 'TRUE'.
                 loader.AppendLine(" AND (ISNULL(B.RefundStatus, '') = 'SUCCESS'  or (ISNULL(B.RefundStatus, '') = 'WAIT_SELLER_AGREE'");
-                loader.AppendLine(" and NOT EXISTS(SELECT 1 FROM KS2_Options CA  WHERE CA.KSCustomer_ID = A.KSCustomer_ID AND CA.[Key] = 'KS2_RefundGoodsCanSorting' AND (CA.[Data] = '1' OR CA.[Data] = 'TRUE') ) )");
+                loader.AppendLine(" and NOT EXISTS(SELECT 1 FROM KS2_Options CA  WHERE CA.KSCustomer_ID = A.KSCustomer_ID AND CA.[Key] = 'KS2_RefundGoodsCanSorting' AND (CA.[Data] = '1' OR CA.[Data] = 'TRUE') ) ) )");
 
                 using (DbCommand cmd = database.GetSqlStringCommand(loader.ToString()))
                 {
@@ -856,11 +856,11 @@ namespace Torvoza.Kingshop.NewDal
                     cmd.Connection = connection;
                     database.AddInParameter(cmd, "@RetailOrderID", DbType.String, retailOrderID);
                     var ds = database.ExecuteDataSet(cmd);
-                    // The IDs found belong to other orders. A row is rejected only if one of those
-                    // IDs is also in dtPassData.
+                    // The IDs found belong to other orders. When any are found, the checked order
+                    // is rejected.
                     for (int index = ds.Tables[0].Rows.Count - 1; index >= 0; index--)
                     {
-                        DataRow[] dra = dtPassData.Select(string.Format("RetailOrderID='{0}'", ds.Tables[0].Rows[index]["RetailOrderID"]));
+                        DataRow[] dra = dtPassData.Select(string.Format("RetailOrderID='{0}'", retailOrderID));
                         foreach (DataRow dr in dra)
                         {
                             DataRow errorDr = ErrorData.NewRow();
