@@ -38,11 +38,11 @@ namespace Torvoza.Kingshop.NewDal
                     sbSql.AppendLine("     , a.Operator, a.ApplyResult, a.ApplyError_code, a.ApplyError_msg, a.reject_remark");
                     sbSql.AppendLine(" FROM KS2_JitXChangeWarehouseApply a");
                     sbSql.AppendLine("     LEFT JOIN KS2_JitXWarehouse b ON a.OldWarehouseCode = b.WarehouseCode");
-                    sbSql.AppendLine("     LEFT JOIN Warehouse oldwh ON oldwh.Warehouse_No = a.OldWarehouseCode AND b.Warehouse_Type = 0");
-                    sbSql.AppendLine("     LEFT JOIN Customer oldct ON oldct.Customer_ID = a.OldWarehouseCode AND b.Warehouse_Type = 1");
+                    sbSql.AppendLine("     LEFT JOIN Warehouse oldwh ON oldwh.Warehouse_No = a.OldWarehouseNo AND b.Warehouse_Type = 0");
+                    sbSql.AppendLine("     LEFT JOIN Customer oldct ON oldct.Customer_ID = a.OldWarehouseNo AND b.Warehouse_Type = 1");
                     sbSql.AppendLine("     LEFT JOIN KS2_JitXWarehouse c ON a.NewWarehouseCode = c.WarehouseCode");
-                    sbSql.AppendLine("     LEFT JOIN Warehouse newwh ON newwh.Warehouse_No = a.NewWarehouseCode AND c.Warehouse_Type = 0");
-                    sbSql.AppendLine("     LEFT JOIN Customer newct ON newct.Customer_ID = a.NewWarehouseCode AND c.Warehouse_Type = 1");
+                    sbSql.AppendLine("     LEFT JOIN Warehouse newwh ON newwh.Warehouse_No = a.NewWarehouseNo AND c.Warehouse_Type = 0");
+                    sbSql.AppendLine("     LEFT JOIN Customer newct ON newct.Customer_ID = a.NewWarehouseNo AND c.Warehouse_Type = 1");
                     sbSql.AppendLine("WHERE 1 = 1 ");
                     // Each filter is appended only when its argument has text, and both parameters
                     // are always added. With both arguments blank, every change request is
