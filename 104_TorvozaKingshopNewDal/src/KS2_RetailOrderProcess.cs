@@ -214,8 +214,7 @@ namespace Torvoza.Kingshop.NewDal
         /// <summary>
         /// The statements run in sequence, and each later one overwrites LogisticsID set by an
         /// earlier one. Priority is therefore new express settings, then province, then promotion.
-        /// Only the promotion step is limited to the orders in tbTemp; the later steps touch every
-        /// row in KS2_RetailOrderTemp.
+        /// Every step is limited to the orders in tbTemp.
         /// </summary>
         private void UpdatePromotionLogisticsID(Database db, DbConnection conn, StringBuilder sb, string tbTemp, string KSCustomer_ID)
         {
@@ -242,6 +241,7 @@ namespace Torvoza.Kingshop.NewDal
             // The LIKE test runs both ways, so '广东' matches '广东省' and the reverse. An empty
             // ReceiverState matches every province. When several rows match, UPDATE FROM keeps one
             // of them with no set order.
+            sb.AppendLine(" INNER JOIN " + tbTemp + " O ON O.RetailOrderID = A.RetailOrderID");
             sb.AppendLine("  INNER JOIN KS2_LogisticsProvince T ON (A.ReceiverState LIKE '%'+T.Province+'%' OR T.Province LIKE '%'+A.ReceiverState+'%')  ");
             sb.AppendLine("INNER JOIN KS2_Customer C ON C.KSCustomer_ID=@KSCustomer_ID AND T.PlatformID=C.PlatformID ");
             sb.AppendLine(" WHERE 1=1");
@@ -260,6 +260,7 @@ namespace Torvoza.Kingshop.NewDal
                 sb.AppendLine("  FROM KS2_RetailOrderTemp A");
                 // Suffixes are stripped before matching, so '广东省' is compared as '广东' and '天河区' as
                 // '天河'.
+                sb.AppendLine(" INNER JOIN " + tbTemp + " O ON O.RetailOrderID = A.RetailOrderID");
                 sb.AppendLine(" INNER JOIN KS2_ExpressCompanySetting B ON A.ReceiverState LIKE  '%'+REPLACE(REPLACE(B.Province,'省',''),'市','')+'%'  ");
                 sb.AppendLine(" AND A.ReceiverCity LIKE '%'+REPLACE(B.City,'市','')+'%' AND A.ReceiverDistrict LIKE  '%'+REPLACE(REPLACE(B.Region,'区',''),'县','')+'%'");
                 // Province, city and region must all be filled here; '全部' wildcard settings are
@@ -272,6 +273,7 @@ namespace Torvoza.Kingshop.NewDal
                 sb.AppendLine("UPDATE A");
                 sb.AppendLine("SET A.LogisticsID = B.LogisticsID ");
                 sb.AppendLine("  FROM KS2_RetailOrderTemp A");
+                sb.AppendLine(" INNER JOIN " + tbTemp + " O ON O.RetailOrderID = A.RetailOrderID");
                 sb.AppendLine(" INNER JOIN KS2_ExpressCompanySetting B ON A.ReceiverState LIKE  '%'+REPLACE(REPLACE(B.Province,'省',''),'市','')+'%'  ");
                 sb.AppendLine(" AND (B.City='全部' OR (A.ReceiverCity LIKE '%'+REPLACE(B.City,'市','')+'%' AND B.Region='全部')) ");
                 sb.AppendLine(" WHERE 1=1");
