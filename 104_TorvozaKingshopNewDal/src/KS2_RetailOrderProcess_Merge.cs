@@ -521,9 +521,9 @@ namespace Torvoza.Kingshop.NewDal
                     string OperatorRemarkss = ConvertService.ConvertToString(row["OperatorRemark"]);
                     // Contains is used to skip numbers that are already in the list, so each
                     // member appears only once.
-                    if (RetailOrderIDss.Trim() != "" && !RetailOrderIDs.Contains(RetailOrderIDss))
+                    if (RetailOrderIDss.Trim() != "" && !(RetailOrderIDs + ",").Contains("," + RetailOrderIDss + ","))
                         RetailOrderIDs += "," + RetailOrderIDss;
-                    if (EOrderIDsss.Trim() != "" && !EOrderIDss.Contains(EOrderIDsss))
+                    if (EOrderIDsss.Trim() != "" && !(EOrderIDss + ",").Contains("," + EOrderIDsss + ","))
                         EOrderIDss += "," + EOrderIDsss;
                     if (SellerRemarkss.Trim() != "")
                     {
