@@ -229,6 +229,7 @@ namespace Torvoza.Kingshop.NewDal
                 sol.Stocks = this.Stocks;
                 sol.Msg = this.Msg;
                 sol.AllocateSolutionDetailList = this.AllocateSolutionDetailList;
+                sol.hasUpperLimit = this.hasUpperLimit;
             }
 
         }
@@ -499,7 +500,19 @@ namespace Torvoza.Kingshop.NewDal
                     // CopyTo overwrites the placeholder in place, which keeps its position in
                     // allocateSolutions.
                     solution.CopyTo(sol);
-                    RemoveUsedQuantity(useStockList, sol.RetailOrder.RetailOrderGoodsList, lstSoringStock);
+                    if (useStockList.Count > 0 && sol.AllocateSolutionDetailList != null)
+                    {
+                        foreach (AllocateSolutionDetail detail in sol.AllocateSolutionDetailList)
+                        {
+                            if (detail.Stock == null) continue;
+                            Stock planStock = useStockList.Find(m => m.StockType == detail.Stock.StockType && m.StockID == detail.Stock.StockID);
+                            if (planStock != null) RemoveUsedQuantity(new List<Stock>() { planStock }, detail.RetailOrderGoodsList, lstSoringStock);
+                        }
+                    }
+                    else
+                    {
+                        RemoveUsedQuantity(useStockList, sol.RetailOrder.RetailOrderGoodsList, lstSoringStock);
+                    }
                     RemoveDailyOrderQty(stockList, useStockList);
                 }
                 #endregion
@@ -675,10 +688,10 @@ namespace Torvoza.Kingshop.NewDal
                     {
                         if (stock.StockType == 1 && stock.Level > 0)
                         {
-                            // A leveled store is skipped once its daily surplus minus the orders
-                            // already dispatched in this run reaches 0. hasUpperLimit then lets
+                            // A leveled store is skipped once its daily surplus, which is reduced
+                            // for each order dispatched in this run, reaches 0. hasUpperLimit then lets
                             // the caller tell a capacity refusal apart from a plain lack of stock.
-                            if (stock.DailySurplusOrderQty - this._dicCustomerThisDistributionQuantity.GetDicValue(stock.StockID, 0) <= 0)
+                            if (stock.DailySurplusOrderQty <= 0)
                             {
                                 hasUpperLimit = true;
                                 continue;
@@ -693,6 +706,7 @@ namespace Torvoza.Kingshop.NewDal
                                                                                        )).ToList();
 
                     if (stockGoodsList.Count == 0) continue;
+                    stock.DefauleWarehouse = 0;
                     if (_dtDefaultWarehouse != null && _dtDefaultWarehouse.Rows.Count > 0 && stock.StockType == 2)
                     {
                         if (_dtDefaultWarehouse.Select("KSCustomer_ID='" + order.KSCustomer_ID + "' AND Warehouse_No='" + stock.StockID + "'").Length != 0)
@@ -1015,8 +1029,9 @@ namespace Torvoza.Kingshop.NewDal
                 if (os.StockType == 1)
                 {
                     // Only stores count against the daily cap. The local tally in
-                    // _dicCustomerThisDistributionQuantity is what GetOrderStockList subtracts.
-                    allStockList.FirstOrDefault(m => m.StockID == os.StockID).DailySurplusOrderQty--;
+                    // _dicCustomerThisDistributionQuantity records the orders dispatched in this run.
+                    Stock allStock = allStockList.FirstOrDefault(m => m.StockID == os.StockID);
+                    if (allStock != null) allStock.DailySurplusOrderQty--;
                     if (this._dicCustomerThisDistributionQuantity.ContainsKey(os.StockID))
                     {
                         this._dicCustomerThisDistributionQuantity[os.StockID] += 1;
@@ -2763,13 +2778,13 @@ namespace Torvoza.Kingshop.NewDal
                 {
                     string stockid = "";
                     int stocktype = 0;
-                    foreach (DataRow dr in drs)
+                    foreach (DataRow dr in Enumerable.Reverse(drs))
                     {
                         stockid = ConvertService.ConvertToString(dr["StockID"]);
                         stocktype = ConvertService.ConvertToInt(dr["Type"]);
-                        // Each matching bound or priority stock moves to the front. The last row
-                        // moved ends up first, so the SQL sort order of the rows (bind, then
-                        // priority, descending) is reversed here.
+                        // Each matching bound or priority stock moves to the front. The rows are
+                        // walked in reverse, so the SQL sort order of the rows (bind, then
+                        // priority, descending) is kept here.
                         Stock stockC = orderStockList.Find(a => a.StockID == stockid && a.StockType == stocktype);
                         if (stockC == null) continue;
                         orderStockList.Remove(stockC);
