@@ -203,10 +203,10 @@ namespace Torvoza.Brineren.OrdersProcess
         private string _sNewKsWarehouse = string.Empty;
         private void selNewWarehouse_EditValueChanged(object sender, EventArgs e)
         {
-            if (!string.IsNullOrWhiteSpace(selNewWarehouse.EditValue.ToString()))
+            if (!string.IsNullOrWhiteSpace(ConvertService.ConvertToString(selNewWarehouse.EditValue)))
             {
                 // The match uses dtJitXWarehouse, not the picker's WphShopWarehouse table. If no
-                // row matches, the previous warehouse number, type and display text are kept.
+                // row matches, the warehouse number, type and display text are cleared.
                 DataRow[] drs = dtJitXWarehouse.Select(string.Format("WarehouseCode = '{0}'", ConvertService.ConvertToString(selNewWarehouse.Value)));
                 if (drs.Length > 0)
                 {
@@ -216,6 +216,12 @@ namespace Torvoza.Brineren.OrdersProcess
                     _nIsStoreDelivery = string.IsNullOrWhiteSpace(drs[0]["Warehouse_Type"].ToString()) ? 0 : ConvertService.ConvertToInt(drs[0]["Warehouse_Type"]);
                     txtNewKsWarehouse.Text = string.Format("{0}/{1}", ConvertService.ConvertToString(drs[0]["Warehouse_No"]).Trim(),
                          ConvertService.ConvertToString(drs[0]["ItemDescription"]).Trim());
+                }
+                else
+                {
+                    _sNewKsWarehouse = string.Empty;
+                    _nIsStoreDelivery = 0;
+                    txtNewKsWarehouse.Text = string.Empty;
                 }
             }
         }
