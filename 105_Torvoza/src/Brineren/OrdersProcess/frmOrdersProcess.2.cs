@@ -603,7 +603,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             this.btnModifyVIP,
             this.barPopupMenuShowGoodsDetailSetting,
             this.bbiModifyRenoticeRemark});
-            this.barManager1.MaxItemId = 71;
+            this.barManager1.MaxItemId = 72;
             // 
             // bar1
             // 
@@ -742,7 +742,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             // 
             this.btnBatchSplit.Caption = "批量拆分";
             this.btnBatchSplit.Glyph = ((System.Drawing.Image)(resources.GetObject("btnBatchSplit.Glyph")));
-            this.btnBatchSplit.Id = 4;
+            this.btnBatchSplit.Id = 71;
             this.btnBatchSplit.ImageIndex = 3;
             this.btnBatchSplit.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("btnBatchSplit.LargeGlyph")));
             this.btnBatchSplit.Name = "btnBatchSplit";
