@@ -135,6 +135,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                         DtOld = _DsMain.Tables["KS2_RetailOrderGoods"].Copy();
                     }
                 }
+                goodsOutputItemSelect.Dispose();
             }
             catch (Exception ex)
             {
