@@ -101,8 +101,12 @@ namespace Torvoza.Kingshop.OrdersProcess
 
                 // Send dates before today cannot be picked. Later handlers reset this bound from
                 // the server date.
-                dte_SendDate.Properties.MinValue = DateTime.Now.Date;
-                dte_SendDate.DateTime = DateTime.Now.Date;
+                // A send date already moved ahead by the mode handler is kept.
+                if (dte_SendDate.DateTime.Date < DateTime.Now.Date)
+                {
+                    dte_SendDate.Properties.MinValue = DateTime.Now.Date;
+                    dte_SendDate.DateTime = DateTime.Now.Date;
+                }
             }
             catch (Exception ex)
             {
@@ -310,8 +314,10 @@ namespace Torvoza.Kingshop.OrdersProcess
                 // the schedule, or no arrival times are listed.
                 int addDay = (dte_ArrivalDate.DateTime.Date - dte_SendDate.DateTime.Date).Days;
                 // isnull(AddDay,0) treats a schedule row with no AddDay as same-day arrival. The
-                // day count is compared as a quoted literal.
-                DataRow[] drs = CacheData.DtKS2_JITTranSportTime.Select("TranSportModeCode='" + TranSportModeCode + "' AND SendTime='" + sendTime + "' AND isnull(AddDay,0)='"+ addDay + "'");
+                // day count is compared as a quoted literal. A cleared arrival date matches every
+                // AddDay.
+                string dayFilter = string.IsNullOrWhiteSpace(ConvertService.ConvertToString(dte_ArrivalDate.EditValue)) ? "" : " AND isnull(AddDay,0)='" + addDay + "'";
+                DataRow[] drs = CacheData.DtKS2_JITTranSportTime.Select("TranSportModeCode='" + TranSportModeCode + "' AND SendTime='" + sendTime + "'" + dayFilter);
                 dte_ArrivalTime.Properties.Items.Clear();
                 if (drs.Length > 0)
                 {
@@ -366,9 +372,9 @@ namespace Torvoza.Kingshop.OrdersProcess
                 string timesend = this.dte_SendTime.Text.Trim();
                 if (!string.IsNullOrWhiteSpace(timesend))
                 {
-                    // Expects "HH:mm" with an ASCII colon.
-                    var hour1 = ConvertService.ConvertToInt(timesend.Split(':')[0]);
-                    var miniter1 = ConvertService.ConvertToInt(timesend.Split(':')[1]);
+                    // Expects "HH:mm" with an ASCII or full-width colon.
+                    var hour1 = ConvertService.ConvertToInt(timesend.Split(new char[] { ':', '：' })[0]);
+                    var miniter1 = ConvertService.ConvertToInt(timesend.Split(new char[] { ':', '：' })[1]);
                     // For example, send date 2020-05-10 and send time "14:30" give "2020-05-10
                     // 14:30:00".
                     drInfo["Delivery_time"] = new DateTime(dte_SendDate.DateTime.Year, dte_SendDate.DateTime.Month, dte_SendDate.DateTime.Day, hour1, miniter1, 0).ToString("yyyy-MM-dd HH:mm:ss");
