@@ -125,9 +125,9 @@ namespace Torvoza.Fgs.DAL
       // existing key is left unchanged and its remark is not updated. In that case the method
       // returns 0.
       sql.AppendLine(" If Not Exists( SELECT 1 FROM RGBlacklistBySize ");
-      // ISNULL on the stored columns lets a row saved with NULL parts match an empty-string
-      // argument, in the same way that the insert below stores NULL arguments as empty strings.
-      sql.AppendLine("    WHERE ISNULL(Customer_ID,'') = @Customer_ID AND ISNULL(Goods_No,'') = @Goods_No AND ISNULL(Long,'') = @Long AND ISNULL(ColorID,'') = @ColorID AND ISNULL(Size,'') = @Size )");
+      // ISNULL on both sides lets NULL parts and NULL arguments match as empty strings, in the
+      // same way that the insert below stores NULL arguments as empty strings.
+      sql.AppendLine("    WHERE ISNULL(Customer_ID,'') = ISNULL(@Customer_ID,'') AND ISNULL(Goods_No,'') = ISNULL(@Goods_No,'') AND ISNULL(Long,'') = ISNULL(@Long,'') AND ISNULL(ColorID,'') = ISNULL(@ColorID,'') AND ISNULL(Size,'') = ISNULL(@Size,'') )");
       sql.AppendLine(" INSERT INTO RGBlacklistBySize( Customer_ID, [Goods_No], [Long] , [ColorID], [Size],[Remark] )");
       sql.AppendLine(" VALUES( ISNULL(@Customer_ID,''), ISNULL(@Goods_No,''),ISNULL(@Long,''), ISNULL(@ColorID,''), ISNULL(@Size,''), ISNULL(@Remark,'') )");
       Database db = DatabaseService.NewDatabase();
