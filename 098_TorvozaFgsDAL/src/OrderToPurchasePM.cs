@@ -51,12 +51,10 @@ namespace Torvoza.Fgs.DAL
 
                 //订单开始结束日期是否异常
                 if (OrderBeginDate == System.DateTime.MinValue || OrderBeginDate == System.DateTime.MaxValue) OrderBeginDate = new DateTime(1900, 1, 1);
-                // A MinValue or MaxValue date is bound as 1 Jan 1900 and is then used as an
-                // ordinary bound, so an end date given this way only admits rows dated on or
-                // before that day.
-                if (OrderEndDate == System.DateTime.MinValue || OrderEndDate == System.DateTime.MaxValue) OrderEndDate = new DateTime(1900, 1, 1);
+                // A MinValue or MaxValue end date becomes the latest date, so it sets no upper bound.
+                if (OrderEndDate == System.DateTime.MinValue || OrderEndDate == System.DateTime.MaxValue) OrderEndDate = DateTime.MaxValue.Date;
                 if (DeliverBeginDate == System.DateTime.MinValue || DeliverBeginDate == System.DateTime.MaxValue) DeliverBeginDate = new DateTime(1900, 1, 1);
-                if (DeliverEndDate == System.DateTime.MinValue || DeliverEndDate == System.DateTime.MaxValue) DeliverEndDate = new DateTime(1900, 1, 1);
+                if (DeliverEndDate == System.DateTime.MinValue || DeliverEndDate == System.DateTime.MaxValue) DeliverEndDate = DateTime.MaxValue.Date;
 
                 sb.Length = 0;
                 // DISTINCT is needed because joining OrderGoods and OrderPmDetail repeats an order
