@@ -151,7 +151,7 @@ namespace Torvoza.Fgs.Agent
                 int addCount = dsPageData.Tables["ReportData"].Rows.Count;
 
                 if (dtRet == null)
-                    dtRet = dsPageData.Tables["ReportData"];
+                    dtRet = dsPageData.Tables["ReportData"].Copy();
                 else
                     MergeTable(dtRet, dsPageData.Tables["ReportData"]);
 
@@ -161,7 +161,7 @@ namespace Torvoza.Fgs.Agent
             }
 
             //把ReportData移动都DataSet
-            if (dtRet.DataSet != dsReportData)
+            if (dtRet != null && dtRet.DataSet != dsReportData)
             {
                 if (dtRet.DataSet != null)
                     dtRet.DataSet.Tables.Remove(dtRet);
