@@ -20,8 +20,12 @@ namespace Torvoza.Fgs.Agent
         private static RegentReportService.RegentReport reportService;
         private static RegentGeneric.RegentGeneric genericService;
 
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
+
         public static FgsService.RegentWarehouse GetFgsService()
         {
+            lock (serviceLock)
             if (fgsService == null)
             {
                 fgsService = new FgsService.RegentWarehouse();
@@ -34,6 +38,7 @@ namespace Torvoza.Fgs.Agent
 
         public static RegentCommon.RegentCommon GetCommonService()
         {
+            lock (serviceLock)
             if (commonService == null)
             {
                 commonService = new RegentCommon.RegentCommon();
@@ -46,6 +51,7 @@ namespace Torvoza.Fgs.Agent
 
         public static RegentModule.RegentModule GetModuleService()
         {
+            lock (serviceLock)
             if (moduleService == null)
             {
                 moduleService = new RegentModule.RegentModule();
@@ -58,6 +64,7 @@ namespace Torvoza.Fgs.Agent
 
         public static RegentReportService.RegentReport GetReportService()
         {
+            lock (serviceLock)
             if (reportService == null)
             {
                 reportService = new RegentReportService.RegentReport();
@@ -70,6 +77,7 @@ namespace Torvoza.Fgs.Agent
 
         public static RegentGeneric.RegentGeneric GetGenericService()
         {
+            lock (serviceLock)
             if (genericService == null)
             {
                 genericService = new RegentGeneric.RegentGeneric();
