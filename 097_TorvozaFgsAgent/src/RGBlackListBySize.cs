@@ -27,7 +27,7 @@ namespace Torvoza.Fgs.Agent
         }
         public static int Save(string customer_id, string goods_no, string slong, string colorid, string size, string remark)
         {
-            object[] parameters = new object[] { customer_id, goods_no, slong, colorid, size};
+            object[] parameters = new object[] { customer_id, goods_no, slong, colorid, size, remark };
             object result = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "Save", parameters);
             return Torvoza.Core.ConvertService.ConvertToInt(result);
         }
