@@ -49,10 +49,10 @@ namespace Torvoza.Fgs.Agent
 
             if(ds == null)
             {
-                // A table can belong to only one set; it is attached to a new one here because the
+                // A table can belong to only one set; a copy is put in a new one here because the
                 // wire format carries whole sets.
                 ds = new DataSet();
-                ds.Tables.Add(dtBillID);
+                ds.Tables.Add(dtBillID.Copy());
             }
             
             Service.GetFgsService().SetFinishFlag(moduleID, ZIP.CompressDS(ds), flag);

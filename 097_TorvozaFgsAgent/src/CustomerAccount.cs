@@ -60,11 +60,10 @@ namespace Torvoza.Fgs.Agent
 				dsCustomer = dtCustomer.DataSet;
 				if (dsCustomer == null)
 				{
-					// A table can belong to only one data set at a time, so it is added to a new
-					// one only when it has no owner. After this, the caller's table stays attached
-					// to the new data set.
+					// A table can belong to only one data set at a time, so a copy is put in a new
+					// one only when it has no owner.
 					dsCustomer = new DataSet();
-					dsCustomer.Tables.Add(dtCustomer);
+					dsCustomer.Tables.Add(dtCustomer.Copy());
 				}
 			}
 
@@ -92,7 +91,7 @@ namespace Torvoza.Fgs.Agent
                 if (dsCustomer == null)
                 {
                     dsCustomer = new DataSet();
-                    dsCustomer.Tables.Add(dtCustomer);
+                    dsCustomer.Tables.Add(dtCustomer.Copy());
                 }
             }
 

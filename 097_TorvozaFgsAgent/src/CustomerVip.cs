@@ -57,7 +57,7 @@ namespace Torvoza.Fgs.Agent
 			if (ds == null)
 			{
 				ds = new DataSet();
-				ds.Tables.Add(dtFind);
+				ds.Tables.Add(dtFind.Copy());
 			}
 			byte[] bigData = RegentZip.ZIP.CompressDS(ds);
 			byte[] dsData = Service.GetModuleService().CustomerVipExGetVipInfoEx(bigData);

@@ -33,10 +33,10 @@ namespace Torvoza.Fgs.Agent
                 DataSet ds = dtGoods.DataSet;
                 if (ds == null)
                 {
-                    // The table is added to a new set only if it has no owner, because adding a
-                    // table that already belongs to a set throws.
+                    // A copy is put in a new set only if the table has no owner, so the caller's
+                    // table stays free.
                     ds = new DataSet();
-                    ds.Tables.Add(dtGoods);
+                    ds.Tables.Add(dtGoods.Copy());
                 }
                 // ds is never null at this point. Note that the whole owning set is compressed,
                 // including any other tables in it.
@@ -137,7 +137,7 @@ namespace Torvoza.Fgs.Agent
                 if (dsReq == null)
                 {
                     dsReq = new DataSet();
-                    dsReq.Tables.Add(dtCondition);
+                    dsReq.Tables.Add(dtCondition.Copy());
                 }
             }
             byte[] zippedAckStream = Service.GetFgsService().DiscountTicketExFind(ZipService.CompressFromDataSet(dsReq));

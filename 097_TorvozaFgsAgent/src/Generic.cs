@@ -422,7 +422,7 @@ namespace Torvoza.Fgs.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtLog);
+                    ds.Tables.Add(dtLog.Copy());
                 }
             }
 
@@ -484,7 +484,7 @@ namespace Torvoza.Fgs.Agent
             if (ds == null)
             {
                 ds = new DataSet();
-                ds.Tables.Add(dtLog);
+                ds.Tables.Add(dtLog.Copy());
             }
             byte[] list = ZIP.CompressDS(ds);
 

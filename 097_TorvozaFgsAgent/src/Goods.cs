@@ -107,16 +107,8 @@ namespace Torvoza.Fgs.Agent
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                // A table already in a DataSet must be copied to join a new one. A standalone
-                // table is added directly and stays attached to ds after the call.
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtGoods);
-                }
+                // A copy is added, so the caller's table stays free of ds.
+                ds.Tables.Add(dtGoods.Copy());
                 dataFrame = ZIP.CompressDS(ds);
             }
 

@@ -49,19 +49,9 @@ namespace Torvoza.Fgs.Agent
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                // A DataTable can belong to only one DataSet at a time. A table that already has
-                // an owner is copied, while a free table is added itself and so becomes owned by
-                // ds afterwards.
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    // After this line the caller's dtGoods belongs to ds. Adding it to another
-                    // DataSet later will throw unless it is removed from ds first.
-                    ds.Tables.Add(dtGoods);
-                }
+                // A DataTable can belong to only one DataSet at a time, so a copy is added and the
+                // caller's table stays free of ds.
+                ds.Tables.Add(dtGoods.Copy());
 
                 data = ZIP.CompressDS(ds);
             }
@@ -95,17 +85,8 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Select(DataTable dtGoods)
         {
             DataSet ds = new DataSet();
-            // This uses the same ownership rule as Select(goodsNo, dtGoods): a free table is
-            // attached directly, and one already in a DataSet is copied. Here dtGoods must not be
-            // null, because its DataSet property is read first.
-            if (dtGoods.DataSet == null)
-            {
-                ds.Tables.Add(dtGoods);
-            }
-            else
-            {
-                ds.Tables.Add(dtGoods.Copy());
-            }
+            // A copy is added, as in Select(goodsNo, dtGoods). Here dtGoods must not be null.
+            ds.Tables.Add(dtGoods.Copy());
             byte[] data = ZIP.CompressDS(ds);
             
             byte[] result = Service.GetFgsService().PlanSelectGoodsTable(data);

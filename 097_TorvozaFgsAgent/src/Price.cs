@@ -29,17 +29,9 @@ namespace Torvoza.Fgs.Agent
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                // A DataTable can belong to only one DataSet at a time. A table that already has a
-                // DataSet is copied, and a free table is added as is. After this call a free
-                // dtGoods is owned by the temporary DataSet.
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtGoods);
-                }
+                // A DataTable can belong to only one DataSet at a time, so a copy is added and the
+                // caller's dtGoods stays free of the temporary DataSet.
+                ds.Tables.Add(dtGoods.Copy());
                 byteDataSetGoods = ZIP.CompressDS(ds);
             }
 
@@ -48,16 +40,8 @@ namespace Torvoza.Fgs.Agent
             if (dtCustomer != null)
             {
                 DataSet ds = new DataSet();
-                // The same ownership rule applies here: a table already inside a DataSet is
-                // copied, and a free table is attached directly.
-                if (dtCustomer.DataSet != null)
-                {
-                    ds.Tables.Add(dtCustomer.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtCustomer);
-                }
+                // The customer table is copied the same way.
+                ds.Tables.Add(dtCustomer.Copy());
                 byteDataSetCustomers = ZIP.CompressDS(ds);
             }
 
@@ -98,14 +82,7 @@ namespace Torvoza.Fgs.Agent
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtGoods);
-                }
+                ds.Tables.Add(dtGoods.Copy());
                 byteDataSetGoods = ZIP.CompressDS(ds);
             }
 

@@ -43,13 +43,13 @@ namespace Torvoza.Fgs.Agent
 		public static DataTable GetSortingRulesDetail(DataTable dtCust,DataTable dtGoods)
 		{
 			DataSet dsCust = null;
-			// A DataTable can belong to only one DataSet, so a standalone table is wrapped in a
-			// new set. One that already has a set is sent with its whole set, sibling tables
-			// included.
+			// A DataTable can belong to only one DataSet, so a copy of a standalone table is
+			// wrapped in a new set. One that already has a set is sent with its whole set, sibling
+			// tables included.
 			if (dtCust.DataSet==null)
 			{
 				dsCust= new DataSet();
-				dsCust.Tables.Add(dtCust);
+				dsCust.Tables.Add(dtCust.Copy());
 			}
 			else
 			{
@@ -60,15 +60,13 @@ namespace Torvoza.Fgs.Agent
 			if (dtGoods.DataSet==null)
 			{
 				dsGoods= new DataSet();
-				dsGoods.Tables.Add(dtGoods);
+				dsGoods.Tables.Add(dtGoods.Copy());
 			}
 			else
 			{
 				dsGoods = dtGoods.DataSet;
 			}
 
-			// Adding dtCust or dtGoods to a new DataSet attaches the caller's own table to it. It
-			// stays attached after this call returns.
 			return Service.GetFgsService().SortToDistributeGetSortingRulesDetail(ZIP.CompressDS(dsCust),ZIP.CompressDS(dsGoods));
 		}
 

@@ -467,9 +467,8 @@ namespace Torvoza.Fgs.Agent
             if (dsWarehouse == null)
             {
                 dsWarehouse = new System.Data.DataSet();
-                // The table is added without copying, so after the call the caller's table belongs
-                // to this new DataSet. A later Add of the same table to another set would throw.
-                dsWarehouse.Tables.Add(dtWarehouse);
+                // A copy is added, so the caller's table stays free of this new DataSet.
+                dsWarehouse.Tables.Add(dtWarehouse.Copy());
             }
 
             // This path uses Torvoza.Core.ZipService rather than ZIP on both sides. The request
@@ -492,8 +491,7 @@ namespace Torvoza.Fgs.Agent
             if (dsCustomer == null)
             {
                 dsCustomer = new System.Data.DataSet();
-                // Added without Copy(), so the caller's table is left attached to the new set.
-                dsCustomer.Tables.Add(dtCustomer);
+                dsCustomer.Tables.Add(dtCustomer.Copy());
             }
             // Packed and unpacked with ZipService, as in the warehouse version. The first table of
             // the reply is returned with no null check.

@@ -39,10 +39,10 @@ namespace Torvoza.Integrated.Agent
             DataSet ds = dtBillID.DataSet;
             if (ds == null)
             {
-                // A table can belong to only one DataSet, so a new set is created only when the
-                // table has no owner. That adds dtBillID to it as a side effect.
+                // A table can belong to only one DataSet, so a new set, holding a copy, is created
+                // only when the table has no owner.
                 ds = new DataSet();
-                ds.Tables.Add(dtBillID);
+                ds.Tables.Add(dtBillID.Copy());
             }
             Service.GetService().SetFinishFlag(moduleID, ZIP.CompressDS(ds), flag);
         }

@@ -441,10 +441,9 @@ namespace Torvoza.Integrated.Agent
                 dsWrap = dtLog.DataSet;
                 if (dsWrap == null)
                 {
-                    // Adds the caller's table itself, not a copy, so after this it belongs to the
-                    // new set.
+                    // Adds a copy, so the caller's table stays free of the new set.
                     dsWrap = new DataSet();
-                    dsWrap.Tables.Add(dtLog);
+                    dsWrap.Tables.Add(dtLog.Copy());
                 }
             }
             compress = ZIP.CompressDS(dsWrap);
@@ -498,9 +497,7 @@ namespace Torvoza.Integrated.Agent
             if (dsWrap == null)
             {
                 dsWrap = new DataSet();
-                // Adds the table itself rather than a copy, so the caller's table now belongs to
-                // this set.
-                dsWrap.Tables.Add(dtLog);
+                dsWrap.Tables.Add(dtLog.Copy());
             }
             byte[] compress = ZIP.CompressDS(dsWrap);
             return Service.GetService().SendSmsMessage(tel, message, compress);

@@ -29,35 +29,21 @@ namespace Torvoza.Integrated.Agent
         /// <returns></returns>
         public static DataTable GetPriceByRetail(string goods_No, DataTable dtGoods, string customer_id, DataTable dtCustomer, string columnNames)
         {
-            // This uses the same copy-if-owned rule as Goods.Select, so a free-standing dtGoods
-            // ends up attached to the new DataSet.
+            // As in Goods.Select, a copy of dtGoods is sent, so the caller's table stays free of
+            // the new DataSet.
             byte[] zipBytes = null;
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtGoods);
-                }
+                ds.Tables.Add(dtGoods.Copy());
                 zipBytes = RegentZip.ZIP.CompressDS(ds);
             }
             byte[] custBytes = null;
             if (dtCustomer != null)
             {
-                // Customer rows follow the same ownership rule as the goods table.
+                // Customer rows are copied the same way as the goods table.
                 DataSet ds = new DataSet();
-                if (dtCustomer.DataSet != null)
-                {
-                    ds.Tables.Add(dtCustomer.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtCustomer);
-                }
+                ds.Tables.Add(dtCustomer.Copy());
                 custBytes = RegentZip.ZIP.CompressDS(ds);
             }
             byte[] buf = Service.GetService().PriceGetPriceByRetail(goods_No, zipBytes, customer_id, custBytes, columnNames);
@@ -91,14 +77,7 @@ namespace Torvoza.Integrated.Agent
             if (dtGoods != null)
             {
                 DataSet ds = new DataSet();
-                if (dtGoods.DataSet != null)
-                {
-                    ds.Tables.Add(dtGoods.Copy());
-                }
-                else
-                {
-                    ds.Tables.Add(dtGoods);
-                }
+                ds.Tables.Add(dtGoods.Copy());
                 zipBytes = RegentZip.ZIP.CompressDS(ds);
             }
             byte[] buf = Service.GetService().GetDealeReturnBalancePrice(goods_No, zipBytes, customer_id);
