@@ -64,6 +64,36 @@ namespace Agents.Tests
         }
 
         [Fact]
+        public void AReportThatTheServerPages_KeepsTheRowsOfEveryPage()
+        {
+            using (SoapListener server = new SoapListener(body =>
+            {
+                DataSet reply = new DataSet();
+                if (body.LocalName == "GetPageDataTable")
+                {
+                    reply.Tables.Add("ReportData").Columns.Add("VipID");
+                    reply.Tables[0].Rows.Add("V" + SoapListener.Arg(body, "pageIndex"));
+                }
+                else
+                {
+                    DataTable page = reply.Tables.Add("ReportPageTable");
+                    page.Columns.Add("PageTableName");
+                    page.Columns.Add("TotalRecordCount", typeof(int));
+                    page.Columns.Add("SinglePageRecordCount", typeof(int));
+                    page.Rows.Add("#Rpt1", 2, 1);
+                }
+                return body.LocalName == "DropSolidTempTable" ? "" : CompressedReply(body, reply);
+            }))
+            {
+                Torvoza.Fgs.Agent.Service.ServiceUrl = server.Url;
+
+                DataTable rows = Torvoza.Fgs.Agent.Report.GetRptData("RptUseCard", null, "U01").Tables["ReportData"];
+
+                Assert.Equal(new[] { "V1", "V2" }, new[] { rows.Rows[0]["VipID"], rows.Rows[1]["VipID"] });
+            }
+        }
+
+        [Fact]
         public void TheBillSearchDays_AreTheCommonServicesAnswerToTheDalsAction()
         {
             using (SoapListener server = new SoapListener(body => "<CallActionResult>{\"Code\":0,\"Message\":\"\",\"Result\":30}</CallActionResult>"))
