@@ -569,9 +569,9 @@ namespace Torvoza.Kingshop.NewDal
                 sql.AppendLine("   AND ISNULL(A.IsSplit,0) = 0");
                 sql.AppendLine("   AND ISNULL(A.ExchangeStatus,0) <> 1");
                 // A platform-2 order is excluded only when its payment type is 1 and its
-                // customer's delivery type is 'sop'. If KC is missing, the comparison is unknown
-                // and the row is dropped.
-                sql.AppendLine("   AND (A.PlatformID <> 2 OR ISNULL(A.PaymentTypeID,0) <> 1 OR KC.DeliveryType <> 'sop')");
+                // customer's delivery type is 'sop'. A missing KC or delivery type counts as not
+                // 'sop'.
+                sql.AppendLine("   AND (A.PlatformID <> 2 OR ISNULL(A.PaymentTypeID,0) <> 1 OR ISNULL(KC.DeliveryType,'') <> 'sop')");
                 // These checks, together with the LEFT JOINs on the right tables, enforce access.
                 // An order with no sorting row passes, and so does one with no customer row.
                 // Otherwise the warehouse or customer must appear in the user's right table, or
