@@ -278,7 +278,7 @@ namespace Torvoza.Kingshop.NewDal
                            r["订单金额大写"] = ChangeChinese(Convert.ToDouble(r["订单金额"].ToString()));
                        }
                        //关系 
-                       ds.Relations.Add(ds.Tables[0].Columns["拣货单号"], ds.Tables[1].Columns["拣货单号"]);
+                       ds.Relations.Add(null, ds.Tables[0].Columns["拣货单号"], ds.Tables[1].Columns["拣货单号"], false);
                        DatabaseService.DropTable(conn, tmpTableOrderSize);
                        DatabaseService.DropTable(conn, tmpTableOrderColDate);
                        DatabaseService.DropTable(conn, strTmpTable);
