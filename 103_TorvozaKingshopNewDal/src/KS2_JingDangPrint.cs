@@ -256,6 +256,7 @@ namespace Torvoza.Kingshop.NewDal
                         ds.Tables[1].TableName = "KS2_RetailOrderGoods";
                         DatabaseService.DropTable(connection, grpbyorder);
                         DatabaseService.DropTable(connection, ordersorting);
+                        DatabaseService.DropTable(connection, strGoodsLocation);
                         if (OrderBy == "2")
                         {
                             DatabaseService.DropTable(connection, grpbygoodsno);
