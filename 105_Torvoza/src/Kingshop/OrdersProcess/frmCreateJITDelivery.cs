@@ -391,8 +391,8 @@ namespace Torvoza.Kingshop.OrdersProcess
                 // The arrival time may be blank for the VIP carrier, leaving Arrival_time unset.
                 if (!string.IsNullOrWhiteSpace(time))
                 {
-                    var hour = ConvertService.ConvertToInt(time.Split(':')[0]);
-                    var miniter = ConvertService.ConvertToInt(time.Split(':')[1]);
+                    var hour = ConvertService.ConvertToInt(time.Split(new char[] { ':', '：' })[0]);
+                    var miniter = ConvertService.ConvertToInt(time.Split(new char[] { ':', '：' })[1]);
                     drInfo["Arrival_time"] = new DateTime(dte_ArrivalDate.DateTime.Year, dte_ArrivalDate.DateTime.Month, dte_ArrivalDate.DateTime.Day, hour, miniter, 0).ToString("yyyy-MM-dd HH:mm:ss");
                 }
                 drInfo["Carrier_code"] = cmb_logistName.EditValue;
