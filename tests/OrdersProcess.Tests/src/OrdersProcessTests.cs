@@ -572,5 +572,32 @@ namespace OrdersProcess.Tests
                 Assert.DoesNotContain("ReturnWithResult", log.ToString());
             });
         }
+
+        [Fact]
+        public void ACreatedJITDelivery_TakesASendTimeWrittenWithAFullWidthColon()
+        {
+            WithForm((form, field, log) =>
+            {
+                using (frmCreateJITDelivery dialog = new frmCreateJITDelivery { RetailOrderID = "RO000001", ksCustomerID = "KS01" })
+                {
+                    Func<string, FieldInfo> part = name => typeof(frmCreateJITDelivery).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                    // The stand-in holds no transport schedule, so the send date's handler says so; the create itself must show nothing.
+                    List<string> shown = RetailOrder.Tests.Replies.Messages(() =>
+                    {
+                        part("VIP_JIT_VIPEXP_CODE").SetValue(dialog, "VIPEXP");
+                        ((LookUpEdit)part("cmb_logistName").GetValue(dialog)).EditValue = "VIPEXP";
+                        ((DateEdit)part("dte_SendDate").GetValue(dialog)).DateTime = new DateTime(2026, 12, 18);
+                    });
+                    ComboBoxEdit sendTime = (ComboBoxEdit)part("dte_SendTime").GetValue(dialog);
+                    sendTime.Properties.Items.Add("14：30");
+                    sendTime.SelectedItem = "14：30";
+
+                    shown = RetailOrder.Tests.Replies.Messages(() => typeof(frmCreateJITDelivery).GetMethod("btnCreate_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null }));
+
+                    Assert.Empty(shown);
+                    Assert.Contains("\"Delivery_time\":\"2026-12-18 14:30:00\"", log.ToString());
+                }
+            });
+        }
     }
 }
