@@ -52,10 +52,10 @@ namespace Torvoza.Kingshop.NewDal
                     EOrderID = ConvertService.ConvertToString(row["EOrderID"]);
                     // Numbers are collected with a leading comma, so the string is built as ",A,B"
                     // and the first real entry sits at index 1.
-                    if (EOrderID.Trim() != "" && !EOrderIDs.Contains(EOrderID)) EOrderIDs += "," + EOrderID;
+                    if (EOrderID.Trim() != "" && !(EOrderIDs + ",").Contains("," + EOrderID + ",")) EOrderIDs += "," + EOrderID;
 
                     tempParentEOrderIDs = ConvertService.ConvertToString(row["ParentEOrderID"]).Trim();
-                    if (tempParentEOrderIDs.Length > 0 && !parentEOrderIDs.Contains(tempParentEOrderIDs))
+                    if (tempParentEOrderIDs.Length > 0 && !(parentEOrderIDs + ",").Contains("," + tempParentEOrderIDs + ","))
                         parentEOrderIDs += "," + tempParentEOrderIDs;
                     // A member's OutOrderNo may already be a comma list, so it is split before the
                     // lists are joined. Duplicates across members are removed on the next join.
