@@ -371,7 +371,7 @@ namespace Torvoza.Eip
             {
                 btnCancel_Click(null, null);
             }
-            else if(e.Control&&e.KeyCode==Keys.A)
+            else if(e.Control&&e.KeyCode==Keys.A&&_ViewState > 0)
             {
                 btnAutoFullQty_Click(null, null);
             }
