@@ -792,6 +792,7 @@ namespace Torvoza.Eip
                             }
                         }
 
+                        object oldQty = gvGoodsColor.GetFocusedRowCellValue("Quantity");
                         gvGoodsColor.SetFocusedRowCellValue(gvGoodsColor.Columns.ColumnByFieldName("Quantity"),
                             Qty);
 
@@ -801,6 +802,7 @@ namespace Torvoza.Eip
                         {
                             e.ErrorText = eventArgs.ErrMessage;
                             e.Valid = false;
+                            gvGoodsColor.SetFocusedRowCellValue(gvGoodsColor.Columns.ColumnByFieldName("Quantity"), oldQty);
                         }
 
                         dtChanges = true;// 设置url表格已被改变过的标志
