@@ -839,7 +839,7 @@ namespace Torvoza.Eip
         private string GetColorNameByID(string colorID)
         {
             // 这里是当如果检查到当前编辑的颜色编号在颜色表中不存在时则强行保护其作为编辑值
-            DataRow[] rows = _GoodsColorList.Select("ColorID = '" + colorID.Trim() + "'");
+            DataRow[] rows = _GoodsColorList.Select("ColorID = '" + colorID.Trim().Replace("'", "''") + "'");
             // A colour whose name is literally "ColorNotExist" is read as missing.
             // SetGoodsColorEditor must have run first.
             if (rows.Length > 0)
