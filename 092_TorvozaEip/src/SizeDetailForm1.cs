@@ -1742,10 +1742,15 @@ namespace Torvoza.Eip
                     DataTable dt = gsGoodsColor.DataSource as DataTable;
                     if (dt.Columns.Contains(_GoodsDetailIDField))
                     {
-                        int Index = 0;
+                        int Index;
                         DataRow[] rows = dt.Select(string.Format("{0} = '{1}'", _GoodsDetailIDField, _DetailID));
                         foreach (DataRow dr in rows)
                         {
+                            // The cancel check reads the grid row that shows dr, so a sorted grid
+                            // still checks the right row.
+                            Index = GridControl.InvalidRowHandle;
+                            for (int h = 0; h < gvGoodsColor.DataRowCount && Index < 0; h++)
+                                if (gvGoodsColor.GetDataRow(h) == dr) Index = h;
                             for (int i = 1; i <= _GoodsSizeCount; i++)
                             {
                                 // In colour mode only rows with the focused row's colour are
@@ -1768,8 +1773,6 @@ namespace Torvoza.Eip
                                 }
                                 
                             }
-
-                            Index++;
                         }
                     }
                 }
