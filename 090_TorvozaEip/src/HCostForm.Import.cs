@@ -61,7 +61,7 @@ namespace Torvoza.Eip
                 }
                 foreach (DataRow old in detail.AsEnumerable().Where(d => d.RowState != DataRowState.Deleted && string.Equals(ConvertService.ConvertToString(d["Goods_No"]).Trim(), goodsNo, StringComparison.OrdinalIgnoreCase)).ToList())
                     old.Delete();
-                int quantity = ConvertService.ConvertToInt(row["数量"]);
+                decimal quantity = ConvertService.ConvertToDecimal(row["数量"]);
                 decimal amount = ConvertService.ConvertToDecimal(row["成本额"]);
                 DataRow newRow = detail.NewRow();
                 newRow[BILLID] = billID;
