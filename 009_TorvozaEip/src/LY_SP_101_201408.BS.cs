@@ -721,6 +721,7 @@ namespace Torvoza.Eip
                                 }
                             }
                         }
+                        object oldQty = gvGoodsColor.GetFocusedRowCellValue("Quantity");
                         gvGoodsColor.SetFocusedRowCellValue(gvGoodsColor.Columns.ColumnByFieldName("Quantity"), count);
                         // A shortage only shows a message and leaves e.Valid as it is. In that
                         // case GridValidating is not raised and dtChanges is not set.
@@ -738,6 +739,7 @@ namespace Torvoza.Eip
                             {
                                 e.ErrorText = evtArg.ErrMessage;
                                 e.Valid = false;
+                                gvGoodsColor.SetFocusedRowCellValue(gvGoodsColor.Columns.ColumnByFieldName("Quantity"), oldQty);
                             }
                             dtChanges = true;
                         }
@@ -771,7 +773,7 @@ namespace Torvoza.Eip
         /// </summary>
         private string GetColorNameByID(string colorID)
         {
-            DataRow[] r = _GoodsColorList.Select("ColorID = '" + colorID.Trim() + "'");
+            DataRow[] r = _GoodsColorList.Select("ColorID = '" + colorID.Trim().Replace("'", "''") + "'");
             if (r.Length > 0)
             {
                 return ConvertService.ConvertToString(r[0]["Color"]);
