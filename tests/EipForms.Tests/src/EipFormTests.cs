@@ -86,5 +86,27 @@ namespace EipForms.Tests
                 Assert.Contains(log.ToString().Split('\n'), l => l.StartsWith("SalesPlanSelectByID(") && l.Contains("SP01"));
             }
         }
+
+        [Fact]
+        public void NewSalesPlan_OutsideTheShopVersion_LetsTheShopBeChosen()
+        {
+            GlobalObject.UserID = "SYSTEM";
+            Regent.Generic.GlobalRegent.VersionMode = Regent.Generic.VersionMode.Fgs;
+            try
+            {
+                using (Start(new ServiceHost.HostLog()))
+                using (FormSalesPlan form = new FormSalesPlan(null))
+                {
+                    form.Show();
+                    typeof(FormSalesPlan).GetMethod("ToolbarNew_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+
+                    // The shop starts empty here and is required on save, so it must be editable.
+                    var shop = (DevExpress.XtraEditors.BaseEdit)typeof(FormSalesPlan).GetField("bteCustomer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    Assert.Equal("", shop.Text);
+                    Assert.True(shop.Enabled && !shop.Properties.ReadOnly);
+                }
+            }
+            finally { Regent.Generic.GlobalRegent.VersionMode = Regent.Generic.VersionMode.Standard; }
+        }
     }
 }
