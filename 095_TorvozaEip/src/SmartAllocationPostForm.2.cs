@@ -157,9 +157,9 @@ namespace Torvoza.Eip
                     }
                     else
                     {
-                        // Store shippers take only rows with OutStockType "1". This filter does
-                        // not use outItem.
-                        rows = dsResult.Tables["SmartAllocationExecuteResultDetail"].AsEnumerable().Where(r => r.Field<string>("OutStockType") == "1");
+                        // Store shippers take only rows with OutStockType "1" shipped by this
+                        // store (matching OutItem).
+                        rows = dsResult.Tables["SmartAllocationExecuteResultDetail"].AsEnumerable().Where(r => r.Field<string>("OutStockType") == "1" && r.Field<string>("OutItem") == outItem.OutItem);
                         foreach (DataRow row in rows)
                         {
                             string Goods_No = row.Field<string>("Goods_No");
