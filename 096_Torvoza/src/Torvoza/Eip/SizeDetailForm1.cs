@@ -531,7 +531,7 @@ namespace Torvoza.Eip
                 // Esc behaves like Cancel, including the confirmation prompt.
                 btnCancel_Click(null, null);
             }
-            else if (e.Control && e.KeyCode == Keys.A)
+            else if (e.Control && e.KeyCode == Keys.A && _ViewState > 0)
             {
                 btnAutoFullQty_Click(null, null);
             }
