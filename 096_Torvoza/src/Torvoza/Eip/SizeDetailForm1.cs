@@ -1051,6 +1051,7 @@ namespace Torvoza.Eip
                             }
                         }
                     }
+                    object oldQty = gvGoodsColor.GetFocusedRowCellValue("Quantity");
                     gvGoodsColor.SetFocusedRowCellValue(gvGoodsColor.Columns.ColumnByFieldName("Quantity"), totalQty);
 
                     // A shortage is a non-zero entry above the available figure. Negative entries
@@ -1092,6 +1093,7 @@ namespace Torvoza.Eip
                         {
                             e.ErrorText = args.ErrMessage;
                             e.Valid = false;
+                            gvGoodsColor.SetFocusedRowCellValue(gvGoodsColor.Columns.ColumnByFieldName("Quantity"), oldQty);
                         }
                         // The change flag is set only on this path, after the external check. The
                         // shortage path above leaves it unchanged.
