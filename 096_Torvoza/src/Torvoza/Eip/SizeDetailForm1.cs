@@ -1110,7 +1110,7 @@ namespace Torvoza.Eip
         {
             // The first matching row wins. A missing ID returns the COLOR_NOT_EXIST marker rather
             // than null.
-            DataRow[] rows = this._GoodsColorList.Select("ColorID = '" + colorID.Trim() + "'");
+            DataRow[] rows = this._GoodsColorList.Select("ColorID = '" + colorID.Trim().Replace("'", "''") + "'");
             if (rows.Length > 0)
             {
                 return ConvertService.ConvertToString(rows[0]["Color"]);
@@ -2082,7 +2082,7 @@ namespace Torvoza.Eip
                                 // GoodsSizeCancelDetailTable must be set, though it may be empty,
                                 // before this runs. ColorID and Long are matched untrimmed here,
                                 // unlike in IsCancelSizeCol.
-                                drsNew = _GoodsSizeCancelDetailTable.Select(string.Format("ColorID='{0}' and Long='{1}' ", dr["ColorID"], dr["Long"]));
+                                drsNew = _GoodsSizeCancelDetailTable.Select(string.Format("ColorID='{0}' and Long='{1}' ", dr["ColorID"].ToString().Replace("'", "''"), dr["Long"]));
                                 if (drsNew.Length != 0)
                                 {
                                     drSizeCancel = drsNew[0];
