@@ -595,6 +595,14 @@ namespace Torvoza.Eip
                 if (IsCancelSizeCol(fieldName, gvGoodsColor.FocusedRowHandle)
                     || gvGoodsColor.Columns[fieldName].VisibleIndex < 0)
                 {
+                    // A disabled or hidden size passes focus on to the next size, S3 to S4,
+                    // until an enabled one or the last size (kept, so Enter there goes on).
+                    GridColumn next = IsSizeCol(fieldName) ? gvGoodsColor.Columns["S" + (Convert.ToInt32(fieldName.Substring(1)) + 1)] : null;
+                    if (next != null)
+                    {
+                        gvGoodsColor.FocusedColumn = next;
+                        SetDefaultFocusedRowColumnOnFirstNoCancelSizeColumn();
+                    }
                 }
                 else
                 {
