@@ -281,6 +281,33 @@ namespace Members.Tests
         }
 
         [Fact]
+        public void TrimmingAnAllocation_KeepsTheQuantityOfALineWithinStock()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            {
+                Torvoza.Eip.CacheManager.MaxSizeCount = 1;
+                DataSet diff = new DataSet();
+                DataTable d = diff.Tables.Add();
+                foreach (string c in new[] { "Goods_No", "ColorID", "Long", "库存数$S1" }) d.Columns.Add(c);
+                d.Rows.Add("G1", "01", "", "3");
+                DataSet bill = new DataSet();
+                DataTable goods = bill.Tables.Add("SortingGoods");
+                goods.Columns.Add("SortingGoodsID"); goods.Columns.Add("Goods_no"); goods.Columns.Add("Quantity", typeof(decimal));
+                goods.Rows.Add("SG1", "G1", 5m);
+                goods.Rows.Add("SG2", "G2", 2m);
+                DataTable sizes = bill.Tables.Add("SortingDetail");
+                foreach (string c in new[] { "SortingGoodsID", "ColorID", "Long", "S1" }) sizes.Columns.Add(c);
+                sizes.Columns.Add("Quantity", typeof(int));
+                sizes.Rows.Add("SG1", "01", "", "5", 5);
+                sizes.Rows.Add("SG2", "01", "", "2", 2);
+
+                Answering(() => Torvoza.Eip.BusinessControlComm1.CheckStockOption(diff, false, false, "1", ref bill, true, "SO1"), DialogResult.Yes);
+
+                Assert.Equal(2, bill.Tables["SortingDetail"].Select("SortingGoodsID = 'SG2'").Single()["Quantity"]);
+            }
+        }
+
+        [Fact]
         public void Forms_Open()
         {
             StringWriter log = new ServiceHost.HostLog();
