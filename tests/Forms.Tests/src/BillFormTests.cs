@@ -535,6 +535,45 @@ namespace Forms.Tests
             }
         }
 
+        /// <summary>Enter in the size dialog passes over a size cancelled for the row's colour and length: S1 to S3.</summary>
+        [Fact]
+        public void EnterInTheSizeDialog_PassesOverACancelledSize()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new ApplyOutForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                EnterGoods(form, "G001");
+                DevGridView goods = Goods(form);
+                string focused = null;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "SizeDetailForm1");
+                        if (dialog == null) return;
+                        timer.Stop();
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        DataTable cancel = new DataTable();
+                        foreach (string c in new[] { "ColorID", "Long", "S2" }) cancel.Columns.Add(c);
+                        cancel.Rows.Add(sizes.GetRowCellValue(0, "ColorID"), sizes.GetRowCellValue(0, "Long"), "1");
+                        dialog.GetType().GetProperty("GoodsSizeCancelDetailTable").SetValue(dialog, cancel);
+                        sizes.FocusedRowHandle = 0;
+                        sizes.FocusedColumn = sizes.Columns["S1"];
+                        dialog.GetType().GetMethod("gvGoodsColor_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { sizes, new KeyEventArgs(Keys.Return) });
+                        focused = sizes.FocusedColumn.FieldName;
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+                }
+
+                Assert.Equal("S3", focused);
+            }
+        }
+
         /// <summary>
         /// In the size dialog, a press on the row header of the second colour (黑), Delete and Yes delete that colour's
         /// line, as the press focused its row; the first colour (白), on which the dialog opened, stays.
