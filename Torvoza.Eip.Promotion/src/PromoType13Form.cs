@@ -137,7 +137,7 @@ namespace Torvoza.Eip
             if (e.Valid == false)
                 return;
 
-            string strValue = e.Value.ToString();
+            string strValue = Convert.ToString(e.Value);
             bool isExist = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionAmount" }, strValue);
             if (isExist)
             {
