@@ -436,7 +436,7 @@ namespace Torvoza.Eip
                 Regent.Common.Utility.ShowMessage("请输入金额!", "");
                 return false;
             }
-            if (ConvertService.ConvertToInt(this.txtAmount.Text.Trim()) < 0)
+            if (ConvertService.ConvertToDecimal(this.txtAmount.Text.Trim()) < 0)
             {
                 Regent.Common.Utility.ShowMessage("金额不能为负数!", "");
                 return false;
