@@ -24,6 +24,7 @@ namespace Torvoza.Eip
         private DataRow _DataRowReturn;
         private string _Title = "";
         private DataTable _FilterTable;
+        private DataTable _FilterTableBackup;
         public string Title
         {
             get
@@ -63,6 +64,7 @@ namespace Torvoza.Eip
         #region 相关方法
         private void PromoTimeSelect_Load(object sender, EventArgs e)
         {
+            _FilterTableBackup = _FilterTable.Copy();
             BinderGridView();
         }
         private void BinderGridView()
@@ -92,12 +94,16 @@ namespace Torvoza.Eip
             // The grid is bound to this same table, so confirming hands back every added row and
             // every deletion.
             _FilterTable = (DataTable)this.gcTime.DataSource;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            // Changes already went into the bound table, so closing here does not undo them.
+            // Changes already went into the bound table, so the copy taken at load is put back.
+            _FilterTable.Clear();
+            _FilterTable.Merge(_FilterTableBackup);
+            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 
