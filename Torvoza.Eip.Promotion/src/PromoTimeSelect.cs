@@ -162,6 +162,11 @@ namespace Torvoza.Eip
         {
             // Both texts parse to today's date, so only the time of day counts. Equal or reversed
             // times, such as 09:00 to 08:30, are refused, and a slot cannot cross midnight.
+            if (string.IsNullOrEmpty(this.teBegin.Text))
+            {
+                Message = "开始时间不能为空";
+                return false;
+            }
             TimeSpan  ts = DateTime.Parse(this.teEnd.Text) - DateTime.Parse(this.teBegin.Text);
             if (ts.TotalSeconds <= 0)
             {
