@@ -30,6 +30,7 @@ namespace Torvoza.Eip
 
         private string _Title;
         private DataTable _FilterTable;
+        private DataTable _FilterTableBackup;
 
         #endregion
 
@@ -61,6 +62,7 @@ namespace Torvoza.Eip
 
         private void PromoTimeSelect_Load(object sender, EventArgs e)
         {
+            _FilterTableBackup = _FilterTable.Copy();
             BinderGridView();
         }
         private void BinderGridView()
@@ -86,11 +88,16 @@ namespace Torvoza.Eip
             // Confirming returns the bound table itself, including rows marked deleted by the
             // minus button.
             FilterTable = ((DataTable)gcTime.DataSource);
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
+            // The grid edits the caller's table, so the copy taken at load is put back.
+            _FilterTable.Clear();
+            _FilterTable.Merge(_FilterTableBackup);
+            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 
