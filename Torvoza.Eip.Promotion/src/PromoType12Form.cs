@@ -168,6 +168,7 @@ namespace Torvoza.Eip
                 }
             }
             setting.Close();
+            setting.Dispose();
             // This always returns true, so Enter in the goods-number editor is consumed even when
             // nothing is picked.
             return true;
