@@ -354,7 +354,7 @@ namespace Torvoza.Eip
                 if (name.Equals("ExchangePer", StringComparison.OrdinalIgnoreCase))
                 {
                     ((RepositoryItemBaseSpinEdit)e.RepositoryItem).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-                    ((RepositoryItemBaseSpinEdit)e.RepositoryItem).Mask.EditMask = @"\d+.?\d+";
+                    ((RepositoryItemBaseSpinEdit)e.RepositoryItem).Mask.EditMask = @"\d+(\.\d+)?";
                 }
             }
         }
