@@ -410,6 +410,7 @@ namespace Torvoza.Eip
             SelectExcelSheetForm exSheetForm = new Torvoza.Eip.SelectExcelSheetForm();
             if (exSheetForm.ShowDialog() != DialogResult.OK)
             {
+                exSheetForm.Dispose();
                 return;
             }
             fileName = fileDialog.FileName;
@@ -571,6 +572,7 @@ namespace Torvoza.Eip
                 {
                     waitingFrm.Close();
                 }
+                exSheetForm.Dispose();
             }
 
 
