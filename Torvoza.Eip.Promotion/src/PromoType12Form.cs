@@ -232,7 +232,7 @@ namespace Torvoza.Eip
         {
             if (!e.Valid) { return; }
 
-            string sValue = e.Value.ToString();
+            string sValue = Convert.ToString(e.Value);
             bool bExists = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionQuantity" }, sValue);
             if (bExists)
             {

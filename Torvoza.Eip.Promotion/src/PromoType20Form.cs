@@ -160,7 +160,7 @@ namespace Torvoza.Eip
         {
             if (!e.Valid)
                 return;
-            string NewValue = e.Value.ToString();
+            string NewValue = Convert.ToString(e.Value);
             bool result = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "VipGrade", "ConditionQuantity" },NewValue);
             if (result)
             {

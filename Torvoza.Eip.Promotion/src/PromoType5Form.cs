@@ -345,7 +345,7 @@ namespace Torvoza.Eip
                 //非法值不处理
                 return;
             }
-            string value = e.Value.ToString();
+            string value = Convert.ToString(e.Value);
             // Condition amounts must be unique across tiers. A repeat leaves the editor invalid
             // with the error text shown.
             bool IsExistsSameRecord = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionAmount" }, value);
