@@ -216,6 +216,28 @@ namespace Promo.Tests
         }
 
         [Fact]
+        public void PromoTimeSelect_Cancel_PutsBackTheSlotsAsTheyWere()
+        {
+            DataTable slots = new DataTable();
+            slots.Columns.Add("TicketRuleID");
+            slots.Columns.Add("StartTime");
+            slots.Columns.Add("EndTime");
+            slots.Rows.Add("T1", "09:00", "11:00");
+            slots.AcceptChanges();
+            using (PromoTimeSelect dlg = new PromoTimeSelect { FilterTable = slots })
+            {
+                dlg.Show();
+                Invoke(dlg, "bteMinu_Click");
+                Field<TimeEdit>(dlg, "teBegin").EditValue = DateTime.Today.AddHours(12);
+                Field<TimeEdit>(dlg, "teEnd").EditValue = DateTime.Today.AddHours(13);
+                Invoke(dlg, "bteAdd_Click");
+                Invoke(dlg, "simpleButton2_Click");
+                Assert.Equal(new[] { "09:00" }, slots.Select().Select(r => (string)r["StartTime"]).ToArray());
+                Assert.Null(slots.GetChanges());
+            }
+        }
+
+        [Fact]
         public void BaseDict_OpensOnItsDictionaryTree()
         {
             GlobalObject.UserID = "SYSTEM";
