@@ -382,6 +382,23 @@ namespace PromoForms.Tests
         }
 
         [Fact]
+        public void TheTicketPage_OfAPromotionWithoutTicketSettings_DoesNotKeepThoseOfTheLastOne()
+        {
+            DataTable settings = new DataTable();
+            settings.Columns.Add("Name");
+            settings.Columns.Add("Value");
+            settings.Rows.Add("ReturnTicketType", "1");
+            settings.Rows.Add("InputTokenCoil", "1");
+            using (PromoTicketSetting page = new PromoTicketSetting { DataSource = settings })
+            {
+                Assert.True(Field<Regent.Windows.CheckBoxRegent>(page, "chkReturnTicketType").Checked);
+                page.DataSource = settings.Clone();
+                Assert.False(Field<Regent.Windows.CheckBoxRegent>(page, "chkReturnTicketType").Checked);
+                Assert.False(Field<Regent.Windows.CheckBoxRegent>(page, "chkInputTokenCoil").Checked);
+            }
+        }
+
+        [Fact]
         public void APromotionWithoutItsQuantities_OrWithMaxPayAndGiftSortBoth_IsNotSaved()
         {
             StringWriter log = new ServiceHost.HostLog();
