@@ -394,6 +394,7 @@ namespace Torvoza.Eip
                     gvPromo.SetFocusedRowCellValue("Color", "");
                 }
                 gvPromo.SetFocusedRowCellValue("Goods_No", dt.Rows[0]["Goods_No"]);
+                e.Value = dt.Rows[0]["Goods_No"];
                 gvPromo.SetFocusedRowCellValue("Goods_Name", dt.Rows[0]["Goods_Name"]);
 
                 InitEditors(strGoodsNo);//初始化单元格的编辑器
