@@ -293,6 +293,13 @@ namespace Torvoza.Eip
                 // Goods_No is rewritten from the goods table, so the cell holds the stored form of
                 // the number rather than the typed text.
                 var table = Goods.SelectByID(goodsID).Tables["Goods"];
+                if (ConvertService.ConvertToString(gvPromo.GetFocusedRowCellValue("Goods_No")) != ConvertService.ConvertToString(table.Rows[0]["Goods_No"]))
+                {
+                    gvPromo.SetFocusedRowCellValue("Long", "");
+                    gvPromo.SetFocusedRowCellValue("ColorID", "");
+                    gvPromo.SetFocusedRowCellValue("Color", "");
+                    gvPromo.SetFocusedRowCellValue("Size", "");
+                }
                 gvPromo.SetFocusedRowCellValue("Goods_No", table.Rows[0]["Goods_No"]);
                 e.Value = table.Rows[0]["Goods_No"];
                 gvPromo.SetFocusedRowCellValue("Goods_Name", table.Rows[0]["Goods_Name"]);
