@@ -82,7 +82,7 @@ namespace Torvoza.Eip
             DataTable dtProMethod = (DataTable)dgPromo.DataSource;
 
             // An empty table fails the check, so at least one row is required.
-            if (!dtProMethod.IsHasRow())
+            if (!dtProMethod.IsHasRow() || dtProMethod.Select().Length == 0)
             {
                 return false;
             }
