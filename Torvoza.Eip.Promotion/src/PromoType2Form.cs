@@ -73,7 +73,7 @@ namespace Torvoza.Eip
         private bool CheckPromoMathod()
         {
             DataTable dtType = (DataTable)dgPromo.DataSource;
-            if (!GenericCommon.IsHasRow(dtType))
+            if (!GenericCommon.IsHasRow(dtType) || dtType.Select().Length == 0)
             {
                 return false;
             }
