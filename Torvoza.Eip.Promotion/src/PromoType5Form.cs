@@ -85,7 +85,7 @@ namespace Torvoza.Eip
             DataTable dt = (DataTable)dgPromo.DataSource;
             // A tier table that fails IsHasRow fails the check, so at least one tier is needed
             // before saving.
-            if (!dt.IsHasRow())
+            if (!dt.IsHasRow() || dt.Select().Length == 0)
             {
                 return false;
             }
