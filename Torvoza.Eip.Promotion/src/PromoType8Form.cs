@@ -57,7 +57,7 @@ namespace Torvoza.Eip
 		{
 			DataTable dt = (DataTable)dgPromo.DataSource;
 			// A missing or empty table counts as not set, so saving is refused.
-			if (!GenericCommon.IsHasRow(dt))
+			if (!GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
 			{
 				return false;
 			}
