@@ -252,7 +252,7 @@ namespace Torvoza.Eip
         {
 
             DataTable dt = (DataTable)dgPromo.DataSource;
-            if (!Torvoza.Common.GenericCommon.IsHasRow(dt))
+            if (!Torvoza.Common.GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
             {
                 return false;
             }
