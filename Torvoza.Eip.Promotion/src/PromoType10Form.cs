@@ -71,7 +71,7 @@ namespace Torvoza.Eip {
         private bool CheckPromoMathod() {
             // An empty table fails the check, so a bill needs at least one promotion row.
             DataTable dtPromo = (DataTable)dgPromo.DataSource;
-            if (!GenericCommon.IsHasRow(dtPromo)) return false;
+            if (!GenericCommon.IsHasRow(dtPromo) || dtPromo.Select().Length == 0) return false;
             decimal conditionQty = 0;
             decimal price = 0;
             foreach (DataRow dr in dtPromo.Rows) {
