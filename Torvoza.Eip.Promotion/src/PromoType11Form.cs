@@ -75,7 +75,7 @@ namespace Torvoza.Eip
         {
             DataTable dt = (DataTable)dgPromo.DataSource;
             // An empty or missing table also blocks saving.
-            if (!Torvoza.Common.GenericCommon.IsHasRow(dt))
+            if (!Torvoza.Common.GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
             {
                 return false;
             }
