@@ -179,7 +179,7 @@ namespace Torvoza.Eip
         private bool CheckPromoMathod()
         {
             DataTable dt = dgPromo.DataSource as DataTable;
-            if (!GenericCommon.IsHasRow(dt))
+            if (!GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
             {
                 return false;
             }
