@@ -86,7 +86,7 @@ namespace Torvoza.Eip
             DataTable dt = (DataTable)this.dgPromo.DataSource;
             // An unbound or empty tier table also fails the check, so at least one tier is
             // required.
-            if (!GenericCommon.IsHasRow(dt))
+            if (!GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
                 return false;
 
             decimal dConditionQuantity;
