@@ -121,7 +121,7 @@ namespace Torvoza.Eip
             // Save rule: at least one row, and every live row needs a grade and non-zero min, max,
             // discount and points; a zero in any of these counts as missing.
             DataTable dt = dgPromo.DataSource as DataTable;
-            if (!GenericCommon.IsHasRow(dt))
+            if (!GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
             {
                 return false;
             }
