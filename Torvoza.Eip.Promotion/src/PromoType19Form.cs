@@ -146,7 +146,7 @@ namespace Torvoza.Eip
         {
             DataTable dtPromoMethod = (DataTable)dgPromo.DataSource;
             // An empty grid counts as incomplete, so saving is blocked.
-            if (!GenericCommon.IsHasRow(dtPromoMethod))
+            if (!GenericCommon.IsHasRow(dtPromoMethod) || dtPromoMethod.Select().Length == 0)
             {
                 return false;
             }
