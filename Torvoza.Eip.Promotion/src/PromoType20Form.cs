@@ -109,7 +109,7 @@ namespace Torvoza.Eip
         bool CheckPromoMathod()
         {
             DataTable dtPromo = (DataTable)dgPromo.DataSource;
-            if (!GenericCommon.IsHasRow(dtPromo)) { return false;}
+            if (!GenericCommon.IsHasRow(dtPromo) || dtPromo.Select().Length == 0) { return false;}
 
             decimal ConditionQuantity=0;
             decimal Discount = 0;
