@@ -116,7 +116,7 @@ namespace Torvoza.Eip
         {
             DataTable dtData = (DataTable)dgPromo.DataSource;
             // An empty grid fails the check without showing a message.
-            if (!GenericCommon.IsHasRow(dtData))
+            if (!GenericCommon.IsHasRow(dtData) || dtData.Select().Length == 0)
             {
                 return false;
             }
