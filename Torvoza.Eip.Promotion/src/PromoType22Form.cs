@@ -61,7 +61,7 @@ namespace Torvoza.Eip
         private bool CheckPromoMathod()
         {
             var dtPromo = (DataTable)dgPromo.DataSource;
-            if (!GenericCommon.IsHasRow(dtPromo)) return false;
+            if (!GenericCommon.IsHasRow(dtPromo) || dtPromo.Select().Length == 0) return false;
             decimal conditionQuantity = 0;
             decimal spromoAmount = 0;
             foreach (DataRow dr in dtPromo.Rows)
