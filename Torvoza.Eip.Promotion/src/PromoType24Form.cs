@@ -127,7 +127,7 @@ namespace Torvoza.Eip
             DataTable dtPromo = (DataTable)dgPromo.DataSource;
            
             //不允许有空行
-            if (!GenericCommon.IsHasRow(dtPromo))
+            if (!GenericCommon.IsHasRow(dtPromo) || dtPromo.Select().Length == 0)
                 return false;
 
             //商品数据检测
