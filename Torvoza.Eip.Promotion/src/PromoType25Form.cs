@@ -221,7 +221,7 @@ namespace Torvoza.Eip
         private bool CheckPromoMathod()
         {
             DataTable dt = (DataTable)dgPromo.DataSource;
-            if (!GenericCommon.IsHasRow(dt))
+            if (!GenericCommon.IsHasRow(dt) || dt.Select().Length == 0)
             {
                 return false;
             }
