@@ -137,7 +137,7 @@ namespace Torvoza.Eip
 
             // The duplicate test runs against the ConditionQuantity column using the value of
             // whichever cell is being edited.
-            string conditionQuantity = e.Value.ToString();
+            string conditionQuantity = Convert.ToString(e.Value);
 
             bool isExists = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionQuantity" }, conditionQuantity);
             if (isExists)
