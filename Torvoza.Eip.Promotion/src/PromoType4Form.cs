@@ -122,7 +122,7 @@ namespace Torvoza.Eip
         private void gvPromo_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
             if (!e.Valid) { return; }
-            string value = e.Value.ToString();
+            string value = Convert.ToString(e.Value);
             bool flag = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionAmount" }, value);
             if (flag)
             {
