@@ -138,7 +138,7 @@ namespace Torvoza.Eip
                 return;
             }
 
-            string newValue = e.Value.ToString();
+            string newValue = Convert.ToString(e.Value);
             bool row = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionAmount" }, newValue);
             if (row)
             {
