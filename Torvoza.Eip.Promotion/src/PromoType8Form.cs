@@ -130,7 +130,7 @@ namespace Torvoza.Eip
 			{
 				return;
 			}
-			string value = e.Value.ToString();
+			string value = Convert.ToString(e.Value);
 			bool existsSameRecord = GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "ConditionQuantity" }, value);
 			if (existsSameRecord)
 			{
