@@ -314,7 +314,7 @@ namespace Torvoza.Eip
             {
                 return;
             }
-            string _value = e.Value.ToString();
+            string _value = Convert.ToString(e.Value);
 
             // The edited value is compared against the ConditionQuantity column, so two tiers
             // cannot share one quantity.
