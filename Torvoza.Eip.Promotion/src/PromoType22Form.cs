@@ -105,7 +105,7 @@ namespace Torvoza.Eip
         private void gvPromo_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
             if (e.Valid == false) return;
-            string columnValue = e.Value.ToString();
+            string columnValue = Convert.ToString(e.Value);
             bool isExistsSameRecord = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionQuantity" }, columnValue);
             if (isExistsSameRecord)
             {
