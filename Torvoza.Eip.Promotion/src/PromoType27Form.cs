@@ -824,7 +824,7 @@ namespace Torvoza.Eip
                 DataTable dtOut = dtImport.Clone();
                 //查出重复的行
                 var query = from g in dtImport.AsEnumerable()
-                            group g by new { t1 = g.Field<string>("Goods_No"), t2 = g.Field<string>("ColorID"), t3 = g.Field<string>("Long"), t4 = g.Field<string>("Size") } into m
+                            group g by new { t1 = (g.Field<string>("Goods_No") ?? "").Trim(), t2 = (g.Field<string>("ColorID") ?? "").Trim(), t3 = (g.Field<string>("Long") ?? "").Trim(), t4 = (g.Field<string>("Size") ?? "").Trim() } into m
                             select new { m.Key.t1, m.Key.t2, m.Key.t3, m.Key.t4, RowCount = m.Count() };
                 var query2 = from c in query
                              where c.RowCount > 1
@@ -832,7 +832,7 @@ namespace Torvoza.Eip
                 var query3 = query2.ToList();
                 foreach (var item in query3)
                 {
-                    DataRow[] rows = dtImport.Select("Goods_No = '"+ item.t1 + "' AND ColorID = '" + item.t2 + "' AND Long = '" + item.t3 + "' AND Size = '" + item.t4 + "'");
+                    DataRow[] rows = dtImport.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && (x.Field<string>("Goods_No") ?? "").Trim() == item.t1 && (x.Field<string>("ColorID") ?? "").Trim() == item.t2 && (x.Field<string>("Long") ?? "").Trim() == item.t3 && (x.Field<string>("Size") ?? "").Trim() == item.t4).ToArray();
                     foreach (var row in rows)
                     {
                         dtOut.Rows.Add(row.ItemArray);
@@ -854,6 +854,10 @@ namespace Torvoza.Eip
 
                 //输入的货号不可重复
                 DataTable dtDistinct = dtImport.DefaultView.ToTable(true, new string[] { "Goods_No", "ColorID", "Long", "Size" });
+                foreach (DataRow row in dtDistinct.Rows)
+                {
+                    row.ItemArray = row.ItemArray.Select(v => v is string ? ((string)v).Trim() : v).ToArray();
+                }
                 //汇总选择的货号，成dt
                 DataTable dtGoodsQuery = Goods.Select(string.Empty, "",dtDistinct, "Goods_No,Goods.Goods_name,Long,vGoodsColor.ColorID,vGoodsColor.Color,Size,Goods.UnitPrice");
                 //筛选出重复的值, 保存在dtGoodsFilterInCurrentForm
@@ -899,15 +903,15 @@ namespace Torvoza.Eip
                     }
                     // Imported SKUs with no match among the goods found. DataRowComparer.Default
                     // compares the four values in column order, so both tables must keep the same
-                    // column order, and the goods side is trimmed before comparing.
+                    // column order, and both sides are trimmed before comparing.
                     var xxx = dtDistinct.AsEnumerable().Except(dtGoodsDiff.AsEnumerable(),DataRowComparer.Default).ToList();
                     foreach (var item in xxx)
                     {
                         // ItemArray follows dtDistinct's column order (Goods_No, ColorID, Long,
                         // Size), so index 1 is ColorID and index 2 is Long.
-                        DataRow[] rows = dtImport.Select("Goods_No = '" + item.ItemArray[0].ToString().Trim() 
-                            + "' AND Long = '" + item.ItemArray[2].ToString().Trim() 
-                            + "' AND ColorID = '" + item.ItemArray[1].ToString() + "' AND Size = '" + item.ItemArray[3].ToString().Trim()+ "'");
+                        DataRow[] rows = dtImport.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && (x.Field<string>("Goods_No") ?? "").Trim() == item.ItemArray[0].ToString()
+                            && (x.Field<string>("Long") ?? "").Trim() == item.ItemArray[2].ToString()
+                            && (x.Field<string>("ColorID") ?? "").Trim() == item.ItemArray[1].ToString() && (x.Field<string>("Size") ?? "").Trim() == item.ItemArray[3].ToString()).ToArray();
                         foreach (var row in rows)
                         {
                             dtInputGoodsNo.Rows.Add(row.ItemArray);
@@ -989,6 +993,7 @@ namespace Torvoza.Eip
                     #endregion
                 }
             }
+            frmImport.Dispose();
         }
         #endregion
 
