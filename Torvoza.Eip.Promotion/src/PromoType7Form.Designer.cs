@@ -1138,14 +1138,14 @@ namespace Torvoza.Eip
                 DataTable dtTmp = dtExcel.Clone(); //去重的数据
 
                 var cntList = (from g in dtExcel.AsEnumerable()
-                               group g by new { GoodsNo = g.Field<string>("Goods_No") } into m
+                               group g by new { GoodsNo = (g.Field<string>("Goods_No") ?? "").Trim() } into m
                                select new { Goods_No = m.Key.GoodsNo, RowCount = m.Count() } into c
                                where c.RowCount > 1
                                select c).ToList();
 
                 foreach (var item in cntList)
                 {
-                    DataRow[] drArr = dtExcel.Select("Goods_No = '" + item.Goods_No + "'");
+                    DataRow[] drArr = dtExcel.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && (x.Field<string>("Goods_No") ?? "").Trim() == item.Goods_No).ToArray();
                     foreach (DataRow dr in drArr)
                     {
                         dtTmp.Rows.Add(dr.ItemArray);
@@ -1184,7 +1184,7 @@ namespace Torvoza.Eip
 
                 foreach (string differenceString in dtDifference)
                 {
-                    DataRow[] dr = dtExcel.Select("Goods_No = '" + differenceString + "'");
+                    DataRow[] dr = dtExcel.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && (x.Field<string>("Goods_No") ?? "").Trim() == differenceString).ToArray();
                     foreach (var item in dr)
                     {
                         dtExcelCopy.Rows.Add(item.ItemArray);
