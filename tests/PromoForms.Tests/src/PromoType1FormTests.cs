@@ -419,5 +419,32 @@ namespace PromoForms.Tests
                 Assert.Null(SaveCall(log));
             }
         }
+
+        /// <summary>
+        /// A stored promotion whose every method row was deleted, or whose 最高支付 and 逐次买高送低 are both ticked as
+        /// "1" (the value SetBillData stores for the gift sort), is not saved.
+        /// </summary>
+        [Fact]
+        public void TheStoredPromotion_WithItsMethodRowsDeleted_OrBothOptionsStoredAsOne_IsNotSaved()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (Start(log))
+            using (PromoType1Form form = new PromoType1Form())
+            {
+                form.BillID = "SP000001";
+                form.Show();
+                typeof(PromoMainForm).GetMethod("SetEditStatus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Torvoza.Controls.FormBill.EditStatus.Modify });
+                DataTable method = (DataTable)Field<GridControl>(form, "dgPromo").DataSource;
+                method.Rows[0].Delete();
+                Assert.Equal(new[] { "数据检查" }, AnsweringMessages(() => Click(form, "ToolbarSave_Click")));
+                Assert.Null(SaveCall(log));
+
+                method.RejectChanges();
+                DataTable options = (DataTable)Field<GridControl>(form, "dgOptions").DataSource;
+                foreach (DataRow option in options.Select("Name IN ('MaxPay', 'PriceGiftSortType')")) option["Value"] = "1";
+                Assert.Equal(new[] { "数据检查" }, AnsweringMessages(() => Click(form, "ToolbarSave_Click")));
+                Assert.Null(SaveCall(log));
+            }
+        }
     }
 }
