@@ -549,8 +549,8 @@ namespace Torvoza.Eip
 
                     int rows = 0; //Excel总行数
                     // This is the count of rows NPOI reports, not the number of filled rows. For
-                    // example, FirstRowNum 0 and LastRowNum 9 give 10, so rows 1 to 9 are visited.
-                    rows = sheet.LastRowNum - sheet.FirstRowNum + 1;
+                    // example, LastRowNum 9 gives 10, so rows 1 to 9 are visited.
+                    rows = sheet.LastRowNum + 1;
                     DataRow temp_dr = null;
 
                     // Row 0 is the header row and is never read as a goods code.

@@ -417,7 +417,7 @@ namespace Torvoza.Eip
                 workbook = WorkbookFactory.Create(refinfo);
                 ISheet sheet = workbook.GetSheetAt(0);
                 int SheetCellLength = 0;
-                SheetCellLength = sheet.LastRowNum - sheet.FirstRowNum + 1;
+                SheetCellLength = sheet.LastRowNum + 1;
                 DataRow dr = null;
                 //读第0个活页，从第2行开始读，第一行为excel附带，无实际意义  
                 for (int j = 1; j < SheetCellLength; j++)

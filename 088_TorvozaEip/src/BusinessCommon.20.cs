@@ -56,7 +56,7 @@ namespace Torvoza.Eip
                     ISheet sheet = hssfworkbook.GetSheetAt(0);
                     //总行数 
                     int rowCount = 0;
-                    rowCount = sheet.LastRowNum - sheet.FirstRowNum + 1;
+                    rowCount = sheet.LastRowNum + 1;
                     f.ProgressBarLength = sheet.LastRowNum - 1;
                     DataTable dtSource = new DataTable();
                     DataSet dsSource = new DataSet();
@@ -99,8 +99,7 @@ namespace Torvoza.Eip
                         string strMNo = "";
                         string strBarCode = "";
                         decimal intQty = 0.0M ;
-                        // Starts at 1 to skip the header row. rowCount counts from FirstRowNum, so
-                        // when the sheet starts at row 0 the last index read is LastRowNum.
+                        // Starts at 1 to skip the header row; the last index read is LastRowNum.
                         for (int row = 1; row < rowCount; row++)                        
                         {
                             // A row is skipped when both its box-number cell and its barcode

@@ -380,9 +380,9 @@ namespace Torvoza.Eip
                     //根据sheetname获取工作表，我们这里获取第一个工作表
                     ISheet workSheet = wb.GetSheetAt(0);
                     int rowNum = 0;
-                    // The row count spans the first to last used row, so the data loop from index
-                    // 1 covers every row after the header when the sheet starts at row 0.
-                    rowNum = (workSheet.LastRowNum - workSheet.FirstRowNum + 1);
+                    // The row count runs to the last used row, so the data loop from index 1 covers
+                    // every row after the header.
+                    rowNum = (workSheet.LastRowNum + 1);
                     fm.ProgressBarLength = (workSheet.LastRowNum - 1);
                     #region 自定义结构，DT增加必要字段.
 
