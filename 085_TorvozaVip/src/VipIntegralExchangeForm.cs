@@ -515,7 +515,7 @@ namespace Torvoza.Vip
 
                     // Row 0 is skipped as the header. A row whose first cell reads 卡号 is also
                     // skipped, so a repeated header line further down is ignored.
-                    int iCount = sheet.LastRowNum - sheet.FirstRowNum + 1;
+                    int iCount = sheet.LastRowNum;
 
                     #region 获得数据
                     for (int i = 1; i <= iCount; i++)
