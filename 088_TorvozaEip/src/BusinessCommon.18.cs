@@ -20,9 +20,9 @@ namespace Torvoza.Eip
         public static void InitButtonItemPrint(string moduleID, Dictionary<string, ItemClickEventHandler> DictTemplet, Torvoza.Controls.ToolbarManager _BarManager, ItemClickEventHandler printClickEvent, ItemClickEventHandler mangerClickEvent)
         {
             PopupMenu popupMenu1 = (PopupMenu)((BarButtonItem)_BarManager.GetBarItem(Torvoza.Controls.ToolbarItems.设计输出)).DropDownControl;
-            popupMenu1.ItemLinks.Clear();
             if (popupMenu1 != null)
             {
+                popupMenu1.ItemLinks.Clear();
                 DataTable dt = GetTemplateData(moduleID);
                 DataView view = dt.DefaultView;
                 view.Sort = "OrderIndex ASC";
