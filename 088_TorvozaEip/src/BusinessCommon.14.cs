@@ -630,17 +630,10 @@ namespace Torvoza.Eip
                     dt.Merge(temp_dt.DefaultView.ToTable(true, new string[] { "Goods_No", "Goods_Name" }));
                     file.Close();
                 }
-                // FileMode.OpenOrCreate below does not truncate an existing file. For an XSSF
-                // workbook the file is deleted first, so the write starts from an empty file.
-                if (File.Exists(fileName) && hssfworkbook is XSSFWorkbook)
-                {
-                    File.Delete(fileName);
-                }
-
                 // The workbook, including the column B marks, is written back over the file the
-                // user picked. The file must therefore stay writable and must not be open in
-                // another program.
-                using (FileStream file = System.IO.File.Open(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                // user picked, which is cut down first. The file must therefore stay writable and
+                // must not be open in another program.
+                using (FileStream file = System.IO.File.Open(fileName, FileMode.Create, FileAccess.ReadWrite))
                 {
                     hssfworkbook.Write(file);
                     file.Close();

@@ -686,8 +686,8 @@ namespace Torvoza.Eip
 
 
             }
-            // The workbook is written back over the same file.
-            using (System.IO.Stream stm = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Write))
+            // The workbook is written back over the same file, which is cut down first.
+            using (System.IO.Stream stm = new System.IO.FileStream(fileName, System.IO.FileMode.Create, System.IO.FileAccess.Write))
             {
                 workbook.Write(stm);
             }
