@@ -370,9 +370,8 @@ namespace Torvoza.Eip
 
             try
             {
-                // The file is opened for read and write with OpenOrCreate, so a missing path
-                // creates an empty file, which the workbook factory will then fail to parse.
-                using (FileStream file = System.IO.File.Open(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                // The file is opened for reading only and may be held open by another program.
+                using (FileStream file = System.IO.File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     wb = WorkbookFactory.Create(file);
                     fm.Show();
