@@ -354,6 +354,7 @@ namespace Torvoza.Eip
 
                         BillGetDataByPmScan(dtGoodsDetail, dtSizeDetail, AddGoodsInfoForDataRow(drPmDetail, customerID), billID,
                             billIDField, goodsDetailIDField, ref drGoodsDetail, ref drSizeDetail, ref isNewGoods);
+                        UpdateBillGoodsByPmCartonQt(dtGoodsDetail, dtSizeDetail, goodsDetailIDField, 0, ConvertService.ConvertToInt(drPmDetail["CartonQt"]) - 1, drOldPmDetail, drPmDetail);
                         // The refresh callback and the empty-row check only run when a whole new
                         // goods row was created. A -3 result only adds a size row, so they are not
                         // needed.
@@ -370,7 +371,8 @@ namespace Torvoza.Eip
                     if (CheckPmDetailRowIsValid(drPmDetail))
                     {
                         int newCartonQt = ConvertService.ConvertToInt(newValue);
-                        if (dtGoodsDetail.Select(string.Format("Goods_No = '{0}'", ConvertService.ConvertToString(drPmDetail["Goods_No"]))).Length == 0)
+                        if (dtGoodsDetail.Select(string.Format("Goods_No = '{0}'", ConvertService.ConvertToString(drPmDetail["Goods_No"]))).Length == 0
+                            || CheckPmDetailRowIsValidAndBillExists(dtGoodsDetail, dtSizeDetail, goodsDetailIDField, drPmDetail) == -3)
                         {
                             //如果修改后bill中没有该款号商品，则先新增一个款号
                             newCartonQt = newCartonQt - 1;
@@ -456,6 +458,7 @@ namespace Torvoza.Eip
 
                         BillGetDataByPmScan(dtGoodsDetail, dtSizeDetail, AddGoodsInfoForDataRow(drPmDetail, customerID), billID,
                             billIDField, goodsDetailIDField, ref drGoodsDetail, ref drSizeDetail, ref isNewGoods);
+                        UpdateBillGoodsByPmCartonQtIsAllowNegative(dtGoodsDetail, dtSizeDetail, goodsDetailIDField, 0, ConvertService.ConvertToInt(drPmDetail["CartonQt"]) - 1, drOldPmDetail, drPmDetail);
                         // The refresh callback and the empty-row check only run when a whole new
                         // goods row was created. A -3 result only adds a size row, so they are not
                         // needed.
@@ -472,7 +475,8 @@ namespace Torvoza.Eip
                     if (CheckPmDetailRowIsValid(drPmDetail))
                     {
                         int newCartonQt = ConvertService.ConvertToInt(newValue);
-                        if (dtGoodsDetail.Select(string.Format("Goods_No = '{0}'", ConvertService.ConvertToString(drPmDetail["Goods_No"]))).Length == 0)
+                        if (dtGoodsDetail.Select(string.Format("Goods_No = '{0}'", ConvertService.ConvertToString(drPmDetail["Goods_No"]))).Length == 0
+                            || CheckPmDetailRowIsValidAndBillExists(dtGoodsDetail, dtSizeDetail, goodsDetailIDField, drPmDetail) == -3)
                         {
                             //如果修改后bill中没有该款号商品，则先新增一个款号
                             newCartonQt = newCartonQt - 1;
