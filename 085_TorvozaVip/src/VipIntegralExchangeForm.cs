@@ -411,10 +411,10 @@ namespace Torvoza.Vip
                 }
                 VipIntegralExchange.DeleteByTokenCoilID(bteTokenCoilID.Text, GlobalObject.UserID);
                 BusinessCommon.DeleteListRow(devGridView1, BILLID, bteTokenCoilID.Text);
-                // Reloads from the grid's focused row after the deleted row is removed. If no rows
-                // remain, the detail is cleared.
-                ShowData("");
+                // The log names the deleted voucher before the detail reloads from the grid's
+                // focused row. If no rows remain, the detail is cleared.
                 BusinessCommon.RecordOperateLogData(0, "", this.Text, "删除", bteTokenCoilID.Text.Trim(), "");
+                ShowData("");
             }
         }
         private void ToolbarCancel_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
