@@ -475,6 +475,7 @@ namespace Torvoza.Vip
                     DataSet dsFill = new DataSet();
                     dsFill.Tables.Add(dt);
                     _DsMain = dsFill;
+                    SetDataBinding();
                 }
                 // Clone copies only the columns. The extra Index column stores the sheet row
                 // number of each imported row, so server errors can be written back to the right
