@@ -538,7 +538,7 @@ namespace Torvoza.Vip
                         // An empty date cell becomes DateTime.MinValue, and an empty amount cell
                         // becomes 0. The checks below treat both as missing.
                         DateTime ExchangeDate = dataRow.GetCell(1) == null ? DateTime.MinValue : ConvertService.ConvertToDateTime(dataRow.GetCell(1).DateCellValue);
-                        decimal Amount = dataRow.GetCell(2) == null ? 0 : ConvertService.ConvertToInt(dataRow.GetCell(2).NumericCellValue);
+                        decimal Amount = dataRow.GetCell(2) == null ? 0 : ConvertService.ConvertToDecimal(dataRow.GetCell(2).NumericCellValue);
                         string TokenCoilID = ConvertService.ConvertToString(dataRow.GetCell(3));
                         bool Posted = ConvertService.ConvertToBool(dataRow.GetCell(4));
                         string PostUser = ConvertService.ConvertToString(dataRow.GetCell(5));
