@@ -148,6 +148,24 @@ namespace Dict.Tests
         }
 
         /// <summary>
+        /// A dictionary whose text column comes without a length limit (MaxLength -1, as a server's filled table) is saved:
+        /// the row check measures a value only against a limit that is set.
+        /// </summary>
+        [Fact]
+        public void ADictionaryWithoutColumnLengths_IsSaved()
+        {
+            WithDictionary("DictCardType", (form, log) =>
+            {
+                Item(form, "编辑").PerformClick();
+                DataTable types = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dgBase").DataSource;
+                types.Columns["CardType"].MaxLength = -1;
+                types.Select("CardType = '年卡'")[0]["UseDays"] = 366;
+                Answering(() => Item(form, "保存").PerformClick());
+                Assert.Contains("<CardType>年卡</CardType> <UseDays>366</UseDays>", log.ToString().Split('\n').Single(l => l.StartsWith("SaveDataSet(")));
+            });
+        }
+
+        /// <summary>
         /// After a save whose days editor was still open, 编辑, one click on 月卡 (the last row) and Down add a row: the editor's
         /// end left the keyboard focus on no window, and the click gave it back to the grid.
         /// </summary>
