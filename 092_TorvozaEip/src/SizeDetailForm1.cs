@@ -1781,6 +1781,12 @@ namespace Torvoza.Eip
                                 }
                                 
                             }
+                            int rowTotal = 0;
+                            foreach (DataColumn dc in dt.Columns)
+                            {
+                                if (IsSizeCol(dc.ColumnName)) rowTotal += dr[dc].ConvertToInt();
+                            }
+                            if (dr["Quantity"].ConvertToInt() != rowTotal) dr["Quantity"] = rowTotal;
                         }
                     }
                 }
