@@ -574,6 +574,42 @@ namespace Forms.Tests
             }
         }
 
+        /// <summary>Auto-fill after 3 in 白's S fills both colours' other sizes and sets each row's subtotal: 黑 3+3+3.</summary>
+        [Fact]
+        public void AutoFillInTheSizeDialog_SetsEachRowsSubtotal()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Form form = new ApplyOutForm())
+            {
+                form.Show();
+                Click(form, "新增");
+                EnterGoods(form, "G001");
+                DevGridView goods = Goods(form);
+                object subtotal = null;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "SizeDetailForm1");
+                        if (dialog == null) return;
+                        timer.Stop();
+                        var sizes = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.GetType().GetField("gvGoodsColor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        sizes.FocusedRowHandle = 0;
+                        sizes.FocusedColumn = sizes.Columns["S1"];
+                        sizes.SetRowCellValue(0, "S1", 3);
+                        dialog.GetType().GetMethod("btnAutoFullQty_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, null });
+                        subtotal = sizes.GetRowCellValue(1, "Quantity");
+                        dialog.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    goods.FocusedColumn = goods.Columns["Quantity"];
+                    BusinessCommon.BillGoodsDetailKeyDown(goods, new KeyEventArgs(Keys.Return));
+                }
+
+                Assert.Equal("9", Convert.ToString(subtotal));
+            }
+        }
+
         /// <summary>
         /// In the size dialog, a press on the row header of the second colour (黑), Delete and Yes delete that colour's
         /// line, as the press focused its row; the first colour (白), on which the dialog opened, stays.
