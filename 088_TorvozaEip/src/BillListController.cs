@@ -43,8 +43,6 @@ namespace Torvoza.Eip
         /// </summary>
         public ReportService ReportService { get; set; }
 
-        private readonly BackgroundWorker exportWorker = new BackgroundWorker();
-
         private ReportControl _ReportControl;
         /// <summary>
         /// 报表控件
@@ -147,7 +145,6 @@ namespace Torvoza.Eip
         public BillListController()
         {
             IsAddSelectField = false;
-            exportWorker.DoWork += exportWorker_DoWork;
             ReportService = Service.GetReportService(false);
 
             // The designer has no option cache, so the KS2 option is read only at run time and
@@ -548,19 +545,10 @@ namespace Torvoza.Eip
 
         private void MenuExport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // RunWorkerAsync throws if an export is still running; the worker posts Export to the
-            // UI thread.
-            exportWorker.RunWorkerAsync();
-        }
-
-        private void exportWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
             // The checkbox column is left out of the export; the name is given in lower case.
-            ((System.Windows.Forms.Form)Bill).BeginInvoke(new MethodInvoker(() =>
-            {
-                ReportControl.ExportExcludeField = new List<string> { FIELDNAME_SELECT.ToLower() };
-                ReportControl.Export();
-            }));
+            // Export runs on the UI thread, as it reads the grid and opens a dialog.
+            ReportControl.ExportExcludeField = new List<string> { FIELDNAME_SELECT.ToLower() };
+            ReportControl.Export();
         }
 
         private void ReportControl1_ShowFilterPopupListBox(object sender, FilterPopupListBoxEventArgs e)
