@@ -78,13 +78,6 @@ namespace Torvoza.Kingshop.RetailOrder
                 DataRow[] drCheckRow = _DsMain.Tables["KS2_RetailOrderGoods"].Select(filterExpression);
                 if (drCheckRow.Length > 0 && !che_IsGiftGoods.Checked)
                 {
-                    if (che_IsGiftGoods.Checked)
-                    {
-
-                        // Gift scans do not merge, so this reorder is not reached. The filter above
-                        // only admits DiscountPrice > 0, so every row here sorts the same anyway.
-                        drCheckRow = drCheckRow.OrderBy(s => ConvertService.ConvertToDecimal(s["DiscountPrice"]) == 0 ? 0 : 1).ToArray();
-                    }
                     // Quantities are added as Int32. Both cells must hold integers, or
                     // Convert.ToInt32 throws and the catch below shows the message.
                     drCheckRow[0]["Quantity"] = Convert.ToInt32(drTemp["Quantity"]) + Convert.ToInt32(drCheckRow[0]["Quantity"]);
