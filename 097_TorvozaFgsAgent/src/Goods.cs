@@ -106,10 +106,7 @@ namespace Torvoza.Fgs.Agent
             byte[] dataFrame = null;
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                // A copy is added, so the caller's table stays free of ds.
-                ds.Tables.Add(dtGoods.Copy());
-                dataFrame = ZIP.CompressDS(ds);
+                dataFrame = ZipService.CompressFromDataTable(dtGoods);
             }
 
             // dataFrame stays null when dtGoods is null, so the server falls back to goods_No and

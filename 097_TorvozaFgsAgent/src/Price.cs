@@ -28,21 +28,14 @@ namespace Torvoza.Fgs.Agent
             byte[] byteDataSetGoods = null;
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                // A DataTable can belong to only one DataSet at a time, so a copy is added and the
-                // caller's dtGoods stays free of the temporary DataSet.
-                ds.Tables.Add(dtGoods.Copy());
-                byteDataSetGoods = ZIP.CompressDS(ds);
+                byteDataSetGoods = ZipService.CompressFromDataTable(dtGoods);
             }
 
 
             byte[] byteDataSetCustomers = null;
             if (dtCustomer != null)
             {
-                DataSet ds = new DataSet();
-                // The customer table is copied the same way.
-                ds.Tables.Add(dtCustomer.Copy());
-                byteDataSetCustomers = ZIP.CompressDS(ds);
+                byteDataSetCustomers = ZipService.CompressFromDataTable(dtCustomer);
             }
 
 
@@ -81,9 +74,7 @@ namespace Torvoza.Fgs.Agent
             byte[] byteDataSetGoods = null;
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                ds.Tables.Add(dtGoods.Copy());
-                byteDataSetGoods = ZIP.CompressDS(ds);
+                byteDataSetGoods = ZipService.CompressFromDataTable(dtGoods);
             }
 
 		
