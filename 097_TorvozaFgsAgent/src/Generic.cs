@@ -1286,8 +1286,6 @@ namespace Torvoza.Fgs.Agent
 
             if (dtReportData != null && dtReportData.DataSet != dsSourceData)
             {
-                if (dtReportData.DataSet != null)
-                    dtReportData.DataSet.Tables.Remove(dtReportData);
                 dsSourceData.Tables.Add(dtReportData);
             }
             if (!string.IsNullOrEmpty(pageTableName))

@@ -163,8 +163,6 @@ namespace Torvoza.Fgs.Agent
             //把ReportData移动都DataSet
             if (dtRet != null && dtRet.DataSet != dsReportData)
             {
-                if (dtRet.DataSet != null)
-                    dtRet.DataSet.Tables.Remove(dtRet);
                 dsReportData.Tables.Add(dtRet);
             }
 

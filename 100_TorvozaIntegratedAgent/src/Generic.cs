@@ -1336,10 +1336,6 @@ namespace Torvoza.Integrated.Agent
             //合并原始的进来的数据
             if (queryTable != null && queryTable.DataSet != dsSourceData)
             {
-                // A table can belong to only one set, so it is removed from the page set before
-                // being added to the caller's set.
-                if (queryTable.DataSet != null)
-                    queryTable.DataSet.Tables.Remove(queryTable);
                 // Adds the merged table to the caller's set only when it came from a fetched page.
                 dsSourceData.Tables.Add(queryTable);
             }
