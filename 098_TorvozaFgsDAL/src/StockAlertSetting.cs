@@ -479,20 +479,17 @@ namespace Torvoza.Fgs.DAL
 	                    string ColorID = ConvertService.ConvertToString(dr["ColorID"]).Trim();
 	                    string Long = ConvertService.ConvertToString(dr["Long"]).Trim();
 	                    string Size = ConvertService.ConvertToString(dr["Size"]).Trim();
-	                    int LowerLimit = ConvertService.ConvertToInt(dr["LowerLimit"]);
-	            
-	                    int UpperLimit = ConvertService.ConvertToInt(dr["UpperLimit"]);
                     // With an ID, the row is being edited and is left out of its own duplicate
                     // check.
                     string idWhere = string.IsNullOrWhiteSpace(ID) ? string.Empty : " AND [ID] <> @ID ";
                     if (AlertMode == "0")
-	                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID AND [Long] = @Long AND [Size] = @Size{2}", LowerLimit, UpperLimit, idWhere);
+	                        strWhere = "WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID AND [Long] = @Long AND [Size] = @Size" + idWhere;
                     else if (AlertMode == "1")
-	                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID{2}", LowerLimit, UpperLimit, idWhere);
+	                        strWhere = "WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no AND [ColorID] = @ColorID" + idWhere;
                     else if (AlertMode == "2")
-                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no{2}", LowerLimit, UpperLimit, idWhere);
+                        strWhere = "WHERE [ChannelID] = @ChannelID AND [Goods_no] = @Goods_no" + idWhere;
                     else
-                        strWhere = string.Format("WHERE [ChannelID] = @ChannelID{2}", LowerLimit, UpperLimit, idWhere);
+                        strWhere = "WHERE [ChannelID] = @ChannelID" + idWhere;
                     command.Length = 0;
                 command.AppendLine("SELECT COUNT(1)");
                 command.AppendLine("FROM [StockAlertSetting] ");
