@@ -275,7 +275,6 @@ namespace Torvoza.Kingshop.NewDal
         string _kS_CustomerID = "";
         bool KS_GiftGoodsAllowAloneDelivery = true;
         KS2_Commons ks2_Commons = new KS2_Commons();
-        public Dictionary<string, int> _dicCustomerThisDistributionQuantity = new Dictionary<string, int>();//记录每个店铺订单上限数量，每成功配货一单，需要减1
 
         /// <summary>
         /// 订单配货构造函数
@@ -1028,18 +1027,9 @@ namespace Torvoza.Kingshop.NewDal
             {
                 if (os.StockType == 1)
                 {
-                    // Only stores count against the daily cap. The local tally in
-                    // _dicCustomerThisDistributionQuantity records the orders dispatched in this run.
+                    // Only stores count against the daily cap.
                     Stock allStock = allStockList.FirstOrDefault(m => m.StockID == os.StockID);
                     if (allStock != null) allStock.DailySurplusOrderQty--;
-                    if (this._dicCustomerThisDistributionQuantity.ContainsKey(os.StockID))
-                    {
-                        this._dicCustomerThisDistributionQuantity[os.StockID] += 1;
-                    }
-                    else
-                    {
-                        this._dicCustomerThisDistributionQuantity.Add(os.StockID, 1);
-                    }
                 }
             }
         }
