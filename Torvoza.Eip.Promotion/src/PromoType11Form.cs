@@ -127,7 +127,7 @@ namespace Torvoza.Eip
                 return;
             }
             string value = ConvertService.ConvertToString(e.Value);
-            bool isExists = Torvoza.Common.GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "PaymentID" }, value.Trim().Split(new char[] { '：' })[0].Trim());
+            bool isExists = Torvoza.Common.GenericCommon.GridViewIsExistsSameRecord(gvPromo, new string[] { "PaymentID" }, Torvoza.Common.GenericCommon.SplitID(value, "："));
             if (isExists)
             {
                 e.Valid = false;

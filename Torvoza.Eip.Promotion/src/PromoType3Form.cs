@@ -105,7 +105,7 @@ namespace Torvoza.Eip
         {
             DataTable dtMestod = this.dgPromo.DataSource as DataTable;
             // An empty grid fails too, so at least one rule row is required before saving.
-            if (!GenericCommon.IsHasRow(dtMestod))
+            if (!GenericCommon.IsHasRow(dtMestod) || dtMestod.Select().Length == 0)
             {
                 return false;
             }
@@ -113,7 +113,6 @@ namespace Torvoza.Eip
             {
                 decimal ConditionAmount = 0;
                 decimal SPromoQuantity = 0;
-                bool hasRule = false;
              
 
                 foreach (DataRow drow in dtMestod.Rows)
@@ -124,7 +123,6 @@ namespace Torvoza.Eip
                     {
                         continue;
                     }
-                    hasRule = true;
                     ConditionAmount = ConvertService.ConvertToDecimal(drow["ConditionAmount"]);
                     SPromoQuantity = ConvertService.ConvertToDecimal(drow["SPromoQuantity"]);
 
@@ -136,7 +134,7 @@ namespace Torvoza.Eip
                         return false;
                     }
                 }
-                return hasRule;
+                return true;
             }
         }
         #endregion
