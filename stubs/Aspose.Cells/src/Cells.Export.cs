@@ -11,7 +11,7 @@ namespace Aspose.Cells
         public int MaxColumn => MaxDataColumn;
 
         /// <summary>The index of the last row that holds a cell, -1 for an empty sheet.</summary>
-        public int MaxDataRow => sheet.PhysicalNumberOfRows == 0 ? -1 : sheet.LastRowNum;
+        public int MaxDataRow => Rows.Count - 1;
 
         /// <summary>The range's values; with exportColumnName its first row gives the columns' names.</summary>
         public DataTable ExportDataTable(int firstRow, int firstColumn, int totalRows, int totalColumns, bool exportColumnName)
