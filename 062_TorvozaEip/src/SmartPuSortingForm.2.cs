@@ -409,7 +409,7 @@ namespace Torvoza.Eip
             foreach (DataRow dr in dtDetailHorz.Rows)
             {
                 string selectString = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}' AND ItemKey = 'BalancePrice'",
-                                dr["Goods_No"].ToString(), dr["ColorID"].ToString(), dr["Long"].ToString(), dr["Size"].ToString());
+                                dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Size"]);
                 decimal drPrice;
                 drPrice = default(decimal);
                 DataRow drOtherInfoHorz = GenericCommon.GetDataRowByDataTableSelect((DataTable)dgOtherInfoHorz.DataSource, selectString);

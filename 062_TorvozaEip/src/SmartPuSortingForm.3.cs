@@ -280,7 +280,7 @@ namespace Torvoza.Eip
                         // The price comes from the BalancePrice row of the other-info grid for the
                         // same goods, colour, length and size, read from that channel's column.
                         string filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}' AND ItemKey = 'BalancePrice'",
-                            row["Goods_No"].ToString(), row["ColorID"].ToString(), row["Long"].ToString(), row["Size"].ToString());
+                            row["Goods_No"], row["ColorID"], row["Long"], row["Size"]);
                         decimal price = 0;
                         var priceRow = GenericCommon.GetDataRowByDataTableSelect(dgOtherInfoHorz.DataSource as DataTable, filterStr);
                         // When no price row exists, the price stays 0, so the quantity still
@@ -368,10 +368,10 @@ namespace Torvoza.Eip
                 // Usable stock for the list layout is looked up per goods, colour, length and
                 // channel on the UsableStock row, in the column for the focused size.
                 var filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'",
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Customer_ID")));
+                            gvDetail.GetFocusedRowCellValue("Goods_No"),
+                            gvDetail.GetFocusedRowCellValue("ColorID"),
+                            gvDetail.GetFocusedRowCellValue("Long"),
+                            gvDetail.GetFocusedRowCellValue("Customer_ID"));
                 var selectedRow = GenericCommon.GetDataRowByDataTableSelect(dgOtherInfo.DataSource as DataTable, filterStr);
                 // The cap is the remaining usable stock plus the old cell value. For example,
                 // remaining 4 with an old value of 2 allows up to 6.
@@ -385,9 +385,9 @@ namespace Torvoza.Eip
                 else
                 {
                     filterStr = string.Format(@"Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND ItemKey = 'UsableStock'",
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Goods_No")),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("ColorID")),
-                            ConvertService.ConvertToString(gvDetail.GetFocusedRowCellValue("Long")));
+                            gvDetail.GetFocusedRowCellValue("Goods_No"),
+                            gvDetail.GetFocusedRowCellValue("ColorID"),
+                            gvDetail.GetFocusedRowCellValue("Long"));
                     //获取DataTable中相同的货号所有行
                     var rows = GenericCommon.GetDataRowArrayByDataTableSelect(dgOtherInfo.DataSource as DataTable, filterStr);
 

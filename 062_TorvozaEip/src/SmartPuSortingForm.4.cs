@@ -98,7 +98,7 @@ namespace Torvoza.Eip
             foreach (DataRow dr in drs)
             {
                 string[] sizes = Goods.GetGoodsSizeList(ConvertService.ConvertToString(dr["Goods_No"]));
-                string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"].ToString(), dr["ColorID"].ToString(), dr["Long"].ToString(), dr["Customer_ID"].ToString());
+                string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Customer_ID"]);
                 // The usable-stock row is looked up per channel, and the row found is imported as
                 // is; if the lookup returns null, ImportRow adds nothing and the indexing below it
                 // fails.
@@ -131,7 +131,7 @@ namespace Torvoza.Eip
                 {
                     foreach (DataRow dr in frmDifferentQuantity.DtUpdateDetail.Rows)
                     {
-                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}'", dr["Goods_No"].ToString(), dr["ColorID"].ToString(), dr["Long"].ToString(), dr["Customer_ID"].ToString());
+                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}'", dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Customer_ID"]);
                         DataRow drSize = GenericCommon.GetDataRowByDataTableSelect(dt, filter);
                         string[] sizes = Goods.GetGoodsSizeList(ConvertService.ConvertToString(dr["Goods_No"]));
                         if (drSize != null)
@@ -152,7 +152,7 @@ namespace Torvoza.Eip
                     foreach (DataRow dr in frmDifferentQuantity.DtUpdateStock.Rows)
                     {
                         string[] sizes = Goods.GetGoodsSizeList(ConvertService.ConvertToString(dr["Goods_No"]));
-                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"].ToString(), dr["ColorID"].ToString(), dr["Long"].ToString(), dr["Customer_ID"].ToString());
+                        string filter = string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Customer_ID = '{3}' AND ItemKey = 'UsableStock'", dr["Goods_No"], dr["ColorID"], dr["Long"], dr["Customer_ID"]);
                         for (int i = 1; i <= sizes.Length; i++)
                         {
                             string filedName = "S" + i.ToString();
