@@ -918,11 +918,6 @@ namespace Torvoza.Kingshop.Commons
             }
             using (FileStream fs = File.OpenRead(path)) //OpenRead
             {
-                int filelength = 0;
-                filelength = (int)fs.Length; //获得文件长度 
-                Byte[] image = new Byte[filelength]; //建立一个字节数组 
-                fs.Read(image, 0, filelength); //按字节流读取 
-                fs.Position = 0;
                 System.Drawing.Image result = System.Drawing.Image.FromStream(fs);
                 Bitmap Resultbitmap = new Bitmap(result);
                 fs.Close();
