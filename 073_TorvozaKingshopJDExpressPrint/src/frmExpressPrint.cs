@@ -916,9 +916,8 @@ namespace Torvoza.Kingshop.JDExpressPrint
                     if (!IsPrintRow(selectedRow))
                     { return; }
                     string printName = Torvoza.KingShop.BLL.Common.ReadAppSetting("KS2_DeliveryPrinter");
-                    if (GetPrintDataSet(selectedRow, IsPrintName) == null)
+                    if (!DisposePrint(IsPrintName, selectedRow, printName, 1))
                     { return; }
-                    DisposePrint(IsPrintName, selectedRow, printName, 1);
 
                     // 修改出货单打印成功后的状态
                     foreach (DataRow row in selectedRow)
@@ -1646,7 +1645,7 @@ namespace Torvoza.Kingshop.JDExpressPrint
         /// <param name="selectedRow">当前选择的行</param>
         /// <param name="printName">打印机名称</param>
         /// <param name="printType">打印类型 1:直接打印  2：打印预览</param>
-        private void DisposePrint(string IsPrintName, DataRow[] selectedRow, string printName, int printType)
+        private bool DisposePrint(string IsPrintName, DataRow[] selectedRow, string printName, int printType)
         {
             this.gvExpressPrint.CloseEditor();
             this.gvExpressPrint.UpdateCurrentRow();
@@ -1723,6 +1722,7 @@ namespace Torvoza.Kingshop.JDExpressPrint
                     SizeManager.Preview(printPath, printSet);
                 }
             }
+            return resultSet != null;
         }
 
         /// <summary>
