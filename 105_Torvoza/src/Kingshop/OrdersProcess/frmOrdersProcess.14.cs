@@ -110,6 +110,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             {
                 if (btnAddDetail.Enabled)
                 {
+                    btnAddDetail.PerformClick();
                     e.Handled = true;
                 }
             }
@@ -117,6 +118,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             {
                 if (btnDeleteDetails.Enabled)
                 {
+                    btnDeleteDetails.PerformClick();
                     e.Handled = true;
                 }
             }
@@ -124,6 +126,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             {
                 if (toolStripButtonQueryDetail.Enabled)
                 {
+                    toolStripButtonQueryDetail.PerformClick();
                     e.Handled = true;
                 }
             }
