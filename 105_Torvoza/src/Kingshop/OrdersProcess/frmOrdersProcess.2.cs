@@ -555,7 +555,7 @@ namespace Torvoza.Kingshop.OrdersProcess {
                 // colour matches, Color keeps its old value.
                 if (gridView_GoodsInfo.FocusedColumn.FieldName == "ColorID") {
                     var ds = BusinessCommon.GoodsGetColorList(goodsno);
-                    DataRow[] arr = ds.Select("ColorID='" + colorid + "'");
+                    DataRow[] arr = ds.Select("ColorID='" + StringEscaping(colorid) + "'");
                     if (arr.Length > 0) {
                         touchedRow["Color"] = arr[0]["Color"];
                     }
