@@ -347,8 +347,8 @@ namespace Torvoza.Kingshop.OrdersProcess
                 }
                 else
                 {
-                    // The fields are cleared only when the order exists but has no VIP row. A null
-                    // order row leaves the previous values.
+                    // The fields are cleared when the order exists but has no VIP row. A null
+                    // order row clears them as well.
                     this.txtVip.Text = "";
                     this.txtVipName.Text = "";
                     this.cmbVipGender.Text = "";
@@ -365,6 +365,24 @@ namespace Torvoza.Kingshop.OrdersProcess
                     this.txtMaiBuisnessManName.Text = "";
                     this.txtDevBuisnessManName.Text = "";
                 }
+            }
+            else
+            {
+                this.txtVip.Text = "";
+                this.txtVipName.Text = "";
+                this.cmbVipGender.Text = "";
+                this.dteVipBirthday.Text = "";
+                this.txtVipBuyerNo.Text = "";
+                this.cmbVipReceiverState.Text = "";
+                this.cmbVipReceiverCity.Text = "";
+                this.txtVipReceiverZip.Text = "";
+                this.txtVipReceiverAddress.Text = "";
+                this.txtVipEmail.Text = "";
+                this.txtVipReceiverPhone.Text = "";
+                this.txtVipReceiverMobile.Text = "";
+                this.txtVipQQ.Text = "";
+                this.txtMaiBuisnessManName.Text = "";
+                this.txtDevBuisnessManName.Text = "";
             }
         }
         /// <summary>
@@ -529,14 +547,10 @@ namespace Torvoza.Kingshop.OrdersProcess
                 int dicIH = iH & _dicDetail[strRetailOrderID];
                 if (iH == dicIH) {
                     return;
-                } else {
-                    // The bit is recorded before the query runs. If FindDetailByName fails or
-                    // returns null, the table is still marked as loaded and later calls skip it.
-                    _dicDetail[strRetailOrderID] = iH | _dicDetail[strRetailOrderID];
                 }
-            } else {
-                _dicDetail[strRetailOrderID] = iH;
             }
+            // The bit is recorded only after the query returns data, so a failed or null
+            // result is requested again on a later call.
 
             // This blocks the calling thread on the task's Result until the query finishes. A
             // fault in the task surfaces here as an AggregateException.
@@ -544,7 +558,7 @@ namespace Torvoza.Kingshop.OrdersProcess
 
             //赋值 DS
             if (dtResult != null) {
-                
+                _dicDetail[strRetailOrderID] = _dicDetail.ContainsKey(strRetailOrderID) ? (iH | _dicDetail[strRetailOrderID]) : iH;
 
                 // 返回数据与本地添加数据 合并
                 if (dtResult.Columns.Contains("RetailOrderID") && _DsMain.Tables.Contains(dtResult.TableName) && _DsMain.Tables[dtResult.TableName].Columns.Contains("RetailOrderID") && dtResult.Rows.Count > 0) {
