@@ -29,6 +29,8 @@ using System.Data.Common;
 namespace Torvoza.Kingshop.OrdersProcess {
     public partial class frmOrdersProcess : Torvoza.Controls.Form, PluginManager.IPlugin {
 
+        private System.Windows.Forms.WebBrowser _chatBrowser;
+
         #region 双击
         // 双击
         private void devGridControl_All_DoubleClick(object sender, EventArgs e) {
@@ -59,9 +61,11 @@ namespace Torvoza.Kingshop.OrdersProcess {
                             }
                             // The browser control is never shown; navigating is only used to hand
                             // the URL to the registered handler.
-                            System.Windows.Forms.WebBrowser WebBrowser1 = new System.Windows.Forms.WebBrowser();
-                            WebBrowser1.ScriptErrorsSuppressed = true;
-                            WebBrowser1.Navigate(loginUrl);
+                            if (_chatBrowser == null) {
+                                _chatBrowser = new System.Windows.Forms.WebBrowser();
+                                _chatBrowser.ScriptErrorsSuppressed = true;
+                            }
+                            _chatBrowser.Navigate(loginUrl);
                         } catch (Exception ex) {
                             BusinessCommon.ShowMessage(ex.ToString());
                         }
@@ -365,6 +369,11 @@ namespace Torvoza.Kingshop.OrdersProcess {
                     SendLimitOrderTimer.Dispose();
                     SendLimitOrderTimer = null;
                 }
+            }
+
+            if (_chatBrowser != null) {
+                _chatBrowser.Dispose();
+                _chatBrowser = null;
             }
 
             base.OnClosed(e);
