@@ -129,14 +129,22 @@ namespace Torvoza.Kingshop.OrdersProcess
                 return null;
             }
             #endregion
-            // The batch is checked in one call; answering Yes keeps every order in dt, since this
-            // method removes none of the rows returned here.
+            // The batch is checked in one call; answering Yes removes the orders returned here
+            // from dt.
             DataTable CheckTable = KS2_RetailExchange.CheckRetailExchangeExistsSortingForBatch(dt);
             if (CheckTable.Rows.Count > 0)
             {
                 DialogResult dr = XtraMessageBox.Show("包含未收退货的订单，是否排除继续配货?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dr == DialogResult.No)
                     return null;
+                foreach (DataRow checkRow in CheckTable.Rows)
+                {
+                    DataRow[] exchangeRows = dt.Select(string.Format("RetailOrderID = '{0}'", checkRow["RetailOrderID"].ToString()));
+                    foreach (DataRow exchangeRow in exchangeRows)
+                    {
+                        dt.Rows.Remove(exchangeRow);
+                    }
+                }
             }
             if (drs[0].Table.Columns.Contains("IsExceptionGoods"))
             {
@@ -263,6 +271,10 @@ namespace Torvoza.Kingshop.OrdersProcess
                                 if (s != "")
                                 {
                                     DataRow[] row = ds.Tables[0].Select(string.Format("RetailOrderID = '{0}'", s));
+                                    if (row.Length == 0)
+                                    {
+                                        continue;
+                                    }
                                     ds.Tables[0].Rows.Remove(row[0]);
                                 }
                             }
