@@ -55,7 +55,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             foreach (DataRow row in drs)
             {
                 row["IsOpenInvoice"] = 0;
-                KS2_Commons.UpdateTableColumnValue("KS2_RetailOrder", "NoteTypeID", "2", "IsOpenInvoice", "0");
+                KS2_Commons.UpdateTableColumnValue("KS2_RetailOrder", "RetailOrderID", row["RetailOrderID"].ToString(), "IsOpenInvoice", "0");
                 //添加日志(取消开票)
                 KS2_RetailOrderProcess.RetailOrderRemarkLog(row["RetailOrderID"].ToString(), "取消发票打印", GlobalObject.UserID, 0);
             }
@@ -80,6 +80,12 @@ namespace Torvoza.Kingshop.OrdersProcess
 
             DataTable temptable = new DataTable();
             temptable.Columns.Add("RetailOrderID");
+            foreach (DataRow row in _DsMain.Tables["KS2_RetailOrder"].Select("Selected=1"))
+            {
+                DataRow dr = temptable.NewRow();
+                dr["RetailOrderID"] = row["RetailOrderID"];
+                temptable.Rows.Add(dr);
+            }
 
             DataSet tempset = new DataSet();
             tempset.Tables.Add(temptable);
