@@ -55,31 +55,36 @@ namespace Torvoza.Kingshop.OrdersProcess
              // When nothing is checked, dt stays empty, the loop is skipped, code stays false and
              // an empty message is shown.
              bool code = false;
+             bool failed = false;
              string msg = string.Empty;
              foreach (DataRow dr in dt.Rows)
              {
                  Result re = KS2_RetailOrder.DeleteMergeOrderByID(dr["RetailOrderID"].ToString(), GlobalObject.UserID);
                  bool flg = re.Code > 0 ? true : false;
                  msg += re.Message;
-                 // Once any delete succeeds, code stays true for the rest of the loop, so later
-                 // orders are logged even if their own delete failed; msg still gathers every
-                 // returned message.
+                 // Once any delete succeeds, code stays true for the rest of the loop; failed
+                 // records any order whose own delete failed, and only orders deleted successfully
+                 // are logged. msg still gathers every returned message.
                  code = code ? code : flg;
-                 if (code)
+                 failed = failed || !flg;
+                 if (flg)
                  {
                      BusinessCommon.RecordOperateLogData(0, FileName, ModuleName, "删除合并订单", dr["RetailOrderID"].ToString().Trim(), "");
                  }
              }
 
-             // The messages are shown only when no delete succeeded; a single success shows the
-             // success text and refreshes the list.
-             if (!code)
+             // The messages are shown when any delete failed or none succeeded; the success text
+             // is shown only when all succeeded, and any success refreshes the list.
+             if (!code || failed)
              {
                  BusinessCommon.ShowMessage(msg, "");
              }
              else
              {
                  BusinessCommon.ShowMessage("删除成功", "");
+             }
+             if (code)
+             {
                  btnQuery_ItemClick(null, null);
              }
         }
@@ -203,13 +208,15 @@ namespace Torvoza.Kingshop.OrdersProcess
         private void EnterToGetGoodsIDNew()
         {
             string goodsNo = "";
-            FormFilterTableGoods frmFilterTable = new FormFilterTableGoods();
-            frmFilterTable.FormID = "AcceptGoods";
-            frmFilterTable.Text = LanguageManager.GetLanguage("Common", "PleaseSelectOneRow");
-            frmFilterTable.FilterTagID = LanguageManager.GetLanguage("Common", "GoodsOrZhuJiMa");
-            // Cancelling the dialog leaves the focused row untouched.
-            if (frmFilterTable.ShowDialog() != DialogResult.OK) return;
-            goodsNo = ConvertService.ConvertToString(frmFilterTable.DataRowReturn["GoodsID"]);
+            using (FormFilterTableGoods frmFilterTable = new FormFilterTableGoods())
+            {
+                frmFilterTable.FormID = "AcceptGoods";
+                frmFilterTable.Text = LanguageManager.GetLanguage("Common", "PleaseSelectOneRow");
+                frmFilterTable.FilterTagID = LanguageManager.GetLanguage("Common", "GoodsOrZhuJiMa");
+                // Cancelling the dialog leaves the focused row untouched.
+                if (frmFilterTable.ShowDialog() != DialogResult.OK) return;
+                goodsNo = ConvertService.ConvertToString(frmFilterTable.DataRowReturn["GoodsID"]);
+            }
             DataRow FouseRow = this.gridView_GoodsInfo.GetDataRow(this.gridView_GoodsInfo.FocusedRowHandle);
             FouseRow["Goods_No"] = goodsNo;            
             InitGoods(goodsNo, FouseRow);
@@ -417,9 +424,10 @@ namespace Torvoza.Kingshop.OrdersProcess
                         else  //否之则不保存
                         {
                             // Declining restores the variant fields from the DtOld baseline by
-                            // AutoID. This relies on the line already existing in DtOld.
+                            // AutoID. A line not yet in DtOld has no baseline and is left as is.
                             DataRow[] row = DtOld.Select("AutoID = '" + FouseRow["AutoID"].ToString() + "'");
-                            Torvoza.DataTableEx.Row.CopyTo(row[0], FouseRow, new string[] { "BarCode", "Goods_No", "ColorID", "Long", "Size", "Color" });
+                            if (row.Length > 0)
+                                Torvoza.DataTableEx.Row.CopyTo(row[0], FouseRow, new string[] { "BarCode", "Goods_No", "ColorID", "Long", "Size", "Color" });
                         }
                     }
                 }
@@ -717,9 +725,11 @@ namespace Torvoza.Kingshop.OrdersProcess
                     dt.Rows.Add(newdr);
                 }
                 DataSet ds2 = KS2_RetailOrderProcess.GetOutStockGoods(ds);
-                var frm = new frmOutOfStockDetails();
-                frm._DsMain = ds2;
-                frm.ShowDialog();
+                using (var frm = new frmOutOfStockDetails())
+                {
+                    frm._DsMain = ds2;
+                    frm.ShowDialog();
+                }
             }
         }
 
