@@ -512,13 +512,15 @@ namespace Torvoza.Kingshop.OrdersProcess
                             DataSet ds = KS2_RetailOrderProcess.GetSendLimitOrder();
                             if (ds.Tables[0].Rows.Count > 0)
                             {
-                                GridViewerForm gridView = new GridViewerForm(ds.Tables[0]);
-                                gridView.Text = "发货到期提醒";
-                                gridView.FieldListStrings = "KSCustomer_ID,RetailOrderID,EOrderID,OperatorStatus,SendLimitDate";
-                                gridView.FieldCaptionListStrings = "电商渠道编号,零售订单号,线上订单号,操作状态,发货截止时间";
-                                gridView.IsVisibleNoCaptionList = true;
-                                gridView.GridView.ForColumns(col => col.DisplayFormat.FormatString = "g", "SendLimitDate");
-                                gridView.ShowDialog();
+                                using (GridViewerForm gridView = new GridViewerForm(ds.Tables[0]))
+                                {
+                                    gridView.Text = "发货到期提醒";
+                                    gridView.FieldListStrings = "KSCustomer_ID,RetailOrderID,EOrderID,OperatorStatus,SendLimitDate";
+                                    gridView.FieldCaptionListStrings = "电商渠道编号,零售订单号,线上订单号,操作状态,发货截止时间";
+                                    gridView.IsVisibleNoCaptionList = true;
+                                    gridView.GridView.ForColumns(col => col.DisplayFormat.FormatString = "g", "SendLimitDate");
+                                    gridView.ShowDialog();
+                                }
                             }
                         }
                         catch (Exception)
