@@ -50,6 +50,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                     newFrm.RetailOrderID = dr["RetailOrderID"].ToString();
                     newFrm.WindowState = FormWindowState.Maximized;
                     newFrm.ShowDialog();
+                    newFrm.Dispose();
                 }
                 else
                 {
@@ -85,6 +86,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                 frmReturnRetailOrder frm = new frmReturnRetailOrder();
                 frm.Text = "订单退货";
                 frm.ShowDialog();
+                frm.Dispose();
                 return;
             }
             else if (dr.Length == 0 || dr.Length > 1)
@@ -257,10 +259,9 @@ namespace Torvoza.Kingshop.OrdersProcess
             // nothing.
             if ((type == MainGridViewType.GridView_All || type == MainGridViewType.GridView_WaitPost || type == MainGridViewType.GridView_IsLock) == false) 
                 return;
-            // Visible row handles 0..RowCount-1 are used, so only rows that pass the current
-            // filter are changed. With grouping, handles can include group rows, and GetDataRow
-            // returns null for those.
-            for (int i = 0; i < gridView_All.RowCount; i++)
+            // Data row handles 0..DataRowCount-1 are used, so only rows that pass the current
+            // filter are changed. Group rows have negative handles and are not visited.
+            for (int i = 0; i < gridView_All.DataRowCount; i++)
             {
                 DataRow dr = gridView_All.GetDataRow(i);
                 // A value of 2 inverts each row. Any other value is written directly, for example
@@ -746,9 +747,9 @@ namespace Torvoza.Kingshop.OrdersProcess
                     // Only the in-memory row is changed here, and it is not accepted or saved in
                     // this method.
                     row["IsOpenInvoice"] = 1;
-                    // This call has no order ID. Per the arguments it updates by note type alone
-                    // and runs once for every ticked row.
-                    KS2_Commons.UpdateTableColumnValue("KS2_RetailOrder", "NoteTypeID", "2", "IsOpenInvoice", "1");
+                    // This call updates only this order, by its order ID, and runs once for every
+                    // ticked row.
+                    KS2_Commons.UpdateTableColumnValue("KS2_RetailOrder", "RetailOrderID", row["RetailOrderID"].ToString(), "IsOpenInvoice", "1");
                     // A remark log entry is written for each order, so marking N orders adds N log
                     // entries.
                     KS2_RetailOrderProcess.RetailOrderRemarkLog(row["RetailOrderID"].ToString(), "标记发票打印", GlobalObject.UserID, 0);
