@@ -69,7 +69,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                 this.selectCustomer.Enabled = false;
                 // Re-applies the same defaults InitWarCus chose, from the cached tables, so
                 // channel edits made in store mode are replaced when returning to warehouse mode.
-                if (string.IsNullOrEmpty(this.Customer_ID))
+                if (string.IsNullOrEmpty(this.Customer_ID) && dtDefault1 != null && dtDefault1.Rows.Count > 0)
                 {
                     if (dtDefault1 != null && dtDefault1.Rows.Count > 0)
                     {
@@ -222,6 +222,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             if (radioGroup1.Properties.Items[radioGroup1.SelectedIndex].Description == "退店铺")
             {
                 this.selectWarehouse.Enabled = false;
+                this.txtReturnWarehouseRemark.Enabled = false;
                 this.selectCustomer.Enabled = true;
             }
             else if (radioGroup1.Properties.Items[radioGroup1.SelectedIndex].Description == "退仓库")
@@ -255,6 +256,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             // The channel is required in both modes.
             if (this.selectCustomer.EditValue == null || this.selectCustomer.EditValue.ToString() == "")
             {
+                dtRenoticeInfo.Rows.Clear();
                 BusinessCommon.ShowMessage("请选择退货店铺!", "");
                 this.selectCustomer.Focus();
                 return;
