@@ -180,11 +180,10 @@ namespace Torvoza.Kingshop.OrdersProcess
             {
                 BusinessCommon.AddFilter("Long", txtLong.Text, Operator.Like, dtFilter);
             }
-            // Besides building the filter, this overwrites the RetailOrderID field.
-            // btnFind_ItemClick prefers that field over the text box, so after a stock query every
-            // later lookup keeps using this order number.
-            RetailOrderID = txtRetailOrderID.Text;
-            BusinessCommon.AddFilter("RetailOrderID", RetailOrderID, Operator.Equal, dtFilter);
+            // The order number is taken from the text box, and the RetailOrderID field is left as
+            // it is.
+            string retailOrderID = txtRetailOrderID.Text;
+            BusinessCommon.AddFilter("RetailOrderID", retailOrderID, Operator.Equal, dtFilter);
             return dsFilter;
         }
 
@@ -680,9 +679,11 @@ namespace Torvoza.Kingshop.OrdersProcess
                     dRow["RetailOrderID"] = frmExchangeDif.dtExchangeDiff.Rows[0]["RetailOrderID"];
                     dRow["DiffRetailOrderID"] = frmExchangeDif.dtExchangeDiff.Rows[0]["DiffRetailOrderID"];
                     dsTempSubmit.Tables["KS2_RetailExchangeDiff"].Rows.Add(dRow);
+                    frmExchangeDif.Dispose();
                 }
                 else
                 {
+                    frmExchangeDif.Dispose();
                     BusinessCommon.ShowMessage("换货金额大于退货金额，需做补差价!", "");
                     return;
                 }
@@ -761,6 +762,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                     btnFind_ItemClick(null, null);
                 }
             }
+            frmRenotice.Dispose();
         }
 
         private void btnClose_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -906,15 +908,14 @@ namespace Torvoza.Kingshop.OrdersProcess
                     }
                 }
             }
-            // After every edit the exchange panel is recomputed from the stored selection. Each
-            // non-exchange selected row met before the first exchange row disables the panel and
-            // clears the exchange lines. The first exchange row re-enables the panel and ends the
-            // scan.
+            // After every edit the exchange panel is recomputed from the stored selection. Rows
+            // marked for exchange are visited first, so any such row enables the panel and ends
+            // the scan. Otherwise the panel is disabled and the exchange lines are cleared.
             gvExchange.Columns["OldBarcode"].ColumnEdit = cmbOldBarcode;
             DataRow[] drs = ReturnDS.Tables[0].Select("Selected=1");
             if (drs.Length > 0)
             {
-                foreach (DataRow dr in drs)
+                foreach (DataRow dr in drs.OrderByDescending(r => r["isExchange"].ToString().Contains("True")))
                 {
                     if (dr["isExchange"].ToString().Contains("True"))
                     {
@@ -1296,21 +1297,21 @@ namespace Torvoza.Kingshop.OrdersProcess
             // becomes "01".
             var colorID = Convert.ToString(drEach["ColorId"]).Split('|');
             drEach["ColorId"] = colorID[0].ToString().Trim();
-            // The chosen original item is matched by substring against the combo list. The first
-            // item containing it supplies the trimmed barcode and EOrderGoodsID, which also splits
-            // a full "barcode | id" text.
-            if (drEach["OldBarCode"].ToString() != "")
+            // A full "barcode | id" choice is matched against the combo list, and the matching
+            // item supplies the trimmed barcode and EOrderGoodsID. A value already split is left
+            // as it is.
+            if (drEach["OldBarCode"].ToString().Contains("|"))
             {
                 string[] str = new string[0];
                 foreach (object item in cmbOldBarcode.Items)
                 {
-                    if (item.ToString().Contains(drEach["OldBarCode"].ToString()))
+                    if (item.ToString() == drEach["OldBarCode"].ToString())
                     {
                         str = Convert.ToString(item.ToString()).Split('|');
                         break;
                     }
                 }
-                drEach["OldBarCode"] = str[0].ToString().Trim();
+                if (str.Length > 0) drEach["OldBarCode"] = str[0].ToString().Trim();
                 if (str.Length > 1) drEach["EOrderGoodsID"] = str[1].ToString().Trim();
             }
             // Quantity and price edits only recompute totals and the discount.
@@ -1414,7 +1415,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                         drLast["Quantity"] = Convert.ToInt32(drLast["Quantity"]) + 1;
                         drLast["TotalFee"] =
                             Convert.ToInt32(drLast["Quantity"]) *
-                            ConvertService.ConvertToDecimal(drLast["UnitPrice"]);
+                            ConvertService.ConvertToDecimal(drLast["DiscountPrice"]);
                         return;
                     }
 
@@ -1444,10 +1445,14 @@ namespace Torvoza.Kingshop.OrdersProcess
                     drNew["TotalFee"] = ConvertService.ConvertToDecimal(drTemp["UnitPrice"]) * 1;
                     if (cmbOldBarcode.Items.Count == 1)
                     {
-                        // Unlike the scan path, this stores the whole combo text.
-                        // gvExchange_CellValueChanged splits it into barcode and EOrderGoodsID the
-                        // next time a cell of this line changes.
-                        drNew["OldBarCode"] = ((string)cmbOldBarcode.Items[0]);
+                        // As in the scan path, the combo text is split into barcode and
+                        // EOrderGoodsID.
+                        string[] strArr = ((string)cmbOldBarcode.Items[0]).Split('|');
+                        drNew["OldBarCode"] = strArr[0].Trim();
+                        if (strArr.Length > 1)
+                        {
+                            drNew["EOrderGoodsID"] = strArr[1].Trim();
+                        }
                     }
                     _DsExchange.Tables["KS2_RetailOrderGoods"].Rows.Add(drNew);
                 }
