@@ -32,7 +32,8 @@ namespace Torvoza.Kingshop.PlatformSetting
         /// </summary>
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmWaybillAddressSetting));
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.btnQuery = new DevExpress.XtraBars.BarButtonItem();
             this.btnAdd = new DevExpress.XtraBars.BarButtonItem();
@@ -109,7 +110,7 @@ namespace Torvoza.Kingshop.PlatformSetting
             this.btnXiaoHongShuExpressEBill,
             this.btnAiKuCunExpressEBill,
             this.btnYouZanExpressEBill});
-            this.barManager1.MaxItemId = 24;
+            this.barManager1.MaxItemId = 25;
             // 
             // bar1
             // 
@@ -280,7 +281,7 @@ namespace Torvoza.Kingshop.PlatformSetting
             // btnAiKuCunExpressEBill
             // 
             this.btnAiKuCunExpressEBill.Caption = "爱库存";
-            this.btnAiKuCunExpressEBill.Id = 22;
+            this.btnAiKuCunExpressEBill.Id = 24;
             this.btnAiKuCunExpressEBill.Name = "btnAiKuCunExpressEBill";
             this.btnAiKuCunExpressEBill.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAiKuCunExpressEBill_ItemClick);
             // 
