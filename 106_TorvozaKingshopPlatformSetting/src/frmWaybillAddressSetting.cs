@@ -367,12 +367,12 @@ namespace Torvoza.Kingshop.PlatformSetting
 
         private void btnQuery_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DataSet ds = this.GetFilter();
-            // Blocks the UI thread until the query returns. A null result leaves the current grid
-            // and buttons unchanged.
-            DataSet result = KS2_ExpressEBill.Find(ds).Result;
             try
             {
+                DataSet ds = this.GetFilter();
+                // Blocks the UI thread until the query returns. A null result leaves the current grid
+                // and buttons unchanged.
+                DataSet result = KS2_ExpressEBill.Find(ds).Result;
                 if (result != null)
                 {
                     // This must come before the DataSource assignment below, because that
@@ -497,6 +497,7 @@ namespace Torvoza.Kingshop.PlatformSetting
                 // check compares StockType.
                 this.gvShowGrid.SetFocusedRowCellValue("StockType", ConvertService.ConvertToString(_Row["StockType"]));
             }
+            _Form.Dispose();
         }
 
         /// <summary>
@@ -528,6 +529,7 @@ namespace Torvoza.Kingshop.PlatformSetting
                 this.gvShowGrid.SetFocusedRowCellValue("EExpressType", ConvertService.ConvertToString(_Row["EExpressType"]));
                 this.gvShowGrid.SetFocusedRowCellValue("EExpressTypeName", ConvertService.ConvertToString(_Row["EExpressTypeName"]));
             }
+            _Form.Dispose();
         }
 
         /// <summary>
@@ -551,6 +553,7 @@ namespace Torvoza.Kingshop.PlatformSetting
                 this.gvShowGrid.SetFocusedRowCellValue("LogisticsID", ConvertService.ConvertToString(_Row["LogisticsID"]));
                 this.gvShowGrid.SetFocusedRowCellValue("LogisticsName", ConvertService.ConvertToString(_Row["LogisticsName"]));
             }
+            _Form.Dispose();
         }
 
         private void btnDownTaobao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -589,6 +592,7 @@ namespace Torvoza.Kingshop.PlatformSetting
                 BusinessCommon.RecordOperateLogData(0, FileName, ModuleName, "下载", "", "");
                 _Frm.Close();
             }
+            _Frm.Dispose();
         }
 
 
