@@ -137,6 +137,7 @@ namespace Torvoza.Kingshop.Report
 
         private void GridView_DoubleClick(object sender, EventArgs e)
         {
+            if (this.queryPanel1.GridControl.DataSource == null) return;
             // The detail query reuses the current date and platform editors, not the values used
             // for the last summary query, so changing them before double-clicking changes the
             // detail result.
