@@ -242,6 +242,7 @@ namespace Torvoza.Kingshop.Report
                     this.queryPanel1.GridControl.DataSource = this.dsResult.Tables[0];
                     // The grid's "g" format shows InputTime as a short date and time. The column
                     // is looked up by name, so the result table must contain InputTime.
+                    this.queryPanel1.GridControl.GridView.Columns["InputTime"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                     this.queryPanel1.GridControl.GridView.Columns["InputTime"].DisplayFormat.FormatString = "g";
                 }
             }
