@@ -185,7 +185,7 @@ namespace Torvoza.Kingshop.Report
             ConditionGeneric.OutItemAdd(dtOne, "公司分配金额", "CASE WHEN A.[类型] = '正常销售' THEN 1 ELSE -1 end * case when ko.Customer_id IS NULL THEN A.Quantity * G.UnitPrice ELSE A.CompanyPercentage * A.Quantity * G.UnitPrice  END ", true, true);
             // Uses the same sign rule as the company amount. When there is no shipping channel,
             // the channel amount is 0.
-            ConditionGeneric.OutItemAdd(dtOne, "渠道分配金额", "CASE WHEN A.[类型] = '正常销售' THEN 1 ELSE -1 end * case when ko.Customer_id IS NULL THEN 0 ELSE A.CompanyPercentage * A.Quantity * G.UnitPrice  END ", true, true);
+            ConditionGeneric.OutItemAdd(dtOne, "渠道分配金额", "CASE WHEN A.[类型] = '正常销售' THEN 1 ELSE -1 end * case when ko.Customer_id IS NULL THEN 0 ELSE A.DeliveryPercentage * A.Quantity * G.UnitPrice  END ", true, true);
 
 			//暂存用规则
 			System.Data.DataTable dtTwo=dtOne.Clone();
