@@ -136,6 +136,10 @@ namespace Torvoza.Kingshop.Report
 
         private void GridView_DoubleClick(object sender, EventArgs e)
         {
+            if (queryPanel1.GridControl.DataSource == null)
+            {
+                return;
+            }
             DataSet ds = GetConditonDataSetDetail();
             DataSet result = KS2_Report.GetRptData(Module_Name, ds, ReportHelper.Operator);
             if (result.Tables.Count>0)
