@@ -221,12 +221,12 @@ namespace Torvoza.Kingshop.Report
             }
 
             // GetCheckedItems is compared as text, so nothing is added when no log type is
-            // checked; the filter itself is built from the editor text, split on commas.
+            // checked; the filter itself is built from the checked item values, split on commas.
             if (this.cbbLogType.Properties.GetCheckedItems().ToString() != string.Empty)
             {
                 DataTable dtLogTypeFilter = new DataTable();
                 dtLogTypeFilter.Columns.Add("ID", typeof(string));
-                string[] Types = this.cbbLogType.Text.Split(',');
+                string[] Types = this.cbbLogType.Properties.GetCheckedItems().ToString().Split(',');
                 foreach (string Type in Types)
                 {
                     DataRow dr = dtLogTypeFilter.NewRow();
