@@ -152,7 +152,7 @@ namespace Torvoza.Kingshop.Report
             // A merged order shows the status of the order it was merged into, looked up through
             // MergeRetailOrderID. An unmerged order uses its own status.
             ConditionGeneric.OutItemAdd(dtItem1, "订单状态", "case when (A.MergeRetailOrderID is null) then B.[Status] else (Select KB.[Status] from KS2_RetailOrder KA left join KS2_OrderStatus KB on KA.OrderStatusID = KB.ID where KA.RetailOrderID = A.MergeRetailOrderID) end", true, false);
-            ConditionGeneric.OutItemAdd(dtItem1, "处理状态", "case when (A.MergeRetailOrderID is null) then C.[Status] else (Select KB.[Status] from KS2_RetailOrder KA left join KS2_OperatorStatus KB on KA.OrderStatusID = KB.ID where KA.RetailOrderID = A.MergeRetailOrderID) end", true, false);
+            ConditionGeneric.OutItemAdd(dtItem1, "处理状态", "case when (A.MergeRetailOrderID is null) then C.[Status] else (Select KB.[Status] from KS2_RetailOrder KA left join KS2_OperatorStatus KB on KA.OperatorStatusID = KB.ID where KA.RetailOrderID = A.MergeRetailOrderID) end", true, false);
             // Aggregate expressions such as this sum are passed false as the last flag, while
             // plain fields are passed true.
             ConditionGeneric.OutItemAdd(dtItem1, "实付金额", "Sum(E.DiscountPrice*E.Quantity)", true, false);
