@@ -261,10 +261,9 @@ namespace Torvoza.Kingshop.Report
             #region 订货状态
             if (chkOrderStatus.SelectProperties.DataSource != null)
             {
-                // Unlike the summary query, this branch adds the status table even when no status
-                // is ticked, so the detail request can carry an empty OrderStatusFilter that the
-                // summary request never sends.
+                // As in the summary query, the status table is added only when a status is ticked.
                 DataTable OrderStatusData = chkOrderStatus.SelectProperties.GetSelectedDataTable(false);
+                if (OrderStatusData.Rows.Count > 0)
                 {
                     OrderStatusData.TableName = "OrderStatusFilter";
                     ds.Tables.Add(OrderStatusData);
