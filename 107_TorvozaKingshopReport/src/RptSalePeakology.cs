@@ -15,6 +15,9 @@ namespace Torvoza.Kingshop.Report
     {
         private string Module_Name;
         private DataSet dsResult;
+        private DataSet dsQueryCondition;
+        private string queryDateBegin;
+        private string queryDateEnd;
 
         #region 实例化
         public RptSalePeakology()
@@ -60,11 +63,10 @@ namespace Torvoza.Kingshop.Report
 
             // Total rows are recognised only by "合计" appearing in the time point text, so a real
             // time point containing that text would never open a detail list.
-            if (!TimeName.Contains("合计"))
+            if (!TimeName.Contains("合计") && this.dsQueryCondition != null)
             {
-                // The detail request repeats the current filter controls, not the ones used for
-                // the last query, so changing filters before double-clicking yields details that
-                // no longer match the grid.
+                // The detail request repeats the filters used for the last query, so it matches
+                // the grid even if the filter controls were changed afterwards.
                 DataSet condDs = GetConditonDataSetDetail(TimeName);
                 DataSet detailDs = KS2_Report.GetRptData(Module_Name, condDs, ReportHelper.Operator);
                 if (detailDs != null && detailDs.Tables.Count > 0)
@@ -103,6 +105,9 @@ namespace Torvoza.Kingshop.Report
                     return;
                 }
                 this.queryPanel1.GridControl.DataSource = this.dsResult.Tables[0];
+                this.dsQueryCondition = dsCondition;
+                this.queryDateBegin = this.dateBegin.Checked ? this.dateBegin.Value.ToString("yyyy-MM-dd") : null;
+                this.queryDateEnd = this.dateEnd.Checked ? this.dateEnd.Value.ToString("yyyy-MM-dd") : null;
             }
             catch (Exception ex)
             {
@@ -196,35 +201,29 @@ namespace Torvoza.Kingshop.Report
             ConditionGeneric.AppendOtherFilterTable(dsCondition, "isDetail", "1");
             ConditionGeneric.AppendOtherFilterTable(dsCondition, "TimeName", TimeName);
 
-            if (this.pemGoods.ResultValue != null)//货品
+            if (this.dsQueryCondition.Tables.Contains("GoodsFilter"))//货品
             {
-                DataTable dtGoodsFilter = ((DataTable)this.pemGoods.ResultValue).Copy();
-                dtGoodsFilter.TableName = "GoodsFilter";
-                dsCondition.Tables.Add(dtGoodsFilter);
+                dsCondition.Tables.Add(this.dsQueryCondition.Tables["GoodsFilter"].Copy());
             }
 
-            if (this.pemCustomer.ResultValue != null)//客户
+            if (this.dsQueryCondition.Tables.Contains("CustomerFilter"))//客户
             {
-                DataTable dtCustomerFilter = ((DataTable)this.pemCustomer.ResultValue).Copy();
-                dtCustomerFilter.TableName = "CustomerFilter";
-                dsCondition.Tables.Add(dtCustomerFilter);
+                dsCondition.Tables.Add(this.dsQueryCondition.Tables["CustomerFilter"].Copy());
             }
 
-            if (this.dateBegin.Checked)
+            if (this.queryDateBegin != null)
             {
-                ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateBegin", this.dateBegin.Value.ToString("yyyy-MM-dd"));
+                ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateBegin", this.queryDateBegin);
             }
 
-            if (this.dateEnd.Checked)
+            if (this.queryDateEnd != null)
             {
-                ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateEnd", this.dateEnd.Value.ToString("yyyy-MM-dd"));
+                ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateEnd", this.queryDateEnd);
             }
 
-            if (this.chkOrderStatus.SelectProperties.DataSource != null)
+            if (this.dsQueryCondition.Tables.Contains("OrderStatusFilter"))
             {
-                DataTable dtOrderStatus = this.chkOrderStatus.SelectProperties.GetSelectedDataTable(false);
-                dtOrderStatus.TableName = "OrderStatusFilter";
-                dsCondition.Tables.Add(dtOrderStatus);
+                dsCondition.Tables.Add(this.dsQueryCondition.Tables["OrderStatusFilter"].Copy());
             }
 
             dsCondition.AcceptChanges();
