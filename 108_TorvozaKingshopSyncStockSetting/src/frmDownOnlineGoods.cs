@@ -200,7 +200,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
             }
             // The key names and shape of this JSON are what the download call receives as its
             // extra parameters.
-            string ExtendParas = "{\"updateDateStart\":\"" + UpdateDateStart + "\",\"updateDateEnd\":\"" + UpdateDateEnd + "\",\"WebGoodsName\":\"" + WebGoodsName + "\",\"StoreID\":[" + StoreID + "]}";
+            string ExtendParas = "{\"updateDateStart\":\"" + UpdateDateStart + "\",\"updateDateEnd\":\"" + UpdateDateEnd + "\",\"WebGoodsName\":\"" + WebGoodsName.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\",\"StoreID\":[" + StoreID + "]}";
 
             Result rs = KS2_OnlineGoods.DownOnLineGoodsWithResultByExtendParas(txtCustomer_Id.Value, null, ExtendParas);          
 
