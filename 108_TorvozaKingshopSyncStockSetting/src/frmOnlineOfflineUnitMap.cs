@@ -227,7 +227,7 @@ namespace Torvoza.Kingshop.SyncStockSetting {
                 string filePath = openFileDialog1.FileName;
                 // Lets the form repaint after the dialog closes, before the blocking file read.
                 Application.DoEvents();
-                using (FileStream file = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite)) {
+                using (FileStream file = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
                     HSSFWorkbook workbook = new HSSFWorkbook(file);
                     HSSFSheet sheet = (HSSFSheet)workbook.GetSheetAt(0);
                     HSSFRow row = null;
@@ -530,8 +530,8 @@ namespace Torvoza.Kingshop.SyncStockSetting {
                 BusinessCommon.ShowMessage("没有要保存的数据");
                 return false;
             }
-            // Any of the four fields left as an empty string blocks the whole save.
-            DataRow[] drs = _DSMain.Tables[0].Select("Type='' OR Stock_ID='' OR OnlineStock_ID='' OR OnlineArea_ID=''");
+            // Any of the four fields left empty or null blocks the whole save.
+            DataRow[] drs = _DSMain.Tables[0].Select("ISNULL(Type,'')='' OR ISNULL(Stock_ID,'')='' OR ISNULL(OnlineStock_ID,'')='' OR ISNULL(OnlineArea_ID,'')=''");
             if (drs.Length > 0) {
                 BusinessCommon.ShowMessage("请填写完整数据");
                 return false;
