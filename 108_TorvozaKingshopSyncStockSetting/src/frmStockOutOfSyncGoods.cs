@@ -192,6 +192,8 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 if (this.gridView1.IsLastRow)
                 {
                     this.gridView1.AddNewRow();
+                    this.gridView1.CloseEditor();
+                    this.gridView1.UpdateCurrentRow();
                     DataRow dr = this.gridView1.GetDataRow(this.gridView1.RowCount - 1);
                     if (dr != null)
                     {
@@ -475,13 +477,16 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 return;
             }
 
-            if (_DsMain != null) _DsMain.AcceptChanges();
+            // Stored rows deleted in the grid are removed on the server by Id.
+            DataTable dtDeleted = new DataView(_DsUpdate.Tables[0], "", "", DataViewRowState.Deleted).ToTable("dtDelete", true, "Id");
             // Only the key columns and Id are sent, in a table named KS2_StockOutOfSyncGoods.
             // Display columns such as names and colours are dropped.
             DataTable dt = _DsUpdate.Tables[0].DefaultView.ToTable("KS2_StockOutOfSyncGoods", false, "Id", "KSCustomer_ID", "Type", "StockID", "BarCode");
             _DsUpdate.Tables.RemoveAt(0);
             _DsUpdate.Tables.Add(dt);
+            if (dtDeleted.Rows.Count > 0) KS2_StockOutOfSyncGoods.DeleteByCondition(dtDeleted, GlobalObject.UserID);
             KS2_StockOutOfSyncGoods.Save(_DsUpdate,GlobalObject.UserID,1);
+            if (_DsMain != null) _DsMain.AcceptChanges();
             BusinessCommon.ShowMessage("保存成功！", "提示");
             this.gridView1.OptionsBehavior.Editable = false;
             this.SetControlState(EditStatus.Browse);
@@ -1211,7 +1216,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
                     DataRow dr = gridView1.GetDataRow(i);
                     if (value == 2)
                     {
-                        if (Convert.ToBoolean(dr["Selected"]))
+                        if (dr["Selected"] != DBNull.Value && Convert.ToString(dr["Selected"]).Trim() != "" && Convert.ToBoolean(dr["Selected"]))
                         {
                             gridView1.SetRowCellValue(i, "Selected", "False");
                         }
