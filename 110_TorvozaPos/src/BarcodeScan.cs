@@ -250,7 +250,7 @@ namespace Torvoza.Pos
             _DtGoodsDataByBardode.Columns.Add("Brand", typeof(string));
             _DtGoodsDataByBardode.Columns.Add("SpecPrice", typeof(bool));
             _DtGoodsDataByBardode.Columns.Add("Reserve1", typeof(string));
-            _DtGoodsDataByBardode.Columns.Add("Quantity", typeof(int));
+            _DtGoodsDataByBardode.Columns.Add("Quantity", typeof(decimal));
             _DtGoodsDataByBardode.Columns.Add("Item", typeof(string));
         }
 
@@ -867,7 +867,7 @@ namespace Torvoza.Pos
                 {//输入业务员
                     if (dictionary == null)
                         dictionary = new Regent.PosOne.Dictionary();
-                    string selManID = txtBarcode.Text.Substring(3);
+                    string selManID = txtBarcode.Text.Trim().Substring(3);
                     selManID = dictionary.GetSalesManByCustomer(selManID, _CustomerID);
                     if (selManID != null)
                     {
@@ -989,6 +989,12 @@ namespace Torvoza.Pos
                         {
                             _GoodsObject = _WsRegentGeneric.GetGoods2ByDetail(goodsNo, _CustomerID, colorID, goodsLong, sizze);
                         }
+                        if (_GoodsObject == null)
+                        {
+                            Utility.ShowMessage("货号不存在或者没权限");
+                            ClearBarcode();
+                            return;
+                        }
 
                         // The label row gives colour, length and size, while prices and the rest
                         // come from the goods lookup. Barcode is left empty because there is no
@@ -1023,7 +1029,7 @@ namespace Torvoza.Pos
                 }
 
                 //获取到货品后检查尺码是否挂起
-                if (sizeCancelRowsCount > 0)
+                if (sizeCancelRowsCount > 0 && _BarcodeObject != null)
                 {
                     if (!GenericObject.IsOffline)
                     {
@@ -1149,6 +1155,7 @@ namespace Torvoza.Pos
                 this.sltGoodsNo.Text = frm.DataRowReturn["GoodsID"].ToString().Trim();
                 this.cboColor.Focus();
             }
+            frm.Dispose();
             if (!string.IsNullOrEmpty(this.sltGoodsNo.Text))
             {
                 GetFirstData(sltGoodsNo.Text);
@@ -1170,6 +1177,7 @@ namespace Torvoza.Pos
                         this.sltGoodsNo.Text = frm.DataRowReturn["GoodsID"].ToString().Trim();
                         this.cboColor.Focus();
                     }
+                    frm.Dispose();
                 }
                 else
                 {
