@@ -259,14 +259,14 @@ namespace Torvoza.Pos
                 // skips RefreshPrice for each ticked row. It goes back to true after the loop.
                 this.promoManager.UpdateFinish = false;
                 // SameID holds a comma-separated list. If the first row has "A,B", every row whose
-                // SameID text contains "A" or "B" anywhere is ticked, including the first row
+                // SameID list holds "A" or "B" as an entry is ticked, including the first row
                 // itself.
                 string[] ss = Regent.Generic.GenericObject.ConvertToString(this.gvSpromo.GetRowCellValue(0, "SameID")).Split(',');
                 foreach (string s in ss)
                 {
                     for (int i = 0; i < gvSpromo.RowCount; i++)
                     {
-                        if (Regent.Generic.GenericObject.ConvertToString(this.gvSpromo.GetRowCellValue(i, "SameID")).IndexOf(s) >= 0)
+                        if (!string.IsNullOrEmpty(s) && Array.IndexOf(Regent.Generic.GenericObject.ConvertToString(this.gvSpromo.GetRowCellValue(i, "SameID")).Split(','), s) >= 0)
                         {
                             this.gvSpromo.SetRowCellValue(i, "IsSelect", true);
                         }
