@@ -37,7 +37,10 @@ namespace Torvoza.Pos
                 // 获取响应
                 stream = wReq.GetResponse().GetResponseStream();
                 //图片赋值
-                pictureEdit1.Image = Image.FromStream(stream);
+                using (Image img = Image.FromStream(stream))
+                {
+                    pictureEdit1.Image = new Bitmap(img);
+                }
             }
             finally
             {
@@ -87,6 +90,8 @@ namespace Torvoza.Pos
             // The cancel prompt appears only while the payment is unfinished.
             if (!payOK)
             {
+                bool wasPolling = timer1.Enabled;
+                timer1.Enabled = false;
                 if (XtraMessageBox.Show("是否取消当前支付？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                 {
                     // The timer is stopped first so no poll runs between closing the order and
@@ -103,7 +108,10 @@ namespace Torvoza.Pos
                     this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 }
                 else
+                {
                     e.Cancel = true;
+                    timer1.Enabled = wasPolling;
+                }
             }
         }
     }
