@@ -580,7 +580,7 @@ namespace Torvoza.Pos
                     decimal returnIntegral = Regent.Generic.GenericObject.ConvertToDecimal(return_rows[i]["Integral"]);
                     // Money per point on this row. For example, -600 over -60 points gives 10, so
                     // adding back 18 points raises the amount by 180, to -420.
-                    decimal UnitAmount = Regent.Generic.GenericObject.ConvertToDecimal(return_rows[i]["Amount"]) / returnIntegral;
+                    decimal UnitAmount = returnIntegral == 0 ? 0 : Regent.Generic.GenericObject.ConvertToDecimal(return_rows[i]["Amount"]) / returnIntegral;
                     decimal ReCalIntegral;
                     ReCalIntegral = 0;
 
@@ -590,7 +590,7 @@ namespace Torvoza.Pos
                         // returned points, rounded to 2 places. For example, rows of -60 and -40
                         // points with a shortfall of 30 give 18 here, and the last row gets the
                         // rest.
-                        ReCalIntegral = Math.Round(returnIntegral / ReturnTotalIntegral * difIntegral, 2);
+                        ReCalIntegral = ReturnTotalIntegral == 0 ? 0 : Math.Round(returnIntegral / ReturnTotalIntegral * difIntegral, 2);
                         sumIntegral += ReCalIntegral;
                     }
                     else
