@@ -35,15 +35,16 @@ namespace Torvoza.Pos
 		{
 			// Uploads pending local checks after settling any outstanding day balances. An empty
 			// curLocalCheckID uploads every pending check for the shop; any other value uploads
-			// only that check. The finally block also runs on the early returns below, so the
+			// only that check. The finally block also runs on the offline return below, so the
 			// status bar is always put back to ready.
+			// While another upload has set this flag, this call does nothing and leaves the flag,
+			// the button and the status bar to that upload.
+			if (_IsRuningUpload)
+			{
+				return;
+			}
 			try
 			{
-				// While another upload has set this flag, this call does nothing.
-				if (_IsRuningUpload)
-				{
-					return;
-				}
 
 				// Nothing can be sent offline. Staying offline also keeps finally from re-enabling
 				// the upload button.
@@ -716,13 +717,15 @@ namespace Torvoza.Pos
 					string msg = "";
 					if (PaymentPlatform.Precreate(tradeAcquirePrecreateRequest, ref msg))
 					{
-						PayByQRCodesForm payForm = new PayByQRCodesForm(msg, result);
-						payForm.TopMost = true;
-						// Cancelling the QR dialog throws CancelPay. Any other dialog result
-						// continues as paid.
-						if (payForm.ShowDialog() == DialogResult.Cancel)
+						using (PayByQRCodesForm payForm = new PayByQRCodesForm(msg, result))
 						{
-							throw new Exception("CancelPay");
+							payForm.TopMost = true;
+							// Cancelling the QR dialog throws CancelPay. Any other dialog result
+							// continues as paid.
+							if (payForm.ShowDialog() == DialogResult.Cancel)
+							{
+								throw new Exception("CancelPay");
+							}
 						}
 					}
 					else
