@@ -173,13 +173,16 @@ namespace Torvoza.Pos
                                 // Only the first copy is labelled as the customer copy, and later
                                 // copies clear the label. The Check table must already contain a
                                 // PaperRemarks column.
-                                if (i == 1)
+                                if (printDs != null && printDs.Tables["Check"].Rows.Count > 0)
                                 {
-                                    printDs.Tables["Check"].Rows[0]["PaperRemarks"] = "顾客联";
-                                }
-                                else
-                                {
-                                    printDs.Tables["Check"].Rows[0]["PaperRemarks"] = "";
+                                    if (i == 1)
+                                    {
+                                        printDs.Tables["Check"].Rows[0]["PaperRemarks"] = "顾客联";
+                                    }
+                                    else
+                                    {
+                                        printDs.Tables["Check"].Rows[0]["PaperRemarks"] = "";
+                                    }
                                 }
                                 if (isLocalTemplate)
                                     ModulePrint.DirectPrint(printTemplateName, string.Empty, printDs);
