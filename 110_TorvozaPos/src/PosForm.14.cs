@@ -347,6 +347,10 @@ namespace Torvoza.Pos
                     {
                         //从网络获取
                         this._CurrCustomerInfo = this._WsRegentGeneric.GetCustomer(Regent.Generic.GlobalRegent.GlobalRegentObject.ShopID);
+                        if (this._CurrCustomerInfo != null)
+                        {
+                            customerNotIntegral = this._CurrCustomerInfo.NotIntegral;
+                        }
                     }
                 }
                 DataTable dtGetNotIntegral = new Regent.LocalBusiness.VipGrade().GetVipGrade(this.lblVipGrade.Text.Trim());
@@ -768,6 +772,15 @@ namespace Torvoza.Pos
                 // Guards the division by totalAmount below.
                 return;
             }
+            int lastIndex = -1;
+            for (int j = 0; j < dtDetail.Rows.Count; j++)
+            {
+                lSale = Regent.Generic.GenericObject.ConvertToString(dtDetail.Rows[j]["lSale"]);
+                if (lSale == "销售" || lSale == "促销" || lSale == "内购")
+                {
+                    lastIndex = j;
+                }
+            }
             for (int i = 0; i < dtDetail.Rows.Count; i++)
             {
                 dr = dtDetail.Rows[i];
@@ -780,17 +793,18 @@ namespace Torvoza.Pos
                 retailPriceUp = Regent.Generic.GenericObject.ConvertToDecimal(dr["RetailPriceUP"]);
 
                 //最后一个，注意四舍五入的问题，剩余的折扣金额全部分摊到最后一款
-                if (i == dtDetail.Rows.Count - 1)
+                decimal quantity = Regent.Generic.GenericObject.ConvertToDecimal(dr["Quantity"]);
+                if (i == lastIndex)
                 {
                     // preAmount is the discount not yet given out; the last row takes all of it,
                     // so the total discount matches despite rounding.
-                    retailPriceUp -= preAmount;
+                    retailPriceUp -= quantity == 0 ? 0 : preAmount / quantity;
                 }
                 else
                 {
-                    curDiscount = discountAmount * (retailPriceUp / totalAmount);
+                    curDiscount = discountAmount * (Regent.Generic.GenericObject.ConvertToDecimal(dr["Amount"]) / totalAmount);
                     preAmount -= curDiscount;
-                    retailPriceUp -= curDiscount;
+                    retailPriceUp -= quantity == 0 ? 0 : curDiscount / quantity;
                 }
 
                 retailPriceUp = GetDiscountPriceByOptions(retailPriceUp);
