@@ -281,6 +281,7 @@ namespace Torvoza.Pos
             if (!btnLock.Enabled) return;
             FormLock form = new FormLock(GlobalRegent.GlobalRegentObject.LanguageID, GlobalRegent.GlobalRegentObject.UserID);
             form.ShowDialog();
+            form.Dispose();
         }
         #endregion
 
@@ -299,10 +300,10 @@ namespace Torvoza.Pos
             }
             else
             {
-                SetButtonAccessRight();
                 if (btnInquire != null) btnInquire.Enabled = true;
                 if (btnUpload != null) btnUpload.Enabled = true;
                 if (btnDownload != null) btnDownload.Enabled = true;
+                SetButtonAccessRight();
             }
 
         }
