@@ -636,6 +636,7 @@ namespace Torvoza.Pos
                     {
                         e.ErrorText = "数量等于1，不能修改金额！";
                         e.Valid = false;
+                        return;
                     }
 
 
@@ -668,7 +669,7 @@ namespace Torvoza.Pos
                     }
                     string authrizor = "";
                     decimal nowDiscount = GetCheckDiscount(retailPriceUP, GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(rowHandle, "UnitPrice")), GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(rowHandle, "RetailPrice")));
-                    if (!CheckRightDiscount(discount, gvSales.GetFocusedRowCellValue("GoodsId").ToString(), e, false, ref authrizor))
+                    if (!CheckRightDiscount(nowDiscount, gvSales.GetFocusedRowCellValue("GoodsId").ToString(), e, false, ref authrizor))
                     {
                         return;
                     }
