@@ -153,9 +153,10 @@ namespace Torvoza.Pos
                 if (row["lSale"].ToString().Trim() == "团购")
                 {
                     row["Discount"] = newDiscount;       //更新DataTable折扣字段
-                    // The previous row's price is copied instead of recomputed when the two prices
-                    // already match. Row i-1 may have any sale status, not only group buy.
-                    if (i > 0 && GenericObject.ConvertToDecimal(table.Rows[i - 1]["RetailPriceUP"]) == GenericObject.ConvertToDecimal(table.Rows[i]["RetailPriceUP"]))
+                    // The previous row's price is copied instead of recomputed when it is a
+                    // group-buy row with the same retail price.
+                    if (i > 0 && table.Rows[i - 1]["lSale"].ToString().Trim() == "团购"
+                        && GenericObject.ConvertToDecimal(table.Rows[i - 1]["RetailPrice"]) == GenericObject.ConvertToDecimal(table.Rows[i]["RetailPrice"]))
                     {
                         row["RetailPriceUP"] = table.Rows[i - 1]["RetailPriceUP"];
                     }
@@ -254,11 +255,13 @@ namespace Torvoza.Pos
                 decEditDiscount = _UserRightDiscount;
                 decMyDiscount = (decimal)_WsRegentModule.GetUserDiscount(GlobalRegent.GlobalRegentObject.UserID);
             }
-            // A failed service call only shows the message. e.Valid is left as the caller set it.
+            // A failed service call shows the message and rejects the discount.
             if (_WsRegentModule.ReturnID < 0)
             {
                 MessageBox.Show(Regent.PosOne.ShopSales.ReturnMessage, GetCaption("NoticeMessage"),
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                e.Valid = false;
+                e.ErrorText = GetCaption("InvalidRightDiscount");
             }
             else
             {
