@@ -472,6 +472,7 @@ namespace Torvoza.Pos
                 }
             }
 
+            using (form)
             if (form.ShowDialog() == DialogResult.OK)
             {
                 // With AllowEncryptVIP "1", the encrypted number is taken instead of VipNo.
@@ -563,6 +564,7 @@ namespace Torvoza.Pos
                     fm = obj as Form;
                 }
 
+                using (fm)
                 if (fm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //退货时确认是否清空当前数据
@@ -571,12 +573,6 @@ namespace Torvoza.Pos
                         e.Cancel = true;
                         return;
                     }
-
-                    // Grid rows and promotion temp data are cleared before the bill is loaded.
-                    DataTable dtgoodslabel = dgSales.DataSource as DataTable;
-                    dtgoodslabel.Rows.Clear();
-
-                    promoManager.DtTemp.Clear();
 
                     System.Reflection.PropertyInfo pi = fm.GetType().GetProperty("ReturnData");
                     if (pi != null)
@@ -599,10 +595,17 @@ namespace Torvoza.Pos
                         if (!string.IsNullOrEmpty(txtVip.Text) && !vipNo.Trim().Equals(txtVip.Text))
                         {
                             System.Windows.Forms.MessageBox.Show(GetCaption("VIPNotSame"), GetCaption("NoticeMessage"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            _DsReturnByBill = null;
                             e.Cancel = true;
                             return;
                         }
                     }
+
+                    // Grid rows and promotion temp data are cleared before the bill is loaded.
+                    DataTable dtgoodslabel = dgSales.DataSource as DataTable;
+                    dtgoodslabel.Rows.Clear();
+
+                    promoManager.DtTemp.Clear();
 
 
                     //获取标签数据
