@@ -238,6 +238,7 @@ namespace Torvoza.Pos
                             totalUpdatedAmount += updatedAmount;
                             //检查是否有打折超限额
                             SetPrice(dtTemp,saleRows[i], _dtTempOrigin,IsNotCheckData);
+                            if (saleRows[i].RowState == DataRowState.Detached) return;
                         }
                         else {
                             //把消息抹位错误差额数补给最后一行
@@ -251,6 +252,7 @@ namespace Torvoza.Pos
                             saleRows[i][ColumnName.Amount] = updatedAmount;
                             saleRows[i][ColumnName.RetailPriceUP] = discountPrice;
                             SetPrice(dtTemp, saleRows[i], _dtTempOrigin,IsNotCheckData); 
+                            if (saleRows[i].RowState == DataRowState.Detached) return;
 
                             //分离出小数数量 首行为小数的，则分离其整数给新行
                             if (GlobalObject.SizeQtyFieldTypeDecimal && (qty != Math.Floor(qty) || qty > 1 || qty < -1) && updatedAmount > 0)
@@ -459,7 +461,7 @@ namespace Torvoza.Pos
             // The rate is derived from the discounted price over the retail price. A zero
             // RetailPrice makes this decimal division throw.
             drs[ColumnName.Discount] = GetDiscountDigitByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]) / GenericObject.ConvertToDecimal(drs[ColumnName.RetailPrice]));
-            drs[ColumnName.DiscountPrice] = GetDiscountDigitByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]));
+            drs[ColumnName.DiscountPrice] = GetDiscountPriceByOptions(GenericObject.ConvertToDecimal(drs[ColumnName.RetailPriceUP]));
             decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(drs, GlobalRegent.GlobalRegentObject.ShopID, GenericObject.ConvertToString(drs[ColumnName.lSale]));
             // Balance prices are kept to 4 decimals.
             balancePrice = Math.Round(balancePrice, 4);
