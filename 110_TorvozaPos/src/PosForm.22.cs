@@ -133,7 +133,10 @@ namespace Torvoza.Pos
                     } else {
                         if (localVipData.Rows.Count > 0) {
                             // 服务器上不存在该VIP卡，但是本地有，需要删除该VIP卡
-                            Regent.LocalBusiness.CustomerVip.DeleteByVip(txtVip.Text);
+                            foreach (DataRow localRow in localVipData.Rows)
+                            {
+                                Regent.LocalBusiness.CustomerVip.DeleteByVip(GenericObject.ConvertToString(localRow["Vip"]));
+                            }
                         }
                     }
                 }
@@ -637,10 +640,8 @@ namespace Torvoza.Pos
                         bool IsSameInArray = false;
                         foreach (string str in sameID)
                         {
-                            // Matching is by substring, so a token 1 also matches a SameID of 12.
-                            // An empty SameID splits into one empty token, which matches every
-                            // row.
-                            if (getsameid.IndexOf(str) >= 0)
+                            // Matching is by whole token. An empty token matches no row.
+                            if (str != "" && Array.IndexOf(getsameid.Split(','), str) >= 0)
                             {
                                 IsSameInArray = true;
                                 break;
@@ -673,7 +674,7 @@ namespace Torvoza.Pos
                     foreach (string sid in sameID)
                     {
 
-                        if (GenericObject.ConvertToString(R["SameID"]).IndexOf(sid) >= 0)
+                        if (sid != "" && Array.IndexOf(GenericObject.ConvertToString(R["SameID"]).Split(','), sid) >= 0)
                         {
                             R["IsSelect"] = true;
                         }
