@@ -148,7 +148,6 @@ namespace Torvoza.Pos
         /// </summary>
         private void OpenSaveDeposit()
         {
-            _SaleInof.SaleDetail = ((DataTable)dgSales.DataSource).Copy();
             gvSales.PostEditor();
             // && binds tighter than ||, so this reads as HasColumnErrors || (ActiveEditor != null
             // && ErrorText != ""). A grid with errors returns silently, with no message.
@@ -165,6 +164,7 @@ namespace Torvoza.Pos
             else
             {
                 gvSales.UpdateCurrentRow();
+                _SaleInof.SaleDetail = ((DataTable)dgSales.DataSource).Copy();
                 SetTotal();
                 if (_WsRegentGeneric.GetOptions("MustInputMarketBillNo") == "1")
                 {
@@ -657,6 +657,10 @@ namespace Torvoza.Pos
                 DataTable dt = (DataTable)dgSales.DataSource;
                 foreach (DataRow dr in dt.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     dr["BuisnessMan"] = deleveryAll;
                 }
             }
