@@ -551,7 +551,7 @@ namespace  Torvoza.Pos
             // or when ticket price type 1 forces it. With no compressed buffer, only type 1 clears
             // them.
             if (!(dtBuffer == null || this.GetPromoOptions("SuperposeDiscountTicket", dtBuffer)) ||
-              (dtBuffer != null && this._DiscountTicketPriceType == 1))//强制叠加
+              (selPromoList.Rows.Count > 0 && this._DiscountTicketPriceType == 1))//强制叠加
             {
                 System.Data.DataRow[] drArr = (this.dgSpromo.DataSource as System.Data.DataTable).Select
                   (string.Format("IsSelect = {0}", true));
