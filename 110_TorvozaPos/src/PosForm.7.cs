@@ -139,6 +139,7 @@ namespace Torvoza.Pos
                 FG.FieldListStrings = "Goods_No,ColorId,Long,Size,CurQty,StockQty,DiffQty";
                 FG.FieldCaptionListStrings = "货号,颜色,内长,尺码,核销数量,库存数量,不足数量";
                 FG.ShowDialog();
+                FG.Dispose();
                 return false;
             }
 
@@ -556,9 +557,9 @@ namespace Torvoza.Pos
 
             if (_WsRegentGeneric.GetOptions("CheckByPwd").Trim() == "1" || Regent.LocalBusiness.ChannelOptions.GetCustomerValue(GlobalRegent.GlobalRegentObject.ShopID, "Cust_CheckByPwd") == "1")
             {
-                Dorvitec.Vip.FormVerifyVip frmVerupPwd = new Dorvitec.Vip.FormVerifyVip(txtVip.Text);
                 // Cancelling the password dialog returns false. Unlike the other failures, it
                 // leaves the entered number in place.
+                using (Dorvitec.Vip.FormVerifyVip frmVerupPwd = new Dorvitec.Vip.FormVerifyVip(txtVip.Text))
                 if (frmVerupPwd.ShowDialog() == DialogResult.Cancel)
                 {
                     return false;
