@@ -201,6 +201,7 @@ namespace Torvoza.Pos
                 // A copy is bound so that later edits do not change _dtBackup, and the same
                 // rollback can be applied again.
                 dgSales.DataSource = _dtBackup.Copy();
+                dtDetail = dgSales.DataSource as DataTable;
                 SetTotal();
             }
             else if (GenericObject.ConvertToString(e.ObjectRegent) == "RestoreRetailPrice")
