@@ -503,7 +503,8 @@ namespace Torvoza.Pos
                         {
                             spromoId = row["SpromoID"].ToString();
                             isBackTokenCoil = SPromoEx.CheckSPromoEx(spromoId, dtSaleDetail, txtVip.Text.Trim());
-
+                            if(!isBackTokenCoil)
+                                break;
                         }
                     }
                     // The cashier may continue without the voucher return. The promotion is then
@@ -835,7 +836,7 @@ namespace Torvoza.Pos
                 if(GenericObject.ConvertToString(_LocalGeneric.GetValue("LocalNoCheckVipGradeExchange", "0")) != "1" && txtVip.Text != "") //如果忽略此检查就不作检查
                 {
                     System.Data.DataTable dtVipGrade = null;
-                    dtVipGrade = GenericBusiness.GetTableData("VipGrade", "NotAllowExchange", string.Format("AND TRIM(VipGrade='{0}')", (_VipGrade + "").Replace("'", "''")));
+                    dtVipGrade = GenericBusiness.GetTableData("VipGrade", "NotAllowExchange", string.Format("AND TRIM(VipGrade)='{0}'", (_VipGrade + "").Replace("'", "''")));
                     if(dtVipGrade != null && dtVipGrade.Rows.Count > 0)
                     {
                         isCannotExchange = GenericObject.ConvertToBoolean(dtVipGrade.Rows[0]["NotAllowExchange"]);
@@ -1132,7 +1133,11 @@ namespace Torvoza.Pos
                             {
                                 CheckErrorReverseVerifyRefundRestToken(posCheck);
                             }
-                            catch { }
+                            catch(Exception reverseEx)
+                            {
+                                Common.GenericCommon.WriteTextLog(string.Format("\r\n 线上券冲正异常:{0} {1}", _Manual_ID, reverseEx));
+                                Eip.BusinessCommon.ShowMessage("线上券冲正失败：" + reverseEx.Message, "提示");
+                            }
                             Common.GenericCommon.WriteTextLog(uploadError + " " + _Manual_ID);
                             return;
                         }
