@@ -459,13 +459,17 @@ namespace Torvoza.Pos
 
         private void ribe_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // GetWarehouse returns "" when the dialog is cancelled, so cancelling clears the
+            // GetWarehouse returns "" when the dialog is cancelled, so cancelling keeps the
             // warehouse already set on the focused line.
-            gvSales.SetFocusedRowCellValue("Warehouse_No", GetWarehouse("",
+            string warehouseNo = GetWarehouse("",
                 GenericObject.ConvertToString(this.gvSales.GetFocusedRowCellValue("GoodsId")),
                 GenericObject.ConvertToString(this.gvSales.GetFocusedRowCellValue("ColorId")),
                 GenericObject.ConvertToString(this.gvSales.GetFocusedRowCellValue("GoodsLong")),
-                GenericObject.ConvertToString(this.gvSales.GetFocusedRowCellValue("GoodsSize"))));
+                GenericObject.ConvertToString(this.gvSales.GetFocusedRowCellValue("GoodsSize")));
+            if (warehouseNo != "")
+            {
+                gvSales.SetFocusedRowCellValue("Warehouse_No", warehouseNo);
+            }
         }
 
         private string GetWarehouse(string warehouse_No, string goods_No, string colorID, string glong, string size)
@@ -492,10 +496,13 @@ namespace Torvoza.Pos
             sf.FilterTagID = "仓库编号";
             if (sf.ShowDialog() == DialogResult.OK)
             {
-                return GenericObject.ConvertToString(sf.DataRowReturn["Warehouse_No"]);
+                string selectedWarehouseNo = GenericObject.ConvertToString(sf.DataRowReturn["Warehouse_No"]);
+                sf.Dispose();
+                return selectedWarehouseNo;
             }
             else
             {
+                sf.Dispose();
                 return "";
             }
         }
