@@ -76,9 +76,9 @@ namespace Torvoza.Pos
                 {
                     for (int i = 0; i < gvSpromo.RowCount; i++)
                     {
-                        // IndexOf is a substring match, so an ID such as 1 also matches a list
-                        // containing 12.
-                        if (gvSpromo.GetRowCellValue(i, "SameID").ConvertToString().IndexOf(s) >= 0)
+                        // Each entry of the row's list is compared whole, so an ID such as 1 does
+                        // not match a list containing 12, and an empty entry matches no row.
+                        if (s != "" && Array.IndexOf(gvSpromo.GetRowCellValue(i, "SameID").ConvertToString().Split(','), s) >= 0)
                             gvSpromo.SetRowCellValue(i, "IsSelect", true);
                     }
                 }
@@ -113,7 +113,7 @@ namespace Torvoza.Pos
                         bool bSame = false;
                         foreach (string s in sPromoIDFbd)
                         {
-                            if (selectSameID.IndexOf(s) >= 0)
+                            if (s != "" && Array.IndexOf(selectSameID.Split(','), s) >= 0)
                             {
                                 bSame = true;
                                 break;
@@ -143,7 +143,7 @@ namespace Torvoza.Pos
                     {
                         foreach (string s in sPromoIDFbd)
                         {
-                            if (dr["SameID"].ConvertToString().IndexOf(s) >= 0)
+                            if (s != "" && Array.IndexOf(dr["SameID"].ConvertToString().Split(','), s) >= 0)
                                 dr["IsSelect"] = true;
                         }
                     }
@@ -180,6 +180,7 @@ namespace Torvoza.Pos
                 returnspaydetailDT.MoveDataTableRow(gvSpromo.FocusedRowHandle, Direction.Next);
                 // Clears any view sort so the grid shows the physical order just set.
                 returnspaydetailDT.DefaultView.Sort = "";
+                gvSpromo.MoveNext();
             }
         }
 
