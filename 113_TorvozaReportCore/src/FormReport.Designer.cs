@@ -15,8 +15,9 @@ namespace Torvoza.Report.Core
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormReport));
-            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.barStatus = new DevExpress.XtraBars.Bar();
             this.bsiStatus = new DevExpress.XtraBars.BarStaticItem();
             this.beiProgressBar = new DevExpress.XtraBars.BarEditItem();
@@ -31,7 +32,7 @@ namespace Torvoza.Report.Core
             this.bedSchemeList = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.bbiQuery = new DevExpress.XtraBars.BarButtonItem();
-            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu();
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.bbiQueryAll = new DevExpress.XtraBars.BarButtonItem();
             this.bbiCancel = new DevExpress.XtraBars.BarButtonItem();
             this.bbiClearCondition = new DevExpress.XtraBars.BarButtonItem();
@@ -41,7 +42,7 @@ namespace Torvoza.Report.Core
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.dockManager = new DevExpress.XtraBars.Docking.DockManager();
+            this.dockManager = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockPicture = new DevExpress.XtraBars.Docking.DockPanel();
             this.controlContainer1 = new DevExpress.XtraBars.Docking.ControlContainer();
             this.dockCondition = new DevExpress.XtraBars.Docking.DockPanel();
@@ -74,8 +75,8 @@ namespace Torvoza.Report.Core
             this.tabReportData = new DevExpress.XtraTab.XtraTabControl();
             this.pageData = new DevExpress.XtraTab.XtraTabPage();
             this.reportControl1 = new ReportControl();
-            this.timer1 = new System.Windows.Forms.Timer();
-            this.MenuDateType = new DevExpress.XtraBars.PopupMenu();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.MenuDateType = new DevExpress.XtraBars.PopupMenu(this.components);
             this.goodsPicture1 = new Torvoza.Eip.Controls.GoodsPicture();
             this.bbiYesterday = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
