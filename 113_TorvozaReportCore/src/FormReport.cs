@@ -139,6 +139,12 @@ namespace Torvoza.Report.Core
 
         void reportService_GetReportStatusCompleted(object sender, GetReportStatusCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ProcessQuery(QueryStatus.Error, e.Error.Message);
+                XtraMessageBox.Show(e.Error.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             Result result = e.Result;
 
             // A positive Code is treated as failure. Passing the message to Error disables the
@@ -200,8 +206,9 @@ namespace Torvoza.Report.Core
 
         private void FormReportBase_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every step sits in one swallowing try, so closing is never blocked. A failure, such
-            // as a missing Data\Report folder, skips all steps that follow it.
+            // File cleanup and the server table drops sit in separate swallowing trys, so closing
+            // is never blocked. A failure, such as a missing Data\Report folder, skips only the
+            // remaining file steps.
             try
             {
                 SavePicturePanel();
@@ -218,7 +225,12 @@ namespace Torvoza.Report.Core
                 {
                     File.Delete(fileName);
                 }
-
+            }
+            catch
+            {
+            }
+            try
+            {
                 reportService.DropReportData(this.Report.ID);
                 reportService.DropReportData(this.Report.FilterID);
 #endregion
@@ -979,7 +991,7 @@ namespace Torvoza.Report.Core
                         string currentSchemeName = ConvertService.ConvertToString(bedSchemeList.EditValue);
 
                         DataRow[] dr = reportSchemeTable.Select("IsDefault = 1");
-                        if(dr != null && dr.Length == 0)
+                        if(dr != null && dr.Length == 0 && !reportSchemeTable.AsEnumerable().Any(r => r.Field<string>("SchemeName") == currentSchemeName))
                         {
                             if (reportSchemeTable.Columns.Contains("IsPublic"))
                             {
