@@ -32,7 +32,8 @@ namespace Torvoza.Report.Core
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.SuperToolTip superToolTip2 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem2 = new DevExpress.Utils.ToolTipItem();
-            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.barStatus = new DevExpress.XtraBars.Bar();
             this.bsiStatus = new DevExpress.XtraBars.BarStaticItem();
             this.beiProgressBar = new DevExpress.XtraBars.BarEditItem();
@@ -47,7 +48,7 @@ namespace Torvoza.Report.Core
             this.bedSchemeList = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.bbiQuery = new DevExpress.XtraBars.BarButtonItem();
-            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu();
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.bbiQueryAll = new DevExpress.XtraBars.BarButtonItem();
             this.bbiCancel = new DevExpress.XtraBars.BarButtonItem();
             this.bbiClearCondition = new DevExpress.XtraBars.BarButtonItem();
@@ -57,7 +58,7 @@ namespace Torvoza.Report.Core
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.dockManager = new DevExpress.XtraBars.Docking.DockManager();
+            this.dockManager = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockCondition = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.menuCalculate = new DevExpress.XtraBars.BarButtonItem();
@@ -91,9 +92,9 @@ namespace Torvoza.Report.Core
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.pivotGridEx1 = new PivotGridEx();
-            this.timer1 = new System.Windows.Forms.Timer();
-            this.MenuDateType = new DevExpress.XtraBars.PopupMenu();
-            this.popupMenu2 = new DevExpress.XtraBars.PopupMenu();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.MenuDateType = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenu2 = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
