@@ -222,6 +222,12 @@ namespace Torvoza.Report.Core
 
         private void reportService_GetReportStatusCompleted(object sender, Torvoza.Report.Agent.ReportService.GetReportStatusCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ProcessQuery(QueryStatus.Error, e.Error.Message);
+                ExceptionHelper.ShowMessage("打开报表失败.", "错误", e.Error.ToString());
+                return;
+            }
             ResultString result = e.Result;
             // A positive code means the report cannot be used.
             if (result.Code > 0)
@@ -529,8 +535,8 @@ namespace Torvoza.Report.Core
             #region 设置方案标题
             // The scheme fields are re-read at every binding, so the layout follows the scheme
             // currently chosen in the combo box.
-            var resultSet = GetSchemeFieldTable();
-            var dtQuerys = resultSet.Tables[0];
+            var resultSet = reportSchemeTable == null ? null : GetSchemeFieldTable();
+            var dtQuerys = resultSet?.Tables[0];
             #endregion
 
             // Fields are rebuilt from the returned columns on every query.
@@ -694,16 +700,19 @@ namespace Torvoza.Report.Core
         /// </summary>
         private void exportWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Runs on the worker thread. All export settings are refilled on each run so they
-            // follow the current report.
-            reportExport.ID = Report.ID;
-            reportExport.ReportDll = Report.ReportDll;
-            reportExport.ModuleID = Report.ModuleID + "Pivot";
-            reportExport.ModuleName = Text;
-            reportExport.UserNo = GlobalObject.UserID;
-            reportExport.HeaderData = Report.ExcelHeaderData;
-            reportExport.AllowExportPicture = allowExportPicture;
-            reportExport.PivotGridExportToExcel(pivotGridEx1, true);
+            // Started from the worker thread and run on the UI thread, since it reads the form and
+            // the grid. All export settings are refilled on each run so they follow the current report.
+            Invoke((MethodInvoker)delegate
+            {
+                reportExport.ID = Report.ID;
+                reportExport.ReportDll = Report.ReportDll;
+                reportExport.ModuleID = Report.ModuleID + "Pivot";
+                reportExport.ModuleName = Text;
+                reportExport.UserNo = GlobalObject.UserID;
+                reportExport.HeaderData = Report.ExcelHeaderData;
+                reportExport.AllowExportPicture = allowExportPicture;
+                reportExport.PivotGridExportToExcel(pivotGridEx1, true);
+            });
         }
 
         /// <summary>
@@ -1195,7 +1204,7 @@ namespace Torvoza.Report.Core
 
          
 
-                ProcessQuery(QueryStatus.Completed);
+                return;
 
                 
             }
@@ -1274,6 +1283,7 @@ namespace Torvoza.Report.Core
             }
             catch (Exception ex)
             {
+                ProcessQuery(QueryStatus.Error);
                 ExceptionHelper.ShowMessage("查询失败.", "错误", ex.ToString());
             }
 
