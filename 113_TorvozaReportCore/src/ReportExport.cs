@@ -112,7 +112,7 @@ namespace Torvoza.Report.Core
             try
             {
                 string filePath = string.Format("{0}Data\\Report", AppDomain.CurrentDomain.BaseDirectory);
-                string excelFileName = string.Format("{0}\\{1}_{2}.xlsx", filePath, ModuleName, DateTime.Now.ToString("yyyyMMddhhmmss"));
+                string excelFileName = string.Format("{0}\\{1}_{2}.xlsx", filePath, ModuleName, DateTime.Now.ToString("yyyyMMddHHmmss"));
                 if (!Directory.Exists(filePath))
                     Directory.CreateDirectory(filePath);
                 DeleteTempFile(filePath);
@@ -277,9 +277,11 @@ namespace Torvoza.Report.Core
             // into URL slashes and the path is appended after the last "/" of the service URL.
             fileName = service.Url.Substring(0, service.Url.LastIndexOf("/", StringComparison.Ordinal) + 1) + fileName.Replace("\\", "/");
             if (BeginDownloadFile != null) BeginDownloadFile();
-            WebClient web = new WebClient();
-            // DownloadFile overwrites excelFileName. Its exceptions propagate to Export's catch.
-            web.DownloadFile(fileName, excelFileName);
+            using (WebClient web = new WebClient())
+            {
+                // DownloadFile overwrites excelFileName. Its exceptions propagate to Export's catch.
+                web.DownloadFile(fileName, excelFileName);
+            }
             if (EndDownloadFile != null) EndDownloadFile(excelFileName);
         }
         /// <summary>
