@@ -145,7 +145,7 @@ namespace Torvoza.Report.Core
             if (column.DataType == typeof(int))
                 format = "#,##0";
             else
-                format = $"#,###.{new string('0', numericScale)}";
+                format = $"#,##0.{new string('0', numericScale)}";
             if (!string.IsNullOrEmpty(format))
                 format = "{0:" + format + "}";
             return format;
