@@ -58,10 +58,10 @@ namespace Torvoza.Sorting.Agent
 
         public static bool IsAllCustInRight(DataTable dtCondition, string userNo)
         {
-            // Adding dtCondition to a new DataSet throws if the table already belongs to another
+            // A copy of dtCondition is added, since the table may already belong to another
             // DataSet.
             DataSet ds = new DataSet();
-            ds.Tables.Add(dtCondition);
+            ds.Tables.Add(dtCondition.Copy());
             return (bool)InvokeMember("IsAllCustInRight", ZIP.CompressDS(ds), userNo);
         }
     }
