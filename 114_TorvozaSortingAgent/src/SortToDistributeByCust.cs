@@ -102,10 +102,9 @@ namespace Torvoza.Sorting.Agent
             DataSet dsCust = null;
             if (dtCust.DataSet == null)
             {
-                // After this the caller's dtCust is owned by the new set, and its DataSet is no
-                // longer null.
+                // A copy is added so the caller's dtCust stays free of any DataSet.
                 dsCust = new DataSet();
-                dsCust.Tables.Add(dtCust);
+                dsCust.Tables.Add(dtCust.Copy());
             }
             else
             {
@@ -117,9 +116,9 @@ namespace Torvoza.Sorting.Agent
             if (dtGoods.DataSet == null)
             {
                 dsGoods = new DataSet();
-                // Same ownership rule as for dtCust; dtGoods stays attached to this set
-                // afterwards.
-                dsGoods.Tables.Add(dtGoods);
+                // Same ownership rule as for dtCust; a copy is added so dtGoods stays
+                // unattached.
+                dsGoods.Tables.Add(dtGoods.Copy());
             }
             else
             {
