@@ -854,9 +854,9 @@ namespace Torvoza.Stock.Agent
         /// <returns></returns>
         public static DataSet GetUsableStock(string userNo, string warehouse_No, string customer_ID, string goods_No, string colorID, string glong, string size)
         {
-            // This routes to the 12-argument overload with no DataSet filters, an empty customer,
+            // This routes to the 12-argument overload with no DataSet filters, the given customer,
             // verticalSize set to true and the other flags false.
-            return GetWarehouseUsableStock(userNo, warehouse_No, null, goods_No, null, colorID, glong, size, string.Empty, false, true, false);
+            return GetWarehouseUsableStock(userNo, warehouse_No, null, goods_No, null, colorID, glong, size, customer_ID, false, true, false);
         }
         /// <summary>
         /// 按款号取得客库可用库存
