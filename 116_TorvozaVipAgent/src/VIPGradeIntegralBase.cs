@@ -24,9 +24,9 @@ namespace Torvoza.Vip.Agent
 		/// </summary>
         public static string SelectVIPGradeDiscountBaseID()
         {
-            // The table and column names passed here differ in form from the two sibling calls;
+            // The table and column names passed here follow the same form as the two sibling calls;
             // the service resolves them as given.
-            return Service.GetWarehouseService().GetNewBillNo("V", "SelectVIPGradeDiscountBase", "SelectVIPGradeDiscountBaseID", "");  
+            return Service.GetWarehouseService().GetNewBillNo("V", "VIPGradeDiscountBase", "VIPGradeDiscountBaseID", "");  
 						
 		}
 
