@@ -19,13 +19,14 @@ namespace Torvoza.Wms.Agent
             if (wmsService == null)
             {
                 // The credentials and timeout are set only once, when the proxy is created.
-                wmsService = new CyteVel.CyteVel();
+                CyteVel.CyteVel service = new CyteVel.CyteVel();
                 CredentialSoapHeader credential = new CredentialSoapHeader();
                 credential.UserName = "001";
                 credential.Password = "<service-password>";
-                wmsService.CredentialSoapHeaderValue = credential;
+                service.CredentialSoapHeaderValue = credential;
                 // The timeout is in milliseconds: 3000000 ms is 50 minutes.
-                wmsService.Timeout = 3000000;
+                service.Timeout = 3000000;
+                wmsService = service;
             }
             
             // The URL is set again on every call, so a change to ServiceUrl takes effect on the
