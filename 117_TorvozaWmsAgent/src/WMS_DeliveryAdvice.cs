@@ -102,11 +102,16 @@ namespace Torvoza.Wms.Agent
         public static DataTable SelectSortingData(DataTable dtSorting)
         {
             DataSet ds = null;
-            // Unlike Find, a table with no data set is not wrapped, so it is sent as a null set
-            // and its rows are lost.
+            // As in Find, a table with no data set is sent in a new one, as a copy, so the
+            // caller's table stays free.
             if (dtSorting != null)
             {
                 ds = dtSorting.DataSet;
+                if (ds == null)
+                {
+                    ds = new DataSet();
+                    ds.Tables.Add(dtSorting.Copy());
+                }
             }
 
             byte[] result = Service.GetWmsService().WMS_DeliveryAdviceSelectSortingData(Torvoza.Core.ZipService.CompressFromDataSet(ds));
