@@ -78,13 +78,15 @@ namespace Torvoza.Kingshop.Report
             {
                 if (_KS2_ImgList == null)
                 {
-                    _KS2_ImgList = new List<byte[]>();
-                    _KS2_ImgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_0.png"));
-                    _KS2_ImgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_1.png"));
-                    _KS2_ImgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_2.png"));
-                    _KS2_ImgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_3.png"));
-                    _KS2_ImgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_4.png"));
-                    _KS2_ImgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_5.png"));
+                    // The list is kept only once all six pictures are read, so a failed load is retried.
+                    List<byte[]> imgList = new List<byte[]>();
+                    imgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_0.png"));
+                    imgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_1.png"));
+                    imgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_2.png"));
+                    imgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_3.png"));
+                    imgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_4.png"));
+                    imgList.Add(GetImgBytes(System.Windows.Forms.Application.StartupPath + @"\image\op_memo_5.png"));
+                    _KS2_ImgList = imgList;
                 }
                 return _KS2_ImgList;
             }
@@ -118,7 +120,7 @@ namespace Torvoza.Kingshop.Report
                 ConditionGeneric.SetDateTimeControl(dateBegin1, dateEnd1, false);
                 DataSet conditions = GetConditonDataSet();   
                 dsResult = KS2_Report.GetRptData(Module_Name, conditions, ReportHelper.Operator);
-                if (dsResult.Tables[0].Columns.Contains("旗帜"))
+                if (dsResult.Tables.Count > 0 && dsResult.Tables[0].Columns.Contains("旗帜"))
                 {
                     // The flag column must be converted before the table is bound below, so the
                     // grid builds the flag column from byte data and not from the integer.
