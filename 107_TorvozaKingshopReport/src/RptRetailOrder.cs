@@ -149,6 +149,9 @@ namespace Torvoza.Kingshop.Report
                         queryPanel1.GridControl.GridView.Columns["订单时间"].DisplayFormat.FormatString = "g";
                     if (dsResult.Tables[0].Columns.Contains("付款时间"))
                         queryPanel1.GridControl.GridView.Columns["付款时间"].DisplayFormat.FormatString = "g";
+                    // A format string takes effect only with a format type, so each "g" column is set to date-time.
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn column in queryPanel1.GridControl.GridView.Columns)
+                        if (column.DisplayFormat.FormatString == "g") column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                 }
             }
             catch (Exception ex)
