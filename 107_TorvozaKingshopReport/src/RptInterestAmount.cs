@@ -95,6 +95,9 @@ namespace Torvoza.Kingshop.Report
                         ((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)queryPanel1.GridControl.GridView).Columns["订单/退单日期"].DisplayFormat.FormatString = "g";
                     if (dsResult.Tables[0].Columns.Contains("订单/退单完成日期"))
                         ((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)queryPanel1.GridControl.GridView).Columns["订单/退单完成日期"].DisplayFormat.FormatString = "g";
+                    // A format string takes effect only with a format type, so each "g" column is set to date-time.
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn column in queryPanel1.GridControl.GridView.Columns)
+                        if (column.DisplayFormat.FormatString == "g") column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                 }
             }
 			catch(Exception err)
