@@ -122,6 +122,9 @@ namespace Torvoza.Kingshop.Report
                     if (dsResult.Tables[0].Columns.Contains("订单时间")) ((DevExpress.XtraGrid.Columns.GridColumn)((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)queryPanel1.GridControl.GridView).Columns["订单时间"]).DisplayFormat.FormatString = "g";
                     if (dsResult.Tables[0].Columns.Contains("付款时间")) ((DevExpress.XtraGrid.Columns.GridColumn)((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)queryPanel1.GridControl.GridView).Columns["付款时间"]).DisplayFormat.FormatString = "g";
                     if (dsResult.Tables[0].Columns.Contains("出货时间")) ((DevExpress.XtraGrid.Columns.GridColumn)((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)queryPanel1.GridControl.GridView).Columns["出货时间"]).DisplayFormat.FormatString = "g";
+                    // A format string takes effect only with a format type, so each "g" column is set to date-time.
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn column in queryPanel1.GridControl.GridView.Columns)
+                        if (column.DisplayFormat.FormatString == "g") column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                 }
             }
             catch (Exception ex)
