@@ -91,10 +91,12 @@ namespace Torvoza.Kingshop.Report
                     {
                         // The general short date-time pattern shows date, hours and minutes
                         // without seconds.
+                        this.queryPanel1.GridControl.GridView.Columns["订单时间"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                         this.queryPanel1.GridControl.GridView.Columns["订单时间"].DisplayFormat.FormatString = "g";
                     }
                     if (this.queryPanel1.GridControl.GridView.Columns["操作时间"] != null)
                     {
+                        this.queryPanel1.GridControl.GridView.Columns["操作时间"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                         this.queryPanel1.GridControl.GridView.Columns["操作时间"].DisplayFormat.FormatString = "g";//年月日时分取消秒
                     }
                 }
