@@ -96,9 +96,8 @@ namespace Torvoza.Kingshop.Report
 
                 DataSet dsCondition = GetConditonDataSet();
                 this.dsResult = KS2_Report.GetRptData(Module_Name, dsCondition, ReportHelper.Operator);
-                // Only a null result is reported; a DataSet with no tables makes Tables[0] throw,
-                // and that is caught below and shown as the exception message.
-                if (this.dsResult == null)
+                // A null result or one with no tables is reported as empty.
+                if (this.dsResult == null || this.dsResult.Tables.Count == 0)
                 {
                     XtraMessageBox.Show("查询数据为空！",
                       "提示");
