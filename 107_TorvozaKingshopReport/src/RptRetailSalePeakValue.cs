@@ -94,9 +94,8 @@ namespace Torvoza.Kingshop.Report
                 //查询
 
                 dsResult = KS2_Report.GetRptData(Module_Name, dsCondition, ReportHelper.Operator);
-                // Only a null result shows the empty-data message; a DataSet with no tables still
-                // reaches Tables[0] and lands in the catch below.
-                if (dsResult == null)
+                // A null result or one with no tables shows the empty-data message.
+                if (dsResult == null || dsResult.Tables.Count == 0)
                 {
                     XtraMessageBox.Show("查询数据为空！", "提示");
                     return;
