@@ -62,9 +62,9 @@ namespace Torvoza.Kingshop.Report
                 DataSet dsFilterObj = GetConditonDataSet();
                 dsResult = KS2_Report.GetRptData(Module_Name, dsFilterObj, ReportHelper.Operator);
 
-                // Only a null result is reported; an empty table is still bound and shows an empty
-                // grid.
-                if (dsResult == null)
+                // A null result or one with no tables is reported; an empty table is still bound
+                // and shows an empty grid.
+                if (dsResult == null || dsResult.Tables.Count == 0)
                 {
                     XtraMessageBox.Show("查询数据为空！", "提示"); return;
                 }
