@@ -55,7 +55,7 @@ namespace Torvoza.Kingshop.PlatformSetting
                 Tuple.Create(btnSave, "保存", (EventHandler)((s, e) => SaveCustomer())),
                 Tuple.Create(btnDelete, "删除", (EventHandler)((s, e) => DeleteCustomer())),
                 Tuple.Create(btnAuthorize, "授权", (EventHandler)((s, e) => AuthorizeCustomer())),
-                Tuple.Create(btnWaybillAddress, "发货地址设置", (EventHandler)((s, e) => new frmWaybillAddressSetting().ShowDialog(this))),
+                Tuple.Create(btnWaybillAddress, "发货地址设置", (EventHandler)((s, e) => { using (frmWaybillAddressSetting frm = new frmWaybillAddressSetting()) frm.ShowDialog(this); })),
                 Tuple.Create(btnClose, "退出", (EventHandler)((s, e) => Close())) })
             {
                 pair.Item1.Text = pair.Item2;
@@ -171,12 +171,14 @@ namespace Torvoza.Kingshop.PlatformSetting
             if (!platform.Authorize(ConvertService.ConvertToString(row["AppKey"]), ConvertService.ConvertToString(row["AppSecret"]), out sessionKey, out message))
             {
                 BusinessCommon.ShowMessage(message, "");
-                frmSelectSessionKey frm = new frmSelectSessionKey();
-                if (frm.ShowDialog(this) != DialogResult.OK)
-                    return;
-                sessionKey = frm.SessionKey;
-                row["AppKey"] = frm.AppKey;
-                row["AppSecret"] = frm.AppSecret;
+                using (frmSelectSessionKey frm = new frmSelectSessionKey())
+                {
+                    if (frm.ShowDialog(this) != DialogResult.OK)
+                        return;
+                    sessionKey = frm.SessionKey;
+                    row["AppKey"] = frm.AppKey;
+                    row["AppSecret"] = frm.AppSecret;
+                }
             }
             if (_Status == EditStatus.Browse)
                 SetEditStatus(EditStatus.Modify);
