@@ -281,7 +281,8 @@ namespace Torvoza.Kingshop.Report
         private void InitializeComponent()
         {
             this.popupEditE1 = new Regent.Report.Component.PopupEditE();
-            this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager();
+            this.components = new System.ComponentModel.Container();
+            this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.selectState = new Torvoza.Controls.ButtonEditCheckedMultiSelect();
