@@ -30,6 +30,7 @@ namespace Torvoza.Kingshop.Report
     {
         string Module_Name;
         DataSet dsResult;
+        DataSet dsQueryCondition;
         private DevExpress.XtraBars.Docking.DockManager dockManager1;
         private DevExpress.XtraBars.Docking.DockPanel dockPanel1;
         private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
@@ -138,9 +139,6 @@ namespace Torvoza.Kingshop.Report
         private void GridView_DoubleClick(object sender, EventArgs e)
         {
             if (this.queryPanel1.GridControl.DataSource == null) return;
-            // The detail query reuses the current date and platform editors, not the values used
-            // for the last summary query, so changing them before double-clicking changes the
-            // detail result.
             DataSet dsCondition = GetConditonDataSetDetail();
             DataSet dsResult = KS2_Report.GetRptData(Module_Name, dsCondition, ReportHelper.Operator);
             if (dsResult.Tables.Count > 0)
@@ -187,6 +185,7 @@ namespace Torvoza.Kingshop.Report
                 if (dsResult.Tables.Count > 0)
                 {
                     queryPanel1.GridControl.DataSource = dsResult.Tables[0];
+                    dsQueryCondition = dsCondition;
                 }
                 #endregion
                 
@@ -228,17 +227,10 @@ namespace Torvoza.Kingshop.Report
 
         private DataSet GetConditonDataSetDetail()
         {
-            DataSet dsCondition = new DataSet(this.Module_Name);
-
-            ConditionGeneric.AppendOtherFilterTable(dsCondition, "isDetail", "1");
-            ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateBegin", this.dateBegin.DateTime.ToString("yyyy-MM-dd"));
-            ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateEnd", this.dateEnd.DateTime.ToString("yyyy-MM-dd"));
-
-
-            if (this.lookUpPlatform.EditValue != null && this.lookUpPlatform.EditValue.ToString() != "-1")
-            {
-                ConditionGeneric.AppendOtherFilterTable(dsCondition, "PlatformID", this.lookUpPlatform.EditValue.ToString());
-            }
+            // The dates, platform and output columns are those of the last query, so the detail
+            // matches the grid even if the editors were changed since.
+            DataSet dsCondition = this.dsQueryCondition.Copy();
+            dsCondition.Tables["OtherFilter"].Rows[0]["Data"] = "1";//isDetail
             // A key filter is added only when that column was chosen for output, because the
             // focused-row value can only be read from a column that exists in the result.
             if (this.queryPanel1.GridControl.DataSource.Columns.Contains("渠道编号"))
@@ -260,9 +252,6 @@ namespace Torvoza.Kingshop.Report
                 ConditionGeneric.AppendOtherFilterTable(dsCondition, "Customer_ID", platformName);
             }
 
-            DataTable dtSelected = ((DataTable)this.popupEditE1.ResultValue).Copy();
-            dtSelected.TableName = "OutItem";
-            dsCondition.Tables.Add(dtSelected);
             dsCondition.AcceptChanges();
             return dsCondition;
         }
