@@ -26,6 +26,7 @@ namespace Torvoza.Kingshop.Report
         string Module_Name;
 
         private DataSet dsResult;
+        private DataSet dsQueryCondition;
 
 
         private DockManager dockManager1;
@@ -169,6 +170,7 @@ namespace Torvoza.Kingshop.Report
                 if (dsResult.Tables.Count > 0)
                 {
                     queryPanel1.GridControl.DataSource = dsResult.Tables[0];
+                    dsQueryCondition = ds;
                 }
             }
             catch (System.Exception ex)
@@ -206,18 +208,11 @@ namespace Torvoza.Kingshop.Report
 
         private DataSet GetConditonDataSetDetail()
         {
-            DataSet ds = new DataSet(Module_Name);
-
-            // Same conditions as the summary query but with isDetail set to 1, so the detail lines
-            // stay within the summary's date range and platform.
-            ConditionGeneric.AppendOtherFilterTable(ds, "isDetail", "1");
-            ConditionGeneric.AppendOtherFilterTable(ds, "dateBegin", dateBegin.DateTime.ToString("yyyy-MM-dd"));
-            ConditionGeneric.AppendOtherFilterTable(ds, "dateEnd", dateEnd.DateTime.ToString("yyyy-MM-dd"));
-            if (cbbPlatform.SelectedIndex != 0)
-            {
-                ConditionGeneric.AppendOtherFilterTable(ds, "PlatformID", cbbPlatform.Text.Split('|')[0]);
-
-            }
+            // The conditions of the last query with isDetail set to 1, so the detail lines stay
+            // within the summary's date range, platform and output columns even if the editors
+            // were changed since.
+            DataSet ds = dsQueryCondition.Copy();
+            ds.Tables["OtherFilter"].Rows[0]["Data"] = "1";//isDetail
             // Each grouping column is passed as a filter only when it was chosen as an output, so
             // the detail query narrows to the focused row by whatever keys that row has.
             if (queryPanel1.GridControl.DataSource.Columns.Contains("渠道编号"))
@@ -237,10 +232,6 @@ namespace Torvoza.Kingshop.Report
                 string Customer_ID = Convert.ToString(queryPanel1.GridControl.GridView.GetFocusedRowCellValue("应收店铺编号")).Trim();
                 ConditionGeneric.AppendOtherFilterTable(ds, "Customer_ID", Customer_ID);
             }
-            DataTable dt = ((DataTable)popupEditE1.ResultValue).Copy();
-            dt.TableName = "OutItem";
-
-            ds.Tables.Add(dt);
 
             ds.AcceptChanges();
 
