@@ -22,6 +22,7 @@ namespace Torvoza.Kingshop.Report
 
         private string Module_Name;//模块名称
         private DataSet dsResult;
+        private DataSet dsQueryCondition;
 
 
         #region 构造函数
@@ -57,10 +58,10 @@ namespace Torvoza.Kingshop.Report
             string TimeName = Convert.ToString(queryPanel1.GridControl.GridView.GetFocusedRowCellValue("时间点")).Trim();
             // Total rows carry "合计" in the time-point cell and have no detail of their own, so
             // double-clicking them does nothing.
-            if (TimeName.Contains("合计")) return;
-            // The detail filter repeats every summary filter and adds isDetail=1 plus the clicked
-            // time point, so the detail records stay within the same goods, partner, date and
-            // status selection.
+            if (TimeName.Contains("合计") || dsQueryCondition == null) return;
+            // The detail filter repeats every filter of the last query and adds isDetail=1 plus
+            // the clicked time point, so the detail records stay within the same goods, partner,
+            // date and status selection.
             DataSet ds = GetConditonDataSetDetail(TimeName);
             // This local result shadows the form's dsResult field, so opening a detail never
             // replaces the data bound to the main grid.
@@ -101,7 +102,7 @@ namespace Torvoza.Kingshop.Report
                     return;
                 }
                 queryPanel1.GridControl.DataSource = dsResult.Tables[0];
-
+                dsQueryCondition = dsCondition;
             }
 
             catch (Exception ex)
@@ -218,57 +219,11 @@ namespace Torvoza.Kingshop.Report
 
         private DataSet GetConditonDataSetDetail(string TimeName)
         {
-            DataSet ds = new DataSet(Module_Name);
-
-            //查询条件
-            ConditionGeneric.AppendOtherFilterTable(ds, "isDetail", "1");
+            // The conditions of the last query, so the detail matches the row double-clicked even
+            // if the filters were changed since.
+            DataSet ds = dsQueryCondition.Copy();
+            ds.Tables["OtherFilter"].Rows[0]["Data"] = "1";//isDetail
             ConditionGeneric.AppendOtherFilterTable(ds, "TimeName", TimeName);
-            #region 商品 规格
-            if (selectGoods.SelectProperties.DataSource != null)
-            {
-                DataTable data = selectGoods.SelectProperties.GetSelectedDataTable(false);
-                if (data.Rows.Count > 0)
-                {
-                    data.TableName = "GoodsFilter";
-                    ds.Tables.Add(data);
-                }
-            }
-            #endregion
-
-            #region 业务伙伴
-            if (customerTreeButtonEdit1.SelectData != null)
-            {
-                DataTable data = customerTreeButtonEdit1.SelectData.Copy();
-                data.TableName = "CustomerFilter";
-                ds.Tables.Add(data);
-            }
-
-            #endregion
-
-            #region 单据日期
-
-            if (dateBegin.Checked)
-            {
-                ConditionGeneric.AppendOtherFilterTable(ds, "dateBegin", dateBegin.Value.ToString("yyyy-MM-dd"));
-            }
-            if (dateEnd.Checked)
-            {
-                ConditionGeneric.AppendOtherFilterTable(ds, "dateEnd", dateEnd.Value.ToString("yyyy-MM-dd"));
-            }
-            #endregion
-
-            #region 订货状态
-            if (chkOrderStatus.SelectProperties.DataSource != null)
-            {
-                // As in the summary query, the status table is added only when a status is ticked.
-                DataTable OrderStatusData = chkOrderStatus.SelectProperties.GetSelectedDataTable(false);
-                if (OrderStatusData.Rows.Count > 0)
-                {
-                    OrderStatusData.TableName = "OrderStatusFilter";
-                    ds.Tables.Add(OrderStatusData);
-                }
-            }
-            #endregion
 
             ds.AcceptChanges();
 
