@@ -103,9 +103,11 @@ namespace KingshopReport.Tests
                 Assert.Contains("<ID>PlatformID</ID> <Data>2</Data>", sent);
                 ReportGridControl grid = Host.Field<ReportQueryPanel>(form, "queryPanel1").GridControl;
                 grid.GridView.FocusedRowHandle = 1;
+                Host.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cbbPlatform").SelectedIndex = 0;
                 Host.Run(form, "GridView_DoubleClick", null, EventArgs.Empty);
                 string detail = Requests(log, form).Last();
                 Assert.Contains("<ID>isDetail</ID> <Data>1</Data>", detail);
+                Assert.Contains("<ID>PlatformID</ID> <Data>2</Data>", detail);
                 Assert.Contains("<ID>KSCustomer_ID</ID> <Data>K02</Data>", detail);
                 Assert.Contains("<ID>PlatformName</ID> <Data>京东</Data>", detail);
                 using (DetailForm shown = Application.OpenForms.OfType<DetailForm>().Single())
@@ -120,6 +122,8 @@ namespace KingshopReport.Tests
             using (Host.Start(log))
             using (RptDistributorsReconciliation form = new RptDistributorsReconciliation())
             {
+                Host.Run(form, "GridView_DoubleClick", null, EventArgs.Empty);
+                Assert.Empty(Requests(log, form));
                 DevExpress.XtraEditors.LookUpEdit platform = Host.Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookUpPlatform");
                 platform.EditValue = -1;
                 Assert.DoesNotContain("PlatformID", Query(form, log, "渠道编号"));
@@ -255,7 +259,9 @@ namespace KingshopReport.Tests
             using (RptInterestAmount form = new RptInterestAmount())
             {
                 Host.Field<Torvoza.Controls.SelectControl>(form, "chkPlatForm").Value = "K01";
-                Assert.Contains("<ID>KSCustomer_ID</ID> <Data>K01</Data>", Query(form, log, "货号", "公司分配金额"));
+                string sent = Query(form, log, "货号", "公司分配金额", "渠道分配金额");
+                Assert.Contains("<ID>KSCustomer_ID</ID> <Data>K01</Data>", sent);
+                Assert.Contains("ELSE A.DeliveryPercentage * A.Quantity * G.UnitPrice", sent);
                 Assert.Equal("60", Grid(form).Rows[0]["公司分配金额"]);
             }
         }
