@@ -215,13 +215,18 @@ namespace Torvoza.Kingshop.SyncStockSetting
                         BusinessCommon.RecordOperateLogData(0, "Torvoza.Kingshop.SyncStockSetting.dll", "库存SKU比例设置", "保存", "", "");
                         BusinessCommon.ShowMessage("保存成功", "提示");
                     }
+                    else
+                    {
+                        BusinessCommon.ShowMessage("保存失败");
+                        return;
+                    }
                 }
             }
             catch (Exception ex)
             {
                 BusinessCommon.ShowMessage(ex.Message);
             }
-            // This runs after a successful save, a save the server rejects, or an exception. The
+            // This runs after a successful save or an exception. The
             // requery then replaces all local edits with server data.
             SetControlState(EditStatus.Browse);
             btnQury_ItemClick(null, null);
@@ -538,10 +543,11 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 DataTable dtSourceSMain = _DsMain.Tables[0];
                 DataRow[] sel = dtSourceSMain.Select("BarCode = '" + BarCode.Trim().Replace("'", "''") + "'");
 
-                // dcOne holds only the edited cell's value, so the limit below is checked against
-                // that single share.
+                // dcOne holds the edited cell's value plus the shares of the barcode's other rows,
+                // so the limit below is checked against their total.
                 Decimal dcOne = 0;
                 int iCount = 0;
+                DataRow drEdited = gvScaleSet.GetDataRow(e.RowHandle);
                 for (int i = 0; i < sel.Length; i++)
                 {
                     // This compares text, so only values whose string form is exactly "0.00"
@@ -549,6 +555,10 @@ namespace Torvoza.Kingshop.SyncStockSetting
                     if (Convert.ToString(sel[i]["Scale"]).Trim() == "0.00")
                     {
                         iCount++;
+                    }
+                    else if (sel[i] != drEdited && sel[i]["Scale"] != DBNull.Value)
+                    {
+                        dcOne += Convert.ToDecimal(sel[i]["Scale"]);
                     }
                 }
                 dcOne += Convert.ToDecimal(gvScaleSet.GetRowCellValue(e.RowHandle, "Scale"));
@@ -633,6 +643,8 @@ namespace Torvoza.Kingshop.SyncStockSetting
                // Import merges into a copy, so a rejected import leaves the grid unchanged.
                dsOut = this._DsMain.Copy();
            }
+              try
+              {
               if (Import(dsOut))
               { 
                   DataTable dt = dsOut.Tables[0].Clone();
@@ -647,7 +659,11 @@ namespace Torvoza.Kingshop.SyncStockSetting
                   }
                   dsOut.Tables.Add(dt);
 
-                  KS2_StockSync.SaveStockSKUScale(dsOut);
+                  if (!KS2_StockSync.SaveStockSKUScale(dsOut))
+                  {
+                      BusinessCommon.ShowMessage("导入失败");
+                      return;
+                  }
                   // The requery needs a selected channel, otherwise the query button only shows
                   // its warning.
                   if (selectSellerNo.Value.ToString().Trim() != "")
@@ -656,6 +672,11 @@ namespace Torvoza.Kingshop.SyncStockSetting
                   }
                   BusinessCommon.ShowMessage("导入成功", "");
                }
+              }
+              catch (Exception ex)
+              {
+                  BusinessCommon.ShowMessage(ex.Message);
+              }
         }
 
 
