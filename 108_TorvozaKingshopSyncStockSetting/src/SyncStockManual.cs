@@ -316,11 +316,27 @@ namespace Torvoza.Kingshop.SyncStockSetting
                     this.formWaiting.Show();
                     this.formWaiting.SetProgressValue();
                     this.isCancel = false;
-                    // Polling starts before UpLoadStock, which is a blocking call on this thread.
+                    // Polling starts before UpLoadStock, which runs on its own thread while this one
+                    // waits and keeps handling the poll results; Save stays disabled meanwhile.
                     // isCancel must already be false here, or the worker returns at once and the
                     // loop stops.
                     this.refreshworker.RunWorkerAsync();
-                    KS2_StockSync.UpLoadStock(this.selectSellerNo.Value, dtWebGoodsNums);
+                    Exception uploadError = null;
+                    Thread uploadThread = new Thread(() =>
+                    {
+                        try { KS2_StockSync.UpLoadStock(this.selectSellerNo.Value, dtWebGoodsNums); }
+                        catch (Exception uploadEx) { uploadError = uploadEx; }
+                    });
+                    this.btnSave.Enabled = false;
+                    uploadThread.Start();
+                    while (uploadThread.IsAlive)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                    this.btnSave.Enabled = true;
+                    if (uploadError != null)
+                        throw uploadError;
                     // Setting isCancel ends the poll loop after the next completed cycle.
                     this.isCancel = true;
                     this.formWaiting.SetProgressValue();
@@ -359,7 +375,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
                     r = (Result)type.GetProperty("result").GetValue(e.Result, null);
                 }
             }
-            if (r != null)
+            if (r != null && !this.isCancel)
             {
                 // Code is read as a cumulative count of items the server has handled, so the bar
                 // advances only by the difference. For example, Code 7 with handledCount 4 gives 3
