@@ -331,9 +331,25 @@ namespace Torvoza.Kingshop.SyncStockSetting
 
                     isCancel = false;
                     // The poll starts before UpLoadStock so progress can be read while the upload
-                    // runs. UpLoadStock runs synchronously on this thread.
+                    // runs. UpLoadStock runs on its own thread while this one waits and keeps handling
+                    // the poll results; Save stays disabled meanwhile.
                     refreshworker.RunWorkerAsync();
-                    KS2_StockSync.UpLoadStock(selectSellerNo.Value, dt);
+                    Exception uploadError = null;
+                    System.Threading.Thread uploadThread = new System.Threading.Thread(() =>
+                    {
+                        try { KS2_StockSync.UpLoadStock(selectSellerNo.Value, dt); }
+                        catch (Exception uploadEx) { uploadError = uploadEx; }
+                    });
+                    btnSave.Enabled = false;
+                    uploadThread.Start();
+                    while (uploadThread.IsAlive)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    btnSave.Enabled = true;
+                    if (uploadError != null)
+                        throw uploadError;
 
                     // This stops the poll loop from starting itself again once the upload has
                     // returned.
@@ -362,7 +378,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
 
         private void refreshworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Type type = e.Result.GetType();
+            Type type = e.Error == null && e.Result != null ? e.Result.GetType() : typeof(object);
             Result result = null;
             // The worker returns an anonymous type that cannot be named here, so its "result"
             // property is read by reflection. The name must match the one set in
@@ -372,12 +388,13 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 result = (Result)type.GetProperty("result").GetValue(e.Result, null);
             }
 
-            if (result != null)
+            if (result != null && !isCancel)
             {
                 // Code is read as a running total of rows done. handledCount holds the steps
                 // already shown, so only the difference is added. For example, with handledCount 2
                 // and Code 5 the bar moves 3 steps and handledCount becomes 5.
-                for (int i = 0; i < result.Code - handledCount; i++)
+                int missing = result.Code - handledCount;
+                for (int i = 0; i < missing; i++)
                 {
                     formWaiting.SetProgressValue();
                     handledCount++;
@@ -487,6 +504,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
         {
             gvScaleSet.CloseEditor();
             gvScaleSet.UpdateCurrentRow();
+            if (_DsMain == null) return;
             foreach (DataRow dr in _DsMain.Tables[0].Rows)
             {
                 // Values other than 3 are written as they are. The value 3 flips each row between
