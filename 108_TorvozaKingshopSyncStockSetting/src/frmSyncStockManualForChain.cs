@@ -391,11 +391,25 @@ namespace Torvoza.Kingshop.SyncStockSetting
           formWaiting.Show();
           formWaiting.SetProgressValue();
           isCancel = false;
-          // The poller must be running before the upload call, which blocks this thread until it
-          // returns.
+          // The poller must be running before the upload call, which runs on its own thread while
+          // this one waits and keeps handling the poll results; Save stays disabled meanwhile.
           refreshworker.RunWorkerAsync();
 
-          KS2_StockSync.UpLoadStock(selectSellerNo.Value, dtsku);
+          Exception uploadError = null;
+          Thread uploadThread = new Thread(() =>
+          {
+            try { KS2_StockSync.UpLoadStock(selectSellerNo.Value, dtsku); }
+            catch (Exception uploadEx) { uploadError = uploadEx; }
+          });
+          btnSave.Enabled = false;
+          uploadThread.Start();
+          while (uploadThread.IsAlive)
+          {
+            Application.DoEvents();
+            Thread.Sleep(50);
+          }
+          btnSave.Enabled = true;
+          if (uploadError != null) throw uploadError;
           // Stops the poller from re-queuing itself in refreshworker_RunWorkerCompleted.
           isCancel = true;
           formWaiting.SetProgressValue();
@@ -420,13 +434,13 @@ namespace Torvoza.Kingshop.SyncStockSetting
     void refreshworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       // The result is an anonymous object, so its "result" property is read through reflection.
-      Type resultType = e.Result.GetType();
+      Type resultType = e.Error == null && e.Result != null ? e.Result.GetType() : null;
       Result result = null;
-      if (resultType.GetProperty("result") != null)
+      if (resultType != null && resultType.GetProperty("result") != null)
       {
         result = (Result)resultType.GetProperty("result").GetValue(e.Result, null);
       }
-      if (result != null)
+      if (result != null && !isCancel)
       {
         // Code is taken as the running total handled for the batch; with Code 7 and handledCount
         // 4, the bar moves 3 steps.
@@ -522,6 +536,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
       // Value 1 ticks every row, 0 clears every row, 3 inverts each row.
       gvScaleSet.CloseEditor();
       gvScaleSet.UpdateCurrentRow();
+      if (_DsMain == null) return;
 
       foreach (DataRow dr in _DsMain.Tables[0].Rows)
       {
