@@ -92,5 +92,41 @@ namespace SyncStock.Tests
                 Assert.Contains("保存成功", messages.Last());
             }
         }
+
+        [Fact]
+        public void SavingOutOfSyncGoods_AfterDeletingAStoredRow_DeletesItOnTheServer()
+        {
+            using (SoapListener server = Server(new Result { Code = 0 }))
+            {
+                frmStockOutOfSyncGoods form = (frmStockOutOfSyncGoods)Activator.CreateInstance(typeof(frmStockOutOfSyncGoods));
+                DataSet main = Replies.Table("KS2_StockOutOfSyncGoods", "Id,KSCustomer_ID,Type,StockID,BarCode,Goods_name", new object[] { "4711", "TB01", "2", "W01", "690001", "T恤" });
+                main.AcceptChanges();
+                main.Tables[0].Rows[0].Delete();
+                typeof(frmStockOutOfSyncGoods).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, main);
+
+                Replies.Messages(() => Invoke(form, "btnSave_ItemClick"));
+
+                XmlElement delete = Actions(server).Single(b => SoapListener.Arg(b, "action") == "KS2_StockOutOfSyncGoods.DeleteByCondition");
+                Assert.Contains("4711", SoapListener.Arg(delete, "valueStr"));
+            }
+        }
+
+        [Fact]
+        public void SavingAUnitMapping_WithAFieldLeftEmpty_IsRefused_AndNothingIsSaved()
+        {
+            using (SoapListener server = Server(new Result { Code = 0 }))
+            using (frmOnlineOfflineUnitMap form = new frmOnlineOfflineUnitMap())
+            {
+                DataSet main = new DataSet();
+                main.Tables.Add().Columns.AddRange(new[] { new DataColumn("Type"), new DataColumn("Stock_ID"), new DataColumn("OnlineStock_ID"), new DataColumn("OnlineArea_ID") });
+                main.Tables[0].Rows.Add("店铺", "A1", "S01", null);
+                typeof(frmOnlineOfflineUnitMap).GetField("_DSMain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, main);
+
+                List<string> messages = Replies.Messages(() => Invoke(form, "bar_Save_ItemClick"));
+
+                Assert.Contains("请填写完整数据", messages.Single());
+                Assert.Empty(Actions(server));
+            }
+        }
     }
 }
