@@ -112,6 +112,25 @@ namespace SyncStock.Tests
         }
 
         [Fact]
+        public void SavingSkuShares_ThatTheServerRefuses_SaysSo_AndKeepsTheEdits()
+        {
+            using (SoapListener server = new SoapListener(body => body.LocalName == "KS2_StockSyncSaveStockSKUScale" ? "<KS2_StockSyncSaveStockSKUScaleResult>false</KS2_StockSyncSaveStockSKUScaleResult>" : ""))
+            {
+                Torvoza.Kingshop.Agent.Service.ServiceUrl = server.Url;
+                SkuScaleSetting form = (SkuScaleSetting)Activator.CreateInstance(typeof(SkuScaleSetting));
+                DataSet main = new DataSet();
+                main.Tables.Add().Columns.AddRange(new[] { new DataColumn("KSCustomer_ID"), new DataColumn("BarCode"), new DataColumn("Scale", typeof(decimal)), new DataColumn("StartDate", typeof(DateTime)), new DataColumn("EndDate", typeof(DateTime)) });
+                main.Tables[0].Rows.Add("TB01", "690001", 0.5m, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+                typeof(SkuScaleSetting).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, main);
+
+                List<string> messages = Replies.Messages(() => Invoke(form, "btnSave_ItemClick"));
+
+                Assert.Contains("保存失败", messages.Single());
+                Assert.Same(main, typeof(SkuScaleSetting).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+            }
+        }
+
+        [Fact]
         public void SavingAUnitMapping_WithAFieldLeftEmpty_IsRefused_AndNothingIsSaved()
         {
             using (SoapListener server = Server(new Result { Code = 0 }))
