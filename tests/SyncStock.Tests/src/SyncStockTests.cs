@@ -131,6 +131,26 @@ namespace SyncStock.Tests
         }
 
         [Fact]
+        public void SettingASkuShare_ThatTakesTheBarcodesTotalPastOne_IsRefused()
+        {
+            using (SkuScaleSetting form = new SkuScaleSetting())
+            {
+                DataSet main = new DataSet();
+                main.Tables.Add().Columns.AddRange(new[] { new DataColumn("KSCustomer_ID"), new DataColumn("BarCode"), new DataColumn("Scale", typeof(decimal)), new DataColumn("StartDate"), new DataColumn("EndDate") });
+                main.Tables[0].Rows.Add("TB01", "690001", 0.6m);
+                main.Tables[0].Rows.Add("TB02", "690001", 0.00m);
+                typeof(SkuScaleSetting).GetField("_DsMain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, main);
+                ((Torvoza.Controls.DevGridControl)typeof(SkuScaleSetting).GetField("devGridControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource = main.Tables[0];
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SkuScaleSetting).GetField("gvScaleSet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+                List<string> messages = Replies.Messages(() => view.SetRowCellValue(1, "Scale", 0.6m));
+
+                Assert.Contains("总值不能大于一", messages.Single());
+                Assert.Equal(1m, main.Tables[0].AsEnumerable().Sum(r => r.Field<decimal>("Scale")));
+            }
+        }
+
+        [Fact]
         public void SavingAUnitMapping_WithAFieldLeftEmpty_IsRefused_AndNothingIsSaved()
         {
             using (SoapListener server = Server(new Result { Code = 0 }))
