@@ -149,6 +149,23 @@ namespace Till.Tests
             }
         }
 
+        /// <summary>
+        /// Paid below the lines' total, the gap is spread over the sale lines by their amounts, per unit of each.
+        /// </summary>
+        [Fact]
+        public void APaymentBelowTheTotalLowersTheSaleLinesToWhatWasPaid()
+        {
+            using (PosForm till = Open())
+            {
+                DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+                AddLine(sale, "G1", "销售", 100m, 1);
+                AddLine(sale, "G2", "销售", 50m, 2);
+                Call(till, "HandlePayDiscount", 180m, sale);
+                Assert.Equal(new[] { 90m, 45m }, sale.Rows.Cast<DataRow>().Select(r => (decimal)r["RetailPriceUP"]));
+                Assert.Equal(180m, (decimal)sale.Compute("SUM(Amount)", ""));
+            }
+        }
+
         [Fact]
         public void ADayBalanceKeptOfflineIsWrittenToTheServerWhenTheTillOpensOnline()
         {
