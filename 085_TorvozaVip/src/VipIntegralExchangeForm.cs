@@ -862,6 +862,7 @@ namespace Torvoza.Vip
         {
             Dorvitec.Vip.PosVipInquire frm = new Dorvitec.Vip.PosVipInquire(Regent.Generic.GlobalRegent.GlobalRegentObject.LanguageID, true, false, Regent.Generic.GlobalRegent.GlobalRegentObject);
             frm.IsShotMess = false;
+            using (frm)
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 bteVIP.Text = frm.VipNo;
