@@ -127,6 +127,52 @@ namespace Till.Tests
         }
 
         /// <summary>
+        /// A bill total typed above the tag prices is refused once, and every line keeps its price.
+        /// </summary>
+        [Fact]
+        public void ABillTotalAboveTheTagPricesIsRefusedAndTheLinesKeepTheirAmounts()
+        {
+            using (PosForm till = Open())
+            {
+                Torvoza.Common.GlobalObject.SizeQtyFieldTypeDecimal = true;
+                DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+                AddLine(sale, "G1", "销售", 100m, 2);
+                AddLine(sale, "G2", "销售", 100m, 3);
+                foreach (DataRow line in sale.Rows) till.promoManager.DtTemp.ImportRow(line);
+                int refused = 0;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        InputerDiscountForm total = open as InputerDiscountForm;
+                        if (total == null) { refused++; open.Close(); continue; }
+                        total.Amount = 1000.01m;
+                        total.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                try { Call(till, "btnDiscount_Click", null, EventArgs.Empty); }
+                finally { timer.Stop(); Torvoza.Common.GlobalObject.SizeQtyFieldTypeDecimal = false; }
+                Assert.Equal(1, refused);
+                Assert.Equal(new[] { 200m, 300m }, sale.Rows.Cast<DataRow>().Select(r => (decimal)r["Amount"]));
+            }
+        }
+
+        [Fact]
+        public void AGroupBuyDiscountPricesAGroupBuyLineThatFollowsASaleAtTheSamePrice()
+        {
+            using (PosForm till = Open())
+            {
+                DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+                AddLine(sale, "G1", "销售", 100m, 1);
+                AddLine(sale, "G2", "团购", 100m, 1);
+                Call(till, "UpdateDiscountOfWhole", 0.8m);
+                Assert.Equal(new[] { 100m, 80m }, sale.Rows.Cast<DataRow>().Select(r => (decimal)r["RetailPriceUP"]));
+            }
+        }
+
+        /// <summary>
         /// The member box emptied (Enter), or given a number that the server does not know (refused with a message and
         /// emptied), prices the lines again: goods under no promotion keep their prices, and the total follows.
         /// </summary>
