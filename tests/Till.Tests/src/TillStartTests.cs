@@ -59,7 +59,7 @@ namespace Till.Tests
         /// Runs the action; the payment window is paid in cash, the receipt picker (按单退换货) finds the receipt once and takes it,
         /// every other window it opens modally is closed and counted.
         /// </summary>
-        private int Closing(Action action, decimal cash = 0, string receipt = null)
+        private int Closing(Action action, decimal cash = 0, string receipt = null, bool exchange = false)
         {
             int shown = 0;
             Timer timer = new Timer { Interval = 200 };
@@ -75,6 +75,7 @@ namespace Till.Tests
                     else if (open is Dorvitec.Vip.FormRetailReturnSelect picker && receipt != null)
                     {
                         Field<Control>(picker, "txtCheckID").Text = receipt;
+                        Field<RadioButton>(picker, "rbExchange").Checked = exchange;
                         receipt = null;
                         picker.BeginInvoke(new Action(() =>
                         {
@@ -190,6 +191,18 @@ namespace Till.Tests
             string returned = Uploaded(1).Single();
             Assert.Contains("<PaymentWay1>CK0001</PaymentWay1>", returned);
             Assert.Contains("<OriginalCheckGoodsID>2</OriginalCheckGoodsID>", returned);
+        }
+
+        /// <summary>An exchange by a receipt of another member is refused (asked first whether to clear the bill): the bill
+        /// keeps its lines and the sale type can change again.</summary>
+        [Fact]
+        public void AnExchangeByAReceiptOfAnotherMemberIsRefusedAndTheBillStaysAsItWas()
+        {
+            Assert.Equal(0, Scan("6900000000019"));
+            Field<Control>(till, "txtVip").Text = "V9";
+            Assert.Equal(2, Closing(() => Field<DevExpress.XtraEditors.LookUpEdit>(till, "lueSaleStatus").EditValue = "退货(按单)", receipt: "CK0001", exchange: true));
+            Assert.Single(Sale().Rows);
+            Assert.Null(Field<DataSet>(till, "_DsReturnByBill"));
         }
 
         /// <summary>A parked sale taken back (挂出) shows its empty PostTime empty, and changes its type as any sale does: 退货(按单) opens the receipt picker.</summary>
