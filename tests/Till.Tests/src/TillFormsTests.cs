@@ -186,6 +186,19 @@ namespace Till.Tests
         }
 
         [Fact]
+        public void PromotionListTicksOnlyThePromotionsSharingAWholeSameIDWithTheFirst()
+        {
+            DataTable list = new DataTable();
+            foreach (string column in new[] { "SPromoID", "SameID", "SPromoType", "Manual_ID", "Description", "Remark", "SPromoTypeID", "Priority", "BalanceDiscount" }) list.Columns.Add(column);
+            list.Columns.Add("IsSelect", typeof(bool));
+            list.Rows.Add("P1", "1");
+            list.Rows.Add("P12", "12");
+            list.Rows.Add("P2", "2,1");
+            using (new SelectPromotionForm(list))
+                Assert.Equal(new[] { true, false, true }, list.Rows.Cast<DataRow>().Select(r => true.Equals(r["IsSelect"])));
+        }
+
+        [Fact]
         public void TokenCoilQueryListsTheMembersValidCoils()
         {
             Regent.PosOne.FormQueryTokenCoil form = new Regent.PosOne.FormQueryTokenCoil("A1", "V1");
