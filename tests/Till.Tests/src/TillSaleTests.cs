@@ -212,6 +212,28 @@ namespace Till.Tests
             }
         }
 
+        /// <summary>
+        /// The payment window restores the special prices and then rolls that back: the bill to be saved follows the grid.
+        /// </summary>
+        [Fact]
+        public void RollingBackRestoredSpecialPricesRestoresTheBillToBeSaved()
+        {
+            using (PosForm till = Open())
+            {
+                DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+                AddLine(sale, "G1", "销售", 200m, 1);
+                sale.Rows[0]["RetailPriceUP"] = 150m;
+                sale.Rows[0]["Amount"] = 150m;
+                Regent.PosOne.SaleInfo bill = Field<Regent.PosOne.SaleInfo>(till, "_SaleInof");
+                bill.SaleDetail = sale.Copy();
+                typeof(PosForm).GetField("_dtBackup", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, sale.Copy());
+                Call(till, "posCheck_RecalPrice", null, new ObjectEventArgs { ObjectRegent = "RestoreDpPrice" });
+                Assert.Equal(200m, (decimal)bill.SaleDetail.Rows[0]["Amount"]);
+                Call(till, "posCheck_RecalPrice", null, new ObjectEventArgs { ObjectRegent = "RestoreDpPriceRollback" });
+                Assert.Equal(150m, (decimal)bill.SaleDetail.Rows[0]["Amount"]);
+            }
+        }
+
         [Fact]
         public void ADayBalanceKeptOfflineIsWrittenToTheServerWhenTheTillOpensOnline()
         {
