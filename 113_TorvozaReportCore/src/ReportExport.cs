@@ -78,10 +78,9 @@ namespace Torvoza.Report.Core
         public void PivotGridExportToExcel(PivotGridEx pivotGridEx1, bool openFile)
         {
             string filePath = string.Format("{0}Data\\Report", AppDomain.CurrentDomain.BaseDirectory);
-            // The "hh" format is 12-hour, so exports made twelve hours apart on the same day
-            // produce the same name. DeleteTempFile expects exactly 14 characters after the
-            // underscore, e.g. "Sales_20240105031500.xlsx".
-            string excelFileName = string.Format("{0}\\{1}_{2}.xlsx", filePath, ModuleName, DateTime.Now.ToString("yyyyMMddhhmmss"));
+            // DeleteTempFile expects exactly 14 characters after the underscore, e.g.
+            // "Sales_20240105151500.xlsx".
+            string excelFileName = string.Format("{0}\\{1}_{2}.xlsx", filePath, ModuleName, DateTime.Now.ToString("yyyyMMddHHmmss"));
             if (!Directory.Exists(filePath))
                 Directory.CreateDirectory(filePath);
             // This runs before every export, so files for this ModuleName that are three or more
