@@ -1996,7 +1996,7 @@ namespace Torvoza.Eip
         {
             System.Windows.Forms.SaveFileDialog sfdExport = new System.Windows.Forms.SaveFileDialog();
             //生成文件名 + 导出时间
-            sfdExport.FileName = string.Format("{0}_{1}.xls", ModuleName, DateTime.Now.ToString("yyyyMMddhhmmss"));
+            sfdExport.FileName = string.Format("{0}_{1}.xls", ModuleName, DateTime.Now.ToString("yyyyMMddHHmmss"));
             sfdExport.DefaultExt = "xls";
             sfdExport.Filter = "Excel files (*.xls)|*.xls|All files (*.*)|*.*";
             if (sfdExport.ShowDialog() == DialogResult.OK)
