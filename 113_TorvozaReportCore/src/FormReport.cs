@@ -423,8 +423,7 @@ namespace Torvoza.Report.Core
 
         private void bbiExport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Export needs at least one row in the grid. The work runs on exportWorker so the form
-            // stays responsive.
+            // Export needs at least one row in the grid.
             if (reportControl1.DataSource == null || reportControl1.DataSource.Rows.Count == 0)
             {
                 XtraMessageBox.Show("没有数据，不能导出。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -461,22 +460,27 @@ namespace Torvoza.Report.Core
 
         void exportWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Started from the worker thread and run on the UI thread, since it reads the form and
+            // the grid and sets the status bar.
             // While a server filter is active the export reads the FilterID table, so only the
             // filtered rows are exported. QueryTableID always stays the unfiltered ID.
-            reportExport.ID = Report.IsFilter ? Report.FilterID : Report.ID;
-            reportExport.ReportDll = Report.ReportDll;
-            reportExport.ModuleID = Report.ModuleID;
-            reportExport.ModuleName = this.Text;
-            reportExport.UserNo = GlobalObject.UserID;
-            reportExport.EndData = Report.ExcelEndData;
-            reportExport.HeaderData = Report.ExcelHeaderData;
-            reportExport.TotalData = reportControl1.TotalData;
-            reportExport.SizeClassData = reportControl1.SizeClassData;
-            reportExport.SchemeData = reportControl1.SchemeData;
-            reportExport.IsPageStatus = ReportHelper.IsPageStatus(reportControl1.PageBar);
-            reportExport.AllowExportPicture = this.allowExportPicture;
-            reportExport.QueryTableID = Report.ID;
-            reportExport.Export(reportControl1.GridView, true);
+            Invoke((MethodInvoker)delegate
+            {
+                reportExport.ID = Report.IsFilter ? Report.FilterID : Report.ID;
+                reportExport.ReportDll = Report.ReportDll;
+                reportExport.ModuleID = Report.ModuleID;
+                reportExport.ModuleName = this.Text;
+                reportExport.UserNo = GlobalObject.UserID;
+                reportExport.EndData = Report.ExcelEndData;
+                reportExport.HeaderData = Report.ExcelHeaderData;
+                reportExport.TotalData = reportControl1.TotalData;
+                reportExport.SizeClassData = reportControl1.SizeClassData;
+                reportExport.SchemeData = reportControl1.SchemeData;
+                reportExport.IsPageStatus = ReportHelper.IsPageStatus(reportControl1.PageBar);
+                reportExport.AllowExportPicture = this.allowExportPicture;
+                reportExport.QueryTableID = Report.ID;
+                reportExport.Export(reportControl1.GridView, true);
+            });
         }
 
         void reportExport_BeginBuildExcel()
