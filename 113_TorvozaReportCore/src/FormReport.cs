@@ -957,6 +957,7 @@ namespace Torvoza.Report.Core
             }
             catch (Exception ex)
             {
+                ProcessQuery(QueryStatus.Error);
                 ExceptionHelper.ShowMessage("查询失败.", "错误", ex.ToString());
             }
             // Report.QueryCompleted runs whether or not the page load failed.
@@ -1165,12 +1166,11 @@ namespace Torvoza.Report.Core
 
                 reportControl1.ColumnToolTip = Report.GetColumnToolTip();
 
-
-                ProcessQuery(QueryStatus.Completed);
-
-                // Columns are fixed after the grid holds the new data and the query is marked
-                // complete.
+                // SetPageData loads the first page through PageBar_GetData, which marks the query
+                // complete (or failed) and runs Report.QueryCompleted. Columns are fixed after the
+                // grid holds the new data.
                 SetFixedColumn();
+                return;
             }
             catch (Exception ex)
             {
