@@ -560,11 +560,10 @@ namespace Torvoza.Stock.Agent
             DataSet dsWarehouse = dtWarehouse.DataSet;
             if (dsWarehouse == null)
             {
-                // A table with no owner is wrapped in a new DataSet. Adding it directly is allowed
-                // only because DataSet was null. The table then belongs to this new DataSet from
-                // here on.
+                // A table with no owner is sent as a copy in a new DataSet, so the caller's table
+                // stays free.
                 dsWarehouse = new DataSet();
-                dsWarehouse.Tables.Add(dtWarehouse);
+                dsWarehouse.Tables.Add(dtWarehouse.Copy());
             }
 
             // This uses ZipService rather than ZIP for both directions. The reply must be in the
@@ -585,10 +584,9 @@ namespace Torvoza.Stock.Agent
             DataSet dsCustomer = dtCustomer.DataSet;
             if (dsCustomer == null)
             {
-                // Only an unowned table can be added to the new DataSet, and from then on it
-                // belongs to that set.
+                // An unowned table is sent as a copy in a new DataSet.
                 dsCustomer = new DataSet();
-                dsCustomer.Tables.Add(dtCustomer);
+                dsCustomer.Tables.Add(dtCustomer.Copy());
             }
 
             // The reply is decompressed with ZipService, and the first table is returned without a

@@ -59,7 +59,7 @@ namespace Torvoza.Vip.Agent
                 if (dsCondition == null)
                 {
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
 

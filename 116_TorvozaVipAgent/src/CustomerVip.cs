@@ -177,10 +177,10 @@ namespace Torvoza.Vip.Agent
             DataSet ds = dtVip.DataSet;
             if (ds == null)
             {
-                // A table without a set is adopted into a new one, which leaves the caller's table
-                // attached to that set afterwards.
+                // A table without a set is sent as a copy in a new one, so the caller's table
+                // stays free.
                 ds = new DataSet();
-                ds.Tables.Add(dtVip);
+                ds.Tables.Add(dtVip.Copy());
             }
             byte[] b = Service.GetService().CustomerVipGetIntegral(Torvoza.Core.ZipService.CompressFromDataSet(ds), startDate, endDate, usable);
             return Torvoza.Core.ZipService.Decompress2DataSet(b).Tables[0];
@@ -191,7 +191,7 @@ namespace Torvoza.Vip.Agent
             if (ds == null)
             {
                 ds = new DataSet();
-                ds.Tables.Add(dtVip);
+                ds.Tables.Add(dtVip.Copy());
             }
             byte[] b = Service.GetService().CustomerVipGetAccumulationIntegral(Torvoza.Core.ZipService.CompressFromDataSet(ds), startDate, endDate, usable);
             return Torvoza.Core.ZipService.Decompress2DataSet(b).Tables[0];
@@ -210,7 +210,7 @@ namespace Torvoza.Vip.Agent
             if (ds == null)
             {
                 ds = new DataSet();
-                ds.Tables.Add(dtVip);
+                ds.Tables.Add(dtVip.Copy());
             }
             byte[] b = Service.GetService().CustomerVipGetAmount(Torvoza.Core.ZipService.CompressFromDataSet(ds), startDate, endDate, usable);
             return Torvoza.Core.ZipService.Decompress2DataSet(b).Tables[0];

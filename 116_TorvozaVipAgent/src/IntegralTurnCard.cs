@@ -63,7 +63,7 @@ namespace Torvoza.Vip.Agent
                 if (dsCondition == null)
                 {
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
             // Unlike the Save and SelectByID calls, Find both sends and receives compressed bytes.

@@ -61,7 +61,7 @@ namespace Torvoza.Vip.Agent
                 if (dsCondition == null)
                 {
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
             // Delegates to the DataSet overload, so both overloads share one service call.

@@ -30,13 +30,13 @@ namespace Torvoza.Vip.Agent
             DataSet ds = null;
             if (dtCondition != null)
             {
-                // An owned table is sent with its whole set; a loose one is adopted into a new
+                // An owned table is sent with its whole set; a loose one is copied into a new
                 // set.
                 ds = dtCondition.DataSet;
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
             }
 

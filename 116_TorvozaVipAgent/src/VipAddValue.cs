@@ -60,7 +60,7 @@ namespace Torvoza.Vip.Agent
                 if (dsCondition == null)
                 {
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
             // A null condition flows on to be compressed as null.

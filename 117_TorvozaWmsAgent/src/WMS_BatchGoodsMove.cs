@@ -70,10 +70,9 @@ namespace Torvoza.Wms.Agent
                 dsCondition = dtCondition.DataSet;
                 if (dsCondition == null)
                 {
-                    // Tables.Add attaches the caller's table to this new set, so after the call
-                    // dtCondition.DataSet is no longer null.
+                    // A copy is added, so the caller's dtCondition stays free of this set.
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
             // A null condition is passed to CompressFromDataSet as null.

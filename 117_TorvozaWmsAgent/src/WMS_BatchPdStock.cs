@@ -69,10 +69,9 @@ namespace Torvoza.Wms.Agent
                 dsCondition = dtCondition.DataSet;
                 if (dsCondition == null)
                 {
-                    // Adding the table ties it to this new set, which changes dtCondition.DataSet
-                    // for the caller.
+                    // A copy is added, so dtCondition.DataSet stays as the caller left it.
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
             byte[] results = Service.GetWmsService().WMS_BatchPdStockFind(ZipService.CompressFromDataSet(dsCondition));
@@ -119,8 +118,7 @@ namespace Torvoza.Wms.Agent
         /// <returns></returns>
         public static DataTable ParseImportData(string userNo,string warehouse_No, DataTable dtDetail)
         {
-            // Wraps the table the same way as Find. Adding it to a new set attaches the caller's
-            // table to that set.
+            // Wraps the table the same way as Find, as a copy.
             DataSet ds = null;
             if (dtDetail != null)
             {
@@ -128,7 +126,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtDetail);
+                    ds.Tables.Add(dtDetail.Copy());
                 }
             }
 

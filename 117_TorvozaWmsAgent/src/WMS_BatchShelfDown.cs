@@ -79,8 +79,8 @@ namespace Torvoza.Wms.Agent
         /// <returns></returns>
         public static DataTable Find(DataTable dtCondition)
         {
-            // The table is wrapped in a DataSet as the service expects, and this attaches it to
-            // the new set.
+            // The table is wrapped in a DataSet as the service expects, as a copy so that the
+            // caller's table stays free.
             DataSet dsCondition = null;
             if (dtCondition != null)
             {
@@ -88,7 +88,7 @@ namespace Torvoza.Wms.Agent
                 if (dsCondition == null)
                 {
                     dsCondition = new DataSet();
-                    dsCondition.Tables.Add(dtCondition);
+                    dsCondition.Tables.Add(dtCondition.Copy());
                 }
             }
             byte[] results = Service.GetWmsService().WMS_BatchShelfDownFind(ZipService.CompressFromDataSet(dsCondition));

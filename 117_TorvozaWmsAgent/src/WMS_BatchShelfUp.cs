@@ -59,7 +59,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
             }
 
@@ -133,7 +133,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtDetail);
+                    ds.Tables.Add(dtDetail.Copy());
                 }
             }
             byte[] result = Service.GetWmsService().WMS_BatchShelfUpUpdateShelfByStock(userNo, warehouse_No, Torvoza.Core.ZipService.CompressFromDataSet(ds));

@@ -86,7 +86,7 @@ namespace Torvoza.Wms.Agent
                 {
                     //解决DataSet.Tables.CanRemove(DataTable table)问题
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
             }
             byte[] result = Service.GetWmsService().BoxesFind(Torvoza.Core.ZipService.CompressFromDataSet(ds));

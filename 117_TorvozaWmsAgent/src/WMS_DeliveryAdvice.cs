@@ -61,7 +61,7 @@ namespace Torvoza.Wms.Agent
                 {
                     //解决DataSet.Tables.CanRemove(DataTable table)问题
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
             }
 

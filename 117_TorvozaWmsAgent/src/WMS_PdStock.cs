@@ -50,11 +50,10 @@ namespace Torvoza.Wms.Agent
             ds = dtCondition.DataSet;
             if (ds == null)
             {
-               // A loose table is wrapped in a new DataSet. After this call the caller's table
-               // stays attached to that set, so a second call reuses it instead of adding it
-               // again.
+               // A loose table is sent as a copy in a new DataSet, so the caller's table stays
+               // free.
                ds = new DataSet();
-               ds.Tables.Add(dtCondition);
+               ds.Tables.Add(dtCondition.Copy());
             }
          }
          byte[] bResult = Service.GetWmsService().WMS_PdStockFind(ZipService.CompressFromDataSet(ds));

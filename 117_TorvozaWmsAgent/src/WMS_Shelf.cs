@@ -85,10 +85,9 @@ namespace Torvoza.Wms.Agent
                 ds = dtCondition.DataSet;
                 if (ds == null)
                 {
-                    // Wrapping attaches the caller's table to the new set for the rest of its
-                    // life.
+                    // A copy is wrapped, so the caller's table stays free.
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
             }
             byte[] bResult = Service.GetWmsService().WMS_ShelfFind(ZipService.CompressFromDataSet(ds));
@@ -141,7 +140,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtDetail);
+                    ds.Tables.Add(dtDetail.Copy());
                 }
             }
             // Argument order must match the service: warehouse, area, shelf, then the compressed

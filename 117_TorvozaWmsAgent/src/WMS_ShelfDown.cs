@@ -68,10 +68,10 @@ namespace Torvoza.Wms.Agent
             ds = dtCondition.DataSet;
             if (ds == null)
             {
-               // The caller's table becomes owned by the new DataSet, so it cannot be added to
+               // A copy goes into the new DataSet, so the caller's table can still be added to
                // another set afterwards.
                ds = new DataSet();
-               ds.Tables.Add(dtCondition);
+               ds.Tables.Add(dtCondition.Copy());
             }
          }
          byte[] bResult = Service.GetWmsService().WMS_ShelfDownFind(ZipService.CompressFromDataSet(ds));
@@ -135,7 +135,7 @@ namespace Torvoza.Wms.Agent
              if (ds == null)
              {
                 ds = new DataSet();
-                ds.Tables.Add(dtWarehouse);
+                ds.Tables.Add(dtWarehouse.Copy());
              }
              bWarehouse = ZipService.CompressFromDataSet(ds);
           }
@@ -146,7 +146,7 @@ namespace Torvoza.Wms.Agent
              if (ds == null)
              {
                 ds = new DataSet();
-                ds.Tables.Add(dtShelf);
+                ds.Tables.Add(dtShelf.Copy());
              }
              bShelf = ZipService.CompressFromDataSet(ds);
           }
@@ -157,7 +157,7 @@ namespace Torvoza.Wms.Agent
              if (ds == null)
              {
                 ds = new DataSet();
-                ds.Tables.Add(dtGoods);
+                ds.Tables.Add(dtGoods.Copy());
              }
              bGoods = ZipService.CompressFromDataSet(ds);
           }

@@ -47,9 +47,9 @@ namespace Torvoza.Wms.Agent
             ds = dtCondition.DataSet;
             if (ds == null)
             {
-               // Wrapping attaches the caller's loose table to a new DataSet for good.
+               // A copy of the caller's loose table is wrapped in a new DataSet.
                ds = new DataSet();
-               ds.Tables.Add(dtCondition);
+               ds.Tables.Add(dtCondition.Copy());
             }
          }
          byte[] bResult = Service.GetWmsService().WMS_ShelfDownAdviceFind(ZipService.CompressFromDataSet(ds));

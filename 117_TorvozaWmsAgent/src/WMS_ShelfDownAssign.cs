@@ -35,13 +35,12 @@ namespace Torvoza.Wms.Agent
             byte[] bIn=null;
             if (dtCondition != null)
             {
-                // An owned table sends its whole DataSet. A loose table gets wrapped and stays
-                // attached to the new set.
+                // An owned table sends its whole DataSet. A copy of a loose table gets wrapped.
                 DataSet ds = dtCondition.DataSet;
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
                 bIn = RegentZip.ZIP.CompressDS(ds);
             }

@@ -30,13 +30,12 @@ namespace Torvoza.Wms.Agent
             byte[] bWarehouse = null;
             if (dtWarehouse != null)
             {
-                // An owned table brings its whole DataSet. A loose table is wrapped, and the
-                // wrapper then owns it.
+                // An owned table brings its whole DataSet. A copy of a loose table is wrapped.
                 DataSet ds = dtWarehouse.DataSet;
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtWarehouse);
+                    ds.Tables.Add(dtWarehouse.Copy());
                 }
                 bWarehouse = ZipService.CompressFromDataSet(ds);
             }
@@ -47,7 +46,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtShelf);
+                    ds.Tables.Add(dtShelf.Copy());
                 }
                 bShelf = ZipService.CompressFromDataSet(ds);
             }
@@ -58,7 +57,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtGoods);
+                    ds.Tables.Add(dtGoods.Copy());
                 }
                 bGoods = ZipService.CompressFromDataSet(ds);
             }

@@ -82,9 +82,9 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     // A DataTable can belong to only one DataSet, so a table is wrapped only when
-                    // it has none; after this call dtCondition stays attached to the new DataSet.
+                    // it has none, as a copy, so dtCondition stays free.
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
             }
 
@@ -277,10 +277,10 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
-                // The wrap below attaches dtCondition to a new DataSet, so a later Tables.Add of
-                // the same table into another DataSet will throw.
+                // The wrap below takes a copy, so dtCondition can later be added to another
+                // DataSet.
                 bytesIn = RegentZip.ZIP.CompressDS(ds);
             }
 
@@ -601,7 +601,7 @@ namespace Torvoza.Wms.Agent
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    ds.Tables.Add(dtCondition);
+                    ds.Tables.Add(dtCondition.Copy());
                 }
                 bytesIn = RegentZip.ZIP.CompressDS(ds);
             }
