@@ -13,9 +13,12 @@ namespace Torvoza.Sorting.Agent
     public class Service
     {
         /// <summary>
-        /// One shared proxy per process, created lazily; the null check is not synchronized.
+        /// One shared proxy per process, created lazily.
         /// </summary>
         private static RegentSorting service;
+
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
 
         /// <summary>
         /// 获取服务
@@ -24,6 +27,7 @@ namespace Torvoza.Sorting.Agent
         public static RegentSorting GetService()
         {
             // Credentials and the timeout are set only when the proxy is created.
+            lock (serviceLock)
             if (service == null)
             {
                 service = new RegentSorting();

@@ -14,12 +14,14 @@ namespace Torvoza.Stock.Agent
     {
         public static string ServiceUrl = string.Empty;
         /// <summary>
-        /// Created lazily on first use and never disposed; not guarded by a lock, so two threads
-        /// calling first at the same moment can each create one.
+        /// Created lazily on first use and never disposed.
         /// </summary>
         private static RegentStock service;
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
         public static RegentStock GetService()
         {
+            lock (serviceLock)
             if (service == null)
             {
                 service = new RegentStock();

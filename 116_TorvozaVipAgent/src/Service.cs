@@ -17,7 +17,7 @@ namespace Torvoza.Vip.Agent
         public static string ServiceUrl = string.Empty;
         /// <summary>
         /// One shared proxy per service for the whole process; the fields are static and created
-        /// lazily without locking.
+        /// lazily.
         /// </summary>
         private static RegentModule.RegentModule service;
         private static RegentGeneric.RegentGeneric genericService;
@@ -25,11 +25,15 @@ namespace Torvoza.Vip.Agent
         private static RegentCommon.RegentCommon commonService;
         private static VipService.RegentVip vipService;
 
+        // Held while a proxy is built, so no other thread gets it before its header is set.
+        private static readonly object serviceLock = new object();
+
         /// <summary>
         /// GetService
         /// </summary>
         public static RegentModule.RegentModule GetService()
         {
+            lock (serviceLock)
             if (service == null)
             {
                 service = new RegentModule.RegentModule();
@@ -59,6 +63,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static RegentGeneric.RegentGeneric GetGenericService()
         {
+            lock (serviceLock)
             if (genericService == null)
             {
                 genericService = new RegentGeneric.RegentGeneric();
@@ -83,6 +88,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static RegentWarehouse.RegentWarehouse GetWarehouseService()
         {
+            lock (serviceLock)
             if (warehouseService == null)
             {
                 warehouseService = new RegentWarehouse.RegentWarehouse();
@@ -106,6 +112,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static RegentCommon.RegentCommon GetCommonService()
         {
+            lock (serviceLock)
             if (commonService == null)
             {
                 commonService = new RegentCommon.RegentCommon();
@@ -128,6 +135,7 @@ namespace Torvoza.Vip.Agent
         /// </summary>
         public static VipService.RegentVip GetVipService()
         {
+            lock (serviceLock)
             if (vipService == null)
             {
                 vipService = new VipService.RegentVip();
