@@ -7,11 +7,14 @@ namespace Torvoza.Finance.Agent
     public class Service
     {
         private static FinanceWebService.RegentFinance service;
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
 
         public static string ServiceUrl = string.Empty;
 
         public static FinanceWebService.RegentFinance GetService()
         {
+            lock (serviceLock)
             if (service == null)
             {
                 service = new FinanceWebService.RegentFinance();

@@ -11,6 +11,8 @@ namespace Torvoza.Com.Agent
     {
         private static RegentCommon.RegentCommon commonService;
         public static string ServiceUrl = string.Empty;
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
 
         /// <summary>
         /// Credentials and timeout are set only on first creation, but the Url is worked out again
@@ -18,8 +20,7 @@ namespace Torvoza.Com.Agent
         /// </summary>
         public static RegentCommon.RegentCommon GetCommonService()
         {
-            // This null check has no lock, so two threads arriving at the same time could each
-            // create a proxy.
+            lock (serviceLock)
             if (commonService == null)
             {
                 commonService = new RegentCommon.RegentCommon();

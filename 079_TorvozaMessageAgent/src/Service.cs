@@ -8,11 +8,14 @@ namespace Torvoza.Message.Agent
         /// One shared proxy serves every caller and is created on first use.
         /// </summary>
         private static MessageWebService.Message service;
+        // Held while a proxy is built, so no other thread gets it before its header is set.
+        private static readonly object serviceLock = new object();
         public static string ServiceUrl=string.Empty;
         public static MessageWebService.Message GetMessageService()
         {
             // The credential header type is read at run time by reflection, then filled in and
             // attached once, when the proxy is created.
+            lock (serviceLock)
             if (service == null)
             {
                 service = new MessageWebService.Message();

@@ -16,6 +16,7 @@ namespace Torvoza.Taobao.Agent
 
 		public static Torvoza.Taobao.Agent.TaobaoService.TaobaoService GetTaobaoService()
 		{
+			lock (serviceLock)
 			if (taobaoService == null)
             {
                 taobaoService = new Torvoza.Taobao.Agent.TaobaoService.TaobaoService();
@@ -35,6 +36,8 @@ namespace Torvoza.Taobao.Agent
         /// 第三方服务
         /// </summary>
         private static Torvoza.Taobao.Agent.TaobaoService.TaobaoService taobaoService;
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
         #endregion
     }
 }

@@ -13,6 +13,8 @@ namespace Torvoza.Pos.Agent
         /// 服务
         /// </summary>
         private static PosService.RegentPos service = null;
+        // Held while a proxy is built, so no other thread gets it before its header and timeout are set.
+        private static readonly object serviceLock = new object();
 
         /// <summary>
         /// 获取服务
@@ -21,6 +23,7 @@ namespace Torvoza.Pos.Agent
         {
             // The proxy is built once and reused by all calls, so the credential header and
             // timeout are set only on first use.
+            lock (serviceLock)
             if (service == null)
             {
                 service = new Torvoza.Pos.Agent.PosService.RegentPos();

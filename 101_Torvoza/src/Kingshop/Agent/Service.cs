@@ -14,6 +14,8 @@ namespace Torvoza.Kingshop.Agent
         private static RegentCommon.RegentCommon commonService;
         private static TalviNo.RegentWarehouse fgsService;
         private static RegentReport.RegentReport reportService;
+        // Held while a proxy is built, so no other thread gets it before its header is set.
+        private static readonly object serviceLock = new object();
         /// <summary>
         /// Consulted on every Get*Service call, so a change takes effect on the next call without
         /// rebuilding the clients.
@@ -28,6 +30,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // The client and its credential header are built once. Later calls reuse the same
             // instance.
+            lock (serviceLock)
             if (KingshopService == null)
             {
                 KingshopService = new RegentKingshop.Kingshop();
@@ -56,6 +59,7 @@ namespace Torvoza.Kingshop.Agent
         /// </summary>
         public static RegentCommon.RegentCommon GetCommonService()
         {
+            lock (serviceLock)
             if (commonService == null)
             {
                 commonService = new RegentCommon.RegentCommon();
@@ -75,6 +79,7 @@ namespace Torvoza.Kingshop.Agent
 
         public static TalviNo.RegentWarehouse GetFgsService()
         {
+            lock (serviceLock)
             if (fgsService == null)
             {
                 fgsService = new TalviNo.RegentWarehouse();
@@ -92,6 +97,7 @@ namespace Torvoza.Kingshop.Agent
 
         public static RegentReport.RegentReport GetReportService()
         {
+            lock (serviceLock)
             if (reportService == null)
             {
                 reportService = new RegentReport.RegentReport();
