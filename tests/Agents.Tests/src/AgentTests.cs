@@ -191,6 +191,60 @@ namespace Agents.Tests
             }
         }
 
+        [Fact]
+        public void ASortingTableInNoDataSet_ReachesTheWmsService()
+        {
+            DataSet received = null;
+            using (SoapListener server = new SoapListener(body =>
+            {
+                received = ZipService.Decompress2DataSet(Convert.FromBase64String(body.FirstChild.InnerText));
+                return "<WMS_DeliveryAdviceSelectSortingDataResult>" + Convert.ToBase64String(ZipService.CompressFromDataSet(received)) + "</WMS_DeliveryAdviceSelectSortingDataResult>";
+            }))
+            {
+                Torvoza.Wms.Agent.Service.ServiceUrl = server.Url;
+                DataTable sorting = Sample().Tables[0].Copy();
+
+                DataTable result = Torvoza.Wms.Agent.WMS_DeliveryAdvice.SelectSortingData(sorting);
+
+                Assert.Equal("G001", received.Tables[0].Rows[0]["Goods_No"]);
+                Assert.Equal(2, result.Rows.Count);
+                Assert.Null(sorting.DataSet);
+            }
+        }
+
+        [Fact]
+        public void ACustomerCheckOnATableOfADataSet_IsSentToTheServer()
+        {
+            DataSet received = null;
+            using (SoapListener server = new SoapListener(body =>
+            {
+                using (GZipStream zip = new GZipStream(new MemoryStream(Convert.FromBase64String(SoapListener.Arg(body, "parameters"))), CompressionMode.Decompress))
+                    received = RegentZip.ZIP.DecompressDS((byte[])((object[])new BinaryFormatter().Deserialize(zip))[0]);
+                return "<CommonInvokeMemberResult xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xsi:type=\"xsd:boolean\">true</CommonInvokeMemberResult>";
+            }))
+            {
+                Torvoza.General.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.True(Torvoza.Sorting.Agent.SmartAllocation.IsAllCustInRight(Sample().Tables[0], "U01"));
+
+                Assert.Equal("G002", received.Tables[0].Rows[1]["Goods_No"]);
+            }
+        }
+
+        [Fact]
+        public void TheUsableStockOfACustomer_AsksForThatCustomer()
+        {
+            using (SoapListener server = new SoapListener(body => "<StockGetWarehouseUsableStockResult>" + Convert.ToBase64String(RegentZip.ZIP.CompressDS(Sample())) + "</StockGetWarehouseUsableStockResult>"))
+            {
+                Torvoza.Common.GlobalObject.ServiceUrl = server.Url;
+
+                AssertSame(Sample(), Torvoza.Stock.Agent.Stock.GetUsableStock("U01", "W01", "C01", "G001", "", "", ""));
+
+                XmlElement body = (XmlElement)server.Requests[0].GetElementsByTagName("StockGetWarehouseUsableStock")[0];
+                Assert.Equal("C01", SoapListener.Arg(body, "customer_id"));
+            }
+        }
+
         private static byte[] Gzip(byte[] data)
         {
             MemoryStream output = new MemoryStream();
