@@ -182,7 +182,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                         focusRow["BarCode"] = dtData.Rows[0]["BarCode"];
                         // The colour name is looked up from the colour list already loaded, and it
                         // is left unchanged if the id is missing from that list.
-                        DataRow[] arrColor = dtbColor.Select("ColorID='" + dtData.Rows[0]["ColorID"].ToString() + "'");
+                        DataRow[] arrColor = dtbColor.Select("ColorID='" + StringEscaping(dtData.Rows[0]["ColorID"].ToString()) + "'");
                         if (arrColor.Length > 0)
                         {
                             focusRow["Color"] = arrColor[0]["Color"];

@@ -221,7 +221,7 @@ namespace Torvoza.Kingshop.OrdersProcess
                 if (gvExchange.FocusedColumn.FieldName == "ColorID")
                 {
                     DataTable dt = BusinessCommon.GoodsGetColorList(Goods_No);
-                    DataRow[] drArr = dt.Select("ColorID='" + ColorId + "'");
+                    DataRow[] drArr = dt.Select("ColorID='" + ColorId.Replace("'", "''") + "'");
                     if (drArr.Length > 0)
                     {
                         drTemp["Color"] = drArr[0]["Color"];
