@@ -160,10 +160,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             if (_dicDetail.TryGetValue(task.Value, out loaded) && (loaded & bit) == bit)
                 refreshworker_RunWorkerCompleted(refreshworker, new RunWorkerCompletedEventArgs(new { tbName = task.Key, dtResult = (DataTable)null }, null, false));
             else
-            {
-                _dicDetail[task.Value] = loaded | bit;
                 refreshworker.RunWorkerAsync(new[] { task.Value, task.Key });
-            }
         }
 
         /// <summary>A focus moved by keys loads the newly focused order.</summary>
@@ -187,8 +184,15 @@ namespace Torvoza.Kingshop.OrdersProcess
             dtExec.Columns.Add("RetailOrderID");
             dtExec.Rows.Add(task[0]);
             DataTable dtResult = KS2_RetailOrderProcess.FindDetailByName(dtExec).Result;
-            if (dtResult != null && !_DsMain.Tables.Contains(dtResult.TableName))
-                Invoke(new Action(() => _DsMain.Tables.Add(dtResult.Clone())));
+            // The table counts as loaded only once the server has answered it, so a failed or null result is asked again.
+            if (dtResult != null)
+                Invoke(new Action(() =>
+                {
+                    if (!_DsMain.Tables.Contains(dtResult.TableName)) _DsMain.Tables.Add(dtResult.Clone());
+                    int loaded;
+                    _dicDetail.TryGetValue(task[0], out loaded);
+                    _dicDetail[task[0]] = loaded | (int)Enum.Parse(typeof(EDetail), task[1]);
+                }));
             e.Result = new { tbName = task[1], dtResult = dtResult };
         }
 
