@@ -218,6 +218,22 @@ namespace OrdersProcess.Tests
         }
 
         [Fact]
+        public void MarkingAndCancellingTheInvoice_UpdatesTheTickedOrderByItsID()
+        {
+            WithForm((form, field, log) =>
+            {
+                ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"].Select("RetailOrderID = 'RO000001'")[0]["Selected"] = true;
+                foreach (string button in new[] { "btnBiaojiOpenInvoice_ItemClick", "btnCancelOpenInvoice_ItemClick" })
+                    RetailOrder.Tests.Replies.Messages(() => typeof(frmOrdersProcess).GetMethod(button, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null }));
+
+                List<string> calls = log.ToString().Split('\n').Where(l => l.Contains("KS2_CommonsUpdateTableColumnValue(")).ToList();
+                Assert.Equal(2, calls.Count);
+                Assert.Contains("keyFields=RetailOrderID, keyValues=RO000001, columns=IsOpenInvoice, values=1", calls[0]);
+                Assert.Contains("keyFields=RetailOrderID, keyValues=RO000001, columns=IsOpenInvoice, values=0", calls[1]);
+            });
+        }
+
+        [Fact]
         public void CopyOrder_OpensTheFocusedOrderUnderANewNumber_WithItsGoods()
         {
             WithForm((form, field, log) =>
