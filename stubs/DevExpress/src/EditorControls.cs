@@ -754,7 +754,15 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i;
                 return -1;
             }
-            set { selectedIndex = value; EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            set
+            {
+                int old = SelectedIndex;
+                selectedIndex = value;
+                object chosen = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                // Another item of the same value (designer items often all hold null) is still another choice.
+                if (!Equals(EditValue, chosen)) EditValue = chosen;
+                else if (SelectedIndex != old) OnEditValueChanged();
+            }
         }
         public event EventHandler SelectedIndexChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
 
