@@ -131,7 +131,7 @@ namespace Torvoza.Pos
                     if (ds != null && ds.Tables != null && ds.Tables[0].Rows.Count > 0) { //服务器上有,本地没有
                         localCustomerVip.WriteCustomerVip(ds);
                     } else {
-                        if (localVipData.Rows.Count > 0) {
+                        if (localVipData.Rows.Count > 0 && txtMobile.Text.Trim() != "") {
                             // 服务器上不存在该VIP卡，但是本地有，需要删除该VIP卡
                             foreach (DataRow localRow in localVipData.Rows)
                             {
