@@ -279,7 +279,7 @@ namespace Torvoza.Wms.Agent
                     ds = new DataSet();
                     ds.Tables.Add(dtCondition.Copy());
                 }
-                // The wrap below takes a copy, so dtCondition can later be added to another
+                // The wrap above takes a copy, so dtCondition can later be added to another
                 // DataSet.
                 bytesIn = RegentZip.ZIP.CompressDS(ds);
             }
