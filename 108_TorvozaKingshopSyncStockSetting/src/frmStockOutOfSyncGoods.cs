@@ -1216,7 +1216,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
                     DataRow dr = gridView1.GetDataRow(i);
                     if (value == 2)
                     {
-                        if (dr["Selected"] != DBNull.Value && Convert.ToString(dr["Selected"]).Trim() != "" && Convert.ToBoolean(dr["Selected"]))
+                        if (Convert.ToString(dr["Selected"]).Trim() != "" && Convert.ToBoolean(dr["Selected"]))
                         {
                             gridView1.SetRowCellValue(i, "Selected", "False");
                         }

@@ -82,9 +82,7 @@ namespace Torvoza.Kingshop.OrdersProcess
             temptable.Columns.Add("RetailOrderID");
             foreach (DataRow row in _DsMain.Tables["KS2_RetailOrder"].Select("Selected=1"))
             {
-                DataRow dr = temptable.NewRow();
-                dr["RetailOrderID"] = row["RetailOrderID"];
-                temptable.Rows.Add(dr);
+                temptable.Rows.Add(row["RetailOrderID"]);
             }
 
             DataSet tempset = new DataSet();
