@@ -308,7 +308,6 @@ namespace Torvoza.Eip
                         BusinessCommon.ShowMessage(string.Format("该户口已做过成本结存，[{0}/{1}]仓库变更日期为{2}，请删除{2}后所有成本结存！", channelNo.Trim(),channelName, changeDate), "提示");
                         return false;
                     }
-                    continue;
                 }
             }
             foreach (DataRow dr in dtCurrent2.Rows)
@@ -341,7 +340,6 @@ namespace Torvoza.Eip
                         BusinessCommon.ShowMessage(string.Format("该户口已做过成本结存，[{0}/{1}]店铺变更日期为{2}，请删除{2}后所有成本结存！", channelNo.Trim(), channelName, changeDate), "提示");
                         return false;
                     }
-                    continue;
                 }
             }
             foreach (DataRow dr in dtCurrent2.Rows)

@@ -55,9 +55,7 @@ namespace Torvoza.Eip
             string tips = "货号";
             // Builds the list of key columns shown to staff; it must list the same captions the
             // template and import checks use, or the hint will not match what the import demands.
-            if (_SPromoTypeID == 7)
-                tips = "货号";
-            else if (_SPromoTypeID == 26)
+            if (_SPromoTypeID == 26)
                 tips = "货号,颜色编号";
             else if (_SPromoTypeID == 27)
                 tips = "货号,内长,颜色编号,尺码";

@@ -219,7 +219,7 @@ namespace Torvoza.Eip
 
                 // The focused row is taken out so it cannot match itself, and AcceptChanges drops
                 // rows already marked deleted, so only other live rows are compared.
-                if (focusedRow.RowState != DataRowState.Detached)
+                if (rowHandle >= 0)
                 {
                     dt.Rows.Remove(focusedRow);
                 }
