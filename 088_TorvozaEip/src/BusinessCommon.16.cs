@@ -69,9 +69,10 @@ namespace Torvoza.Eip
                     // end bit clamped to the characters left from the start position. Example:
                     // start 1, end 11 on a 21-character barcode keeps the first 11 characters.
                     int endIndex = Torvoza.Core.ConvertService.ConvertToInt(endBit);
-                    if (endIndex > barcode.Length - ConvertService.ConvertToInt(startBit) + 1)
+                    int maxLength = barcode.Length - ConvertService.ConvertToInt(startBit) + 1;
+                    if (endIndex > maxLength)
                     {
-                        endIndex = barcode.Length - ConvertService.ConvertToInt(startBit) + 1;
+                        endIndex = maxLength;
                     }
                     defaultBarcode = barcode
                         .Substring(ConvertService.ConvertToInt(startBit)-1, endIndex);
@@ -185,7 +186,7 @@ namespace Torvoza.Eip
             }
             // The Select call only confirms the value exists before moving focus. The actual row
             // handle comes from LocateByValue on the view.
-            DataRow[] drList = dtSource.Select(FieldName + " = '" + (Value ?? "").Replace("'", "''") + "'");
+            DataRow[] drList = dtSource.Select(FieldName + " = '" + EscapeSqlLiteral(Value) + "'");
             if (drList.Length > 0)
             {
                 GridView.FocusedRowHandle = GridView.LocateByValue(0, GridView.Columns[FieldName], Value);
@@ -685,7 +686,6 @@ namespace Torvoza.Eip
                         }
                     }
                 }
-                refinfo.Close();
                 if (isHasRowNum)
                 {
                     dt.Columns[field_RowIndex].SetOrdinal(0);
@@ -793,7 +793,6 @@ namespace Torvoza.Eip
                         }
                     }
                 }
-                refinfo.Close();
                 return dt;
             }
             finally
@@ -864,8 +863,6 @@ namespace Torvoza.Eip
                         dr[arrColName[j]] = arrValue[j];
                     }
                 }
-                objReader.Close();
-                fs.Close();
                 if (isHasRowNum)
                 {
                     dt.Columns[field_RowIndex].SetOrdinal(0);

@@ -47,7 +47,8 @@ namespace Torvoza.Eip
                 // The reader opens with the encoding GetTxtEncoding picks for the file; the first
                 // line read is the header, so an empty or missing first line rejects the whole
                 // file before any column is resolved.
-                sr = new System.IO.StreamReader(fileName, GetTxtEncoding(fileName));
+                System.Text.Encoding txtEncoding = GetTxtEncoding(fileName);
+                sr = new System.IO.StreamReader(fileName, txtEncoding);
                 string contentLine = "";
                 contentLine = sr.ReadLine();
                 if (string.IsNullOrEmpty(contentLine))
@@ -164,7 +165,7 @@ namespace Torvoza.Eip
                 if (isCustom)
                 {
                     sr.Close();
-                    sr = new System.IO.StreamReader(fileName, GetTxtEncoding(fileName));
+                    sr = new System.IO.StreamReader(fileName, txtEncoding);
                 }
 
 
