@@ -1289,7 +1289,7 @@ namespace Torvoza.Fgs.DAL
             sql.AppendFormat("    Union");
             sql.AppendFormat("    SELECT a.CheckID, bm.BuisnessManID,bm.Name,a.Scale");
             sql.AppendFormat("    FROM CheckLScale A INNER JOIN BuisnessMan BM ON A.Employee=BM.BuisnessManID");
-            sql.AppendFormat("    WHERE a.CheckID=@BillID ) a", billId);
+            sql.Append("    WHERE a.CheckID=@BillID ) a");
             sql.AppendLine("");
 
             sql.AppendFormat("    select STUFF((select '/'+CheckID from {0} for xml path('')),1,1,'') as CheckID", temp);

@@ -1174,6 +1174,7 @@ namespace Torvoza.Fgs.DAL
                                     vipAddIntegralID = ConvertService.ConvertToInt(newID.Substring(4));
                                 }
 
+                                DataRow[] ruleCustomerRows = tableTicketRuleCustomer.Rows.Cast<DataRow>().Where(r => r["TicketRuleID"].ToString() == drTicketRuleType["TicketRuleID"].ToString()).ToArray();
                                 //需要生成几张券
                                 for (int i = 0; i < nums; i++)
                                 {
@@ -1203,7 +1204,7 @@ namespace Torvoza.Fgs.DAL
                                     dbcmd1.ExecuteNonQuery();
 
                                     //发生客户
-                                    if (tableTicketRuleCustomer.Rows.Cast<DataRow>().Any(r => r["TicketRuleID"].ToString() == drTicketRuleType["TicketRuleID"].ToString()))
+                                    if (ruleCustomerRows.Length > 0)
                                     {
                                         StringBuilder sbSql = new StringBuilder();
                                         sbSql.Clear();
@@ -1216,9 +1217,8 @@ namespace Torvoza.Fgs.DAL
                                         List<string> customerValues = new List<string>();
                                         // Every customer row of the current rule is AND'ed here
                                         // with no grouping, and values are passed as parameters.
-                                        foreach (DataRow dr in tableTicketRuleCustomer.Rows)
+                                        foreach (DataRow dr in ruleCustomerRows)
                                         {
-                                            if (dr["TicketRuleID"].ToString() != drTicketRuleType["TicketRuleID"].ToString()) continue;
                                             sbSql.AppendLine(" AND [" + dr["FieldName"].ToString().Replace("]", "]]") + "] = @Value" + customerValues.Count.ToString());
                                             customerValues.Add(dr["Value"].ToString());
                                         }

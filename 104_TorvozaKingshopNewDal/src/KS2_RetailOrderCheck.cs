@@ -858,7 +858,7 @@ namespace Torvoza.Kingshop.NewDal
                     var ds = database.ExecuteDataSet(cmd);
                     // The IDs found belong to other orders. When any are found, the checked order
                     // is rejected.
-                    for (int index = ds.Tables[0].Rows.Count - 1; index >= 0; index--)
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
                         DataRow[] dra = dtPassData.Select(string.Format("RetailOrderID='{0}'", retailOrderID));
                         foreach (DataRow dr in dra)
