@@ -48,12 +48,8 @@ namespace Torvoza.Fgs.Agent
             // the parameter comment describes.
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                // A DataTable can belong to only one DataSet at a time, so a copy is added and the
-                // caller's table stays free of ds.
-                ds.Tables.Add(dtGoods.Copy());
-
-                data = ZIP.CompressDS(ds);
+                // A copy is compressed, so the caller's table stays free.
+                data = Torvoza.Core.ZipService.CompressFromDataTable(dtGoods);
             }
 
             byte[] result = Service.GetFgsService().PlanSelect(goodsNo, data);
@@ -84,10 +80,8 @@ namespace Torvoza.Fgs.Agent
         /// <returns>返回存储配方的结果集</returns>
         public static DataTable Select(DataTable dtGoods)
         {
-            DataSet ds = new DataSet();
-            // A copy is added, as in Select(goodsNo, dtGoods). Here dtGoods must not be null.
-            ds.Tables.Add(dtGoods.Copy());
-            byte[] data = ZIP.CompressDS(ds);
+            // A copy is compressed, as in Select(goodsNo, dtGoods). Here dtGoods must not be null.
+            byte[] data = Torvoza.Core.ZipService.CompressFromDataTable(dtGoods);
             
             byte[] result = Service.GetFgsService().PlanSelectGoodsTable(data);
             if (result == null) return null;

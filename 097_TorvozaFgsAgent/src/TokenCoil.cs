@@ -20,19 +20,15 @@ namespace Torvoza.Fgs.Agent
 		/// <returns>提交结果 1成功</returns>
 		public static int Post(DataTable dtTokenCoilID, string userNo)
 		{
-			// Both stay null when no table is passed, so TokenCoilPostEx then receives a null
+			// This stays null when no table is passed, so TokenCoilPostEx then receives a null
 			// payload instead of an empty dataset.
-			DataSet ds = null;
 			byte[] tokenCoil = null;
 
 			//代币
 			if (dtTokenCoilID != null)
 			{
-				ds = new DataSet();
-				// A DataTable can belong to only one DataSet, so a copy is added rather than
-				// the caller's table.
-				ds.Tables.Add(dtTokenCoilID.Copy());
-				tokenCoil = ZIP.CompressDS(ds);
+				// A copy is compressed rather than the caller's table.
+				tokenCoil = ZipService.CompressFromDataTable(dtTokenCoilID);
 			}
 
 			// The proxy is fetched only after packing, so a failure while compressing never

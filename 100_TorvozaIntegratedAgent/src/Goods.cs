@@ -92,10 +92,8 @@ namespace Torvoza.Integrated.Agent
             byte[] zipBytes = null;
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                // A copy is added, so the caller's table stays free of the new DataSet.
-                ds.Tables.Add(dtGoods.Copy());
-                zipBytes = RegentZip.ZIP.CompressDS(ds);
+                // A copy is compressed, so the caller's table stays free.
+                zipBytes = ZipService.CompressFromDataTable(dtGoods);
             }
             byte[] buf = Service.GetService().GoodsSelect(goods_No, customer_ID, zipBytes, columnNames);
             // A null reply means the service returned nothing, and callers receive null rather

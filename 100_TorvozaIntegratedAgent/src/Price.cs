@@ -29,22 +29,17 @@ namespace Torvoza.Integrated.Agent
         /// <returns></returns>
         public static DataTable GetPriceByRetail(string goods_No, DataTable dtGoods, string customer_id, DataTable dtCustomer, string columnNames)
         {
-            // As in Goods.Select, a copy of dtGoods is sent, so the caller's table stays free of
-            // the new DataSet.
+            // As in Goods.Select, a copy of dtGoods is sent, so the caller's table stays free.
             byte[] zipBytes = null;
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                ds.Tables.Add(dtGoods.Copy());
-                zipBytes = RegentZip.ZIP.CompressDS(ds);
+                zipBytes = ZipService.CompressFromDataTable(dtGoods);
             }
             byte[] custBytes = null;
             if (dtCustomer != null)
             {
                 // Customer rows are copied the same way as the goods table.
-                DataSet ds = new DataSet();
-                ds.Tables.Add(dtCustomer.Copy());
-                custBytes = RegentZip.ZIP.CompressDS(ds);
+                custBytes = ZipService.CompressFromDataTable(dtCustomer);
             }
             byte[] buf = Service.GetService().PriceGetPriceByRetail(goods_No, zipBytes, customer_id, custBytes, columnNames);
             if (buf == null)
@@ -76,9 +71,7 @@ namespace Torvoza.Integrated.Agent
             byte[] zipBytes = null;
             if (dtGoods != null)
             {
-                DataSet ds = new DataSet();
-                ds.Tables.Add(dtGoods.Copy());
-                zipBytes = RegentZip.ZIP.CompressDS(ds);
+                zipBytes = ZipService.CompressFromDataTable(dtGoods);
             }
             byte[] buf = Service.GetService().GetDealeReturnBalancePrice(goods_No, zipBytes, customer_id);
             if (buf == null)
