@@ -90,13 +90,12 @@ namespace Torvoza.Pos
             // The cancel prompt appears only while the payment is unfinished.
             if (!payOK)
             {
+                // The timer is stopped first so no poll runs between closing the order and
+                // setting status 5; it starts again if the payment goes on.
                 bool wasPolling = timer1.Enabled;
                 timer1.Enabled = false;
                 if (XtraMessageBox.Show("是否取消当前支付？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                 {
-                    // The timer is stopped first so no poll runs between closing the order and
-                    // setting status 5.
-                    timer1.Enabled = false;
                     TradeAcquireCloseorderRequest body = new TradeAcquireCloseorderRequest();
                     body.OutId = checkID;
                     body.OperatorId = GlobalRegentObject.UserID;

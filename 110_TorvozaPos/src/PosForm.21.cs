@@ -237,8 +237,7 @@ namespace Torvoza.Pos
                             saleRows[i][ColumnName.Amount] = updatedAmount;
                             totalUpdatedAmount += updatedAmount;
                             //检查是否有打折超限额
-                            SetPrice(dtTemp,saleRows[i], _dtTempOrigin,IsNotCheckData);
-                            if (saleRows[i].RowState == DataRowState.Detached) return;
+                            if (!SetPrice(dtTemp,saleRows[i], _dtTempOrigin,IsNotCheckData)) return;
                         }
                         else {
                             //把消息抹位错误差额数补给最后一行
@@ -251,8 +250,7 @@ namespace Torvoza.Pos
                             }
                             saleRows[i][ColumnName.Amount] = updatedAmount;
                             saleRows[i][ColumnName.RetailPriceUP] = discountPrice;
-                            SetPrice(dtTemp, saleRows[i], _dtTempOrigin,IsNotCheckData); 
-                            if (saleRows[i].RowState == DataRowState.Detached) return;
+                            if (!SetPrice(dtTemp, saleRows[i], _dtTempOrigin,IsNotCheckData)) return;
 
                             //分离出小数数量 首行为小数的，则分离其整数给新行
                             if (GlobalObject.SizeQtyFieldTypeDecimal && (qty != Math.Floor(qty) || qty > 1 || qty < -1) && updatedAmount > 0)
@@ -284,8 +282,8 @@ namespace Torvoza.Pos
                                     dr[ColumnName.Quantity] = partUpdatedQty;
                                     dr[ColumnName.RetailPriceUP] =   newNotUpdatedQty_tmp / partUpdatedQty;
                                     // The copy's prices are derived and checked before it joins
-                                    // the table.
-                                    SetPrice(dtTemp, dr, _dtTempOrigin, IsNotCheckData);
+                                    // the table; a refused copy leaves the restored bill as it is.
+                                    if (!SetPrice(dtTemp, dr, _dtTempOrigin, IsNotCheckData)) return;
                                     dtTemp.Rows.Add(dr);
 
                                     promoManager.DtTemp.ImportRow(dr);
@@ -442,7 +440,7 @@ namespace Torvoza.Pos
         /// <summary>
         /// 按折让价更新行的折扣、折扣价、结算价和吊牌折扣
         /// </summary>
-        private void SetPrice(DataTable saleInfo, DataRow drs, DataTable dtBackup, bool IsNotCheckData)
+        private bool SetPrice(DataTable saleInfo, DataRow drs, DataTable dtBackup, bool IsNotCheckData)
         {
             if (!IsNotCheckData)
             {
@@ -454,7 +452,7 @@ namespace Torvoza.Pos
                         saleInfo.Clear();
                         saleInfo.Merge(dtBackup);
                         Regent.Common.Utility.ShowMessage(GetCaption("折让价不能大于吊牌价"), "");
-                        return;
+                        return false;
                     }
                 }
             }
@@ -468,6 +466,7 @@ namespace Torvoza.Pos
             drs[ColumnName.BalancePrice] = balancePrice;
             decimal dpDiscount = GetDpDiscount(ConvertService.ConvertToDecimal(drs[ColumnName.RetailPriceUP]), ConvertService.ConvertToDecimal(drs[ColumnName.UnitPrice]));
             drs[ColumnName.DpDiscount] = dpDiscount;
+            return true;
         }
 
         /// <summary>

@@ -494,15 +494,13 @@ namespace Torvoza.Pos
             // FilterTagID is the caption of the field named in FilterFieldID, so the two must
             // change together.
             sf.FilterTagID = "仓库编号";
+            using (sf)
             if (sf.ShowDialog() == DialogResult.OK)
             {
-                string selectedWarehouseNo = GenericObject.ConvertToString(sf.DataRowReturn["Warehouse_No"]);
-                sf.Dispose();
-                return selectedWarehouseNo;
+                return GenericObject.ConvertToString(sf.DataRowReturn["Warehouse_No"]);
             }
             else
             {
-                sf.Dispose();
                 return "";
             }
         }
