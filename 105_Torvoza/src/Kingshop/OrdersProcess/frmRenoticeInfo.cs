@@ -71,12 +71,8 @@ namespace Torvoza.Kingshop.OrdersProcess
                 // channel edits made in store mode are replaced when returning to warehouse mode.
                 if (string.IsNullOrEmpty(this.Customer_ID) && dtDefault1 != null && dtDefault1.Rows.Count > 0)
                 {
-                    if (dtDefault1 != null && dtDefault1.Rows.Count > 0)
-                    {
-                        this.selectWarehouse.SetValue(dtDefault1.Rows[0]["Warehouse_No"].ToString());
-                        this.selectCustomer.SetValue(dtDefault1.Rows[0]["Customer_ID"].ToString());
-
-                    }
+                    this.selectWarehouse.SetValue(dtDefault1.Rows[0]["Warehouse_No"].ToString());
+                    this.selectCustomer.SetValue(dtDefault1.Rows[0]["Customer_ID"].ToString());
                 }
                 else
                 {
