@@ -16,8 +16,6 @@ namespace Torvoza.Kingshop.Report
         private string Module_Name;
         private DataSet dsResult;
         private DataSet dsQueryCondition;
-        private string queryDateBegin;
-        private string queryDateEnd;
 
         #region 实例化
         public RptSalePeakology()
@@ -105,8 +103,6 @@ namespace Torvoza.Kingshop.Report
                 }
                 this.queryPanel1.GridControl.DataSource = this.dsResult.Tables[0];
                 this.dsQueryCondition = dsCondition;
-                this.queryDateBegin = this.dateBegin.Checked ? this.dateBegin.Value.ToString("yyyy-MM-dd") : null;
-                this.queryDateEnd = this.dateEnd.Checked ? this.dateEnd.Value.ToString("yyyy-MM-dd") : null;
             }
             catch (Exception ex)
             {
@@ -196,34 +192,10 @@ namespace Torvoza.Kingshop.Report
         /// </summary>
         private DataSet GetConditonDataSetDetail(string TimeName)
         {
-            DataSet dsCondition = new DataSet(this.Module_Name);
-            ConditionGeneric.AppendOtherFilterTable(dsCondition, "isDetail", "1");
+            // The conditions of the last query with isDetail set to 1, as in RptRetailSalePeakValue.
+            DataSet dsCondition = this.dsQueryCondition.Copy();
+            dsCondition.Tables["OtherFilter"].Rows[0]["Data"] = "1";//isDetail
             ConditionGeneric.AppendOtherFilterTable(dsCondition, "TimeName", TimeName);
-
-            if (this.dsQueryCondition.Tables.Contains("GoodsFilter"))//货品
-            {
-                dsCondition.Tables.Add(this.dsQueryCondition.Tables["GoodsFilter"].Copy());
-            }
-
-            if (this.dsQueryCondition.Tables.Contains("CustomerFilter"))//客户
-            {
-                dsCondition.Tables.Add(this.dsQueryCondition.Tables["CustomerFilter"].Copy());
-            }
-
-            if (this.queryDateBegin != null)
-            {
-                ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateBegin", this.queryDateBegin);
-            }
-
-            if (this.queryDateEnd != null)
-            {
-                ConditionGeneric.AppendOtherFilterTable(dsCondition, "dateEnd", this.queryDateEnd);
-            }
-
-            if (this.dsQueryCondition.Tables.Contains("OrderStatusFilter"))
-            {
-                dsCondition.Tables.Add(this.dsQueryCondition.Tables["OrderStatusFilter"].Copy());
-            }
 
             dsCondition.AcceptChanges();
             return dsCondition;
