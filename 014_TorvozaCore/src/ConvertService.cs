@@ -84,7 +84,7 @@ namespace Torvoza.Core
         /// <returns>转后的布尔型,如果失败则返回false</returns>
         public static bool ConvertToBool(object value)
         {
-            bool flag;
+            bool result;
 
             try
             {
@@ -106,16 +106,16 @@ namespace Torvoza.Core
                     case "FALSE":
                         return false;
                     default:
-                        flag = Convert.ToBoolean(value);
+                        result = Convert.ToBoolean(value);
                         break;
                 }
             }
             catch
             {
-                flag = false;
+                result = false;
             }
 
-            return flag;
+            return result;
         }
 
         /// <summary>

@@ -704,17 +704,17 @@ namespace Torvoza.Fgs.DAL
         /// <summary>
         /// 得到流程状态并检查是否存在流程
         /// </summary>
-        /// <param name="flag">是否存在流程</param>
-        public static string GetFlowModeAndCheckFlowBill(DataAccess da, IDbTransaction tran, string moduleID, string billid, out bool flag)
+        /// <param name="hasFlowBill">是否存在流程</param>
+        public static string GetFlowModeAndCheckFlowBill(DataAccess da, IDbTransaction tran, string moduleID, string billid, out bool hasFlowBill)
         {
-            flag = false;
+            hasFlowBill = false;
             var countCmd = da.NewCommand(
                 "SELECT COUNT(*) FROM PostFlowBill a  INNER JOIN PostFlowBillList b ON a.ID=b.ID \r\n                                        WHERE  a.ModuleID=@ModuleID AND a.BillID=@BillID", da.Connection, tran);
             AddAnsiParameter(countCmd, "@ModuleID", moduleID);
             AddAnsiParameter(countCmd, "@BillID", billid);
             object checkFlow = countCmd.ExecuteScalar();
 
-            flag = ConvertService.ConvertToInt(checkFlow) > 0;
+            hasFlowBill = ConvertService.ConvertToInt(checkFlow) > 0;
 
             var modeCmd = da.NewCommand(
                 "SELECT PostFlowModeID from PostFlowSet WHERE ModuleID=@ModuleID", da.Connection, tran);
@@ -737,11 +737,11 @@ namespace Torvoza.Fgs.DAL
         /// <summary>
         /// 得到流程状态并检查是否存在流程
         /// </summary>
-        /// <param name="flag">是否存在流程</param>
-        public static string GetFlowModeAndCheckFlowBill(Database db, DbConnection conn, DbTransaction tran, string moduleID, string billid, out bool flag)
+        /// <param name="hasFlowBill">是否存在流程</param>
+        public static string GetFlowModeAndCheckFlowBill(Database db, DbConnection conn, DbTransaction tran, string moduleID, string billid, out bool hasFlowBill)
         {
             DbCommand cmd = null;
-            flag = false;
+            hasFlowBill = false;
             cmd = db.GetSqlStringCommand(
                     "SELECT COUNT(*) FROM PostFlowBill a  INNER JOIN PostFlowBillList b ON a.ID=b.ID \r\n                                        WHERE  a.ModuleID=@ModuleID AND a.BillID=@BillID");
             cmd.Connection = conn;
@@ -750,7 +750,7 @@ namespace Torvoza.Fgs.DAL
             db.AddInParameter(cmd, "BillID", DbType.AnsiString, billid ?? string.Empty);
             object checkFlow = cmd.ExecuteScalar();
 
-            flag = ConvertService.ConvertToInt(checkFlow) > 0;
+            hasFlowBill = ConvertService.ConvertToInt(checkFlow) > 0;
             cmd = db.GetSqlStringCommand(
                 "SELECT PostFlowModeID from PostFlowSet WHERE ModuleID=@ModuleID"
                 );

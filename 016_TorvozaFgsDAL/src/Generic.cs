@@ -207,9 +207,9 @@ namespace Torvoza.Fgs.DAL
             }
             else
             {
-                int num = 0;
-                int.TryParse(value.ToString(), out num);
-                return num >= 1;
+                int count = 0;
+                int.TryParse(value.ToString(), out count);
+                return count >= 1;
             }
         }
 
@@ -453,8 +453,8 @@ namespace Torvoza.Fgs.DAL
             }
             else
             {
-                int num = ConvertService.ConvertToInt(maxValue.Substring(maxValue.Length - digit)) + 1;
-                maxValue = prefix + num.ToString().PadLeft(digit, '0');
+                int nextNumber = ConvertService.ConvertToInt(maxValue.Substring(maxValue.Length - digit)) + 1;
+                maxValue = prefix + nextNumber.ToString().PadLeft(digit, '0');
             }
             return maxValue;
         }
@@ -486,8 +486,8 @@ namespace Torvoza.Fgs.DAL
             }
             else
             {
-                int num = ConvertService.ConvertToInt(maxValue.Substring(maxValue.Length - digit)) + 1;
-                maxValue = prefix + num.ToString().PadLeft(digit, '0');
+                int nextNumber = ConvertService.ConvertToInt(maxValue.Substring(maxValue.Length - digit)) + 1;
+                maxValue = prefix + nextNumber.ToString().PadLeft(digit, '0');
             }
             return maxValue;
         }

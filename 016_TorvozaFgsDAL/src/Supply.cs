@@ -866,7 +866,7 @@ namespace Torvoza.Fgs.DAL
         /// </summary>
         public static bool SaveSupplyRight(string supply_no, DataSet dsData)
         {
-            bool flag = false;
+            bool saved = false;
             StringBuilder sbCmd = new StringBuilder();
             DbTransaction trans = null;
             Database db = DatabaseService.NewDatabase();
@@ -912,7 +912,7 @@ namespace Torvoza.Fgs.DAL
                     trans.Commit();
                     trans = null;
 
-                    flag = true;
+                    saved = true;
                 }
                 catch (Exception ex)
                 {
@@ -923,7 +923,7 @@ namespace Torvoza.Fgs.DAL
                     throw ex;
                 }
 
-                return flag;
+                return saved;
             }
         }
         /// <summary>

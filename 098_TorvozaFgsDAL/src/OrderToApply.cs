@@ -332,7 +332,7 @@ namespace Torvoza.Fgs.DAL
         {
             // Returns true only when the chosen orders' customers and the warehouse all map to
             // exactly one Company_ID.
-            bool flag = false;
+            bool sameCompany = false;
             StringBuilder sb = new StringBuilder();
             Database db = DatabaseService.NewDatabase();
             using (DbConnection conn = db.CreateConnection())
@@ -360,9 +360,9 @@ namespace Torvoza.Fgs.DAL
                 DbCommand cmd = db.GetSqlStringCommand(sb.ToString());
                 db.AddInParameter(cmd, "Warehouse_No", DbType.AnsiString, warehouse_no);
                 cmd.Connection = conn;
-                flag = DataConvert.ToInt(cmd.ExecuteScalar()) == 1;
+                sameCompany = DataConvert.ToInt(cmd.ExecuteScalar()) == 1;
             }
-            return flag;
+            return sameCompany;
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Torvoza.Taldatec.DAL
         {
             StringBuilder sbSQL = new StringBuilder();
             Database db = DatabaseService.NewDatabase();
-            bool flag = false;
+            bool deleted = false;
             string Tablename = string.Empty;
             using (DbConnection conn = db.CreateConnection())
             {
@@ -41,9 +41,9 @@ namespace Torvoza.Taldatec.DAL
                 DbCommand dbCommand = db.GetSqlStringCommand(sbSQL.ToString());
                 dbCommand.Connection = conn;
                 // Returns true when at least one row was deleted, false when none matched.
-                flag = db.ExecuteNonQuery(dbCommand) > 0;
+                deleted = db.ExecuteNonQuery(dbCommand) > 0;
             }
-            return flag;
+            return deleted;
         }
 
 
@@ -541,7 +541,7 @@ namespace Torvoza.Taldatec.DAL
         /// <returns></returns>
         public static bool CheckIsExists(string custNo, string goodsNo, string Showcase)
         {
-            bool flag = false;
+            bool exists = false;
             string strSQL = @"SELECT * FROM Showcase 
                            WHERE Customer_ID = @custNo 
                            AND Goods_No = @goodsNo 
@@ -553,9 +553,9 @@ namespace Torvoza.Taldatec.DAL
             db.AddInParameter(dbCommand, "Showcase", System.Data.DbType.AnsiString, Showcase);
             DataSet ds = db.ExecuteDataSet(dbCommand);
             // True when at least one row matches all three values.
-            if (ds != null && ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0) flag = true;
+            if (ds != null && ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0) exists = true;
 
-            return flag;
+            return exists;
         }
 
 
