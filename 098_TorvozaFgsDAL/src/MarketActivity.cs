@@ -28,8 +28,8 @@ namespace Torvoza.Fgs.DAL
             if (dsFindCondition != null){
                 DataTable dtFindCondition = dsFindCondition.Tables[0];
                 // The WHERE text and its parameters must stay together: every placeholder
-                // GetWherString appends has its parameter added to lstPs in the same case branch.
-                sWhere = GetWherString(dtFindCondition, ref lstPs, ref da);
+                // GetWhereString appends has its parameter added to lstPs in the same case branch.
+                sWhere = GetWhereString(dtFindCondition, ref lstPs, ref da);
             }
 
             sbSqlQuery.AppendLine("SELECT  a.*, ct.Abbrev CustomerAbv");
@@ -246,7 +246,7 @@ namespace Torvoza.Fgs.DAL
         /// <param name="dtFindCondition">搜尋條件</param>
         /// <param name="lstPs">Out:Return SQL Command Parameters。</param>
         /// <returns>Where 條件.</returns>
-        private static string GetWherString(DataTable dtFindCondition, 
+        private static string GetWhereString(DataTable dtFindCondition, 
             ref List<IDataParameter> lstPs, 
             ref DataAccess da)
         {

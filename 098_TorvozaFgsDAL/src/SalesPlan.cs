@@ -19,18 +19,18 @@ namespace Torvoza.Fgs.DAL
             StringBuilder strSql = new StringBuilder();
             List<IDataParameter> lstPs = new List<IDataParameter>();
             DataAccess da = new DataAccess();
-            string wherString = "";
+            string whereString = "";
 
             if (dsFindCondition != null)
             {
                 DataTable dtFindCondition = dsFindCondition.Tables[0];
-                wherString = GetWherString(dtFindCondition, ref lstPs, ref da);
+                whereString = GetWhereString(dtFindCondition, ref lstPs, ref da);
             }
 
             strSql.AppendLine("SELECT  a.*, ct.Abbrev CustomerAbv");
             strSql.AppendLine("FROM    SalesPlan a");
             strSql.AppendLine("        LEFT JOIN Customer ct ON a.Customer_ID = ct.Customer_ID");
-            strSql.AppendLine(wherString);
+            strSql.AppendLine(whereString);
 
             global::Regent.DB.DataAccess.CommandStruct cs = new DataAccess.CommandStruct();
 
@@ -494,17 +494,17 @@ namespace Torvoza.Fgs.DAL
             StringBuilder strSql = new StringBuilder();
             List<IDataParameter> lstPs = new List<IDataParameter>();
             DataAccess da = new DataAccess();
-            string wherString = "";
+            string whereString = "";
 
             if (dsFindCondition != null)
             {
                 DataTable dtFindCondition = dsFindCondition.Tables[0];
-                wherString = GetWherStringForSalesPlanTemplet(dtFindCondition, ref lstPs, ref da);
+                whereString = GetWhereStringForSalesPlanTemplet(dtFindCondition, ref lstPs, ref da);
             }
 
             strSql.AppendLine("SELECT  DISTINCT a.TempletName, a.PlanMode");
             strSql.AppendLine("FROM    SalesPlanTemplet a");
-            strSql.AppendLine(wherString);
+            strSql.AppendLine(whereString);
 
             global::Regent.DB.DataAccess.CommandStruct cs = new DataAccess.CommandStruct();
 
@@ -657,7 +657,7 @@ namespace Torvoza.Fgs.DAL
         /// <summary>
         /// Builds the WHERE clause for sales plan queries
         /// </summary>
-        private static string GetWherString(DataTable dtFindCondition, ref List<IDataParameter> lstPs, ref DataAccess da)
+        private static string GetWhereString(DataTable dtFindCondition, ref List<IDataParameter> lstPs, ref DataAccess da)
         {
             StringBuilder retString = new StringBuilder();
 
@@ -763,7 +763,7 @@ namespace Torvoza.Fgs.DAL
         /// Builds the WHERE clause for template queries. It supports only the template name
         /// (contains-match) and the exact plan mode.
         /// </summary>
-        private static string GetWherStringForSalesPlanTemplet(DataTable dtFindCondition, ref List<IDataParameter> lstPs, ref DataAccess da)
+        private static string GetWhereStringForSalesPlanTemplet(DataTable dtFindCondition, ref List<IDataParameter> lstPs, ref DataAccess da)
         {
             StringBuilder retString = new StringBuilder();
 

@@ -118,7 +118,7 @@ namespace Torvoza.Kingshop.NewDal
 
             return kS2_Customer;
         }
-        private void GenerateVipInfoAndUpdateRetailOrderEncrpytThread(DataTable dtRetailOrderID, string ksCustomer_ID)
+        private void GenerateVipInfoAndUpdateRetailOrderEncryptThread(DataTable dtRetailOrderID, string ksCustomer_ID)
         {
             try
             {
@@ -162,7 +162,7 @@ namespace Torvoza.Kingshop.NewDal
                     string strvipLength = bllOptions.GetOptionsData(ksCustomer_ID, "KS2_VipCardFlowLength");
                     vipLength = string.IsNullOrEmpty(strvipLength) ? 8 : Convert.ToInt32(strvipLength);
                 }
-                DataTable dtNotVipRetailOrder = GetNotVipRetailOrderEncrype(dtRetailOrderID);
+                DataTable dtNotVipRetailOrder = GetNotVipRetailOrderEncrypt(dtRetailOrderID);
 
                 if (dtNotVipRetailOrder.Rows.Count == 0)
                 {
@@ -657,7 +657,7 @@ namespace Torvoza.Kingshop.NewDal
                 throw;
             }
         }
-        private DataTable GetNotVipRetailOrderEncrype(DataTable dtRetailOrderID)
+        private DataTable GetNotVipRetailOrderEncrypt(DataTable dtRetailOrderID)
         {
             StringBuilder sbSql = new StringBuilder();
             Database db = DatabaseService.NewDatabase();

@@ -403,8 +403,8 @@ namespace Torvoza.Kingshop.NewDal
                 {
                     #region 线程方法
 
-                    // This overload starts the Encrpyt thread variant.
-                    var pdl = new GenerateVipInfoAndUpdateRetailOrderDelegate(GenerateVipInfoAndUpdateRetailOrderEncrpytThread);
+                    // This overload starts the Encrypt thread variant.
+                    var pdl = new GenerateVipInfoAndUpdateRetailOrderDelegate(GenerateVipInfoAndUpdateRetailOrderEncryptThread);
                     // 启动线程
                     pdl.BeginInvoke(dtRetailOrderID, ksCustomer_ID, null, null);
 
