@@ -678,7 +678,7 @@ namespace Torvoza.Fgs.DAL
                 sbRight.AppendFormat(")", new object[0]);
                 // The UNION parts that follow are materialised into the rightTable temp table, so
                 // the main query can test membership without repeating this CTE.
-                sbRight.AppendFormat("SELECT * INTO {0} FROM (", (object)rightTable);
+                sbRight.AppendFormat("SELECT * INTO {0} FROM (", rightTable);
                 if (isRightControl)
                 {
                     sbRight.AppendLine("SELECT Company_ID FROM Company S ");

@@ -272,7 +272,7 @@ namespace Torvoza.Fgs.DAL
 
                         //批量执行Step1~Step2
                         comm = db.GetSqlStringCommand(sb.ToString());
-                        db.AddInParameter(comm, "@userNo", DbType.String, (object)userNo ?? "");
+                        db.AddInParameter(comm, "@userNo", DbType.String, userNo ?? "");
                         comm.Connection = conn;
                         comm.CommandTimeout = 6000;
                         comm.Transaction = transacton;

@@ -180,8 +180,8 @@ namespace Torvoza.Fgs.DAL
 
                 // A null id is sent as an empty string, which matches only rows stored with an
                 // empty key, so the method then returns false.
-                db.AddInParameter(cmd, "Customer_ID", DbType.AnsiString, (object)customer_id ?? string.Empty);
-                db.AddInParameter(cmd, "TermNo", DbType.AnsiString, (object)termno ?? string.Empty);
+                db.AddInParameter(cmd, "Customer_ID", DbType.AnsiString, customer_id ?? string.Empty);
+                db.AddInParameter(cmd, "TermNo", DbType.AnsiString, termno ?? string.Empty);
                 // True when at least one row matched, even if its Enable was already the requested
                 // value.
                 isOK = db.ExecuteNonQuery(cmd) > 0;

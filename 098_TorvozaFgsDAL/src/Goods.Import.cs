@@ -632,7 +632,7 @@ namespace Torvoza.Fgs.DAL
                             }
                             // The plugin's hook is called only when it overrides the method, and
                             // it runs inside the same transaction.
-                            GoodsExtendObject extendObject = (GoodsExtendObject)(object)pluginManager.GetBaseType(typeof(GoodsExtendObject).Name);
+                            GoodsExtendObject extendObject = (GoodsExtendObject)pluginManager.GetBaseType(typeof(GoodsExtendObject).Name);
                             if (extendObject != null && Torvoza.Common.Dal.ExtendCommon.MethodIsOverridden(extendObject, "ProcessImportLogExtend"))
                             {
                                 extendObject.ProcessImportLogExtend(db, conn, tran, dtLogData.Rows[0], logTable);
