@@ -764,8 +764,7 @@ namespace Torvoza.Fgs.DAL
             if (trans != null)
                 dbCommand2.Transaction = trans;
             dbCommand2.Connection = conn;
-            string dbResult = dbCommand2.ExecuteScalar().ToString();
-            return dbResult;
+            return dbCommand2.ExecuteScalar().ToString();
         }
 
         /// <summary>

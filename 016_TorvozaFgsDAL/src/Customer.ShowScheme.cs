@@ -196,8 +196,7 @@ namespace Torvoza.Fgs.DAL
             sbSQL.AppendLine("WHERE ModuleID = 'Customer'");
             sbSQL.AppendLine("ORDER BY OrderIndex ASC ");
             DbCommand cmd = db.GetSqlStringCommand(sbSQL.ToString());
-            DataSet ds = db.ExecuteDataSet(cmd);
-            return ds;
+            return db.ExecuteDataSet(cmd);
         }
 
         /// <summary>
@@ -227,8 +226,7 @@ namespace Torvoza.Fgs.DAL
             sbSQL.AppendLine("WHERE A.ModuleID = 'Customer'");
             sbSQL.AppendLine("ORDER BY A.OrderIndex ASC ");
             DbCommand cmd = db.GetSqlStringCommand(sbSQL.ToString());
-            DataSet ds = db.ExecuteDataSet(cmd);
-            return ds;
+            return db.ExecuteDataSet(cmd);
         }
 
         /// <summary>
@@ -245,8 +243,7 @@ namespace Torvoza.Fgs.DAL
             sbSQL.AppendLine("WHERE ModuleID = 'Customer'");
             sbSQL.AppendLine("ORDER BY OrderIndex ASC ");
             DbCommand cmd = db.GetSqlStringCommand(sbSQL.ToString());
-            DataSet ds = db.ExecuteDataSet(cmd);
-            return ds;
+            return db.ExecuteDataSet(cmd);
         }
 
         /// <summary>
@@ -267,8 +264,7 @@ namespace Torvoza.Fgs.DAL
             Database db = Torvoza.Core.DatabaseService.NewDatabase();
             DbCommand cmd = db.GetSqlStringCommand(sqlBuilder.ToString());
             db.AddInParameter(cmd, "SchemeID", DbType.Guid, SchemeID);
-            DataSet dsResult = db.ExecuteDataSet(cmd);
-            return dsResult;
+            return db.ExecuteDataSet(cmd);
         }
 
         /// <summary>

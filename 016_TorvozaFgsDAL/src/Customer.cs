@@ -437,8 +437,7 @@ namespace Torvoza.Fgs.DAL
                     sbSql.AppendLine("  FROM Customer cus ");
                     dbCommand = db.GetSqlStringCommand(sbSql.ToString());
                     dbCommand.Connection = conn;
-                    DataSet dsResult = db.ExecuteDataSet(dbCommand);
-                    return dsResult;
+                    return db.ExecuteDataSet(dbCommand);
                 }
 
                 #region 1
@@ -601,8 +600,7 @@ namespace Torvoza.Fgs.DAL
                 dbCommand = db.GetSqlStringCommand(sbSql.ToString());
                 dbCommand.Connection = conn;
                 dbCommand.Transaction = trans;
-                DataSet dsResult = db.ExecuteDataSet(dbCommand, trans);
-                return dsResult;
+                return db.ExecuteDataSet(dbCommand, trans);
             }
 
             #region 1

@@ -40,8 +40,7 @@ namespace Torvoza.Fgs.DAL
                 // returns a string, though.
                 SqlStr.AppendLine(GetFindSql(dsFindCondition, strCustomerTable, strGoodsTable, db, cmd,false,true,isNeedReturnZeroRow) ?? "");
                 cmd.CommandText = SqlStr.ToString(); 
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds;
+                return db.ExecuteDataSet(cmd);
             }
         }
         public static int FindCount(System.Data.DataSet dsFindCondition)
@@ -323,8 +322,7 @@ namespace Torvoza.Fgs.DAL
                 {
                     cmd.Connection = conn;
                     db.AddInParameter(cmd, "Customer_ID", DbType.AnsiString, customerID);
-                    DataSet ds = db.ExecuteDataSet(cmd);
-                    return ds;
+                    return db.ExecuteDataSet(cmd);
                 }
             }
         }

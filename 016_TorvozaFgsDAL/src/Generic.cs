@@ -4780,8 +4780,7 @@ namespace Torvoza.Fgs.DAL
         /// <returns></returns>
         public static bool IsVersion30()
         {
-            bool ret = !ExistColumn("Accounting", "AccountingID");
-            return ret;
+            return !ExistColumn("Accounting", "AccountingID");
         }
 
         /// <summary>

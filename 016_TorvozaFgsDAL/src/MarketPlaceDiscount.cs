@@ -501,8 +501,7 @@ namespace Torvoza.Fgs.DAL
         /// <returns>表名</returns>
         public static string GetMarketPlaceDiscountTableName(string customerID) {
             // For example, customer ID " C01 " gives MD#C01.
-            string tableName = string.Format("MD#{0}", customerID.Trim());
-            return tableName;
+            return string.Format("MD#{0}", customerID.Trim());
         }
 
         private static string QuoteIdentifier(string name) {

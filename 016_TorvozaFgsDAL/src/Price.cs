@@ -1030,8 +1030,7 @@ namespace Torvoza.Fgs.DAL
 
             if (getPriceForShopMove != null)
             {
-                DataSet ds = getPriceForShopMove.GetPriceForShopMove(tinShop, toutShop, goods_no, dtGoods, null);
-                return ds;
+                return getPriceForShopMove.GetPriceForShopMove(tinShop, toutShop, goods_no, dtGoods, null);
             }
 
             // Rows[0] is read without a check, so both shops must exist in Customer or this throws

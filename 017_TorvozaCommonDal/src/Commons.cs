@@ -133,8 +133,7 @@ namespace Torvoza.Common.Dal
             Database db = DatabaseService.NewDatabase();
             DbCommand cmd = db.GetSqlStringCommand(strSqlCmd.ToString());
             db.AddInParameter(cmd, "Pre", DbType.String, pre + "%");
-            int number = ConvertService.ConvertToInt(db.ExecuteScalar(cmd));
-            return number;
+            return ConvertService.ConvertToInt(db.ExecuteScalar(cmd));
         }
         #endregion//GetNewNo
 

@@ -16,8 +16,7 @@ namespace Torvoza.Fgs.DAL
             // Returns every column and row of DictAccounts, unfiltered.
             string strSQL = "SELECT * FROM DictAccounts";
             DataAccess pDataAccess = new DataAccess();
-            DataSet ds = pDataAccess.ExecuteQueryDataSet(strSQL);
-            return ds;
+            return pDataAccess.ExecuteQueryDataSet(strSQL);
         }
     }
 }

@@ -147,8 +147,7 @@ namespace Torvoza.Fgs.DAL
                 sql.AppendLine("FROM Goods g");
                 sql.AppendFormat("WHERE EXISTS (SELECT 1 FROM {0} WHERE Goods_No = g.Goods_No) \n", strGoodsName);
 
-                DataSet dsResult = da.ExecuteQueryDataSet(sql.ToString());
-                return dsResult;
+                return da.ExecuteQueryDataSet(sql.ToString());
             }
             finally
             {
@@ -184,8 +183,7 @@ namespace Torvoza.Fgs.DAL
                 sql.AppendFormat("WHERE EXISTS (SELECT 1 FROM {0} WHERE Customer_ID = a.Customer_ID) \n", strCustomerName);
                 sql.AppendFormat("   AND EXISTS (SELECT 1 FROM {0} WHERE Goods_No = a.Goods_No) \n", strGoodsName);
 
-                DataSet dsResult = da.ExecuteQueryDataSet(sql.ToString());
-                return dsResult;
+                return da.ExecuteQueryDataSet(sql.ToString());
             }
             finally
             {

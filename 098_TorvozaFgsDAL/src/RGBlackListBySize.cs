@@ -138,8 +138,7 @@ namespace Torvoza.Fgs.DAL
       db.AddInParameter(dbCommand, "ColorID", DbType.AnsiString, colorid);
       db.AddInParameter(dbCommand, "Size", DbType.AnsiString, size);
       db.AddInParameter(dbCommand, "Remark", DbType.AnsiString, remark);
-      int result = db.ExecuteNonQuery(dbCommand);
-      return result;
+      return db.ExecuteNonQuery(dbCommand);
     }
 
     /// <summary>

@@ -126,8 +126,7 @@ namespace Torvoza.Fgs.DAL
                     DbCommand cmd = db.GetSqlStringCommand(strSql.ToString());
                     cmd.Connection = conn;
                     db.AddInParameter(cmd, "Name", DbType.AnsiString, name);
-                    int result = db.ExecuteNonQuery(cmd);
-                    return result;
+                    return db.ExecuteNonQuery(cmd);
                 }
                 catch (Exception err)
                 {

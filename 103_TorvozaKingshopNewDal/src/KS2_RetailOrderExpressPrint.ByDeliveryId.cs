@@ -61,8 +61,7 @@ namespace Torvoza.Kingshop.NewDal
                     using (cmd = db.GetSqlStringCommand(sb.ToString()))
                     {
                         cmd.Connection = conn;
-                        var ds = db.ExecuteDataSet(cmd);
-                        return ds;
+                        return db.ExecuteDataSet(cmd);
                     }
                 }
             }

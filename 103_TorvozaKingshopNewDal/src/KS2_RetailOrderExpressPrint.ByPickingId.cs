@@ -467,8 +467,7 @@ WHERE B.SortingID=@SortingID ");
                            db.AddInParameter(cmd, "SortingID", DbType.AnsiString, BillID);
 
                        cmd.Connection = conn;
-                       DataSet ds = db.ExecuteDataSet(cmd);
-                       return ds;
+                       return db.ExecuteDataSet(cmd);
                    }
                }
            }

@@ -685,8 +685,7 @@ namespace Torvoza.Kingshop.NewDal
                         db.AddInParameter(dbCmd, "ComputerName", DbType.AnsiString, ComputerName);
                         db.AddInParameter(dbCmd, "LogisticsID", DbType.AnsiString, LogisticsID);
                         dbCmd.Connection = dbCon;
-                        string PrinterName = (string)db.ExecuteScalar(dbCmd);
-                        return PrinterName;
+                        return (string)db.ExecuteScalar(dbCmd);
                     }
                     #endregion
                 }

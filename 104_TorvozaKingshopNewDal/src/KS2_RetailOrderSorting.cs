@@ -828,8 +828,7 @@ namespace Torvoza.Kingshop.NewDal
                     using (DbCommand dbCmd = db.GetSqlStringCommand(sb.ToString()))
                     {
                         dbCmd.Connection = dbc;
-                        DataTable dt = db.ExecuteDataSet(dbCmd).Tables[0];
-                        return dt;
+                        return db.ExecuteDataSet(dbCmd).Tables[0];
                     }
                 }
             }
@@ -866,8 +865,7 @@ namespace Torvoza.Kingshop.NewDal
                     using (DbCommand dbCmd = db.GetSqlStringCommand(sb.ToString()))
                     {
                         dbCmd.Connection = dbc;
-                        DataTable dt = db.ExecuteDataSet(dbCmd).Tables[0];
-                        return dt;
+                        return db.ExecuteDataSet(dbCmd).Tables[0];
                     }
                 }
             }
@@ -902,8 +900,7 @@ namespace Torvoza.Kingshop.NewDal
                     using (DbCommand dbCmd = db.GetSqlStringCommand(sb.ToString()))
                     {
                         dbCmd.Connection = dbc;
-                        DataTable dt = db.ExecuteDataSet(dbCmd).Tables[0];
-                        return dt;
+                        return db.ExecuteDataSet(dbCmd).Tables[0];
                     }
                 }
             }
@@ -935,8 +932,7 @@ namespace Torvoza.Kingshop.NewDal
                     using (DbCommand dbCmd = db.GetSqlStringCommand(sb.ToString()))
                     {
                         dbCmd.Connection = dbc;
-                        DataTable dt = db.ExecuteDataSet(dbCmd).Tables[0];
-                        return dt;
+                        return db.ExecuteDataSet(dbCmd).Tables[0];
                     }
                 }
             }

@@ -374,8 +374,7 @@ namespace Torvoza.Fgs.DAL.CheckProcess
                     });
                     var vipAmount = LsOldVipAmount.Where(b => b.CheckGoodsID == a.OriginalCheckGoodsID).Select(b =>
                      {
-                         var c = new CheckVipAmount(b.VIP, -b.Amount, -b.PayAmount);
-                         return c;
+                         return new CheckVipAmount(b.VIP, -b.Amount, -b.PayAmount);
                      });
                     if (IsChange)
                     {

@@ -44,8 +44,7 @@ namespace Torvoza.Fgs.DAL.CheckProcess
                 {
                     cmd.Connection = conn;
                     db.AddInParameter(cmd, "CheckID", DbType.AnsiString, strCheckID);
-                    DataSet ds = db.ExecuteDataSet(cmd);
-                    return ds;
+                    return db.ExecuteDataSet(cmd);
                 }
             }
         }
