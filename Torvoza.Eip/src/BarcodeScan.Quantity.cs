@@ -26,7 +26,7 @@ namespace Torvoza.Eip
 
         /// <summary>
         /// The kinds of code that this control does not read (PM and whole-pack codes): the last entry is
-        /// never one of them, so there is no PM row. Labels: BarcodeScan.011.cs.
+        /// never one of them, so there is no PM row. Labels: BarcodeScan.Labels.cs.
         /// </summary>
         public bool IsPmScan { get { return false; } }
         public bool IsByNeatCodeScan { get { return false; } }
