@@ -600,9 +600,7 @@ namespace Torvoza.Eip
                 // Goes from the end because items are removed and inserted at index i.
                 for (int i = e.ComboBox.Items.Count - 1; i >= 0; i--)
                 {
-                    object item1 = e.ComboBox.Items[i];
-
-                    FilterItem item = item1 as FilterItem;
+                    FilterItem item = e.ComboBox.Items[i] as FilterItem;
                     if (item != null)
                     {
                         // Drops blank values and any value already in the list, so each one shows
@@ -693,9 +691,7 @@ namespace Torvoza.Eip
                 // Same de-duplication as the list-box popup, but without a blank choice.
                 for (int i = e.CheckedComboBox.Items.Count - 1; i >= 0; i--)
                 {
-                    object item1 = e.CheckedComboBox.Items[i].Value;
-
-                    FilterItem item = item1 as FilterItem;
+                    FilterItem item = e.CheckedComboBox.Items[i].Value as FilterItem;
                     if (item != null)
                     {
                         lstFilterItem.RemoveAll(candidate => string.IsNullOrWhiteSpace(candidate.Text) ||

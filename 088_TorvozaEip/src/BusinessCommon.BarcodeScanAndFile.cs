@@ -737,21 +737,20 @@ namespace Torvoza.Eip
         /// <returns>返回编码</returns>
         public static System.Text.Encoding GetTxtEncoding(string fileName)
         {
-            string FileName = fileName;
             //从文件的字节判断
-            int num = CountUtf8(FileName);
+            int utf8Count = CountUtf8(fileName);
             Encoding result = System.Text.Encoding.ASCII;
             // When no byte forms a multi-byte UTF-8 sequence, the file is treated as ASCII.
-            if (num == 0)
+            if (utf8Count == 0)
             {
                 result = System.Text.Encoding.ASCII;
             }
             else
             {
-                int num2 = CountGbk(FileName);
+                int gbkCount = CountGbk(fileName);
                 // UTF-8 wins only when it explains strictly more bytes than GBK; a tie falls back
                 // to GBK.
-                if (num > num2)
+                if (utf8Count > gbkCount)
                 {
                     result = System.Text.Encoding.UTF8;
                 }
@@ -771,34 +770,33 @@ namespace Torvoza.Eip
         private static int CountGbk(
             string fileName)
         {
-            int num = 0;
+            int count = 0;
             byte[] bytes = System.IO.File.ReadAllBytes(fileName);
-            int num2 = bytes.Length;
-            byte[] array = bytes;
-            for (int i = 0; i < num2; i++)
+            int length = bytes.Length;
+            for (int i = 0; i < length; i++)
             {
-                byte b = array[i];
+                byte b = bytes[i];
                 // A byte with the high bit set starts a candidate two-byte GBK pair; plain ASCII
                 // bytes are skipped and never counted.
                 if ((b & 0x80) != 0)
                 {
                     //多字节编码
-                    if (i + 1 >= num2)
+                    if (i + 1 >= length)
                     {
                         break;
                     }
-                    byte b2 = array[i + 1];
+                    byte trail = bytes[i + 1];
                     // Both bytes must fall in 161..247 and 161..254 to count as a pair; e.g. bytes
                     // 0xB0 0xA1 add 2, while a lead byte whose follower is out of range adds
                     // nothing and the follower is examined on its own next pass.
-                    if (b >= 161 && b <= 247 && b2 >= 161 && b2 <= 254)
+                    if (b >= 161 && b <= 247 && trail >= 161 && trail <= 254)
                     {
-                        num += 2;
+                        count += 2;
                         i++;
                     }
                 }
             }
-            return num;
+            return count;
         }
 
         /// <summary>
@@ -809,23 +807,22 @@ namespace Torvoza.Eip
         private static int CountUtf8(
             string fileName)
         {
-            int num = 0;
+            int count = 0;
             byte[] bytes = System.IO.File.ReadAllBytes(fileName);
-            int num2 = bytes.Length;
-            byte[] array = bytes;
-            for (int i = 0; i < num2; i++)
+            int length = bytes.Length;
+            for (int i = 0; i < length; i++)
             {
-                byte b = array[i];
+                byte b = bytes[i];
                 if ((b & 0x80) != 0)
                 {
                     //多字节编码
-                    byte b2 = 128;
+                    byte mask = 128;
                     int j;
                     // Counts the leading 1 bits of the lead byte to get the sequence length; e.g.
                     // 0xE4 (1110xxxx) gives j = 3, a three-byte sequence.
-                    for (j = 0; (b & b2) != 0; j++)
+                    for (j = 0; (b & mask) != 0; j++)
                     {
-                        b2 = (byte)(b2 >> 1);
+                        mask = (byte)(mask >> 1);
                     }
                     // A single leading 1 (10xxxxxx) is a continuation byte with no lead, and is
                     // skipped without counting.
@@ -837,7 +834,7 @@ namespace Torvoza.Eip
                     j--;
                     // A sequence that would run past the end of the file ends the scan instead of
                     // being partly counted.
-                    if (j + i >= num2)
+                    if (j + i >= length)
                     {
                         break;
                     }
@@ -846,7 +843,7 @@ namespace Torvoza.Eip
                     // breaks out, leaving k <= j so nothing is counted.
                     for (; k <= j; k++)
                     {
-                        b = array[i + k];
+                        b = bytes[i + k];
                         if ((b & 0x80) == 0)
                         {
                             break;
@@ -856,12 +853,12 @@ namespace Torvoza.Eip
                     {
                         // A complete sequence adds all its bytes (lead plus j) and the index jumps
                         // past them, so a valid three-byte character adds 3.
-                        num += j + 1;
+                        count += j + 1;
                         i += j;
                     }
                 }
             }
-            return num;
+            return count;
         }
     }
 }

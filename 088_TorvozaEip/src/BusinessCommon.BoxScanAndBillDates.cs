@@ -368,25 +368,25 @@ namespace Torvoza.Eip
 
             for (int i = 1; i <= sizeCount; i++)
             {
-                string str = string.Format("{0}$S{1}", preBillLoadIn, i);
-                dt.Columns.Add(str, GetSizeQtyFieldType());
+                string loadInColumn = string.Format("{0}$S{1}", preBillLoadIn, i);
+                dt.Columns.Add(loadInColumn, GetSizeQtyFieldType());
             }
             dt.Columns.Add(string.Format("{0}$Quantity", preBillLoadIn), GetSizeQtyFieldType(), GetSizeTotalExpression(sizeCount, preBillLoadIn));
             for (int i = 1; i <= sizeCount; i++)
             {
-                string str1 = string.Format("{0}$S{1}", preBill, i);
-                dt.Columns.Add(str1, GetSizeQtyFieldType());
+                string billColumn = string.Format("{0}$S{1}", preBill, i);
+                dt.Columns.Add(billColumn, GetSizeQtyFieldType());
             }
             dt.Columns.Add(string.Format("{0}$Quantity", preBill), GetSizeQtyFieldType(), GetSizeTotalExpression(sizeCount, preBill));
             for (int i = 1; i <= sizeCount; i++)
             {
-                string str2 = string.Format("{0}$S{1}", "差异数", i);
-                string str = string.Format("{0}$S{1}", preBill, i);
-                string str1 = string.Format("{0}$S{1}", preBillLoadIn, i);
+                string differenceColumn = string.Format("{0}$S{1}", "差异数", i);
+                string billColumn = string.Format("{0}$S{1}", preBill, i);
+                string loadInColumn = string.Format("{0}$S{1}", preBillLoadIn, i);
 
                 // The difference is the loaded-in quantity minus the bill quantity, with nulls
                 // treated as 0. For example, a loaded-in S1 of 3 against a bill S1 of 5 gives -2.
-                dt.Columns.Add(str2, GetSizeQtyFieldType(), string.Format("ISNULL({0},0) - ISNULL({1},0)", str1, str));
+                dt.Columns.Add(differenceColumn, GetSizeQtyFieldType(), string.Format("ISNULL({0},0) - ISNULL({1},0)", loadInColumn, billColumn));
             }
             dt.Columns.Add(string.Format("{0}$Quantity", "差异数"), GetSizeQtyFieldType(), GetSizeTotalExpression(sizeCount, "差异数"));
 
@@ -928,9 +928,9 @@ namespace Torvoza.Eip
         private static DataRow SetBillPriceWhenEnterGoodsRetail(string customerID, string goodsNo, DataRow setRow, DataTable dt)
         {
             DataRow drOut = null;
-            DataTable dt1 = Torvoza.Fgs.Agent.Price.GetPriceByRetail(goodsNo, null, customerID, null, "");
+            DataTable retailPrice = Torvoza.Fgs.Agent.Price.GetPriceByRetail(goodsNo, null, customerID, null, "");
 
-            if (dt1.Rows.Count > 0)
+            if (retailPrice.Rows.Count > 0)
             {
                 if (dt != null && dt.Rows.Count > 0)
                 {
@@ -940,9 +940,9 @@ namespace Torvoza.Eip
                 }
                 else
                 {
-                    setRow["UnitPrice"] = dt1.Rows[0]["UnitPrice"];
+                    setRow["UnitPrice"] = retailPrice.Rows[0]["UnitPrice"];
                 }
-                setRow["BalancePrice"] = dt1.Rows[0]["BalancePrice"];
+                setRow["BalancePrice"] = retailPrice.Rows[0]["BalancePrice"];
 
             }
             return drOut;

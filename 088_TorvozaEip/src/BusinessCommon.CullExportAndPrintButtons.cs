@@ -141,14 +141,14 @@ namespace Torvoza.Eip
             // The goods number is wrapped in a one-row table because CheckGoodsSupply takes a
             // DataSet of detail rows.
             DataSet dsDetail = GenericCommon.GetDataTableDataSet(table);
-            DataTable table2 = Generic.CheckGoodsSupply(dsDetail, supplier);
-            if (GenericCommon.IsHasRow(table2))
+            DataTable goodsSupply = Generic.CheckGoodsSupply(dsDetail, supplier);
+            if (GenericCommon.IsHasRow(goodsSupply))
             {
                 // Assumes each supplier number exists in the Supply table. A missing row makes
                 // Rows[0] throw.
-                string str = Generic.GetTableData("Supply", "Supply_Abv", string.Format("AND Supply_No = '{0}'", ConvertService.ConvertToString(table2.Rows[0]["Supply_No"]).Replace("'", "''"))).Tables[0].Rows[0]["Supply_Abv"].ToString();
-                string str2 = Generic.GetTableData("Supply", "Supply_Abv", string.Format("AND Supply_No = '{0}'", supplier.Replace("'", "''"))).Tables[0].Rows[0]["Supply_Abv"].ToString();
-                ShowMessage(LanguageManager.GetLanguage("", "", string.Format("该货号的供应商[{0}/{1}]与当前单据的供应商[{2}/{3}]不一致", new object[] { table2.Rows[0]["Supply_No"], str, supplier, str2 })), "");
+                string goodsSupplyAbv = Generic.GetTableData("Supply", "Supply_Abv", string.Format("AND Supply_No = '{0}'", ConvertService.ConvertToString(goodsSupply.Rows[0]["Supply_No"]).Replace("'", "''"))).Tables[0].Rows[0]["Supply_Abv"].ToString();
+                string billSupplyAbv = Generic.GetTableData("Supply", "Supply_Abv", string.Format("AND Supply_No = '{0}'", supplier.Replace("'", "''"))).Tables[0].Rows[0]["Supply_Abv"].ToString();
+                ShowMessage(LanguageManager.GetLanguage("", "", string.Format("该货号的供应商[{0}/{1}]与当前单据的供应商[{2}/{3}]不一致", new object[] { goodsSupply.Rows[0]["Supply_No"], goodsSupplyAbv, supplier, billSupplyAbv })), "");
             }
             return true;
         }
@@ -197,21 +197,21 @@ namespace Torvoza.Eip
                     for (int i = 0; i < dtLabel.Rows.Count; i++)
                     {
                         row = dtLabel.Rows[i];
-                        string str2 = ConvertService.ConvertToString(row["LabelNo"]);
+                        string labelNo = ConvertService.ConvertToString(row["LabelNo"]);
                         // row[0] from an indexer is DBNull rather than null, so the real filter is
                         // that LabelNo is not empty.
-                        if ((row[0] != null) && (str2 != string.Empty))
+                        if ((row[0] != null) && (labelNo != string.Empty))
                         {
                             // The last row is written without a line break. Note that the index is
                             // tested against the table's last row, not the last row that passes
                             // the filter.
                             if (i == (dtLabel.Rows.Count - 1))
                             {
-                                writer.Write(string.Format("\"{0}\"", str2));
+                                writer.Write(string.Format("\"{0}\"", labelNo));
                             }
                             else
                             {
-                                writer.WriteLine(string.Format("\"{0}\"", str2));
+                                writer.WriteLine(string.Format("\"{0}\"", labelNo));
                             }
                         }
                     }
@@ -296,39 +296,39 @@ namespace Torvoza.Eip
                 return;
             }
             DataTable vertical = CreateDetailSizeVerticalDataColumns(new string[] { "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size", "Quantity", "BarCode" });
-            int num2 = CacheManager.MaxSizeCount;
+            int maxSizeCount = CacheManager.MaxSizeCount;
             DataTable dictTable = CacheManager.GetDictTable();
-            DataTable table4 = dtDetail.Copy();
-            DataTable table5 = dtSizeDetail.Copy();
-            foreach (DataRow row in table4.Rows)
+            DataTable goodsDetail = dtDetail.Copy();
+            DataTable sizeDetail = dtSizeDetail.Copy();
+            foreach (DataRow row in goodsDetail.Rows)
             {
                 string goodsNoString = ConvertService.ConvertToString(row["Goods_No"]);
                 // The filter puts the raw ID into quotes without escaping them, so an ID that
                 // contains a quote breaks the Select expression.
-                DataRow[] rowArray = table5.Select(string.Format("{0}= '{1}'", gdID, ConvertService.ConvertToString(row[gdID])));
+                DataRow[] rowArray = sizeDetail.Select(string.Format("{0}= '{1}'", gdID, ConvertService.ConvertToString(row[gdID])));
                 if (rowArray.Length != 0)
                 {
-                    foreach (DataRow row2 in rowArray)
+                    foreach (DataRow sizeDetailRow in rowArray)
                     {
-                        string clrID = ConvertService.ConvertToString(row2["ColorID"]);
-                        string strLong = ConvertService.ConvertToString(row2["Long"]);
-                        DataTable table7 = null;
+                        string clrID = ConvertService.ConvertToString(sizeDetailRow["ColorID"]);
+                        string strLong = ConvertService.ConvertToString(sizeDetailRow["Long"]);
+                        DataTable locationSizeDetail = null;
                         DataRow sizeRow = null;
-                        if (table4.Columns.Contains("Location"))
+                        if (goodsDetail.Columns.Contains("Location"))
                         {
                             // When the detail table has a Location column, the size figures are
-                            // first narrowed into table7 and the quantity row is then read from
+                            // first narrowed into locationSizeDetail and the quantity row is then read from
                             // it. Otherwise a single lookup reads the quantity straight from the
                             // full size detail.
-                            table7 = BillGetSizeDetailByGoodsColorLong2(dtDetail, dtSizeDetail, gdID, goodsNoString, clrID, strLong);
-                            sizeRow = BillGetSizeDetailByGoodsColorLong3(dtDetail, table7, gdID, goodsNoString, clrID, strLong);
+                            locationSizeDetail = BillGetSizeDetailByGoodsColorLong2(dtDetail, dtSizeDetail, gdID, goodsNoString, clrID, strLong);
+                            sizeRow = BillGetSizeDetailByGoodsColorLong3(dtDetail, locationSizeDetail, gdID, goodsNoString, clrID, strLong);
                         }
                         else
                         {
                             sizeRow = BillGetSizeDetailByGoodsColorLong(dtDetail, dtSizeDetail, gdID, goodsNoString, clrID, strLong);
                         }
                         DataRow resetSizeRow = null;
-                        for (int i = 1; i <= num2; i++)
+                        for (int i = 1; i <= maxSizeCount; i++)
                         {
                             // A size slot is skipped only when both rows hold zero or nothing in
                             // it. resetSizeRow is never assigned here, so in practice only sizeRow
@@ -341,61 +341,61 @@ namespace Torvoza.Eip
                             // Rows are merged by goods, colour, length and size. When two detail
                             // lines share that key, the later line overwrites the quantity instead
                             // of adding to it.
-                            DataRow row3 = GenericCommon.GetDataRowByDataTableSelect(vertical, string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}'", new object[] { goodsNoString, clrID, strLong, sizeBySizeField }));
-                            if (row3 == null)
+                            DataRow verticalRow = GenericCommon.GetDataRowByDataTableSelect(vertical, string.Format("Goods_No = '{0}' AND ColorID = '{1}' AND Long = '{2}' AND Size = '{3}'", new object[] { goodsNoString, clrID, strLong, sizeBySizeField }));
+                            if (verticalRow == null)
                             {
-                                row3 = vertical.NewRow();
-                                vertical.Rows.Add(row3);
+                                verticalRow = vertical.NewRow();
+                                vertical.Rows.Add(verticalRow);
                             }
-                            row3["Goods_No"] = row["Goods_No"];
-                            row3["Goods_Name"] = row["Goods_Name"];
-                            row3["ColorID"] = row2["ColorID"];
-                            row3["Color"] = row2["Color"];
-                            row3["Long"] = row2["Long"];
-                            row3["Size"] = sizeBySizeField;
+                            verticalRow["Goods_No"] = row["Goods_No"];
+                            verticalRow["Goods_Name"] = row["Goods_Name"];
+                            verticalRow["ColorID"] = sizeDetailRow["ColorID"];
+                            verticalRow["Color"] = sizeDetailRow["Color"];
+                            verticalRow["Long"] = sizeDetailRow["Long"];
+                            verticalRow["Size"] = sizeBySizeField;
                             if (sizeRow != null)
                             {
-                                row3["Quantity"] = sizeRow["S" + i.ToString()];
+                                verticalRow["Quantity"] = sizeRow["S" + i.ToString()];
                             }
                         }
                     }
                 }
             }
             DataSet dataTableDataSet = GenericCommon.GetDataTableDataSet(vertical);
-            DataTable table8 = new DataTable();
+            DataTable barcodeTable = new DataTable();
             DataTable detailVerticalDataColumns = CreateDetailSizeVerticalDataColumns(new string[] { "Goods_No", "ColorID", "Long", "Size" });
 
             foreach (DataRow row in vertical.Rows)
             {
-                table8.Rows.Clear();
+                barcodeTable.Rows.Clear();
                 // Each value has its quotes doubled before it goes into the SQL filter. One
                 // barcode lookup runs for every vertical row, and only the first match is used.
                 string strSQL = string.Format("and Goods_No='{0}' and ColorID='{1}' and Long='{2}' and Size='{3}' ",
                   ConvertService.ConvertToString(row["Goods_No"]).Replace("'", "''"), ConvertService.ConvertToString(row["ColorID"]).Replace("'", "''"), ConvertService.ConvertToString(row["Long"]).Replace("'", "''"), ConvertService.ConvertToString(row["Size"]).Replace("'", "''"));
-                table8 = Generic.GetTableData("BarCode", "BarCode", strSQL).Tables[0];
-                if (table8.Rows.Count > 0)
+                barcodeTable = Generic.GetTableData("BarCode", "BarCode", strSQL).Tables[0];
+                if (barcodeTable.Rows.Count > 0)
                 {
-                    row["BarCode"] = table8.Rows[0]["BarCode"].ToString().Trim();
+                    row["BarCode"] = barcodeTable.Rows[0]["BarCode"].ToString().Trim();
                 }
             }
             // Rows with no barcode are moved into detailVerticalDataColumns and removed from the
             // export. The user sees them in FormCullErrorInfo, and the file is written only if
             // that dialog returns OK.
-            DataRow[] rowArray2 = vertical.Select("BarCode is null or BarCode=''");
-            if (rowArray2.Length != 0)
+            DataRow[] noBarcodeRows = vertical.Select("BarCode is null or BarCode=''");
+            if (noBarcodeRows.Length != 0)
             {
-                foreach (DataRow row5 in rowArray2)
+                foreach (DataRow noBarcodeRow in noBarcodeRows)
                 {
-                    detailVerticalDataColumns.Rows.Add(new object[] { row5["Goods_No"], row5["ColorID"], row5["Long"], row5["Size"] });
-                    // Removing rows is safe here because rowArray2 is a snapshot returned by
+                    detailVerticalDataColumns.Rows.Add(new object[] { noBarcodeRow["Goods_No"], noBarcodeRow["ColorID"], noBarcodeRow["Long"], noBarcodeRow["Size"] });
+                    // Removing rows is safe here because noBarcodeRows is a snapshot returned by
                     // Select, not a live view of vertical.Rows.
-                    vertical.Rows.Remove(row5);
+                    vertical.Rows.Remove(noBarcodeRow);
                 }
                 // AcceptChanges commits the added rows, so the error form sees them as unchanged
                 // rather than as added.
                 detailVerticalDataColumns.AcceptChanges();
-                FormCullErrorInfo info2 = new FormCullErrorInfo(detailVerticalDataColumns);
-                if (info2.ShowDialog() == DialogResult.OK)
+                FormCullErrorInfo errorForm = new FormCullErrorInfo(detailVerticalDataColumns);
+                if (errorForm.ShowDialog() == DialogResult.OK)
                 {
                     CullExport(vertical, fileName, mode);
                 }
@@ -423,23 +423,23 @@ namespace Torvoza.Eip
             {
                 NPOI.HSSF.UserModel.HSSFSheet sheet2;
                 NPOI.HSSF.UserModel.HSSFRow row;
-                int num2;
+                int cellIndex;
                 NPOI.HSSF.UserModel.HSSFWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
                 NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("Sheet1");
                 sheet.DefaultColumnWidth = 15;
-                NPOI.SS.UserModel.IRow row2 = sheet.CreateRow(0);
-                row2.CreateCell(0).SetCellValue("条形码");
-                row2.CreateCell(1).SetCellValue("数量");
+                NPOI.SS.UserModel.IRow headerRow = sheet.CreateRow(0);
+                headerRow.CreateCell(0).SetCellValue("条形码");
+                headerRow.CreateCell(1).SetCellValue("数量");
                 for (int i = 0; i < dtVertical.Rows.Count; i++)
                 {
-                    DataRow row3 = dtVertical.Rows[i];
+                    DataRow verticalRow = dtVertical.Rows[i];
                     sheet2 = (NPOI.HSSF.UserModel.HSSFSheet)sheet;
                     row = (NPOI.HSSF.UserModel.HSSFRow)sheet2.CreateRow(i + 1);
-                    num2 = -1;
-                    row.CreateCell(num2 = num2 + 1).SetCellValue(ConvertService.ConvertToString(row3["BarCode"]));
+                    cellIndex = -1;
+                    row.CreateCell(cellIndex = cellIndex + 1).SetCellValue(ConvertService.ConvertToString(verticalRow["BarCode"]));
                     // The first cell is the barcode text and the second is the quantity as a
                     // double.
-                    row.CreateCell(num2 = num2 + 1).SetCellValue(Convert.ToDouble(row3["Quantity"]));
+                    row.CreateCell(cellIndex = cellIndex + 1).SetCellValue(Convert.ToDouble(verticalRow["Quantity"]));
                 }
                 try
                 {
@@ -464,31 +464,31 @@ namespace Torvoza.Eip
             // because mode 1 never equals 2 or 3.
             if (mode == 2)
             {
-                NPOI.XSSF.UserModel.XSSFSheet sheet5;
-                NPOI.XSSF.UserModel.XSSFRow row4;
-                int num4;
-                int num5;
-                NPOI.XSSF.UserModel.XSSFWorkbook workbook3 = new NPOI.XSSF.UserModel.XSSFWorkbook();
-                NPOI.SS.UserModel.ISheet sheet4 = workbook3.CreateSheet("Sheet1");
-                sheet4.DefaultColumnWidth = 15;
-                NPOI.SS.UserModel.IRow row5 = sheet4.CreateRow(0);
-                row5.CreateCell(0).SetCellValue("条形码");
-                row5.CreateCell(1).SetCellValue("数量");
-                for (num4 = 0; num4 < dtVertical.Rows.Count; num4++)
+                NPOI.XSSF.UserModel.XSSFSheet sheet2;
+                NPOI.XSSF.UserModel.XSSFRow row;
+                int rowIndex;
+                int cellIndex;
+                NPOI.XSSF.UserModel.XSSFWorkbook workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+                NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("Sheet1");
+                sheet.DefaultColumnWidth = 15;
+                NPOI.SS.UserModel.IRow headerRow = sheet.CreateRow(0);
+                headerRow.CreateCell(0).SetCellValue("条形码");
+                headerRow.CreateCell(1).SetCellValue("数量");
+                for (rowIndex = 0; rowIndex < dtVertical.Rows.Count; rowIndex++)
                 {
-                    DataRow row6 = dtVertical.Rows[num4];
-                    sheet5 = (NPOI.XSSF.UserModel.XSSFSheet)sheet4;
-                    row4 = (NPOI.XSSF.UserModel.XSSFRow)sheet5.CreateRow(num4 + 1);
-                    num5 = -1;
-                    row4.CreateCell(num5 = num5 + 1).SetCellValue(ConvertService.ConvertToString(row6["BarCode"]));
-                    row4.CreateCell(num5 = num5 + 1).SetCellValue(Convert.ToDouble(row6["Quantity"]));
+                    DataRow verticalRow = dtVertical.Rows[rowIndex];
+                    sheet2 = (NPOI.XSSF.UserModel.XSSFSheet)sheet;
+                    row = (NPOI.XSSF.UserModel.XSSFRow)sheet2.CreateRow(rowIndex + 1);
+                    cellIndex = -1;
+                    row.CreateCell(cellIndex = cellIndex + 1).SetCellValue(ConvertService.ConvertToString(verticalRow["BarCode"]));
+                    row.CreateCell(cellIndex = cellIndex + 1).SetCellValue(Convert.ToDouble(verticalRow["Quantity"]));
                 }
                 try
                 {
-                    using (FileStream stream2 = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+                    using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
                     {
-                        workbook3.Write(stream2);
-                        stream2.Close();
+                        workbook.Write(stream);
+                        stream.Close();
                     }
                 }
                 catch (Exception ex)
@@ -513,8 +513,8 @@ namespace Torvoza.Eip
                 dtVertical.Columns.Remove("Size");
                 dtVertical.Columns["BarCode"].SetOrdinal(0);
                 dtVertical.Columns["Quantity"].SetOrdinal(1);
-                FileStream stream3 = File.Open(fileName, FileMode.Create, FileAccess.Write);
-                StreamWriter writer = new StreamWriter(stream3, Encoding.Default);
+                FileStream stream = File.Open(fileName, FileMode.Create, FileAccess.Write);
+                StreamWriter writer = new StreamWriter(stream, Encoding.Default);
                 writer.WriteLine("条形码,数量");
                 for (int j = 0; j < dtVertical.Rows.Count; j++)
                 {
@@ -535,7 +535,7 @@ namespace Torvoza.Eip
                 }
                 writer.Flush();
                 writer.Close();
-                stream3.Close();
+                stream.Close();
                 // The file is opened without checking that it exists, and write errors here are
                 // not caught, unlike in the Excel branches.
                 System.Diagnostics.Process.Start(fileName);
@@ -601,13 +601,13 @@ namespace Torvoza.Eip
                 {
                     item = new BarButtonItem();
                     item.Caption = ConvertService.ConvertToString(row["TemplateName"]).Trim();
-                    string str1 = "ReportSchema\\" + ConvertService.ConvertToString(row["FileName"]).Trim();
+                    string templatePath = "ReportSchema\\" + ConvertService.ConvertToString(row["FileName"]).Trim();
                     // For listed modules, a template whose path contains the given file name goes
                     // to printClickEvent2 and always gets a path tag, even when it is marked
                     // default.
                     if (moduleIDList.Contains(moduleID.Trim()))
                     {
-                        if (str1.Contains(defaultTempLate2FileName))
+                        if (templatePath.Contains(defaultTempLate2FileName))
                         {
                             item.Tag = "ReportSchema\\" + ConvertService.ConvertToString(row["FileName"]).Trim();
                             item.ItemClick += printClickEvent2;
@@ -689,15 +689,15 @@ namespace Torvoza.Eip
                 {
                     item = new BarButtonItem();
                     item.Caption = ConvertService.ConvertToString(row["TemplateName"]).Trim();
-                    string str1 = "ReportSchema\\" + ConvertService.ConvertToString(row["FileName"]).Trim();
-                    string[] str2 = ConvertService.ConvertToString(row["FileName"]).Trim().Split('.');
+                    string templatePath = "ReportSchema\\" + ConvertService.ConvertToString(row["FileName"]).Trim();
+                    string[] fileNameParts = ConvertService.ConvertToString(row["FileName"]).Trim().Split('.');
                     // The part of the file name before the first dot picks the handler. For
                     // example, "A.B.repx" looks up "A".
-                    string str3 = str2[0];
-                    if (DictTemplet.ContainsKey(str3))
+                    string templateKey = fileNameParts[0];
+                    if (DictTemplet.ContainsKey(templateKey))
                     {
                         item.Tag = "ReportSchema\\" + ConvertService.ConvertToString(row["FileName"]).Trim();
-                        item.ItemClick += DictTemplet[str3];
+                        item.ItemClick += DictTemplet[templateKey];
                         dropDownControl.AddItem(item);
                         continue;
                     }

@@ -865,17 +865,17 @@ namespace Torvoza.Eip
                 DataRow[] drs = dtSizeDetail.Select(string.Format("{0} = '{1}'", goodDetailIDField, ConvertService.ConvertToString(dr[goodDetailIDField])));
                 for (int j = 0; j < drs.Length; j++)
                 {
-                    DataRow dr1 = dt.NewRow();
-                    dt.Rows.Add(dr1);
-                    dr1["Goods_No"] = dr["Goods_No"];
-                    dr1["Goods_Name"] = dr["Goods_Name"];
-                    dr1["Color"] = drs[j]["Color"];
-                    dr1["ColorID"] = drs[j]["ColorID"];
-                    dr1["Long"] = drs[j]["Long"];
+                    DataRow newRow = dt.NewRow();
+                    dt.Rows.Add(newRow);
+                    newRow["Goods_No"] = dr["Goods_No"];
+                    newRow["Goods_Name"] = dr["Goods_Name"];
+                    newRow["Color"] = drs[j]["Color"];
+                    newRow["ColorID"] = drs[j]["ColorID"];
+                    newRow["Long"] = drs[j]["Long"];
                     // 返回打印值由动态的尺码id,而不是固定的10.
                     for (int i = 1; i <= _MaxSizeCount; i++)
                     {
-                        dr1["s" + i.ToString()] = drs[j]["s" + i.ToString()];
+                        newRow["s" + i.ToString()] = drs[j]["s" + i.ToString()];
                     }
                 }
             }

@@ -127,10 +127,10 @@ namespace Torvoza.Eip
                     // > 0 guard.
                     string size = GetSizeBySizeField(CacheManager.GetDictTable(), sizeClass, sizeField);//箱装载只需要S1,S2...到指定的最大尺码数量
                     int quantity = ConvertService.ConvertToInt(box[sizeField]);//获取该箱装箱商品具体的数量    
-                    int flag = BoxCenterCheckBarcodeInput(goodsNo, colorID, longs, size, quantity, dsLoadInBill, dtDifferent);
+                    int checkResult = BoxCenterCheckBarcodeInput(goodsNo, colorID, longs, size, quantity, dsLoadInBill, dtDifferent);
                     // Both -1 and -2 are reported with the same "not in notice" sound and message,
                     // so the caller cannot tell them apart from the return value.
-                    if (flag == -2 || flag == -1)
+                    if (checkResult == -2 || checkResult == -1)
                     {
                         PlaySound("Ware_BarcodeError", "Ware_BarcodeErrorFile", warehouseNo, LanguageManager.GetLanguage("", "", "该箱不在通知单内"));
                         return false;
@@ -654,8 +654,7 @@ namespace Torvoza.Eip
                 AddFilter("sameaccountreceive", dtTemp.Rows[0]["AccountCustomer_ID"], ds.Tables[0]);
                 AddFilter("sameparentreceive", dtTemp.Rows[0]["ChannelID"], ds.Tables[0]);
             }
-            DataSet ds1 = Fgs.Agent.AgentDelivery.Find(ds);
-            return ds1.Tables[0];
+            return Fgs.Agent.AgentDelivery.Find(ds).Tables[0];
         }
         #endregion
 

@@ -383,8 +383,8 @@ namespace Torvoza.Eip
                     {
                         return true;
                     }
-                    bool flag = Right.IsHasOverCreditPower(GlobalObject.UserID);
-                    if (!flag)
+                    bool hasOverCreditPower = Right.IsHasOverCreditPower(GlobalObject.UserID);
+                    if (!hasOverCreditPower)
                     {
                         ShowMessage(LanguageManager.GetLanguage("FormSorting", "NotSaveBalanceAmountBeyondXYAmount"));
                         return false;

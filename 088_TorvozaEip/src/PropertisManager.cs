@@ -221,10 +221,10 @@ namespace Torvoza.Eip
                     DataTable dtGoodsDataDictionary = ((DataView)gridView.DataSource).Table;
                     //循环数据列，根据方案的顺序设置数据列
                     string fieldID = string.Empty, fieldName = string.Empty;
-                    foreach (DataRow dataRow1 in dtschemeDs.Rows)
+                    foreach (DataRow schemeRow in dtschemeDs.Rows)
                     {
-                        fieldID = ConvertService.ConvertToString(dataRow1["FieldID"]).Trim();
-                        fieldName = ConvertService.ConvertToString(dataRow1["FieldName"]).Trim();
+                        fieldID = ConvertService.ConvertToString(schemeRow["FieldID"]).Trim();
+                        fieldName = ConvertService.ConvertToString(schemeRow["FieldName"]).Trim();
                         // The retail DP price column is skipped on these bill types unless both
                         // the option and the bill-level display check allow it.
                         if (fieldID.Equals("DpPriceByRetail", StringComparison.InvariantCultureIgnoreCase))
@@ -249,7 +249,7 @@ namespace Torvoza.Eip
                                 fieldID = dtGoodsDataDictionary.Columns[fieldName].ColumnName;
 
                             if (gridView.Columns[fieldID] != null)
-                                gridView.Columns[fieldID].VisibleIndex = ConvertService.ConvertToInt(dataRow1["OrderIndex"]);
+                                gridView.Columns[fieldID].VisibleIndex = ConvertService.ConvertToInt(schemeRow["OrderIndex"]);
                         }
                     }
                 }

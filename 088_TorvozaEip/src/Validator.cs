@@ -216,8 +216,7 @@ namespace Torvoza.Eip
                 return null;
             }
             System.Reflection.ConstructorInfo cInfo = type.GetConstructor(Type.EmptyTypes);
-            ICheckData obj = (ICheckData)cInfo.Invoke(new object[] { });
-            return obj;
+            return (ICheckData)cInfo.Invoke(new object[] { });
         }
 
         /// <summary>
@@ -276,12 +275,12 @@ namespace Torvoza.Eip
                     dllName = dllName.Replace(plugin.SystemFileName(), "Enhancement\\" + plugin.PluginFileName());
                     objectName = objectName.Replace(plugin.SystemValidatorName(), plugin.PluginValidatorName());
                 }
-                object obj = GenericCommon.GetObjectFromDll(dllName, objectName, null);
-                if (obj != null && !string.IsNullOrEmpty(methodName.Trim()))
+                object validator = GenericCommon.GetObjectFromDll(dllName, objectName, null);
+                if (validator != null && !string.IsNullOrEmpty(methodName.Trim()))
                 {
                     // With a plugin present, a missing method is skipped instead of letting
                     // InvokeMember throw.
-                    if (plugin != null && obj.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Static
+                    if (plugin != null && validator.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Static
                             | System.Reflection.BindingFlags.Public
                             | System.Reflection.BindingFlags.InvokeMethod) == null)
                     {
@@ -289,7 +288,7 @@ namespace Torvoza.Eip
                     }
                     // The method must be public static, take the parameters object and return
                     // bool; false stops the whole check.
-                    bool bln = (bool)obj.GetType().InvokeMember(methodName, System.Reflection.BindingFlags.Static
+                    bool bln = (bool)validator.GetType().InvokeMember(methodName, System.Reflection.BindingFlags.Static
                             | System.Reflection.BindingFlags.Public
                             | System.Reflection.BindingFlags.InvokeMethod, null, null, parameters);
                     if (!bln)
