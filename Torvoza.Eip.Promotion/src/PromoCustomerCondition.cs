@@ -112,11 +112,11 @@ namespace Torvoza.Eip
             {
                 customerTable.Columns.Add("Customer_ID");
                 DataRow customerDr = null;
-                foreach (DataRow dr1 in customerCondition)
+                foreach (DataRow conditionRow in customerCondition)
                 {
                     customerDr = customerTable.NewRow();
                     customerTable.Rows.Add(customerDr);
-                    customerDr["Customer_ID"] = Torvoza.Core.ConvertService.ConvertToString(dr1["Value"]).Trim();
+                    customerDr["Customer_ID"] = Torvoza.Core.ConvertService.ConvertToString(conditionRow["Value"]).Trim();
                 }
                 // All Customer_ID values go to one lookup query instead of one query per row. This
                 // returns Customer_ID and Abbrev for every channel that exists, so each value can

@@ -124,10 +124,8 @@ namespace Torvoza.Eip
                 if (dgDetail.DataSource != null)
                 {
                     //字段显示设置
-                    RepositoryItemMemoEdit m1 = new RepositoryItemMemoEdit();
-                    this.gvDetail.Columns["FieldCaption"].ColumnEdit = m1;
-                    RepositoryItemMemoEdit m2 = new RepositoryItemMemoEdit();
-                    this.gvDetail.Columns["Value"].ColumnEdit = m2;
+                    this.gvDetail.Columns["FieldCaption"].ColumnEdit = new RepositoryItemMemoEdit();
+                    this.gvDetail.Columns["Value"].ColumnEdit = new RepositoryItemMemoEdit();
                     //显示其它列
                     this.gvDetail.Columns[_DetailIDField].Visible = false;
                     this.gvDetail.Columns["GroupID"].Visible = false;

@@ -54,15 +54,15 @@ namespace Torvoza.Eip
             gvPromo.KeyDown += new KeyEventHandler(gvPromo_KeyDown);
             // The import and template items are added to the popup menu here, at load time. That
             // menu is shown by the Import button.
-            DevExpress.XtraBars.BarButtonItem i1 = new DevExpress.XtraBars.BarButtonItem();
-            i1.Caption = "导入数据";
-            i1.ItemClick += barItemImportData_ItemClick;
-            this.popupMenu2.AddItem(i1);
+            DevExpress.XtraBars.BarButtonItem itemImportData = new DevExpress.XtraBars.BarButtonItem();
+            itemImportData.Caption = "导入数据";
+            itemImportData.ItemClick += barItemImportData_ItemClick;
+            this.popupMenu2.AddItem(itemImportData);
 
-            DevExpress.XtraBars.BarButtonItem i = new DevExpress.XtraBars.BarButtonItem();
-            i.Caption = "下载模板";
-            i.ItemClick += barItemLoadTemplate_ItemClick;
-            this.popupMenu2.AddItem(i);
+            DevExpress.XtraBars.BarButtonItem itemLoadTemplate = new DevExpress.XtraBars.BarButtonItem();
+            itemLoadTemplate.Caption = "下载模板";
+            itemLoadTemplate.ItemClick += barItemLoadTemplate_ItemClick;
+            this.popupMenu2.AddItem(itemLoadTemplate);
 
             // This leaves 40 pixels at the top of the page for the import button and the check
             // box.

@@ -153,9 +153,9 @@ namespace Torvoza.Eip
 
             // Per the error text, each row's pair of condition quantity and surcharge must not
             // repeat in another row.
-            bool flag = gvPromo.GridViewIsExistsSameRecord(new string[] { "ConditionQuantity", "Surcharge" }, currentVal);
+            bool isDuplicate = gvPromo.GridViewIsExistsSameRecord(new string[] { "ConditionQuantity", "Surcharge" }, currentVal);
 
-            if (flag)
+            if (isDuplicate)
             {
                 e.Valid = false;
                 e.ErrorText = "数量(条件)+附加金额不能重复,请检查！";

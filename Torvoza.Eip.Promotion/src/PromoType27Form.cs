@@ -357,10 +357,10 @@ namespace Torvoza.Eip
                 }
                 // Quotes are doubled here so this filter stays well formed. The colour must match
                 // exactly one row; none or several both refuse the entry.
-                var tables3 = Generic.GetTableData("vGoodsColor", "Color", string.Format(" AND Goods_No = '{0}' AND ColorID = '{1}'", goodsNo.Replace("'", "''"), ((object)e.Value).ToString().Trim().Replace("'", "''"))).Tables[0];
-                if (tables3.Rows.Count == 1)
+                var goodsColor = Generic.GetTableData("vGoodsColor", "Color", string.Format(" AND Goods_No = '{0}' AND ColorID = '{1}'", goodsNo.Replace("'", "''"), e.Value.ToString().Trim().Replace("'", "''"))).Tables[0];
+                if (goodsColor.Rows.Count == 1)
                 {
-                    gvPromo.SetFocusedRowCellValue("Color", tables3.Rows[0]["Color"].ToString().Trim());
+                    gvPromo.SetFocusedRowCellValue("Color", goodsColor.Rows[0]["Color"].ToString().Trim());
                 }
                 else
                 {
@@ -374,7 +374,7 @@ namespace Torvoza.Eip
                 if (!string.IsNullOrEmpty(longs) && !string.IsNullOrEmpty(size) && !string.IsNullOrEmpty(e.Value.ToString()))//内长存在的情况
                 {
                     var dtCheckGetCode = ((DataTable)dgPromo.DataSource).Copy();
-                    DataRow[] arrayRows = dtCheckGetCode.Select("Goods_No = '" + goodsNo + "' AND ColorID = '"+((object)e.Value)?.ToString()+"' AND Long = '" + longs + "' AND Size = '" + size + "'");
+                    DataRow[] arrayRows = dtCheckGetCode.Select("Goods_No = '" + goodsNo + "' AND ColorID = '"+e.Value?.ToString()+"' AND Long = '" + longs + "' AND Size = '" + size + "'");
                     if (arrayRows.Length > 0)
                     {
                         XtraMessageBox.Show("货号内长颜色尺码已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -412,7 +412,7 @@ namespace Torvoza.Eip
                     return;
                 }
                 var dtCheckGetCode = ((DataTable)dgPromo.DataSource).Copy();
-                DataRow[] arrayRows1 = dtCheckGetCode.Select("Goods_No = '" + goodsNo + "' AND Long = '" + longs + "' AND ColorID = '" + colorID + "' AND Size = '" + ((object)e.Value).ToString() + "'");
+                DataRow[] arrayRows1 = dtCheckGetCode.Select("Goods_No = '" + goodsNo + "' AND Long = '" + longs + "' AND ColorID = '" + colorID + "' AND Size = '" + e.Value.ToString() + "'");
                 if (arrayRows1.Length > 0)
                 {
                     XtraMessageBox.Show("货号内长颜色尺码已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -557,9 +557,9 @@ namespace Torvoza.Eip
                 return;
             }
             //控制折扣和零售价是否可编辑
-            bool flag = flag = ConvertService.ConvertToBool(gvPromo.GetDataRow(gvPromo.FocusedRowHandle)["IsDiscount"]);
-            gvPromo.Columns["Discount"].OptionsColumn.AllowEdit = flag;
-            gvPromo.Columns["UnitPrice"].OptionsColumn.AllowEdit = !flag;
+            bool isDiscount = ConvertService.ConvertToBool(gvPromo.GetDataRow(gvPromo.FocusedRowHandle)["IsDiscount"]);
+            gvPromo.Columns["Discount"].OptionsColumn.AllowEdit = isDiscount;
+            gvPromo.Columns["UnitPrice"].OptionsColumn.AllowEdit = !isDiscount;
             
         }
 

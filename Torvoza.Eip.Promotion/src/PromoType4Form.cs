@@ -123,8 +123,8 @@ namespace Torvoza.Eip
         {
             if (!e.Valid) { return; }
             string value = Convert.ToString(e.Value);
-            bool flag = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionAmount" }, value);
-            if (flag)
+            bool isDuplicate = GenericCommon.GridViewIsExistsSameRecord(this.gvPromo, new string[] { "ConditionAmount" }, value);
+            if (isDuplicate)
             {
                 e.Valid = false;
                 e.ErrorText = "促销金额不能重复,请检查！";
