@@ -87,23 +87,23 @@ namespace Torvoza.Eip
 
 
                     #region excel
-                    SelectExcelSheetForm frm1 = new SelectExcelSheetForm();
+                    SelectExcelSheetForm sheetForm = new SelectExcelSheetForm();
                     // Cancelling the sheet choice returns false; the waiting form is still closed
                     // by the finally block.
-                    if (frm1.ShowDialog() != DialogResult.OK)
+                    if (sheetForm.ShowDialog() != DialogResult.OK)
                     {
-                        frm1.Dispose();
+                        sheetForm.Dispose();
                         return false;
                     }
-                    string strSheetName = frm1.SheetName;
-                    frm1.Dispose();
-                    DataTable dt1 = BusinessCommon.GetSheetData(filepath, strSheetName);
-                    if (dt1 == null)
+                    string strSheetName = sheetForm.SheetName;
+                    sheetForm.Dispose();
+                    DataTable sheetData = BusinessCommon.GetSheetData(filepath, strSheetName);
+                    if (sheetData == null)
                     {
                         BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "", "没有读取到数据，数据第一行必须是字段名称，请检查！"), "");
                         return false;
                     }
-                    if (dt1.Rows.Count == 0)
+                    if (sheetData.Rows.Count == 0)
                     {
                         BusinessCommon.ShowMessage(LanguageManager.GetLanguage("", "", "没有数据导入，请检查！"), "");
                         return false;
@@ -114,7 +114,7 @@ namespace Torvoza.Eip
                     string readrestrictfields = "货号,金额";
                     foreach (string s in readrestrictfields.Split(','))
                     {
-                        if (!dt1.Columns.Contains(s))
+                        if (!sheetData.Columns.Contains(s))
                         {
                             if (footmessage == "")
                             {
@@ -138,7 +138,7 @@ namespace Torvoza.Eip
                     #region 字段名过滤
                     // The list of recognised columns is fixed; any other column in the sheet stops
                     // the import, so the sheet may hold only these four columns.
-                    foreach (DataColumn item in dt1.Columns)
+                    foreach (DataColumn item in sheetData.Columns)
                     {
                         List<string> fieldsName = new List<string> { "货号", "货品名称", "金额", "说明" };
                         if (!fieldsName.Contains(item.ColumnName))
@@ -175,7 +175,7 @@ namespace Torvoza.Eip
 
 
                     #region 货物过滤
-                    DataTable goodsfilter = dt1.Copy();
+                    DataTable goodsfilter = sheetData.Copy();
                     goodsfilter.Columns["货号"].ColumnName = "Goods_No";
                     // Distinct item numbers only, so the permission lookup gets each item once
                     // even if the sheet repeats it.
@@ -201,7 +201,7 @@ namespace Torvoza.Eip
                     DsMain.Tables[DetialName].Columns.Add("isNew", typeof(bool));
                     dtFlagged = DsMain.Tables[DetialName];
 
-                    foreach (DataRow dr in dt1.Rows)
+                    foreach (DataRow dr in sheetData.Rows)
                     {
                         string strGoodsNO = ConvertService.ConvertToString(dr["货号"]);
                         if (string.IsNullOrWhiteSpace(strGoodsNO))
@@ -216,7 +216,7 @@ namespace Torvoza.Eip
                         {
                             // Unknown or not-permitted items are collected as "[number,name]，"
                             // entries; the trailing separator is cut before the message is shown.
-                            footmessage += "[" + dr["货号"]?.ToString() + "," + (dt1.Columns.Contains("货品名称") ? dr["货品名称"]?.ToString() : "") + "]，";
+                            footmessage += "[" + dr["货号"]?.ToString() + "," + (sheetData.Columns.Contains("货品名称") ? dr["货品名称"]?.ToString() : "") + "]，";
                             continue;
                         }
                         DataRow drDest = dtNew.NewRow();
@@ -224,7 +224,7 @@ namespace Torvoza.Eip
                         drDest["Goods_No"] = drFilterRight["Goods_No"];
                         drDest["Goods_Name"] = drFilterRight["Goods_name"];
                         drDest["Amount"] = ConvertService.ConvertToDecimal(dr["金额"]);
-                        drDest["Explain"] = dt1.Columns.Contains("说明") ? ConvertService.ConvertToString(dr["说明"]) : "";
+                        drDest["Explain"] = sheetData.Columns.Contains("说明") ? ConvertService.ConvertToString(dr["说明"]) : "";
                         drDest["isNew"] =true;
                         dtNew.Rows.Add(drDest);
 

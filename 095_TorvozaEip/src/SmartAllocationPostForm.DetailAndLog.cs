@@ -209,8 +209,8 @@ namespace Torvoza.Eip {
 			} else {
 				if (dsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows.Count > 0) {
 					if (_DsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows.Count == 0) {
-						DataRow dr1 = _DsExcuteResult.Tables["SmartAllocationExecuteResult"].NewRow();
-						_DsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows.Add(dr1);
+						DataRow resultRow = _DsExcuteResult.Tables["SmartAllocationExecuteResult"].NewRow();
+						_DsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows.Add(resultRow);
 					}
 					GenericCommon.CopyDataRow(_DsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows[0], dsExcuteResult.Tables["SmartAllocationExecuteResult"].Rows[0]);
 				} else {

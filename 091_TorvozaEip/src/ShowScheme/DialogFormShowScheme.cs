@@ -230,14 +230,14 @@ namespace Torvoza.Eip.ShowScheme
         void ToolbarOther1_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (devGridView1.FocusedRowHandle == 0) return;
-            DataRow row1 = devGridView1.GetDataRow(devGridView1.FocusedRowHandle - 1);
-            DataRow row2 = devGridView1.GetDataRow(devGridView1.FocusedRowHandle);
+            DataRow neighbourRow = devGridView1.GetDataRow(devGridView1.FocusedRowHandle - 1);
+            DataRow focusedRow = devGridView1.GetDataRow(devGridView1.FocusedRowHandle);
 
             // Swapping OrderIndex with the neighbour moves the row, because the grid is sorted by
             // OrderIndex. Values 3 and 4 become 4 and 3.
-            int itemp = ConvertService.ConvertToInt(row2["OrderIndex"]);
-            row2["OrderIndex"] = ConvertService.ConvertToInt(row1["OrderIndex"]);
-            row1["OrderIndex"] = itemp;
+            int focusedOrderIndex = ConvertService.ConvertToInt(focusedRow["OrderIndex"]);
+            focusedRow["OrderIndex"] = ConvertService.ConvertToInt(neighbourRow["OrderIndex"]);
+            neighbourRow["OrderIndex"] = focusedOrderIndex;
 
             // The whole data set is saved after every single move.
             Torvoza.Fgs.Agent.Customer.SaveShowSchemeData(_DsMain);
@@ -250,12 +250,12 @@ namespace Torvoza.Eip.ShowScheme
         {
             if (devGridView1.FocusedRowHandle > devGridView1.RowCount - 3) return;
             // Row handles follow the sorted view, so handle + 1 is the row shown just below.
-            DataRow row1 = devGridView1.GetDataRow(devGridView1.FocusedRowHandle + 1);
-            DataRow row2 = devGridView1.GetDataRow(devGridView1.FocusedRowHandle);
+            DataRow neighbourRow = devGridView1.GetDataRow(devGridView1.FocusedRowHandle + 1);
+            DataRow focusedRow = devGridView1.GetDataRow(devGridView1.FocusedRowHandle);
 
-            int itemp = ConvertService.ConvertToInt(row2["OrderIndex"]);
-            row2["OrderIndex"] = ConvertService.ConvertToInt(row1["OrderIndex"]);
-            row1["OrderIndex"] = itemp;
+            int focusedOrderIndex = ConvertService.ConvertToInt(focusedRow["OrderIndex"]);
+            focusedRow["OrderIndex"] = ConvertService.ConvertToInt(neighbourRow["OrderIndex"]);
+            neighbourRow["OrderIndex"] = focusedOrderIndex;
 
             Torvoza.Fgs.Agent.Customer.SaveShowSchemeData(_DsMain);
         }

@@ -166,11 +166,11 @@ namespace Torvoza.Eip.SmartAllocation
                 dt.Rows.Clear();
                 foreach (DataRow dr in result.ReturnValue.Rows)
                 {
-                    var dr2 = dt.NewRow();
-                    dt.Rows.Add(dr2);
+                    var newRow = dt.NewRow();
+                    dt.Rows.Add(newRow);
                     // Only the key column is copied into the new rows, so other columns of the Tag
                     // table stay empty.
-                    dr2[key] = dr[key];
+                    newRow[key] = dr[key];
 
                 }
                 // The editor text becomes the joined keys, e.g. rows "A", "B" give "A,B".

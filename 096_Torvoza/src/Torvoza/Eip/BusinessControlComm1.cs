@@ -324,16 +324,16 @@ namespace Torvoza.Eip
 
                         foreach (DataRow dr in dsBill.Tables["SortingGoods"].Rows)
                         {
-                            foreach (DataRow dr1 in dtBillSizeSorting.Rows)
+                            foreach (DataRow sizeSortingRow in dtBillSizeSorting.Rows)
                             {
-                                if (dr1.RowState == DataRowState.Deleted)
+                                if (sizeSortingRow.RowState == DataRowState.Deleted)
                                 {
                                     continue;
                                 }
-                                if (dr1["SortingGoodsID"].ToString() == dr["SortingGoodsID"].ToString())
+                                if (sizeSortingRow["SortingGoodsID"].ToString() == dr["SortingGoodsID"].ToString())
 
 
-                                    dr1["Goods_no"] = dr["Goods_no"];
+                                    sizeSortingRow["Goods_no"] = dr["Goods_no"];
                             }
                         }
                         //修改原单据数量
