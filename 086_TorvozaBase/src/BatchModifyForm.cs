@@ -545,8 +545,8 @@ namespace Torvoza.Base
                 DataRow dr = gvbase.GetDataRow(gvbase.FocusedRowHandle);
                 // FieldName holds the caption, so it is mapped back to the key before the rights
                 // checks.
-                string str = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
-                if (str == "Brand")
+                string columnName = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
+                if (columnName == "Brand")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Brand"))
                     {
@@ -562,7 +562,7 @@ namespace Torvoza.Base
                     else
                         e.Cancel = true;
                 }
-                else if (str == "Year")
+                else if (columnName == "Year")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Year"))
                     {
@@ -578,7 +578,7 @@ namespace Torvoza.Base
                     else
                         e.Cancel = true;
                 }
-                else if (str == "Season")
+                else if (columnName == "Season")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Season"))
                     {
@@ -610,8 +610,8 @@ namespace Torvoza.Base
             if (gvbase.FocusedColumn.Caption == "选择")
             {
                 DataRow dr = gvbase.GetDataRow(gvbase.FocusedRowHandle);
-                string str = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
-                if (str == "Brand")
+                string columnName = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
+                if (columnName == "Brand")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Brand"))
                     {
@@ -620,7 +620,7 @@ namespace Torvoza.Base
                     else
                         e.Cancel = true;
                 }
-                else if (str == "Year")
+                else if (columnName == "Year")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Year"))
                     {
@@ -629,7 +629,7 @@ namespace Torvoza.Base
                     else
                         e.Cancel = true;
                 }
-                else if (str == "Season")
+                else if (columnName == "Season")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Season"))
                     {
@@ -651,8 +651,8 @@ namespace Torvoza.Base
             if (gvproduce.FocusedColumn.Caption == "修改内容")
             {
                 DataRow dr = gvproduce.GetDataRow(gvproduce.FocusedRowHandle);
-                string str = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
-                if (str == "Supply")
+                string columnName = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
+                if (columnName == "Supply")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Supply_No") && AccessRightManager.IsHaveRight("Agoods_Supply_Name"))
                     {
@@ -683,8 +683,8 @@ namespace Torvoza.Base
             if (gvproduce.FocusedColumn.Caption == "选择")
             {
                 DataRow dr = gvproduce.GetDataRow(gvproduce.FocusedRowHandle);
-                string str = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
-                if (str == "Supply")
+                string columnName = GetColumnName(ConvertService.ConvertToString(dr["FieldName"]).Trim());
+                if (columnName == "Supply")
                 {
                     if (AccessRightManager.IsHaveRight("Agoods_Supply_No") && AccessRightManager.IsHaveRight("Agoods_Supply_Name"))
                     {

@@ -183,12 +183,12 @@ namespace Torvoza.Base
                 _setOptions.Rows.Add(newRow);
                 if (pluginInfo.OptionComboList != null && pluginInfo.OptionComboList.Count > 0)
                 {
-                    foreach (int num in pluginInfo.OptionComboList.Keys)
+                    foreach (int listIndex in pluginInfo.OptionComboList.Keys)
                     {
                         newCombo = _comboxList.NewRow();
                         newCombo["Name"] = pluginInfo.OptionName;
-                        newCombo["ListIndex"] = num;
-                        newCombo["ListCaption"] = pluginInfo.OptionComboList[num];
+                        newCombo["ListIndex"] = listIndex;
+                        newCombo["ListCaption"] = pluginInfo.OptionComboList[listIndex];
                         _comboxList.Rows.Add(newCombo);
                     }
                 }
