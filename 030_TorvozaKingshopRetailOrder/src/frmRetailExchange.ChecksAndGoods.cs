@@ -109,7 +109,7 @@ namespace Torvoza.Kingshop.RetailOrder
             // qualify.
             if (this.gridView_GoodsInfo.RowCount > 0)
             {
-                int num = 0;
+                int goodsRowCount = 0;
                 int rowHandle = 0;
 
                 while (rowHandle < this.gridView_GoodsInfo.RowCount)
@@ -120,7 +120,7 @@ namespace Torvoza.Kingshop.RetailOrder
                     DataRow FocusRow = this.gridView_GoodsInfo.GetDataRow(rowHandle);
                     if (((FocusRow != null) && (FocusRow["Goods_No"] != null)) && (FocusRow["Goods_No"].ToString().Trim() != ""))
                     {
-                        num++;
+                        goodsRowCount++;
                         if (string.IsNullOrEmpty(FocusRow["BarCode"].ToString()))
                         {
                             BusinessCommon.ShowMessage("条形码不能为空", "");
@@ -166,7 +166,7 @@ namespace Torvoza.Kingshop.RetailOrder
                     }
                     rowHandle++;
                 }
-                if (num == 0)
+                if (goodsRowCount == 0)
                 {
                     BusinessCommon.ShowMessage("货品信息不能为空!", "");
                     return false;
@@ -181,16 +181,16 @@ namespace Torvoza.Kingshop.RetailOrder
             // 0.5 = 1.1 is rejected, while 0.6 + 0.4 passes. Blank Scale cells are skipped.
             if (this.gridView_CustomerInfo.RowCount > 0)
             {
-                decimal num2 = 0M;
+                decimal totalScale = 0M;
                 for (int i = 0; i < this.gridView_CustomerInfo.RowCount; i++)
                 {
-                    DataRow row2 = this.gridView_CustomerInfo.GetDataRow(i);
-                    if (((row2 != null) && (row2["Scale"] != null)) && (row2["Scale"].ToString() != ""))
+                    DataRow customerRow = this.gridView_CustomerInfo.GetDataRow(i);
+                    if (((customerRow != null) && (customerRow["Scale"] != null)) && (customerRow["Scale"].ToString() != ""))
                     {
-                        num2 += Convert.ToDecimal(row2["Scale"]);
+                        totalScale += Convert.ToDecimal(customerRow["Scale"]);
                     }
                 }
-                if (num2 > 1M)
+                if (totalScale > 1M)
                 {
                     BusinessCommon.ShowMessage("设置比例不能大于1", "");
                     this.gridView_CustomerInfo.Focus();
@@ -198,30 +198,30 @@ namespace Torvoza.Kingshop.RetailOrder
                 }
             }
 
-            int num3 = 0;
-            decimal num4 = 0M;
+            int orderQuantity = 0;
+            decimal orderTotalFee = 0M;
             //遍历原单
             foreach (DataRow OrderdRow in _DsMain.Tables["KS2_RetailOrderGoods"].Rows)
             {  
                  if (OrderdRow.RowState == DataRowState.Deleted) continue;
-                 num3 += Convert.ToInt32(OrderdRow["Quantity"]);
-                 num4 += Convert.ToDecimal(OrderdRow["TotalFee"]);
+                 orderQuantity += Convert.ToInt32(OrderdRow["Quantity"]);
+                 orderTotalFee += Convert.ToDecimal(OrderdRow["TotalFee"]);
             }
 
-            int num5 = 0;
-            decimal num6 = 0M;
+            int exchangeQuantity = 0;
+            decimal exchangeTotalFee = 0M;
             //遍历换货单
             foreach (DataRow ReturnedRow in _DsMain.Tables["ReturnInfo"].Rows)
             {
-                num5 += Convert.ToInt32(ReturnedRow["Quantity"]);
-                num6 += Convert.ToDecimal(ReturnedRow["TotalFee"]);
+                exchangeQuantity += Convert.ToInt32(ReturnedRow["Quantity"]);
+                exchangeTotalFee += Convert.ToDecimal(ReturnedRow["TotalFee"]);
             }
 
 
             // Exchanged pieces must equal the original order's pieces exactly. For example, an
             // original of 2 + 1 = 3 needs exchange rows that also total 3, however they are split
             // across barcodes. There is no way to override this.
-            if (num3 != num5)
+            if (orderQuantity != exchangeQuantity)
             {
                 BusinessCommon.ShowMessage("换货数量原单不一致", "");
                 this.gridView_GoodsInfo.Focus();
@@ -229,7 +229,7 @@ namespace Torvoza.Kingshop.RetailOrder
             }
             // Unlike quantity, an amount mismatch is not blocking. If the user answers Yes, the
             // save goes ahead with a different total.
-            if (num6 != num4)
+            if (exchangeTotalFee != orderTotalFee)
             {
                 DialogResult resultNoSingle = DevExpress.XtraEditors.XtraMessageBox.Show("换货金额原单不一致，是否继续?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (resultNoSingle == DialogResult.No)
@@ -524,19 +524,19 @@ namespace Torvoza.Kingshop.RetailOrder
             // 59.70. It is recomputed only when both values are present.
             if (!(string.IsNullOrEmpty(FocusRow["Quantity"].ToString()) || string.IsNullOrEmpty(FocusRow["DiscountPrice"].ToString())))
             {
-                float num = Convert.ToInt32(FocusRow["Quantity"]);
-                double num2 = Convert.ToDouble(FocusRow["DiscountPrice"]);
-                FocusRow["TotalFee"] = Math.Round(Convert.ToDecimal(num * num2), 2);
+                float quantity = Convert.ToInt32(FocusRow["Quantity"]);
+                double discountPrice = Convert.ToDouble(FocusRow["DiscountPrice"]);
+                FocusRow["TotalFee"] = Math.Round(Convert.ToDecimal(quantity * discountPrice), 2);
             }
             // Discount is DiscountPrice / UnitPrice, rounded to 2 places. For example, 80 / 100 =
             // 0.80. When UnitPrice is 0 the division is skipped and the old Discount stays.
             if (!(string.IsNullOrEmpty(FocusRow["UnitPrice"].ToString()) || string.IsNullOrEmpty(FocusRow["DiscountPrice"].ToString())))
             {
-                double num2 = Convert.ToDouble(FocusRow["DiscountPrice"]);
-                double num3 = Convert.ToDouble(FocusRow["UnitPrice"]);
-                if (num3 != 0.0)
+                double discountPrice = Convert.ToDouble(FocusRow["DiscountPrice"]);
+                double unitPrice = Convert.ToDouble(FocusRow["UnitPrice"]);
+                if (unitPrice != 0.0)
                 {
-                    FocusRow["Discount"] = Math.Round(Convert.ToDecimal((double)(num2 / num3)), 2);
+                    FocusRow["Discount"] = Math.Round(Convert.ToDecimal((double)(discountPrice / unitPrice)), 2);
                 }
             }
         }

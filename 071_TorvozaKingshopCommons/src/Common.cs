@@ -1559,17 +1559,17 @@ namespace Torvoza.Kingshop.Commons
             foreach (var province in provinceList)
             {
 
-                var num = address.IndexOf(province.Name);
-                if (num > -1)
+                var provinceIndex = address.IndexOf(province.Name);
+                if (provinceIndex > -1)
                 {
-                    if (num > 0)
+                    if (provinceIndex > 0)
                     {
                         // Text before the province name is kept as the recipient's name.
-                        result.Name = address.Substring(0, num).Trim();
+                        result.Name = address.Substring(0, provinceIndex).Trim();
                     }
 
                     result.State = province.Name;
-                    address = address.Substring((num + province.Name.Length));
+                    address = address.Substring((provinceIndex + province.Name.Length));
                     //去掉不必要的关键字
                     foreach (var k in provinceKey)
                     {
@@ -1585,27 +1585,27 @@ namespace Torvoza.Kingshop.Commons
                     var cityList = Area.Where(x => x.Field<int>("Type") == 4 && x.Field<int>("ParentID") == province.ID).Select(x => new KS2_Area { ID = x.Field<int>("ID"), ParentID = x.Field<int>("ParentID"), Name = x.Field<string>("Name") }).ToList();
                     foreach (var city in cityList)
                     {
-                        var num2 = address.IndexOf(city.Name);
+                        var cityIndex = address.IndexOf(city.Name);
                         // A city must start within the first 3 characters after the province, so a
                         // city name deeper in the street text is not taken. The first city in
                         // table order that qualifies wins.
-                        if (num2 > -1 && num2 < 3)
+                        if (cityIndex > -1 && cityIndex < 3)
                         {
                             result.City = city.Name;
-                            address = address.Substring(num2 + result.City.Length);
+                            address = address.Substring(cityIndex + result.City.Length);
                             //找到区/县
                             var districtList = Area.Where(x => x.Field<int>("Type") == 5 && x.Field<int>("ParentID") == city.ID && !x.Field<string>("Name").Contains("其它")).Select(x => x.Field<string>("Name")).ToList();
                             if (districtList != null && districtList.Count > 0)
                             {
                                 foreach (var i in districtList)
                                 {
-                                    var num3 = address.IndexOf(i);
+                                    var districtIndex = address.IndexOf(i);
                                     // Districts follow the same within-3-characters rule, measured
                                     // after the city.
-                                    if (num3 > -1 && num3 < 3)
+                                    if (districtIndex > -1 && districtIndex < 3)
                                     {
                                         result.District = i;
-                                        address = address.Substring(num3 + result.District.Length);
+                                        address = address.Substring(districtIndex + result.District.Length);
                                         break;
                                     }
                                 }
