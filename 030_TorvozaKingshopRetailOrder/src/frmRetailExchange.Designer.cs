@@ -123,7 +123,7 @@ namespace Torvoza.Kingshop.RetailOrder
             this.gridView_GoodsInfo.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridView_GoodsInfo_InitNewRow);
             this.gridView_CustomerInfo.KeyDown += new KeyEventHandler(this.gridView分销渠道_KeyDown);
             this.gridView_CustomerInfo.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridView_CustomerInfo_InitNewRow);
-            this.KeyDown += new KeyEventHandler(this.frmRetailOrder_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmRetailExchange_KeyDown);
 
             this.ClientSize = new Size(1000, 680);
             this.Controls.Add(this.splitContainerControl1);

@@ -381,7 +381,7 @@ namespace Torvoza.Kingshop.RetailOrder
         /// <summary>
         /// Passes form key presses to the barcode input so scanned input can be routed to it.
         /// </summary>
-        private void frmRetailOrder_KeyDown(object sender, KeyEventArgs e)
+        private void frmRetailExchange_KeyDown(object sender, KeyEventArgs e)
         {
             this.barcodeInput.SwitchInput(e);
         }

@@ -76,7 +76,7 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
             this.devGridControl2.DataSourceChanged += new EventHandler(devGridControl2_DataSourceChanged);
         }
 
-        private void SkuScaleSetting_Load(object sender, EventArgs e)
+        private void frmLogisticsCostSetting_Load(object sender, EventArgs e)
         {
             if (_DsMain == null)
             {
@@ -1295,7 +1295,7 @@ namespace Torvoza.Kingshop.LogisticsCostSetting
             this.Controls.Add(this.barDockControlTop);
             this.Name = "frmLogisticsCostSetting";
             this.Text = ModuleName;
-            this.Load += new System.EventHandler(this.SkuScaleSetting_Load);
+            this.Load += new System.EventHandler(this.frmLogisticsCostSetting_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProvince.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.selectCompany.Properties)).EndInit();

@@ -510,7 +510,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
             this.Controls.Add(this.barDockControlTop);
             this.Name = "SyncStockManual";
             this.Text = "手工库存同步界面";
-            this.Load += new System.EventHandler(this.SkuScaleSetting_Load);
+            this.Load += new System.EventHandler(this.SyncStockManual_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SyncStockManual_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBarCode.Properties)).EndInit();

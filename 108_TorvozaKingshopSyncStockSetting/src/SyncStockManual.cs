@@ -157,7 +157,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void SkuScaleSetting_Load(object sender, EventArgs e)
+        private void SyncStockManual_Load(object sender, EventArgs e)
         {
             // Without the Post right the sync button stays disabled for the life of the form.
             if (!AccessRightManager.IsHaveRight("KS_SyncStockManual", "Post"))

@@ -506,7 +506,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
             this.Controls.Add(this.barDockControlTop);
             this.Name = "SyncStockManualForMultiStore";
             this.Text = "手工库存同步(多门店)";
-            this.Load += new System.EventHandler(this.SkuScaleSetting_Load);
+            this.Load += new System.EventHandler(this.SyncStockManualForMultiStore_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SyncStockManualForMultiStore_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBarCode.Properties)).EndInit();

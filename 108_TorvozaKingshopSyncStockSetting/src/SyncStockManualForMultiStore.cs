@@ -151,7 +151,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
             }
         }
 
-        private void SkuScaleSetting_Load(object sender, EventArgs e)
+        private void SyncStockManualForMultiStore_Load(object sender, EventArgs e)
         {
             // Without the Post right the sync button stays disabled.
             if (!AccessRightManager.IsHaveRight("KS_SyncStockManual", "Post")) btnSave.Enabled = false;

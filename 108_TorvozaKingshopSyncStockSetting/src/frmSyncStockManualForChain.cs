@@ -175,7 +175,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
       }
     }
 
-    private void SkuScaleSetting_Load(object sender, EventArgs e)
+    private void frmSyncStockManualForChain_Load(object sender, EventArgs e)
     {
       // Without the Post right on KS_SyncStockManual the sync button is disabled.
       if (!AccessRightManager.IsHaveRight("KS_SyncStockManual", "Post")) this.btnSave.Enabled = false;
@@ -1129,7 +1129,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
       this.Controls.Add(this.barDockControlTop);
       this.Name = "frmSyncStockManualForChain";
       this.Text = "手工库存同步(线上仓库)";
-      this.Load += new System.EventHandler(this.SkuScaleSetting_Load);
+      this.Load += new System.EventHandler(this.frmSyncStockManualForChain_Load);
       this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSyncStockManualForChain_FormClosed);
       ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.txtBarCode.Properties)).EndInit();

@@ -214,7 +214,7 @@ namespace Torvoza.Kingshop.ExpressPrint
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmSetLogistics_KeyDown(object sender, KeyEventArgs e)
+        private void frmBillEPrint_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -988,7 +988,7 @@ namespace Torvoza.Kingshop.ExpressPrint
             this.Name = "frmBillEPrint";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "呼叫物流";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSetLogistics_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBillEPrint_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.LupLogistics.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LueEExpressType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RdgJDWJIsSF.Properties)).EndInit();

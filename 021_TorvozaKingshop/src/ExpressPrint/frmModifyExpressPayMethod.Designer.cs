@@ -88,7 +88,7 @@ namespace Torvoza.Kingshop.ExpressPrint
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "修改付款方式";
             this.Load += new System.EventHandler(this.frmModifyExpressPayMethod_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSetLogistics_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmModifyExpressPayMethod_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.lupPaymentTypeID.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChkIsOnlyDeliveryPostFee.Properties)).EndInit();
             this.ResumeLayout(false);

@@ -161,7 +161,7 @@ namespace Torvoza.Kingshop.ExpressPrint
             this.Name = "frmSetEPrint";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "选择快递公司";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSetLogistics_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSetEPrint_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.lupLogistics.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lueEExpressType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.JDWJIsSF.Properties)).EndInit();

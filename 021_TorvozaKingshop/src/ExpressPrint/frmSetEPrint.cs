@@ -277,7 +277,7 @@ namespace Torvoza.Kingshop.ExpressPrint
             this.Close();
         }
 
-        private void frmSetLogistics_KeyDown(object sender, KeyEventArgs e)
+        private void frmSetEPrint_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 this.Close();
