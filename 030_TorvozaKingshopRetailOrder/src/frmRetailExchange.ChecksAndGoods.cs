@@ -536,7 +536,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 double unitPrice = Convert.ToDouble(FocusRow["UnitPrice"]);
                 if (unitPrice != 0.0)
                 {
-                    FocusRow["Discount"] = Math.Round(Convert.ToDecimal((double)(discountPrice / unitPrice)), 2);
+                    FocusRow["Discount"] = Math.Round(Convert.ToDecimal(discountPrice / unitPrice), 2);
                 }
             }
         }

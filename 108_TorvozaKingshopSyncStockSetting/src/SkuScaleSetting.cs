@@ -139,7 +139,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
             else
             {
                 DataSet ds = GetFilter();
-                DataSet dsGoods = (DataSet)this.bteGoods.GetData();
+                DataSet dsGoods = this.bteGoods.GetData();
                 try
                 {
                     DataSet dsResult = KS2_StockSync.FindStockSKUScale(ds, dsGoods);

@@ -249,7 +249,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 return;
             }
             DataSet filterSkuScaleSet = GetFilter();
-            DataSet dsGoodsGuid = (DataSet)bteGoods.GetData();
+            DataSet dsGoodsGuid = bteGoods.GetData();
             try
             {
                 DataSet dsWebGoodsNum = KS2_StockSync.FindOutOfSyncGoods(filterSkuScaleSet, dsGoodsGuid);

@@ -242,7 +242,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
                 return;
             }
             DataSet dataSet = GetFilter();
-            DataSet dsGoodsCondition = (DataSet)bteGoods.GetData();
+            DataSet dsGoodsCondition = bteGoods.GetData();
             #region 门店条件
             if (chkOnlineStore.SelectProperties.DataSource != null)
             {

@@ -375,7 +375,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
             // returns to Browse.
             this.gridView1.OptionsBehavior.Editable = false;
             DataSet dsFilter = this.GetFilter();
-            DataSet goodsFilter = (DataSet)bteGoods.GetData();
+            DataSet goodsFilter = bteGoods.GetData();
             DataSet ds = KS2_StockOutOfSyncGoods.FindOutOfSyncGoods(dsFilter,goodsFilter).Result;
             this._DsMain = ds;
             this.devGridControl1.DataSource = this._DsMain.Tables[0];

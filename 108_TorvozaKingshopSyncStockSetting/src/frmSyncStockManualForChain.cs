@@ -315,7 +315,7 @@ namespace Torvoza.Kingshop.SyncStockSetting
       }
 
       DataSet ksCon = GetFilter();
-      DataSet onlineCon = (DataSet)this.bteGoods.GetData();
+      DataSet onlineCon = this.bteGoods.GetData();
       if (this.chkOnlineWarehouse.SelectProperties.DataSource != null)
       {
           // The table is added under the name dtOnlineWarehouse, and only when some warehouse is
