@@ -222,8 +222,7 @@ namespace Torvoza.Kingshop.Commons
         public static string GetSettingsValue(string name, string path = "")
         {
             Configuration myConfig = GetConfig(path);
-            string value = myConfig.AppSettings.Settings[name]?.Value;
-            return value;
+            return myConfig.AppSettings.Settings[name]?.Value;
         }
 
 
@@ -943,8 +942,7 @@ namespace Torvoza.Kingshop.Commons
             ms.Position = 0;
             ms.Read(arr, 0, (int)ms.Length);
             ms.Close();
-            String strbaser64 = Convert.ToBase64String(arr);
-            return strbaser64;
+            return Convert.ToBase64String(arr);
         }
 
         /// <summary>
@@ -1998,8 +1996,7 @@ namespace Torvoza.Kingshop.Commons
         /// <returns></returns>
         public static ApiLogModel GetApiLog(string requestParam)
         {
-            ApiLogModel apiLog = ApiLogModel.GetApiLog(requestParam);
-            return apiLog;
+            return ApiLogModel.GetApiLog(requestParam);
         }
 
         /// <summary>

@@ -685,8 +685,7 @@ namespace Torvoza.Kingshop.Commons
                     xml = reg.Replace(xml, "");
                     XmlDocument xmldoc = new XmlDocument();
                     xmldoc.LoadXml(xml);
-                    string jsonText = JsonConvert.SerializeXmlNode(xmldoc);
-                    return jsonText;
+                    return JsonConvert.SerializeXmlNode(xmldoc);
                 }
             }), defaultValue);
         }
@@ -878,8 +877,7 @@ namespace Torvoza.Kingshop.Commons
         /// <returns></returns>
         public static T JsonTo<T>(string json) where T : new()
         {
-            var obj = JsonConvert.DeserializeObject<T>(json);
-            return obj;
+            return JsonConvert.DeserializeObject<T>(json);
         }
 
         public static DataTable JsonToDataTable(string json, string tableName = "")

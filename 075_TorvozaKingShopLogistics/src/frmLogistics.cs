@@ -1159,8 +1159,7 @@ namespace Torvoza.Kingshop.Logistics
             devGridView1.PostEditor();
             devGridView1.UpdateCurrentRow();
             DataTable dtTemp = (DataTable)devGridControl1.DataSource;
-            DataRow[] drs = dtTemp.Select("Select = 1");
-            return drs;
+            return dtTemp.Select("Select = 1");
         }
 
         /// <summary>

@@ -237,8 +237,7 @@ namespace Torvoza.Kingshop.Report
         {
             // Reads the whole operator status table. The order status filter below reads its own
             // table the same way.
-            System.Data.DataTable dt = Generic.GetTableData("KS2_OperatorStatus");
-            return dt;
+            return Generic.GetTableData("KS2_OperatorStatus");
         }
 
         /// <summary>
@@ -247,8 +246,7 @@ namespace Torvoza.Kingshop.Report
         /// <returns></returns>
         System.Data.DataTable GetOrderStatusData()
         {
-            System.Data.DataTable dt = Generic.GetTableData("KS2_OrderStatus");
-            return dt;
+            return Generic.GetTableData("KS2_OrderStatus");
         }
        
         #endregion

@@ -191,16 +191,14 @@ namespace Torvoza.Kingshop.Report
         /// </summary>
         private DataTable GetOrderOperatorStatusData()
         {
-            DataTable dtb = Generic.GetTableData("KS2_OperatorStatus");
-            return dtb;
+            return Generic.GetTableData("KS2_OperatorStatus");
         }
         /// <summary>
         /// 获取订单状态表名
         /// </summary>
         private DataTable GetOrderStatusData()
         {
-            DataTable dtb = Generic.GetTableData("KS2_OrderStatus");
-            return dtb;
+            return Generic.GetTableData("KS2_OrderStatus");
         }
         /// <summary>
         /// Builds the condition set sent to the server: one named table per filter. Multi-select

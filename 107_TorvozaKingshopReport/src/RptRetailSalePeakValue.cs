@@ -138,8 +138,7 @@ namespace Torvoza.Kingshop.Report
         #region 订货状态
         private DataTable GetOrderStatusData()
         {
-            DataTable data = Generic.GetTableData("KS2_OrderStatus");
-            return data;
+            return Generic.GetTableData("KS2_OrderStatus");
         }
         #endregion
 

@@ -131,8 +131,7 @@ namespace Torvoza.Kingshop.Report
         /// <returns></returns>
         private DataTable GetOrderStatusData()
         {
-            DataTable dt = Torvoza.Fgs.Agent.Generic.GetTableData("KS2_OrderStatus");
-            return dt;
+            return Torvoza.Fgs.Agent.Generic.GetTableData("KS2_OrderStatus");
         }
 
         /// <summary>

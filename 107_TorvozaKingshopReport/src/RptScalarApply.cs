@@ -188,8 +188,7 @@ namespace Torvoza.Kingshop.Report
         private DataTable GetOrderTypeData()
         {
             // The order types come from the DictMode table at form load.
-            DataTable dt = Torvoza.Fgs.Agent.Generic.GetTableData("DictMode");
-            return dt;
+            return Torvoza.Fgs.Agent.Generic.GetTableData("DictMode");
         }
 
         /// <summary>
