@@ -1,8 +1,0 @@
-namespace Torvoza.Vip.Agent.RegentModule {
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    
-    
-    public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
-    }
-}

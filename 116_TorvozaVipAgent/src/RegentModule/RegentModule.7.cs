@@ -1,4 +1,0 @@
-namespace Torvoza.Vip.Agent.RegentModule {
-    public partial class RegentModule : System.Web.Services.Protocols.SoapHttpClientProtocol {
-    }
-}
