@@ -10,9 +10,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnGetCustomerListByCustomerGroupForMoveIOOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.GetCustomerListByCustomerGroupForMoveIOCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetCustomerListByCustomerGroupForMoveIOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerListByCustomerGroupForMoveIOCompletedEvent(this, new GetCustomerListByCustomerGroupForMoveIOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -57,9 +57,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsInfoByBarcodeExOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.GetGoodsInfoByBarcodeExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetGoodsInfoByBarcodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsInfoByBarcodeExCompletedEvent(this, new GetGoodsInfoByBarcodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,9 +108,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsInfoByBarcodeByModeOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.GetGoodsInfoByBarcodeByModeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new GetGoodsInfoByBarcodeByModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsInfoByBarcodeByModeCompletedEvent(this, new GetGoodsInfoByBarcodeByModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsPostedOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.IsPostedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new IsPostedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsPostedCompletedEvent(this, new IsPostedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSaveDataSetOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.SaveDataSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveDataSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnWriteCustomerUnfinishedOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.WriteCustomerUnfinishedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new WriteCustomerUnfinishedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WriteCustomerUnfinishedCompletedEvent(this, new WriteCustomerUnfinishedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnCanDeleteBaseOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.CanDeleteBaseCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new CanDeleteBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanDeleteBaseCompletedEvent(this, new CanDeleteBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetBaseDataSetOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.GetBaseDataSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new GetBaseDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBaseDataSetCompletedEvent(this, new GetBaseDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetBaseDataSetByIDOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.GetBaseDataSetByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new GetBaseDataSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBaseDataSetByIDCompletedEvent(this, new GetBaseDataSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSaveBaseOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.SaveBaseCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new SaveBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveBaseCompletedEvent(this, new SaveBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetInitModuleDataSetOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetInitModuleDataSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new GetInitModuleDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInitModuleDataSetCompletedEvent(this, new GetInitModuleDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSaveDictOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.SaveDictCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new SaveDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveDictCompletedEvent(this, new SaveDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetDictListOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.GetDictListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new GetDictListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDictListCompletedEvent(this, new GetDictListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetDictBrandListOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.GetDictBrandListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new GetDictBrandListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDictBrandListCompletedEvent(this, new GetDictBrandListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsDictExistsOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.IsDictExistsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new IsDictExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsDictExistsCompletedEvent(this, new IsDictExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -11,42 +11,42 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // new event must change both accessors together, or handlers from one call's event
             // would be added to or removed from another call's notifications.
             add {
-                this.gp += value;
+                this.GetCustomerEditListByUserCompletedEvent += value;
             }
             // Remove must name the same member as add. Otherwise unsubscribing leaves the handler
             // attached, and it keeps firing on later completions.
             remove {
-                this.gp -= value;
+                this.GetCustomerEditListByUserCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerListByUserForMoveIOCompletedEventHandler GetCustomerListByUserForMoveIOCompleted {
             add {
-                this.gq += value;
+                this.GetCustomerListByUserForMoveIOCompletedEvent += value;
             }
             remove {
-                this.gq -= value;
+                this.GetCustomerListByUserForMoveIOCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerByUserCompletedEventHandler GetCustomerByUserCompleted {
             add {
-                this.gr += value;
+                this.GetCustomerByUserCompletedEvent += value;
             }
             remove {
-                this.gr -= value;
+                this.GetCustomerByUserCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerCompletedEventHandler GetCustomerCompleted {
             add {
-                this.gs += value;
+                this.GetCustomerCompletedEvent += value;
             }
             remove {
-                this.gs -= value;
+                this.GetCustomerCompletedEvent -= value;
             }
         }
         
@@ -55,50 +55,50 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // The machine-list completion keeps its own member, separate from the customer lookups
             // above. This way, subscribing to one does not also deliver the other's results.
             add {
-                this.gt += value;
+                this.GetCustomerMachineListCompletedEvent += value;
             }
             remove {
-                this.gt -= value;
+                this.GetCustomerMachineListCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerListByFilterCompletedEventHandler GetCustomerListByFilterCompleted {
             add {
-                this.gu += value;
+                this.GetCustomerListByFilterCompletedEvent += value;
             }
             remove {
-                this.gu -= value;
+                this.GetCustomerListByFilterCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerDataSetCompletedEventHandler GetCustomerDataSetCompleted {
             add {
-                this.gv += value;
+                this.GetCustomerDataSetCompletedEvent += value;
             }
             remove {
-                this.gv -= value;
+                this.GetCustomerDataSetCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event RemoveCustomerCompletedEventHandler RemoveCustomerCompleted {
             add {
-                this.gw += value;
+                this.RemoveCustomerCompletedEvent += value;
             }
             remove {
-                this.gw -= value;
+                this.RemoveCustomerCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event SaveCustomerCompletedEventHandler SaveCustomerCompleted {
             add {
-                this.gx += value;
+                this.SaveCustomerCompletedEvent += value;
             }
             remove {
-                this.gx -= value;
+                this.SaveCustomerCompletedEvent -= value;
             }
         }
         
@@ -107,20 +107,20 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // The plain and Ex dataset saves each use a separate member. A handler attached to one
             // is not run when the other call completes.
             add {
-                this.gy += value;
+                this.SaveCustomerDataSetCompletedEvent += value;
             }
             remove {
-                this.gy -= value;
+                this.SaveCustomerDataSetCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event SaveCustomerDataSetExCompletedEventHandler SaveCustomerDataSetExCompleted {
             add {
-                this.gz += value;
+                this.SaveCustomerDataSetExCompletedEvent += value;
             }
             remove {
-                this.gz -= value;
+                this.SaveCustomerDataSetExCompletedEvent -= value;
             }
         }
         
@@ -129,50 +129,50 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // The existence check has its own subscription member, so its handlers are not mixed
             // with those of the save or remove calls.
             add {
-                this.ha += value;
+                this.IsExistsCustomerCompletedEvent += value;
             }
             remove {
-                this.ha -= value;
+                this.IsExistsCustomerCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetValidTokenCoilListCompletedEventHandler GetValidTokenCoilListCompleted {
             add {
-                this.hb += value;
+                this.GetValidTokenCoilListCompletedEvent += value;
             }
             remove {
-                this.hb -= value;
+                this.GetValidTokenCoilListCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetValidTokenCoilCompletedEventHandler GetValidTokenCoilCompleted {
             add {
-                this.hc += value;
+                this.GetValidTokenCoilCompletedEvent += value;
             }
             remove {
-                this.hc -= value;
+                this.GetValidTokenCoilCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetPosClassListCompletedEventHandler GetPosClassListCompleted {
             add {
-                this.hd += value;
+                this.GetPosClassListCompletedEvent += value;
             }
             remove {
-                this.hd -= value;
+                this.GetPosClassListCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetPosDayBalanceDateListCompletedEventHandler GetPosDayBalanceDateListCompleted {
             add {
-                this.he += value;
+                this.GetPosDayBalanceDateListCompletedEvent += value;
             }
             remove {
-                this.he -= value;
+                this.GetPosDayBalanceDateListCompletedEvent -= value;
             }
         }
         
@@ -181,10 +181,10 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // Removing a day balance has its own member, apart from the day-balance date list, so
             // handlers for the query and the removal stay separate.
             add {
-                this.hf += value;
+                this.RemovePosDayBalanceCompletedEvent += value;
             }
             remove {
-                this.hf -= value;
+                this.RemovePosDayBalanceCompletedEvent -= value;
             }
         }
         
@@ -193,60 +193,60 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // Warehouse and customer stock-date lists use different members. A handler attached
             // here is not triggered by the customer variant below.
             add {
-                this.hg += value;
+                this.GetWarehouseHStockDateListCompletedEvent += value;
             }
             remove {
-                this.hg -= value;
+                this.GetWarehouseHStockDateListCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerHStockDateListCompletedEventHandler GetCustomerHStockDateListCompleted {
             add {
-                this.hh += value;
+                this.GetCustomerHStockDateListCompletedEvent += value;
             }
             remove {
-                this.hh -= value;
+                this.GetCustomerHStockDateListCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetPosClassListByCustomerCompletedEventHandler GetPosClassListByCustomerCompleted {
             add {
-                this.hi += value;
+                this.GetPosClassListByCustomerCompletedEvent += value;
             }
             remove {
-                this.hi -= value;
+                this.GetPosClassListByCustomerCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetPosBalaceDateCompletedEventHandler GetPosBalaceDateCompleted {
             add {
-                this.hj += value;
+                this.GetPosBalaceDateCompletedEvent += value;
             }
             remove {
-                this.hj -= value;
+                this.GetPosBalaceDateCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetCustomerMaxHStockDateCompletedEventHandler GetCustomerMaxHStockDateCompleted {
             add {
-                this.hk += value;
+                this.GetCustomerMaxHStockDateCompletedEvent += value;
             }
             remove {
-                this.hk -= value;
+                this.GetCustomerMaxHStockDateCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetMaxSizeCountCompletedEventHandler GetMaxSizeCountCompleted {
             add {
-                this.hl += value;
+                this.GetMaxSizeCountCompletedEvent += value;
             }
             remove {
-                this.hl -= value;
+                this.GetMaxSizeCountCompletedEvent -= value;
             }
         }
         
@@ -255,40 +255,40 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // The server-date event has its own member, so its handlers run only when that call
             // completes.
             add {
-                this.hm += value;
+                this.GetServerDateCompletedEvent += value;
             }
             remove {
-                this.hm -= value;
+                this.GetServerDateCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetWeatherCompletedEventHandler GetWeatherCompleted {
             add {
-                this.hn += value;
+                this.GetWeatherCompletedEvent += value;
             }
             remove {
-                this.hn -= value;
+                this.GetWeatherCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetGroupListCompletedEventHandler GetGroupListCompleted {
             add {
-                this.ho += value;
+                this.GetGroupListCompletedEvent += value;
             }
             remove {
-                this.ho -= value;
+                this.GetGroupListCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event GetDepartmentListCompletedEventHandler GetDepartmentListCompleted {
             add {
-                this.hp += value;
+                this.GetDepartmentListCompletedEvent += value;
             }
             remove {
-                this.hp -= value;
+                this.GetDepartmentListCompletedEvent -= value;
             }
         }
     }

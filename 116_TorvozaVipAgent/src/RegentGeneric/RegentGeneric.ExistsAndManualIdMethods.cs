@@ -37,9 +37,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistObjectOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.IsExistObjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new IsExistObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistObjectCompletedEvent(this, new IsExistObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistGoodsOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.IsExistGoodsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new IsExistGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistGoodsCompletedEvent(this, new IsExistGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistBarcodeOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.IsExistBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new IsExistBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistBarcodeCompletedEvent(this, new IsExistBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetRightAddListEx3OperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.GetRightAddListEx3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new GetRightAddListEx3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRightAddListEx3CompletedEvent(this, new GetRightAddListEx3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistColumnOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.IsExistColumnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new IsExistColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistColumnCompletedEvent(this, new IsExistColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetPasswordHistoryMaxBuildDateOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.GetPasswordHistoryMaxBuildDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new GetPasswordHistoryMaxBuildDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPasswordHistoryMaxBuildDateCompletedEvent(this, new GetPasswordHistoryMaxBuildDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnVerifyPasswordHistoryOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.VerifyPasswordHistoryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new VerifyPasswordHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyPasswordHistoryCompletedEvent(this, new VerifyPasswordHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnitPriceByRetailOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.GetUnitPriceByRetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new GetUnitPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnitPriceByRetailCompletedEvent(this, new GetUnitPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckBillIdOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.GetMaxCheckBillIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new GetMaxCheckBillIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxCheckBillIdCompletedEvent(this, new GetMaxCheckBillIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsLockedOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.IsLockedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new IsLockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsLockedCompletedEvent(this, new IsLockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetPriceByRetailOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.GetPriceByRetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new GetPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPriceByRetailCompletedEvent(this, new GetPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetPriceByRetail2OperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.GetPriceByRetail2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new GetPriceByRetail2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPriceByRetail2CompletedEvent(this, new GetPriceByRetail2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsTableByUserOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.GetGoodsTableByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new GetGoodsTableByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsTableByUserCompletedEvent(this, new GetGoodsTableByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.GetMaxCheckManualIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new GetMaxCheckManualIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxCheckManualIdCompletedEvent(this, new GetMaxCheckManualIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -322,9 +322,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoods2OperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.GetGoods2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new GetGoods2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoods2CompletedEvent(this, new GetGoods2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMarketPlaceDiscountOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.GetMarketPlaceDiscountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new GetMarketPlaceDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMarketPlaceDiscountCompletedEvent(this, new GetMarketPlaceDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// lost.
         /// </summary>
         private void OnGetGoodsListByUserOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.GetGoodsListByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new GetGoodsListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsListByUserCompletedEvent(this, new GetGoodsListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsByUserOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.GetGoodsByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new GetGoodsByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsByUserCompletedEvent(this, new GetGoodsByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// not to whoever started the call.
         /// </summary>
         private void OnGetGoods2ByBarcodeOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.GetGoods2ByBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new GetGoods2ByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoods2ByBarcodeCompletedEvent(this, new GetGoods2ByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoods2ByBarcode2OperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.GetGoods2ByBarcode2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new GetGoods2ByBarcode2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoods2ByBarcode2CompletedEvent(this, new GetGoods2ByBarcode2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +564,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsBarcodeOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.GetGoodsBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new GetGoodsBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsBarcodeCompletedEvent(this, new GetGoodsBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +604,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsPlanCostOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.GetGoodsPlanCostCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new GetGoodsPlanCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsPlanCostCompletedEvent(this, new GetGoodsPlanCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -10,28 +10,28 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
                 // Combine returns a plain Delegate, so the cast is needed to store it back. When
                 // the field is still null, the result is simply the new handler. Adding the same
                 // handler twice keeps both copies, so it runs twice per completion.
-                this.bi = ((IsExistsStaticStockFileByCustomerCompletedEventHandler)(System.Delegate.Combine(this.bi, value)));
+                this.IsExistsStaticStockFileByCustomerCompletedEvent = ((IsExistsStaticStockFileByCustomerCompletedEventHandler)(System.Delegate.Combine(this.IsExistsStaticStockFileByCustomerCompletedEvent, value)));
             }
             remove {
                 // Remove drops only the last matching copy of the handler. Removing a handler that
                 // was never added, or passing null, leaves the list unchanged. Once the last
                 // handler is gone the field becomes null again, so whatever raises the event must
                 // check for null first.
-                this.bi = ((IsExistsStaticStockFileByCustomerCompletedEventHandler)(System.Delegate.Remove(this.bi, value)));
+                this.IsExistsStaticStockFileByCustomerCompletedEvent = ((IsExistsStaticStockFileByCustomerCompletedEventHandler)(System.Delegate.Remove(this.IsExistsStaticStockFileByCustomerCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same rules as the stock file event above, but uses its own field, bj.
+        /// This follows the same rules as the stock file event above, but uses its own field, IsExistsStaticPriceFileByCustomerCompletedEvent.
         /// </summary>
         public event IsExistsStaticPriceFileByCustomerCompletedEventHandler IsExistsStaticPriceFileByCustomerCompleted {
             add {
                 // Order matters: handlers run in the order they were added, so a handler that
                 // depends on another must be added after it.
-                this.bj = ((IsExistsStaticPriceFileByCustomerCompletedEventHandler)(System.Delegate.Combine(this.bj, value)));
+                this.IsExistsStaticPriceFileByCustomerCompletedEvent = ((IsExistsStaticPriceFileByCustomerCompletedEventHandler)(System.Delegate.Combine(this.IsExistsStaticPriceFileByCustomerCompletedEvent, value)));
             }
             remove {
-                this.bj = ((IsExistsStaticPriceFileByCustomerCompletedEventHandler)(System.Delegate.Remove(this.bj, value)));
+                this.IsExistsStaticPriceFileByCustomerCompletedEvent = ((IsExistsStaticPriceFileByCustomerCompletedEventHandler)(System.Delegate.Remove(this.IsExistsStaticPriceFileByCustomerCompletedEvent, value)));
             }
         }
         
@@ -43,107 +43,107 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             add {
                 // Delegates are immutable, so each add builds a new list and replaces the field. A
                 // completion already in progress keeps the list it started with.
-                this.bk = ((SaveInShopCountCompletedEventHandler)(System.Delegate.Combine(this.bk, value)));
+                this.SaveInShopCountCompletedEvent = ((SaveInShopCountCompletedEventHandler)(System.Delegate.Combine(this.SaveInShopCountCompletedEvent, value)));
             }
             remove {
                 // Removing a handler during a completion affects only later completions, not the
                 // current one.
-                this.bk = ((SaveInShopCountCompletedEventHandler)(System.Delegate.Remove(this.bk, value)));
+                this.SaveInShopCountCompletedEvent = ((SaveInShopCountCompletedEventHandler)(System.Delegate.Remove(this.SaveInShopCountCompletedEvent, value)));
             }
         }
         
         public event GetInShopCountCompletedEventHandler GetInShopCountCompleted {
             add {
-                this.bl = ((GetInShopCountCompletedEventHandler)(System.Delegate.Combine(this.bl, value)));
+                this.GetInShopCountCompletedEvent = ((GetInShopCountCompletedEventHandler)(System.Delegate.Combine(this.GetInShopCountCompletedEvent, value)));
             }
             remove {
-                this.bl = ((GetInShopCountCompletedEventHandler)(System.Delegate.Remove(this.bl, value)));
+                this.GetInShopCountCompletedEvent = ((GetInShopCountCompletedEventHandler)(System.Delegate.Remove(this.GetInShopCountCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove pattern as the events above, using field bm.
+        /// This follows the same add and remove pattern as the events above, using field GetBrandByCustomerCompletedEvent.
         /// </summary>
         public event GetBrandByCustomerCompletedEventHandler GetBrandByCustomerCompleted {
             add {
-                this.bm = ((GetBrandByCustomerCompletedEventHandler)(System.Delegate.Combine(this.bm, value)));
+                this.GetBrandByCustomerCompletedEvent = ((GetBrandByCustomerCompletedEventHandler)(System.Delegate.Combine(this.GetBrandByCustomerCompletedEvent, value)));
             }
             remove {
-                this.bm = ((GetBrandByCustomerCompletedEventHandler)(System.Delegate.Remove(this.bm, value)));
+                this.GetBrandByCustomerCompletedEvent = ((GetBrandByCustomerCompletedEventHandler)(System.Delegate.Remove(this.GetBrandByCustomerCompletedEvent, value)));
             }
         }
         
         public event GetSomeColumnLengthDataCompletedEventHandler GetSomeColumnLengthDataCompleted {
             add {
-                this.bn = ((GetSomeColumnLengthDataCompletedEventHandler)(System.Delegate.Combine(this.bn, value)));
+                this.GetSomeColumnLengthDataCompletedEvent = ((GetSomeColumnLengthDataCompletedEventHandler)(System.Delegate.Combine(this.GetSomeColumnLengthDataCompletedEvent, value)));
             }
             remove {
-                this.bn = ((GetSomeColumnLengthDataCompletedEventHandler)(System.Delegate.Remove(this.bn, value)));
+                this.GetSomeColumnLengthDataCompletedEvent = ((GetSomeColumnLengthDataCompletedEventHandler)(System.Delegate.Remove(this.GetSomeColumnLengthDataCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// Credit data results come only to handlers in bo. Handlers added to other events are
+        /// Credit data results come only to handlers in GetCustomerCreditDataCompletedEvent. Handlers added to other events are
         /// never called for this call.
         /// </summary>
         public event GetCustomerCreditDataCompletedEventHandler GetCustomerCreditDataCompleted {
             add {
-                this.bo = ((GetCustomerCreditDataCompletedEventHandler)(System.Delegate.Combine(this.bo, value)));
+                this.GetCustomerCreditDataCompletedEvent = ((GetCustomerCreditDataCompletedEventHandler)(System.Delegate.Combine(this.GetCustomerCreditDataCompletedEvent, value)));
             }
             remove {
-                this.bo = ((GetCustomerCreditDataCompletedEventHandler)(System.Delegate.Remove(this.bo, value)));
+                this.GetCustomerCreditDataCompletedEvent = ((GetCustomerCreditDataCompletedEventHandler)(System.Delegate.Remove(this.GetCustomerCreditDataCompletedEvent, value)));
             }
         }
         
         public event GetFieldScaleCompletedEventHandler GetFieldScaleCompleted {
             add {
-                this.bp = ((GetFieldScaleCompletedEventHandler)(System.Delegate.Combine(this.bp, value)));
+                this.GetFieldScaleCompletedEvent = ((GetFieldScaleCompletedEventHandler)(System.Delegate.Combine(this.GetFieldScaleCompletedEvent, value)));
             }
             remove {
-                this.bp = ((GetFieldScaleCompletedEventHandler)(System.Delegate.Remove(this.bp, value)));
+                this.GetFieldScaleCompletedEvent = ((GetFieldScaleCompletedEventHandler)(System.Delegate.Remove(this.GetFieldScaleCompletedEvent, value)));
             }
         }
         
         public event IsSelfCustomerCompletedEventHandler IsSelfCustomerCompleted {
             add {
-                this.bq = ((IsSelfCustomerCompletedEventHandler)(System.Delegate.Combine(this.bq, value)));
+                this.IsSelfCustomerCompletedEvent = ((IsSelfCustomerCompletedEventHandler)(System.Delegate.Combine(this.IsSelfCustomerCompletedEvent, value)));
             }
             remove {
-                this.bq = ((IsSelfCustomerCompletedEventHandler)(System.Delegate.Remove(this.bq, value)));
+                this.IsSelfCustomerCompletedEvent = ((IsSelfCustomerCompletedEventHandler)(System.Delegate.Remove(this.IsSelfCustomerCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// Permission check results come only to handlers in br.
+        /// Permission check results come only to handlers in HasSuperPowerRightCompletedEvent.
         /// </summary>
         public event HasSuperPowerRightCompletedEventHandler HasSuperPowerRightCompleted {
             add {
-                this.br = ((HasSuperPowerRightCompletedEventHandler)(System.Delegate.Combine(this.br, value)));
+                this.HasSuperPowerRightCompletedEvent = ((HasSuperPowerRightCompletedEventHandler)(System.Delegate.Combine(this.HasSuperPowerRightCompletedEvent, value)));
             }
             remove {
-                this.br = ((HasSuperPowerRightCompletedEventHandler)(System.Delegate.Remove(this.br, value)));
+                this.HasSuperPowerRightCompletedEvent = ((HasSuperPowerRightCompletedEventHandler)(System.Delegate.Remove(this.HasSuperPowerRightCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// Bill printing and the print quantity lookup below use separate fields, bs and bt. A
+        /// Bill printing and the print quantity lookup below use separate fields, BillPrintCompletedEvent and GetBillPrintQuantityCompletedEvent. A
         /// handler for one is never run for the other.
         /// </summary>
         public event BillPrintCompletedEventHandler BillPrintCompleted {
             add {
-                this.bs = ((BillPrintCompletedEventHandler)(System.Delegate.Combine(this.bs, value)));
+                this.BillPrintCompletedEvent = ((BillPrintCompletedEventHandler)(System.Delegate.Combine(this.BillPrintCompletedEvent, value)));
             }
             remove {
-                this.bs = ((BillPrintCompletedEventHandler)(System.Delegate.Remove(this.bs, value)));
+                this.BillPrintCompletedEvent = ((BillPrintCompletedEventHandler)(System.Delegate.Remove(this.BillPrintCompletedEvent, value)));
             }
         }
         
         public event GetBillPrintQuantityCompletedEventHandler GetBillPrintQuantityCompleted {
             add {
-                this.bt = ((GetBillPrintQuantityCompletedEventHandler)(System.Delegate.Combine(this.bt, value)));
+                this.GetBillPrintQuantityCompletedEvent = ((GetBillPrintQuantityCompletedEventHandler)(System.Delegate.Combine(this.GetBillPrintQuantityCompletedEvent, value)));
             }
             remove {
-                this.bt = ((GetBillPrintQuantityCompletedEventHandler)(System.Delegate.Remove(this.bt, value)));
+                this.GetBillPrintQuantityCompletedEvent = ((GetBillPrintQuantityCompletedEventHandler)(System.Delegate.Remove(this.GetBillPrintQuantityCompletedEvent, value)));
             }
         }
         
@@ -153,143 +153,143 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// </summary>
         public event GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler GetCustomerListByCustomerGroupForMoveIOCompleted {
             add {
-                this.bu = ((GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler)(System.Delegate.Combine(this.bu, value)));
+                this.GetCustomerListByCustomerGroupForMoveIOCompletedEvent = ((GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler)(System.Delegate.Combine(this.GetCustomerListByCustomerGroupForMoveIOCompletedEvent, value)));
             }
             remove {
-                this.bu = ((GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler)(System.Delegate.Remove(this.bu, value)));
+                this.GetCustomerListByCustomerGroupForMoveIOCompletedEvent = ((GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler)(System.Delegate.Remove(this.GetCustomerListByCustomerGroupForMoveIOCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// The two barcode lookups each have their own event and field, bv and bw, even though they
+        /// The two barcode lookups each have their own event and field, GetGoodsInfoByBarcodeExCompletedEvent and GetGoodsInfoByBarcodeByModeCompletedEvent, even though they
         /// look up similar data.
         /// </summary>
         public event GetGoodsInfoByBarcodeExCompletedEventHandler GetGoodsInfoByBarcodeExCompleted {
             add {
-                this.bv = ((GetGoodsInfoByBarcodeExCompletedEventHandler)(System.Delegate.Combine(this.bv, value)));
+                this.GetGoodsInfoByBarcodeExCompletedEvent = ((GetGoodsInfoByBarcodeExCompletedEventHandler)(System.Delegate.Combine(this.GetGoodsInfoByBarcodeExCompletedEvent, value)));
             }
             remove {
-                this.bv = ((GetGoodsInfoByBarcodeExCompletedEventHandler)(System.Delegate.Remove(this.bv, value)));
+                this.GetGoodsInfoByBarcodeExCompletedEvent = ((GetGoodsInfoByBarcodeExCompletedEventHandler)(System.Delegate.Remove(this.GetGoodsInfoByBarcodeExCompletedEvent, value)));
             }
         }
         
         public event GetGoodsInfoByBarcodeByModeCompletedEventHandler GetGoodsInfoByBarcodeByModeCompleted {
             add {
-                this.bw = ((GetGoodsInfoByBarcodeByModeCompletedEventHandler)(System.Delegate.Combine(this.bw, value)));
+                this.GetGoodsInfoByBarcodeByModeCompletedEvent = ((GetGoodsInfoByBarcodeByModeCompletedEventHandler)(System.Delegate.Combine(this.GetGoodsInfoByBarcodeByModeCompletedEvent, value)));
             }
             remove {
-                this.bw = ((GetGoodsInfoByBarcodeByModeCompletedEventHandler)(System.Delegate.Remove(this.bw, value)));
+                this.GetGoodsInfoByBarcodeByModeCompletedEvent = ((GetGoodsInfoByBarcodeByModeCompletedEventHandler)(System.Delegate.Remove(this.GetGoodsInfoByBarcodeByModeCompletedEvent, value)));
             }
         }
         
         public event IsPostedCompletedEventHandler IsPostedCompleted {
             add {
-                this.bx = ((IsPostedCompletedEventHandler)(System.Delegate.Combine(this.bx, value)));
+                this.IsPostedCompletedEvent = ((IsPostedCompletedEventHandler)(System.Delegate.Combine(this.IsPostedCompletedEvent, value)));
             }
             remove {
-                this.bx = ((IsPostedCompletedEventHandler)(System.Delegate.Remove(this.bx, value)));
+                this.IsPostedCompletedEvent = ((IsPostedCompletedEventHandler)(System.Delegate.Remove(this.IsPostedCompletedEvent, value)));
             }
         }
         
         /// <summary>
-        /// This event stores its handlers in bz. The same Combine and Remove rules apply as for
+        /// This event stores its handlers in SaveDataSetCompletedEvent. The same Combine and Remove rules apply as for
         /// every other event here.
         /// </summary>
         public event SaveDataSetCompletedEventHandler SaveDataSetCompleted {
             add {
-                this.bz = ((SaveDataSetCompletedEventHandler)(System.Delegate.Combine(this.bz, value)));
+                this.SaveDataSetCompletedEvent = ((SaveDataSetCompletedEventHandler)(System.Delegate.Combine(this.SaveDataSetCompletedEvent, value)));
             }
             remove {
-                this.bz = ((SaveDataSetCompletedEventHandler)(System.Delegate.Remove(this.bz, value)));
+                this.SaveDataSetCompletedEvent = ((SaveDataSetCompletedEventHandler)(System.Delegate.Remove(this.SaveDataSetCompletedEvent, value)));
             }
         }
         
         public event WriteCustomerUnfinishedCompletedEventHandler WriteCustomerUnfinishedCompleted {
             add {
-                this.ca = ((WriteCustomerUnfinishedCompletedEventHandler)(System.Delegate.Combine(this.ca, value)));
+                this.WriteCustomerUnfinishedCompletedEvent = ((WriteCustomerUnfinishedCompletedEventHandler)(System.Delegate.Combine(this.WriteCustomerUnfinishedCompletedEvent, value)));
             }
             remove {
-                this.ca = ((WriteCustomerUnfinishedCompletedEventHandler)(System.Delegate.Remove(this.ca, value)));
+                this.WriteCustomerUnfinishedCompletedEvent = ((WriteCustomerUnfinishedCompletedEventHandler)(System.Delegate.Remove(this.WriteCustomerUnfinishedCompletedEvent, value)));
             }
         }
         
         public event CanDeleteBaseCompletedEventHandler CanDeleteBaseCompleted {
             add {
-                this.cb = ((CanDeleteBaseCompletedEventHandler)(System.Delegate.Combine(this.cb, value)));
+                this.CanDeleteBaseCompletedEvent = ((CanDeleteBaseCompletedEventHandler)(System.Delegate.Combine(this.CanDeleteBaseCompletedEvent, value)));
             }
             remove {
-                this.cb = ((CanDeleteBaseCompletedEventHandler)(System.Delegate.Remove(this.cb, value)));
+                this.CanDeleteBaseCompletedEvent = ((CanDeleteBaseCompletedEventHandler)(System.Delegate.Remove(this.CanDeleteBaseCompletedEvent, value)));
             }
         }
         
         /// <summary>
         /// Loading the whole base data set and loading it by ID report completion separately,
-        /// through cc and cd.
+        /// through GetBaseDataSetCompletedEvent and GetBaseDataSetByIDCompletedEvent.
         /// </summary>
         public event GetBaseDataSetCompletedEventHandler GetBaseDataSetCompleted {
             add {
-                this.cc = ((GetBaseDataSetCompletedEventHandler)(System.Delegate.Combine(this.cc, value)));
+                this.GetBaseDataSetCompletedEvent = ((GetBaseDataSetCompletedEventHandler)(System.Delegate.Combine(this.GetBaseDataSetCompletedEvent, value)));
             }
             remove {
-                this.cc = ((GetBaseDataSetCompletedEventHandler)(System.Delegate.Remove(this.cc, value)));
+                this.GetBaseDataSetCompletedEvent = ((GetBaseDataSetCompletedEventHandler)(System.Delegate.Remove(this.GetBaseDataSetCompletedEvent, value)));
             }
         }
         
         public event GetBaseDataSetByIDCompletedEventHandler GetBaseDataSetByIDCompleted {
             add {
-                this.cd = ((GetBaseDataSetByIDCompletedEventHandler)(System.Delegate.Combine(this.cd, value)));
+                this.GetBaseDataSetByIDCompletedEvent = ((GetBaseDataSetByIDCompletedEventHandler)(System.Delegate.Combine(this.GetBaseDataSetByIDCompletedEvent, value)));
             }
             remove {
-                this.cd = ((GetBaseDataSetByIDCompletedEventHandler)(System.Delegate.Remove(this.cd, value)));
+                this.GetBaseDataSetByIDCompletedEvent = ((GetBaseDataSetByIDCompletedEventHandler)(System.Delegate.Remove(this.GetBaseDataSetByIDCompletedEvent, value)));
             }
         }
         
         public event SaveBaseCompletedEventHandler SaveBaseCompleted {
             add {
-                this.ce = ((SaveBaseCompletedEventHandler)(System.Delegate.Combine(this.ce, value)));
+                this.SaveBaseCompletedEvent = ((SaveBaseCompletedEventHandler)(System.Delegate.Combine(this.SaveBaseCompletedEvent, value)));
             }
             remove {
-                this.ce = ((SaveBaseCompletedEventHandler)(System.Delegate.Remove(this.ce, value)));
+                this.SaveBaseCompletedEvent = ((SaveBaseCompletedEventHandler)(System.Delegate.Remove(this.SaveBaseCompletedEvent, value)));
             }
         }
         
         public event GetInitModuleDataSetCompletedEventHandler GetInitModuleDataSetCompleted {
             add {
-                this.cf = ((GetInitModuleDataSetCompletedEventHandler)(System.Delegate.Combine(this.cf, value)));
+                this.GetInitModuleDataSetCompletedEvent = ((GetInitModuleDataSetCompletedEventHandler)(System.Delegate.Combine(this.GetInitModuleDataSetCompletedEvent, value)));
             }
             remove {
-                this.cf = ((GetInitModuleDataSetCompletedEventHandler)(System.Delegate.Remove(this.cf, value)));
+                this.GetInitModuleDataSetCompletedEvent = ((GetInitModuleDataSetCompletedEventHandler)(System.Delegate.Remove(this.GetInitModuleDataSetCompletedEvent, value)));
             }
         }
         
         /// <summary>
         /// Saving and listing dictionary data also report completion through separate events, using
-        /// fields cg, ch and ci.
+        /// fields SaveDictCompletedEvent, GetDictListCompletedEvent and GetDictBrandListCompletedEvent.
         /// </summary>
         public event SaveDictCompletedEventHandler SaveDictCompleted {
             add {
-                this.cg = ((SaveDictCompletedEventHandler)(System.Delegate.Combine(this.cg, value)));
+                this.SaveDictCompletedEvent = ((SaveDictCompletedEventHandler)(System.Delegate.Combine(this.SaveDictCompletedEvent, value)));
             }
             remove {
-                this.cg = ((SaveDictCompletedEventHandler)(System.Delegate.Remove(this.cg, value)));
+                this.SaveDictCompletedEvent = ((SaveDictCompletedEventHandler)(System.Delegate.Remove(this.SaveDictCompletedEvent, value)));
             }
         }
         
         public event GetDictListCompletedEventHandler GetDictListCompleted {
             add {
-                this.ch = ((GetDictListCompletedEventHandler)(System.Delegate.Combine(this.ch, value)));
+                this.GetDictListCompletedEvent = ((GetDictListCompletedEventHandler)(System.Delegate.Combine(this.GetDictListCompletedEvent, value)));
             }
             remove {
-                this.ch = ((GetDictListCompletedEventHandler)(System.Delegate.Remove(this.ch, value)));
+                this.GetDictListCompletedEvent = ((GetDictListCompletedEventHandler)(System.Delegate.Remove(this.GetDictListCompletedEvent, value)));
             }
         }
         
         public event GetDictBrandListCompletedEventHandler GetDictBrandListCompleted {
             add {
-                this.ci = ((GetDictBrandListCompletedEventHandler)(System.Delegate.Combine(this.ci, value)));
+                this.GetDictBrandListCompletedEvent = ((GetDictBrandListCompletedEventHandler)(System.Delegate.Combine(this.GetDictBrandListCompletedEvent, value)));
             }
             remove {
-                this.ci = ((GetDictBrandListCompletedEventHandler)(System.Delegate.Remove(this.ci, value)));
+                this.GetDictBrandListCompletedEvent = ((GetDictBrandListCompletedEventHandler)(System.Delegate.Remove(this.GetDictBrandListCompletedEvent, value)));
             }
         }
     }

@@ -152,9 +152,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistsStaticStockFileByCustomerOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.IsExistsStaticStockFileByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new IsExistsStaticStockFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistsStaticStockFileByCustomerCompletedEvent(this, new IsExistsStaticStockFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistsStaticPriceFileByCustomerOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.IsExistsStaticPriceFileByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new IsExistsStaticPriceFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistsStaticPriceFileByCustomerCompletedEvent(this, new IsExistsStaticPriceFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// unnoticed.
         /// </summary>
         private void OnSaveInShopCountOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.SaveInShopCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new SaveInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveInShopCountCompletedEvent(this, new SaveInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetInShopCountOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.GetInShopCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInShopCountCompletedEvent(this, new GetInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetBrandByCustomerOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.GetBrandByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetBrandByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBrandByCustomerCompletedEvent(this, new GetBrandByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetSomeColumnLengthDataOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.GetSomeColumnLengthDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new GetSomeColumnLengthDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSomeColumnLengthDataCompletedEvent(this, new GetSomeColumnLengthDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetCustomerCreditDataOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.GetCustomerCreditDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new GetCustomerCreditDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerCreditDataCompletedEvent(this, new GetCustomerCreditDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,9 +438,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetFieldScaleOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.GetFieldScaleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetFieldScaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFieldScaleCompletedEvent(this, new GetFieldScaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsSelfCustomerOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.IsSelfCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new IsSelfCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsSelfCustomerCompletedEvent(this, new IsSelfCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnHasSuperPowerRightOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.HasSuperPowerRightCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new HasSuperPowerRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HasSuperPowerRightCompletedEvent(this, new HasSuperPowerRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -549,11 +549,11 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnBillPrintOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.BillPrintCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is carried back, so the plain AsyncCompletedEventArgs is used instead
                 // of a generated result type.
-                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BillPrintCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,9 +591,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// Error and leaves that result unset.
         /// </summary>
         private void OnGetBillPrintQuantityOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.GetBillPrintQuantityCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new GetBillPrintQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBillPrintQuantityCompletedEvent(this, new GetBillPrintQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -5,58 +5,58 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         public event GetPriceByRetail2CompletedEventHandler GetPriceByRetail2Completed {
             // Adding the same handler twice puts it in the invocation list twice, so it runs twice
             // per completion. Adding null leaves the list unchanged.
-            add { this.dl += value; }
+            add { this.GetPriceByRetail2CompletedEvent += value; }
             // Removal drops only the last matching occurrence. Removing a handler that was never
             // added, or null, leaves the list unchanged and throws nothing.
-            remove { this.dl -= value; }
+            remove { this.GetPriceByRetail2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetGoodsTableByUserCompletedEventHandler GetGoodsTableByUserCompleted {
             // Handlers run in the order they were added. If one throws, the handlers added after
             // it do not run for that completion.
-            add { this.dm += value; }
-            remove { this.dm -= value; }
+            add { this.GetGoodsTableByUserCompletedEvent += value; }
+            remove { this.GetGoodsTableByUserCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetMaxCheckManualIdCompletedEventHandler GetMaxCheckManualIdCompleted {
             // This event and the Ex, ByMac and ByMac2 variants each keep a separate subscription.
             // A handler on one is not called when another variant completes.
-            add { this.dn += value; }
-            remove { this.dn -= value; }
+            add { this.GetMaxCheckManualIdCompletedEvent += value; }
+            remove { this.GetMaxCheckManualIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetMaxCheckManualIdExCompletedEventHandler GetMaxCheckManualIdExCompleted {
-            add { this.dp += value; }
-            remove { this.dp -= value; }
+            add { this.GetMaxCheckManualIdExCompletedEvent += value; }
+            remove { this.GetMaxCheckManualIdExCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerListByUserAndMathodCompletedEventHandler GetCustomerListByUserAndMathodCompleted {
             // "Mathod" must match the generated handler type name exactly, so it is kept as
             // spelled.
-            add { this.dq += value; }
-            remove { this.dq -= value; }
+            add { this.GetCustomerListByUserAndMathodCompletedEvent += value; }
+            remove { this.GetCustomerListByUserAndMathodCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetOptionsComboListCompletedEventHandler GetOptionsComboListCompleted {
-            add { this.dr += value; }
-            remove { this.dr -= value; }
+            add { this.GetOptionsComboListCompletedEvent += value; }
+            remove { this.GetOptionsComboListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUnaffectedPriceAdjustCompletedEventHandler GetUnaffectedPriceAdjustCompleted {
-            add { this.du += value; }
-            remove { this.du -= value; }
+            add { this.GetUnaffectedPriceAdjustCompletedEvent += value; }
+            remove { this.GetUnaffectedPriceAdjustCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUnaffectedPromoCompletedEventHandler GetUnaffectedPromoCompleted {
-            add { this.dv += value; }
-            remove { this.dv -= value; }
+            add { this.GetUnaffectedPromoCompletedEvent += value; }
+            remove { this.GetUnaffectedPromoCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -64,110 +64,110 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
             // Delegates are immutable. Each add or remove replaces the stored reference rather
             // than changing the old list, so a handler that already holds the old list still sees
             // it unchanged.
-            add { this.dw += value; }
-            remove { this.dw -= value; }
+            add { this.GetUnreceiptedShoptoutCompletedEvent += value; }
+            remove { this.GetUnreceiptedShoptoutCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUnreceiptedDeliveryCompletedEventHandler GetUnreceiptedDeliveryCompleted {
-            add { this.dx += value; }
-            remove { this.dx -= value; }
+            add { this.GetUnreceiptedDeliveryCompletedEvent += value; }
+            remove { this.GetUnreceiptedDeliveryCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetExceptionStockCompletedEventHandler GetExceptionStockCompleted {
-            add { this.dy += value; }
-            remove { this.dy -= value; }
+            add { this.GetExceptionStockCompletedEvent += value; }
+            remove { this.GetExceptionStockCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetGoodsStockByGoodsNoCompletedEventHandler GetGoodsStockByGoodsNoCompleted {
-            add { this.dz += value; }
-            remove { this.dz -= value; }
+            add { this.GetGoodsStockByGoodsNoCompletedEvent += value; }
+            remove { this.GetGoodsStockByGoodsNoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUnfinishedShopApplyoutCompletedEventHandler GetUnfinishedShopApplyoutCompleted {
-            add { this.ea += value; }
-            remove { this.ea -= value; }
+            add { this.GetUnfinishedShopApplyoutCompletedEvent += value; }
+            remove { this.GetUnfinishedShopApplyoutCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUnfinishedRenoticeCompletedEventHandler GetUnfinishedRenoticeCompleted {
-            add { this.eb += value; }
-            remove { this.eb -= value; }
+            add { this.GetUnfinishedRenoticeCompletedEvent += value; }
+            remove { this.GetUnfinishedRenoticeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetMaxCheckManualIdByMacCompletedEventHandler GetMaxCheckManualIdByMacCompleted {
-            add { this.ec += value; }
-            remove { this.ec -= value; }
+            add { this.GetMaxCheckManualIdByMacCompletedEvent += value; }
+            remove { this.GetMaxCheckManualIdByMacCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetMaxCheckManualIdByMac2CompletedEventHandler GetMaxCheckManualIdByMac2Completed {
-            add { this.ed += value; }
-            remove { this.ed -= value; }
+            add { this.GetMaxCheckManualIdByMac2CompletedEvent += value; }
+            remove { this.GetMaxCheckManualIdByMac2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SmsSendMessageByVipCompletedEventHandler SmsSendMessageByVipCompleted {
             // Removing the last handler sets the stored delegate back to null. Any code that
             // raises this event must handle that case.
-            add { this.ee += value; }
-            remove { this.ee -= value; }
+            add { this.SmsSendMessageByVipCompletedEvent += value; }
+            remove { this.SmsSendMessageByVipCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetBalancePriceByRetailCompletedEventHandler GetBalancePriceByRetailCompleted {
-            add { this.ef += value; }
-            remove { this.ef -= value; }
+            add { this.GetBalancePriceByRetailCompletedEvent += value; }
+            remove { this.GetBalancePriceByRetailCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetWarehouseMaxHStockDateCompletedEventHandler GetWarehouseMaxHStockDateCompleted {
-            add { this.eg += value; }
-            remove { this.eg -= value; }
+            add { this.GetWarehouseMaxHStockDateCompletedEvent += value; }
+            remove { this.GetWarehouseMaxHStockDateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetRedemptionIntegralCompletedEventHandler GetRedemptionIntegralCompleted {
-            add { this.eh += value; }
-            remove { this.eh -= value; }
+            add { this.GetRedemptionIntegralCompletedEvent += value; }
+            remove { this.GetRedemptionIntegralCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CanRedemptionByIntegralCompletedEventHandler CanRedemptionByIntegralCompleted {
             // The RedemptionIntegral events pair a query with its check. Subscribe to both if a
             // caller awaits both results.
-            add { this.ei += value; }
-            remove { this.ei -= value; }
+            add { this.CanRedemptionByIntegralCompletedEvent += value; }
+            remove { this.CanRedemptionByIntegralCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetStaticStockByCustomerCompletedEventHandler GetStaticStockByCustomerCompleted {
-            add { this.ej += value; }
-            remove { this.ej -= value; }
+            add { this.GetStaticStockByCustomerCompletedEvent += value; }
+            remove { this.GetStaticStockByCustomerCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetStaticPriceByCustomerCompletedEventHandler GetStaticPriceByCustomerCompleted {
-            add { this.ek += value; }
-            remove { this.ek -= value; }
+            add { this.GetStaticPriceByCustomerCompletedEvent += value; }
+            remove { this.GetStaticPriceByCustomerCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetStaticMarketPlaceDiscountByCustomerCompletedEventHandler GetStaticMarketPlaceDiscountByCustomerCompleted {
-            add { this.el += value; }
-            remove { this.el -= value; }
+            add { this.GetStaticMarketPlaceDiscountByCustomerCompletedEvent += value; }
+            remove { this.GetStaticMarketPlaceDiscountByCustomerCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetGoods2ByDetailCompletedEventHandler GetGoods2ByDetailCompleted {
             // Accessor pairs must use the same member. Adding to one member and removing from
             // another would leave the handler attached.
-            add { this.em += value; }
-            remove { this.em -= value; }
+            add { this.GetGoods2ByDetailCompletedEvent += value; }
+            remove { this.GetGoods2ByDetailCompletedEvent -= value; }
         }
     }
 }

@@ -21,273 +21,273 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     
     public partial class RegentGeneric {
         
-        private GetGoods2CompletedEventHandler fn;
+        private GetGoods2CompletedEventHandler GetGoods2CompletedEvent;
         
-        private GetMarketPlaceDiscountCompletedEventHandler fo;
+        private GetMarketPlaceDiscountCompletedEventHandler GetMarketPlaceDiscountCompletedEvent;
         
-        private GetGoodsListByUserCompletedEventHandler fp;
+        private GetGoodsListByUserCompletedEventHandler GetGoodsListByUserCompletedEvent;
         
-        private GetGoodsByUserCompletedEventHandler fq;
+        private GetGoodsByUserCompletedEventHandler GetGoodsByUserCompletedEvent;
         
-        private GetGoods2ByBarcodeCompletedEventHandler fr;
+        private GetGoods2ByBarcodeCompletedEventHandler GetGoods2ByBarcodeCompletedEvent;
         
-        private GetGoods2ByBarcode2CompletedEventHandler fs;
+        private GetGoods2ByBarcode2CompletedEventHandler GetGoods2ByBarcode2CompletedEvent;
         
-        private GetGoodsBarcodeCompletedEventHandler ft;
+        private GetGoodsBarcodeCompletedEventHandler GetGoodsBarcodeCompletedEvent;
         
-        private GetGoodsPlanCostCompletedEventHandler fu;
+        private GetGoodsPlanCostCompletedEventHandler GetGoodsPlanCostCompletedEvent;
         
-        private GetGoodsColorListCompletedEventHandler fv;
+        private GetGoodsColorListCompletedEventHandler GetGoodsColorListCompletedEvent;
         
-        private GetGoodsLongListCompletedEventHandler fw;
+        private GetGoodsLongListCompletedEventHandler GetGoodsLongListCompletedEvent;
         
-        private GetGoodsSizeListCompletedEventHandler fx;
+        private GetGoodsSizeListCompletedEventHandler GetGoodsSizeListCompletedEvent;
         
-        private SaveGoodsCompletedEventHandler fy;
+        private SaveGoodsCompletedEventHandler SaveGoodsCompletedEvent;
         
-        private GetGoodsListByFilterCompletedEventHandler fz;
+        private GetGoodsListByFilterCompletedEventHandler GetGoodsListByFilterCompletedEvent;
         
-        private ExistsHelpRememberCompletedEventHandler ga;
+        private ExistsHelpRememberCompletedEventHandler ExistsHelpRememberCompletedEvent;
         
-        private GetSizeFieldNameCompletedEventHandler gb;
+        private GetSizeFieldNameCompletedEventHandler GetSizeFieldNameCompletedEvent;
         
-        private GetUserCompletedEventHandler gc;
+        private GetUserCompletedEventHandler GetUserCompletedEvent;
         
-        private VerifyUserCompletedEventHandler gd;
+        private VerifyUserCompletedEventHandler VerifyUserCompletedEvent;
         
-        private ModifyPwdCompletedEventHandler ge;
+        private ModifyPwdCompletedEventHandler ModifyPwdCompletedEvent;
         
-        private CopyUserCompletedEventHandler gf;
+        private CopyUserCompletedEventHandler CopyUserCompletedEvent;
         
-        private GetUserListCompletedEventHandler gg;
+        private GetUserListCompletedEventHandler GetUserListCompletedEvent;
         
-        private GetUserListExCompletedEventHandler gh;
+        private GetUserListExCompletedEventHandler GetUserListExCompletedEvent;
         
-        private GetRightAddListCompletedEventHandler gi;
+        private GetRightAddListCompletedEventHandler GetRightAddListCompletedEvent;
         
-        private GetRightAddListEx2CompletedEventHandler gj;
+        private GetRightAddListEx2CompletedEventHandler GetRightAddListEx2CompletedEvent;
         
-        private GetRightAddListExCompletedEventHandler gk;
+        private GetRightAddListExCompletedEventHandler GetRightAddListExCompletedEvent;
         
-        private GetRightAddCompletedEventHandler gl;
+        private GetRightAddCompletedEventHandler GetRightAddCompletedEvent;
         
-        private GetRightAddExCompletedEventHandler gm;
+        private GetRightAddExCompletedEventHandler GetRightAddExCompletedEvent;
         
-        private SaveRightCompletedEventHandler gn;
+        private SaveRightCompletedEventHandler SaveRightCompletedEvent;
         
-        private GetCustomerListByUserCompletedEventHandler go;
+        private GetCustomerListByUserCompletedEventHandler GetCustomerListByUserCompletedEvent;
         
-        private GetCustomerEditListByUserCompletedEventHandler gp;
+        private GetCustomerEditListByUserCompletedEventHandler GetCustomerEditListByUserCompletedEvent;
         
-        private GetCustomerListByUserForMoveIOCompletedEventHandler gq;
+        private GetCustomerListByUserForMoveIOCompletedEventHandler GetCustomerListByUserForMoveIOCompletedEvent;
         
-        private GetCustomerByUserCompletedEventHandler gr;
+        private GetCustomerByUserCompletedEventHandler GetCustomerByUserCompletedEvent;
         
-        private GetCustomerCompletedEventHandler gs;
+        private GetCustomerCompletedEventHandler GetCustomerCompletedEvent;
         
-        private GetCustomerMachineListCompletedEventHandler gt;
+        private GetCustomerMachineListCompletedEventHandler GetCustomerMachineListCompletedEvent;
         
-        private GetCustomerListByFilterCompletedEventHandler gu;
+        private GetCustomerListByFilterCompletedEventHandler GetCustomerListByFilterCompletedEvent;
         
-        private GetCustomerDataSetCompletedEventHandler gv;
+        private GetCustomerDataSetCompletedEventHandler GetCustomerDataSetCompletedEvent;
         
-        private RemoveCustomerCompletedEventHandler gw;
+        private RemoveCustomerCompletedEventHandler RemoveCustomerCompletedEvent;
         
-        private SaveCustomerCompletedEventHandler gx;
+        private SaveCustomerCompletedEventHandler SaveCustomerCompletedEvent;
         
-        private SaveCustomerDataSetCompletedEventHandler gy;
+        private SaveCustomerDataSetCompletedEventHandler SaveCustomerDataSetCompletedEvent;
         
-        private SaveCustomerDataSetExCompletedEventHandler gz;
+        private SaveCustomerDataSetExCompletedEventHandler SaveCustomerDataSetExCompletedEvent;
         
-        private IsExistsCustomerCompletedEventHandler ha;
+        private IsExistsCustomerCompletedEventHandler IsExistsCustomerCompletedEvent;
         
-        private GetValidTokenCoilListCompletedEventHandler hb;
+        private GetValidTokenCoilListCompletedEventHandler GetValidTokenCoilListCompletedEvent;
         
-        private GetValidTokenCoilCompletedEventHandler hc;
+        private GetValidTokenCoilCompletedEventHandler GetValidTokenCoilCompletedEvent;
         
-        private GetPosClassListCompletedEventHandler hd;
+        private GetPosClassListCompletedEventHandler GetPosClassListCompletedEvent;
         
-        private GetPosDayBalanceDateListCompletedEventHandler he;
+        private GetPosDayBalanceDateListCompletedEventHandler GetPosDayBalanceDateListCompletedEvent;
         
-        private RemovePosDayBalanceCompletedEventHandler hf;
+        private RemovePosDayBalanceCompletedEventHandler RemovePosDayBalanceCompletedEvent;
         
-        private GetWarehouseHStockDateListCompletedEventHandler hg;
+        private GetWarehouseHStockDateListCompletedEventHandler GetWarehouseHStockDateListCompletedEvent;
         
-        private GetCustomerHStockDateListCompletedEventHandler hh;
+        private GetCustomerHStockDateListCompletedEventHandler GetCustomerHStockDateListCompletedEvent;
         
-        private GetPosClassListByCustomerCompletedEventHandler hi;
+        private GetPosClassListByCustomerCompletedEventHandler GetPosClassListByCustomerCompletedEvent;
         
-        private GetPosBalaceDateCompletedEventHandler hj;
+        private GetPosBalaceDateCompletedEventHandler GetPosBalaceDateCompletedEvent;
         
-        private GetCustomerMaxHStockDateCompletedEventHandler hk;
+        private GetCustomerMaxHStockDateCompletedEventHandler GetCustomerMaxHStockDateCompletedEvent;
         
-        private GetMaxSizeCountCompletedEventHandler hl;
+        private GetMaxSizeCountCompletedEventHandler GetMaxSizeCountCompletedEvent;
         
-        private GetServerDateCompletedEventHandler hm;
+        private GetServerDateCompletedEventHandler GetServerDateCompletedEvent;
         
-        private GetWeatherCompletedEventHandler hn;
+        private GetWeatherCompletedEventHandler GetWeatherCompletedEvent;
         
-        private GetGroupListCompletedEventHandler ho;
+        private GetGroupListCompletedEventHandler GetGroupListCompletedEvent;
         
-        private GetDepartmentListCompletedEventHandler hp;
+        private GetDepartmentListCompletedEventHandler GetDepartmentListCompletedEvent;
         
-        private GetPriceByRetail2CompletedEventHandler dl;
+        private GetPriceByRetail2CompletedEventHandler GetPriceByRetail2CompletedEvent;
         
-        private GetGoodsTableByUserCompletedEventHandler dm;
+        private GetGoodsTableByUserCompletedEventHandler GetGoodsTableByUserCompletedEvent;
         
-        private GetMaxCheckManualIdCompletedEventHandler dn;
+        private GetMaxCheckManualIdCompletedEventHandler GetMaxCheckManualIdCompletedEvent;
         
-        private GetMaxCheckManualIdExCompletedEventHandler dp;
+        private GetMaxCheckManualIdExCompletedEventHandler GetMaxCheckManualIdExCompletedEvent;
         
-        private GetCustomerListByUserAndMathodCompletedEventHandler dq;
+        private GetCustomerListByUserAndMathodCompletedEventHandler GetCustomerListByUserAndMathodCompletedEvent;
         
-        private GetOptionsComboListCompletedEventHandler dr;
+        private GetOptionsComboListCompletedEventHandler GetOptionsComboListCompletedEvent;
         
-        private GetUnaffectedPriceAdjustCompletedEventHandler du;
+        private GetUnaffectedPriceAdjustCompletedEventHandler GetUnaffectedPriceAdjustCompletedEvent;
         
-        private GetUnaffectedPromoCompletedEventHandler dv;
+        private GetUnaffectedPromoCompletedEventHandler GetUnaffectedPromoCompletedEvent;
         
-        private GetUnreceiptedShoptoutCompletedEventHandler dw;
+        private GetUnreceiptedShoptoutCompletedEventHandler GetUnreceiptedShoptoutCompletedEvent;
         
-        private GetUnreceiptedDeliveryCompletedEventHandler dx;
+        private GetUnreceiptedDeliveryCompletedEventHandler GetUnreceiptedDeliveryCompletedEvent;
         
-        private GetExceptionStockCompletedEventHandler dy;
+        private GetExceptionStockCompletedEventHandler GetExceptionStockCompletedEvent;
         
-        private GetGoodsStockByGoodsNoCompletedEventHandler dz;
+        private GetGoodsStockByGoodsNoCompletedEventHandler GetGoodsStockByGoodsNoCompletedEvent;
         
-        private GetUnfinishedShopApplyoutCompletedEventHandler ea;
+        private GetUnfinishedShopApplyoutCompletedEventHandler GetUnfinishedShopApplyoutCompletedEvent;
         
-        private GetUnfinishedRenoticeCompletedEventHandler eb;
+        private GetUnfinishedRenoticeCompletedEventHandler GetUnfinishedRenoticeCompletedEvent;
         
-        private GetMaxCheckManualIdByMacCompletedEventHandler ec;
+        private GetMaxCheckManualIdByMacCompletedEventHandler GetMaxCheckManualIdByMacCompletedEvent;
         
-        private GetMaxCheckManualIdByMac2CompletedEventHandler ed;
+        private GetMaxCheckManualIdByMac2CompletedEventHandler GetMaxCheckManualIdByMac2CompletedEvent;
         
-        private SmsSendMessageByVipCompletedEventHandler ee;
+        private SmsSendMessageByVipCompletedEventHandler SmsSendMessageByVipCompletedEvent;
         
-        private GetBalancePriceByRetailCompletedEventHandler ef;
+        private GetBalancePriceByRetailCompletedEventHandler GetBalancePriceByRetailCompletedEvent;
         
-        private GetWarehouseMaxHStockDateCompletedEventHandler eg;
+        private GetWarehouseMaxHStockDateCompletedEventHandler GetWarehouseMaxHStockDateCompletedEvent;
         
-        private GetRedemptionIntegralCompletedEventHandler eh;
+        private GetRedemptionIntegralCompletedEventHandler GetRedemptionIntegralCompletedEvent;
         
-        private CanRedemptionByIntegralCompletedEventHandler ei;
+        private CanRedemptionByIntegralCompletedEventHandler CanRedemptionByIntegralCompletedEvent;
         
-        private GetStaticStockByCustomerCompletedEventHandler ej;
+        private GetStaticStockByCustomerCompletedEventHandler GetStaticStockByCustomerCompletedEvent;
         
-        private GetStaticPriceByCustomerCompletedEventHandler ek;
+        private GetStaticPriceByCustomerCompletedEventHandler GetStaticPriceByCustomerCompletedEvent;
         
-        private GetStaticMarketPlaceDiscountByCustomerCompletedEventHandler el;
+        private GetStaticMarketPlaceDiscountByCustomerCompletedEventHandler GetStaticMarketPlaceDiscountByCustomerCompletedEvent;
         
-        private GetGoods2ByDetailCompletedEventHandler em;
+        private GetGoods2ByDetailCompletedEventHandler GetGoods2ByDetailCompletedEvent;
         
-        private IsDictExistsCompletedEventHandler cj;
+        private IsDictExistsCompletedEventHandler IsDictExistsCompletedEvent;
         
-        private GetSizeClassListCompletedEventHandler ck;
+        private GetSizeClassListCompletedEventHandler GetSizeClassListCompletedEvent;
         
-        private GetSizeTypeListCompletedEventHandler cl;
+        private GetSizeTypeListCompletedEventHandler GetSizeTypeListCompletedEvent;
         
-        private GetBrandListByUserCompletedEventHandler cm;
+        private GetBrandListByUserCompletedEventHandler GetBrandListByUserCompletedEvent;
         
-        private MustBuisnessManIDCompletedEventHandler cn;
+        private MustBuisnessManIDCompletedEventHandler MustBuisnessManIDCompletedEvent;
         
-        private GetOptionsCompletedEventHandler co;
+        private GetOptionsCompletedEventHandler GetOptionsCompletedEvent;
         
-        private SaveOptionsCompletedEventHandler cp;
+        private SaveOptionsCompletedEventHandler SaveOptionsCompletedEvent;
         
-        private GetGoodsPictureUrlCompletedEventHandler cq;
+        private GetGoodsPictureUrlCompletedEventHandler GetGoodsPictureUrlCompletedEvent;
         
-        private SaveModeCompletedEventHandler cr;
+        private SaveModeCompletedEventHandler SaveModeCompletedEvent;
         
-        private IsExistsModeCompletedEventHandler cs;
+        private IsExistsModeCompletedEventHandler IsExistsModeCompletedEvent;
         
-        private GetModeListCompletedEventHandler ct;
+        private GetModeListCompletedEventHandler GetModeListCompletedEvent;
         
-        private GetFreightCorpCompletedEventHandler cu;
+        private GetFreightCorpCompletedEventHandler GetFreightCorpCompletedEvent;
         
-        private GetFreightModeCompletedEventHandler cv;
+        private GetFreightModeCompletedEventHandler GetFreightModeCompletedEvent;
         
-        private GetGoodsPriceCompletedEventHandler cw;
+        private GetGoodsPriceCompletedEventHandler GetGoodsPriceCompletedEvent;
         
-        private GetPurchasePriceCompletedEventHandler cx;
+        private GetPurchasePriceCompletedEventHandler GetPurchasePriceCompletedEvent;
         
-        private WriteLogCompletedEventHandler cy;
+        private WriteLogCompletedEventHandler WriteLogCompletedEvent;
         
-        private DemoCompletedEventHandler cz;
+        private DemoCompletedEventHandler DemoCompletedEvent;
         
-        private IsExistObjectCompletedEventHandler da;
+        private IsExistObjectCompletedEventHandler IsExistObjectCompletedEvent;
         
-        private IsExistGoodsCompletedEventHandler db;
+        private IsExistGoodsCompletedEventHandler IsExistGoodsCompletedEvent;
         
-        private IsExistBarcodeCompletedEventHandler dc;
+        private IsExistBarcodeCompletedEventHandler IsExistBarcodeCompletedEvent;
         
-        private GetRightAddListEx3CompletedEventHandler dd;
+        private GetRightAddListEx3CompletedEventHandler GetRightAddListEx3CompletedEvent;
         
-        private IsExistColumnCompletedEventHandler de;
+        private IsExistColumnCompletedEventHandler IsExistColumnCompletedEvent;
         
-        private GetPasswordHistoryMaxBuildDateCompletedEventHandler df;
+        private GetPasswordHistoryMaxBuildDateCompletedEventHandler GetPasswordHistoryMaxBuildDateCompletedEvent;
         
-        private VerifyPasswordHistoryCompletedEventHandler dg;
+        private VerifyPasswordHistoryCompletedEventHandler VerifyPasswordHistoryCompletedEvent;
         
-        private GetUnitPriceByRetailCompletedEventHandler dh;
+        private GetUnitPriceByRetailCompletedEventHandler GetUnitPriceByRetailCompletedEvent;
         
-        private GetMaxCheckBillIdCompletedEventHandler di;
+        private GetMaxCheckBillIdCompletedEventHandler GetMaxCheckBillIdCompletedEvent;
         
-        private IsLockedCompletedEventHandler dj;
+        private IsLockedCompletedEventHandler IsLockedCompletedEvent;
         
-        private GetPriceByRetailCompletedEventHandler dk;
+        private GetPriceByRetailCompletedEventHandler GetPriceByRetailCompletedEvent;
         
-        private IsExistsStaticStockFileByCustomerCompletedEventHandler bi;
+        private IsExistsStaticStockFileByCustomerCompletedEventHandler IsExistsStaticStockFileByCustomerCompletedEvent;
         
-        private IsExistsStaticPriceFileByCustomerCompletedEventHandler bj;
+        private IsExistsStaticPriceFileByCustomerCompletedEventHandler IsExistsStaticPriceFileByCustomerCompletedEvent;
         
-        private SaveInShopCountCompletedEventHandler bk;
+        private SaveInShopCountCompletedEventHandler SaveInShopCountCompletedEvent;
         
-        private GetInShopCountCompletedEventHandler bl;
+        private GetInShopCountCompletedEventHandler GetInShopCountCompletedEvent;
         
-        private GetBrandByCustomerCompletedEventHandler bm;
+        private GetBrandByCustomerCompletedEventHandler GetBrandByCustomerCompletedEvent;
         
-        private GetSomeColumnLengthDataCompletedEventHandler bn;
+        private GetSomeColumnLengthDataCompletedEventHandler GetSomeColumnLengthDataCompletedEvent;
         
-        private GetCustomerCreditDataCompletedEventHandler bo;
+        private GetCustomerCreditDataCompletedEventHandler GetCustomerCreditDataCompletedEvent;
         
-        private GetFieldScaleCompletedEventHandler bp;
+        private GetFieldScaleCompletedEventHandler GetFieldScaleCompletedEvent;
         
-        private IsSelfCustomerCompletedEventHandler bq;
+        private IsSelfCustomerCompletedEventHandler IsSelfCustomerCompletedEvent;
         
-        private HasSuperPowerRightCompletedEventHandler br;
+        private HasSuperPowerRightCompletedEventHandler HasSuperPowerRightCompletedEvent;
         
-        private BillPrintCompletedEventHandler bs;
+        private BillPrintCompletedEventHandler BillPrintCompletedEvent;
         
-        private GetBillPrintQuantityCompletedEventHandler bt;
+        private GetBillPrintQuantityCompletedEventHandler GetBillPrintQuantityCompletedEvent;
         
-        private GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler bu;
+        private GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler GetCustomerListByCustomerGroupForMoveIOCompletedEvent;
         
-        private GetGoodsInfoByBarcodeExCompletedEventHandler bv;
+        private GetGoodsInfoByBarcodeExCompletedEventHandler GetGoodsInfoByBarcodeExCompletedEvent;
         
-        private GetGoodsInfoByBarcodeByModeCompletedEventHandler bw;
+        private GetGoodsInfoByBarcodeByModeCompletedEventHandler GetGoodsInfoByBarcodeByModeCompletedEvent;
         
-        private IsPostedCompletedEventHandler bx;
+        private IsPostedCompletedEventHandler IsPostedCompletedEvent;
         
-        private SaveDataSetCompletedEventHandler bz;
+        private SaveDataSetCompletedEventHandler SaveDataSetCompletedEvent;
         
-        private WriteCustomerUnfinishedCompletedEventHandler ca;
+        private WriteCustomerUnfinishedCompletedEventHandler WriteCustomerUnfinishedCompletedEvent;
         
-        private CanDeleteBaseCompletedEventHandler cb;
+        private CanDeleteBaseCompletedEventHandler CanDeleteBaseCompletedEvent;
         
-        private GetBaseDataSetCompletedEventHandler cc;
+        private GetBaseDataSetCompletedEventHandler GetBaseDataSetCompletedEvent;
         
-        private GetBaseDataSetByIDCompletedEventHandler cd;
+        private GetBaseDataSetByIDCompletedEventHandler GetBaseDataSetByIDCompletedEvent;
         
-        private SaveBaseCompletedEventHandler ce;
+        private SaveBaseCompletedEventHandler SaveBaseCompletedEvent;
         
-        private GetInitModuleDataSetCompletedEventHandler cf;
+        private GetInitModuleDataSetCompletedEventHandler GetInitModuleDataSetCompletedEvent;
         
-        private SaveDictCompletedEventHandler cg;
+        private SaveDictCompletedEventHandler SaveDictCompletedEvent;
         
-        private GetDictListCompletedEventHandler ch;
+        private GetDictListCompletedEventHandler GetDictListCompletedEvent;
         
-        private GetDictBrandListCompletedEventHandler ci;
+        private GetDictBrandListCompletedEventHandler GetDictBrandListCompletedEvent;
     }
 }
 namespace Torvoza.Vip.Agent.RegentGeneric {
@@ -302,17 +302,17 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         
         
         
-        private IsExistsModuleCompletedEventHandler en;
+        private IsExistsModuleCompletedEventHandler IsExistsModuleCompletedEvent;
         
-        private GetGoodsInfoByBarcodeCompletedEventHandler eo;
+        private GetGoodsInfoByBarcodeCompletedEventHandler GetGoodsInfoByBarcodeCompletedEvent;
         
-        private GetDealeReturnBalancePriceCompletedEventHandler ep;
+        private GetDealeReturnBalancePriceCompletedEventHandler GetDealeReturnBalancePriceCompletedEvent;
         
-        private GetWebAddressCompletedEventHandler eq;
+        private GetWebAddressCompletedEventHandler GetWebAddressCompletedEvent;
         
-        private GetStaticStockZipDataByCustomerCompletedEventHandler er;
+        private GetStaticStockZipDataByCustomerCompletedEventHandler GetStaticStockZipDataByCustomerCompletedEvent;
         
-        private GetStaticPriceZipDataByCustomerCompletedEventHandler es;
+        private GetStaticPriceZipDataByCustomerCompletedEventHandler GetStaticPriceZipDataByCustomerCompletedEvent;
     }
 }
 
@@ -338,9 +338,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     public partial class RegentGeneric {
         
         private void OnGetGoodsColorListOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.GetGoodsColorListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new GetGoodsColorListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsColorListCompletedEvent(this, new GetGoodsColorListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,18 +7,18 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
     public partial class RegentGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Each event keeps its handlers in a private delegate field, here cj, and add and remove
+        /// Each event keeps its handlers in a private delegate field, here IsDictExistsCompletedEvent, and add and remove
         /// only combine into or take out of that field. The handler list lives in that field, so
         /// the field is the one to read when the call completes.
         /// </summary>
         public event IsDictExistsCompletedEventHandler IsDictExistsCompleted {
             // Delegate += on a field is not atomic, so handlers added from several threads at once
             // can be lost. Subscribe from one thread, or before starting the asynchronous call.
-            add { cj += value; }
+            add { IsDictExistsCompletedEvent += value; }
             // Removing a handler that was never added leaves the list unchanged, and removing the
             // last handler sets the field back to null. Code that raises the event therefore has
             // to check for null first.
-            remove { cj -= value; }
+            remove { IsDictExistsCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -26,73 +26,73 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// Give any new event a fresh field and do not reuse one from this sequence.
         /// </summary>
         public event GetSizeClassListCompletedEventHandler GetSizeClassListCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { GetSizeClassListCompletedEvent += value; }
+            remove { GetSizeClassListCompletedEvent -= value; }
         }
         
         public event GetSizeTypeListCompletedEventHandler GetSizeTypeListCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { GetSizeTypeListCompletedEvent += value; }
+            remove { GetSizeTypeListCompletedEvent -= value; }
         }
         
         public event GetBrandListByUserCompletedEventHandler GetBrandListByUserCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { GetBrandListByUserCompletedEvent += value; }
+            remove { GetBrandListByUserCompletedEvent -= value; }
         }
         
         public event MustBuisnessManIDCompletedEventHandler MustBuisnessManIDCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { MustBuisnessManIDCompletedEvent += value; }
+            remove { MustBuisnessManIDCompletedEvent -= value; }
         }
         
         public event GetOptionsCompletedEventHandler GetOptionsCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { GetOptionsCompletedEvent += value; }
+            remove { GetOptionsCompletedEvent -= value; }
         }
         
         public event SaveOptionsCompletedEventHandler SaveOptionsCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { SaveOptionsCompletedEvent += value; }
+            remove { SaveOptionsCompletedEvent -= value; }
         }
         
         public event GetGoodsPictureUrlCompletedEventHandler GetGoodsPictureUrlCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { GetGoodsPictureUrlCompletedEvent += value; }
+            remove { GetGoodsPictureUrlCompletedEvent -= value; }
         }
         
         public event SaveModeCompletedEventHandler SaveModeCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { SaveModeCompletedEvent += value; }
+            remove { SaveModeCompletedEvent -= value; }
         }
         
         public event IsExistsModeCompletedEventHandler IsExistsModeCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { IsExistsModeCompletedEvent += value; }
+            remove { IsExistsModeCompletedEvent -= value; }
         }
         
         public event GetModeListCompletedEventHandler GetModeListCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { GetModeListCompletedEvent += value; }
+            remove { GetModeListCompletedEvent -= value; }
         }
         
         public event GetFreightCorpCompletedEventHandler GetFreightCorpCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { GetFreightCorpCompletedEvent += value; }
+            remove { GetFreightCorpCompletedEvent -= value; }
         }
         
         public event GetFreightModeCompletedEventHandler GetFreightModeCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { GetFreightModeCompletedEvent += value; }
+            remove { GetFreightModeCompletedEvent -= value; }
         }
         
         public event GetGoodsPriceCompletedEventHandler GetGoodsPriceCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { GetGoodsPriceCompletedEvent += value; }
+            remove { GetGoodsPriceCompletedEvent -= value; }
         }
         
         public event GetPurchasePriceCompletedEventHandler GetPurchasePriceCompleted {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { GetPurchasePriceCompletedEvent += value; }
+            remove { GetPurchasePriceCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -101,58 +101,58 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// twice.
         /// </summary>
         public event WriteLogCompletedEventHandler WriteLogCompleted {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { WriteLogCompletedEvent += value; }
+            remove { WriteLogCompletedEvent -= value; }
         }
         
         public event DemoCompletedEventHandler DemoCompleted {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { DemoCompletedEvent += value; }
+            remove { DemoCompletedEvent -= value; }
         }
         
         public event IsExistObjectCompletedEventHandler IsExistObjectCompleted {
-            add { da += value; }
-            remove { da -= value; }
+            add { IsExistObjectCompletedEvent += value; }
+            remove { IsExistObjectCompletedEvent -= value; }
         }
         
         public event IsExistGoodsCompletedEventHandler IsExistGoodsCompleted {
-            add { db += value; }
-            remove { db -= value; }
+            add { IsExistGoodsCompletedEvent += value; }
+            remove { IsExistGoodsCompletedEvent -= value; }
         }
         
         public event IsExistBarcodeCompletedEventHandler IsExistBarcodeCompleted {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { IsExistBarcodeCompletedEvent += value; }
+            remove { IsExistBarcodeCompletedEvent -= value; }
         }
         
         public event GetRightAddListEx3CompletedEventHandler GetRightAddListEx3Completed {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { GetRightAddListEx3CompletedEvent += value; }
+            remove { GetRightAddListEx3CompletedEvent -= value; }
         }
         
         public event IsExistColumnCompletedEventHandler IsExistColumnCompleted {
-            add { de += value; }
-            remove { de -= value; }
+            add { IsExistColumnCompletedEvent += value; }
+            remove { IsExistColumnCompletedEvent -= value; }
         }
         
         public event GetPasswordHistoryMaxBuildDateCompletedEventHandler GetPasswordHistoryMaxBuildDateCompleted {
-            add { df += value; }
-            remove { df -= value; }
+            add { GetPasswordHistoryMaxBuildDateCompletedEvent += value; }
+            remove { GetPasswordHistoryMaxBuildDateCompletedEvent -= value; }
         }
         
         public event VerifyPasswordHistoryCompletedEventHandler VerifyPasswordHistoryCompleted {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { VerifyPasswordHistoryCompletedEvent += value; }
+            remove { VerifyPasswordHistoryCompletedEvent -= value; }
         }
         
         public event GetUnitPriceByRetailCompletedEventHandler GetUnitPriceByRetailCompleted {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { GetUnitPriceByRetailCompletedEvent += value; }
+            remove { GetUnitPriceByRetailCompletedEvent -= value; }
         }
         
         public event GetMaxCheckBillIdCompletedEventHandler GetMaxCheckBillIdCompleted {
-            add { di += value; }
-            remove { di -= value; }
+            add { GetMaxCheckBillIdCompletedEvent += value; }
+            remove { GetMaxCheckBillIdCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -160,13 +160,13 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// should keep to it.
         /// </summary>
         public event IsLockedCompletedEventHandler IsLockedCompleted {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { IsLockedCompletedEvent += value; }
+            remove { IsLockedCompletedEvent -= value; }
         }
         
         public event GetPriceByRetailCompletedEventHandler GetPriceByRetailCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { GetPriceByRetailCompletedEvent += value; }
+            remove { GetPriceByRetailCompletedEvent -= value; }
         }
     }
 }

@@ -52,11 +52,11 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// </summary>
         private void OnGetSizeClassListOperationCompleted(object arg) {
             // If no handler is subscribed, the result and any error are dropped silently.
-            if ((this.ck != null)) {
+            if ((this.GetSizeClassListCompletedEvent != null)) {
                 // This cast holds because InvokeAsync always reports completion with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new GetSizeClassListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSizeClassListCompletedEvent(this, new GetSizeClassListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +90,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetSizeTypeListOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.GetSizeTypeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new GetSizeTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSizeTypeListCompletedEvent(this, new GetSizeTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetBrandListByUserOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.GetBrandListByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new GetBrandListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBrandListByUserCompletedEvent(this, new GetBrandListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnMustBuisnessManIDOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.MustBuisnessManIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new MustBuisnessManIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MustBuisnessManIDCompletedEvent(this, new MustBuisnessManIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetOptionsOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.GetOptionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new GetOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOptionsCompletedEvent(this, new GetOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSaveOptionsOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.SaveOptionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new SaveOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveOptionsCompletedEvent(this, new SaveOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsPictureUrlOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.GetGoodsPictureUrlCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new GetGoodsPictureUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsPictureUrlCompletedEvent(this, new GetGoodsPictureUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSaveModeOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.SaveModeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new SaveModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveModeCompletedEvent(this, new SaveModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -359,9 +359,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnIsExistsModeOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.IsExistsModeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new IsExistsModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistsModeCompletedEvent(this, new IsExistsModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetModeListOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.GetModeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new GetModeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModeListCompletedEvent(this, new GetModeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetFreightCorpOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.GetFreightCorpCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new GetFreightCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFreightCorpCompletedEvent(this, new GetFreightCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +465,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetFreightModeOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.GetFreightModeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new GetFreightModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFreightModeCompletedEvent(this, new GetFreightModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -503,9 +503,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsPriceOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.GetGoodsPriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new GetGoodsPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsPriceCompletedEvent(this, new GetGoodsPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -549,9 +549,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetPurchasePriceOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.GetPurchasePriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new GetPurchasePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchasePriceCompletedEvent(this, new GetPurchasePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,9 +609,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnWriteLogOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.WriteLogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new WriteLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WriteLogCompletedEvent(this, new WriteLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -638,11 +638,11 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnDemoOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.DemoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no results to carry, the plain AsyncCompletedEventArgs is used instead of a
                 // typed subclass.
-                this.cz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DemoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

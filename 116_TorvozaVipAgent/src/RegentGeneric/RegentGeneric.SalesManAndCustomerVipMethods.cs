@@ -36,9 +36,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetDepartmentListOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.GetDepartmentListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new GetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDepartmentListCompletedEvent(this, new GetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -39,14 +39,14 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         private void OnGetBalancePriceByRetailOperationCompleted(object arg) {
             // When this field is null, the result is dropped silently, including any error the
             // call produced.
-            if ((this.ef != null)) {
+            if ((this.GetBalancePriceByRetailCompletedEvent != null)) {
                 // The framework passes its own completion arguments boxed as object, so the cast
                 // only holds for arguments from InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. Reading the
                 // result when Error is set or the call was cancelled is left to the event-args
                 // type.
-                this.ef(this, new GetBalancePriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBalancePriceByRetailCompletedEvent(this, new GetBalancePriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the completion, and any error it holds, is discarded.
         /// </summary>
         private void OnGetWarehouseMaxHStockDateOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.GetWarehouseMaxHStockDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new GetWarehouseMaxHStockDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseMaxHStockDateCompletedEvent(this, new GetWarehouseMaxHStockDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result and any error are dropped.
         /// </summary>
         private void OnGetRedemptionIntegralOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.GetRedemptionIntegralCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new GetRedemptionIntegralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRedemptionIntegralCompletedEvent(this, new GetRedemptionIntegralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the completion and its error are discarded.
         /// </summary>
         private void OnCanRedemptionByIntegralOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.CanRedemptionByIntegralCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new CanRedemptionByIntegralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanRedemptionByIntegralCompletedEvent(this, new CanRedemptionByIntegralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result is dropped, errors included.
         /// </summary>
         private void OnGetStaticStockByCustomerOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.GetStaticStockByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new GetStaticStockByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStaticStockByCustomerCompletedEvent(this, new GetStaticStockByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the completion and any error are discarded.
         /// </summary>
         private void OnGetStaticPriceByCustomerOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.GetStaticPriceByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new GetStaticPriceByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStaticPriceByCustomerCompletedEvent(this, new GetStaticPriceByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result and any error are dropped.
         /// </summary>
         private void OnGetStaticMarketPlaceDiscountByCustomerOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.GetStaticMarketPlaceDiscountByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new GetStaticMarketPlaceDiscountByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStaticMarketPlaceDiscountByCustomerCompletedEvent(this, new GetStaticMarketPlaceDiscountByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the completion, errors included, is discarded.
         /// </summary>
         private void OnGetGoods2ByDetailOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.GetGoods2ByDetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new GetGoods2ByDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoods2ByDetailCompletedEvent(this, new GetGoods2ByDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result and any error are dropped.
         /// </summary>
         private void OnIsExistsModuleOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.IsExistsModuleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new IsExistsModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistsModuleCompletedEvent(this, new IsExistsModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the completion and its error are discarded.
         /// </summary>
         private void OnGetGoodsInfoByBarcodeOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.GetGoodsInfoByBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new GetGoodsInfoByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsInfoByBarcodeCompletedEvent(this, new GetGoodsInfoByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result is dropped, errors included.
         /// </summary>
         private void OnGetDealeReturnBalancePriceOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.GetDealeReturnBalancePriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new GetDealeReturnBalancePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDealeReturnBalancePriceCompletedEvent(this, new GetDealeReturnBalancePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,9 +563,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result and any error are discarded.
         /// </summary>
         private void OnGetWebAddressOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.GetWebAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new GetWebAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWebAddressCompletedEvent(this, new GetWebAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -608,9 +608,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the result is dropped, errors included.
         /// </summary>
         private void OnGetStaticStockZipDataByCustomerOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.GetStaticStockZipDataByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new GetStaticStockZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStaticStockZipDataByCustomerCompletedEvent(this, new GetStaticStockZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -652,9 +652,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// When this field is null, the completion and any error are discarded.
         /// </summary>
         private void OnGetStaticPriceZipDataByCustomerOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.GetStaticPriceZipDataByCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new GetStaticPriceZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStaticPriceZipDataByCustomerCompletedEvent(this, new GetStaticPriceZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -27,11 +27,11 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdExOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.GetMaxCheckManualIdExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler is invoked only after the null check, so the argument is cast only
                 // when someone is listening.
-                this.dp(this, new GetMaxCheckManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxCheckManualIdExCompletedEvent(this, new GetMaxCheckManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         /// values.
         /// </summary>
         private void OnGetCustomerListByUserAndMathodOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.GetCustomerListByUserAndMathodCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new GetCustomerListByUserAndMathodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerListByUserAndMathodCompletedEvent(this, new GetCustomerListByUserAndMathodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetOptionsComboListOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.GetOptionsComboListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new GetOptionsComboListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOptionsComboListCompletedEvent(this, new GetOptionsComboListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         private void OnGetUnaffectedPriceAdjustOperationCompleted(object arg) {
             // Subscribers must check Error and Cancelled before using the result, because a failed
             // or cancelled call still reaches this handler.
-            if ((this.du != null)) {
+            if ((this.GetUnaffectedPriceAdjustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new GetUnaffectedPriceAdjustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnaffectedPriceAdjustCompletedEvent(this, new GetUnaffectedPriceAdjustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnaffectedPromoOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.GetUnaffectedPromoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new GetUnaffectedPromoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnaffectedPromoCompletedEvent(this, new GetUnaffectedPromoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnreceiptedShoptoutOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.GetUnreceiptedShoptoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new GetUnreceiptedShoptoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnreceiptedShoptoutCompletedEvent(this, new GetUnreceiptedShoptoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnreceiptedDeliveryOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.GetUnreceiptedDeliveryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new GetUnreceiptedDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnreceiptedDeliveryCompletedEvent(this, new GetUnreceiptedDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetExceptionStockOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.GetExceptionStockCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new GetExceptionStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExceptionStockCompletedEvent(this, new GetExceptionStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetGoodsStockByGoodsNoOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.GetGoodsStockByGoodsNoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new GetGoodsStockByGoodsNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoodsStockByGoodsNoCompletedEvent(this, new GetGoodsStockByGoodsNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnfinishedShopApplyoutOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.GetUnfinishedShopApplyoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new GetUnfinishedShopApplyoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnfinishedShopApplyoutCompletedEvent(this, new GetUnfinishedShopApplyoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetUnfinishedRenoticeOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.GetUnfinishedRenoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new GetUnfinishedRenoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnfinishedRenoticeCompletedEvent(this, new GetUnfinishedRenoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdByMacOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.GetMaxCheckManualIdByMacCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new GetMaxCheckManualIdByMacCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxCheckManualIdByMacCompletedEvent(this, new GetMaxCheckManualIdByMacCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnGetMaxCheckManualIdByMac2OperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.GetMaxCheckManualIdByMac2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new GetMaxCheckManualIdByMac2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxCheckManualIdByMac2CompletedEvent(this, new GetMaxCheckManualIdByMac2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace Torvoza.Vip.Agent.RegentGeneric {
         }
         
         private void OnSmsSendMessageByVipOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.SmsSendMessageByVipCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new SmsSendMessageByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmsSendMessageByVipCompletedEvent(this, new SmsSendMessageByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
