@@ -15,8 +15,7 @@ namespace Torvoza.Sorting.Agent
         {
             // A null reply goes straight to DecompressDS with no null guard.
             byte[] buffer = Service.GetService().SendCarManagerFindSendCarData(ZIP.CompressDS(dsFindCondition));
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataTable FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize)
@@ -24,8 +23,7 @@ namespace Torvoza.Sorting.Agent
             byte[] buffer = ZipService.CompressFromDataSet(dsFindCondition);
             byte[] mybuffer = Service.GetService().SendCarManagerFindByPageIndex(buffer, pageIndex, pageSize);
             // Only the first table of the reply is returned; a reply with no tables throws here.
-            DataTable dt = ZipService.Decompress2DataSet(mybuffer).Tables[0];
-            return dt;
+            return ZipService.Decompress2DataSet(mybuffer).Tables[0];
         }
 
         /// <summary>
@@ -47,8 +45,7 @@ namespace Torvoza.Sorting.Agent
         public static DataSet GetPrintDataByList(DataSet dsDeliveryAdvice)
         {
             byte[] buffer = Service.GetService().SendCarManagerGetPrintDataByList(ZIP.CompressDS(dsDeliveryAdvice));
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
     }
 }

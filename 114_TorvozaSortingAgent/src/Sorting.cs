@@ -128,8 +128,7 @@ namespace Torvoza.Sorting.Agent
             // The whole data set is returned, so every table the service supplies for printing
             // stays available.
             byte[] data = Service.GetService().SortingGetPrintDataByID(sortingID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -210,8 +209,7 @@ namespace Torvoza.Sorting.Agent
             // Same null rule as above: no bytes means a null data set.
             if (data == null)
                 return null;
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -263,8 +261,7 @@ namespace Torvoza.Sorting.Agent
         public static DataSet GetSortingNotOut(string goods_no)
         {
             byte[] data = Service.GetService().SortingGetSortingNotOut(goods_no);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -275,8 +272,7 @@ namespace Torvoza.Sorting.Agent
         public static DataSet GetWareOutBill(string customer_id, string goods_no)
         {
             byte[] data = Service.GetService().SortingGetWareOutBill(customer_id, goods_no);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -287,8 +283,7 @@ namespace Torvoza.Sorting.Agent
         public static DataSet GetWareOutBillColor(string customer_id, string goods_no)
         {
             byte[] data = Service.GetService().SortingGetWareOutBillColor(customer_id, goods_no);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -304,8 +299,7 @@ namespace Torvoza.Sorting.Agent
             if (dsData != null)
                 dsDataZip = RegentZip.ZIP.CompressDS(dsData);
             byte[] data = Service.GetService().SortingGetGoodsStructAnalysis(customer_id, dsDataZip);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -320,8 +314,7 @@ namespace Torvoza.Sorting.Agent
             if (dsData != null)
                 dsDataZip = RegentZip.ZIP.CompressDS(dsData);
             byte[] data = Service.GetService().SortingGetDisplayAbilityAnalysis(customer_id, dsDataZip);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -333,8 +326,7 @@ namespace Torvoza.Sorting.Agent
         {
             // sortingId is the current allocation; it is passed along with the goods number.
             byte[] data = Service.GetService().SortingGetFuturesNotFinishTotal(goods_no, sortingId);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>
@@ -345,8 +337,7 @@ namespace Torvoza.Sorting.Agent
         public static DataSet GetStockForWay(string warehouse_no, string goods_no)
         {
             byte[] data = Service.GetService().SortingGetStockForWay(warehouse_no, goods_no);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         /// <summary>

@@ -129,8 +129,7 @@ namespace Torvoza.Stock.Agent
         {
             // The print data uses the same 101 selector as the other settlement calls.
             byte[] dsByte = Service.GetService().MathodRoutingGetPrintDataByID(101, BalanceID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(dsByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(dsByte);
         }
 
         /// <summary>
@@ -141,8 +140,7 @@ namespace Torvoza.Stock.Agent
         public static DataSet GetPrintSizeVerticalDataByID(string BalanceID)
         {
             byte[] dsByte = Service.GetService().BalanceGetPrintSizeVerticalDataByID(BalanceID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(dsByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(dsByte);
         }
 
         /// <summary>

@@ -90,36 +90,31 @@ namespace Torvoza.Stock.Agent
         public static DataSet GetShopStocktakeForMergSizeQuantity(string billId, OrderType orderType)
         {
             byte[] reBytes = Service.GetService().ShopPdStockGetShopStocktakeForMergSizeQuantity(billId, orderType);
-            DataSet ds = RegentZip.ZIP.DecompressDS(reBytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(reBytes);
         }
 
         public static DataSet GetShopStocktakeForSizeHorizontal(string billId, OrderType orderType)
         {
             byte[] reBytes = Service.GetService().ShopPdStockGetShopStocktakeForSizeHorizontal(billId, orderType);
-            DataSet ds = RegentZip.ZIP.DecompressDS(reBytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(reBytes);
         }
 
         public static DataSet GetShopStocktakeForSizeVertical(string billId, OrderType orderType)
         {
             byte[] reBytes = Service.GetService().ShopPdStockGetShopStocktakeForSizeVertical(billId, orderType);
-            DataSet ds = RegentZip.ZIP.DecompressDS(reBytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(reBytes);
         }
 
         public static DataSet GetPrintDataByID(string pdStockID)
         {
             byte[] reBytes = Service.GetService().MathodRoutingGetPrintDataByID(RoutingId, pdStockID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(reBytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(reBytes);
         }
 
         public static DataSet GetPrintSizeVerticalDataByID(string pdStockID)
         {
             byte[] reBytes = Service.GetService().ShopPdStockGetPrintSizeVerticalDataByID(pdStockID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(reBytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(reBytes);
         }
 
         /// <summary>

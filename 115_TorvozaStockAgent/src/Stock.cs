@@ -957,8 +957,7 @@ namespace Torvoza.Stock.Agent
 
             if (bUsableStock == null)
                 return null;
-            DataSet ds = ZIP.DecompressDS(bUsableStock);
-            return ds;
+            return ZIP.DecompressDS(bUsableStock);
         }
 
         /// <summary>
@@ -1259,8 +1258,7 @@ namespace Torvoza.Stock.Agent
             object[] parms = { customerId, goodsId, colorId, longId, sizeColumn, sCalculateMethod };
             // The reflective result is converted with ConvertService rather than cast, so it does
             // not have to be a boxed decimal. sCalculateMethod is forwarded as given.
-            decimal returnMember = ConvertService.ConvertToDecimal(Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Stock", "GetCustomerStockByGoodsExByDecimal", parms));
-            return returnMember;
+            return ConvertService.ConvertToDecimal(Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Stock", "GetCustomerStockByGoodsExByDecimal", parms));
         }
         #endregion
     }

@@ -79,15 +79,13 @@ namespace Torvoza.Stock.Agent
         public static DataSet GetPrintDataByID(string pdStockID)
         {
             byte[] output = Service.GetService().MathodRoutingGetPrintDataByID(12, pdStockID);
-            DataSet ds = ZIP.DecompressDS(output);
-            return ds;
+            return ZIP.DecompressDS(output);
         }
 
         public static DataSet GetPrintSizeVerticalDataByID(string pdStockID)
         {
             byte[] output = Service.GetService().WarePdStockGetPrintSizeVerticalDataByID(pdStockID);
-            DataSet ds = ZIP.DecompressDS(output);
-            return ds;
+            return ZIP.DecompressDS(output);
         }
 
         public static DataTable GetSummary(string unitID, string date, DataSet dsGoods)

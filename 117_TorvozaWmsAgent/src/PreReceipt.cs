@@ -36,8 +36,7 @@ namespace Torvoza.Wms.Agent
         {
             // The result code from the service is returned unchanged; this layer does not
             // interpret it.
-            int result = Service.GetWmsService().PreReceiptDeleteByID(PreReceiptID, userNo);
-            return result;
+            return Service.GetWmsService().PreReceiptDeleteByID(PreReceiptID, userNo);
         }
        
         /// <summary>

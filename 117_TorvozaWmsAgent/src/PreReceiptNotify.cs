@@ -34,8 +34,7 @@ namespace Torvoza.Wms.Agent
         public static int DeleteByID(String PreReceiptNotifyID, String userNo)
         {
             // The service's result code is returned as it is.
-            int result = Service.GetWmsService().PreReceiptNotifyDeleteByID(PreReceiptNotifyID, userNo);
-            return result;
+            return Service.GetWmsService().PreReceiptNotifyDeleteByID(PreReceiptNotifyID, userNo);
         }
        
         /// <summary>

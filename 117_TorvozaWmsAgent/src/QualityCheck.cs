@@ -46,8 +46,7 @@ namespace Torvoza.Wms.Agent
         {
             // The reply is decompressed without a null check.
             byte[] results = Service.GetWmsService().MathodRoutingGetPrintDataByID((int)MATHODROUTING_BILL.QUALITYCHECK_BILL, QualityCheckID);
-            DataSet ds = ZIP.DecompressDS(results);
-            return ds;
+            return ZIP.DecompressDS(results);
         }
 
         /// <summary>
@@ -63,8 +62,7 @@ namespace Torvoza.Wms.Agent
 
             byte[] results = Service.GetWmsService().MathodRoutingFind((int)MATHODROUTING_BILL.QUALITYCHECK_BILL, byteFindCondition);
 
-            DataSet ds = ZIP.DecompressDS(results);
-            return ds;
+            return ZIP.DecompressDS(results);
         }
         /// <summary>
         /// 分页查找

@@ -43,8 +43,7 @@ namespace Torvoza.Wms.Agent
         {
             // The reply is decompressed with no null check.
             byte[] results = Service.GetWmsService().MathodRoutingGetPrintDataByID((int)MATHODROUTING_BILL.VERIFYSTORAGE_BILL, VerifyStorageID);
-            DataSet ds = ZIP.DecompressDS(results);
-            return ds;
+            return ZIP.DecompressDS(results);
         }
 
         /// <summary>
@@ -59,8 +58,7 @@ namespace Torvoza.Wms.Agent
 
             byte[] results = Service.GetWmsService().MathodRoutingFind((int)MATHODROUTING_BILL.VERIFYSTORAGE_BILL, byteFindCondition);
 
-            DataSet ds = ZIP.DecompressDS(results);
-            return ds;
+            return ZIP.DecompressDS(results);
         }
         /// <summary>
         /// 分页查找

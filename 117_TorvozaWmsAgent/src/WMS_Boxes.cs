@@ -34,8 +34,7 @@ namespace Torvoza.Wms.Agent
             byte[] result = Service.GetWmsService().BoxesSelectByID(boxNo, columnNames);
             // Box data is unpacked with DecompressBigData, not Decompress2DataSet, so the service
             // must pack this reply in the big-data format.
-            DataSet ds = Torvoza.Core.ZipService.DecompressBigData(result);
-            return ds;
+            return Torvoza.Core.ZipService.DecompressBigData(result);
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace Torvoza.Wms.Agent
          // The reply is not checked for null here, unlike the methods that use RegentZip further
          // down.
          byte[] bResult = Service.GetWmsService().WMS_PdStockSelectByID(pdStockID);
-         DataSet ds = ZipService.Decompress2DataSet(bResult);
-         return ds;
+         return ZipService.Decompress2DataSet(bResult);
       }
       /// <summary>
       /// 查询符合条件的盘点信息,返回一个表）

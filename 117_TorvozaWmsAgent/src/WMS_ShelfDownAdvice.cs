@@ -30,8 +30,7 @@ namespace Torvoza.Wms.Agent
       {
          byte[] bResult = Service.GetWmsService().WMS_ShelfDownAdviceSelectByID(shelfDownAdviceID);
          // The reply is not checked for null before it is decompressed.
-         DataSet ds = ZipService.Decompress2DataSet(bResult);
-         return ds;
+         return ZipService.Decompress2DataSet(bResult);
       }
       /// <summary>
       /// 查询符合条件的下架通知书信息,返回一个表）

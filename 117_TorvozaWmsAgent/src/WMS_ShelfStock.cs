@@ -19,8 +19,7 @@ namespace Torvoza.Wms.Agent
         {
             // The reply is decompressed without a null check.
             byte[] bResult = Service.GetWmsService().WMS_ShelfStockSelectByID(shelfID);
-            DataSet ds = ZipService.Decompress2DataSet(bResult);
-            return ds;
+            return ZipService.Decompress2DataSet(bResult);
         }
 
         //取得仓别，商品信息，货位的可用库存

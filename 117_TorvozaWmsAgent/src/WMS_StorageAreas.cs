@@ -162,8 +162,7 @@ namespace Torvoza.Wms.Agent
         public static DataSet SelectData(Guid goodsStorageAreasID)
         {
             byte[] data = Service.GetWmsService().WMS_StorageAreasSelectData(goodsStorageAreasID);
-            DataSet ds = ZipService.Decompress2DataSet(data);
-            return ds;
+            return ZipService.Decompress2DataSet(data);
         }
     }
 }
