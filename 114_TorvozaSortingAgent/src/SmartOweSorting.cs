@@ -16,29 +16,29 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SelectSortingData(string warehouse_no, DataSet dsCustomer, DataSet dsGoods, DataSet dsFindCondition, DataSet dsInformation)
         {
-            byte[] array = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                array = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer3 = null;
+            byte[] findConditionBuffer = null;
             if (dsFindCondition != null)
             {
-                buffer3 = ZIP.CompressDS(dsFindCondition);
+                findConditionBuffer = ZIP.CompressDS(dsFindCondition);
             }
-            byte[] buffer4 = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer4 = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
             // The call carries no sorting type; the overload below forwards one to the Ex variant
             // of this service method.
-            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingData(warehouse_no, array, buffer2, buffer3, buffer4);
+            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingData(warehouse_no, customerBuffer, goodsBuffer, findConditionBuffer, informationBuffer);
             // A null reply means no data and is passed on as null rather than decompressed, so
             // callers must check for null before reading tables.
             if (buffer == null)
@@ -53,27 +53,27 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SelectSortingData(string warehouse_no, DataSet dsCustomer, DataSet dsGoods, DataSet dsFindCondition, DataSet dsInformation, string type)
         {
-            byte[] array = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                array = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer3 = null;
+            byte[] findConditionBuffer = null;
             if (dsFindCondition != null)
             {
-                buffer3 = ZIP.CompressDS(dsFindCondition);
+                findConditionBuffer = ZIP.CompressDS(dsFindCondition);
             }
-            byte[] buffer4 = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer4 = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingDataEx(warehouse_no, array, buffer2, buffer3, buffer4, type);
+            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingDataEx(warehouse_no, customerBuffer, goodsBuffer, findConditionBuffer, informationBuffer, type);
             if (buffer == null)
             {
                 return null;
@@ -87,27 +87,27 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SelectSortingDataForCustomerHorizontal(string warehouse_no, DataSet dsCustomer, DataSet dsGoods, DataSet dsFindCondition, DataSet dsInformation)
         {
-            byte[] array = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                array = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer3 = null;
+            byte[] findConditionBuffer = null;
             if (dsFindCondition != null)
             {
-                buffer3 = ZIP.CompressDS(dsFindCondition);
+                findConditionBuffer = ZIP.CompressDS(dsFindCondition);
             }
-            byte[] buffer4 = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer4 = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingDataForCustomerHorizontal(warehouse_no, array, buffer2, buffer3, buffer4);
+            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingDataForCustomerHorizontal(warehouse_no, customerBuffer, goodsBuffer, findConditionBuffer, informationBuffer);
             if (buffer == null)
             {
                 return null;
@@ -120,27 +120,27 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SelectSortingDataForCustomerHorizontal(string warehouse_no, DataSet dsCustomer, DataSet dsGoods, DataSet dsFindCondition, DataSet dsInformation, string type)
         {
-            byte[] array = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                array = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer3 = null;
+            byte[] findConditionBuffer = null;
             if (dsFindCondition != null)
             {
-                buffer3 = ZIP.CompressDS(dsFindCondition);
+                findConditionBuffer = ZIP.CompressDS(dsFindCondition);
             }
-            byte[] buffer4 = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer4 = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingDataForCustomerHorizontalEx(warehouse_no, array, buffer2, buffer3, buffer4, type);
+            byte[] buffer = Service.GetService().SmartOweSortingSelectSortingDataForCustomerHorizontalEx(warehouse_no, customerBuffer, goodsBuffer, findConditionBuffer, informationBuffer, type);
             if (buffer == null)
             {
                 return null;
@@ -167,22 +167,22 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static string SaveForCustomerHorizontal(string warehouse_no, DateTime sortingDate, string type, DataSet dsCustomer, DataSet dsData, DataSet dsPrice, string userNo, string manual_id, string remark)
         {
-            byte[] buffer = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] dataBuffer = null;
             if (dsData != null)
             {
-                buffer2 = ZIP.CompressDS(dsData);
+                dataBuffer = ZIP.CompressDS(dsData);
             }
-            byte[] buffer3 = null;
+            byte[] priceBuffer = null;
             if (dsPrice != null)
             {
-                buffer3 = ZIP.CompressDS(dsPrice);
+                priceBuffer = ZIP.CompressDS(dsPrice);
             }
-            return Service.GetService().SmartOweSortingSaveForCustomerHorizontal(warehouse_no, sortingDate, type, buffer, buffer2, buffer3, userNo, manual_id, remark);
+            return Service.GetService().SmartOweSortingSaveForCustomerHorizontal(warehouse_no, sortingDate, type, customerBuffer, dataBuffer, priceBuffer, userNo, manual_id, remark);
         }
 
         public static DataSet SelectSmartSortingList(string userNo)
@@ -239,17 +239,17 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static string SaveSmartSortingForCustomerHorizontal(DataSet dsSmartSorting, DataSet dsCustomer)
         {
-            byte[] buffer = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] smartSortingBuffer = null;
             if (dsSmartSorting != null)
             {
-                buffer2 = ZIP.CompressDS(dsSmartSorting);
+                smartSortingBuffer = ZIP.CompressDS(dsSmartSorting);
             }
-            return Service.GetService().SmartOweSortingSaveSmartSortingForCustomerHorizontal(buffer2, buffer);
+            return Service.GetService().SmartOweSortingSaveSmartSortingForCustomerHorizontal(smartSortingBuffer, customerBuffer);
         }
 
         /// <summary>
@@ -257,22 +257,22 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet GetOweAndUsableStockData(string warehouse_no, DataSet dsCustomer, DataSet dsGoods, DataSet dsFindCondition)
         {
-            byte[] array = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                array = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer3 = null;
+            byte[] findConditionBuffer = null;
             if (dsFindCondition != null)
             {
-                buffer3 = ZIP.CompressDS(dsFindCondition);
+                findConditionBuffer = ZIP.CompressDS(dsFindCondition);
             }
-            byte[] buffer = Service.GetService().SmartOweSortingGetOweAndUsableStockData(warehouse_no, array, buffer2, buffer3);
+            byte[] buffer = Service.GetService().SmartOweSortingGetOweAndUsableStockData(warehouse_no, customerBuffer, goodsBuffer, findConditionBuffer);
             if (buffer == null)
             {
                 return null;

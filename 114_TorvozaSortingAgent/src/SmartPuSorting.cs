@@ -16,13 +16,13 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SelectSortingData(DataSet data, string type, bool isOut, string warehouse_no)
         {
-            byte[] buffer = ZIP.CompressDS(data);
-            byte[] buffer2 = Service.GetService().SmartPuSortingSelectSortingData(buffer, type, isOut, warehouse_no);
-            if (buffer2 == null)
+            byte[] dataBuffer = ZIP.CompressDS(data);
+            byte[] buffer = Service.GetService().SmartPuSortingSelectSortingData(dataBuffer, type, isOut, warehouse_no);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -30,13 +30,13 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SelectSortingDataForCustomerHorizontal(string warehouse_no, DataSet data, bool isFilterEmptyStock)
         {
-            byte[] buffer = ZIP.CompressDS(data);
-            byte[] buffer2 = Service.GetService().SmartPuSortingSelectSortingDataForCustomerHorizontal(warehouse_no, buffer, isFilterEmptyStock);
-            if (buffer2 == null)
+            byte[] dataBuffer = ZIP.CompressDS(data);
+            byte[] buffer = Service.GetService().SmartPuSortingSelectSortingDataForCustomerHorizontal(warehouse_no, dataBuffer, isFilterEmptyStock);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -45,24 +45,24 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet GetGoodsInformationBatchForCustomer(string warehouse_no, DataSet data)
         {
-            byte[] buffer = ZIP.CompressDS(data);
-            byte[] data2 = Service.GetService().SmartPuSortingGetGoodsInformationBatchForCustomer(warehouse_no, buffer);
-            if (data2 == null)
+            byte[] dataBuffer = ZIP.CompressDS(data);
+            byte[] buffer = Service.GetService().SmartPuSortingGetGoodsInformationBatchForCustomer(warehouse_no, dataBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZipService.DecompressBigData(data2);
+            return ZipService.DecompressBigData(buffer);
         }
 
         public static DataSet GetGoodsInformationBatchForCustomerHorizontal(DataSet data, string type)
         {
-            byte[] buffer = ZIP.CompressDS(data);
-            byte[] buffer2 = Service.GetService().SmartPuSortingGetGoodsInformationBatchForCustomerHorizontal(buffer, type);
-            if (buffer2 == null)
+            byte[] dataBuffer = ZIP.CompressDS(data);
+            byte[] buffer = Service.GetService().SmartPuSortingGetGoodsInformationBatchForCustomerHorizontal(dataBuffer, type);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -71,17 +71,17 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet Save(string warehouse_no, DateTime sortingDate, string type, DataSet dsData, string userNo, string manual_id, string remark)
         {
-            byte[] buffer = null;
+            byte[] dataBuffer = null;
             if (dsData != null)
             {
-                buffer = ZIP.CompressDS(dsData);
+                dataBuffer = ZIP.CompressDS(dsData);
             }
-            byte[] buffer2 = Service.GetService().SmartPuSortingSave(warehouse_no, sortingDate, type, buffer, userNo, manual_id, remark);
-            if (buffer2 == null)
+            byte[] buffer = Service.GetService().SmartPuSortingSave(warehouse_no, sortingDate, type, dataBuffer, userNo, manual_id, remark);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -90,27 +90,27 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet SaveForCustomerHorizontal(string warehouse_no, DateTime sortingDate, string type, DataSet dsCustomer, DataSet dsData, DataSet dsPrice, string userNo, string manual_id, string remark)
         {
-            byte[] buffer = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] dataBuffer = null;
             if (dsData != null)
             {
-                buffer2 = ZIP.CompressDS(dsData);
+                dataBuffer = ZIP.CompressDS(dsData);
             }
-            byte[] buffer3 = null;
+            byte[] priceBuffer = null;
             if (dsPrice != null)
             {
-                buffer3 = ZIP.CompressDS(dsPrice);
+                priceBuffer = ZIP.CompressDS(dsPrice);
             }
-            byte[] buffer4 = Service.GetService().SmartPuSortingSaveForCustomerHorizontal(warehouse_no, sortingDate, type, buffer, buffer2, buffer3, userNo, manual_id, remark);
-            if (buffer4 == null)
+            byte[] buffer = Service.GetService().SmartPuSortingSaveForCustomerHorizontal(warehouse_no, sortingDate, type, customerBuffer, dataBuffer, priceBuffer, userNo, manual_id, remark);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer4);
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet SelectSmartSortingList(string userNo)
@@ -159,17 +159,17 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static string SaveSmartSortingForCustomerHorizontal(DataSet dsSmartSorting, DataSet dsCustomer)
         {
-            byte[] buffer = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = null;
+            byte[] smartSortingBuffer = null;
             if (dsSmartSorting != null)
             {
-                buffer2 = ZIP.CompressDS(dsSmartSorting);
+                smartSortingBuffer = ZIP.CompressDS(dsSmartSorting);
             }
-            return Service.GetService().SmartPuSortingSaveSmartSortingForCustomerHorizontal(buffer2, buffer);
+            return Service.GetService().SmartPuSortingSaveSmartSortingForCustomerHorizontal(smartSortingBuffer, customerBuffer);
         }
     }
 }

@@ -14,17 +14,17 @@ namespace Torvoza.Sorting.Agent
     {
         public static DataSet FindOrders(DataSet dsCondition)
         {
-            byte[] buffer = null;
+            byte[] conditionBuffer = null;
             if (dsCondition != null)
             {
-                buffer = ZIP.CompressDS(dsCondition);
+                conditionBuffer = ZIP.CompressDS(dsCondition);
             }
-            byte[] buffer2 = Service.GetService().SmartSortingFindOrders(buffer);
-            if (buffer2 == null)
+            byte[] buffer = Service.GetService().SmartSortingFindOrders(conditionBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -33,17 +33,17 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet GetCreditInformationByBatch(DataSet dsCustomer)
         {
-            byte[] buffer = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = Service.GetService().SmartSortingGetCreditInformationByBatch(buffer);
-            if (buffer2 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetCreditInformationByBatch(customerBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet GetCreditInformation(string customer_id)
@@ -62,17 +62,17 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet GetGoodsInformationForCustomer(DataSet dsInformation, string orderId, string warehouse_no, string customer_id, string goods_No, string colorId, string goodsLong)
         {
-            byte[] buffer = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer2 = Service.GetService().SmartSortingGetGoodsInformationForCustomer(buffer, orderId, warehouse_no, customer_id, goods_No, colorId, goodsLong);
-            if (buffer2 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetGoodsInformationForCustomer(informationBuffer, orderId, warehouse_no, customer_id, goods_No, colorId, goodsLong);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -86,29 +86,29 @@ namespace Torvoza.Sorting.Agent
 
         public static DataSet GetGoodsInformationBatchForCustomer(string warehouse_no, DataSet dsInformation, DataSet dsDetailData, string registerKey, DataSet dsFilter)
         {
-            byte[] buffer = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer2 = null;
+            byte[] detailDataBuffer = null;
             if (dsDetailData != null)
             {
-                buffer2 = ZIP.CompressDS(dsDetailData);
+                detailDataBuffer = ZIP.CompressDS(dsDetailData);
             }
-            byte[] buffer3 = null;
+            byte[] filterBuffer = null;
             if (dsFilter != null)
             {
-                buffer3 = ZIP.CompressDS(dsFilter);
+                filterBuffer = ZIP.CompressDS(dsFilter);
             }
             // Every overload ends up at the service method with the 2 suffix, and the filter
             // buffer is null unless one was given.
-            byte[] buffer4 = Service.GetService().SmartSortingGetGoodsInformationBatchForCustomer2(warehouse_no, buffer, buffer2, registerKey, buffer3);
-            if (buffer4 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetGoodsInformationBatchForCustomer2(warehouse_no, informationBuffer, detailDataBuffer, registerKey, filterBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer4);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -121,17 +121,17 @@ namespace Torvoza.Sorting.Agent
 
         public static DataSet SelectSortingData(string warehouse_no, DataSet dsOrders, DataSet dsGoods)
         {
-            byte[] array = null;
+            byte[] ordersBuffer = null;
             if (dsOrders != null)
             {
-                array = ZIP.CompressDS(dsOrders);
+                ordersBuffer = ZIP.CompressDS(dsOrders);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer = Service.GetService().SmartSortingSelectSortingData(warehouse_no, array, buffer2);
+            byte[] buffer = Service.GetService().SmartSortingSelectSortingData(warehouse_no, ordersBuffer, goodsBuffer);
             if (buffer == null)
             {
                 return null;
@@ -151,47 +151,47 @@ namespace Torvoza.Sorting.Agent
 
         public static DataSet GetGoodsInformationForCustomerHorizontal(DataSet dsInformation, DataSet dsCustomer, string goods_No, string colorId, string goodsLong, string size)
         {
-            byte[] buffer = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer2 = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer2 = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer3 = Service.GetService().SmartSortingGetGoodsInformationForCustomerHorizontal(buffer, buffer2, goods_No, colorId, goodsLong, size);
-            if (buffer3 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetGoodsInformationForCustomerHorizontal(informationBuffer, customerBuffer, goods_No, colorId, goodsLong, size);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer3);
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet GetGoodsInformationBatchForCustomerHorizontal(DataSet dsInformation, DataSet dsOrder, DataSet dsDetailData)
         {
-            byte[] buffer = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer2 = null;
+            byte[] orderBuffer = null;
             if (dsOrder != null)
             {
-                buffer2 = ZIP.CompressDS(dsOrder);
+                orderBuffer = ZIP.CompressDS(dsOrder);
             }
-            byte[] buffer3 = null;
+            byte[] detailDataBuffer = null;
             if (dsDetailData != null)
             {
-                buffer3 = ZIP.CompressDS(dsDetailData);
+                detailDataBuffer = ZIP.CompressDS(dsDetailData);
             }
-            byte[] buffer4 = Service.GetService().SmartSortingGetGoodsInformationBatchForCustomerHorizontal(buffer, buffer2, buffer3);
-            if (buffer4 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetGoodsInformationBatchForCustomerHorizontal(informationBuffer, orderBuffer, detailDataBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer4);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -200,47 +200,47 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static DataSet GetGoodsInformationBatchForCustomerHorizontal(DataSet dsInformation, DataSet dsOrder, DataSet dsDetailData, DataSet dsFilter)
         {
-            byte[] buffer = null;
+            byte[] informationBuffer = null;
             if (dsInformation != null)
             {
-                buffer = ZIP.CompressDS(dsInformation);
+                informationBuffer = ZIP.CompressDS(dsInformation);
             }
-            byte[] buffer2 = null;
+            byte[] orderBuffer = null;
             if (dsOrder != null)
             {
-                buffer2 = ZIP.CompressDS(dsOrder);
+                orderBuffer = ZIP.CompressDS(dsOrder);
             }
-            byte[] buffer3 = null;
+            byte[] detailDataBuffer = null;
             if (dsDetailData != null)
             {
-                buffer3 = ZIP.CompressDS(dsDetailData);
+                detailDataBuffer = ZIP.CompressDS(dsDetailData);
             }
-            byte[] buffer4 = null;
+            byte[] filterBuffer = null;
             if (dsFilter != null)
             {
-                buffer4 = ZIP.CompressDS(dsFilter);
+                filterBuffer = ZIP.CompressDS(dsFilter);
             }
-            byte[] buffer5 = Service.GetService().SmartSortingGetGoodsInformationBatchForCustomerHorizontal2(buffer, buffer2, buffer3, buffer4);
-            if (buffer5 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetGoodsInformationBatchForCustomerHorizontal2(informationBuffer, orderBuffer, detailDataBuffer, filterBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer5);
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet SelectSortingDataForCustomerHorizontal(string warehouse_no, DataSet dsOrders, DataSet dsGoods, string registerKey)
         {
-            byte[] array = null;
+            byte[] ordersBuffer = null;
             if (dsOrders != null)
             {
-                array = ZIP.CompressDS(dsOrders);
+                ordersBuffer = ZIP.CompressDS(dsOrders);
             }
-            byte[] buffer2 = null;
+            byte[] goodsBuffer = null;
             if (dsGoods != null)
             {
-                buffer2 = ZIP.CompressDS(dsGoods);
+                goodsBuffer = ZIP.CompressDS(dsGoods);
             }
-            byte[] buffer = Service.GetService().SmartSortingSelectSortingDataForCustomerHorizontal(warehouse_no, array, buffer2, registerKey);
+            byte[] buffer = Service.GetService().SmartSortingSelectSortingDataForCustomerHorizontal(warehouse_no, ordersBuffer, goodsBuffer, registerKey);
             if (buffer == null)
             {
                 return null;
@@ -258,32 +258,32 @@ namespace Torvoza.Sorting.Agent
 
         public static DataSet GetCreditInformationForMultipleCustomer(DataSet dsCustomer)
         {
-            byte[] buffer = null;
+            byte[] customerBuffer = null;
             if (dsCustomer != null)
             {
-                buffer = ZIP.CompressDS(dsCustomer);
+                customerBuffer = ZIP.CompressDS(dsCustomer);
             }
-            byte[] buffer2 = Service.GetService().SmartSortingGetCreditInformationForMultipleCustomer(buffer);
-            if (buffer2 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetCreditInformationForMultipleCustomer(customerBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet GetCreditInformationForMultipleOrders(DataSet dsOrders)
         {
-            byte[] buffer = null;
+            byte[] ordersBuffer = null;
             if (dsOrders != null)
             {
-                buffer = ZIP.CompressDS(dsOrders);
+                ordersBuffer = ZIP.CompressDS(dsOrders);
             }
-            byte[] buffer2 = Service.GetService().SmartSortingGetCreditInformationForMultipleOrders(buffer);
-            if (buffer2 == null)
+            byte[] buffer = Service.GetService().SmartSortingGetCreditInformationForMultipleOrders(ordersBuffer);
+            if (buffer == null)
             {
                 return null;
             }
-            return ZIP.DecompressDS(buffer2);
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -302,17 +302,17 @@ namespace Torvoza.Sorting.Agent
 
         public static string SaveForCustomerHorizontal(string warehouse_no, DateTime sortingDate, DataSet dsOrders, DataSet dsData, string userNo, string manual_id, string remark)
         {
-            byte[] buffer = null;
+            byte[] ordersBuffer = null;
             if (dsOrders != null)
             {
-                buffer = ZIP.CompressDS(dsOrders);
+                ordersBuffer = ZIP.CompressDS(dsOrders);
             }
-            byte[] buffer2 = null;
+            byte[] dataBuffer = null;
             if (dsData != null)
             {
-                buffer2 = ZIP.CompressDS(dsData);
+                dataBuffer = ZIP.CompressDS(dsData);
             }
-            return Service.GetService().SmartSortingSaveForCustomerHorizontal(warehouse_no, sortingDate, buffer, buffer2, userNo, manual_id, remark);
+            return Service.GetService().SmartSortingSaveForCustomerHorizontal(warehouse_no, sortingDate, ordersBuffer, dataBuffer, userNo, manual_id, remark);
         }
 
         public static DataSet SelectSmartSortingList(string userNo)
@@ -361,17 +361,17 @@ namespace Torvoza.Sorting.Agent
         /// </summary>
         public static string SaveSmartSortingForCustomerHorizontal(DataSet dsSmartSorting, DataSet dsOrders)
         {
-            byte[] buffer = null;
+            byte[] ordersBuffer = null;
             if (dsOrders != null)
             {
-                buffer = ZIP.CompressDS(dsOrders);
+                ordersBuffer = ZIP.CompressDS(dsOrders);
             }
-            byte[] buffer2 = null;
+            byte[] smartSortingBuffer = null;
             if (dsSmartSorting != null)
             {
-                buffer2 = ZIP.CompressDS(dsSmartSorting);
+                smartSortingBuffer = ZIP.CompressDS(dsSmartSorting);
             }
-            return Service.GetService().SmartSortingSaveSmartSortingForCustomerHorizontal(buffer2, buffer);
+            return Service.GetService().SmartSortingSaveSmartSortingForCustomerHorizontal(smartSortingBuffer, ordersBuffer);
         }
 
         /// <summary>
