@@ -43,9 +43,9 @@ namespace Torvoza.Sorting.Agent
 
             // Customers come before goods here, while the method's own parameters list customers
             // first but are compressed goods first; the order only matters in this call.
-            byte[] ds = Service.GetService().ScalarSmartOweSortingSelectSortingData(warehouse_no, customerBuffer, goodsBuffer, findBuffer, informationBuffer, AssignScalarID, Mode);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartOweSortingSelectSortingData(warehouse_no, customerBuffer, goodsBuffer, findBuffer, informationBuffer, AssignScalarID, Mode);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet SelectSortingDataForCustomerHorizontal(string warehouse_no, DataSet dsCustomer, DataSet dsGoods, DataSet dsFindCondition, DataSet dsInformation, string AssignScalarID, string Mode)
@@ -67,9 +67,9 @@ namespace Torvoza.Sorting.Agent
             if (dsFindCondition != null)
                 findBuffer = ZIP.CompressDS(dsFindCondition);
 
-            byte[] ds = Service.GetService().ScalarSmartOweSortingSelectSortingDataForCustomerHorizontal(warehouse_no, customerBuffer, goodsBuffer, findBuffer, informationBuffer, AssignScalarID, Mode);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartOweSortingSelectSortingDataForCustomerHorizontal(warehouse_no, customerBuffer, goodsBuffer, findBuffer, informationBuffer, AssignScalarID, Mode);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>

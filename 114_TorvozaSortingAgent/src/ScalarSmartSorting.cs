@@ -27,9 +27,9 @@ namespace Torvoza.Sorting.Agent
             if (dsGoods != null)
                 goodsBuffer = ZIP.CompressDS(dsGoods);
 
-            byte[] ds = Service.GetService().ScalarSmartSortingSelectSortingData(ordersBuffer, goodsBuffer);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartSortingSelectSortingData(ordersBuffer, goodsBuffer);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
 
@@ -54,9 +54,9 @@ namespace Torvoza.Sorting.Agent
 
             // Mode is passed unchanged; per the parameter note, A is automatic and B is manual
             // customer sorting.
-            byte[] ds = Service.GetService().ScalarSmartSortingSelectSortingDataForCustomerHorizontal(warehouse_no, ordersBuffer, goodsBuffer, AssignScalarID, Mode);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartSortingSelectSortingDataForCustomerHorizontal(warehouse_no, ordersBuffer, goodsBuffer, AssignScalarID, Mode);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -76,9 +76,9 @@ namespace Torvoza.Sorting.Agent
             byte[] detailBuffer = null;
             if (dsDetailData != null)
                 detailBuffer = ZIP.CompressDS(dsDetailData);
-            byte[] ds = Service.GetService().ScalarSmartSortingGetGoodsInformationBatchForCustomer(warehouse_no, informationBuffer, detailBuffer, AssignScalarID, Mode);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartSortingGetGoodsInformationBatchForCustomer(warehouse_no, informationBuffer, detailBuffer, AssignScalarID, Mode);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace Torvoza.Sorting.Agent
             byte[] detailBuffer = null;
             if (dsDetailData != null)
                 detailBuffer = ZIP.CompressDS(dsDetailData);
-            byte[] ds = Service.GetService().ScalarSmartSortingGetGoodsInformationBatchForCustomer2(warehouse_no, informationBuffer, detailBuffer, AssignScalarID, Mode, registerKey);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartSortingGetGoodsInformationBatchForCustomer2(warehouse_no, informationBuffer, detailBuffer, AssignScalarID, Mode, registerKey);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -116,9 +116,9 @@ namespace Torvoza.Sorting.Agent
             if (dsDetailData != null)
                 detailBuffer = ZIP.CompressDS(dsDetailData);
 
-            byte[] ds = Service.GetService().ScalarSmartSortingGetGoodsInformationBatchForCustomerHorizontal(informationBuffer, orderBuffer, detailBuffer, warehouse_no, AssignScalarID, Mode);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+            byte[] buffer = Service.GetService().ScalarSmartSortingGetGoodsInformationBatchForCustomerHorizontal(informationBuffer, orderBuffer, detailBuffer, warehouse_no, AssignScalarID, Mode);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>
@@ -168,12 +168,12 @@ namespace Torvoza.Sorting.Agent
         /// <returns></returns>
         public static DataSet FindOrders(DataSet dsCondition)
         {
-            byte[] buffer = null;
+            byte[] conditionBuffer = null;
             if (dsCondition != null)
-                buffer = ZIP.CompressDS(dsCondition);
-            byte[] ds = Service.GetService().ScalarSmartSortingFindOrders(buffer);
-            if (ds == null) return null;
-            return ZIP.DecompressDS(ds);
+                conditionBuffer = ZIP.CompressDS(dsCondition);
+            byte[] buffer = Service.GetService().ScalarSmartSortingFindOrders(conditionBuffer);
+            if (buffer == null) return null;
+            return ZIP.DecompressDS(buffer);
         }
     }
 }
