@@ -335,25 +335,25 @@ namespace Torvoza.Pos
         public DataTable GetSelectedList(DataTable dtSPromo, ref string promoIdList)
         {
             promoIdList = "";
-            string str = "";
-            string str2 = "";
+            string promoID = "";
+            string promoType = "";
             dtSPromo.AcceptChanges();
-            DataView view = new DataView(dtSPromo) {
+            DataView selectedView = new DataView(dtSPromo) {
                 RowFilter = "IsSelect=1"
             };
-            foreach (DataRowView view2 in view)
+            foreach (DataRowView rowView in selectedView)
             {
-                DataRow row = view2.Row;
-                str = GenericObject.ConvertToString(row["SPromoID"]);
-                str2 = GenericObject.ConvertToString(row["SPromoType"]);
+                DataRow row = rowView.Row;
+                promoID = GenericObject.ConvertToString(row["SPromoID"]);
+                promoType = GenericObject.ConvertToString(row["SPromoType"]);
                 if (promoIdList == "")
                 {
-                    promoIdList = str2 + "：" + str;
+                    promoIdList = promoType + "：" + promoID;
                     continue;
                 }
-                promoIdList = promoIdList + "," + str2 + "：" + str;
+                promoIdList = promoIdList + "," + promoType + "：" + promoID;
             }
-            return view.ToTable();
+            return selectedView.ToTable();
         }
 
         /// <summary>
@@ -363,55 +363,55 @@ namespace Torvoza.Pos
         /// </summary>
         public DataSet ExcuteSPromo(DataTable dtPromoList, DataTable dtSource, string vip, ref decimal discountAmount)
         {
-            string customerValue = this._WsRegentGeneric.GetOptions("PosDiscountNum");
+            string discountDigit = this._WsRegentGeneric.GetOptions("PosDiscountNum");
             string discountPriceOptions = this.GetDiscountPriceOptions();
             if (!dtSource.Columns.Contains("CurrentShopID"))
             {
                 dtSource.Columns.Add("CurrentShopID", typeof(string));
             }
-            foreach (DataRow row2 in dtSource.Rows)
+            foreach (DataRow row in dtSource.Rows)
             {
-                row2["CurrentShopID"] = GlobalRegent.GlobalRegentObject.ShopID.Trim();
+                row["CurrentShopID"] = GlobalRegent.GlobalRegentObject.ShopID.Trim();
             }
-            DataSet set = Torvoza.Fgs.Agent.SPromoEx.Exec(dtPromoList, dtSource, vip, GenericObject.ConvertToInt(customerValue), GenericObject.ConvertToInt(discountPriceOptions), ref discountAmount);
+            DataSet dsResult = Torvoza.Fgs.Agent.SPromoEx.Exec(dtPromoList, dtSource, vip, GenericObject.ConvertToInt(discountDigit), GenericObject.ConvertToInt(discountPriceOptions), ref discountAmount);
             if (dtSource.Columns.Contains("CurrentShopID"))
             {
                 dtSource.Columns.Remove("CurrentShopID");
             }
-            set.Tables["Detail"].Columns.Remove("CurrentShopID");
-            foreach (DataRow row3 in set.Tables["Detail"].Rows)
+            dsResult.Tables["Detail"].Columns.Remove("CurrentShopID");
+            foreach (DataRow detailRow in dsResult.Tables["Detail"].Rows)
             {
                 // Rewrites a comma-separated promo id list as "id,source" pairs joined by
                 // semicolons. For example, "P1,P2", where only P1 is in dtPromoList with source S,
                 // becomes "P1,S;P2,".
-                string str3 = GenericObject.ConvertToString(row3["SPromoInfo"]);
-                if (!string.IsNullOrEmpty(str3))
+                string promoInfo = GenericObject.ConvertToString(detailRow["SPromoInfo"]);
+                if (!string.IsNullOrEmpty(promoInfo))
                 {
                     char[] separator = new char[] { ',' };
-                    string[] strArray = str3.Split(separator);
-                    int num2 = 0;
-                    string str4 = "";
-                    string str5 = "";
-                    foreach (string str6 in strArray)
+                    string[] promoIDs = promoInfo.Split(separator);
+                    int index = 0;
+                    string newPromoInfo = "";
+                    string source = "";
+                    foreach (string promoID in promoIDs)
                     {
-                        if (!string.IsNullOrEmpty(str4))
+                        if (!string.IsNullOrEmpty(newPromoInfo))
                         {
-                            str4 = str4 + ";";
+                            newPromoInfo = newPromoInfo + ";";
                         }
-                        str5 = "";
+                        source = "";
                         // Single quotes are doubled so an id cannot break the filter expression.
-                        DataRow dataRowByDataTableSelect = GenericObject.GetDataRowByDataTableSelect(dtPromoList, $"SpromoID = '{str6.Replace("'", "''")}'");
+                        DataRow dataRowByDataTableSelect = GenericObject.GetDataRowByDataTableSelect(dtPromoList, $"SpromoID = '{promoID.Replace("'", "''")}'");
                         if (dataRowByDataTableSelect != null)
                         {
-                            str5 = GenericObject.ConvertToString(dataRowByDataTableSelect["Source"]);
+                            source = GenericObject.ConvertToString(dataRowByDataTableSelect["Source"]);
                         }
-                        str4 = str4 + $"{str6},{str5}";
-                        num2++;
+                        newPromoInfo = newPromoInfo + $"{promoID},{source}";
+                        index++;
                     }
-                    row3["SPromoInfo"] = str4;
+                    detailRow["SPromoInfo"] = newPromoInfo;
                 }
             }
-            return set;
+            return dsResult;
         }
 
         public string GetDiscountPriceOptions()

@@ -97,8 +97,8 @@ namespace Torvoza.Pos
             this.gvSales.Columns["GoodsDesc"].OptionsColumn.AllowEdit = false;
             this.gvSales.Columns["UnitPrice"].OptionsColumn.AllowEdit = false;
             // RetailPrice is editable when either the shop option or the POS setting allows it.
-            bool flag = this._WsRegentGeneric.GetOptions("AllowEditRetailPrice") == "1" || Regent.Common.Utility.IsPosAllowModifyRetailPrice();
-            this.gvSales.Columns["RetailPrice"].OptionsColumn.AllowEdit = flag;
+            bool isAllowEditRetailPrice = this._WsRegentGeneric.GetOptions("AllowEditRetailPrice") == "1" || Regent.Common.Utility.IsPosAllowModifyRetailPrice();
+            this.gvSales.Columns["RetailPrice"].OptionsColumn.AllowEdit = isAllowEditRetailPrice;
             // Quantity is editable only when the SposMergeSameGoods option converts to true.
             this.gvSales.Columns["Quantity"].OptionsColumn.AllowEdit = Torvoza.Core.ConvertService.ConvertToBool(Torvoza.Eip.CacheManager.GetOption("SposMergeSameGoods"));
             this.gvSales.Columns["SaleTypeID"].OptionsColumn.AllowEdit = false;
@@ -138,16 +138,16 @@ namespace Torvoza.Pos
             {
                 this.gvSales.Columns.ColumnByFieldName("Amount").OptionsColumn.AllowEdit = false;
             }
-            bool flag2 = this._WsRegentGeneric.GetOptions("PosShowBalancePrice").Trim() == "1";
+            bool isShowBalancePrice = this._WsRegentGeneric.GetOptions("PosShowBalancePrice").Trim() == "1";
             DevExpress.XtraGrid.Columns.GridColumn gridColumn2 = this.gvSales.Columns.ColumnByFieldName("BalancePrice");
             // This can only hide the column, never show it. With PosShowBalancePrice on, the
             // column keeps the visibility from the layout. The same rule applies to
             // MarketPlaceDiscount below.
-            gridColumn2.Visible = (gridColumn2.Visible && flag2);
-            gridColumn2.OptionsColumn.ShowInCustomizationForm = flag2;
+            gridColumn2.Visible = (gridColumn2.Visible && isShowBalancePrice);
+            gridColumn2.OptionsColumn.ShowInCustomizationForm = isShowBalancePrice;
             gridColumn2 = this.gvSales.Columns.ColumnByFieldName("MarketPlaceDiscount");
-            gridColumn2.Visible = (gridColumn2.Visible && flag2);
-            gridColumn2.OptionsColumn.ShowInCustomizationForm = flag2;
+            gridColumn2.Visible = (gridColumn2.Visible && isShowBalancePrice);
+            gridColumn2.OptionsColumn.ShowInCustomizationForm = isShowBalancePrice;
             this.gvSales.Columns["UnitPrice"].Visible = (Regent.Generic.GlobalRegent.GlobalRegentObject.RightListObject.IsHaveModuleRight("ShowDpPrice")
                                  && !(this._WsRegentGeneric.GetOptions("NotShowDpPrice").Trim() == "1"));
             this.gvSales.Columns["UnitPrice"].OptionsColumn.ShowInCustomizationForm = (Regent.Generic.GlobalRegent.GlobalRegentObject.RightListObject.IsHaveModuleRight("ShowDpPrice")
