@@ -981,8 +981,7 @@ namespace Torvoza.Pos
         }
         private DataTable GetScBackstoreApplyList(string shopID)
         {
-            DataTable retData = Fgs.Agent.ScBackstoreApply.GetScBackstoreApplyList(shopID).Tables[0];
-            return retData;
+            return Fgs.Agent.ScBackstoreApply.GetScBackstoreApplyList(shopID).Tables[0];
         }
 
         private void GetDataFromScBackstoreApply(string scBackstoreApplyID)

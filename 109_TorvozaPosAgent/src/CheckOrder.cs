@@ -45,8 +45,7 @@ namespace Torvoza.Pos.Agent
         public static DataSet SelectByID(string checkOrderID)
         {
             Byte[] bRes = Service.GetService().CheckOrderSelectByID(checkOrderID);
-            DataSet ds = ZIP.DecompressDS(bRes);
-            return ds;
+            return ZIP.DecompressDS(bRes);
         }
         /// <summary>
         /// Reads Tables[0] without any checks, so an empty or null result throws here.

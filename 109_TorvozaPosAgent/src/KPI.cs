@@ -38,8 +38,7 @@ namespace Torvoza.Pos.Agent
         {
             Byte[] bCondition = ZipService.CompressFromDataSet(filter);
             Byte[] bRes = Service.GetService().KPIGetData(module, bCondition);
-            DataSet ds = ZIP.DecompressDS(bRes);
-            return ds;
+            return ZIP.DecompressDS(bRes);
         }
 
         /// <summary>

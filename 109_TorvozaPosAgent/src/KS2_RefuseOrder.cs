@@ -113,8 +113,7 @@ namespace Torvoza.Pos.Agent
         public static int Save(DataSet ds, string userNo)
         {
             Byte[] bData = ZipService.CompressFromDataSet(ds);
-            int state = Service.GetService().KS2_RefuseOrderSave(bData, userNo);
-            return state;
+            return Service.GetService().KS2_RefuseOrderSave(bData, userNo);
         }
 
         /// <summary>
@@ -122,8 +121,7 @@ namespace Torvoza.Pos.Agent
         /// </summary>
         public static string SendOrdersToOMS(string RetailOrderID)
         {
-            string result = Service.GetService().KS2_RefuseOrderSendOrdersToOMS(RetailOrderID);
-            return result;
+            return Service.GetService().KS2_RefuseOrderSendOrdersToOMS(RetailOrderID);
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace Torvoza.Pos.Agent
             // The condition set is always compressed, even when it is null. The reply is
             // decompressed as-is, with no null check on the returned buffer.
             byte[] buffer1 = Service.GetService().RenoticeDirectionFind(buffer);
-            DataSet dsRet = RegentZip.ZIP.DecompressDS(buffer1);
-            return dsRet;
+            return RegentZip.ZIP.DecompressDS(buffer1);
         }
         /// <summary>
         /// 保存卖场通知单
@@ -45,8 +44,7 @@ namespace Torvoza.Pos.Agent
             byte[] buffer2 = RegentZip.ZIP.CompressDS(dsCustomer);
             // The remaining flags and strings are passed through unchanged. The boolean result is
             // the service's own answer, not a local check.
-            bool result = Service.GetService().RenoticeDirectionSave(buffer, buffer2, isPosted, WarehouseNo, Manual_ID, PriceType, userno, Remark, Begin);
-            return result;
+            return Service.GetService().RenoticeDirectionSave(buffer, buffer2, isPosted, WarehouseNo, Manual_ID, PriceType, userno, Remark, Begin);
         }
     }
 }

@@ -107,8 +107,7 @@ namespace Torvoza.Pos.Agent
         {
             // Returns the print data set from the routed call unchanged.
             byte[] buf = Service.GetService().MathodRoutingGetPrintDataByID(50, puReceiptID);
-            DataSet ret = RegentZip.ZIP.DecompressDS(buf);
-            return ret;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
     }
 }

@@ -95,8 +95,7 @@ namespace Torvoza.Pos.Agent
         public static DataSet GetPrintDataByID(string puReceiptID)
         {
             byte[] bytesRevert = Service.GetService().MathodRoutingGetPrintDataByID(53, puReceiptID);
-            DataSet ds = ZIP.DecompressDS(bytesRevert);
-            return ds;
+            return ZIP.DecompressDS(bytesRevert);
         }
         #endregion
         /// <summary>

@@ -79,8 +79,7 @@ namespace Torvoza.Pos.Agent
         public static DataSet GetPrintDataByID(string shopTinID)
         {
             byte[] bytesRevert = Service.GetService().MathodRoutingGetPrintDataByID(59, shopTinID);
-            DataSet ds = ZIP.DecompressDS(bytesRevert);
-            return ds;
+            return ZIP.DecompressDS(bytesRevert);
         }
         #endregion
         #region GetPrintSizeVerticalDataByID
@@ -89,8 +88,7 @@ namespace Torvoza.Pos.Agent
             // Size-vertical print layout comes from a dedicated service method rather than the
             // routed print call.
             byte[] bytesRevert = Service.GetService().ShopLoadInGetPrintSizeVerticalDataByID(shopTinID);
-            DataSet ds = ZIP.DecompressDS(bytesRevert);
-            return ds;
+            return ZIP.DecompressDS(bytesRevert);
         }
         #endregion
         #region JiZhang

@@ -77,8 +77,7 @@ namespace Torvoza.Pos.Agent
         public static DataSet GetPrintDataByID(string shopTinID)
         {
             byte[] bytesRevert = Service.GetService().MathodRoutingGetPrintDataByID(54, shopTinID);
-            DataSet ds = ZIP.DecompressDS(bytesRevert);
-            return ds;
+            return ZIP.DecompressDS(bytesRevert);
         }
         #endregion
         #region GetPrintSizeVerticalDataByID
@@ -87,8 +86,7 @@ namespace Torvoza.Pos.Agent
             // Size-vertical print data comes from a dedicated method rather than the routed print
             // call.
             byte[] bytesRevert = Service.GetService().ShopReceiveGetPrintSizeVerticalDataByID(shopTinID);
-            DataSet ds = ZIP.DecompressDS(bytesRevert);
-            return ds;
+            return ZIP.DecompressDS(bytesRevert);
         }
         #endregion
         #region DeliveryIDIsBeQuoted

@@ -77,8 +77,7 @@ namespace Torvoza.Pos.Agent
         public static DataSet GetPrintDataByID(string puReceiptID)
         {
             byte[] bytesRevert = Service.GetService().MathodRoutingGetPrintDataByID(51, puReceiptID);
-            DataSet ds = ZIP.DecompressDS(bytesRevert);
-            return ds;
+            return ZIP.DecompressDS(bytesRevert);
         }
         #endregion
         /// <summary>

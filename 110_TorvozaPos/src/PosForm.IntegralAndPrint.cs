@@ -54,8 +54,7 @@ namespace Torvoza.Pos
         {
             // Payment shares come from the original sale, so the refund is split the same way that
             // sale was paid.
-            DataSet dsTemp = Torvoza.Fgs.Agent.Check.GetCheckPayByGoodsDetail(returnCheckID, dsGooDetail);
-            return dsTemp;
+            return Torvoza.Fgs.Agent.Check.GetCheckPayByGoodsDetail(returnCheckID, dsGooDetail);
         }
 
         //检查渠道连接的全渠道渠道

@@ -398,8 +398,7 @@ namespace Torvoza.Report.Core
             // to overwrite the same scheme.
             currentSchemeID = reportSchemeTable.AsEnumerable().Where(r => r.Field<string>("SchemeName") == currentSchemeName).Select(r => r.Field<Guid>("SchemeID")).FirstOrDefault().ToString();
 
-            var resultSet = ReportScheme.SelectSchemeFieldBySchemeID(currentSchemeID);
-            return resultSet;
+            return ReportScheme.SelectSchemeFieldBySchemeID(currentSchemeID);
         }
         #endregion
 
