@@ -36,7 +36,7 @@ namespace Torvoza.Pos
                     XmlNode nd = doc.SelectSingleNode("/trade_acquire_precreate_response/precreate_order_result/big_pic_url");
                     // On success resultMsg carries the QR image URL rather than a message, so
                     // callers must treat it as the payload.
-                    resultMsg = (string)nd.InnerText;
+                    resultMsg = nd.InnerText;
                     return true;
                 }
                 else

@@ -363,7 +363,7 @@ namespace Torvoza.Pos
                 else
                 {
                     bool gradeNotIntegral = Regent.Generic.GenericObject.ConvertToBoolean(dtGetNotIntegral.Rows[0]["NotIntegral"]);
-                    string localNotIntegral = ((object)this._LocalGeneric.GetValue("LocalNoIntegral", "0")).ToString(); //客户端不计积分
+                    string localNotIntegral = this._LocalGeneric.GetValue("LocalNoIntegral", "0").ToString(); //客户端不计积分
                     // No points are earned when the sale total does not exceed the points-exchange
                     // amount in absolute terms, or when the rate is not positive. A return by bill
                     // still goes ahead, as the condition below allows.

@@ -470,12 +470,12 @@ namespace  Torvoza.Pos
                     // Only the rows added by this scan get VIP pricing. For example, 6 rows after
                     // scanning 2.5 gives a start of 3.5; the callee floors it to 3, so rows 3, 4
                     // and 5 are repriced.
-                    SetSalePriceByVip(dtConsign, (decimal)dtConsign.Rows.Count - barcodeScan1.Quantity, false);
+                    SetSalePriceByVip(dtConsign, dtConsign.Rows.Count - barcodeScan1.Quantity, false);
                 }
             }
             else
             {
-                SetSalePriceByVip(dtConsign, (decimal)dtConsign.Rows.Count - barcodeScan1.Quantity, false);
+                SetSalePriceByVip(dtConsign, dtConsign.Rows.Count - barcodeScan1.Quantity, false);
             }
             #endregion
             // Totals are computed before the discount ticket is reapplied. The ticket refresh

@@ -365,7 +365,7 @@ namespace Torvoza.Pos
                     // Rounded to the digits set in options before storing.
                     gvSales.SetRowCellValue(rowHandle, "Discount", GetDiscountDigitByOptions(discount));
 
-                    decimal dpDiscount = GetDpDiscount((object)retailPriceUP, (object)gvSales.GetRowCellValue(rowHandle, "UnitPrice"));
+                    decimal dpDiscount = GetDpDiscount(retailPriceUP, gvSales.GetRowCellValue(rowHandle, "UnitPrice"));
                     gvSales.SetRowCellValue(rowHandle, "DpDiscount", dpDiscount);
                     decimal qty = Convert.ToDecimal(gvSales.GetRowCellValue(rowHandle, "Quantity"));
                     decimal amount = retailPriceUP * qty;
@@ -694,7 +694,7 @@ namespace Torvoza.Pos
                     gvSales.SetRowCellValue(rowHandle, "Discount", GetDiscountDigitByOptions(discount));
                     gvSales.SetRowCellValue(rowHandle, "RetailPriceUP", retailPriceUP);
 
-                    decimal dpDiscount = GetDpDiscount((object)gvSales.GetRowCellValue(rowHandle, "RetailPriceUP"), (object)gvSales.GetRowCellValue(rowHandle, "UnitPrice"));
+                    decimal dpDiscount = GetDpDiscount(gvSales.GetRowCellValue(rowHandle, "RetailPriceUP"), gvSales.GetRowCellValue(rowHandle, "UnitPrice"));
                     gvSales.SetRowCellValue(rowHandle, "DpDiscount", dpDiscount);
                     //财务实销价计算
                     decimal balancePrice = Torvoza.Eip.BusinessCommon.GetBalancePrice(gvSales.GetDataRow(rowHandle), GlobalRegent.GlobalRegentObject.ShopID, gvSales.GetRowCellValue(rowHandle, "lSale").ToString().Trim());

@@ -200,7 +200,7 @@ namespace Torvoza.Pos
             if (GenericObject.IsHasRow(_DtGoodsPromoInfoBySize)) _DtGoodsPromoInfoBySize.Rows.Clear();
 
                 //商品资料表
-                DataTable _dt = (DataTable)(object)dgSales.DataSource;
+                DataTable _dt = (DataTable)dgSales.DataSource;
                 foreach (DataRow _dr_Temp in _dt.Rows)
                 {
                     //GIVE 赠送
@@ -355,7 +355,7 @@ namespace Torvoza.Pos
 				return;
 			}
 		
-			PosHangsListNew ff = new PosHangsListNew((DataTable)(object)dgSales.DataSource, GlobalRegent.GlobalRegentObject.LanguageID);
+			PosHangsListNew ff = new PosHangsListNew((DataTable)dgSales.DataSource, GlobalRegent.GlobalRegentObject.LanguageID);
 			DialogResult dr = ff.ShowDialog();
 			if (DialogResult.Cancel == dr)
 			{
@@ -396,7 +396,7 @@ namespace Torvoza.Pos
                             return;
                         }
                     }
-                    DataTable _tb = (DataTable)(object)dgSales.DataSource;
+                    DataTable _tb = (DataTable)dgSales.DataSource;
                     if (_tb.Columns.Contains("SPromoInfo"))
                     {
                         foreach (DataRow _row in _tb.Rows)
