@@ -362,19 +362,19 @@ namespace Torvoza.Pos
 
                 // Narrows the current filter to the one bill number.
                 BusinessCommon.AddFilter(billIDField, billID, 1, dsFilter.Tables[0]);
-                Object[] obj = { dsFilter };
+                Object[] args = { dsFilter };
                 // Find may return a DataSet or a DataTable; a DataSet contributes only its first
                 // table.
-                Object obj2 = agentObjectType.InvokeMember("Find", System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Static, null, null, obj);
-                if (obj2.GetType().Equals(typeof(System.Data.DataSet)))
+                Object result = agentObjectType.InvokeMember("Find", System.Reflection.BindingFlags.Public
+                    | System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Static, null, null, args);
+                if (result.GetType().Equals(typeof(System.Data.DataSet)))
                 {
-                    ds = (DataSet)obj2;
+                    ds = (DataSet)result;
                     retTable = ds.Tables[0];
                 }
                 else
                 {
-                    DataTable dt = (DataTable)obj2;
+                    DataTable dt = (DataTable)result;
                     retTable = dt;
                 }
 

@@ -640,18 +640,18 @@ namespace Torvoza.Pos
         private DataTable GoodsGetColorList(string goodsNo)
         {
             bool isOnlineFindData = _WsRegentGeneric.GetOptions("FindFromServerOfLocalNoHave") == "1";
-            GoodsColor[] array =
+            GoodsColor[] colors =
             _LocalBusiness.GetGoodsColorList(goodsNo);
-            if (isOnlineFindData && array.Length == 0 && !GenericObject.IsOffline)
+            if (isOnlineFindData && colors.Length == 0 && !GenericObject.IsOffline)
             {
-                array = _WsRegentGeneric.GetGoodsColorList(goodsNo);
+                colors = _WsRegentGeneric.GetGoodsColorList(goodsNo);
             }
             DataTable dtReturn = new DataTable();
             dtReturn.Columns.Add("ColorID", typeof(string));
             dtReturn.Columns.Add("Color", typeof(string));
-            foreach (GoodsColor item in array)
+            foreach (GoodsColor color in colors)
             {
-                dtReturn.Rows.Add(new object[] { item.ColorId, item.ColorName });
+                dtReturn.Rows.Add(new object[] { color.ColorId, color.ColorName });
             }
             return dtReturn;
         }
@@ -660,13 +660,13 @@ namespace Torvoza.Pos
         {
 
             bool isOnlineFindData = _WsRegentGeneric.GetOptions("FindFromServerOfLocalNoHave") == "1";
-            string[] array =
+            string[] longs =
             _LocalBusiness.GetGoodsLongList(goodsID);
-            if (isOnlineFindData && array.Length == 0 && !GenericObject.IsOffline)
+            if (isOnlineFindData && longs.Length == 0 && !GenericObject.IsOffline)
             {
-                array = _WsRegentGeneric.GetGoodsLongList(goodsID);
+                longs = _WsRegentGeneric.GetGoodsLongList(goodsID);
             }
-            return array;
+            return longs;
         }
 
 
@@ -674,13 +674,13 @@ namespace Torvoza.Pos
         {
 
             bool isOnlineFindData = _WsRegentGeneric.GetOptions("FindFromServerOfLocalNoHave") == "1";
-            string[] array =
+            string[] sizes =
             _LocalBusiness.GetGoodsSizeList(goodsID);
-            if (isOnlineFindData && array.Length == 0 && !GenericObject.IsOffline)
+            if (isOnlineFindData && sizes.Length == 0 && !GenericObject.IsOffline)
             {
-                array = _WsRegentGeneric.GetGoodsSizeList(goodsID);
+                sizes = _WsRegentGeneric.GetGoodsSizeList(goodsID);
             }
-            return array;
+            return sizes;
         }
 
         private void cboLong_EditValueChanged(object sender, EventArgs e)

@@ -754,8 +754,8 @@ namespace Torvoza.Pos
                         // The selected promotions are compressed for the stacking check only when
                         // there are some and none of them is an offline customer promotion.
                         DataTable tempdt = promoManager.GetSelectedList(dgSpromo.DataSource as DataTable, ref s);
-                        bool temp1 = tempdt.Select(string.Format("SpromoTypeID = '{0}'", (int)PromoType.OfflineCustomerPromo)).Length > 0;
-                        if (tempdt != null && tempdt.Rows.Count > 0 && !temp1)
+                        bool hasOfflinePromo = tempdt.Select(string.Format("SpromoTypeID = '{0}'", (int)PromoType.OfflineCustomerPromo)).Length > 0;
+                        if (tempdt != null && tempdt.Rows.Count > 0 && !hasOfflinePromo)
                         {
                             // CompressDS takes a DataSet, and a DataTable can belong to only one
                             // DataSet. A new one is created only when the table has none.

@@ -88,12 +88,12 @@ namespace Torvoza.Pos
             if (string.IsNullOrEmpty(O2oKsCustomerID))
                 return true;
 
-            DataTable dt2 = new DataTable();
-            dt2.Columns.Add("Goods_No", typeof(string));
-            dt2.Columns.Add("ColorID", typeof(string));
-            dt2.Columns.Add("Long", typeof(string));
-            dt2.Columns.Add("Size", typeof(string));
-            dt2.Columns.Add("Quantity", typeof(decimal));
+            DataTable dtCheckGoods = new DataTable();
+            dtCheckGoods.Columns.Add("Goods_No", typeof(string));
+            dtCheckGoods.Columns.Add("ColorID", typeof(string));
+            dtCheckGoods.Columns.Add("Long", typeof(string));
+            dtCheckGoods.Columns.Add("Size", typeof(string));
+            dtCheckGoods.Columns.Add("Quantity", typeof(decimal));
 
             Dictionary<string, DataRow> unionRows = new Dictionary<string, DataRow>(StringComparer.CurrentCultureIgnoreCase);
             foreach (DataRow dr in PreSaleRows)
@@ -112,22 +112,22 @@ namespace Torvoza.Pos
                 }
                 else
                 {
-                    drGoods = dt2.NewRow();
+                    drGoods = dtCheckGoods.NewRow();
                     drGoods["Goods_No"] = GoodsID;
                     drGoods["ColorID"] = ColorID;
                     drGoods["Long"] = GoodsLong;
                     drGoods["Size"] = GoodsSize;
                     drGoods["Quantity"] = 0;
                     unionRows.Add(unionKey, drGoods);
-                    dt2.Rows.Add(drGoods);
+                    dtCheckGoods.Rows.Add(drGoods);
                 }
                 // Quantities of the same goods, colour, length and size are summed, so stock is
                 // checked against the total asked for, not per line.
                 drGoods["Quantity"] = Torvoza.Core.ConvertService.ConvertToDecimal(drGoods["Quantity"]) + Torvoza.Core.ConvertService.ConvertToDecimal(dr["Quantity"]);
             }
-            dt2.AcceptChanges();
+            dtCheckGoods.AcceptChanges();
             DataSet dsCheckGoods = new DataSet(); // 为了外面传入 dsSaleGood 参数而已，后面里面只是用到dsSaleGood.Tables[0]
-            dsCheckGoods.Tables.Add(dt2);
+            dsCheckGoods.Tables.Add(dtCheckGoods);
 
             if (!notcheckstock)
             {

@@ -577,11 +577,11 @@ namespace Torvoza.Pos
                         // wins.
                         string String = string.Format("TRIM(VipGrade)='{0}' and MinAmount<={1} and MaxAmount>={1}", _VipGrade.Trim(), Amount);
 
-                        System.Data.DataRow[] dt0 = dt.Select(String);
+                        System.Data.DataRow[] tierRows = dt.Select(String);
 
-                        if (dt0.Length != 0)
+                        if (tierRows.Length != 0)
                         {
-                            integral = Regent.Generic.GenericObject.ConvertToDecimal(dt0[0]["IntegralAmount"]);
+                            integral = Regent.Generic.GenericObject.ConvertToDecimal(tierRows[0]["IntegralAmount"]);
                         }
                     }
                 }
