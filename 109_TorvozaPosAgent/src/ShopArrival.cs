@@ -41,9 +41,9 @@ namespace Torvoza.Pos.Agent
         /// <returns>返回申请的编号</returns>
         public static string Save(DataSet ds, bool isModify, string arrivalID, string userNo)
         {
-            byte[] obj = RegentZip.ZIP.CompressDS(ds);
+            byte[] bData = RegentZip.ZIP.CompressDS(ds);
             // The set is compressed with no null guard.
-            return Service.GetService().MathodRoutingSave(50, obj, isModify, arrivalID, userNo);
+            return Service.GetService().MathodRoutingSave(50, bData, isModify, arrivalID, userNo);
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace Torvoza.Pos.Agent
         /// <returns>数据表</returns>
         public static DataTable Find(DataSet dsFindCondition)
         {
-            byte[] obj = RegentZip.ZIP.CompressDS(dsFindCondition);
-            byte[] buf = Service.GetService().MathodRoutingFind(50, obj);
+            byte[] bData = RegentZip.ZIP.CompressDS(dsFindCondition);
+            byte[] buf = Service.GetService().MathodRoutingFind(50, bData);
             DataSet ret = RegentZip.ZIP.DecompressDS(buf);
             // Only the first table is returned. A reply without tables throws.
             return ret.Tables[0];

@@ -542,7 +542,7 @@ namespace Torvoza.Report.Core
                 {
                     List<FilterItem> itemList = dsDistinctData.Tables[0].AsEnumerable().Select(dr => new FilterItem(dr[e.Column.FieldName].ToString(), dr[e.Column.FieldName].ToString())).ToList();
 
-                    bool flag = true;
+                    bool needBlankRow = true;
 
                     // The loop runs backwards because an item may be removed and reinserted at
                     // index i. Anything already in the popup, and any blank text, is removed from
@@ -563,22 +563,22 @@ namespace Torvoza.Report.Core
                             {
                                 // A blank entry that wraps a FilterItem with value 2 or 3 counts
                                 // as the existing blank row. A plain blank entry is swapped in
-                                // place for that wrapped form. In both cases flag stops a second
+                                // place for that wrapped form. In both cases needBlankRow stops a second
                                 // blank row from being added.
-                                FilterItem item1 = filterItem.Value as FilterItem;
-                                if (item1 != null)
+                                FilterItem innerItem = filterItem.Value as FilterItem;
+                                if (innerItem != null)
                                 {
-                                    int lItemValue = ConvertService.ConvertToInt(item1.Value);
+                                    int lItemValue = ConvertService.ConvertToInt(innerItem.Value);
                                     if (lItemValue == 2 || lItemValue == 3)
                                     {
-                                        flag = false;
+                                        needBlankRow = false;
                                     }
                                 }
                                 else
                                 {
                                     if (string.IsNullOrWhiteSpace(filterItem.Text))
                                     {
-                                        flag = false;
+                                        needBlankRow = false;
 
                                         e.ComboBox.Items.RemoveAt(i);
 
@@ -594,7 +594,7 @@ namespace Torvoza.Report.Core
 
                     // The wrapped blank row is added at the top only when the server data holds
                     // blank values and the popup has none yet.
-                    if (flag && dsDistinctData.Tables[0].AsEnumerable().Any(a => string.IsNullOrWhiteSpace(a[e.Column.FieldName].ToString())))
+                    if (needBlankRow && dsDistinctData.Tables[0].AsEnumerable().Any(a => string.IsNullOrWhiteSpace(a[e.Column.FieldName].ToString())))
                     {
                         FilterItem fi1 = new FilterItem("", 2);
                         FilterItem fi2 = new FilterItem("", fi1);
