@@ -135,7 +135,7 @@ namespace Torvoza.Pos
                                 // has the same goods number. ToList materialises the matches
                                 // first, because removing rows while the query still enumerates
                                 // the table would throw.
-                                var dataRows = _DtGoodsPromoInfo.AsEnumerable().Where(row2 => !dtSaleDetail.AsEnumerable().Any(row1 => row1.Field<string>("GoodsId") == row2.Field<string>("Goods_No"))).ToList();
+                                var dataRows = _DtGoodsPromoInfo.AsEnumerable().Where(promoRow => !dtSaleDetail.AsEnumerable().Any(saleRow => saleRow.Field<string>("GoodsId") == promoRow.Field<string>("Goods_No"))).ToList();
                                 foreach (DataRow row in dataRows)
                                 {
                                     _DtGoodsPromoInfo.Rows.Remove(row);
@@ -145,7 +145,7 @@ namespace Torvoza.Pos
                             {
                                 // Same pruning as above, but a row is kept only when both the
                                 // goods number and the colour match a sale line.
-                                var dataRows = _DtGoodsPromoInfoByColorID.AsEnumerable().Where(row2 => !dtSaleDetail.AsEnumerable().Any(row1 => row1.Field<string>("GoodsId") == row2.Field<string>("Goods_No") && row1.Field<string>("ColorID") == row2.Field<string>("ColorID"))).ToList();
+                                var dataRows = _DtGoodsPromoInfoByColorID.AsEnumerable().Where(promoRow => !dtSaleDetail.AsEnumerable().Any(saleRow => saleRow.Field<string>("GoodsId") == promoRow.Field<string>("Goods_No") && saleRow.Field<string>("ColorID") == promoRow.Field<string>("ColorID"))).ToList();
                                 foreach (DataRow row in dataRows)
                                 {
                                     _DtGoodsPromoInfoByColorID.Rows.Remove(row);
@@ -156,7 +156,7 @@ namespace Torvoza.Pos
                             {
                                 // Same pruning at size level: the goods number, colour and size
                                 // must all match a sale line.
-                                var dataRows = _DtGoodsPromoInfoBySize.AsEnumerable().Where(row2 => !dtSaleDetail.AsEnumerable().Any(row1 => row1.Field<string>("GoodsId") == row2.Field<string>("Goods_No") && row1.Field<string>("ColorID") == row2.Field<string>("ColorID") && row1.Field<string>("Size") == row2.Field<string>("Size"))).ToList();
+                                var dataRows = _DtGoodsPromoInfoBySize.AsEnumerable().Where(promoRow => !dtSaleDetail.AsEnumerable().Any(saleRow => saleRow.Field<string>("GoodsId") == promoRow.Field<string>("Goods_No") && saleRow.Field<string>("ColorID") == promoRow.Field<string>("ColorID") && saleRow.Field<string>("Size") == promoRow.Field<string>("Size"))).ToList();
                                 foreach (DataRow row in dataRows)
                                 {
                                     _DtGoodsPromoInfoBySize.Rows.Remove(row);
