@@ -16,11 +16,11 @@ namespace Torvoza.Com.Agent.RegentCommon
         {
             // Adding the same handler twice makes it run twice per completion. Callers that
             // re-subscribe need to remove it first.
-            add { s += value; }
+            add { CreditShortGetExecCustCompletedEvent += value; }
             // Removing a handler that was never added leaves the list as it was. Removing the last
             // one sets the field to null, so any code that raises the event must check for null
             // first.
-            remove { s -= value; }
+            remove { CreditShortGetExecCustCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -29,20 +29,20 @@ namespace Torvoza.Com.Agent.RegentCommon
         /// </summary>
         public event PriceAdjustSelectToExecuteByCustCompletedEventHandler PriceAdjustSelectToExecuteByCustCompleted
         {
-            add { u += value; }
-            remove { u -= value; }
+            add { PriceAdjustSelectToExecuteByCustCompletedEvent += value; }
+            remove { PriceAdjustSelectToExecuteByCustCompletedEvent -= value; }
         }
 
         public event PriceAdjustSelectToExecuteCompletedEventHandler PriceAdjustSelectToExecuteCompleted
         {
-            add { t += value; }
-            remove { t -= value; }
+            add { PriceAdjustSelectToExecuteCompletedEvent += value; }
+            remove { PriceAdjustSelectToExecuteCompletedEvent -= value; }
         }
 
         public event ColumnRulesSelectByIDCompletedEventHandler ColumnRulesSelectByIDCompleted
         {
-            add { x += value; }
-            remove { x -= value; }
+            add { ColumnRulesSelectByIDCompletedEvent += value; }
+            remove { ColumnRulesSelectByIDCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -51,109 +51,109 @@ namespace Torvoza.Com.Agent.RegentCommon
         /// </summary>
         public event CustomerVipNewDataForOfflineBySingleCompletedEventHandler CustomerVipNewDataForOfflineBySingleCompleted
         {
-            add { z += value; }
-            remove { z -= value; }
+            add { CustomerVipNewDataForOfflineBySingleCompletedEvent += value; }
+            remove { CustomerVipNewDataForOfflineBySingleCompletedEvent -= value; }
         }
 
         public event CustomerVipNewDataForOfflineCompletedEventHandler CustomerVipNewDataForOfflineCompleted
         {
-            add { y += value; }
-            remove { y -= value; }
+            add { CustomerVipNewDataForOfflineCompletedEvent += value; }
+            remove { CustomerVipNewDataForOfflineCompletedEvent -= value; }
         }
 
         public event GetBarcodeDataSetByTimestampCompletedEventHandler GetBarcodeDataSetByTimestampCompleted
         {
-            add { af += value; }
-            remove { af -= value; }
+            add { GetBarcodeDataSetByTimestampCompletedEvent += value; }
+            remove { GetBarcodeDataSetByTimestampCompletedEvent -= value; }
         }
 
         public event GetCustomerRetailPaymentCompletedEventHandler GetCustomerRetailPaymentCompleted
         {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { GetCustomerRetailPaymentCompletedEvent += value; }
+            remove { GetCustomerRetailPaymentCompletedEvent -= value; }
         }
 
         public event GetDataSetFromXmlCompletedEventHandler GetDataSetFromXmlCompleted
         {
-            add { al += value; }
-            remove { al -= value; }
+            add { GetDataSetFromXmlCompletedEvent += value; }
+            remove { GetDataSetFromXmlCompletedEvent -= value; }
         }
 
         public event GetDictColorDataSetByTimestampCompletedEventHandler GetDictColorDataSetByTimestampCompleted
         {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { GetDictColorDataSetByTimestampCompletedEvent += value; }
+            remove { GetDictColorDataSetByTimestampCompletedEvent -= value; }
         }
 
         public event GetDictSizeDataSetByTimestampCompletedEventHandler GetDictSizeDataSetByTimestampCompleted
         {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { GetDictSizeDataSetByTimestampCompletedEvent += value; }
+            remove { GetDictSizeDataSetByTimestampCompletedEvent -= value; }
         }
 
         public event GetGoodsDataSetByTimestampCompletedEventHandler GetGoodsDataSetByTimestampCompleted
         {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { GetGoodsDataSetByTimestampCompletedEvent += value; }
+            remove { GetGoodsDataSetByTimestampCompletedEvent -= value; }
         }
 
         public event GetMaxSizeCountCompletedEventHandler GetMaxSizeCountCompleted
         {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { GetMaxSizeCountCompletedEvent += value; }
+            remove { GetMaxSizeCountCompletedEvent -= value; }
         }
 
         public event GetOptionsDataSetByTimestampCompletedEventHandler GetOptionsDataSetByTimestampCompleted
         {
-            add { w += value; }
-            remove { w -= value; }
+            add { GetOptionsDataSetByTimestampCompletedEvent += value; }
+            remove { GetOptionsDataSetByTimestampCompletedEvent -= value; }
         }
 
         public event GetRightDataSetByUserNoCompletedEventHandler GetRightDataSetByUserNoCompleted
         {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { GetRightDataSetByUserNoCompletedEvent += value; }
+            remove { GetRightDataSetByUserNoCompletedEvent -= value; }
         }
 
         public event GetRightDataSetCompletedEventHandler GetRightDataSetCompleted
         {
-            add { v += value; }
-            remove { v -= value; }
+            add { GetRightDataSetCompletedEvent += value; }
+            remove { GetRightDataSetCompletedEvent -= value; }
         }
 
         public event SelectTableDataByID2CompletedEventHandler SelectTableDataByID2Completed
         {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { SelectTableDataByID2CompletedEvent += value; }
+            remove { SelectTableDataByID2CompletedEvent -= value; }
         }
 
         public event SelectTableDataByIDCompletedEventHandler SelectTableDataByIDCompleted
         {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { SelectTableDataByIDCompletedEvent += value; }
+            remove { SelectTableDataByIDCompletedEvent -= value; }
         }
 
         public event SPromoExNewDataForOfflineCompletedEventHandler SPromoExNewDataForOfflineCompleted
         {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { SPromoExNewDataForOfflineCompletedEvent += value; }
+            remove { SPromoExNewDataForOfflineCompletedEvent -= value; }
         }
 
         public event SupplyNewDataForOfflineCompletedEventHandler SupplyNewDataForOfflineCompleted
         {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { SupplyNewDataForOfflineCompletedEvent += value; }
+            remove { SupplyNewDataForOfflineCompletedEvent -= value; }
         }
 
         public event ExistTableCompletedEventHandler ExistTableCompleted
         {
-            add { an += value; }
-            remove { an -= value; }
+            add { ExistTableCompletedEvent += value; }
+            remove { ExistTableCompletedEvent -= value; }
         }
         public event ExistTableColumnValueCompletedEventHandler ExistTableColumnValueCompleted
         {
-            add { am += value; }
-            remove { am -= value; }
+            add { ExistTableColumnValueCompletedEvent += value; }
+            remove { ExistTableColumnValueCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -162,18 +162,18 @@ namespace Torvoza.Com.Agent.RegentCommon
         /// </summary>
         public event SysManagerLoginSysCompletedEventHandler SysManagerLoginSysCompleted
         {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { SysManagerLoginSysCompletedEvent += value; }
+            remove { SysManagerLoginSysCompletedEvent -= value; }
         }
         public event SysManagerLogOutSysCompletedEventHandler SysManagerLogOutSysCompleted
         {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { SysManagerLogOutSysCompletedEvent += value; }
+            remove { SysManagerLogOutSysCompletedEvent -= value; }
         }
         public event SysManagerRefreashLoginInfoCompletedEventHandler SysManagerRefreashLoginInfoCompleted
         {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { SysManagerRefreashLoginInfoCompletedEvent += value; }
+            remove { SysManagerRefreashLoginInfoCompletedEvent -= value; }
         }
     }
 }

@@ -10,146 +10,146 @@ namespace Torvoza.Com.Agent.RegentCommon {
         
         /// <remarks/>
         public event SysGridViewPropertisGetGridViewPropertisCompletedEventHandler SysGridViewPropertisGetGridViewPropertisCompleted {
-            add { this.ar += value; }
-            remove { this.ar -= value; }
+            add { this.SysGridViewPropertisGetGridViewPropertisCompletedEvent += value; }
+            remove { this.SysGridViewPropertisGetGridViewPropertisCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SysGridViewPropertisSaveCompletedEventHandler SysGridViewPropertisSaveCompleted {
-            add { this.at += value; }
-            remove { this.at -= value; }
+            add { this.SysGridViewPropertisSaveCompletedEvent += value; }
+            remove { this.SysGridViewPropertisSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SysManagerCheckExistLoginInfoCompletedEventHandler SysManagerCheckExistLoginInfoCompleted {
-            add { this.au += value; }
-            remove { this.au -= value; }
+            add { this.SysManagerCheckExistLoginInfoCompletedEvent += value; }
+            remove { this.SysManagerCheckExistLoginInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CommonExistProcParamCompletedEventHandler CommonExistProcParamCompleted {
-            add { this.av += value; }
-            remove { this.av -= value; }
+            add { this.CommonExistProcParamCompletedEvent += value; }
+            remove { this.CommonExistProcParamCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetServerDateCompletedEventHandler GetServerDateCompleted {
-            add { this.aw += value; }
-            remove { this.aw -= value; }
+            add { this.GetServerDateCompletedEvent += value; }
+            remove { this.GetServerDateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerDataSetByUserNoCompletedEventHandler GetCustomerDataSetByUserNoCompleted {
-            add { this.ax += value; }
-            remove { this.ax -= value; }
+            add { this.GetCustomerDataSetByUserNoCompletedEvent += value; }
+            remove { this.GetCustomerDataSetByUserNoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ChannelOptionsSetSelectCustomerOptionsByIDCompletedEventHandler ChannelOptionsSetSelectCustomerOptionsByIDCompleted {
-            add { this.ay += value; }
-            remove { this.ay -= value; }
+            add { this.ChannelOptionsSetSelectCustomerOptionsByIDCompletedEvent += value; }
+            remove { this.ChannelOptionsSetSelectCustomerOptionsByIDCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event WarningExistCustomerExceptionCompletedEventHandler WarningExistCustomerExceptionCompleted {
-            add { this.az += value; }
-            remove { this.az -= value; }
+            add { this.WarningExistCustomerExceptionCompletedEvent += value; }
+            remove { this.WarningExistCustomerExceptionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetMaxHReceivableDateCompletedEventHandler GetMaxHReceivableDateCompleted {
-            add { this.ba += value; }
-            remove { this.ba -= value; }
+            add { this.GetMaxHReceivableDateCompletedEvent += value; }
+            remove { this.GetMaxHReceivableDateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPageDataTableCompletedEventHandler GetPageDataTableCompleted {
-            add { this.bb += value; }
-            remove { this.bb -= value; }
+            add { this.GetPageDataTableCompletedEvent += value; }
+            remove { this.GetPageDataTableCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DropSolidTempTableCompletedEventHandler DropSolidTempTableCompleted {
-            add { this.bc += value; }
-            remove { this.bc -= value; }
+            add { this.DropSolidTempTableCompletedEvent += value; }
+            remove { this.DropSolidTempTableCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event WriteLogCompletedEventHandler WriteLogCompleted {
-            add { this.bd += value; }
-            remove { this.bd -= value; }
+            add { this.WriteLogCompletedEvent += value; }
+            remove { this.WriteLogCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event WriteLogDataInfoCompletedEventHandler WriteLogDataInfoCompleted {
-            add { this.be += value; }
-            remove { this.be -= value; }
+            add { this.WriteLogDataInfoCompletedEvent += value; }
+            remove { this.WriteLogDataInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUIModuleNetByRightCompletedEventHandler GetUIModuleNetByRightCompleted {
-            add { this.bf += value; }
-            remove { this.bf -= value; }
+            add { this.GetUIModuleNetByRightCompletedEvent += value; }
+            remove { this.GetUIModuleNetByRightCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetRightAddByUserCompletedEventHandler GetRightAddByUserCompleted {
-            add { this.bg += value; }
-            remove { this.bg -= value; }
+            add { this.GetRightAddByUserCompletedEvent += value; }
+            remove { this.GetRightAddByUserCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SelectGroupRightByGroupIDCompletedEventHandler SelectGroupRightByGroupIDCompleted {
-            add { this.bh += value; }
-            remove { this.bh -= value; }
+            add { this.SelectGroupRightByGroupIDCompletedEvent += value; }
+            remove { this.SelectGroupRightByGroupIDCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event PriceBatchAdjustSelectToExecuteCompletedEventHandler PriceBatchAdjustSelectToExecuteCompleted {
-            add { this.bi += value; }
-            remove { this.bi -= value; }
+            add { this.PriceBatchAdjustSelectToExecuteCompletedEvent += value; }
+            remove { this.PriceBatchAdjustSelectToExecuteCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event MarketPlaceDiscountGetExecListCompletedEventHandler MarketPlaceDiscountGetExecListCompleted {
-            add { this.bj += value; }
-            remove { this.bj -= value; }
+            add { this.MarketPlaceDiscountGetExecListCompletedEvent += value; }
+            remove { this.MarketPlaceDiscountGetExecListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event OrganizationSaveCustOrWareRightCompletedEventHandler OrganizationSaveCustOrWareRightCompleted {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
+            add { this.OrganizationSaveCustOrWareRightCompletedEvent += value; }
+            remove { this.OrganizationSaveCustOrWareRightCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event OrganizationSaveOtherRightCompletedEventHandler OrganizationSaveOtherRightCompleted {
-            add { this.bl += value; }
-            remove { this.bl -= value; }
+            add { this.OrganizationSaveOtherRightCompletedEvent += value; }
+            remove { this.OrganizationSaveOtherRightCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event OrganizationGetChannelAndUserByOrganizationCompletedEventHandler OrganizationGetChannelAndUserByOrganizationCompleted {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
+            add { this.OrganizationGetChannelAndUserByOrganizationCompletedEvent += value; }
+            remove { this.OrganizationGetChannelAndUserByOrganizationCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CallActionCompletedEventHandler CallActionCompleted {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
+            add { this.CallActionCompletedEvent += value; }
+            remove { this.CallActionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CallActionZipCompletedEventHandler CallActionZipCompleted {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
+            add { this.CallActionZipCompletedEvent += value; }
+            remove { this.CallActionZipCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event CallMeCompletedEventHandler CallMeCompleted {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
+            add { this.CallMeCompletedEvent += value; }
+            remove { this.CallMeCompletedEvent -= value; }
         }
 
         /// <remarks/>

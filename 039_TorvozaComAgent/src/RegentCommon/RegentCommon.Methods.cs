@@ -572,103 +572,103 @@ namespace Torvoza.Com.Agent.RegentCommon {
     
     public partial class RegentCommon {
         
-        private CreditShortGetExecCustCompletedEventHandler s;
+        private CreditShortGetExecCustCompletedEventHandler CreditShortGetExecCustCompletedEvent;
         
-        private PriceAdjustSelectToExecuteByCustCompletedEventHandler u;
+        private PriceAdjustSelectToExecuteByCustCompletedEventHandler PriceAdjustSelectToExecuteByCustCompletedEvent;
         
-        private PriceAdjustSelectToExecuteCompletedEventHandler t;
+        private PriceAdjustSelectToExecuteCompletedEventHandler PriceAdjustSelectToExecuteCompletedEvent;
         
-        private ColumnRulesSelectByIDCompletedEventHandler x;
+        private ColumnRulesSelectByIDCompletedEventHandler ColumnRulesSelectByIDCompletedEvent;
         
-        private CustomerVipNewDataForOfflineBySingleCompletedEventHandler z;
+        private CustomerVipNewDataForOfflineBySingleCompletedEventHandler CustomerVipNewDataForOfflineBySingleCompletedEvent;
         
-        private CustomerVipNewDataForOfflineCompletedEventHandler y;
+        private CustomerVipNewDataForOfflineCompletedEventHandler CustomerVipNewDataForOfflineCompletedEvent;
         
-        private GetBarcodeDataSetByTimestampCompletedEventHandler af;
+        private GetBarcodeDataSetByTimestampCompletedEventHandler GetBarcodeDataSetByTimestampCompletedEvent;
         
-        private GetCustomerRetailPaymentCompletedEventHandler aa;
+        private GetCustomerRetailPaymentCompletedEventHandler GetCustomerRetailPaymentCompletedEvent;
         
-        private GetDataSetFromXmlCompletedEventHandler al;
+        private GetDataSetFromXmlCompletedEventHandler GetDataSetFromXmlCompletedEvent;
         
-        private GetDictColorDataSetByTimestampCompletedEventHandler ai;
+        private GetDictColorDataSetByTimestampCompletedEventHandler GetDictColorDataSetByTimestampCompletedEvent;
         
-        private GetDictSizeDataSetByTimestampCompletedEventHandler aj;
+        private GetDictSizeDataSetByTimestampCompletedEventHandler GetDictSizeDataSetByTimestampCompletedEvent;
         
-        private GetGoodsDataSetByTimestampCompletedEventHandler ag;
+        private GetGoodsDataSetByTimestampCompletedEventHandler GetGoodsDataSetByTimestampCompletedEvent;
         
-        private GetMaxSizeCountCompletedEventHandler ak;
+        private GetMaxSizeCountCompletedEventHandler GetMaxSizeCountCompletedEvent;
         
-        private GetOptionsDataSetByTimestampCompletedEventHandler w;
+        private GetOptionsDataSetByTimestampCompletedEventHandler GetOptionsDataSetByTimestampCompletedEvent;
         
-        private GetRightDataSetByUserNoCompletedEventHandler ah;
+        private GetRightDataSetByUserNoCompletedEventHandler GetRightDataSetByUserNoCompletedEvent;
         
-        private GetRightDataSetCompletedEventHandler v;
+        private GetRightDataSetCompletedEventHandler GetRightDataSetCompletedEvent;
         
-        private SelectTableDataByID2CompletedEventHandler ac;
+        private SelectTableDataByID2CompletedEventHandler SelectTableDataByID2CompletedEvent;
         
-        private SelectTableDataByIDCompletedEventHandler ad;
+        private SelectTableDataByIDCompletedEventHandler SelectTableDataByIDCompletedEvent;
         
-        private SPromoExNewDataForOfflineCompletedEventHandler ab;
+        private SPromoExNewDataForOfflineCompletedEventHandler SPromoExNewDataForOfflineCompletedEvent;
         
-        private SupplyNewDataForOfflineCompletedEventHandler ae;
+        private SupplyNewDataForOfflineCompletedEventHandler SupplyNewDataForOfflineCompletedEvent;
         
-        private ExistTableCompletedEventHandler an;
+        private ExistTableCompletedEventHandler ExistTableCompletedEvent;
         
-        private ExistTableColumnValueCompletedEventHandler am;
+        private ExistTableColumnValueCompletedEventHandler ExistTableColumnValueCompletedEvent;
         
-        private SysManagerLoginSysCompletedEventHandler ao;
+        private SysManagerLoginSysCompletedEventHandler SysManagerLoginSysCompletedEvent;
         
-        private SysManagerLogOutSysCompletedEventHandler ap;
+        private SysManagerLogOutSysCompletedEventHandler SysManagerLogOutSysCompletedEvent;
         
-        private SysManagerRefreashLoginInfoCompletedEventHandler aq;
+        private SysManagerRefreashLoginInfoCompletedEventHandler SysManagerRefreashLoginInfoCompletedEvent;
         
-        private SysGridViewPropertisGetGridViewPropertisCompletedEventHandler ar;
+        private SysGridViewPropertisGetGridViewPropertisCompletedEventHandler SysGridViewPropertisGetGridViewPropertisCompletedEvent;
         
-        private SysGridViewPropertisSaveCompletedEventHandler at;
+        private SysGridViewPropertisSaveCompletedEventHandler SysGridViewPropertisSaveCompletedEvent;
         
-        private SysManagerCheckExistLoginInfoCompletedEventHandler au;
+        private SysManagerCheckExistLoginInfoCompletedEventHandler SysManagerCheckExistLoginInfoCompletedEvent;
         
-        private CommonExistProcParamCompletedEventHandler av;
+        private CommonExistProcParamCompletedEventHandler CommonExistProcParamCompletedEvent;
         
-        private GetServerDateCompletedEventHandler aw;
+        private GetServerDateCompletedEventHandler GetServerDateCompletedEvent;
         
-        private GetCustomerDataSetByUserNoCompletedEventHandler ax;
+        private GetCustomerDataSetByUserNoCompletedEventHandler GetCustomerDataSetByUserNoCompletedEvent;
         
-        private ChannelOptionsSetSelectCustomerOptionsByIDCompletedEventHandler ay;
+        private ChannelOptionsSetSelectCustomerOptionsByIDCompletedEventHandler ChannelOptionsSetSelectCustomerOptionsByIDCompletedEvent;
         
-        private WarningExistCustomerExceptionCompletedEventHandler az;
+        private WarningExistCustomerExceptionCompletedEventHandler WarningExistCustomerExceptionCompletedEvent;
         
-        private GetMaxHReceivableDateCompletedEventHandler ba;
+        private GetMaxHReceivableDateCompletedEventHandler GetMaxHReceivableDateCompletedEvent;
         
-        private GetPageDataTableCompletedEventHandler bb;
+        private GetPageDataTableCompletedEventHandler GetPageDataTableCompletedEvent;
         
-        private DropSolidTempTableCompletedEventHandler bc;
+        private DropSolidTempTableCompletedEventHandler DropSolidTempTableCompletedEvent;
         
-        private WriteLogCompletedEventHandler bd;
+        private WriteLogCompletedEventHandler WriteLogCompletedEvent;
         
-        private WriteLogDataInfoCompletedEventHandler be;
+        private WriteLogDataInfoCompletedEventHandler WriteLogDataInfoCompletedEvent;
         
-        private GetUIModuleNetByRightCompletedEventHandler bf;
+        private GetUIModuleNetByRightCompletedEventHandler GetUIModuleNetByRightCompletedEvent;
         
-        private GetRightAddByUserCompletedEventHandler bg;
+        private GetRightAddByUserCompletedEventHandler GetRightAddByUserCompletedEvent;
         
-        private SelectGroupRightByGroupIDCompletedEventHandler bh;
+        private SelectGroupRightByGroupIDCompletedEventHandler SelectGroupRightByGroupIDCompletedEvent;
         
-        private PriceBatchAdjustSelectToExecuteCompletedEventHandler bi;
+        private PriceBatchAdjustSelectToExecuteCompletedEventHandler PriceBatchAdjustSelectToExecuteCompletedEvent;
         
-        private MarketPlaceDiscountGetExecListCompletedEventHandler bj;
+        private MarketPlaceDiscountGetExecListCompletedEventHandler MarketPlaceDiscountGetExecListCompletedEvent;
         
-        private OrganizationSaveCustOrWareRightCompletedEventHandler bk;
+        private OrganizationSaveCustOrWareRightCompletedEventHandler OrganizationSaveCustOrWareRightCompletedEvent;
         
-        private OrganizationSaveOtherRightCompletedEventHandler bl;
+        private OrganizationSaveOtherRightCompletedEventHandler OrganizationSaveOtherRightCompletedEvent;
         
-        private OrganizationGetChannelAndUserByOrganizationCompletedEventHandler bm;
+        private OrganizationGetChannelAndUserByOrganizationCompletedEventHandler OrganizationGetChannelAndUserByOrganizationCompletedEvent;
         
-        private CallActionCompletedEventHandler bn;
+        private CallActionCompletedEventHandler CallActionCompletedEvent;
         
-        private CallActionZipCompletedEventHandler bo;
+        private CallActionZipCompletedEventHandler CallActionZipCompletedEvent;
         
-        private CallMeCompletedEventHandler bp;
+        private CallMeCompletedEventHandler CallMeCompletedEvent;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
