@@ -13,152 +13,152 @@ namespace Torvoza.AM.Agent.JalviNia {
             // Handlers are kept in the field named here, and every other event in this class
             // follows the same pattern. Removing a handler that was never added leaves the field
             // unchanged, and removing the last one sets it back to null.
-            add { this.ct += value; }
-            remove { this.ct -= value; }
+            add { this.SendNewsMessageLogCompletedEvent += value; }
+            remove { this.SendNewsMessageLogCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetNewsMessageLogCompletedEventHandler GetNewsMessageLogCompleted {
-            add { this.cu += value; }
-            remove { this.cu -= value; }
+            add { this.GetNewsMessageLogCompletedEvent += value; }
+            remove { this.GetNewsMessageLogCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendNewsMessage2CompletedEventHandler SendNewsMessage2Completed {
-            add { this.cv += value; }
-            remove { this.cv -= value; }
+            add { this.SendNewsMessage2CompletedEvent += value; }
+            remove { this.SendNewsMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddWaterTextCompletedEventHandler AddWaterTextCompleted {
-            add { this.cw += value; }
-            remove { this.cw -= value; }
+            add { this.AddWaterTextCompletedEvent += value; }
+            remove { this.AddWaterTextCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendNewsMessage3CompletedEventHandler SendNewsMessage3Completed {
-            add { this.cx += value; }
-            remove { this.cx -= value; }
+            add { this.SendNewsMessage3CompletedEvent += value; }
+            remove { this.SendNewsMessage3CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendTemplateMsgCompletedEventHandler SendTemplateMsgCompleted {
-            add { this.cy += value; }
-            remove { this.cy -= value; }
+            add { this.SendTemplateMsgCompletedEvent += value; }
+            remove { this.SendTemplateMsgCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetTemplateMsgSetCompletedEventHandler GetTemplateMsgSetCompleted {
-            add { this.cz += value; }
-            remove { this.cz -= value; }
+            add { this.GetTemplateMsgSetCompletedEvent += value; }
+            remove { this.GetTemplateMsgSetCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendTemplateMsg2CompletedEventHandler SendTemplateMsg2Completed {
-            add { this.da += value; }
-            remove { this.da -= value; }
+            add { this.SendTemplateMsg2CompletedEvent += value; }
+            remove { this.SendTemplateMsg2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetQrCode2CompletedEventHandler GetQrCode2Completed {
-            add { this.db += value; }
-            remove { this.db -= value; }
+            add { this.GetQrCode2CompletedEvent += value; }
+            remove { this.GetQrCode2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event InfoCompletedEventHandler InfoCompleted {
-            add { this.dc += value; }
-            remove { this.dc -= value; }
+            add { this.InfoCompletedEvent += value; }
+            remove { this.InfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event Info2CompletedEventHandler Info2Completed {
-            add { this.dd += value; }
-            remove { this.dd -= value; }
+            add { this.Info2CompletedEvent += value; }
+            remove { this.Info2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeliverNotifyCompletedEventHandler DeliverNotifyCompleted {
-            add { this.de += value; }
-            remove { this.de -= value; }
+            add { this.DeliverNotifyCompletedEvent += value; }
+            remove { this.DeliverNotifyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event changeReturnApplyStatusCompletedEventHandler changeReturnApplyStatusCompleted {
-            add { this.df += value; }
-            remove { this.df -= value; }
+            add { this.changeReturnApplyStatusCompletedEvent += value; }
+            remove { this.changeReturnApplyStatusCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAppShopListCompletedEventHandler GetAppShopListCompleted {
-            add { this.dg += value; }
-            remove { this.dg -= value; }
+            add { this.GetAppShopListCompletedEvent += value; }
+            remove { this.GetAppShopListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddAppShopCompletedEventHandler AddAppShopCompleted {
-            add { this.dh += value; }
-            remove { this.dh -= value; }
+            add { this.AddAppShopCompletedEvent += value; }
+            remove { this.AddAppShopCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SetAppDefaultShopCompletedEventHandler SetAppDefaultShopCompleted {
-            add { this.di += value; }
-            remove { this.di -= value; }
+            add { this.SetAppDefaultShopCompletedEvent += value; }
+            remove { this.SetAppDefaultShopCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ModifyAppShopCompletedEventHandler ModifyAppShopCompleted {
-            add { this.dj += value; }
-            remove { this.dj -= value; }
+            add { this.ModifyAppShopCompletedEvent += value; }
+            remove { this.ModifyAppShopCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DelAppShopCompletedEventHandler DelAppShopCompleted {
-            add { this.dk += value; }
-            remove { this.dk -= value; }
+            add { this.DelAppShopCompletedEvent += value; }
+            remove { this.DelAppShopCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAppProductListCompletedEventHandler GetAppProductListCompleted {
-            add { this.dl += value; }
-            remove { this.dl -= value; }
+            add { this.GetAppProductListCompletedEvent += value; }
+            remove { this.GetAppProductListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddProductCompletedEventHandler AddProductCompleted {
-            add { this.dm += value; }
-            remove { this.dm -= value; }
+            add { this.AddProductCompletedEvent += value; }
+            remove { this.AddProductCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ModifyProductCompletedEventHandler ModifyProductCompleted {
-            add { this.dn += value; }
-            remove { this.dn -= value; }
+            add { this.ModifyProductCompletedEvent += value; }
+            remove { this.ModifyProductCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DelAppProductCompletedEventHandler DelAppProductCompleted {
-            add { this.dp += value; }
-            remove { this.dp -= value; }
+            add { this.DelAppProductCompletedEvent += value; }
+            remove { this.DelAppProductCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event IsExistProductCompletedEventHandler IsExistProductCompleted {
-            add { this.dq += value; }
-            remove { this.dq -= value; }
+            add { this.IsExistProductCompletedEvent += value; }
+            remove { this.IsExistProductCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAppProductCategoryListCompletedEventHandler GetAppProductCategoryListCompleted {
-            add { this.dr += value; }
-            remove { this.dr -= value; }
+            add { this.GetAppProductCategoryListCompletedEvent += value; }
+            remove { this.GetAppProductCategoryListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddAppProductCategoryCompletedEventHandler AddAppProductCategoryCompleted {
-            add { this.ds += value; }
-            remove { this.ds -= value; }
+            add { this.AddAppProductCategoryCompletedEvent += value; }
+            remove { this.AddAppProductCategoryCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -215,14 +215,14 @@ namespace Torvoza.AM.Agent.JalviNia {
         private void OnModiAppProductCategoryOperationCompleted(object arg) {
             // If nothing is subscribed to this field, the result, error or cancellation of the
             // call is silently discarded.
-            if ((this.a != null)) {
+            if ((this.ModiAppProductCategoryCompletedEvent != null)) {
                 // The completion callback always receives InvokeCompletedEventArgs, so this cast
                 // holds for every call started through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A failed
                 // or cancelled call still reaches the handler, through Error or Cancelled rather
                 // than as a thrown exception.
-                this.a(this, new ModiAppProductCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModiAppProductCategoryCompletedEvent(this, new ModiAppProductCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

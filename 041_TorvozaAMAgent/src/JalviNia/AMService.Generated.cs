@@ -5,223 +5,223 @@ namespace Torvoza.AM.Agent.JalviNia {
     [System.Web.Services.WebServiceBindingAttribute(Name="AMServiceSoap", Namespace="http://tempuri.org/")]
     public partial class AMService {
         
-        private ModiAppProductCategoryCompletedEventHandler a;
+        private ModiAppProductCategoryCompletedEventHandler ModiAppProductCategoryCompletedEvent;
 
         private System.Threading.SendOrPostCallback ModiAppProductCategoryOperationCompleted;
 
-        private WinServiceActionCompletedEventHandler ao;
+        private WinServiceActionCompletedEventHandler WinServiceActionCompletedEvent;
 
-        private HelloWorldCompletedEventHandler ap;
+        private HelloWorldCompletedEventHandler HelloWorldCompletedEvent;
 
-        private HelloWorld2CompletedEventHandler aq;
+        private HelloWorld2CompletedEventHandler HelloWorld2CompletedEvent;
 
-        private GetAllProductCompletedEventHandler ar;
+        private GetAllProductCompletedEventHandler GetAllProductCompletedEvent;
 
-        private Getdict_WhereCompletedEventHandler at;
+        private Getdict_WhereCompletedEventHandler Getdict_WhereCompletedEvent;
 
-        private GetProductListWhereCompletedEventHandler au;
+        private GetProductListWhereCompletedEventHandler GetProductListWhereCompletedEvent;
 
-        private GetCustomerWhereCompletedEventHandler av;
+        private GetCustomerWhereCompletedEventHandler GetCustomerWhereCompletedEvent;
 
-        private GetCustomerWhereCusCompletedEventHandler aw;
+        private GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompletedEvent;
 
-        private GetUsersWhereCompletedEventHandler ax;
+        private GetUsersWhereCompletedEventHandler GetUsersWhereCompletedEvent;
 
-        private GetUsersWhereSelectCompletedEventHandler ay;
+        private GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompletedEvent;
 
-        private GetParentBuisnessManIDCompletedEventHandler az;
+        private GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompletedEvent;
 
-        private GetProductListCompletedEventHandler ba;
+        private GetProductListCompletedEventHandler GetProductListCompletedEvent;
 
-        private GetProductDescribeCompletedEventHandler bb;
+        private GetProductDescribeCompletedEventHandler GetProductDescribeCompletedEvent;
 
-        private CheckAPPAcountCompletedEventHandler bc;
+        private CheckAPPAcountCompletedEventHandler CheckAPPAcountCompletedEvent;
 
-        private AppChangeCompletedEventHandler bd;
+        private AppChangeCompletedEventHandler AppChangeCompletedEvent;
 
-        private EmployeesNoticeCompletedEventHandler be;
+        private EmployeesNoticeCompletedEventHandler EmployeesNoticeCompletedEvent;
 
-        private HistoryEmployeesNoticeCompletedEventHandler bf;
+        private HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompletedEvent;
 
-        private NewEmployeesNoticeCompletedEventHandler bg;
+        private NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompletedEvent;
 
-        private GetEmployeesNoticeCountCompletedEventHandler bh;
+        private GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompletedEvent;
 
-        private SetEmployeesNoticeCompletedEventHandler bi;
+        private SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompletedEvent;
 
-        private GetEmployeesNoticesCompletedEventHandler bj;
+        private GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompletedEvent;
 
-        private GetVIPInfoCompletedEventHandler bk;
+        private GetVIPInfoCompletedEventHandler GetVIPInfoCompletedEvent;
 
-        private GetVIPInfoV2CompletedEventHandler bl;
+        private GetVIPInfoV2CompletedEventHandler GetVIPInfoV2CompletedEvent;
 
-        private AddVIPRemarkCompletedEventHandler bm;
+        private AddVIPRemarkCompletedEventHandler AddVIPRemarkCompletedEvent;
 
-        private AddVIPLabelCompletedEventHandler bn;
+        private AddVIPLabelCompletedEventHandler AddVIPLabelCompletedEvent;
 
-        private ModifyVipGroupCompletedEventHandler bo;
+        private ModifyVipGroupCompletedEventHandler ModifyVipGroupCompletedEvent;
 
-        private AddVipGroupCompletedEventHandler bp;
+        private AddVipGroupCompletedEventHandler AddVipGroupCompletedEvent;
 
-        private HandleVipGroupCompletedEventHandler bq;
+        private HandleVipGroupCompletedEventHandler HandleVipGroupCompletedEvent;
 
-        private GetAPPVIPGroupCompletedEventHandler br;
+        private GetAPPVIPGroupCompletedEventHandler GetAPPVIPGroupCompletedEvent;
 
-        private GetAPPVIPGroupDetailCompletedEventHandler bs;
+        private GetAPPVIPGroupDetailCompletedEventHandler GetAPPVIPGroupDetailCompletedEvent;
 
-        private UserCustomerServiceCompletedEventHandler bz;
+        private UserCustomerServiceCompletedEventHandler UserCustomerServiceCompletedEvent;
 
-        private SendNewsMessageLogCompletedEventHandler ct;
-        private ModifyAppVIPGroupCompletedEventHandler bt;
+        private SendNewsMessageLogCompletedEventHandler SendNewsMessageLogCompletedEvent;
+        private ModifyAppVIPGroupCompletedEventHandler ModifyAppVIPGroupCompletedEvent;
 
-        private DeleteAppVIPGroupCompletedEventHandler bu;
+        private DeleteAppVIPGroupCompletedEventHandler DeleteAppVIPGroupCompletedEvent;
 
-        private GetAPPVIPBirthDateRemindCompletedEventHandler bv;
+        private GetAPPVIPBirthDateRemindCompletedEventHandler GetAPPVIPBirthDateRemindCompletedEvent;
 
-        private GetBuyersCountCompletedEventHandler bw;
+        private GetBuyersCountCompletedEventHandler GetBuyersCountCompletedEvent;
 
-        private GetAppDictsTypeCompletedEventHandler bx;
+        private GetAppDictsTypeCompletedEventHandler GetAppDictsTypeCompletedEvent;
 
-        private AddCustomerServiceCompletedEventHandler ca;
+        private AddCustomerServiceCompletedEventHandler AddCustomerServiceCompletedEvent;
 
-        private UpdateUserCustomerServiceCompletedEventHandler cb;
+        private UpdateUserCustomerServiceCompletedEventHandler UpdateUserCustomerServiceCompletedEvent;
 
-        private AllReplyCompletedEventHandler cc;
+        private AllReplyCompletedEventHandler AllReplyCompletedEvent;
 
-        private GetAllProduct2CompletedEventHandler cd;
+        private GetAllProduct2CompletedEventHandler GetAllProduct2CompletedEvent;
 
-        private GetQrCodeCompletedEventHandler ce;
+        private GetQrCodeCompletedEventHandler GetQrCodeCompletedEvent;
 
-        private GetNewMsgCompletedEventHandler cf;
+        private GetNewMsgCompletedEventHandler GetNewMsgCompletedEvent;
 
-        private GetVipMsgByAccountNoCompletedEventHandler cg;
+        private GetVipMsgByAccountNoCompletedEventHandler GetVipMsgByAccountNoCompletedEvent;
 
-        private SendTextMessageCompletedEventHandler ch;
+        private SendTextMessageCompletedEventHandler SendTextMessageCompletedEvent;
 
-        private SendTextMessage2CompletedEventHandler ci;
+        private SendTextMessage2CompletedEventHandler SendTextMessage2CompletedEvent;
 
-        private SendTextMessageMassCompletedEventHandler cj;
+        private SendTextMessageMassCompletedEventHandler SendTextMessageMassCompletedEvent;
 
-        private SendGroupTextMessage2CompletedEventHandler ck;
+        private SendGroupTextMessage2CompletedEventHandler SendGroupTextMessage2CompletedEvent;
 
-        private SendNewGroupTextMessage2CompletedEventHandler cl;
+        private SendNewGroupTextMessage2CompletedEventHandler SendNewGroupTextMessage2CompletedEvent;
 
-        private NewSendTextMessageCompletedEventHandler cm;
+        private NewSendTextMessageCompletedEventHandler NewSendTextMessageCompletedEvent;
 
-        private GetMessageStatusCompletedEventHandler cn;
+        private GetMessageStatusCompletedEventHandler GetMessageStatusCompletedEvent;
 
-        private SendImageMessage2CompletedEventHandler co;
+        private SendImageMessage2CompletedEventHandler SendImageMessage2CompletedEvent;
 
-        private SendGroupImageMessage2CompletedEventHandler cp;
+        private SendGroupImageMessage2CompletedEventHandler SendGroupImageMessage2CompletedEvent;
 
-        private SendNewGroupImageMessage2CompletedEventHandler cq;
+        private SendNewGroupImageMessage2CompletedEventHandler SendNewGroupImageMessage2CompletedEvent;
 
-        private GetGroupMessageLogCompletedEventHandler cr;
+        private GetGroupMessageLogCompletedEventHandler GetGroupMessageLogCompletedEvent;
 
-        private SendNewsMessageCompletedEventHandler cs;
-        private FittingBooking_DataCompletedEventHandler m;
+        private SendNewsMessageCompletedEventHandler SendNewsMessageCompletedEvent;
+        private FittingBooking_DataCompletedEventHandler FittingBooking_DataCompletedEvent;
 
-        private FittingBooking_ActionCompletedEventHandler n;
+        private FittingBooking_ActionCompletedEventHandler FittingBooking_ActionCompletedEvent;
 
-        private getRetailOrderCompletedEventHandler o;
+        private getRetailOrderCompletedEventHandler getRetailOrderCompletedEvent;
 
-        private modifyRetailOrderCompletedEventHandler p;
+        private modifyRetailOrderCompletedEventHandler modifyRetailOrderCompletedEvent;
 
-        private getOnSaleSkuCompletedEventHandler q;
+        private getOnSaleSkuCompletedEventHandler getOnSaleSkuCompletedEvent;
 
-        private getOnSaleSkuExCompletedEventHandler r;
+        private getOnSaleSkuExCompletedEventHandler getOnSaleSkuExCompletedEvent;
 
-        private modifyOnSaleStockCompletedEventHandler s;
+        private modifyOnSaleStockCompletedEventHandler modifyOnSaleStockCompletedEvent;
 
-        private GetSalesArticleCompletedEventHandler t;
+        private GetSalesArticleCompletedEventHandler GetSalesArticleCompletedEvent;
 
-        private GetSalesArticle2CompletedEventHandler u;
+        private GetSalesArticle2CompletedEventHandler GetSalesArticle2CompletedEvent;
 
-        private ModiPassWordCompletedEventHandler v;
+        private ModiPassWordCompletedEventHandler ModiPassWordCompletedEvent;
 
-        private GetAPPConfingCompletedEventHandler w;
+        private GetAPPConfingCompletedEventHandler GetAPPConfingCompletedEvent;
 
-        private GetNewVersionCompletedEventHandler x;
+        private GetNewVersionCompletedEventHandler GetNewVersionCompletedEvent;
 
-        private GetAppIDCompletedEventHandler y;
+        private GetAppIDCompletedEventHandler GetAppIDCompletedEvent;
 
-        private GetAppSecretCompletedEventHandler z;
+        private GetAppSecretCompletedEventHandler GetAppSecretCompletedEvent;
 
-        private GetImgsCompletedEventHandler aa;
+        private GetImgsCompletedEventHandler GetImgsCompletedEvent;
 
-        private GetAppTrimCompletedEventHandler ab;
+        private GetAppTrimCompletedEventHandler GetAppTrimCompletedEvent;
 
-        private GetAppTrimWhereIDCompletedEventHandler ac;
+        private GetAppTrimWhereIDCompletedEventHandler GetAppTrimWhereIDCompletedEvent;
 
-        private GetAppThemeCompletedEventHandler ad;
+        private GetAppThemeCompletedEventHandler GetAppThemeCompletedEvent;
 
-        private SendNewsCompletedEventHandler ae;
+        private SendNewsCompletedEventHandler SendNewsCompletedEvent;
 
-        private SendNews_AddWaterMarkCompletedEventHandler af;
+        private SendNews_AddWaterMarkCompletedEventHandler SendNews_AddWaterMarkCompletedEvent;
 
-        private GetWebByMallCompletedEventHandler ag;
+        private GetWebByMallCompletedEventHandler GetWebByMallCompletedEvent;
 
-        private GetManualByMallCompletedEventHandler ah;
+        private GetManualByMallCompletedEventHandler GetManualByMallCompletedEvent;
 
-        private SendConsumptionTemplateCompletedEventHandler ai;
+        private SendConsumptionTemplateCompletedEventHandler SendConsumptionTemplateCompletedEvent;
 
-        private VipTemplateCompletedEventHandler aj;
+        private VipTemplateCompletedEventHandler VipTemplateCompletedEvent;
 
-        private VipIntegralCompletedEventHandler ak;
+        private VipIntegralCompletedEventHandler VipIntegralCompletedEvent;
 
-        private VipBalanceCompletedEventHandler al;
+        private VipBalanceCompletedEventHandler VipBalanceCompletedEvent;
 
-        private DuringTimeBuyerListCompletedEventHandler am;
+        private DuringTimeBuyerListCompletedEventHandler DuringTimeBuyerListCompletedEvent;
 
-        private PushStoreToVipCompletedEventHandler an;
+        private PushStoreToVipCompletedEventHandler PushStoreToVipCompletedEvent;
 
-        private GetNewsMessageLogCompletedEventHandler cu;
+        private GetNewsMessageLogCompletedEventHandler GetNewsMessageLogCompletedEvent;
 
-        private SendNewsMessage2CompletedEventHandler cv;
+        private SendNewsMessage2CompletedEventHandler SendNewsMessage2CompletedEvent;
 
-        private AddWaterTextCompletedEventHandler cw;
+        private AddWaterTextCompletedEventHandler AddWaterTextCompletedEvent;
 
-        private SendNewsMessage3CompletedEventHandler cx;
+        private SendNewsMessage3CompletedEventHandler SendNewsMessage3CompletedEvent;
 
-        private SendTemplateMsgCompletedEventHandler cy;
+        private SendTemplateMsgCompletedEventHandler SendTemplateMsgCompletedEvent;
 
-        private GetTemplateMsgSetCompletedEventHandler cz;
+        private GetTemplateMsgSetCompletedEventHandler GetTemplateMsgSetCompletedEvent;
 
-        private SendTemplateMsg2CompletedEventHandler da;
+        private SendTemplateMsg2CompletedEventHandler SendTemplateMsg2CompletedEvent;
 
-        private GetQrCode2CompletedEventHandler db;
+        private GetQrCode2CompletedEventHandler GetQrCode2CompletedEvent;
 
-        private InfoCompletedEventHandler dc;
+        private InfoCompletedEventHandler InfoCompletedEvent;
 
-        private Info2CompletedEventHandler dd;
+        private Info2CompletedEventHandler Info2CompletedEvent;
 
-        private DeliverNotifyCompletedEventHandler de;
+        private DeliverNotifyCompletedEventHandler DeliverNotifyCompletedEvent;
 
-        private changeReturnApplyStatusCompletedEventHandler df;
+        private changeReturnApplyStatusCompletedEventHandler changeReturnApplyStatusCompletedEvent;
 
-        private GetAppShopListCompletedEventHandler dg;
+        private GetAppShopListCompletedEventHandler GetAppShopListCompletedEvent;
 
-        private AddAppShopCompletedEventHandler dh;
+        private AddAppShopCompletedEventHandler AddAppShopCompletedEvent;
 
-        private SetAppDefaultShopCompletedEventHandler di;
+        private SetAppDefaultShopCompletedEventHandler SetAppDefaultShopCompletedEvent;
 
-        private ModifyAppShopCompletedEventHandler dj;
+        private ModifyAppShopCompletedEventHandler ModifyAppShopCompletedEvent;
 
-        private DelAppShopCompletedEventHandler dk;
+        private DelAppShopCompletedEventHandler DelAppShopCompletedEvent;
 
-        private GetAppProductListCompletedEventHandler dl;
+        private GetAppProductListCompletedEventHandler GetAppProductListCompletedEvent;
 
-        private AddProductCompletedEventHandler dm;
+        private AddProductCompletedEventHandler AddProductCompletedEvent;
 
-        private ModifyProductCompletedEventHandler dn;
+        private ModifyProductCompletedEventHandler ModifyProductCompletedEvent;
 
-        private DelAppProductCompletedEventHandler dp;
+        private DelAppProductCompletedEventHandler DelAppProductCompletedEvent;
 
-        private IsExistProductCompletedEventHandler dq;
+        private IsExistProductCompletedEventHandler IsExistProductCompletedEvent;
 
-        private GetAppProductCategoryListCompletedEventHandler dr;
+        private GetAppProductCategoryListCompletedEventHandler GetAppProductCategoryListCompletedEvent;
 
-        private AddAppProductCategoryCompletedEventHandler ds;
+        private AddAppProductCategoryCompletedEventHandler AddAppProductCategoryCompletedEvent;
         
         private DelAppProductCategoryCompletedEventHandler DelAppProductCategoryCompleted;
 

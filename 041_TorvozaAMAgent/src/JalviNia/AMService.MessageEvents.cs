@@ -10,168 +10,168 @@ namespace Torvoza.AM.Agent.JalviNia {
         public event GetAPPVIPGroupCompletedEventHandler GetAPPVIPGroupCompleted {
             // The add and remove accessors must name the same member; if they differed, a handler
             // added through this event could never be taken off through it.
-            add { br += value; }
-            remove { br -= value; }
+            add { GetAPPVIPGroupCompletedEvent += value; }
+            remove { GetAPPVIPGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAPPVIPGroupDetailCompletedEventHandler GetAPPVIPGroupDetailCompleted {
             // Each completion event keeps its subscriptions in its own member. Two events sharing
             // one member would make their subscriber lists indistinguishable.
-            add { bs += value; }
-            remove { bs -= value; }
+            add { GetAPPVIPGroupDetailCompletedEvent += value; }
+            remove { GetAPPVIPGroupDetailCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ModifyAppVIPGroupCompletedEventHandler ModifyAppVIPGroupCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { ModifyAppVIPGroupCompletedEvent += value; }
+            remove { ModifyAppVIPGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeleteAppVIPGroupCompletedEventHandler DeleteAppVIPGroupCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { DeleteAppVIPGroupCompletedEvent += value; }
+            remove { DeleteAppVIPGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAPPVIPBirthDateRemindCompletedEventHandler GetAPPVIPBirthDateRemindCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { GetAPPVIPBirthDateRemindCompletedEvent += value; }
+            remove { GetAPPVIPBirthDateRemindCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetBuyersCountCompletedEventHandler GetBuyersCountCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { GetBuyersCountCompletedEvent += value; }
+            remove { GetBuyersCountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAppDictsTypeCompletedEventHandler GetAppDictsTypeCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { GetAppDictsTypeCompletedEvent += value; }
+            remove { GetAppDictsTypeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UserCustomerServiceCompletedEventHandler UserCustomerServiceCompleted {
             // The member for this event does not follow the alphabetical run of the events before
             // it. Keep add and remove naming the same one when editing.
-            add { bz += value; }
-            remove { bz -= value; }
+            add { UserCustomerServiceCompletedEvent += value; }
+            remove { UserCustomerServiceCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddCustomerServiceCompletedEventHandler AddCustomerServiceCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { AddCustomerServiceCompletedEvent += value; }
+            remove { AddCustomerServiceCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateUserCustomerServiceCompletedEventHandler UpdateUserCustomerServiceCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { UpdateUserCustomerServiceCompletedEvent += value; }
+            remove { UpdateUserCustomerServiceCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AllReplyCompletedEventHandler AllReplyCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { AllReplyCompletedEvent += value; }
+            remove { AllReplyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllProduct2CompletedEventHandler GetAllProduct2Completed {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { GetAllProduct2CompletedEvent += value; }
+            remove { GetAllProduct2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetQrCodeCompletedEventHandler GetQrCodeCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { GetQrCodeCompletedEvent += value; }
+            remove { GetQrCodeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetNewMsgCompletedEventHandler GetNewMsgCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { GetNewMsgCompletedEvent += value; }
+            remove { GetNewMsgCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetVipMsgByAccountNoCompletedEventHandler GetVipMsgByAccountNoCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { GetVipMsgByAccountNoCompletedEvent += value; }
+            remove { GetVipMsgByAccountNoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendTextMessageCompletedEventHandler SendTextMessageCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { SendTextMessageCompletedEvent += value; }
+            remove { SendTextMessageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendTextMessage2CompletedEventHandler SendTextMessage2Completed {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { SendTextMessage2CompletedEvent += value; }
+            remove { SendTextMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendTextMessageMassCompletedEventHandler SendTextMessageMassCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { SendTextMessageMassCompletedEvent += value; }
+            remove { SendTextMessageMassCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendGroupTextMessage2CompletedEventHandler SendGroupTextMessage2Completed {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { SendGroupTextMessage2CompletedEvent += value; }
+            remove { SendGroupTextMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendNewGroupTextMessage2CompletedEventHandler SendNewGroupTextMessage2Completed {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { SendNewGroupTextMessage2CompletedEvent += value; }
+            remove { SendNewGroupTextMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event NewSendTextMessageCompletedEventHandler NewSendTextMessageCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { NewSendTextMessageCompletedEvent += value; }
+            remove { NewSendTextMessageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetMessageStatusCompletedEventHandler GetMessageStatusCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { GetMessageStatusCompletedEvent += value; }
+            remove { GetMessageStatusCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendImageMessage2CompletedEventHandler SendImageMessage2Completed {
-            add { co += value; }
-            remove { co -= value; }
+            add { SendImageMessage2CompletedEvent += value; }
+            remove { SendImageMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendGroupImageMessage2CompletedEventHandler SendGroupImageMessage2Completed {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { SendGroupImageMessage2CompletedEvent += value; }
+            remove { SendGroupImageMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendNewGroupImageMessage2CompletedEventHandler SendNewGroupImageMessage2Completed {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { SendNewGroupImageMessage2CompletedEvent += value; }
+            remove { SendNewGroupImageMessage2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetGroupMessageLogCompletedEventHandler GetGroupMessageLogCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { GetGroupMessageLogCompletedEvent += value; }
+            remove { GetGroupMessageLogCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendNewsMessageCompletedEventHandler SendNewsMessageCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { SendNewsMessageCompletedEvent += value; }
+            remove { SendNewsMessageCompletedEvent -= value; }
         }
     }
 }

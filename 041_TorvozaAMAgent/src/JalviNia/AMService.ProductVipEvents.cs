@@ -12,7 +12,7 @@ namespace Torvoza.AM.Agent.JalviNia {
             add {
                 // Reads the field once before the loop; later passes reuse the value
                 // CompareExchange hands back instead of reading the field again.
-                WinServiceActionCompletedEventHandler WinServiceActionCompleted2 = this.ao;
+                WinServiceActionCompletedEventHandler WinServiceActionCompleted2 = this.WinServiceActionCompletedEvent;
                 WinServiceActionCompletedEventHandler WinServiceActionCompleted3;
                 // Worked case: two threads add A and B to an empty event at once. Both read null
                 // and build lists of one. Thread 1's swap succeeds and stores A. Thread 2's swap
@@ -30,7 +30,7 @@ namespace Torvoza.AM.Agent.JalviNia {
                     // because delegate == compares invocation lists. A structurally equal list put
                     // there by another thread would end the loop, even though this swap was
                     // refused and the change dropped.
-                    WinServiceActionCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ao, WinServiceActionCompleted4, WinServiceActionCompleted3);
+                    WinServiceActionCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.WinServiceActionCompletedEvent, WinServiceActionCompleted4, WinServiceActionCompleted3);
                 }
                 while ((object)WinServiceActionCompleted2 != (object)WinServiceActionCompleted3);
             }
@@ -39,7 +39,7 @@ namespace Torvoza.AM.Agent.JalviNia {
             remove {
                 // The snapshot that Delegate.Remove works from; it is replaced by
                 // CompareExchange's return value on each retry.
-                WinServiceActionCompletedEventHandler WinServiceActionCompleted2 = this.ao;
+                WinServiceActionCompletedEventHandler WinServiceActionCompleted2 = this.WinServiceActionCompletedEvent;
                 WinServiceActionCompletedEventHandler WinServiceActionCompleted3;
                 do {
                     WinServiceActionCompleted3 = WinServiceActionCompleted2;
@@ -50,7 +50,7 @@ namespace Torvoza.AM.Agent.JalviNia {
                     // If another thread added or removed a handler since the snapshot, the swap is
                     // refused and the loop recomputes from the newer list, so that change is not
                     // overwritten.
-                    WinServiceActionCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ao, WinServiceActionCompleted4, WinServiceActionCompleted3);
+                    WinServiceActionCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.WinServiceActionCompletedEvent, WinServiceActionCompleted4, WinServiceActionCompleted3);
                 }
                 while ((object)WinServiceActionCompleted2 != (object)WinServiceActionCompleted3);
             }
@@ -62,22 +62,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event HelloWorldCompletedEventHandler HelloWorldCompleted {
             add {
-                HelloWorldCompletedEventHandler HelloWorldCompleted2 = this.ap;
+                HelloWorldCompletedEventHandler HelloWorldCompleted2 = this.HelloWorldCompletedEvent;
                 HelloWorldCompletedEventHandler HelloWorldCompleted3;
                 do {
                     HelloWorldCompleted3 = HelloWorldCompleted2;
                     HelloWorldCompletedEventHandler HelloWorldCompleted4 = (HelloWorldCompletedEventHandler)(System.Delegate.Combine(HelloWorldCompleted3, value));
-                    HelloWorldCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ap, HelloWorldCompleted4, HelloWorldCompleted3);
+                    HelloWorldCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.HelloWorldCompletedEvent, HelloWorldCompleted4, HelloWorldCompleted3);
                 }
                 while ((object)HelloWorldCompleted2 != (object)HelloWorldCompleted3);
             }
             remove {
-                HelloWorldCompletedEventHandler HelloWorldCompleted2 = this.ap;
+                HelloWorldCompletedEventHandler HelloWorldCompleted2 = this.HelloWorldCompletedEvent;
                 HelloWorldCompletedEventHandler HelloWorldCompleted3;
                 do {
                     HelloWorldCompleted3 = HelloWorldCompleted2;
                     HelloWorldCompletedEventHandler HelloWorldCompleted4 = (HelloWorldCompletedEventHandler)(System.Delegate.Remove(HelloWorldCompleted3, value));
-                    HelloWorldCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ap, HelloWorldCompleted4, HelloWorldCompleted3);
+                    HelloWorldCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.HelloWorldCompletedEvent, HelloWorldCompleted4, HelloWorldCompleted3);
                 }
                 while ((object)HelloWorldCompleted2 != (object)HelloWorldCompleted3);
             }
@@ -89,22 +89,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event HelloWorld2CompletedEventHandler HelloWorld2Completed {
             add {
-                HelloWorld2CompletedEventHandler HelloWorld2Completed2 = this.aq;
+                HelloWorld2CompletedEventHandler HelloWorld2Completed2 = this.HelloWorld2CompletedEvent;
                 HelloWorld2CompletedEventHandler HelloWorld2Completed3;
                 do {
                     HelloWorld2Completed3 = HelloWorld2Completed2;
                     HelloWorld2CompletedEventHandler HelloWorld2Completed4 = (HelloWorld2CompletedEventHandler)(System.Delegate.Combine(HelloWorld2Completed3, value));
-                    HelloWorld2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.aq, HelloWorld2Completed4, HelloWorld2Completed3);
+                    HelloWorld2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.HelloWorld2CompletedEvent, HelloWorld2Completed4, HelloWorld2Completed3);
                 }
                 while ((object)HelloWorld2Completed2 != (object)HelloWorld2Completed3);
             }
             remove {
-                HelloWorld2CompletedEventHandler HelloWorld2Completed2 = this.aq;
+                HelloWorld2CompletedEventHandler HelloWorld2Completed2 = this.HelloWorld2CompletedEvent;
                 HelloWorld2CompletedEventHandler HelloWorld2Completed3;
                 do {
                     HelloWorld2Completed3 = HelloWorld2Completed2;
                     HelloWorld2CompletedEventHandler HelloWorld2Completed4 = (HelloWorld2CompletedEventHandler)(System.Delegate.Remove(HelloWorld2Completed3, value));
-                    HelloWorld2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.aq, HelloWorld2Completed4, HelloWorld2Completed3);
+                    HelloWorld2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.HelloWorld2CompletedEvent, HelloWorld2Completed4, HelloWorld2Completed3);
                 }
                 while ((object)HelloWorld2Completed2 != (object)HelloWorld2Completed3);
             }
@@ -116,22 +116,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetAllProductCompletedEventHandler GetAllProductCompleted {
             add {
-                GetAllProductCompletedEventHandler GetAllProductCompleted2 = this.ar;
+                GetAllProductCompletedEventHandler GetAllProductCompleted2 = this.GetAllProductCompletedEvent;
                 GetAllProductCompletedEventHandler GetAllProductCompleted3;
                 do {
                     GetAllProductCompleted3 = GetAllProductCompleted2;
                     GetAllProductCompletedEventHandler GetAllProductCompleted4 = (GetAllProductCompletedEventHandler)(System.Delegate.Combine(GetAllProductCompleted3, value));
-                    GetAllProductCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ar, GetAllProductCompleted4, GetAllProductCompleted3);
+                    GetAllProductCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetAllProductCompletedEvent, GetAllProductCompleted4, GetAllProductCompleted3);
                 }
                 while ((object)GetAllProductCompleted2 != (object)GetAllProductCompleted3);
             }
             remove {
-                GetAllProductCompletedEventHandler GetAllProductCompleted2 = this.ar;
+                GetAllProductCompletedEventHandler GetAllProductCompleted2 = this.GetAllProductCompletedEvent;
                 GetAllProductCompletedEventHandler GetAllProductCompleted3;
                 do {
                     GetAllProductCompleted3 = GetAllProductCompleted2;
                     GetAllProductCompletedEventHandler GetAllProductCompleted4 = (GetAllProductCompletedEventHandler)(System.Delegate.Remove(GetAllProductCompleted3, value));
-                    GetAllProductCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ar, GetAllProductCompleted4, GetAllProductCompleted3);
+                    GetAllProductCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetAllProductCompletedEvent, GetAllProductCompleted4, GetAllProductCompleted3);
                 }
                 while ((object)GetAllProductCompleted2 != (object)GetAllProductCompleted3);
             }
@@ -144,22 +144,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event Getdict_WhereCompletedEventHandler Getdict_WhereCompleted {
             add {
-                Getdict_WhereCompletedEventHandler Getdict_WhereCompleted2 = this.at;
+                Getdict_WhereCompletedEventHandler Getdict_WhereCompleted2 = this.Getdict_WhereCompletedEvent;
                 Getdict_WhereCompletedEventHandler Getdict_WhereCompleted3;
                 do {
                     Getdict_WhereCompleted3 = Getdict_WhereCompleted2;
                     Getdict_WhereCompletedEventHandler Getdict_WhereCompleted4 = (Getdict_WhereCompletedEventHandler)(System.Delegate.Combine(Getdict_WhereCompleted3, value));
-                    Getdict_WhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.at, Getdict_WhereCompleted4, Getdict_WhereCompleted3);
+                    Getdict_WhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.Getdict_WhereCompletedEvent, Getdict_WhereCompleted4, Getdict_WhereCompleted3);
                 }
                 while ((object)Getdict_WhereCompleted2 != (object)Getdict_WhereCompleted3);
             }
             remove {
-                Getdict_WhereCompletedEventHandler Getdict_WhereCompleted2 = this.at;
+                Getdict_WhereCompletedEventHandler Getdict_WhereCompleted2 = this.Getdict_WhereCompletedEvent;
                 Getdict_WhereCompletedEventHandler Getdict_WhereCompleted3;
                 do {
                     Getdict_WhereCompleted3 = Getdict_WhereCompleted2;
                     Getdict_WhereCompletedEventHandler Getdict_WhereCompleted4 = (Getdict_WhereCompletedEventHandler)(System.Delegate.Remove(Getdict_WhereCompleted3, value));
-                    Getdict_WhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.at, Getdict_WhereCompleted4, Getdict_WhereCompleted3);
+                    Getdict_WhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.Getdict_WhereCompletedEvent, Getdict_WhereCompleted4, Getdict_WhereCompleted3);
                 }
                 while ((object)Getdict_WhereCompleted2 != (object)Getdict_WhereCompleted3);
             }
@@ -171,22 +171,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetProductListWhereCompletedEventHandler GetProductListWhereCompleted {
             add {
-                GetProductListWhereCompletedEventHandler GetProductListWhereCompleted2 = this.au;
+                GetProductListWhereCompletedEventHandler GetProductListWhereCompleted2 = this.GetProductListWhereCompletedEvent;
                 GetProductListWhereCompletedEventHandler GetProductListWhereCompleted3;
                 do {
                     GetProductListWhereCompleted3 = GetProductListWhereCompleted2;
                     GetProductListWhereCompletedEventHandler GetProductListWhereCompleted4 = (GetProductListWhereCompletedEventHandler)(System.Delegate.Combine(GetProductListWhereCompleted3, value));
-                    GetProductListWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.au, GetProductListWhereCompleted4, GetProductListWhereCompleted3);
+                    GetProductListWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetProductListWhereCompletedEvent, GetProductListWhereCompleted4, GetProductListWhereCompleted3);
                 }
                 while ((object)GetProductListWhereCompleted2 != (object)GetProductListWhereCompleted3);
             }
             remove {
-                GetProductListWhereCompletedEventHandler GetProductListWhereCompleted2 = this.au;
+                GetProductListWhereCompletedEventHandler GetProductListWhereCompleted2 = this.GetProductListWhereCompletedEvent;
                 GetProductListWhereCompletedEventHandler GetProductListWhereCompleted3;
                 do {
                     GetProductListWhereCompleted3 = GetProductListWhereCompleted2;
                     GetProductListWhereCompletedEventHandler GetProductListWhereCompleted4 = (GetProductListWhereCompletedEventHandler)(System.Delegate.Remove(GetProductListWhereCompleted3, value));
-                    GetProductListWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.au, GetProductListWhereCompleted4, GetProductListWhereCompleted3);
+                    GetProductListWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetProductListWhereCompletedEvent, GetProductListWhereCompleted4, GetProductListWhereCompleted3);
                 }
                 while ((object)GetProductListWhereCompleted2 != (object)GetProductListWhereCompleted3);
             }
@@ -199,22 +199,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted {
             add {
-                GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted2 = this.av;
+                GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted2 = this.GetCustomerWhereCompletedEvent;
                 GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted3;
                 do {
                     GetCustomerWhereCompleted3 = GetCustomerWhereCompleted2;
                     GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted4 = (GetCustomerWhereCompletedEventHandler)(System.Delegate.Combine(GetCustomerWhereCompleted3, value));
-                    GetCustomerWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.av, GetCustomerWhereCompleted4, GetCustomerWhereCompleted3);
+                    GetCustomerWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerWhereCompletedEvent, GetCustomerWhereCompleted4, GetCustomerWhereCompleted3);
                 }
                 while ((object)GetCustomerWhereCompleted2 != (object)GetCustomerWhereCompleted3);
             }
             remove {
-                GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted2 = this.av;
+                GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted2 = this.GetCustomerWhereCompletedEvent;
                 GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted3;
                 do {
                     GetCustomerWhereCompleted3 = GetCustomerWhereCompleted2;
                     GetCustomerWhereCompletedEventHandler GetCustomerWhereCompleted4 = (GetCustomerWhereCompletedEventHandler)(System.Delegate.Remove(GetCustomerWhereCompleted3, value));
-                    GetCustomerWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.av, GetCustomerWhereCompleted4, GetCustomerWhereCompleted3);
+                    GetCustomerWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerWhereCompletedEvent, GetCustomerWhereCompleted4, GetCustomerWhereCompleted3);
                 }
                 while ((object)GetCustomerWhereCompleted2 != (object)GetCustomerWhereCompleted3);
             }
@@ -226,22 +226,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted {
             add {
-                GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted2 = this.aw;
+                GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted2 = this.GetCustomerWhereCusCompletedEvent;
                 GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted3;
                 do {
                     GetCustomerWhereCusCompleted3 = GetCustomerWhereCusCompleted2;
                     GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted4 = (GetCustomerWhereCusCompletedEventHandler)(System.Delegate.Combine(GetCustomerWhereCusCompleted3, value));
-                    GetCustomerWhereCusCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.aw, GetCustomerWhereCusCompleted4, GetCustomerWhereCusCompleted3);
+                    GetCustomerWhereCusCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerWhereCusCompletedEvent, GetCustomerWhereCusCompleted4, GetCustomerWhereCusCompleted3);
                 }
                 while ((object)GetCustomerWhereCusCompleted2 != (object)GetCustomerWhereCusCompleted3);
             }
             remove {
-                GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted2 = this.aw;
+                GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted2 = this.GetCustomerWhereCusCompletedEvent;
                 GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted3;
                 do {
                     GetCustomerWhereCusCompleted3 = GetCustomerWhereCusCompleted2;
                     GetCustomerWhereCusCompletedEventHandler GetCustomerWhereCusCompleted4 = (GetCustomerWhereCusCompletedEventHandler)(System.Delegate.Remove(GetCustomerWhereCusCompleted3, value));
-                    GetCustomerWhereCusCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.aw, GetCustomerWhereCusCompleted4, GetCustomerWhereCusCompleted3);
+                    GetCustomerWhereCusCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerWhereCusCompletedEvent, GetCustomerWhereCusCompleted4, GetCustomerWhereCusCompleted3);
                 }
                 while ((object)GetCustomerWhereCusCompleted2 != (object)GetCustomerWhereCusCompleted3);
             }
@@ -253,22 +253,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetUsersWhereCompletedEventHandler GetUsersWhereCompleted {
             add {
-                GetUsersWhereCompletedEventHandler GetUsersWhereCompleted2 = this.ax;
+                GetUsersWhereCompletedEventHandler GetUsersWhereCompleted2 = this.GetUsersWhereCompletedEvent;
                 GetUsersWhereCompletedEventHandler GetUsersWhereCompleted3;
                 do {
                     GetUsersWhereCompleted3 = GetUsersWhereCompleted2;
                     GetUsersWhereCompletedEventHandler GetUsersWhereCompleted4 = (GetUsersWhereCompletedEventHandler)(System.Delegate.Combine(GetUsersWhereCompleted3, value));
-                    GetUsersWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ax, GetUsersWhereCompleted4, GetUsersWhereCompleted3);
+                    GetUsersWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetUsersWhereCompletedEvent, GetUsersWhereCompleted4, GetUsersWhereCompleted3);
                 }
                 while ((object)GetUsersWhereCompleted2 != (object)GetUsersWhereCompleted3);
             }
             remove {
-                GetUsersWhereCompletedEventHandler GetUsersWhereCompleted2 = this.ax;
+                GetUsersWhereCompletedEventHandler GetUsersWhereCompleted2 = this.GetUsersWhereCompletedEvent;
                 GetUsersWhereCompletedEventHandler GetUsersWhereCompleted3;
                 do {
                     GetUsersWhereCompleted3 = GetUsersWhereCompleted2;
                     GetUsersWhereCompletedEventHandler GetUsersWhereCompleted4 = (GetUsersWhereCompletedEventHandler)(System.Delegate.Remove(GetUsersWhereCompleted3, value));
-                    GetUsersWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ax, GetUsersWhereCompleted4, GetUsersWhereCompleted3);
+                    GetUsersWhereCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetUsersWhereCompletedEvent, GetUsersWhereCompleted4, GetUsersWhereCompleted3);
                 }
                 while ((object)GetUsersWhereCompleted2 != (object)GetUsersWhereCompleted3);
             }
@@ -280,22 +280,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted {
             add {
-                GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted2 = this.ay;
+                GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted2 = this.GetUsersWhereSelectCompletedEvent;
                 GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted3;
                 do {
                     GetUsersWhereSelectCompleted3 = GetUsersWhereSelectCompleted2;
                     GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted4 = (GetUsersWhereSelectCompletedEventHandler)(System.Delegate.Combine(GetUsersWhereSelectCompleted3, value));
-                    GetUsersWhereSelectCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ay, GetUsersWhereSelectCompleted4, GetUsersWhereSelectCompleted3);
+                    GetUsersWhereSelectCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetUsersWhereSelectCompletedEvent, GetUsersWhereSelectCompleted4, GetUsersWhereSelectCompleted3);
                 }
                 while ((object)GetUsersWhereSelectCompleted2 != (object)GetUsersWhereSelectCompleted3);
             }
             remove {
-                GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted2 = this.ay;
+                GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted2 = this.GetUsersWhereSelectCompletedEvent;
                 GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted3;
                 do {
                     GetUsersWhereSelectCompleted3 = GetUsersWhereSelectCompleted2;
                     GetUsersWhereSelectCompletedEventHandler GetUsersWhereSelectCompleted4 = (GetUsersWhereSelectCompletedEventHandler)(System.Delegate.Remove(GetUsersWhereSelectCompleted3, value));
-                    GetUsersWhereSelectCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ay, GetUsersWhereSelectCompleted4, GetUsersWhereSelectCompleted3);
+                    GetUsersWhereSelectCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetUsersWhereSelectCompletedEvent, GetUsersWhereSelectCompleted4, GetUsersWhereSelectCompleted3);
                 }
                 while ((object)GetUsersWhereSelectCompleted2 != (object)GetUsersWhereSelectCompleted3);
             }
@@ -307,22 +307,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted {
             add {
-                GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted2 = this.az;
+                GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted2 = this.GetParentBuisnessManIDCompletedEvent;
                 GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted3;
                 do {
                     GetParentBuisnessManIDCompleted3 = GetParentBuisnessManIDCompleted2;
                     GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted4 = (GetParentBuisnessManIDCompletedEventHandler)(System.Delegate.Combine(GetParentBuisnessManIDCompleted3, value));
-                    GetParentBuisnessManIDCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.az, GetParentBuisnessManIDCompleted4, GetParentBuisnessManIDCompleted3);
+                    GetParentBuisnessManIDCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetParentBuisnessManIDCompletedEvent, GetParentBuisnessManIDCompleted4, GetParentBuisnessManIDCompleted3);
                 }
                 while ((object)GetParentBuisnessManIDCompleted2 != (object)GetParentBuisnessManIDCompleted3);
             }
             remove {
-                GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted2 = this.az;
+                GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted2 = this.GetParentBuisnessManIDCompletedEvent;
                 GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted3;
                 do {
                     GetParentBuisnessManIDCompleted3 = GetParentBuisnessManIDCompleted2;
                     GetParentBuisnessManIDCompletedEventHandler GetParentBuisnessManIDCompleted4 = (GetParentBuisnessManIDCompletedEventHandler)(System.Delegate.Remove(GetParentBuisnessManIDCompleted3, value));
-                    GetParentBuisnessManIDCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.az, GetParentBuisnessManIDCompleted4, GetParentBuisnessManIDCompleted3);
+                    GetParentBuisnessManIDCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetParentBuisnessManIDCompletedEvent, GetParentBuisnessManIDCompleted4, GetParentBuisnessManIDCompleted3);
                 }
                 while ((object)GetParentBuisnessManIDCompleted2 != (object)GetParentBuisnessManIDCompleted3);
             }
@@ -334,22 +334,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetProductListCompletedEventHandler GetProductListCompleted {
             add {
-                GetProductListCompletedEventHandler GetProductListCompleted2 = this.ba;
+                GetProductListCompletedEventHandler GetProductListCompleted2 = this.GetProductListCompletedEvent;
                 GetProductListCompletedEventHandler GetProductListCompleted3;
                 do {
                     GetProductListCompleted3 = GetProductListCompleted2;
                     GetProductListCompletedEventHandler GetProductListCompleted4 = (GetProductListCompletedEventHandler)(System.Delegate.Combine(GetProductListCompleted3, value));
-                    GetProductListCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ba, GetProductListCompleted4, GetProductListCompleted3);
+                    GetProductListCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetProductListCompletedEvent, GetProductListCompleted4, GetProductListCompleted3);
                 }
                 while ((object)GetProductListCompleted2 != (object)GetProductListCompleted3);
             }
             remove {
-                GetProductListCompletedEventHandler GetProductListCompleted2 = this.ba;
+                GetProductListCompletedEventHandler GetProductListCompleted2 = this.GetProductListCompletedEvent;
                 GetProductListCompletedEventHandler GetProductListCompleted3;
                 do {
                     GetProductListCompleted3 = GetProductListCompleted2;
                     GetProductListCompletedEventHandler GetProductListCompleted4 = (GetProductListCompletedEventHandler)(System.Delegate.Remove(GetProductListCompleted3, value));
-                    GetProductListCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ba, GetProductListCompleted4, GetProductListCompleted3);
+                    GetProductListCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetProductListCompletedEvent, GetProductListCompleted4, GetProductListCompleted3);
                 }
                 while ((object)GetProductListCompleted2 != (object)GetProductListCompleted3);
             }
@@ -361,22 +361,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetProductDescribeCompletedEventHandler GetProductDescribeCompleted {
             add {
-                GetProductDescribeCompletedEventHandler GetProductDescribeCompleted2 = this.bb;
+                GetProductDescribeCompletedEventHandler GetProductDescribeCompleted2 = this.GetProductDescribeCompletedEvent;
                 GetProductDescribeCompletedEventHandler GetProductDescribeCompleted3;
                 do {
                     GetProductDescribeCompleted3 = GetProductDescribeCompleted2;
                     GetProductDescribeCompletedEventHandler GetProductDescribeCompleted4 = (GetProductDescribeCompletedEventHandler)(System.Delegate.Combine(GetProductDescribeCompleted3, value));
-                    GetProductDescribeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bb, GetProductDescribeCompleted4, GetProductDescribeCompleted3);
+                    GetProductDescribeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetProductDescribeCompletedEvent, GetProductDescribeCompleted4, GetProductDescribeCompleted3);
                 }
                 while ((object)GetProductDescribeCompleted2 != (object)GetProductDescribeCompleted3);
             }
             remove {
-                GetProductDescribeCompletedEventHandler GetProductDescribeCompleted2 = this.bb;
+                GetProductDescribeCompletedEventHandler GetProductDescribeCompleted2 = this.GetProductDescribeCompletedEvent;
                 GetProductDescribeCompletedEventHandler GetProductDescribeCompleted3;
                 do {
                     GetProductDescribeCompleted3 = GetProductDescribeCompleted2;
                     GetProductDescribeCompletedEventHandler GetProductDescribeCompleted4 = (GetProductDescribeCompletedEventHandler)(System.Delegate.Remove(GetProductDescribeCompleted3, value));
-                    GetProductDescribeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bb, GetProductDescribeCompleted4, GetProductDescribeCompleted3);
+                    GetProductDescribeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetProductDescribeCompletedEvent, GetProductDescribeCompleted4, GetProductDescribeCompleted3);
                 }
                 while ((object)GetProductDescribeCompleted2 != (object)GetProductDescribeCompleted3);
             }
@@ -388,22 +388,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted {
             add {
-                CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted2 = this.bc;
+                CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted2 = this.CheckAPPAcountCompletedEvent;
                 CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted3;
                 do {
                     CheckAPPAcountCompleted3 = CheckAPPAcountCompleted2;
                     CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted4 = (CheckAPPAcountCompletedEventHandler)(System.Delegate.Combine(CheckAPPAcountCompleted3, value));
-                    CheckAPPAcountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bc, CheckAPPAcountCompleted4, CheckAPPAcountCompleted3);
+                    CheckAPPAcountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.CheckAPPAcountCompletedEvent, CheckAPPAcountCompleted4, CheckAPPAcountCompleted3);
                 }
                 while ((object)CheckAPPAcountCompleted2 != (object)CheckAPPAcountCompleted3);
             }
             remove {
-                CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted2 = this.bc;
+                CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted2 = this.CheckAPPAcountCompletedEvent;
                 CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted3;
                 do {
                     CheckAPPAcountCompleted3 = CheckAPPAcountCompleted2;
                     CheckAPPAcountCompletedEventHandler CheckAPPAcountCompleted4 = (CheckAPPAcountCompletedEventHandler)(System.Delegate.Remove(CheckAPPAcountCompleted3, value));
-                    CheckAPPAcountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bc, CheckAPPAcountCompleted4, CheckAPPAcountCompleted3);
+                    CheckAPPAcountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.CheckAPPAcountCompletedEvent, CheckAPPAcountCompleted4, CheckAPPAcountCompleted3);
                 }
                 while ((object)CheckAPPAcountCompleted2 != (object)CheckAPPAcountCompleted3);
             }
@@ -416,22 +416,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event AppChangeCompletedEventHandler AppChangeCompleted {
             add {
-                AppChangeCompletedEventHandler AppChangeCompleted2 = this.bd;
+                AppChangeCompletedEventHandler AppChangeCompleted2 = this.AppChangeCompletedEvent;
                 AppChangeCompletedEventHandler AppChangeCompleted3;
                 do {
                     AppChangeCompleted3 = AppChangeCompleted2;
                     AppChangeCompletedEventHandler AppChangeCompleted4 = (AppChangeCompletedEventHandler)(System.Delegate.Combine(AppChangeCompleted3, value));
-                    AppChangeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bd, AppChangeCompleted4, AppChangeCompleted3);
+                    AppChangeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AppChangeCompletedEvent, AppChangeCompleted4, AppChangeCompleted3);
                 }
                 while ((object)AppChangeCompleted2 != (object)AppChangeCompleted3);
             }
             remove {
-                AppChangeCompletedEventHandler AppChangeCompleted2 = this.bd;
+                AppChangeCompletedEventHandler AppChangeCompleted2 = this.AppChangeCompletedEvent;
                 AppChangeCompletedEventHandler AppChangeCompleted3;
                 do {
                     AppChangeCompleted3 = AppChangeCompleted2;
                     AppChangeCompletedEventHandler AppChangeCompleted4 = (AppChangeCompletedEventHandler)(System.Delegate.Remove(AppChangeCompleted3, value));
-                    AppChangeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bd, AppChangeCompleted4, AppChangeCompleted3);
+                    AppChangeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AppChangeCompletedEvent, AppChangeCompleted4, AppChangeCompleted3);
                 }
                 while ((object)AppChangeCompleted2 != (object)AppChangeCompleted3);
             }
@@ -443,22 +443,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted {
             add {
-                EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted2 = this.be;
+                EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted2 = this.EmployeesNoticeCompletedEvent;
                 EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted3;
                 do {
                     EmployeesNoticeCompleted3 = EmployeesNoticeCompleted2;
                     EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted4 = (EmployeesNoticeCompletedEventHandler)(System.Delegate.Combine(EmployeesNoticeCompleted3, value));
-                    EmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.be, EmployeesNoticeCompleted4, EmployeesNoticeCompleted3);
+                    EmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.EmployeesNoticeCompletedEvent, EmployeesNoticeCompleted4, EmployeesNoticeCompleted3);
                 }
                 while ((object)EmployeesNoticeCompleted2 != (object)EmployeesNoticeCompleted3);
             }
             remove {
-                EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted2 = this.be;
+                EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted2 = this.EmployeesNoticeCompletedEvent;
                 EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted3;
                 do {
                     EmployeesNoticeCompleted3 = EmployeesNoticeCompleted2;
                     EmployeesNoticeCompletedEventHandler EmployeesNoticeCompleted4 = (EmployeesNoticeCompletedEventHandler)(System.Delegate.Remove(EmployeesNoticeCompleted3, value));
-                    EmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.be, EmployeesNoticeCompleted4, EmployeesNoticeCompleted3);
+                    EmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.EmployeesNoticeCompletedEvent, EmployeesNoticeCompleted4, EmployeesNoticeCompleted3);
                 }
                 while ((object)EmployeesNoticeCompleted2 != (object)EmployeesNoticeCompleted3);
             }
@@ -470,22 +470,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted {
             add {
-                HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted2 = this.bf;
+                HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted2 = this.HistoryEmployeesNoticeCompletedEvent;
                 HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted3;
                 do {
                     HistoryEmployeesNoticeCompleted3 = HistoryEmployeesNoticeCompleted2;
                     HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted4 = (HistoryEmployeesNoticeCompletedEventHandler)(System.Delegate.Combine(HistoryEmployeesNoticeCompleted3, value));
-                    HistoryEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bf, HistoryEmployeesNoticeCompleted4, HistoryEmployeesNoticeCompleted3);
+                    HistoryEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.HistoryEmployeesNoticeCompletedEvent, HistoryEmployeesNoticeCompleted4, HistoryEmployeesNoticeCompleted3);
                 }
                 while ((object)HistoryEmployeesNoticeCompleted2 != (object)HistoryEmployeesNoticeCompleted3);
             }
             remove {
-                HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted2 = this.bf;
+                HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted2 = this.HistoryEmployeesNoticeCompletedEvent;
                 HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted3;
                 do {
                     HistoryEmployeesNoticeCompleted3 = HistoryEmployeesNoticeCompleted2;
                     HistoryEmployeesNoticeCompletedEventHandler HistoryEmployeesNoticeCompleted4 = (HistoryEmployeesNoticeCompletedEventHandler)(System.Delegate.Remove(HistoryEmployeesNoticeCompleted3, value));
-                    HistoryEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bf, HistoryEmployeesNoticeCompleted4, HistoryEmployeesNoticeCompleted3);
+                    HistoryEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.HistoryEmployeesNoticeCompletedEvent, HistoryEmployeesNoticeCompleted4, HistoryEmployeesNoticeCompleted3);
                 }
                 while ((object)HistoryEmployeesNoticeCompleted2 != (object)HistoryEmployeesNoticeCompleted3);
             }
@@ -497,22 +497,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted {
             add {
-                NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted2 = this.bg;
+                NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted2 = this.NewEmployeesNoticeCompletedEvent;
                 NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted3;
                 do {
                     NewEmployeesNoticeCompleted3 = NewEmployeesNoticeCompleted2;
                     NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted4 = (NewEmployeesNoticeCompletedEventHandler)(System.Delegate.Combine(NewEmployeesNoticeCompleted3, value));
-                    NewEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bg, NewEmployeesNoticeCompleted4, NewEmployeesNoticeCompleted3);
+                    NewEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.NewEmployeesNoticeCompletedEvent, NewEmployeesNoticeCompleted4, NewEmployeesNoticeCompleted3);
                 }
                 while ((object)NewEmployeesNoticeCompleted2 != (object)NewEmployeesNoticeCompleted3);
             }
             remove {
-                NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted2 = this.bg;
+                NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted2 = this.NewEmployeesNoticeCompletedEvent;
                 NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted3;
                 do {
                     NewEmployeesNoticeCompleted3 = NewEmployeesNoticeCompleted2;
                     NewEmployeesNoticeCompletedEventHandler NewEmployeesNoticeCompleted4 = (NewEmployeesNoticeCompletedEventHandler)(System.Delegate.Remove(NewEmployeesNoticeCompleted3, value));
-                    NewEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bg, NewEmployeesNoticeCompleted4, NewEmployeesNoticeCompleted3);
+                    NewEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.NewEmployeesNoticeCompletedEvent, NewEmployeesNoticeCompleted4, NewEmployeesNoticeCompleted3);
                 }
                 while ((object)NewEmployeesNoticeCompleted2 != (object)NewEmployeesNoticeCompleted3);
             }
@@ -524,22 +524,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted {
             add {
-                GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted2 = this.bh;
+                GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted2 = this.GetEmployeesNoticeCountCompletedEvent;
                 GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted3;
                 do {
                     GetEmployeesNoticeCountCompleted3 = GetEmployeesNoticeCountCompleted2;
                     GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted4 = (GetEmployeesNoticeCountCompletedEventHandler)(System.Delegate.Combine(GetEmployeesNoticeCountCompleted3, value));
-                    GetEmployeesNoticeCountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bh, GetEmployeesNoticeCountCompleted4, GetEmployeesNoticeCountCompleted3);
+                    GetEmployeesNoticeCountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesNoticeCountCompletedEvent, GetEmployeesNoticeCountCompleted4, GetEmployeesNoticeCountCompleted3);
                 }
                 while ((object)GetEmployeesNoticeCountCompleted2 != (object)GetEmployeesNoticeCountCompleted3);
             }
             remove {
-                GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted2 = this.bh;
+                GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted2 = this.GetEmployeesNoticeCountCompletedEvent;
                 GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted3;
                 do {
                     GetEmployeesNoticeCountCompleted3 = GetEmployeesNoticeCountCompleted2;
                     GetEmployeesNoticeCountCompletedEventHandler GetEmployeesNoticeCountCompleted4 = (GetEmployeesNoticeCountCompletedEventHandler)(System.Delegate.Remove(GetEmployeesNoticeCountCompleted3, value));
-                    GetEmployeesNoticeCountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bh, GetEmployeesNoticeCountCompleted4, GetEmployeesNoticeCountCompleted3);
+                    GetEmployeesNoticeCountCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesNoticeCountCompletedEvent, GetEmployeesNoticeCountCompleted4, GetEmployeesNoticeCountCompleted3);
                 }
                 while ((object)GetEmployeesNoticeCountCompleted2 != (object)GetEmployeesNoticeCountCompleted3);
             }
@@ -551,22 +551,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted {
             add {
-                SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted2 = this.bi;
+                SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted2 = this.SetEmployeesNoticeCompletedEvent;
                 SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted3;
                 do {
                     SetEmployeesNoticeCompleted3 = SetEmployeesNoticeCompleted2;
                     SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted4 = (SetEmployeesNoticeCompletedEventHandler)(System.Delegate.Combine(SetEmployeesNoticeCompleted3, value));
-                    SetEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bi, SetEmployeesNoticeCompleted4, SetEmployeesNoticeCompleted3);
+                    SetEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.SetEmployeesNoticeCompletedEvent, SetEmployeesNoticeCompleted4, SetEmployeesNoticeCompleted3);
                 }
                 while ((object)SetEmployeesNoticeCompleted2 != (object)SetEmployeesNoticeCompleted3);
             }
             remove {
-                SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted2 = this.bi;
+                SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted2 = this.SetEmployeesNoticeCompletedEvent;
                 SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted3;
                 do {
                     SetEmployeesNoticeCompleted3 = SetEmployeesNoticeCompleted2;
                     SetEmployeesNoticeCompletedEventHandler SetEmployeesNoticeCompleted4 = (SetEmployeesNoticeCompletedEventHandler)(System.Delegate.Remove(SetEmployeesNoticeCompleted3, value));
-                    SetEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bi, SetEmployeesNoticeCompleted4, SetEmployeesNoticeCompleted3);
+                    SetEmployeesNoticeCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.SetEmployeesNoticeCompletedEvent, SetEmployeesNoticeCompleted4, SetEmployeesNoticeCompleted3);
                 }
                 while ((object)SetEmployeesNoticeCompleted2 != (object)SetEmployeesNoticeCompleted3);
             }
@@ -578,22 +578,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted {
             add {
-                GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted2 = this.bj;
+                GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted2 = this.GetEmployeesNoticesCompletedEvent;
                 GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted3;
                 do {
                     GetEmployeesNoticesCompleted3 = GetEmployeesNoticesCompleted2;
                     GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted4 = (GetEmployeesNoticesCompletedEventHandler)(System.Delegate.Combine(GetEmployeesNoticesCompleted3, value));
-                    GetEmployeesNoticesCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bj, GetEmployeesNoticesCompleted4, GetEmployeesNoticesCompleted3);
+                    GetEmployeesNoticesCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesNoticesCompletedEvent, GetEmployeesNoticesCompleted4, GetEmployeesNoticesCompleted3);
                 }
                 while ((object)GetEmployeesNoticesCompleted2 != (object)GetEmployeesNoticesCompleted3);
             }
             remove {
-                GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted2 = this.bj;
+                GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted2 = this.GetEmployeesNoticesCompletedEvent;
                 GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted3;
                 do {
                     GetEmployeesNoticesCompleted3 = GetEmployeesNoticesCompleted2;
                     GetEmployeesNoticesCompletedEventHandler GetEmployeesNoticesCompleted4 = (GetEmployeesNoticesCompletedEventHandler)(System.Delegate.Remove(GetEmployeesNoticesCompleted3, value));
-                    GetEmployeesNoticesCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bj, GetEmployeesNoticesCompleted4, GetEmployeesNoticesCompleted3);
+                    GetEmployeesNoticesCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesNoticesCompletedEvent, GetEmployeesNoticesCompleted4, GetEmployeesNoticesCompleted3);
                 }
                 while ((object)GetEmployeesNoticesCompleted2 != (object)GetEmployeesNoticesCompleted3);
             }
@@ -604,22 +604,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetVIPInfoCompletedEventHandler GetVIPInfoCompleted {
             add {
-                GetVIPInfoCompletedEventHandler GetVIPInfoCompleted2 = this.bk;
+                GetVIPInfoCompletedEventHandler GetVIPInfoCompleted2 = this.GetVIPInfoCompletedEvent;
                 GetVIPInfoCompletedEventHandler GetVIPInfoCompleted3;
                 do {
                     GetVIPInfoCompleted3 = GetVIPInfoCompleted2;
                     GetVIPInfoCompletedEventHandler GetVIPInfoCompleted4 = (GetVIPInfoCompletedEventHandler)(System.Delegate.Combine(GetVIPInfoCompleted3, value));
-                    GetVIPInfoCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bk, GetVIPInfoCompleted4, GetVIPInfoCompleted3);
+                    GetVIPInfoCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetVIPInfoCompletedEvent, GetVIPInfoCompleted4, GetVIPInfoCompleted3);
                 }
                 while ((object)GetVIPInfoCompleted2 != (object)GetVIPInfoCompleted3);
             }
             remove {
-                GetVIPInfoCompletedEventHandler GetVIPInfoCompleted2 = this.bk;
+                GetVIPInfoCompletedEventHandler GetVIPInfoCompleted2 = this.GetVIPInfoCompletedEvent;
                 GetVIPInfoCompletedEventHandler GetVIPInfoCompleted3;
                 do {
                     GetVIPInfoCompleted3 = GetVIPInfoCompleted2;
                     GetVIPInfoCompletedEventHandler GetVIPInfoCompleted4 = (GetVIPInfoCompletedEventHandler)(System.Delegate.Remove(GetVIPInfoCompleted3, value));
-                    GetVIPInfoCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bk, GetVIPInfoCompleted4, GetVIPInfoCompleted3);
+                    GetVIPInfoCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.GetVIPInfoCompletedEvent, GetVIPInfoCompleted4, GetVIPInfoCompleted3);
                 }
                 while ((object)GetVIPInfoCompleted2 != (object)GetVIPInfoCompleted3);
             }
@@ -631,22 +631,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed {
             add {
-                GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed2 = this.bl;
+                GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed2 = this.GetVIPInfoV2CompletedEvent;
                 GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed3;
                 do {
                     GetVIPInfoV2Completed3 = GetVIPInfoV2Completed2;
                     GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed4 = (GetVIPInfoV2CompletedEventHandler)(System.Delegate.Combine(GetVIPInfoV2Completed3, value));
-                    GetVIPInfoV2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.bl, GetVIPInfoV2Completed4, GetVIPInfoV2Completed3);
+                    GetVIPInfoV2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.GetVIPInfoV2CompletedEvent, GetVIPInfoV2Completed4, GetVIPInfoV2Completed3);
                 }
                 while ((object)GetVIPInfoV2Completed2 != (object)GetVIPInfoV2Completed3);
             }
             remove {
-                GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed2 = this.bl;
+                GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed2 = this.GetVIPInfoV2CompletedEvent;
                 GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed3;
                 do {
                     GetVIPInfoV2Completed3 = GetVIPInfoV2Completed2;
                     GetVIPInfoV2CompletedEventHandler GetVIPInfoV2Completed4 = (GetVIPInfoV2CompletedEventHandler)(System.Delegate.Remove(GetVIPInfoV2Completed3, value));
-                    GetVIPInfoV2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.bl, GetVIPInfoV2Completed4, GetVIPInfoV2Completed3);
+                    GetVIPInfoV2Completed2 = System.Threading.Interlocked.CompareExchange(ref this.GetVIPInfoV2CompletedEvent, GetVIPInfoV2Completed4, GetVIPInfoV2Completed3);
                 }
                 while ((object)GetVIPInfoV2Completed2 != (object)GetVIPInfoV2Completed3);
             }
@@ -658,22 +658,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted {
             add {
-                AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted2 = this.bm;
+                AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted2 = this.AddVIPRemarkCompletedEvent;
                 AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted3;
                 do {
                     AddVIPRemarkCompleted3 = AddVIPRemarkCompleted2;
                     AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted4 = (AddVIPRemarkCompletedEventHandler)(System.Delegate.Combine(AddVIPRemarkCompleted3, value));
-                    AddVIPRemarkCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bm, AddVIPRemarkCompleted4, AddVIPRemarkCompleted3);
+                    AddVIPRemarkCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AddVIPRemarkCompletedEvent, AddVIPRemarkCompleted4, AddVIPRemarkCompleted3);
                 }
                 while ((object)AddVIPRemarkCompleted2 != (object)AddVIPRemarkCompleted3);
             }
             remove {
-                AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted2 = this.bm;
+                AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted2 = this.AddVIPRemarkCompletedEvent;
                 AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted3;
                 do {
                     AddVIPRemarkCompleted3 = AddVIPRemarkCompleted2;
                     AddVIPRemarkCompletedEventHandler AddVIPRemarkCompleted4 = (AddVIPRemarkCompletedEventHandler)(System.Delegate.Remove(AddVIPRemarkCompleted3, value));
-                    AddVIPRemarkCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bm, AddVIPRemarkCompleted4, AddVIPRemarkCompleted3);
+                    AddVIPRemarkCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AddVIPRemarkCompletedEvent, AddVIPRemarkCompleted4, AddVIPRemarkCompleted3);
                 }
                 while ((object)AddVIPRemarkCompleted2 != (object)AddVIPRemarkCompleted3);
             }
@@ -685,22 +685,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event AddVIPLabelCompletedEventHandler AddVIPLabelCompleted {
             add {
-                AddVIPLabelCompletedEventHandler AddVIPLabelCompleted2 = this.bn;
+                AddVIPLabelCompletedEventHandler AddVIPLabelCompleted2 = this.AddVIPLabelCompletedEvent;
                 AddVIPLabelCompletedEventHandler AddVIPLabelCompleted3;
                 do {
                     AddVIPLabelCompleted3 = AddVIPLabelCompleted2;
                     AddVIPLabelCompletedEventHandler AddVIPLabelCompleted4 = (AddVIPLabelCompletedEventHandler)(System.Delegate.Combine(AddVIPLabelCompleted3, value));
-                    AddVIPLabelCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bn, AddVIPLabelCompleted4, AddVIPLabelCompleted3);
+                    AddVIPLabelCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AddVIPLabelCompletedEvent, AddVIPLabelCompleted4, AddVIPLabelCompleted3);
                 }
                 while ((object)AddVIPLabelCompleted2 != (object)AddVIPLabelCompleted3);
             }
             remove {
-                AddVIPLabelCompletedEventHandler AddVIPLabelCompleted2 = this.bn;
+                AddVIPLabelCompletedEventHandler AddVIPLabelCompleted2 = this.AddVIPLabelCompletedEvent;
                 AddVIPLabelCompletedEventHandler AddVIPLabelCompleted3;
                 do {
                     AddVIPLabelCompleted3 = AddVIPLabelCompleted2;
                     AddVIPLabelCompletedEventHandler AddVIPLabelCompleted4 = (AddVIPLabelCompletedEventHandler)(System.Delegate.Remove(AddVIPLabelCompleted3, value));
-                    AddVIPLabelCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bn, AddVIPLabelCompleted4, AddVIPLabelCompleted3);
+                    AddVIPLabelCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AddVIPLabelCompletedEvent, AddVIPLabelCompleted4, AddVIPLabelCompleted3);
                 }
                 while ((object)AddVIPLabelCompleted2 != (object)AddVIPLabelCompleted3);
             }
@@ -712,22 +712,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted {
             add {
-                ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted2 = this.bo;
+                ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted2 = this.ModifyVipGroupCompletedEvent;
                 ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted3;
                 do {
                     ModifyVipGroupCompleted3 = ModifyVipGroupCompleted2;
                     ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted4 = (ModifyVipGroupCompletedEventHandler)(System.Delegate.Combine(ModifyVipGroupCompleted3, value));
-                    ModifyVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bo, ModifyVipGroupCompleted4, ModifyVipGroupCompleted3);
+                    ModifyVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ModifyVipGroupCompletedEvent, ModifyVipGroupCompleted4, ModifyVipGroupCompleted3);
                 }
                 while ((object)ModifyVipGroupCompleted2 != (object)ModifyVipGroupCompleted3);
             }
             remove {
-                ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted2 = this.bo;
+                ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted2 = this.ModifyVipGroupCompletedEvent;
                 ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted3;
                 do {
                     ModifyVipGroupCompleted3 = ModifyVipGroupCompleted2;
                     ModifyVipGroupCompletedEventHandler ModifyVipGroupCompleted4 = (ModifyVipGroupCompletedEventHandler)(System.Delegate.Remove(ModifyVipGroupCompleted3, value));
-                    ModifyVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bo, ModifyVipGroupCompleted4, ModifyVipGroupCompleted3);
+                    ModifyVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.ModifyVipGroupCompletedEvent, ModifyVipGroupCompleted4, ModifyVipGroupCompleted3);
                 }
                 while ((object)ModifyVipGroupCompleted2 != (object)ModifyVipGroupCompleted3);
             }
@@ -739,22 +739,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event AddVipGroupCompletedEventHandler AddVipGroupCompleted {
             add {
-                AddVipGroupCompletedEventHandler AddVipGroupCompleted2 = this.bp;
+                AddVipGroupCompletedEventHandler AddVipGroupCompleted2 = this.AddVipGroupCompletedEvent;
                 AddVipGroupCompletedEventHandler AddVipGroupCompleted3;
                 do {
                     AddVipGroupCompleted3 = AddVipGroupCompleted2;
                     AddVipGroupCompletedEventHandler AddVipGroupCompleted4 = (AddVipGroupCompletedEventHandler)(System.Delegate.Combine(AddVipGroupCompleted3, value));
-                    AddVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bp, AddVipGroupCompleted4, AddVipGroupCompleted3);
+                    AddVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AddVipGroupCompletedEvent, AddVipGroupCompleted4, AddVipGroupCompleted3);
                 }
                 while ((object)AddVipGroupCompleted2 != (object)AddVipGroupCompleted3);
             }
             remove {
-                AddVipGroupCompletedEventHandler AddVipGroupCompleted2 = this.bp;
+                AddVipGroupCompletedEventHandler AddVipGroupCompleted2 = this.AddVipGroupCompletedEvent;
                 AddVipGroupCompletedEventHandler AddVipGroupCompleted3;
                 do {
                     AddVipGroupCompleted3 = AddVipGroupCompleted2;
                     AddVipGroupCompletedEventHandler AddVipGroupCompleted4 = (AddVipGroupCompletedEventHandler)(System.Delegate.Remove(AddVipGroupCompleted3, value));
-                    AddVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bp, AddVipGroupCompleted4, AddVipGroupCompleted3);
+                    AddVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.AddVipGroupCompletedEvent, AddVipGroupCompleted4, AddVipGroupCompleted3);
                 }
                 while ((object)AddVipGroupCompleted2 != (object)AddVipGroupCompleted3);
             }
@@ -766,22 +766,22 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// </summary>
         public event HandleVipGroupCompletedEventHandler HandleVipGroupCompleted {
             add {
-                HandleVipGroupCompletedEventHandler HandleVipGroupCompleted2 = this.bq;
+                HandleVipGroupCompletedEventHandler HandleVipGroupCompleted2 = this.HandleVipGroupCompletedEvent;
                 HandleVipGroupCompletedEventHandler HandleVipGroupCompleted3;
                 do {
                     HandleVipGroupCompleted3 = HandleVipGroupCompleted2;
                     HandleVipGroupCompletedEventHandler HandleVipGroupCompleted4 = (HandleVipGroupCompletedEventHandler)(System.Delegate.Combine(HandleVipGroupCompleted3, value));
-                    HandleVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bq, HandleVipGroupCompleted4, HandleVipGroupCompleted3);
+                    HandleVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.HandleVipGroupCompletedEvent, HandleVipGroupCompleted4, HandleVipGroupCompleted3);
                 }
                 while ((object)HandleVipGroupCompleted2 != (object)HandleVipGroupCompleted3);
             }
             remove {
-                HandleVipGroupCompletedEventHandler HandleVipGroupCompleted2 = this.bq;
+                HandleVipGroupCompletedEventHandler HandleVipGroupCompleted2 = this.HandleVipGroupCompletedEvent;
                 HandleVipGroupCompletedEventHandler HandleVipGroupCompleted3;
                 do {
                     HandleVipGroupCompleted3 = HandleVipGroupCompleted2;
                     HandleVipGroupCompletedEventHandler HandleVipGroupCompleted4 = (HandleVipGroupCompletedEventHandler)(System.Delegate.Remove(HandleVipGroupCompleted3, value));
-                    HandleVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.bq, HandleVipGroupCompleted4, HandleVipGroupCompleted3);
+                    HandleVipGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref this.HandleVipGroupCompletedEvent, HandleVipGroupCompleted4, HandleVipGroupCompleted3);
                 }
                 while ((object)HandleVipGroupCompleted2 != (object)HandleVipGroupCompleted3);
             }

@@ -7,116 +7,116 @@ namespace Torvoza.AM.Agent.JalviNia {
         /// from the others. Two events given the same field would share subscribers.
         /// </summary>
         public event FittingBooking_DataCompletedEventHandler FittingBooking_DataCompleted {
-            add { AddEventHandler(ref m, value); }
-            remove { RemoveEventHandler(ref m, value); }
+            add { AddEventHandler(ref FittingBooking_DataCompletedEvent, value); }
+            remove { RemoveEventHandler(ref FittingBooking_DataCompletedEvent, value); }
         }
         public event FittingBooking_ActionCompletedEventHandler FittingBooking_ActionCompleted {
-            add { AddEventHandler(ref n, value); }
-            remove { RemoveEventHandler(ref n, value); }
+            add { AddEventHandler(ref FittingBooking_ActionCompletedEvent, value); }
+            remove { RemoveEventHandler(ref FittingBooking_ActionCompletedEvent, value); }
         }
         public event getRetailOrderCompletedEventHandler getRetailOrderCompleted {
-            add { AddEventHandler(ref o, value); }
-            remove { RemoveEventHandler(ref o, value); }
+            add { AddEventHandler(ref getRetailOrderCompletedEvent, value); }
+            remove { RemoveEventHandler(ref getRetailOrderCompletedEvent, value); }
         }
         public event modifyRetailOrderCompletedEventHandler modifyRetailOrderCompleted {
-            add { AddEventHandler(ref p, value); }
-            remove { RemoveEventHandler(ref p, value); }
+            add { AddEventHandler(ref modifyRetailOrderCompletedEvent, value); }
+            remove { RemoveEventHandler(ref modifyRetailOrderCompletedEvent, value); }
         }
         public event getOnSaleSkuCompletedEventHandler getOnSaleSkuCompleted {
-            add { AddEventHandler(ref q, value); }
-            remove { RemoveEventHandler(ref q, value); }
+            add { AddEventHandler(ref getOnSaleSkuCompletedEvent, value); }
+            remove { RemoveEventHandler(ref getOnSaleSkuCompletedEvent, value); }
         }
         public event getOnSaleSkuExCompletedEventHandler getOnSaleSkuExCompleted {
-            add { AddEventHandler(ref r, value); }
-            remove { RemoveEventHandler(ref r, value); }
+            add { AddEventHandler(ref getOnSaleSkuExCompletedEvent, value); }
+            remove { RemoveEventHandler(ref getOnSaleSkuExCompletedEvent, value); }
         }
         public event modifyOnSaleStockCompletedEventHandler modifyOnSaleStockCompleted {
-            add { AddEventHandler(ref s, value); }
-            remove { RemoveEventHandler(ref s, value); }
+            add { AddEventHandler(ref modifyOnSaleStockCompletedEvent, value); }
+            remove { RemoveEventHandler(ref modifyOnSaleStockCompletedEvent, value); }
         }
         public event GetSalesArticleCompletedEventHandler GetSalesArticleCompleted {
-            add { AddEventHandler(ref t, value); }
-            remove { RemoveEventHandler(ref t, value); }
+            add { AddEventHandler(ref GetSalesArticleCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesArticleCompletedEvent, value); }
         }
         public event GetSalesArticle2CompletedEventHandler GetSalesArticle2Completed {
-            add { AddEventHandler(ref u, value); }
-            remove { RemoveEventHandler(ref u, value); }
+            add { AddEventHandler(ref GetSalesArticle2CompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesArticle2CompletedEvent, value); }
         }
         public event ModiPassWordCompletedEventHandler ModiPassWordCompleted {
-            add { AddEventHandler(ref v, value); }
-            remove { RemoveEventHandler(ref v, value); }
+            add { AddEventHandler(ref ModiPassWordCompletedEvent, value); }
+            remove { RemoveEventHandler(ref ModiPassWordCompletedEvent, value); }
         }
         public event GetAPPConfingCompletedEventHandler GetAPPConfingCompleted {
-            add { AddEventHandler(ref w, value); }
-            remove { RemoveEventHandler(ref w, value); }
+            add { AddEventHandler(ref GetAPPConfingCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAPPConfingCompletedEvent, value); }
         }
         public event GetNewVersionCompletedEventHandler GetNewVersionCompleted {
-            add { AddEventHandler(ref x, value); }
-            remove { RemoveEventHandler(ref x, value); }
+            add { AddEventHandler(ref GetNewVersionCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetNewVersionCompletedEvent, value); }
         }
         public event GetAppIDCompletedEventHandler GetAppIDCompleted {
-            add { AddEventHandler(ref y, value); }
-            remove { RemoveEventHandler(ref y, value); }
+            add { AddEventHandler(ref GetAppIDCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAppIDCompletedEvent, value); }
         }
         public event GetAppSecretCompletedEventHandler GetAppSecretCompleted {
-            add { AddEventHandler(ref z, value); }
-            remove { RemoveEventHandler(ref z, value); }
+            add { AddEventHandler(ref GetAppSecretCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAppSecretCompletedEvent, value); }
         }
         public event GetImgsCompletedEventHandler GetImgsCompleted {
-            add { AddEventHandler(ref aa, value); }
-            remove { RemoveEventHandler(ref aa, value); }
+            add { AddEventHandler(ref GetImgsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetImgsCompletedEvent, value); }
         }
         public event GetAppTrimCompletedEventHandler GetAppTrimCompleted {
-            add { AddEventHandler(ref ab, value); }
-            remove { RemoveEventHandler(ref ab, value); }
+            add { AddEventHandler(ref GetAppTrimCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAppTrimCompletedEvent, value); }
         }
         public event GetAppTrimWhereIDCompletedEventHandler GetAppTrimWhereIDCompleted {
-            add { AddEventHandler(ref ac, value); }
-            remove { RemoveEventHandler(ref ac, value); }
+            add { AddEventHandler(ref GetAppTrimWhereIDCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAppTrimWhereIDCompletedEvent, value); }
         }
         public event GetAppThemeCompletedEventHandler GetAppThemeCompleted {
-            add { AddEventHandler(ref ad, value); }
-            remove { RemoveEventHandler(ref ad, value); }
+            add { AddEventHandler(ref GetAppThemeCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAppThemeCompletedEvent, value); }
         }
         public event SendNewsCompletedEventHandler SendNewsCompleted {
-            add { AddEventHandler(ref ae, value); }
-            remove { RemoveEventHandler(ref ae, value); }
+            add { AddEventHandler(ref SendNewsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref SendNewsCompletedEvent, value); }
         }
         public event SendNews_AddWaterMarkCompletedEventHandler SendNews_AddWaterMarkCompleted {
-            add { AddEventHandler(ref af, value); }
-            remove { RemoveEventHandler(ref af, value); }
+            add { AddEventHandler(ref SendNews_AddWaterMarkCompletedEvent, value); }
+            remove { RemoveEventHandler(ref SendNews_AddWaterMarkCompletedEvent, value); }
         }
         public event GetWebByMallCompletedEventHandler GetWebByMallCompleted {
-            add { AddEventHandler(ref ag, value); }
-            remove { RemoveEventHandler(ref ag, value); }
+            add { AddEventHandler(ref GetWebByMallCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetWebByMallCompletedEvent, value); }
         }
         public event GetManualByMallCompletedEventHandler GetManualByMallCompleted {
-            add { AddEventHandler(ref ah, value); }
-            remove { RemoveEventHandler(ref ah, value); }
+            add { AddEventHandler(ref GetManualByMallCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetManualByMallCompletedEvent, value); }
         }
         public event SendConsumptionTemplateCompletedEventHandler SendConsumptionTemplateCompleted {
-            add { AddEventHandler(ref ai, value); }
-            remove { RemoveEventHandler(ref ai, value); }
+            add { AddEventHandler(ref SendConsumptionTemplateCompletedEvent, value); }
+            remove { RemoveEventHandler(ref SendConsumptionTemplateCompletedEvent, value); }
         }
         public event VipTemplateCompletedEventHandler VipTemplateCompleted {
-            add { AddEventHandler(ref aj, value); }
-            remove { RemoveEventHandler(ref aj, value); }
+            add { AddEventHandler(ref VipTemplateCompletedEvent, value); }
+            remove { RemoveEventHandler(ref VipTemplateCompletedEvent, value); }
         }
         public event VipIntegralCompletedEventHandler VipIntegralCompleted {
-            add { AddEventHandler(ref ak, value); }
-            remove { RemoveEventHandler(ref ak, value); }
+            add { AddEventHandler(ref VipIntegralCompletedEvent, value); }
+            remove { RemoveEventHandler(ref VipIntegralCompletedEvent, value); }
         }
         public event VipBalanceCompletedEventHandler VipBalanceCompleted {
-            add { AddEventHandler(ref al, value); }
-            remove { RemoveEventHandler(ref al, value); }
+            add { AddEventHandler(ref VipBalanceCompletedEvent, value); }
+            remove { RemoveEventHandler(ref VipBalanceCompletedEvent, value); }
         }
         public event DuringTimeBuyerListCompletedEventHandler DuringTimeBuyerListCompleted {
-            add { AddEventHandler(ref am, value); }
-            remove { RemoveEventHandler(ref am, value); }
+            add { AddEventHandler(ref DuringTimeBuyerListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref DuringTimeBuyerListCompletedEvent, value); }
         }
         public event PushStoreToVipCompletedEventHandler PushStoreToVipCompleted {
-            add { AddEventHandler(ref an, value); }
-            remove { RemoveEventHandler(ref an, value); }
+            add { AddEventHandler(ref PushStoreToVipCompletedEvent, value); }
+            remove { RemoveEventHandler(ref PushStoreToVipCompletedEvent, value); }
         }
 
         /// <summary>
