@@ -13,144 +13,144 @@ namespace Torvoza.Fgs.Agent.FgsService
 		/// a whole by the add and remove accessors below and never changed in place, so a thread
 		/// that reads it once to raise the event sees a consistent list of handlers.
 		/// </summary>
-		private GenericGetMaxCustomerAccountDateCompletedEventHandler GenericGetMaxCustomerAccountDateCompleted1;
+		private GenericGetMaxCustomerAccountDateCompletedEventHandler GenericGetMaxCustomerAccountDateCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericGetMaxSupplyAccountDateCompleted. It follows the same rule as
 		/// the field above: null when empty, and replaced whole through
 		/// Interlocked.CompareExchange.
 		/// </summary>
-		private GenericGetMaxSupplyAccountDateCompletedEventHandler GenericGetMaxSupplyAccountDateCompleted1;
+		private GenericGetMaxSupplyAccountDateCompletedEventHandler GenericGetMaxSupplyAccountDateCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericCheckValidityOfGoodsColorLongSizeCompleted. It is null when
 		/// empty and swapped whole, never edited.
 		/// </summary>
-		private GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler GenericCheckValidityOfGoodsColorLongSizeCompleted1;
+		private GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler GenericCheckValidityOfGoodsColorLongSizeCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericGetRowCountCompleted. It is null when empty and swapped whole,
 		/// never edited.
 		/// </summary>
-		private GenericGetRowCountCompletedEventHandler GenericGetRowCountCompleted1;
+		private GenericGetRowCountCompletedEventHandler GenericGetRowCountCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericExistsAllRightForWarehouseCompleted. It is null when empty and
 		/// swapped whole.
 		/// </summary>
-		private GenericExistsAllRightForWarehouseCompletedEventHandler GenericExistsAllRightForWarehouseCompleted1;
+		private GenericExistsAllRightForWarehouseCompletedEventHandler GenericExistsAllRightForWarehouseCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericExistsAllRightForSupplyCompleted. It is null when empty and
 		/// swapped whole.
 		/// </summary>
-		private GenericExistsAllRightForSupplyCompletedEventHandler GenericExistsAllRightForSupplyCompleted1;
+		private GenericExistsAllRightForSupplyCompletedEventHandler GenericExistsAllRightForSupplyCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericExistsAllRightForCustomerCompleted. It is null when empty and
 		/// swapped whole.
 		/// </summary>
-		private GenericExistsAllRightForCustomerCompletedEventHandler GenericExistsAllRightForCustomerCompleted1;
+		private GenericExistsAllRightForCustomerCompletedEventHandler GenericExistsAllRightForCustomerCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericExistRightForWarehouseCompleted. It is null when empty and
 		/// swapped whole.
 		/// </summary>
-		private GenericExistRightForWarehouseCompletedEventHandler GenericExistRightForWarehouseCompleted1;
+		private GenericExistRightForWarehouseCompletedEventHandler GenericExistRightForWarehouseCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericExistRightForCustomerCompleted. It is null when empty and
 		/// swapped whole.
 		/// </summary>
-		private GenericExistRightForCustomerCompletedEventHandler GenericExistRightForCustomerCompleted1;
+		private GenericExistRightForCustomerCompletedEventHandler GenericExistRightForCustomerCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GenericExistRightForSupplyCompleted. It is null when empty and swapped
 		/// whole.
 		/// </summary>
-		private GenericExistRightForSupplyCompletedEventHandler GenericExistRightForSupplyCompleted1;
+		private GenericExistRightForSupplyCompletedEventHandler GenericExistRightForSupplyCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsExportBarCodeDetailCompleted. It is null when empty and swapped
 		/// whole.
 		/// </summary>
-		private GoodsExportBarCodeDetailCompletedEventHandler GoodsExportBarCodeDetailCompleted1;
+		private GoodsExportBarCodeDetailCompletedEventHandler GoodsExportBarCodeDetailCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsGetGoodsStandardPriceCompleted. It is null when empty and swapped
 		/// whole.
 		/// </summary>
-		private GoodsGetGoodsStandardPriceCompletedEventHandler GoodsGetGoodsStandardPriceCompleted1;
+		private GoodsGetGoodsStandardPriceCompletedEventHandler GoodsGetGoodsStandardPriceCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsGetGoodsStandardPriceExCompleted. It is kept separate from the
 		/// non-Ex field above, so handlers on one event never fire for the other call.
 		/// </summary>
-		private GoodsGetGoodsStandardPriceExCompletedEventHandler GoodsGetGoodsStandardPriceExCompleted1;
+		private GoodsGetGoodsStandardPriceExCompletedEventHandler GoodsGetGoodsStandardPriceExCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsSelectByUserCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GoodsSelectByUserCompletedEventHandler GoodsSelectByUserCompleted1;
+		private GoodsSelectByUserCompletedEventHandler GoodsSelectByUserCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsSelectCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GoodsSelectCompletedEventHandler GoodsSelectCompleted1;
+		private GoodsSelectCompletedEventHandler GoodsSelectCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsSelectByIDCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GoodsSelectByIDCompletedEventHandler GoodsSelectByIDCompleted1;
+		private GoodsSelectByIDCompletedEventHandler GoodsSelectByIDCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsSaveCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GoodsSaveCompletedEventHandler GoodsSaveCompleted1;
+		private GoodsSaveCompletedEventHandler GoodsSaveCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsDeleteByIDCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GoodsDeleteByIDCompletedEventHandler GoodsDeleteByIDCompleted1;
+		private GoodsDeleteByIDCompletedEventHandler GoodsDeleteByIDCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsFindCompleted. It is separate from the count and page fields that
 		/// follow.
 		/// </summary>
-		private GoodsFindCompletedEventHandler GoodsFindCompleted1;
+		private GoodsFindCompletedEventHandler GoodsFindCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsFindCountCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GoodsFindCountCompletedEventHandler GoodsFindCountCompleted1;
+		private GoodsFindCountCompletedEventHandler GoodsFindCountCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsFindByPageIndexCompleted. It is null when empty and swapped
 		/// whole.
 		/// </summary>
-		private GoodsFindByPageIndexCompletedEventHandler GoodsFindByPageIndexCompleted1;
+		private GoodsFindByPageIndexCompletedEventHandler GoodsFindByPageIndexCompletedEvent;
 
 		/// <summary>
 		/// Backing store for IsExistGoodsByCustBrandCompleted. It is null when empty and swapped
 		/// whole.
 		/// </summary>
-		private IsExistGoodsByCustBrandCompletedEventHandler IsExistGoodsByCustBrandCompleted1;
+		private IsExistGoodsByCustBrandCompletedEventHandler IsExistGoodsByCustBrandCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GetGoodsSizeListCompleted. It is kept apart from the Ex variant below.
 		/// </summary>
-		private GetGoodsSizeListCompletedEventHandler GetGoodsSizeListCompleted1;
+		private GetGoodsSizeListCompletedEventHandler GetGoodsSizeListCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GetGoodsSizeListExCompleted. It is null when empty and swapped whole.
 		/// </summary>
-		private GetGoodsSizeListExCompletedEventHandler GetGoodsSizeListExCompleted1;
+		private GetGoodsSizeListExCompletedEventHandler GetGoodsSizeListExCompletedEvent;
 
 		/// <summary>
 		/// Backing store for GoodsSelectByCustBrandAndUserCompleted. It is null when empty and
 		/// swapped whole.
 		/// </summary>
-		private GoodsSelectByCustBrandAndUserCompletedEventHandler GoodsSelectByCustBrandAndUserCompleted1;
+		private GoodsSelectByCustBrandAndUserCompletedEventHandler GoodsSelectByCustBrandAndUserCompletedEvent;
 
 		/// <summary>
 		/// Every event in this class uses explicit accessors with a lock-free compare-and-swap loop
@@ -165,7 +165,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 				// Take one snapshot of the current chain. Every later step works from this local
 				// copy, not from a fresh read of the field, so a concurrent change is detected
 				// rather than silently mixed in.
-				GenericGetMaxCustomerAccountDateCompletedEventHandler genericGetMaxCustomerAccountDateCompletedEventHandler = this.GenericGetMaxCustomerAccountDateCompleted1;
+				GenericGetMaxCustomerAccountDateCompletedEventHandler genericGetMaxCustomerAccountDateCompletedEventHandler = this.GenericGetMaxCustomerAccountDateCompletedEvent;
 
 				// This holds the snapshot the current attempt was built from. The loop condition
 				// compares against it to tell whether the swap took effect.
@@ -185,7 +185,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 					// Write the new chain only if the field still holds the snapshot.
 					// CompareExchange returns what was really in the field, which becomes the next
 					// snapshot when the write is refused.
-					genericGetMaxCustomerAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxCustomerAccountDateCompletedEventHandler>(ref this.GenericGetMaxCustomerAccountDateCompleted1, value2, genericGetMaxCustomerAccountDateCompletedEventHandler2);
+					genericGetMaxCustomerAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxCustomerAccountDateCompletedEventHandler>(ref this.GenericGetMaxCustomerAccountDateCompletedEvent, value2, genericGetMaxCustomerAccountDateCompletedEventHandler2);
 				}
 				while ((object)genericGetMaxCustomerAccountDateCompletedEventHandler != (object)genericGetMaxCustomerAccountDateCompletedEventHandler2);
 			}
@@ -195,7 +195,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 			{
 				// Take one snapshot of the chain to remove from. As in add, the field itself is
 				// read only here and through CompareExchange.
-				GenericGetMaxCustomerAccountDateCompletedEventHandler genericGetMaxCustomerAccountDateCompletedEventHandler = this.GenericGetMaxCustomerAccountDateCompleted1;
+				GenericGetMaxCustomerAccountDateCompletedEventHandler genericGetMaxCustomerAccountDateCompletedEventHandler = this.GenericGetMaxCustomerAccountDateCompletedEvent;
 
 				GenericGetMaxCustomerAccountDateCompletedEventHandler genericGetMaxCustomerAccountDateCompletedEventHandler2;
 				// Loop until the shortened chain lands on an unchanged field.
@@ -209,7 +209,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 					GenericGetMaxCustomerAccountDateCompletedEventHandler value2 = (GenericGetMaxCustomerAccountDateCompletedEventHandler)System.Delegate.Remove(genericGetMaxCustomerAccountDateCompletedEventHandler2, value);
 					// This is the same conditional write as in add. On a lost race, the returned
 					// current value feeds the next attempt.
-					genericGetMaxCustomerAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxCustomerAccountDateCompletedEventHandler>(ref this.GenericGetMaxCustomerAccountDateCompleted1, value2, genericGetMaxCustomerAccountDateCompletedEventHandler2);
+					genericGetMaxCustomerAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxCustomerAccountDateCompletedEventHandler>(ref this.GenericGetMaxCustomerAccountDateCompletedEvent, value2, genericGetMaxCustomerAccountDateCompletedEventHandler2);
 				}
 				while ((object)genericGetMaxCustomerAccountDateCompletedEventHandler != (object)genericGetMaxCustomerAccountDateCompletedEventHandler2);
 			}
@@ -223,7 +223,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericGetMaxSupplyAccountDateCompletedEventHandler genericGetMaxSupplyAccountDateCompletedEventHandler = this.GenericGetMaxSupplyAccountDateCompleted1;
+				GenericGetMaxSupplyAccountDateCompletedEventHandler genericGetMaxSupplyAccountDateCompletedEventHandler = this.GenericGetMaxSupplyAccountDateCompletedEvent;
 
 				GenericGetMaxSupplyAccountDateCompletedEventHandler genericGetMaxSupplyAccountDateCompletedEventHandler2;
 				// Retry until the field was unchanged between snapshot and swap. A concurrent
@@ -232,7 +232,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericGetMaxSupplyAccountDateCompletedEventHandler2 = genericGetMaxSupplyAccountDateCompletedEventHandler;
 					GenericGetMaxSupplyAccountDateCompletedEventHandler value2 = (GenericGetMaxSupplyAccountDateCompletedEventHandler)System.Delegate.Combine(genericGetMaxSupplyAccountDateCompletedEventHandler2, value);
-					genericGetMaxSupplyAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxSupplyAccountDateCompletedEventHandler>(ref this.GenericGetMaxSupplyAccountDateCompleted1, value2, genericGetMaxSupplyAccountDateCompletedEventHandler2);
+					genericGetMaxSupplyAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxSupplyAccountDateCompletedEventHandler>(ref this.GenericGetMaxSupplyAccountDateCompletedEvent, value2, genericGetMaxSupplyAccountDateCompletedEventHandler2);
 				}
 				while ((object)genericGetMaxSupplyAccountDateCompletedEventHandler != (object)genericGetMaxSupplyAccountDateCompletedEventHandler2);
 			}
@@ -240,14 +240,14 @@ namespace Torvoza.Fgs.Agent.FgsService
 			// it is, and the last removal sets the field back to null.
 			remove
 			{
-				GenericGetMaxSupplyAccountDateCompletedEventHandler genericGetMaxSupplyAccountDateCompletedEventHandler = this.GenericGetMaxSupplyAccountDateCompleted1;
+				GenericGetMaxSupplyAccountDateCompletedEventHandler genericGetMaxSupplyAccountDateCompletedEventHandler = this.GenericGetMaxSupplyAccountDateCompletedEvent;
 
 				GenericGetMaxSupplyAccountDateCompletedEventHandler genericGetMaxSupplyAccountDateCompletedEventHandler2;
 				do
 				{
 					genericGetMaxSupplyAccountDateCompletedEventHandler2 = genericGetMaxSupplyAccountDateCompletedEventHandler;
 					GenericGetMaxSupplyAccountDateCompletedEventHandler value2 = (GenericGetMaxSupplyAccountDateCompletedEventHandler)System.Delegate.Remove(genericGetMaxSupplyAccountDateCompletedEventHandler2, value);
-					genericGetMaxSupplyAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxSupplyAccountDateCompletedEventHandler>(ref this.GenericGetMaxSupplyAccountDateCompleted1, value2, genericGetMaxSupplyAccountDateCompletedEventHandler2);
+					genericGetMaxSupplyAccountDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetMaxSupplyAccountDateCompletedEventHandler>(ref this.GenericGetMaxSupplyAccountDateCompletedEvent, value2, genericGetMaxSupplyAccountDateCompletedEventHandler2);
 				}
 				while ((object)genericGetMaxSupplyAccountDateCompletedEventHandler != (object)genericGetMaxSupplyAccountDateCompletedEventHandler2);
 			}
@@ -261,7 +261,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = this.GenericCheckValidityOfGoodsColorLongSizeCompleted1;
+				GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = this.GenericCheckValidityOfGoodsColorLongSizeCompletedEvent;
 
 				GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2;
 				// Rebuild from the latest value whenever another thread won the race.
@@ -269,7 +269,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2 = genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler;
 					GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler value2 = (GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler)System.Delegate.Combine(genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2, value);
-					genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler>(ref this.GenericCheckValidityOfGoodsColorLongSizeCompleted1, value2, genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2);
+					genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler>(ref this.GenericCheckValidityOfGoodsColorLongSizeCompletedEvent, value2, genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2);
 				}
 				while ((object)genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler != (object)genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2);
 			}
@@ -277,14 +277,14 @@ namespace Torvoza.Fgs.Agent.FgsService
 			// matching removals.
 			remove
 			{
-				GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = this.GenericCheckValidityOfGoodsColorLongSizeCompleted1;
+				GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = this.GenericCheckValidityOfGoodsColorLongSizeCompletedEvent;
 
 				GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2;
 				do
 				{
 					genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2 = genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler;
 					GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler value2 = (GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler)System.Delegate.Remove(genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2, value);
-					genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler>(ref this.GenericCheckValidityOfGoodsColorLongSizeCompleted1, value2, genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2);
+					genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericCheckValidityOfGoodsColorLongSizeCompletedEventHandler>(ref this.GenericCheckValidityOfGoodsColorLongSizeCompletedEvent, value2, genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2);
 				}
 				while ((object)genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler != (object)genericCheckValidityOfGoodsColorLongSizeCompletedEventHandler2);
 			}
@@ -297,7 +297,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericGetRowCountCompletedEventHandler genericGetRowCountCompletedEventHandler = this.GenericGetRowCountCompleted1;
+				GenericGetRowCountCompletedEventHandler genericGetRowCountCompletedEventHandler = this.GenericGetRowCountCompletedEvent;
 
 				GenericGetRowCountCompletedEventHandler genericGetRowCountCompletedEventHandler2;
 				// Each retry starts from the value CompareExchange returned, not from a stale
@@ -306,21 +306,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericGetRowCountCompletedEventHandler2 = genericGetRowCountCompletedEventHandler;
 					GenericGetRowCountCompletedEventHandler value2 = (GenericGetRowCountCompletedEventHandler)System.Delegate.Combine(genericGetRowCountCompletedEventHandler2, value);
-					genericGetRowCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetRowCountCompletedEventHandler>(ref this.GenericGetRowCountCompleted1, value2, genericGetRowCountCompletedEventHandler2);
+					genericGetRowCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetRowCountCompletedEventHandler>(ref this.GenericGetRowCountCompletedEvent, value2, genericGetRowCountCompletedEventHandler2);
 				}
 				while ((object)genericGetRowCountCompletedEventHandler != (object)genericGetRowCountCompletedEventHandler2);
 			}
 			// Removal gives null once the last handler leaves.
 			remove
 			{
-				GenericGetRowCountCompletedEventHandler genericGetRowCountCompletedEventHandler = this.GenericGetRowCountCompleted1;
+				GenericGetRowCountCompletedEventHandler genericGetRowCountCompletedEventHandler = this.GenericGetRowCountCompletedEvent;
 
 				GenericGetRowCountCompletedEventHandler genericGetRowCountCompletedEventHandler2;
 				do
 				{
 					genericGetRowCountCompletedEventHandler2 = genericGetRowCountCompletedEventHandler;
 					GenericGetRowCountCompletedEventHandler value2 = (GenericGetRowCountCompletedEventHandler)System.Delegate.Remove(genericGetRowCountCompletedEventHandler2, value);
-					genericGetRowCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetRowCountCompletedEventHandler>(ref this.GenericGetRowCountCompleted1, value2, genericGetRowCountCompletedEventHandler2);
+					genericGetRowCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericGetRowCountCompletedEventHandler>(ref this.GenericGetRowCountCompletedEvent, value2, genericGetRowCountCompletedEventHandler2);
 				}
 				while ((object)genericGetRowCountCompletedEventHandler != (object)genericGetRowCountCompletedEventHandler2);
 			}
@@ -334,7 +334,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericExistsAllRightForWarehouseCompletedEventHandler genericExistsAllRightForWarehouseCompletedEventHandler = this.GenericExistsAllRightForWarehouseCompleted1;
+				GenericExistsAllRightForWarehouseCompletedEventHandler genericExistsAllRightForWarehouseCompletedEventHandler = this.GenericExistsAllRightForWarehouseCompletedEvent;
 
 				GenericExistsAllRightForWarehouseCompletedEventHandler genericExistsAllRightForWarehouseCompletedEventHandler2;
 				// Retry until the swap lands on an unchanged field.
@@ -342,21 +342,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericExistsAllRightForWarehouseCompletedEventHandler2 = genericExistsAllRightForWarehouseCompletedEventHandler;
 					GenericExistsAllRightForWarehouseCompletedEventHandler value2 = (GenericExistsAllRightForWarehouseCompletedEventHandler)System.Delegate.Combine(genericExistsAllRightForWarehouseCompletedEventHandler2, value);
-					genericExistsAllRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForWarehouseCompletedEventHandler>(ref this.GenericExistsAllRightForWarehouseCompleted1, value2, genericExistsAllRightForWarehouseCompletedEventHandler2);
+					genericExistsAllRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForWarehouseCompletedEventHandler>(ref this.GenericExistsAllRightForWarehouseCompletedEvent, value2, genericExistsAllRightForWarehouseCompletedEventHandler2);
 				}
 				while ((object)genericExistsAllRightForWarehouseCompletedEventHandler != (object)genericExistsAllRightForWarehouseCompletedEventHandler2);
 			}
 			// Removing a handler that was never added changes nothing.
 			remove
 			{
-				GenericExistsAllRightForWarehouseCompletedEventHandler genericExistsAllRightForWarehouseCompletedEventHandler = this.GenericExistsAllRightForWarehouseCompleted1;
+				GenericExistsAllRightForWarehouseCompletedEventHandler genericExistsAllRightForWarehouseCompletedEventHandler = this.GenericExistsAllRightForWarehouseCompletedEvent;
 
 				GenericExistsAllRightForWarehouseCompletedEventHandler genericExistsAllRightForWarehouseCompletedEventHandler2;
 				do
 				{
 					genericExistsAllRightForWarehouseCompletedEventHandler2 = genericExistsAllRightForWarehouseCompletedEventHandler;
 					GenericExistsAllRightForWarehouseCompletedEventHandler value2 = (GenericExistsAllRightForWarehouseCompletedEventHandler)System.Delegate.Remove(genericExistsAllRightForWarehouseCompletedEventHandler2, value);
-					genericExistsAllRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForWarehouseCompletedEventHandler>(ref this.GenericExistsAllRightForWarehouseCompleted1, value2, genericExistsAllRightForWarehouseCompletedEventHandler2);
+					genericExistsAllRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForWarehouseCompletedEventHandler>(ref this.GenericExistsAllRightForWarehouseCompletedEvent, value2, genericExistsAllRightForWarehouseCompletedEventHandler2);
 				}
 				while ((object)genericExistsAllRightForWarehouseCompletedEventHandler != (object)genericExistsAllRightForWarehouseCompletedEventHandler2);
 			}
@@ -369,7 +369,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericExistsAllRightForSupplyCompletedEventHandler genericExistsAllRightForSupplyCompletedEventHandler = this.GenericExistsAllRightForSupplyCompleted1;
+				GenericExistsAllRightForSupplyCompletedEventHandler genericExistsAllRightForSupplyCompletedEventHandler = this.GenericExistsAllRightForSupplyCompletedEvent;
 
 				GenericExistsAllRightForSupplyCompletedEventHandler genericExistsAllRightForSupplyCompletedEventHandler2;
 				// Retry loop; no concurrent subscription is lost.
@@ -377,21 +377,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericExistsAllRightForSupplyCompletedEventHandler2 = genericExistsAllRightForSupplyCompletedEventHandler;
 					GenericExistsAllRightForSupplyCompletedEventHandler value2 = (GenericExistsAllRightForSupplyCompletedEventHandler)System.Delegate.Combine(genericExistsAllRightForSupplyCompletedEventHandler2, value);
-					genericExistsAllRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForSupplyCompletedEventHandler>(ref this.GenericExistsAllRightForSupplyCompleted1, value2, genericExistsAllRightForSupplyCompletedEventHandler2);
+					genericExistsAllRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForSupplyCompletedEventHandler>(ref this.GenericExistsAllRightForSupplyCompletedEvent, value2, genericExistsAllRightForSupplyCompletedEventHandler2);
 				}
 				while ((object)genericExistsAllRightForSupplyCompletedEventHandler != (object)genericExistsAllRightForSupplyCompletedEventHandler2);
 			}
 			// Removal is safe to race with add on the same event.
 			remove
 			{
-				GenericExistsAllRightForSupplyCompletedEventHandler genericExistsAllRightForSupplyCompletedEventHandler = this.GenericExistsAllRightForSupplyCompleted1;
+				GenericExistsAllRightForSupplyCompletedEventHandler genericExistsAllRightForSupplyCompletedEventHandler = this.GenericExistsAllRightForSupplyCompletedEvent;
 
 				GenericExistsAllRightForSupplyCompletedEventHandler genericExistsAllRightForSupplyCompletedEventHandler2;
 				do
 				{
 					genericExistsAllRightForSupplyCompletedEventHandler2 = genericExistsAllRightForSupplyCompletedEventHandler;
 					GenericExistsAllRightForSupplyCompletedEventHandler value2 = (GenericExistsAllRightForSupplyCompletedEventHandler)System.Delegate.Remove(genericExistsAllRightForSupplyCompletedEventHandler2, value);
-					genericExistsAllRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForSupplyCompletedEventHandler>(ref this.GenericExistsAllRightForSupplyCompleted1, value2, genericExistsAllRightForSupplyCompletedEventHandler2);
+					genericExistsAllRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForSupplyCompletedEventHandler>(ref this.GenericExistsAllRightForSupplyCompletedEvent, value2, genericExistsAllRightForSupplyCompletedEventHandler2);
 				}
 				while ((object)genericExistsAllRightForSupplyCompletedEventHandler != (object)genericExistsAllRightForSupplyCompletedEventHandler2);
 			}
@@ -404,7 +404,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericExistsAllRightForCustomerCompletedEventHandler genericExistsAllRightForCustomerCompletedEventHandler = this.GenericExistsAllRightForCustomerCompleted1;
+				GenericExistsAllRightForCustomerCompletedEventHandler genericExistsAllRightForCustomerCompletedEventHandler = this.GenericExistsAllRightForCustomerCompletedEvent;
 
 				GenericExistsAllRightForCustomerCompletedEventHandler genericExistsAllRightForCustomerCompletedEventHandler2;
 				// Retry until the field was not replaced in between.
@@ -412,21 +412,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericExistsAllRightForCustomerCompletedEventHandler2 = genericExistsAllRightForCustomerCompletedEventHandler;
 					GenericExistsAllRightForCustomerCompletedEventHandler value2 = (GenericExistsAllRightForCustomerCompletedEventHandler)System.Delegate.Combine(genericExistsAllRightForCustomerCompletedEventHandler2, value);
-					genericExistsAllRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForCustomerCompletedEventHandler>(ref this.GenericExistsAllRightForCustomerCompleted1, value2, genericExistsAllRightForCustomerCompletedEventHandler2);
+					genericExistsAllRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForCustomerCompletedEventHandler>(ref this.GenericExistsAllRightForCustomerCompletedEvent, value2, genericExistsAllRightForCustomerCompletedEventHandler2);
 				}
 				while ((object)genericExistsAllRightForCustomerCompletedEventHandler != (object)genericExistsAllRightForCustomerCompletedEventHandler2);
 			}
 			// The last removal sets the field back to null.
 			remove
 			{
-				GenericExistsAllRightForCustomerCompletedEventHandler genericExistsAllRightForCustomerCompletedEventHandler = this.GenericExistsAllRightForCustomerCompleted1;
+				GenericExistsAllRightForCustomerCompletedEventHandler genericExistsAllRightForCustomerCompletedEventHandler = this.GenericExistsAllRightForCustomerCompletedEvent;
 
 				GenericExistsAllRightForCustomerCompletedEventHandler genericExistsAllRightForCustomerCompletedEventHandler2;
 				do
 				{
 					genericExistsAllRightForCustomerCompletedEventHandler2 = genericExistsAllRightForCustomerCompletedEventHandler;
 					GenericExistsAllRightForCustomerCompletedEventHandler value2 = (GenericExistsAllRightForCustomerCompletedEventHandler)System.Delegate.Remove(genericExistsAllRightForCustomerCompletedEventHandler2, value);
-					genericExistsAllRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForCustomerCompletedEventHandler>(ref this.GenericExistsAllRightForCustomerCompleted1, value2, genericExistsAllRightForCustomerCompletedEventHandler2);
+					genericExistsAllRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistsAllRightForCustomerCompletedEventHandler>(ref this.GenericExistsAllRightForCustomerCompletedEvent, value2, genericExistsAllRightForCustomerCompletedEventHandler2);
 				}
 				while ((object)genericExistsAllRightForCustomerCompletedEventHandler != (object)genericExistsAllRightForCustomerCompletedEventHandler2);
 			}
@@ -440,7 +440,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericExistRightForWarehouseCompletedEventHandler genericExistRightForWarehouseCompletedEventHandler = this.GenericExistRightForWarehouseCompleted1;
+				GenericExistRightForWarehouseCompletedEventHandler genericExistRightForWarehouseCompletedEventHandler = this.GenericExistRightForWarehouseCompletedEvent;
 
 				GenericExistRightForWarehouseCompletedEventHandler genericExistRightForWarehouseCompletedEventHandler2;
 				// Each attempt builds from the freshest snapshot.
@@ -448,21 +448,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericExistRightForWarehouseCompletedEventHandler2 = genericExistRightForWarehouseCompletedEventHandler;
 					GenericExistRightForWarehouseCompletedEventHandler value2 = (GenericExistRightForWarehouseCompletedEventHandler)System.Delegate.Combine(genericExistRightForWarehouseCompletedEventHandler2, value);
-					genericExistRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForWarehouseCompletedEventHandler>(ref this.GenericExistRightForWarehouseCompleted1, value2, genericExistRightForWarehouseCompletedEventHandler2);
+					genericExistRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForWarehouseCompletedEventHandler>(ref this.GenericExistRightForWarehouseCompletedEvent, value2, genericExistRightForWarehouseCompletedEventHandler2);
 				}
 				while ((object)genericExistRightForWarehouseCompletedEventHandler != (object)genericExistRightForWarehouseCompletedEventHandler2);
 			}
 			// Only the last matching occurrence is removed.
 			remove
 			{
-				GenericExistRightForWarehouseCompletedEventHandler genericExistRightForWarehouseCompletedEventHandler = this.GenericExistRightForWarehouseCompleted1;
+				GenericExistRightForWarehouseCompletedEventHandler genericExistRightForWarehouseCompletedEventHandler = this.GenericExistRightForWarehouseCompletedEvent;
 
 				GenericExistRightForWarehouseCompletedEventHandler genericExistRightForWarehouseCompletedEventHandler2;
 				do
 				{
 					genericExistRightForWarehouseCompletedEventHandler2 = genericExistRightForWarehouseCompletedEventHandler;
 					GenericExistRightForWarehouseCompletedEventHandler value2 = (GenericExistRightForWarehouseCompletedEventHandler)System.Delegate.Remove(genericExistRightForWarehouseCompletedEventHandler2, value);
-					genericExistRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForWarehouseCompletedEventHandler>(ref this.GenericExistRightForWarehouseCompleted1, value2, genericExistRightForWarehouseCompletedEventHandler2);
+					genericExistRightForWarehouseCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForWarehouseCompletedEventHandler>(ref this.GenericExistRightForWarehouseCompletedEvent, value2, genericExistRightForWarehouseCompletedEventHandler2);
 				}
 				while ((object)genericExistRightForWarehouseCompletedEventHandler != (object)genericExistRightForWarehouseCompletedEventHandler2);
 			}
@@ -475,7 +475,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericExistRightForCustomerCompletedEventHandler genericExistRightForCustomerCompletedEventHandler = this.GenericExistRightForCustomerCompleted1;
+				GenericExistRightForCustomerCompletedEventHandler genericExistRightForCustomerCompletedEventHandler = this.GenericExistRightForCustomerCompletedEvent;
 
 				GenericExistRightForCustomerCompletedEventHandler genericExistRightForCustomerCompletedEventHandler2;
 				// Retry until no other thread intervened.
@@ -483,21 +483,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericExistRightForCustomerCompletedEventHandler2 = genericExistRightForCustomerCompletedEventHandler;
 					GenericExistRightForCustomerCompletedEventHandler value2 = (GenericExistRightForCustomerCompletedEventHandler)System.Delegate.Combine(genericExistRightForCustomerCompletedEventHandler2, value);
-					genericExistRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForCustomerCompletedEventHandler>(ref this.GenericExistRightForCustomerCompleted1, value2, genericExistRightForCustomerCompletedEventHandler2);
+					genericExistRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForCustomerCompletedEventHandler>(ref this.GenericExistRightForCustomerCompletedEvent, value2, genericExistRightForCustomerCompletedEventHandler2);
 				}
 				while ((object)genericExistRightForCustomerCompletedEventHandler != (object)genericExistRightForCustomerCompletedEventHandler2);
 			}
 			// An absent handler makes removal a no-op.
 			remove
 			{
-				GenericExistRightForCustomerCompletedEventHandler genericExistRightForCustomerCompletedEventHandler = this.GenericExistRightForCustomerCompleted1;
+				GenericExistRightForCustomerCompletedEventHandler genericExistRightForCustomerCompletedEventHandler = this.GenericExistRightForCustomerCompletedEvent;
 
 				GenericExistRightForCustomerCompletedEventHandler genericExistRightForCustomerCompletedEventHandler2;
 				do
 				{
 					genericExistRightForCustomerCompletedEventHandler2 = genericExistRightForCustomerCompletedEventHandler;
 					GenericExistRightForCustomerCompletedEventHandler value2 = (GenericExistRightForCustomerCompletedEventHandler)System.Delegate.Remove(genericExistRightForCustomerCompletedEventHandler2, value);
-					genericExistRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForCustomerCompletedEventHandler>(ref this.GenericExistRightForCustomerCompleted1, value2, genericExistRightForCustomerCompletedEventHandler2);
+					genericExistRightForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForCustomerCompletedEventHandler>(ref this.GenericExistRightForCustomerCompletedEvent, value2, genericExistRightForCustomerCompletedEventHandler2);
 				}
 				while ((object)genericExistRightForCustomerCompletedEventHandler != (object)genericExistRightForCustomerCompletedEventHandler2);
 			}
@@ -510,7 +510,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GenericExistRightForSupplyCompletedEventHandler genericExistRightForSupplyCompletedEventHandler = this.GenericExistRightForSupplyCompleted1;
+				GenericExistRightForSupplyCompletedEventHandler genericExistRightForSupplyCompletedEventHandler = this.GenericExistRightForSupplyCompletedEvent;
 
 				GenericExistRightForSupplyCompletedEventHandler genericExistRightForSupplyCompletedEventHandler2;
 				// Retry loop, as in the first event.
@@ -518,21 +518,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					genericExistRightForSupplyCompletedEventHandler2 = genericExistRightForSupplyCompletedEventHandler;
 					GenericExistRightForSupplyCompletedEventHandler value2 = (GenericExistRightForSupplyCompletedEventHandler)System.Delegate.Combine(genericExistRightForSupplyCompletedEventHandler2, value);
-					genericExistRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForSupplyCompletedEventHandler>(ref this.GenericExistRightForSupplyCompleted1, value2, genericExistRightForSupplyCompletedEventHandler2);
+					genericExistRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForSupplyCompletedEventHandler>(ref this.GenericExistRightForSupplyCompletedEvent, value2, genericExistRightForSupplyCompletedEventHandler2);
 				}
 				while ((object)genericExistRightForSupplyCompletedEventHandler != (object)genericExistRightForSupplyCompletedEventHandler2);
 			}
 			// Removal empties the field to null when nothing is left.
 			remove
 			{
-				GenericExistRightForSupplyCompletedEventHandler genericExistRightForSupplyCompletedEventHandler = this.GenericExistRightForSupplyCompleted1;
+				GenericExistRightForSupplyCompletedEventHandler genericExistRightForSupplyCompletedEventHandler = this.GenericExistRightForSupplyCompletedEvent;
 
 				GenericExistRightForSupplyCompletedEventHandler genericExistRightForSupplyCompletedEventHandler2;
 				do
 				{
 					genericExistRightForSupplyCompletedEventHandler2 = genericExistRightForSupplyCompletedEventHandler;
 					GenericExistRightForSupplyCompletedEventHandler value2 = (GenericExistRightForSupplyCompletedEventHandler)System.Delegate.Remove(genericExistRightForSupplyCompletedEventHandler2, value);
-					genericExistRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForSupplyCompletedEventHandler>(ref this.GenericExistRightForSupplyCompleted1, value2, genericExistRightForSupplyCompletedEventHandler2);
+					genericExistRightForSupplyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GenericExistRightForSupplyCompletedEventHandler>(ref this.GenericExistRightForSupplyCompletedEvent, value2, genericExistRightForSupplyCompletedEventHandler2);
 				}
 				while ((object)genericExistRightForSupplyCompletedEventHandler != (object)genericExistRightForSupplyCompletedEventHandler2);
 			}
@@ -545,7 +545,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsExportBarCodeDetailCompletedEventHandler goodsExportBarCodeDetailCompletedEventHandler = this.GoodsExportBarCodeDetailCompleted1;
+				GoodsExportBarCodeDetailCompletedEventHandler goodsExportBarCodeDetailCompletedEventHandler = this.GoodsExportBarCodeDetailCompletedEvent;
 
 				GoodsExportBarCodeDetailCompletedEventHandler goodsExportBarCodeDetailCompletedEventHandler2;
 				// Retry until the compare-and-swap succeeds.
@@ -553,21 +553,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsExportBarCodeDetailCompletedEventHandler2 = goodsExportBarCodeDetailCompletedEventHandler;
 					GoodsExportBarCodeDetailCompletedEventHandler value2 = (GoodsExportBarCodeDetailCompletedEventHandler)System.Delegate.Combine(goodsExportBarCodeDetailCompletedEventHandler2, value);
-					goodsExportBarCodeDetailCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsExportBarCodeDetailCompletedEventHandler>(ref this.GoodsExportBarCodeDetailCompleted1, value2, goodsExportBarCodeDetailCompletedEventHandler2);
+					goodsExportBarCodeDetailCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsExportBarCodeDetailCompletedEventHandler>(ref this.GoodsExportBarCodeDetailCompletedEvent, value2, goodsExportBarCodeDetailCompletedEventHandler2);
 				}
 				while ((object)goodsExportBarCodeDetailCompletedEventHandler != (object)goodsExportBarCodeDetailCompletedEventHandler2);
 			}
 			// Removal uses the same conditional write.
 			remove
 			{
-				GoodsExportBarCodeDetailCompletedEventHandler goodsExportBarCodeDetailCompletedEventHandler = this.GoodsExportBarCodeDetailCompleted1;
+				GoodsExportBarCodeDetailCompletedEventHandler goodsExportBarCodeDetailCompletedEventHandler = this.GoodsExportBarCodeDetailCompletedEvent;
 
 				GoodsExportBarCodeDetailCompletedEventHandler goodsExportBarCodeDetailCompletedEventHandler2;
 				do
 				{
 					goodsExportBarCodeDetailCompletedEventHandler2 = goodsExportBarCodeDetailCompletedEventHandler;
 					GoodsExportBarCodeDetailCompletedEventHandler value2 = (GoodsExportBarCodeDetailCompletedEventHandler)System.Delegate.Remove(goodsExportBarCodeDetailCompletedEventHandler2, value);
-					goodsExportBarCodeDetailCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsExportBarCodeDetailCompletedEventHandler>(ref this.GoodsExportBarCodeDetailCompleted1, value2, goodsExportBarCodeDetailCompletedEventHandler2);
+					goodsExportBarCodeDetailCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsExportBarCodeDetailCompletedEventHandler>(ref this.GoodsExportBarCodeDetailCompletedEvent, value2, goodsExportBarCodeDetailCompletedEventHandler2);
 				}
 				while ((object)goodsExportBarCodeDetailCompletedEventHandler != (object)goodsExportBarCodeDetailCompletedEventHandler2);
 			}
@@ -580,7 +580,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsGetGoodsStandardPriceCompletedEventHandler goodsGetGoodsStandardPriceCompletedEventHandler = this.GoodsGetGoodsStandardPriceCompleted1;
+				GoodsGetGoodsStandardPriceCompletedEventHandler goodsGetGoodsStandardPriceCompletedEventHandler = this.GoodsGetGoodsStandardPriceCompletedEvent;
 
 				GoodsGetGoodsStandardPriceCompletedEventHandler goodsGetGoodsStandardPriceCompletedEventHandler2;
 				// Retry from the value CompareExchange returned.
@@ -588,21 +588,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsGetGoodsStandardPriceCompletedEventHandler2 = goodsGetGoodsStandardPriceCompletedEventHandler;
 					GoodsGetGoodsStandardPriceCompletedEventHandler value2 = (GoodsGetGoodsStandardPriceCompletedEventHandler)System.Delegate.Combine(goodsGetGoodsStandardPriceCompletedEventHandler2, value);
-					goodsGetGoodsStandardPriceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceCompleted1, value2, goodsGetGoodsStandardPriceCompletedEventHandler2);
+					goodsGetGoodsStandardPriceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceCompletedEvent, value2, goodsGetGoodsStandardPriceCompletedEventHandler2);
 				}
 				while ((object)goodsGetGoodsStandardPriceCompletedEventHandler != (object)goodsGetGoodsStandardPriceCompletedEventHandler2);
 			}
 			// Only the last matching handler is removed.
 			remove
 			{
-				GoodsGetGoodsStandardPriceCompletedEventHandler goodsGetGoodsStandardPriceCompletedEventHandler = this.GoodsGetGoodsStandardPriceCompleted1;
+				GoodsGetGoodsStandardPriceCompletedEventHandler goodsGetGoodsStandardPriceCompletedEventHandler = this.GoodsGetGoodsStandardPriceCompletedEvent;
 
 				GoodsGetGoodsStandardPriceCompletedEventHandler goodsGetGoodsStandardPriceCompletedEventHandler2;
 				do
 				{
 					goodsGetGoodsStandardPriceCompletedEventHandler2 = goodsGetGoodsStandardPriceCompletedEventHandler;
 					GoodsGetGoodsStandardPriceCompletedEventHandler value2 = (GoodsGetGoodsStandardPriceCompletedEventHandler)System.Delegate.Remove(goodsGetGoodsStandardPriceCompletedEventHandler2, value);
-					goodsGetGoodsStandardPriceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceCompleted1, value2, goodsGetGoodsStandardPriceCompletedEventHandler2);
+					goodsGetGoodsStandardPriceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceCompletedEvent, value2, goodsGetGoodsStandardPriceCompletedEventHandler2);
 				}
 				while ((object)goodsGetGoodsStandardPriceCompletedEventHandler != (object)goodsGetGoodsStandardPriceCompletedEventHandler2);
 			}
@@ -616,7 +616,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsGetGoodsStandardPriceExCompletedEventHandler goodsGetGoodsStandardPriceExCompletedEventHandler = this.GoodsGetGoodsStandardPriceExCompleted1;
+				GoodsGetGoodsStandardPriceExCompletedEventHandler goodsGetGoodsStandardPriceExCompletedEventHandler = this.GoodsGetGoodsStandardPriceExCompletedEvent;
 
 				GoodsGetGoodsStandardPriceExCompletedEventHandler goodsGetGoodsStandardPriceExCompletedEventHandler2;
 				// Retry until the field was unchanged.
@@ -624,21 +624,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsGetGoodsStandardPriceExCompletedEventHandler2 = goodsGetGoodsStandardPriceExCompletedEventHandler;
 					GoodsGetGoodsStandardPriceExCompletedEventHandler value2 = (GoodsGetGoodsStandardPriceExCompletedEventHandler)System.Delegate.Combine(goodsGetGoodsStandardPriceExCompletedEventHandler2, value);
-					goodsGetGoodsStandardPriceExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceExCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceExCompleted1, value2, goodsGetGoodsStandardPriceExCompletedEventHandler2);
+					goodsGetGoodsStandardPriceExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceExCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceExCompletedEvent, value2, goodsGetGoodsStandardPriceExCompletedEventHandler2);
 				}
 				while ((object)goodsGetGoodsStandardPriceExCompletedEventHandler != (object)goodsGetGoodsStandardPriceExCompletedEventHandler2);
 			}
 			// Removal is a no-op for a handler not present.
 			remove
 			{
-				GoodsGetGoodsStandardPriceExCompletedEventHandler goodsGetGoodsStandardPriceExCompletedEventHandler = this.GoodsGetGoodsStandardPriceExCompleted1;
+				GoodsGetGoodsStandardPriceExCompletedEventHandler goodsGetGoodsStandardPriceExCompletedEventHandler = this.GoodsGetGoodsStandardPriceExCompletedEvent;
 
 				GoodsGetGoodsStandardPriceExCompletedEventHandler goodsGetGoodsStandardPriceExCompletedEventHandler2;
 				do
 				{
 					goodsGetGoodsStandardPriceExCompletedEventHandler2 = goodsGetGoodsStandardPriceExCompletedEventHandler;
 					GoodsGetGoodsStandardPriceExCompletedEventHandler value2 = (GoodsGetGoodsStandardPriceExCompletedEventHandler)System.Delegate.Remove(goodsGetGoodsStandardPriceExCompletedEventHandler2, value);
-					goodsGetGoodsStandardPriceExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceExCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceExCompleted1, value2, goodsGetGoodsStandardPriceExCompletedEventHandler2);
+					goodsGetGoodsStandardPriceExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsGetGoodsStandardPriceExCompletedEventHandler>(ref this.GoodsGetGoodsStandardPriceExCompletedEvent, value2, goodsGetGoodsStandardPriceExCompletedEventHandler2);
 				}
 				while ((object)goodsGetGoodsStandardPriceExCompletedEventHandler != (object)goodsGetGoodsStandardPriceExCompletedEventHandler2);
 			}
@@ -651,7 +651,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsSelectByUserCompletedEventHandler goodsSelectByUserCompletedEventHandler = this.GoodsSelectByUserCompleted1;
+				GoodsSelectByUserCompletedEventHandler goodsSelectByUserCompletedEventHandler = this.GoodsSelectByUserCompletedEvent;
 
 				GoodsSelectByUserCompletedEventHandler goodsSelectByUserCompletedEventHandler2;
 				// Retry loop; concurrent adds are preserved.
@@ -659,21 +659,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsSelectByUserCompletedEventHandler2 = goodsSelectByUserCompletedEventHandler;
 					GoodsSelectByUserCompletedEventHandler value2 = (GoodsSelectByUserCompletedEventHandler)System.Delegate.Combine(goodsSelectByUserCompletedEventHandler2, value);
-					goodsSelectByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByUserCompletedEventHandler>(ref this.GoodsSelectByUserCompleted1, value2, goodsSelectByUserCompletedEventHandler2);
+					goodsSelectByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByUserCompletedEventHandler>(ref this.GoodsSelectByUserCompletedEvent, value2, goodsSelectByUserCompletedEventHandler2);
 				}
 				while ((object)goodsSelectByUserCompletedEventHandler != (object)goodsSelectByUserCompletedEventHandler2);
 			}
 			// The last removal resets the field to null.
 			remove
 			{
-				GoodsSelectByUserCompletedEventHandler goodsSelectByUserCompletedEventHandler = this.GoodsSelectByUserCompleted1;
+				GoodsSelectByUserCompletedEventHandler goodsSelectByUserCompletedEventHandler = this.GoodsSelectByUserCompletedEvent;
 
 				GoodsSelectByUserCompletedEventHandler goodsSelectByUserCompletedEventHandler2;
 				do
 				{
 					goodsSelectByUserCompletedEventHandler2 = goodsSelectByUserCompletedEventHandler;
 					GoodsSelectByUserCompletedEventHandler value2 = (GoodsSelectByUserCompletedEventHandler)System.Delegate.Remove(goodsSelectByUserCompletedEventHandler2, value);
-					goodsSelectByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByUserCompletedEventHandler>(ref this.GoodsSelectByUserCompleted1, value2, goodsSelectByUserCompletedEventHandler2);
+					goodsSelectByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByUserCompletedEventHandler>(ref this.GoodsSelectByUserCompletedEvent, value2, goodsSelectByUserCompletedEventHandler2);
 				}
 				while ((object)goodsSelectByUserCompletedEventHandler != (object)goodsSelectByUserCompletedEventHandler2);
 			}
@@ -686,7 +686,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsSelectCompletedEventHandler goodsSelectCompletedEventHandler = this.GoodsSelectCompleted1;
+				GoodsSelectCompletedEventHandler goodsSelectCompletedEventHandler = this.GoodsSelectCompletedEvent;
 
 				GoodsSelectCompletedEventHandler goodsSelectCompletedEventHandler2;
 				// Retry until the swap lands.
@@ -694,21 +694,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsSelectCompletedEventHandler2 = goodsSelectCompletedEventHandler;
 					GoodsSelectCompletedEventHandler value2 = (GoodsSelectCompletedEventHandler)System.Delegate.Combine(goodsSelectCompletedEventHandler2, value);
-					goodsSelectCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectCompletedEventHandler>(ref this.GoodsSelectCompleted1, value2, goodsSelectCompletedEventHandler2);
+					goodsSelectCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectCompletedEventHandler>(ref this.GoodsSelectCompletedEvent, value2, goodsSelectCompletedEventHandler2);
 				}
 				while ((object)goodsSelectCompletedEventHandler != (object)goodsSelectCompletedEventHandler2);
 			}
 			// Removal takes out the last occurrence only.
 			remove
 			{
-				GoodsSelectCompletedEventHandler goodsSelectCompletedEventHandler = this.GoodsSelectCompleted1;
+				GoodsSelectCompletedEventHandler goodsSelectCompletedEventHandler = this.GoodsSelectCompletedEvent;
 
 				GoodsSelectCompletedEventHandler goodsSelectCompletedEventHandler2;
 				do
 				{
 					goodsSelectCompletedEventHandler2 = goodsSelectCompletedEventHandler;
 					GoodsSelectCompletedEventHandler value2 = (GoodsSelectCompletedEventHandler)System.Delegate.Remove(goodsSelectCompletedEventHandler2, value);
-					goodsSelectCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectCompletedEventHandler>(ref this.GoodsSelectCompleted1, value2, goodsSelectCompletedEventHandler2);
+					goodsSelectCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectCompletedEventHandler>(ref this.GoodsSelectCompletedEvent, value2, goodsSelectCompletedEventHandler2);
 				}
 				while ((object)goodsSelectCompletedEventHandler != (object)goodsSelectCompletedEventHandler2);
 			}
@@ -721,7 +721,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsSelectByIDCompletedEventHandler goodsSelectByIDCompletedEventHandler = this.GoodsSelectByIDCompleted1;
+				GoodsSelectByIDCompletedEventHandler goodsSelectByIDCompletedEventHandler = this.GoodsSelectByIDCompletedEvent;
 
 				GoodsSelectByIDCompletedEventHandler goodsSelectByIDCompletedEventHandler2;
 				// Each retry rebuilds from the current field value.
@@ -729,21 +729,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsSelectByIDCompletedEventHandler2 = goodsSelectByIDCompletedEventHandler;
 					GoodsSelectByIDCompletedEventHandler value2 = (GoodsSelectByIDCompletedEventHandler)System.Delegate.Combine(goodsSelectByIDCompletedEventHandler2, value);
-					goodsSelectByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByIDCompletedEventHandler>(ref this.GoodsSelectByIDCompleted1, value2, goodsSelectByIDCompletedEventHandler2);
+					goodsSelectByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByIDCompletedEventHandler>(ref this.GoodsSelectByIDCompletedEvent, value2, goodsSelectByIDCompletedEventHandler2);
 				}
 				while ((object)goodsSelectByIDCompletedEventHandler != (object)goodsSelectByIDCompletedEventHandler2);
 			}
 			// Removing an unknown handler changes nothing.
 			remove
 			{
-				GoodsSelectByIDCompletedEventHandler goodsSelectByIDCompletedEventHandler = this.GoodsSelectByIDCompleted1;
+				GoodsSelectByIDCompletedEventHandler goodsSelectByIDCompletedEventHandler = this.GoodsSelectByIDCompletedEvent;
 
 				GoodsSelectByIDCompletedEventHandler goodsSelectByIDCompletedEventHandler2;
 				do
 				{
 					goodsSelectByIDCompletedEventHandler2 = goodsSelectByIDCompletedEventHandler;
 					GoodsSelectByIDCompletedEventHandler value2 = (GoodsSelectByIDCompletedEventHandler)System.Delegate.Remove(goodsSelectByIDCompletedEventHandler2, value);
-					goodsSelectByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByIDCompletedEventHandler>(ref this.GoodsSelectByIDCompleted1, value2, goodsSelectByIDCompletedEventHandler2);
+					goodsSelectByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByIDCompletedEventHandler>(ref this.GoodsSelectByIDCompletedEvent, value2, goodsSelectByIDCompletedEventHandler2);
 				}
 				while ((object)goodsSelectByIDCompletedEventHandler != (object)goodsSelectByIDCompletedEventHandler2);
 			}
@@ -757,7 +757,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsSaveCompletedEventHandler goodsSaveCompletedEventHandler = this.GoodsSaveCompleted1;
+				GoodsSaveCompletedEventHandler goodsSaveCompletedEventHandler = this.GoodsSaveCompletedEvent;
 
 				GoodsSaveCompletedEventHandler goodsSaveCompletedEventHandler2;
 				// Retry until no concurrent change intervened.
@@ -765,21 +765,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsSaveCompletedEventHandler2 = goodsSaveCompletedEventHandler;
 					GoodsSaveCompletedEventHandler value2 = (GoodsSaveCompletedEventHandler)System.Delegate.Combine(goodsSaveCompletedEventHandler2, value);
-					goodsSaveCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSaveCompletedEventHandler>(ref this.GoodsSaveCompleted1, value2, goodsSaveCompletedEventHandler2);
+					goodsSaveCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSaveCompletedEventHandler>(ref this.GoodsSaveCompletedEvent, value2, goodsSaveCompletedEventHandler2);
 				}
 				while ((object)goodsSaveCompletedEventHandler != (object)goodsSaveCompletedEventHandler2);
 			}
 			// Each removal drops one occurrence.
 			remove
 			{
-				GoodsSaveCompletedEventHandler goodsSaveCompletedEventHandler = this.GoodsSaveCompleted1;
+				GoodsSaveCompletedEventHandler goodsSaveCompletedEventHandler = this.GoodsSaveCompletedEvent;
 
 				GoodsSaveCompletedEventHandler goodsSaveCompletedEventHandler2;
 				do
 				{
 					goodsSaveCompletedEventHandler2 = goodsSaveCompletedEventHandler;
 					GoodsSaveCompletedEventHandler value2 = (GoodsSaveCompletedEventHandler)System.Delegate.Remove(goodsSaveCompletedEventHandler2, value);
-					goodsSaveCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSaveCompletedEventHandler>(ref this.GoodsSaveCompleted1, value2, goodsSaveCompletedEventHandler2);
+					goodsSaveCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSaveCompletedEventHandler>(ref this.GoodsSaveCompletedEvent, value2, goodsSaveCompletedEventHandler2);
 				}
 				while ((object)goodsSaveCompletedEventHandler != (object)goodsSaveCompletedEventHandler2);
 			}
@@ -792,7 +792,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsDeleteByIDCompletedEventHandler goodsDeleteByIDCompletedEventHandler = this.GoodsDeleteByIDCompleted1;
+				GoodsDeleteByIDCompletedEventHandler goodsDeleteByIDCompletedEventHandler = this.GoodsDeleteByIDCompletedEvent;
 
 				GoodsDeleteByIDCompletedEventHandler goodsDeleteByIDCompletedEventHandler2;
 				// Retry loop, as in the first event.
@@ -800,21 +800,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsDeleteByIDCompletedEventHandler2 = goodsDeleteByIDCompletedEventHandler;
 					GoodsDeleteByIDCompletedEventHandler value2 = (GoodsDeleteByIDCompletedEventHandler)System.Delegate.Combine(goodsDeleteByIDCompletedEventHandler2, value);
-					goodsDeleteByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsDeleteByIDCompletedEventHandler>(ref this.GoodsDeleteByIDCompleted1, value2, goodsDeleteByIDCompletedEventHandler2);
+					goodsDeleteByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsDeleteByIDCompletedEventHandler>(ref this.GoodsDeleteByIDCompletedEvent, value2, goodsDeleteByIDCompletedEventHandler2);
 				}
 				while ((object)goodsDeleteByIDCompletedEventHandler != (object)goodsDeleteByIDCompletedEventHandler2);
 			}
 			// Removal empties to null once no handler is left.
 			remove
 			{
-				GoodsDeleteByIDCompletedEventHandler goodsDeleteByIDCompletedEventHandler = this.GoodsDeleteByIDCompleted1;
+				GoodsDeleteByIDCompletedEventHandler goodsDeleteByIDCompletedEventHandler = this.GoodsDeleteByIDCompletedEvent;
 
 				GoodsDeleteByIDCompletedEventHandler goodsDeleteByIDCompletedEventHandler2;
 				do
 				{
 					goodsDeleteByIDCompletedEventHandler2 = goodsDeleteByIDCompletedEventHandler;
 					GoodsDeleteByIDCompletedEventHandler value2 = (GoodsDeleteByIDCompletedEventHandler)System.Delegate.Remove(goodsDeleteByIDCompletedEventHandler2, value);
-					goodsDeleteByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsDeleteByIDCompletedEventHandler>(ref this.GoodsDeleteByIDCompleted1, value2, goodsDeleteByIDCompletedEventHandler2);
+					goodsDeleteByIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsDeleteByIDCompletedEventHandler>(ref this.GoodsDeleteByIDCompletedEvent, value2, goodsDeleteByIDCompletedEventHandler2);
 				}
 				while ((object)goodsDeleteByIDCompletedEventHandler != (object)goodsDeleteByIDCompletedEventHandler2);
 			}
@@ -827,7 +827,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsFindCompletedEventHandler goodsFindCompletedEventHandler = this.GoodsFindCompleted1;
+				GoodsFindCompletedEventHandler goodsFindCompletedEventHandler = this.GoodsFindCompletedEvent;
 
 				GoodsFindCompletedEventHandler goodsFindCompletedEventHandler2;
 				// Retry until the field is unchanged at swap time.
@@ -835,21 +835,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsFindCompletedEventHandler2 = goodsFindCompletedEventHandler;
 					GoodsFindCompletedEventHandler value2 = (GoodsFindCompletedEventHandler)System.Delegate.Combine(goodsFindCompletedEventHandler2, value);
-					goodsFindCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCompletedEventHandler>(ref this.GoodsFindCompleted1, value2, goodsFindCompletedEventHandler2);
+					goodsFindCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCompletedEventHandler>(ref this.GoodsFindCompletedEvent, value2, goodsFindCompletedEventHandler2);
 				}
 				while ((object)goodsFindCompletedEventHandler != (object)goodsFindCompletedEventHandler2);
 			}
 			// Only the last matching handler is removed.
 			remove
 			{
-				GoodsFindCompletedEventHandler goodsFindCompletedEventHandler = this.GoodsFindCompleted1;
+				GoodsFindCompletedEventHandler goodsFindCompletedEventHandler = this.GoodsFindCompletedEvent;
 
 				GoodsFindCompletedEventHandler goodsFindCompletedEventHandler2;
 				do
 				{
 					goodsFindCompletedEventHandler2 = goodsFindCompletedEventHandler;
 					GoodsFindCompletedEventHandler value2 = (GoodsFindCompletedEventHandler)System.Delegate.Remove(goodsFindCompletedEventHandler2, value);
-					goodsFindCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCompletedEventHandler>(ref this.GoodsFindCompleted1, value2, goodsFindCompletedEventHandler2);
+					goodsFindCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCompletedEventHandler>(ref this.GoodsFindCompletedEvent, value2, goodsFindCompletedEventHandler2);
 				}
 				while ((object)goodsFindCompletedEventHandler != (object)goodsFindCompletedEventHandler2);
 			}
@@ -862,7 +862,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsFindCountCompletedEventHandler goodsFindCountCompletedEventHandler = this.GoodsFindCountCompleted1;
+				GoodsFindCountCompletedEventHandler goodsFindCountCompletedEventHandler = this.GoodsFindCountCompletedEvent;
 
 				GoodsFindCountCompletedEventHandler goodsFindCountCompletedEventHandler2;
 				// Each retry starts from the returned current value.
@@ -870,21 +870,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsFindCountCompletedEventHandler2 = goodsFindCountCompletedEventHandler;
 					GoodsFindCountCompletedEventHandler value2 = (GoodsFindCountCompletedEventHandler)System.Delegate.Combine(goodsFindCountCompletedEventHandler2, value);
-					goodsFindCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCountCompletedEventHandler>(ref this.GoodsFindCountCompleted1, value2, goodsFindCountCompletedEventHandler2);
+					goodsFindCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCountCompletedEventHandler>(ref this.GoodsFindCountCompletedEvent, value2, goodsFindCountCompletedEventHandler2);
 				}
 				while ((object)goodsFindCountCompletedEventHandler != (object)goodsFindCountCompletedEventHandler2);
 			}
 			// An absent handler makes removal a no-op.
 			remove
 			{
-				GoodsFindCountCompletedEventHandler goodsFindCountCompletedEventHandler = this.GoodsFindCountCompleted1;
+				GoodsFindCountCompletedEventHandler goodsFindCountCompletedEventHandler = this.GoodsFindCountCompletedEvent;
 
 				GoodsFindCountCompletedEventHandler goodsFindCountCompletedEventHandler2;
 				do
 				{
 					goodsFindCountCompletedEventHandler2 = goodsFindCountCompletedEventHandler;
 					GoodsFindCountCompletedEventHandler value2 = (GoodsFindCountCompletedEventHandler)System.Delegate.Remove(goodsFindCountCompletedEventHandler2, value);
-					goodsFindCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCountCompletedEventHandler>(ref this.GoodsFindCountCompleted1, value2, goodsFindCountCompletedEventHandler2);
+					goodsFindCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindCountCompletedEventHandler>(ref this.GoodsFindCountCompletedEvent, value2, goodsFindCountCompletedEventHandler2);
 				}
 				while ((object)goodsFindCountCompletedEventHandler != (object)goodsFindCountCompletedEventHandler2);
 			}
@@ -897,7 +897,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsFindByPageIndexCompletedEventHandler goodsFindByPageIndexCompletedEventHandler = this.GoodsFindByPageIndexCompleted1;
+				GoodsFindByPageIndexCompletedEventHandler goodsFindByPageIndexCompletedEventHandler = this.GoodsFindByPageIndexCompletedEvent;
 
 				GoodsFindByPageIndexCompletedEventHandler goodsFindByPageIndexCompletedEventHandler2;
 				// Retry until the compare-and-swap succeeds.
@@ -905,21 +905,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsFindByPageIndexCompletedEventHandler2 = goodsFindByPageIndexCompletedEventHandler;
 					GoodsFindByPageIndexCompletedEventHandler value2 = (GoodsFindByPageIndexCompletedEventHandler)System.Delegate.Combine(goodsFindByPageIndexCompletedEventHandler2, value);
-					goodsFindByPageIndexCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindByPageIndexCompletedEventHandler>(ref this.GoodsFindByPageIndexCompleted1, value2, goodsFindByPageIndexCompletedEventHandler2);
+					goodsFindByPageIndexCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindByPageIndexCompletedEventHandler>(ref this.GoodsFindByPageIndexCompletedEvent, value2, goodsFindByPageIndexCompletedEventHandler2);
 				}
 				while ((object)goodsFindByPageIndexCompletedEventHandler != (object)goodsFindByPageIndexCompletedEventHandler2);
 			}
 			// The last removal resets the field to null.
 			remove
 			{
-				GoodsFindByPageIndexCompletedEventHandler goodsFindByPageIndexCompletedEventHandler = this.GoodsFindByPageIndexCompleted1;
+				GoodsFindByPageIndexCompletedEventHandler goodsFindByPageIndexCompletedEventHandler = this.GoodsFindByPageIndexCompletedEvent;
 
 				GoodsFindByPageIndexCompletedEventHandler goodsFindByPageIndexCompletedEventHandler2;
 				do
 				{
 					goodsFindByPageIndexCompletedEventHandler2 = goodsFindByPageIndexCompletedEventHandler;
 					GoodsFindByPageIndexCompletedEventHandler value2 = (GoodsFindByPageIndexCompletedEventHandler)System.Delegate.Remove(goodsFindByPageIndexCompletedEventHandler2, value);
-					goodsFindByPageIndexCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindByPageIndexCompletedEventHandler>(ref this.GoodsFindByPageIndexCompleted1, value2, goodsFindByPageIndexCompletedEventHandler2);
+					goodsFindByPageIndexCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsFindByPageIndexCompletedEventHandler>(ref this.GoodsFindByPageIndexCompletedEvent, value2, goodsFindByPageIndexCompletedEventHandler2);
 				}
 				while ((object)goodsFindByPageIndexCompletedEventHandler != (object)goodsFindByPageIndexCompletedEventHandler2);
 			}
@@ -932,7 +932,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				IsExistGoodsByCustBrandCompletedEventHandler isExistGoodsByCustBrandCompletedEventHandler = this.IsExistGoodsByCustBrandCompleted1;
+				IsExistGoodsByCustBrandCompletedEventHandler isExistGoodsByCustBrandCompletedEventHandler = this.IsExistGoodsByCustBrandCompletedEvent;
 
 				IsExistGoodsByCustBrandCompletedEventHandler isExistGoodsByCustBrandCompletedEventHandler2;
 				// Retry loop; concurrent subscribers are kept.
@@ -940,21 +940,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					isExistGoodsByCustBrandCompletedEventHandler2 = isExistGoodsByCustBrandCompletedEventHandler;
 					IsExistGoodsByCustBrandCompletedEventHandler value2 = (IsExistGoodsByCustBrandCompletedEventHandler)System.Delegate.Combine(isExistGoodsByCustBrandCompletedEventHandler2, value);
-					isExistGoodsByCustBrandCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistGoodsByCustBrandCompletedEventHandler>(ref this.IsExistGoodsByCustBrandCompleted1, value2, isExistGoodsByCustBrandCompletedEventHandler2);
+					isExistGoodsByCustBrandCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistGoodsByCustBrandCompletedEventHandler>(ref this.IsExistGoodsByCustBrandCompletedEvent, value2, isExistGoodsByCustBrandCompletedEventHandler2);
 				}
 				while ((object)isExistGoodsByCustBrandCompletedEventHandler != (object)isExistGoodsByCustBrandCompletedEventHandler2);
 			}
 			// Removal takes out one occurrence per call.
 			remove
 			{
-				IsExistGoodsByCustBrandCompletedEventHandler isExistGoodsByCustBrandCompletedEventHandler = this.IsExistGoodsByCustBrandCompleted1;
+				IsExistGoodsByCustBrandCompletedEventHandler isExistGoodsByCustBrandCompletedEventHandler = this.IsExistGoodsByCustBrandCompletedEvent;
 
 				IsExistGoodsByCustBrandCompletedEventHandler isExistGoodsByCustBrandCompletedEventHandler2;
 				do
 				{
 					isExistGoodsByCustBrandCompletedEventHandler2 = isExistGoodsByCustBrandCompletedEventHandler;
 					IsExistGoodsByCustBrandCompletedEventHandler value2 = (IsExistGoodsByCustBrandCompletedEventHandler)System.Delegate.Remove(isExistGoodsByCustBrandCompletedEventHandler2, value);
-					isExistGoodsByCustBrandCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistGoodsByCustBrandCompletedEventHandler>(ref this.IsExistGoodsByCustBrandCompleted1, value2, isExistGoodsByCustBrandCompletedEventHandler2);
+					isExistGoodsByCustBrandCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistGoodsByCustBrandCompletedEventHandler>(ref this.IsExistGoodsByCustBrandCompletedEvent, value2, isExistGoodsByCustBrandCompletedEventHandler2);
 				}
 				while ((object)isExistGoodsByCustBrandCompletedEventHandler != (object)isExistGoodsByCustBrandCompletedEventHandler2);
 			}
@@ -968,7 +968,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GetGoodsSizeListCompletedEventHandler getGoodsSizeListCompletedEventHandler = this.GetGoodsSizeListCompleted1;
+				GetGoodsSizeListCompletedEventHandler getGoodsSizeListCompletedEventHandler = this.GetGoodsSizeListCompletedEvent;
 
 				GetGoodsSizeListCompletedEventHandler getGoodsSizeListCompletedEventHandler2;
 				// Retry until no other thread swapped the field.
@@ -976,21 +976,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					getGoodsSizeListCompletedEventHandler2 = getGoodsSizeListCompletedEventHandler;
 					GetGoodsSizeListCompletedEventHandler value2 = (GetGoodsSizeListCompletedEventHandler)System.Delegate.Combine(getGoodsSizeListCompletedEventHandler2, value);
-					getGoodsSizeListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListCompletedEventHandler>(ref this.GetGoodsSizeListCompleted1, value2, getGoodsSizeListCompletedEventHandler2);
+					getGoodsSizeListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListCompletedEventHandler>(ref this.GetGoodsSizeListCompletedEvent, value2, getGoodsSizeListCompletedEventHandler2);
 				}
 				while ((object)getGoodsSizeListCompletedEventHandler != (object)getGoodsSizeListCompletedEventHandler2);
 			}
 			// Removing an unknown handler changes nothing.
 			remove
 			{
-				GetGoodsSizeListCompletedEventHandler getGoodsSizeListCompletedEventHandler = this.GetGoodsSizeListCompleted1;
+				GetGoodsSizeListCompletedEventHandler getGoodsSizeListCompletedEventHandler = this.GetGoodsSizeListCompletedEvent;
 
 				GetGoodsSizeListCompletedEventHandler getGoodsSizeListCompletedEventHandler2;
 				do
 				{
 					getGoodsSizeListCompletedEventHandler2 = getGoodsSizeListCompletedEventHandler;
 					GetGoodsSizeListCompletedEventHandler value2 = (GetGoodsSizeListCompletedEventHandler)System.Delegate.Remove(getGoodsSizeListCompletedEventHandler2, value);
-					getGoodsSizeListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListCompletedEventHandler>(ref this.GetGoodsSizeListCompleted1, value2, getGoodsSizeListCompletedEventHandler2);
+					getGoodsSizeListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListCompletedEventHandler>(ref this.GetGoodsSizeListCompletedEvent, value2, getGoodsSizeListCompletedEventHandler2);
 				}
 				while ((object)getGoodsSizeListCompletedEventHandler != (object)getGoodsSizeListCompletedEventHandler2);
 			}
@@ -1003,7 +1003,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GetGoodsSizeListExCompletedEventHandler getGoodsSizeListExCompletedEventHandler = this.GetGoodsSizeListExCompleted1;
+				GetGoodsSizeListExCompletedEventHandler getGoodsSizeListExCompletedEventHandler = this.GetGoodsSizeListExCompletedEvent;
 
 				GetGoodsSizeListExCompletedEventHandler getGoodsSizeListExCompletedEventHandler2;
 				// Retry from the freshest value.
@@ -1011,21 +1011,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					getGoodsSizeListExCompletedEventHandler2 = getGoodsSizeListExCompletedEventHandler;
 					GetGoodsSizeListExCompletedEventHandler value2 = (GetGoodsSizeListExCompletedEventHandler)System.Delegate.Combine(getGoodsSizeListExCompletedEventHandler2, value);
-					getGoodsSizeListExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListExCompletedEventHandler>(ref this.GetGoodsSizeListExCompleted1, value2, getGoodsSizeListExCompletedEventHandler2);
+					getGoodsSizeListExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListExCompletedEventHandler>(ref this.GetGoodsSizeListExCompletedEvent, value2, getGoodsSizeListExCompletedEventHandler2);
 				}
 				while ((object)getGoodsSizeListExCompletedEventHandler != (object)getGoodsSizeListExCompletedEventHandler2);
 			}
 			// Removal gives null when the chain becomes empty.
 			remove
 			{
-				GetGoodsSizeListExCompletedEventHandler getGoodsSizeListExCompletedEventHandler = this.GetGoodsSizeListExCompleted1;
+				GetGoodsSizeListExCompletedEventHandler getGoodsSizeListExCompletedEventHandler = this.GetGoodsSizeListExCompletedEvent;
 
 				GetGoodsSizeListExCompletedEventHandler getGoodsSizeListExCompletedEventHandler2;
 				do
 				{
 					getGoodsSizeListExCompletedEventHandler2 = getGoodsSizeListExCompletedEventHandler;
 					GetGoodsSizeListExCompletedEventHandler value2 = (GetGoodsSizeListExCompletedEventHandler)System.Delegate.Remove(getGoodsSizeListExCompletedEventHandler2, value);
-					getGoodsSizeListExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListExCompletedEventHandler>(ref this.GetGoodsSizeListExCompleted1, value2, getGoodsSizeListExCompletedEventHandler2);
+					getGoodsSizeListExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetGoodsSizeListExCompletedEventHandler>(ref this.GetGoodsSizeListExCompletedEvent, value2, getGoodsSizeListExCompletedEventHandler2);
 				}
 				while ((object)getGoodsSizeListExCompletedEventHandler != (object)getGoodsSizeListExCompletedEventHandler2);
 			}
@@ -1039,7 +1039,7 @@ namespace Torvoza.Fgs.Agent.FgsService
 		{
 			add
 			{
-				GoodsSelectByCustBrandAndUserCompletedEventHandler goodsSelectByCustBrandAndUserCompletedEventHandler = this.GoodsSelectByCustBrandAndUserCompleted1;
+				GoodsSelectByCustBrandAndUserCompletedEventHandler goodsSelectByCustBrandAndUserCompletedEventHandler = this.GoodsSelectByCustBrandAndUserCompletedEvent;
 
 				GoodsSelectByCustBrandAndUserCompletedEventHandler goodsSelectByCustBrandAndUserCompletedEventHandler2;
 				// Retry until the swap lands on an unchanged field.
@@ -1047,21 +1047,21 @@ namespace Torvoza.Fgs.Agent.FgsService
 				{
 					goodsSelectByCustBrandAndUserCompletedEventHandler2 = goodsSelectByCustBrandAndUserCompletedEventHandler;
 					GoodsSelectByCustBrandAndUserCompletedEventHandler value2 = (GoodsSelectByCustBrandAndUserCompletedEventHandler)System.Delegate.Combine(goodsSelectByCustBrandAndUserCompletedEventHandler2, value);
-					goodsSelectByCustBrandAndUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByCustBrandAndUserCompletedEventHandler>(ref this.GoodsSelectByCustBrandAndUserCompleted1, value2, goodsSelectByCustBrandAndUserCompletedEventHandler2);
+					goodsSelectByCustBrandAndUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByCustBrandAndUserCompletedEventHandler>(ref this.GoodsSelectByCustBrandAndUserCompletedEvent, value2, goodsSelectByCustBrandAndUserCompletedEventHandler2);
 				}
 				while ((object)goodsSelectByCustBrandAndUserCompletedEventHandler != (object)goodsSelectByCustBrandAndUserCompletedEventHandler2);
 			}
 			// Only the last matching handler is removed; an absent one leaves the chain unchanged.
 			remove
 			{
-				GoodsSelectByCustBrandAndUserCompletedEventHandler goodsSelectByCustBrandAndUserCompletedEventHandler = this.GoodsSelectByCustBrandAndUserCompleted1;
+				GoodsSelectByCustBrandAndUserCompletedEventHandler goodsSelectByCustBrandAndUserCompletedEventHandler = this.GoodsSelectByCustBrandAndUserCompletedEvent;
 
 				GoodsSelectByCustBrandAndUserCompletedEventHandler goodsSelectByCustBrandAndUserCompletedEventHandler2;
 				do
 				{
 					goodsSelectByCustBrandAndUserCompletedEventHandler2 = goodsSelectByCustBrandAndUserCompletedEventHandler;
 					GoodsSelectByCustBrandAndUserCompletedEventHandler value2 = (GoodsSelectByCustBrandAndUserCompletedEventHandler)System.Delegate.Remove(goodsSelectByCustBrandAndUserCompletedEventHandler2, value);
-					goodsSelectByCustBrandAndUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByCustBrandAndUserCompletedEventHandler>(ref this.GoodsSelectByCustBrandAndUserCompleted1, value2, goodsSelectByCustBrandAndUserCompletedEventHandler2);
+					goodsSelectByCustBrandAndUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GoodsSelectByCustBrandAndUserCompletedEventHandler>(ref this.GoodsSelectByCustBrandAndUserCompletedEvent, value2, goodsSelectByCustBrandAndUserCompletedEventHandler2);
 				}
 				while ((object)goodsSelectByCustBrandAndUserCompletedEventHandler != (object)goodsSelectByCustBrandAndUserCompletedEventHandler2);
 			}
