@@ -51,553 +51,553 @@ namespace Torvoza.Fgs.Agent.FgsService {
         
         public event SortingGetSubscriptionBalanceCompletedEventHandler SortingGetSubscriptionBalanceCompleted {
             add {
-                SortingGetSubscriptionBalanceCompletedEventHandler handler_7 = this.SortingGetSubscriptionBalanceCompletedEvent;
-                SortingGetSubscriptionBalanceCompletedEventHandler handler2_7;
+                SortingGetSubscriptionBalanceCompletedEventHandler current = this.SortingGetSubscriptionBalanceCompletedEvent;
+                SortingGetSubscriptionBalanceCompletedEventHandler snapshot;
                 do {
-                    handler2_7 = handler_7;
-                    SortingGetSubscriptionBalanceCompletedEventHandler handler3_7 = ((SortingGetSubscriptionBalanceCompletedEventHandler)(System.Delegate.Combine(handler2_7, value)));
-                    handler_7 = System.Threading.Interlocked.CompareExchange(ref this.SortingGetSubscriptionBalanceCompletedEvent, handler3_7, handler2_7);
+                    snapshot = current;
+                    SortingGetSubscriptionBalanceCompletedEventHandler updated = ((SortingGetSubscriptionBalanceCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingGetSubscriptionBalanceCompletedEvent, updated, snapshot);
                 }
-                while ((handler_7 != handler2_7));
+                while ((current != snapshot));
             }
             remove {
-                SortingGetSubscriptionBalanceCompletedEventHandler handler_8 = this.SortingGetSubscriptionBalanceCompletedEvent;
-                SortingGetSubscriptionBalanceCompletedEventHandler handler2_8;
+                SortingGetSubscriptionBalanceCompletedEventHandler current = this.SortingGetSubscriptionBalanceCompletedEvent;
+                SortingGetSubscriptionBalanceCompletedEventHandler snapshot;
                 do {
-                    handler2_8 = handler_8;
-                    SortingGetSubscriptionBalanceCompletedEventHandler handler3_8 = ((SortingGetSubscriptionBalanceCompletedEventHandler)(System.Delegate.Remove(handler2_8, value)));
-                    handler_8 = System.Threading.Interlocked.CompareExchange(ref this.SortingGetSubscriptionBalanceCompletedEvent, handler3_8, handler2_8);
+                    snapshot = current;
+                    SortingGetSubscriptionBalanceCompletedEventHandler updated = ((SortingGetSubscriptionBalanceCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingGetSubscriptionBalanceCompletedEvent, updated, snapshot);
                 }
-                while ((handler_8 != handler2_8));
+                while ((current != snapshot));
             }
         }
         
         public event SortingSelectSortingAddressCompletedEventHandler SortingSelectSortingAddressCompleted {
             add {
-                SortingSelectSortingAddressCompletedEventHandler handler_9 = this.SortingSelectSortingAddressCompletedEvent;
-                SortingSelectSortingAddressCompletedEventHandler handler2_9;
+                SortingSelectSortingAddressCompletedEventHandler current = this.SortingSelectSortingAddressCompletedEvent;
+                SortingSelectSortingAddressCompletedEventHandler snapshot;
                 do {
-                    handler2_9 = handler_9;
-                    SortingSelectSortingAddressCompletedEventHandler handler3_9 = ((SortingSelectSortingAddressCompletedEventHandler)(System.Delegate.Combine(handler2_9, value)));
-                    handler_9 = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectSortingAddressCompletedEvent, handler3_9, handler2_9);
+                    snapshot = current;
+                    SortingSelectSortingAddressCompletedEventHandler updated = ((SortingSelectSortingAddressCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectSortingAddressCompletedEvent, updated, snapshot);
                 }
-                while ((handler_9 != handler2_9));
+                while ((current != snapshot));
             }
             remove {
-                SortingSelectSortingAddressCompletedEventHandler handler_10 = this.SortingSelectSortingAddressCompletedEvent;
-                SortingSelectSortingAddressCompletedEventHandler handler2_10;
+                SortingSelectSortingAddressCompletedEventHandler current = this.SortingSelectSortingAddressCompletedEvent;
+                SortingSelectSortingAddressCompletedEventHandler snapshot;
                 do {
-                    handler2_10 = handler_10;
-                    SortingSelectSortingAddressCompletedEventHandler handler3_10 = ((SortingSelectSortingAddressCompletedEventHandler)(System.Delegate.Remove(handler2_10, value)));
-                    handler_10 = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectSortingAddressCompletedEvent, handler3_10, handler2_10);
+                    snapshot = current;
+                    SortingSelectSortingAddressCompletedEventHandler updated = ((SortingSelectSortingAddressCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectSortingAddressCompletedEvent, updated, snapshot);
                 }
-                while ((handler_10 != handler2_10));
+                while ((current != snapshot));
             }
         }
         
         public event SortingSaveSortingAddressCompletedEventHandler SortingSaveSortingAddressCompleted {
             add {
-                SortingSaveSortingAddressCompletedEventHandler handler_11 = this.SortingSaveSortingAddressCompletedEvent;
-                SortingSaveSortingAddressCompletedEventHandler handler2_11;
+                SortingSaveSortingAddressCompletedEventHandler current = this.SortingSaveSortingAddressCompletedEvent;
+                SortingSaveSortingAddressCompletedEventHandler snapshot;
                 do {
-                    handler2_11 = handler_11;
-                    SortingSaveSortingAddressCompletedEventHandler handler3_11 = ((SortingSaveSortingAddressCompletedEventHandler)(System.Delegate.Combine(handler2_11, value)));
-                    handler_11 = System.Threading.Interlocked.CompareExchange(ref this.SortingSaveSortingAddressCompletedEvent, handler3_11, handler2_11);
+                    snapshot = current;
+                    SortingSaveSortingAddressCompletedEventHandler updated = ((SortingSaveSortingAddressCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingSaveSortingAddressCompletedEvent, updated, snapshot);
                 }
-                while ((handler_11 != handler2_11));
+                while ((current != snapshot));
             }
             remove {
-                SortingSaveSortingAddressCompletedEventHandler handler_12 = this.SortingSaveSortingAddressCompletedEvent;
-                SortingSaveSortingAddressCompletedEventHandler handler2_12;
+                SortingSaveSortingAddressCompletedEventHandler current = this.SortingSaveSortingAddressCompletedEvent;
+                SortingSaveSortingAddressCompletedEventHandler snapshot;
                 do {
-                    handler2_12 = handler_12;
-                    SortingSaveSortingAddressCompletedEventHandler handler3_12 = ((SortingSaveSortingAddressCompletedEventHandler)(System.Delegate.Remove(handler2_12, value)));
-                    handler_12 = System.Threading.Interlocked.CompareExchange(ref this.SortingSaveSortingAddressCompletedEvent, handler3_12, handler2_12);
+                    snapshot = current;
+                    SortingSaveSortingAddressCompletedEventHandler updated = ((SortingSaveSortingAddressCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingSaveSortingAddressCompletedEvent, updated, snapshot);
                 }
-                while ((handler_12 != handler2_12));
+                while ((current != snapshot));
             }
         }
 
         public event SortingSelectPrintDataByIDCompletedEventHandler SortingSelectPrintDataByIDCompleted {
             add {
-                SortingSelectPrintDataByIDCompletedEventHandler handler_13 = this.SortingSelectPrintDataByIDCompletedEvent;
-                SortingSelectPrintDataByIDCompletedEventHandler handler2_13;
+                SortingSelectPrintDataByIDCompletedEventHandler current = this.SortingSelectPrintDataByIDCompletedEvent;
+                SortingSelectPrintDataByIDCompletedEventHandler snapshot;
                 do {
-                    handler2_13 = handler_13;
-                    SortingSelectPrintDataByIDCompletedEventHandler handler3_13 = ((SortingSelectPrintDataByIDCompletedEventHandler)(System.Delegate.Combine(handler2_13, value)));
-                    handler_13 = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectPrintDataByIDCompletedEvent, handler3_13, handler2_13);
+                    snapshot = current;
+                    SortingSelectPrintDataByIDCompletedEventHandler updated = ((SortingSelectPrintDataByIDCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectPrintDataByIDCompletedEvent, updated, snapshot);
                 }
-                while ((handler_13 != handler2_13));
+                while ((current != snapshot));
             }
             remove {
-                SortingSelectPrintDataByIDCompletedEventHandler handler_14 = this.SortingSelectPrintDataByIDCompletedEvent;
-                SortingSelectPrintDataByIDCompletedEventHandler handler2_14;
+                SortingSelectPrintDataByIDCompletedEventHandler current = this.SortingSelectPrintDataByIDCompletedEvent;
+                SortingSelectPrintDataByIDCompletedEventHandler snapshot;
                 do {
-                    handler2_14 = handler_14;
-                    SortingSelectPrintDataByIDCompletedEventHandler handler3_14 = ((SortingSelectPrintDataByIDCompletedEventHandler)(System.Delegate.Remove(handler2_14, value)));
-                    handler_14 = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectPrintDataByIDCompletedEvent, handler3_14, handler2_14);
+                    snapshot = current;
+                    SortingSelectPrintDataByIDCompletedEventHandler updated = ((SortingSelectPrintDataByIDCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingSelectPrintDataByIDCompletedEvent, updated, snapshot);
                 }
-                while ((handler_14 != handler2_14));
+                while ((current != snapshot));
             }
         }
         
         public event SortingExportBarcodeDetailCompletedEventHandler SortingExportBarcodeDetailCompleted {
             add {
-                SortingExportBarcodeDetailCompletedEventHandler handler_15 = this.SortingExportBarcodeDetailCompletedEvent;
-                SortingExportBarcodeDetailCompletedEventHandler handler2_15;
+                SortingExportBarcodeDetailCompletedEventHandler current = this.SortingExportBarcodeDetailCompletedEvent;
+                SortingExportBarcodeDetailCompletedEventHandler snapshot;
                 do {
-                    handler2_15 = handler_15;
-                    SortingExportBarcodeDetailCompletedEventHandler handler3_15 = ((SortingExportBarcodeDetailCompletedEventHandler)(System.Delegate.Combine(handler2_15, value)));
-                    handler_15 = System.Threading.Interlocked.CompareExchange(ref this.SortingExportBarcodeDetailCompletedEvent, handler3_15, handler2_15);
+                    snapshot = current;
+                    SortingExportBarcodeDetailCompletedEventHandler updated = ((SortingExportBarcodeDetailCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingExportBarcodeDetailCompletedEvent, updated, snapshot);
                 }
-                while ((handler_15 != handler2_15));
+                while ((current != snapshot));
             }
             remove {
-                SortingExportBarcodeDetailCompletedEventHandler handler_16 = this.SortingExportBarcodeDetailCompletedEvent;
-                SortingExportBarcodeDetailCompletedEventHandler handler2_16;
+                SortingExportBarcodeDetailCompletedEventHandler current = this.SortingExportBarcodeDetailCompletedEvent;
+                SortingExportBarcodeDetailCompletedEventHandler snapshot;
                 do {
-                    handler2_16 = handler_16;
-                    SortingExportBarcodeDetailCompletedEventHandler handler3_16 = ((SortingExportBarcodeDetailCompletedEventHandler)(System.Delegate.Remove(handler2_16, value)));
-                    handler_16 = System.Threading.Interlocked.CompareExchange(ref this.SortingExportBarcodeDetailCompletedEvent, handler3_16, handler2_16);
+                    snapshot = current;
+                    SortingExportBarcodeDetailCompletedEventHandler updated = ((SortingExportBarcodeDetailCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingExportBarcodeDetailCompletedEvent, updated, snapshot);
                 }
-                while ((handler_16 != handler2_16));
+                while ((current != snapshot));
             }
         }
         
         public event SortingCheckStockLimitAmountCompletedEventHandler SortingCheckStockLimitAmountCompleted {
             add {
-                SortingCheckStockLimitAmountCompletedEventHandler handler_17 = this.SortingCheckStockLimitAmountCompletedEvent;
-                SortingCheckStockLimitAmountCompletedEventHandler handler2_17;
+                SortingCheckStockLimitAmountCompletedEventHandler current = this.SortingCheckStockLimitAmountCompletedEvent;
+                SortingCheckStockLimitAmountCompletedEventHandler snapshot;
                 do {
-                    handler2_17 = handler_17;
-                    SortingCheckStockLimitAmountCompletedEventHandler handler3_17 = ((SortingCheckStockLimitAmountCompletedEventHandler)(System.Delegate.Combine(handler2_17, value)));
-                    handler_17 = System.Threading.Interlocked.CompareExchange(ref this.SortingCheckStockLimitAmountCompletedEvent, handler3_17, handler2_17);
+                    snapshot = current;
+                    SortingCheckStockLimitAmountCompletedEventHandler updated = ((SortingCheckStockLimitAmountCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingCheckStockLimitAmountCompletedEvent, updated, snapshot);
                 }
-                while ((handler_17 != handler2_17));
+                while ((current != snapshot));
             }
             remove {
-                SortingCheckStockLimitAmountCompletedEventHandler handler_18 = this.SortingCheckStockLimitAmountCompletedEvent;
-                SortingCheckStockLimitAmountCompletedEventHandler handler2_18;
+                SortingCheckStockLimitAmountCompletedEventHandler current = this.SortingCheckStockLimitAmountCompletedEvent;
+                SortingCheckStockLimitAmountCompletedEventHandler snapshot;
                 do {
-                    handler2_18 = handler_18;
-                    SortingCheckStockLimitAmountCompletedEventHandler handler3_18 = ((SortingCheckStockLimitAmountCompletedEventHandler)(System.Delegate.Remove(handler2_18, value)));
-                    handler_18 = System.Threading.Interlocked.CompareExchange(ref this.SortingCheckStockLimitAmountCompletedEvent, handler3_18, handler2_18);
+                    snapshot = current;
+                    SortingCheckStockLimitAmountCompletedEventHandler updated = ((SortingCheckStockLimitAmountCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingCheckStockLimitAmountCompletedEvent, updated, snapshot);
                 }
-                while ((handler_18 != handler2_18));
+                while ((current != snapshot));
             }
         }
 
         public event SortingByPartRulesDetailSelectAllCompletedEventHandler SortingByPartRulesDetailSelectAllCompleted {
             add {
-                SortingByPartRulesDetailSelectAllCompletedEventHandler handler_19 = this.SortingByPartRulesDetailSelectAllCompletedEvent;
-                SortingByPartRulesDetailSelectAllCompletedEventHandler handler2_19;
+                SortingByPartRulesDetailSelectAllCompletedEventHandler current = this.SortingByPartRulesDetailSelectAllCompletedEvent;
+                SortingByPartRulesDetailSelectAllCompletedEventHandler snapshot;
                 do {
-                    handler2_19 = handler_19;
-                    SortingByPartRulesDetailSelectAllCompletedEventHandler handler3_19 = ((SortingByPartRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Combine(handler2_19, value)));
-                    handler_19 = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSelectAllCompletedEvent, handler3_19, handler2_19);
+                    snapshot = current;
+                    SortingByPartRulesDetailSelectAllCompletedEventHandler updated = ((SortingByPartRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSelectAllCompletedEvent, updated, snapshot);
                 }
-                while ((handler_19 != handler2_19));
+                while ((current != snapshot));
             }
             remove {
-                SortingByPartRulesDetailSelectAllCompletedEventHandler handler_20 = this.SortingByPartRulesDetailSelectAllCompletedEvent;
-                SortingByPartRulesDetailSelectAllCompletedEventHandler handler2_20;
+                SortingByPartRulesDetailSelectAllCompletedEventHandler current = this.SortingByPartRulesDetailSelectAllCompletedEvent;
+                SortingByPartRulesDetailSelectAllCompletedEventHandler snapshot;
                 do {
-                    handler2_20 = handler_20;
-                    SortingByPartRulesDetailSelectAllCompletedEventHandler handler3_20 = ((SortingByPartRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Remove(handler2_20, value)));
-                    handler_20 = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSelectAllCompletedEvent, handler3_20, handler2_20);
+                    snapshot = current;
+                    SortingByPartRulesDetailSelectAllCompletedEventHandler updated = ((SortingByPartRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSelectAllCompletedEvent, updated, snapshot);
                 }
-                while ((handler_20 != handler2_20));
+                while ((current != snapshot));
             }
         }
         
         public event SortingByPartRulesDetailSaveCompletedEventHandler SortingByPartRulesDetailSaveCompleted {
             add {
-                SortingByPartRulesDetailSaveCompletedEventHandler handler_21 = this.SortingByPartRulesDetailSaveCompletedEvent;
-                SortingByPartRulesDetailSaveCompletedEventHandler handler2_21;
+                SortingByPartRulesDetailSaveCompletedEventHandler current = this.SortingByPartRulesDetailSaveCompletedEvent;
+                SortingByPartRulesDetailSaveCompletedEventHandler snapshot;
                 do {
-                    handler2_21 = handler_21;
-                    SortingByPartRulesDetailSaveCompletedEventHandler handler3_21 = ((SortingByPartRulesDetailSaveCompletedEventHandler)(System.Delegate.Combine(handler2_21, value)));
-                    handler_21 = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSaveCompletedEvent, handler3_21, handler2_21);
+                    snapshot = current;
+                    SortingByPartRulesDetailSaveCompletedEventHandler updated = ((SortingByPartRulesDetailSaveCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_21 != handler2_21));
+                while ((current != snapshot));
             }
             remove {
-                SortingByPartRulesDetailSaveCompletedEventHandler handler_22 = this.SortingByPartRulesDetailSaveCompletedEvent;
-                SortingByPartRulesDetailSaveCompletedEventHandler handler2_22;
+                SortingByPartRulesDetailSaveCompletedEventHandler current = this.SortingByPartRulesDetailSaveCompletedEvent;
+                SortingByPartRulesDetailSaveCompletedEventHandler snapshot;
                 do {
-                    handler2_22 = handler_22;
-                    SortingByPartRulesDetailSaveCompletedEventHandler handler3_22 = ((SortingByPartRulesDetailSaveCompletedEventHandler)(System.Delegate.Remove(handler2_22, value)));
-                    handler_22 = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSaveCompletedEvent, handler3_22, handler2_22);
+                    snapshot = current;
+                    SortingByPartRulesDetailSaveCompletedEventHandler updated = ((SortingByPartRulesDetailSaveCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingByPartRulesDetailSaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_22 != handler2_22));
+                while ((current != snapshot));
             }
         }
         
         public event SortingPickingFindCompletedEventHandler SortingPickingFindCompleted {
             add {
-                SortingPickingFindCompletedEventHandler handler_23 = this.SortingPickingFindCompletedEvent;
-                SortingPickingFindCompletedEventHandler handler2_23;
+                SortingPickingFindCompletedEventHandler current = this.SortingPickingFindCompletedEvent;
+                SortingPickingFindCompletedEventHandler snapshot;
                 do {
-                    handler2_23 = handler_23;
-                    SortingPickingFindCompletedEventHandler handler3_23 = ((SortingPickingFindCompletedEventHandler)(System.Delegate.Combine(handler2_23, value)));
-                    handler_23 = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingFindCompletedEvent, handler3_23, handler2_23);
+                    snapshot = current;
+                    SortingPickingFindCompletedEventHandler updated = ((SortingPickingFindCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingFindCompletedEvent, updated, snapshot);
                 }
-                while ((handler_23 != handler2_23));
+                while ((current != snapshot));
             }
             remove {
-                SortingPickingFindCompletedEventHandler handler_24 = this.SortingPickingFindCompletedEvent;
-                SortingPickingFindCompletedEventHandler handler2_24;
+                SortingPickingFindCompletedEventHandler current = this.SortingPickingFindCompletedEvent;
+                SortingPickingFindCompletedEventHandler snapshot;
                 do {
-                    handler2_24 = handler_24;
-                    SortingPickingFindCompletedEventHandler handler3_24 = ((SortingPickingFindCompletedEventHandler)(System.Delegate.Remove(handler2_24, value)));
-                    handler_24 = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingFindCompletedEvent, handler3_24, handler2_24);
+                    snapshot = current;
+                    SortingPickingFindCompletedEventHandler updated = ((SortingPickingFindCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingFindCompletedEvent, updated, snapshot);
                 }
-                while ((handler_24 != handler2_24));
+                while ((current != snapshot));
             }
         }
         
         public event SortingPickingSaveCompletedEventHandler SortingPickingSaveCompleted {
             add {
-                SortingPickingSaveCompletedEventHandler handler_25 = this.SortingPickingSaveCompletedEvent;
-                SortingPickingSaveCompletedEventHandler handler2_25;
+                SortingPickingSaveCompletedEventHandler current = this.SortingPickingSaveCompletedEvent;
+                SortingPickingSaveCompletedEventHandler snapshot;
                 do {
-                    handler2_25 = handler_25;
-                    SortingPickingSaveCompletedEventHandler handler3_25 = ((SortingPickingSaveCompletedEventHandler)(System.Delegate.Combine(handler2_25, value)));
-                    handler_25 = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingSaveCompletedEvent, handler3_25, handler2_25);
+                    snapshot = current;
+                    SortingPickingSaveCompletedEventHandler updated = ((SortingPickingSaveCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingSaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_25 != handler2_25));
+                while ((current != snapshot));
             }
             remove {
-                SortingPickingSaveCompletedEventHandler handler_26 = this.SortingPickingSaveCompletedEvent;
-                SortingPickingSaveCompletedEventHandler handler2_26;
+                SortingPickingSaveCompletedEventHandler current = this.SortingPickingSaveCompletedEvent;
+                SortingPickingSaveCompletedEventHandler snapshot;
                 do {
-                    handler2_26 = handler_26;
-                    SortingPickingSaveCompletedEventHandler handler3_26 = ((SortingPickingSaveCompletedEventHandler)(System.Delegate.Remove(handler2_26, value)));
-                    handler_26 = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingSaveCompletedEvent, handler3_26, handler2_26);
+                    snapshot = current;
+                    SortingPickingSaveCompletedEventHandler updated = ((SortingPickingSaveCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingPickingSaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_26 != handler2_26));
+                while ((current != snapshot));
             }
         }
         
         public event SortingRulesDetailSelectAllCompletedEventHandler SortingRulesDetailSelectAllCompleted {
             add {
-                SortingRulesDetailSelectAllCompletedEventHandler handler_27 = this.SortingRulesDetailSelectAllCompletedEvent;
-                SortingRulesDetailSelectAllCompletedEventHandler handler2_27;
+                SortingRulesDetailSelectAllCompletedEventHandler current = this.SortingRulesDetailSelectAllCompletedEvent;
+                SortingRulesDetailSelectAllCompletedEventHandler snapshot;
                 do {
-                    handler2_27 = handler_27;
-                    SortingRulesDetailSelectAllCompletedEventHandler handler3_27 = ((SortingRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Combine(handler2_27, value)));
-                    handler_27 = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSelectAllCompletedEvent, handler3_27, handler2_27);
+                    snapshot = current;
+                    SortingRulesDetailSelectAllCompletedEventHandler updated = ((SortingRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSelectAllCompletedEvent, updated, snapshot);
                 }
-                while ((handler_27 != handler2_27));
+                while ((current != snapshot));
             }
             remove {
-                SortingRulesDetailSelectAllCompletedEventHandler handler_28 = this.SortingRulesDetailSelectAllCompletedEvent;
-                SortingRulesDetailSelectAllCompletedEventHandler handler2_28;
+                SortingRulesDetailSelectAllCompletedEventHandler current = this.SortingRulesDetailSelectAllCompletedEvent;
+                SortingRulesDetailSelectAllCompletedEventHandler snapshot;
                 do {
-                    handler2_28 = handler_28;
-                    SortingRulesDetailSelectAllCompletedEventHandler handler3_28 = ((SortingRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Remove(handler2_28, value)));
-                    handler_28 = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSelectAllCompletedEvent, handler3_28, handler2_28);
+                    snapshot = current;
+                    SortingRulesDetailSelectAllCompletedEventHandler updated = ((SortingRulesDetailSelectAllCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSelectAllCompletedEvent, updated, snapshot);
                 }
-                while ((handler_28 != handler2_28));
+                while ((current != snapshot));
             }
         }
         
         public event SortingRulesDetailSaveCompletedEventHandler SortingRulesDetailSaveCompleted {
             add {
-                SortingRulesDetailSaveCompletedEventHandler handler_29 = this.SortingRulesDetailSaveCompletedEvent;
-                SortingRulesDetailSaveCompletedEventHandler handler2_29;
+                SortingRulesDetailSaveCompletedEventHandler current = this.SortingRulesDetailSaveCompletedEvent;
+                SortingRulesDetailSaveCompletedEventHandler snapshot;
                 do {
-                    handler2_29 = handler_29;
-                    SortingRulesDetailSaveCompletedEventHandler handler3_29 = ((SortingRulesDetailSaveCompletedEventHandler)(System.Delegate.Combine(handler2_29, value)));
-                    handler_29 = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSaveCompletedEvent, handler3_29, handler2_29);
+                    snapshot = current;
+                    SortingRulesDetailSaveCompletedEventHandler updated = ((SortingRulesDetailSaveCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_29 != handler2_29));
+                while ((current != snapshot));
             }
             remove {
-                SortingRulesDetailSaveCompletedEventHandler handler_30 = this.SortingRulesDetailSaveCompletedEvent;
-                SortingRulesDetailSaveCompletedEventHandler handler2_30;
+                SortingRulesDetailSaveCompletedEventHandler current = this.SortingRulesDetailSaveCompletedEvent;
+                SortingRulesDetailSaveCompletedEventHandler snapshot;
                 do {
-                    handler2_30 = handler_30;
-                    SortingRulesDetailSaveCompletedEventHandler handler3_30 = ((SortingRulesDetailSaveCompletedEventHandler)(System.Delegate.Remove(handler2_30, value)));
-                    handler_30 = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSaveCompletedEvent, handler3_30, handler2_30);
+                    snapshot = current;
+                    SortingRulesDetailSaveCompletedEventHandler updated = ((SortingRulesDetailSaveCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortingRulesDetailSaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_30 != handler2_30));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeByCustGetDataFrameCompletedEventHandler SortToDistributeByCustGetDataFrameCompleted {
             add {
-                SortToDistributeByCustGetDataFrameCompletedEventHandler handler_31 = this.SortToDistributeByCustGetDataFrameCompletedEvent;
-                SortToDistributeByCustGetDataFrameCompletedEventHandler handler2_31;
+                SortToDistributeByCustGetDataFrameCompletedEventHandler current = this.SortToDistributeByCustGetDataFrameCompletedEvent;
+                SortToDistributeByCustGetDataFrameCompletedEventHandler snapshot;
                 do {
-                    handler2_31 = handler_31;
-                    SortToDistributeByCustGetDataFrameCompletedEventHandler handler3_31 = ((SortToDistributeByCustGetDataFrameCompletedEventHandler)(System.Delegate.Combine(handler2_31, value)));
-                    handler_31 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrameCompletedEvent, handler3_31, handler2_31);
+                    snapshot = current;
+                    SortToDistributeByCustGetDataFrameCompletedEventHandler updated = ((SortToDistributeByCustGetDataFrameCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrameCompletedEvent, updated, snapshot);
                 }
-                while ((handler_31 != handler2_31));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeByCustGetDataFrameCompletedEventHandler handler_32 = this.SortToDistributeByCustGetDataFrameCompletedEvent;
-                SortToDistributeByCustGetDataFrameCompletedEventHandler handler2_32;
+                SortToDistributeByCustGetDataFrameCompletedEventHandler current = this.SortToDistributeByCustGetDataFrameCompletedEvent;
+                SortToDistributeByCustGetDataFrameCompletedEventHandler snapshot;
                 do {
-                    handler2_32 = handler_32;
-                    SortToDistributeByCustGetDataFrameCompletedEventHandler handler3_32 = ((SortToDistributeByCustGetDataFrameCompletedEventHandler)(System.Delegate.Remove(handler2_32, value)));
-                    handler_32 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrameCompletedEvent, handler3_32, handler2_32);
+                    snapshot = current;
+                    SortToDistributeByCustGetDataFrameCompletedEventHandler updated = ((SortToDistributeByCustGetDataFrameCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrameCompletedEvent, updated, snapshot);
                 }
-                while ((handler_32 != handler2_32));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeByCustGetDataFrame2CompletedEventHandler SortToDistributeByCustGetDataFrame2Completed {
             add {
-                SortToDistributeByCustGetDataFrame2CompletedEventHandler handler_33 = this.SortToDistributeByCustGetDataFrame2CompletedEvent;
-                SortToDistributeByCustGetDataFrame2CompletedEventHandler handler2_33;
+                SortToDistributeByCustGetDataFrame2CompletedEventHandler current = this.SortToDistributeByCustGetDataFrame2CompletedEvent;
+                SortToDistributeByCustGetDataFrame2CompletedEventHandler snapshot;
                 do {
-                    handler2_33 = handler_33;
-                    SortToDistributeByCustGetDataFrame2CompletedEventHandler handler3_33 = ((SortToDistributeByCustGetDataFrame2CompletedEventHandler)(System.Delegate.Combine(handler2_33, value)));
-                    handler_33 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame2CompletedEvent, handler3_33, handler2_33);
+                    snapshot = current;
+                    SortToDistributeByCustGetDataFrame2CompletedEventHandler updated = ((SortToDistributeByCustGetDataFrame2CompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame2CompletedEvent, updated, snapshot);
                 }
-                while ((handler_33 != handler2_33));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeByCustGetDataFrame2CompletedEventHandler handler_34 = this.SortToDistributeByCustGetDataFrame2CompletedEvent;
-                SortToDistributeByCustGetDataFrame2CompletedEventHandler handler2_34;
+                SortToDistributeByCustGetDataFrame2CompletedEventHandler current = this.SortToDistributeByCustGetDataFrame2CompletedEvent;
+                SortToDistributeByCustGetDataFrame2CompletedEventHandler snapshot;
                 do {
-                    handler2_34 = handler_34;
-                    SortToDistributeByCustGetDataFrame2CompletedEventHandler handler3_34 = ((SortToDistributeByCustGetDataFrame2CompletedEventHandler)(System.Delegate.Remove(handler2_34, value)));
-                    handler_34 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame2CompletedEvent, handler3_34, handler2_34);
+                    snapshot = current;
+                    SortToDistributeByCustGetDataFrame2CompletedEventHandler updated = ((SortToDistributeByCustGetDataFrame2CompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame2CompletedEvent, updated, snapshot);
                 }
-                while ((handler_34 != handler2_34));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeByCustGetDataFrame3CompletedEventHandler SortToDistributeByCustGetDataFrame3Completed {
             add {
-                SortToDistributeByCustGetDataFrame3CompletedEventHandler handler_35 = this.SortToDistributeByCustGetDataFrame3CompletedEvent;
-                SortToDistributeByCustGetDataFrame3CompletedEventHandler handler2_35;
+                SortToDistributeByCustGetDataFrame3CompletedEventHandler current = this.SortToDistributeByCustGetDataFrame3CompletedEvent;
+                SortToDistributeByCustGetDataFrame3CompletedEventHandler snapshot;
                 do {
-                    handler2_35 = handler_35;
-                    SortToDistributeByCustGetDataFrame3CompletedEventHandler handler3_35 = ((SortToDistributeByCustGetDataFrame3CompletedEventHandler)(System.Delegate.Combine(handler2_35, value)));
-                    handler_35 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame3CompletedEvent, handler3_35, handler2_35);
+                    snapshot = current;
+                    SortToDistributeByCustGetDataFrame3CompletedEventHandler updated = ((SortToDistributeByCustGetDataFrame3CompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame3CompletedEvent, updated, snapshot);
                 }
-                while ((handler_35 != handler2_35));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeByCustGetDataFrame3CompletedEventHandler handler_36 = this.SortToDistributeByCustGetDataFrame3CompletedEvent;
-                SortToDistributeByCustGetDataFrame3CompletedEventHandler handler2_36;
+                SortToDistributeByCustGetDataFrame3CompletedEventHandler current = this.SortToDistributeByCustGetDataFrame3CompletedEvent;
+                SortToDistributeByCustGetDataFrame3CompletedEventHandler snapshot;
                 do {
-                    handler2_36 = handler_36;
-                    SortToDistributeByCustGetDataFrame3CompletedEventHandler handler3_36 = ((SortToDistributeByCustGetDataFrame3CompletedEventHandler)(System.Delegate.Remove(handler2_36, value)));
-                    handler_36 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame3CompletedEvent, handler3_36, handler2_36);
+                    snapshot = current;
+                    SortToDistributeByCustGetDataFrame3CompletedEventHandler updated = ((SortToDistributeByCustGetDataFrame3CompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetDataFrame3CompletedEvent, updated, snapshot);
                 }
-                while ((handler_36 != handler2_36));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompleted {
             add {
-                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler handler_37 = this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent;
-                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler handler2_37;
+                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler current = this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent;
+                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler snapshot;
                 do {
-                    handler2_37 = handler_37;
-                    SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler handler3_37 = ((SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler)(System.Delegate.Combine(handler2_37, value)));
-                    handler_37 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent, handler3_37, handler2_37);
+                    snapshot = current;
+                    SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler updated = ((SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent, updated, snapshot);
                 }
-                while ((handler_37 != handler2_37));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler handler_38 = this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent;
-                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler handler2_38;
+                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler current = this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent;
+                SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler snapshot;
                 do {
-                    handler2_38 = handler_38;
-                    SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler handler3_38 = ((SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler)(System.Delegate.Remove(handler2_38, value)));
-                    handler_38 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent, handler3_38, handler2_38);
+                    snapshot = current;
+                    SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler updated = ((SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustGetOrdersNotFinishDataByCustomerCompletedEvent, updated, snapshot);
                 }
-                while ((handler_38 != handler2_38));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeByCustSaveToSortingCompletedEventHandler SortToDistributeByCustSaveToSortingCompleted {
             add {
-                SortToDistributeByCustSaveToSortingCompletedEventHandler handler_39 = this.SortToDistributeByCustSaveToSortingCompletedEvent;
-                SortToDistributeByCustSaveToSortingCompletedEventHandler handler2_39;
+                SortToDistributeByCustSaveToSortingCompletedEventHandler current = this.SortToDistributeByCustSaveToSortingCompletedEvent;
+                SortToDistributeByCustSaveToSortingCompletedEventHandler snapshot;
                 do {
-                    handler2_39 = handler_39;
-                    SortToDistributeByCustSaveToSortingCompletedEventHandler handler3_39 = ((SortToDistributeByCustSaveToSortingCompletedEventHandler)(System.Delegate.Combine(handler2_39, value)));
-                    handler_39 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToSortingCompletedEvent, handler3_39, handler2_39);
+                    snapshot = current;
+                    SortToDistributeByCustSaveToSortingCompletedEventHandler updated = ((SortToDistributeByCustSaveToSortingCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToSortingCompletedEvent, updated, snapshot);
                 }
-                while ((handler_39 != handler2_39));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeByCustSaveToSortingCompletedEventHandler handler_40 = this.SortToDistributeByCustSaveToSortingCompletedEvent;
-                SortToDistributeByCustSaveToSortingCompletedEventHandler handler2_40;
+                SortToDistributeByCustSaveToSortingCompletedEventHandler current = this.SortToDistributeByCustSaveToSortingCompletedEvent;
+                SortToDistributeByCustSaveToSortingCompletedEventHandler snapshot;
                 do {
-                    handler2_40 = handler_40;
-                    SortToDistributeByCustSaveToSortingCompletedEventHandler handler3_40 = ((SortToDistributeByCustSaveToSortingCompletedEventHandler)(System.Delegate.Remove(handler2_40, value)));
-                    handler_40 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToSortingCompletedEvent, handler3_40, handler2_40);
+                    snapshot = current;
+                    SortToDistributeByCustSaveToSortingCompletedEventHandler updated = ((SortToDistributeByCustSaveToSortingCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToSortingCompletedEvent, updated, snapshot);
                 }
-                while ((handler_40 != handler2_40));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeByCustSaveToOrdersCompletedEventHandler SortToDistributeByCustSaveToOrdersCompleted {
             add {
-                SortToDistributeByCustSaveToOrdersCompletedEventHandler handler_41 = this.SortToDistributeByCustSaveToOrdersCompletedEvent;
-                SortToDistributeByCustSaveToOrdersCompletedEventHandler handler2_41;
+                SortToDistributeByCustSaveToOrdersCompletedEventHandler current = this.SortToDistributeByCustSaveToOrdersCompletedEvent;
+                SortToDistributeByCustSaveToOrdersCompletedEventHandler snapshot;
                 do {
-                    handler2_41 = handler_41;
-                    SortToDistributeByCustSaveToOrdersCompletedEventHandler handler3_41 = ((SortToDistributeByCustSaveToOrdersCompletedEventHandler)(System.Delegate.Combine(handler2_41, value)));
-                    handler_41 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToOrdersCompletedEvent, handler3_41, handler2_41);
+                    snapshot = current;
+                    SortToDistributeByCustSaveToOrdersCompletedEventHandler updated = ((SortToDistributeByCustSaveToOrdersCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToOrdersCompletedEvent, updated, snapshot);
                 }
-                while ((handler_41 != handler2_41));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeByCustSaveToOrdersCompletedEventHandler handler_42 = this.SortToDistributeByCustSaveToOrdersCompletedEvent;
-                SortToDistributeByCustSaveToOrdersCompletedEventHandler handler2_42;
+                SortToDistributeByCustSaveToOrdersCompletedEventHandler current = this.SortToDistributeByCustSaveToOrdersCompletedEvent;
+                SortToDistributeByCustSaveToOrdersCompletedEventHandler snapshot;
                 do {
-                    handler2_42 = handler_42;
-                    SortToDistributeByCustSaveToOrdersCompletedEventHandler handler3_42 = ((SortToDistributeByCustSaveToOrdersCompletedEventHandler)(System.Delegate.Remove(handler2_42, value)));
-                    handler_42 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToOrdersCompletedEvent, handler3_42, handler2_42);
+                    snapshot = current;
+                    SortToDistributeByCustSaveToOrdersCompletedEventHandler updated = ((SortToDistributeByCustSaveToOrdersCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeByCustSaveToOrdersCompletedEvent, updated, snapshot);
                 }
-                while ((handler_42 != handler2_42));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeGetSortingRulesDetailCompletedEventHandler SortToDistributeGetSortingRulesDetailCompleted {
             add {
-                SortToDistributeGetSortingRulesDetailCompletedEventHandler handler_43 = this.SortToDistributeGetSortingRulesDetailCompletedEvent;
-                SortToDistributeGetSortingRulesDetailCompletedEventHandler handler2_43;
+                SortToDistributeGetSortingRulesDetailCompletedEventHandler current = this.SortToDistributeGetSortingRulesDetailCompletedEvent;
+                SortToDistributeGetSortingRulesDetailCompletedEventHandler snapshot;
                 do {
-                    handler2_43 = handler_43;
-                    SortToDistributeGetSortingRulesDetailCompletedEventHandler handler3_43 = ((SortToDistributeGetSortingRulesDetailCompletedEventHandler)(System.Delegate.Combine(handler2_43, value)));
-                    handler_43 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetSortingRulesDetailCompletedEvent, handler3_43, handler2_43);
+                    snapshot = current;
+                    SortToDistributeGetSortingRulesDetailCompletedEventHandler updated = ((SortToDistributeGetSortingRulesDetailCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetSortingRulesDetailCompletedEvent, updated, snapshot);
                 }
-                while ((handler_43 != handler2_43));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeGetSortingRulesDetailCompletedEventHandler handler_44 = this.SortToDistributeGetSortingRulesDetailCompletedEvent;
-                SortToDistributeGetSortingRulesDetailCompletedEventHandler handler2_44;
+                SortToDistributeGetSortingRulesDetailCompletedEventHandler current = this.SortToDistributeGetSortingRulesDetailCompletedEvent;
+                SortToDistributeGetSortingRulesDetailCompletedEventHandler snapshot;
                 do {
-                    handler2_44 = handler_44;
-                    SortToDistributeGetSortingRulesDetailCompletedEventHandler handler3_44 = ((SortToDistributeGetSortingRulesDetailCompletedEventHandler)(System.Delegate.Remove(handler2_44, value)));
-                    handler_44 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetSortingRulesDetailCompletedEvent, handler3_44, handler2_44);
+                    snapshot = current;
+                    SortToDistributeGetSortingRulesDetailCompletedEventHandler updated = ((SortToDistributeGetSortingRulesDetailCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetSortingRulesDetailCompletedEvent, updated, snapshot);
                 }
-                while ((handler_44 != handler2_44));
+                while ((current != snapshot));
             }
         }
         
         public event SortToDistributeGetGoodsInformationCompletedEventHandler SortToDistributeGetGoodsInformationCompleted {
             add {
-                SortToDistributeGetGoodsInformationCompletedEventHandler handler_45 = this.SortToDistributeGetGoodsInformationCompletedEvent;
-                SortToDistributeGetGoodsInformationCompletedEventHandler handler2_45;
+                SortToDistributeGetGoodsInformationCompletedEventHandler current = this.SortToDistributeGetGoodsInformationCompletedEvent;
+                SortToDistributeGetGoodsInformationCompletedEventHandler snapshot;
                 do {
-                    handler2_45 = handler_45;
-                    SortToDistributeGetGoodsInformationCompletedEventHandler handler3_45 = ((SortToDistributeGetGoodsInformationCompletedEventHandler)(System.Delegate.Combine(handler2_45, value)));
-                    handler_45 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetGoodsInformationCompletedEvent, handler3_45, handler2_45);
+                    snapshot = current;
+                    SortToDistributeGetGoodsInformationCompletedEventHandler updated = ((SortToDistributeGetGoodsInformationCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetGoodsInformationCompletedEvent, updated, snapshot);
                 }
-                while ((handler_45 != handler2_45));
+                while ((current != snapshot));
             }
             remove {
-                SortToDistributeGetGoodsInformationCompletedEventHandler handler_46 = this.SortToDistributeGetGoodsInformationCompletedEvent;
-                SortToDistributeGetGoodsInformationCompletedEventHandler handler2_46;
+                SortToDistributeGetGoodsInformationCompletedEventHandler current = this.SortToDistributeGetGoodsInformationCompletedEvent;
+                SortToDistributeGetGoodsInformationCompletedEventHandler snapshot;
                 do {
-                    handler2_46 = handler_46;
-                    SortToDistributeGetGoodsInformationCompletedEventHandler handler3_46 = ((SortToDistributeGetGoodsInformationCompletedEventHandler)(System.Delegate.Remove(handler2_46, value)));
-                    handler_46 = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetGoodsInformationCompletedEvent, handler3_46, handler2_46);
+                    snapshot = current;
+                    SortToDistributeGetGoodsInformationCompletedEventHandler updated = ((SortToDistributeGetGoodsInformationCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SortToDistributeGetGoodsInformationCompletedEvent, updated, snapshot);
                 }
-                while ((handler_46 != handler2_46));
+                while ((current != snapshot));
             }
         }
 
         public event SPromoApplyFindCompletedEventHandler SPromoApplyFindCompleted {
             add {
-                SPromoApplyFindCompletedEventHandler handler_47 = this.SPromoApplyFindCompletedEvent;
-                SPromoApplyFindCompletedEventHandler handler2_47;
+                SPromoApplyFindCompletedEventHandler current = this.SPromoApplyFindCompletedEvent;
+                SPromoApplyFindCompletedEventHandler snapshot;
                 do {
-                    handler2_47 = handler_47;
-                    SPromoApplyFindCompletedEventHandler handler3_47 = ((SPromoApplyFindCompletedEventHandler)(System.Delegate.Combine(handler2_47, value)));
-                    handler_47 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyFindCompletedEvent, handler3_47, handler2_47);
+                    snapshot = current;
+                    SPromoApplyFindCompletedEventHandler updated = ((SPromoApplyFindCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyFindCompletedEvent, updated, snapshot);
                 }
-                while ((handler_47 != handler2_47));
+                while ((current != snapshot));
             }
             remove {
-                SPromoApplyFindCompletedEventHandler handler_48 = this.SPromoApplyFindCompletedEvent;
-                SPromoApplyFindCompletedEventHandler handler2_48;
+                SPromoApplyFindCompletedEventHandler current = this.SPromoApplyFindCompletedEvent;
+                SPromoApplyFindCompletedEventHandler snapshot;
                 do {
-                    handler2_48 = handler_48;
-                    SPromoApplyFindCompletedEventHandler handler3_48 = ((SPromoApplyFindCompletedEventHandler)(System.Delegate.Remove(handler2_48, value)));
-                    handler_48 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyFindCompletedEvent, handler3_48, handler2_48);
+                    snapshot = current;
+                    SPromoApplyFindCompletedEventHandler updated = ((SPromoApplyFindCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyFindCompletedEvent, updated, snapshot);
                 }
-                while ((handler_48 != handler2_48));
+                while ((current != snapshot));
             }
         }
 
         public event SPromoApplySelectByIDCompletedEventHandler SPromoApplySelectByIDCompleted {
             add {
-                SPromoApplySelectByIDCompletedEventHandler handler_49 = this.SPromoApplySelectByIDCompletedEvent;
-                SPromoApplySelectByIDCompletedEventHandler handler2_49;
+                SPromoApplySelectByIDCompletedEventHandler current = this.SPromoApplySelectByIDCompletedEvent;
+                SPromoApplySelectByIDCompletedEventHandler snapshot;
                 do {
-                    handler2_49 = handler_49;
-                    SPromoApplySelectByIDCompletedEventHandler handler3_49 = ((SPromoApplySelectByIDCompletedEventHandler)(System.Delegate.Combine(handler2_49, value)));
-                    handler_49 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySelectByIDCompletedEvent, handler3_49, handler2_49);
+                    snapshot = current;
+                    SPromoApplySelectByIDCompletedEventHandler updated = ((SPromoApplySelectByIDCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySelectByIDCompletedEvent, updated, snapshot);
                 }
-                while ((handler_49 != handler2_49));
+                while ((current != snapshot));
             }
             remove {
-                SPromoApplySelectByIDCompletedEventHandler handler_50 = this.SPromoApplySelectByIDCompletedEvent;
-                SPromoApplySelectByIDCompletedEventHandler handler2_50;
+                SPromoApplySelectByIDCompletedEventHandler current = this.SPromoApplySelectByIDCompletedEvent;
+                SPromoApplySelectByIDCompletedEventHandler snapshot;
                 do {
-                    handler2_50 = handler_50;
-                    SPromoApplySelectByIDCompletedEventHandler handler3_50 = ((SPromoApplySelectByIDCompletedEventHandler)(System.Delegate.Remove(handler2_50, value)));
-                    handler_50 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySelectByIDCompletedEvent, handler3_50, handler2_50);
+                    snapshot = current;
+                    SPromoApplySelectByIDCompletedEventHandler updated = ((SPromoApplySelectByIDCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySelectByIDCompletedEvent, updated, snapshot);
                 }
-                while ((handler_50 != handler2_50));
+                while ((current != snapshot));
             }
         }
 
         public event SPromoApplyDeleteByIDCompletedEventHandler SPromoApplyDeleteByIDCompleted {
             add {
-                SPromoApplyDeleteByIDCompletedEventHandler handler_51 = this.SPromoApplyDeleteByIDCompletedEvent;
-                SPromoApplyDeleteByIDCompletedEventHandler handler2_51;
+                SPromoApplyDeleteByIDCompletedEventHandler current = this.SPromoApplyDeleteByIDCompletedEvent;
+                SPromoApplyDeleteByIDCompletedEventHandler snapshot;
                 do {
-                    handler2_51 = handler_51;
-                    SPromoApplyDeleteByIDCompletedEventHandler handler3_51 = ((SPromoApplyDeleteByIDCompletedEventHandler)(System.Delegate.Combine(handler2_51, value)));
-                    handler_51 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyDeleteByIDCompletedEvent, handler3_51, handler2_51);
+                    snapshot = current;
+                    SPromoApplyDeleteByIDCompletedEventHandler updated = ((SPromoApplyDeleteByIDCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyDeleteByIDCompletedEvent, updated, snapshot);
                 }
-                while ((handler_51 != handler2_51));
+                while ((current != snapshot));
             }
             remove {
-                SPromoApplyDeleteByIDCompletedEventHandler handler_52 = this.SPromoApplyDeleteByIDCompletedEvent;
-                SPromoApplyDeleteByIDCompletedEventHandler handler2_52;
+                SPromoApplyDeleteByIDCompletedEventHandler current = this.SPromoApplyDeleteByIDCompletedEvent;
+                SPromoApplyDeleteByIDCompletedEventHandler snapshot;
                 do {
-                    handler2_52 = handler_52;
-                    SPromoApplyDeleteByIDCompletedEventHandler handler3_52 = ((SPromoApplyDeleteByIDCompletedEventHandler)(System.Delegate.Remove(handler2_52, value)));
-                    handler_52 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyDeleteByIDCompletedEvent, handler3_52, handler2_52);
+                    snapshot = current;
+                    SPromoApplyDeleteByIDCompletedEventHandler updated = ((SPromoApplyDeleteByIDCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplyDeleteByIDCompletedEvent, updated, snapshot);
                 }
-                while ((handler_52 != handler2_52));
+                while ((current != snapshot));
             }
         }
 
         public event SPromoApplySaveCompletedEventHandler SPromoApplySaveCompleted {
             add {
-                SPromoApplySaveCompletedEventHandler handler_53 = this.SPromoApplySaveCompletedEvent;
-                SPromoApplySaveCompletedEventHandler handler2_53;
+                SPromoApplySaveCompletedEventHandler current = this.SPromoApplySaveCompletedEvent;
+                SPromoApplySaveCompletedEventHandler snapshot;
                 do {
-                    handler2_53 = handler_53;
-                    SPromoApplySaveCompletedEventHandler handler3_53 = ((SPromoApplySaveCompletedEventHandler)(System.Delegate.Combine(handler2_53, value)));
-                    handler_53 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySaveCompletedEvent, handler3_53, handler2_53);
+                    snapshot = current;
+                    SPromoApplySaveCompletedEventHandler updated = ((SPromoApplySaveCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_53 != handler2_53));
+                while ((current != snapshot));
             }
             remove {
-                SPromoApplySaveCompletedEventHandler handler_54 = this.SPromoApplySaveCompletedEvent;
-                SPromoApplySaveCompletedEventHandler handler2_54;
+                SPromoApplySaveCompletedEventHandler current = this.SPromoApplySaveCompletedEvent;
+                SPromoApplySaveCompletedEventHandler snapshot;
                 do {
-                    handler2_54 = handler_54;
-                    SPromoApplySaveCompletedEventHandler handler3_54 = ((SPromoApplySaveCompletedEventHandler)(System.Delegate.Remove(handler2_54, value)));
-                    handler_54 = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySaveCompletedEvent, handler3_54, handler2_54);
+                    snapshot = current;
+                    SPromoApplySaveCompletedEventHandler updated = ((SPromoApplySaveCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SPromoApplySaveCompletedEvent, updated, snapshot);
                 }
-                while ((handler_54 != handler2_54));
+                while ((current != snapshot));
             }
         }
     }
