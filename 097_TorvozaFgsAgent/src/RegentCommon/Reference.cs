@@ -24,53 +24,53 @@ namespace Torvoza.Fgs.Agent.RegentCommon {
             }
         }
         
-        private SysGridViewPropertisGetGridViewPropertisCompletedEventHandler bmr;
+        private SysGridViewPropertisGetGridViewPropertisCompletedEventHandler SysGridViewPropertisGetGridViewPropertisCompletedEvent;
         
-        private SysGridViewPropertisSaveCompletedEventHandler bms;
+        private SysGridViewPropertisSaveCompletedEventHandler SysGridViewPropertisSaveCompletedEvent;
         
-        private SysManagerCheckExistLoginInfoCompletedEventHandler bmt;
+        private SysManagerCheckExistLoginInfoCompletedEventHandler SysManagerCheckExistLoginInfoCompletedEvent;
         
-        private CommonExistProcParamCompletedEventHandler bmu;
+        private CommonExistProcParamCompletedEventHandler CommonExistProcParamCompletedEvent;
         
-        private GetServerDateCompletedEventHandler bmv;
+        private GetServerDateCompletedEventHandler GetServerDateCompletedEvent;
         
-        private GetCustomerDataSetByUserNoCompletedEventHandler bmw;
+        private GetCustomerDataSetByUserNoCompletedEventHandler GetCustomerDataSetByUserNoCompletedEvent;
         
-        private ChannelOptionsSetSelectCustomerOptionsByIDCompletedEventHandler bmx;
+        private ChannelOptionsSetSelectCustomerOptionsByIDCompletedEventHandler ChannelOptionsSetSelectCustomerOptionsByIDCompletedEvent;
         
-        private WarningExistCustomerExceptionCompletedEventHandler bmy;
+        private WarningExistCustomerExceptionCompletedEventHandler WarningExistCustomerExceptionCompletedEvent;
         
-        private GetMaxHReceivableDateCompletedEventHandler bmz;
+        private GetMaxHReceivableDateCompletedEventHandler GetMaxHReceivableDateCompletedEvent;
         
-        private GetPageDataTableCompletedEventHandler bna;
+        private GetPageDataTableCompletedEventHandler GetPageDataTableCompletedEvent;
         
-        private DropSolidTempTableCompletedEventHandler bnb;
+        private DropSolidTempTableCompletedEventHandler DropSolidTempTableCompletedEvent;
         
-        private WriteLogCompletedEventHandler bnc;
+        private WriteLogCompletedEventHandler WriteLogCompletedEvent;
         
-        private WriteLogDataInfoCompletedEventHandler bnd;
+        private WriteLogDataInfoCompletedEventHandler WriteLogDataInfoCompletedEvent;
         
-        private GetUIModuleNetByRightCompletedEventHandler bne;
+        private GetUIModuleNetByRightCompletedEventHandler GetUIModuleNetByRightCompletedEvent;
         
-        private GetRightAddByUserCompletedEventHandler bnf;
+        private GetRightAddByUserCompletedEventHandler GetRightAddByUserCompletedEvent;
         
-        private SelectGroupRightByGroupIDCompletedEventHandler bng;
+        private SelectGroupRightByGroupIDCompletedEventHandler SelectGroupRightByGroupIDCompletedEvent;
         
-        private PriceBatchAdjustSelectToExecuteCompletedEventHandler bnh;
+        private PriceBatchAdjustSelectToExecuteCompletedEventHandler PriceBatchAdjustSelectToExecuteCompletedEvent;
         
-        private MarketPlaceDiscountGetExecListCompletedEventHandler bni;
+        private MarketPlaceDiscountGetExecListCompletedEventHandler MarketPlaceDiscountGetExecListCompletedEvent;
         
-        private OrganizationSaveCustOrWareRightCompletedEventHandler bnj;
+        private OrganizationSaveCustOrWareRightCompletedEventHandler OrganizationSaveCustOrWareRightCompletedEvent;
         
-        private OrganizationSaveOtherRightCompletedEventHandler bnk;
+        private OrganizationSaveOtherRightCompletedEventHandler OrganizationSaveOtherRightCompletedEvent;
         
-        private OrganizationGetChannelAndUserByOrganizationCompletedEventHandler bnl;
+        private OrganizationGetChannelAndUserByOrganizationCompletedEventHandler OrganizationGetChannelAndUserByOrganizationCompletedEvent;
         
-        private CallActionCompletedEventHandler bnm;
+        private CallActionCompletedEventHandler CallActionCompletedEvent;
         
-        private CallActionZipCompletedEventHandler bnn;
+        private CallActionZipCompletedEventHandler CallActionZipCompletedEvent;
         
-        private CallMeCompletedEventHandler bno;
+        private CallMeCompletedEventHandler CallMeCompletedEvent;
         
         private System.Threading.SendOrPostCallback GetTableDataByOrganizationOperationCompleted;
         

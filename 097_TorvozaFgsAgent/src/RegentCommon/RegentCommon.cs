@@ -47,108 +47,108 @@ namespace Torvoza.Fgs.Agent.RegentCommon {
         /// interlocked helpers, so subscriptions from several threads cannot drop one another.
         /// </summary>
         public event SysGridViewPropertisGetGridViewPropertisCompletedEventHandler SysGridViewPropertisGetGridViewPropertisCompleted {
-            add { AddEventHandler(ref this.bmr, value); }
-            remove { RemoveEventHandler(ref this.bmr, value); }
+            add { AddEventHandler(ref this.SysGridViewPropertisGetGridViewPropertisCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.SysGridViewPropertisGetGridViewPropertisCompletedEvent, value); }
         }
         
         public event SysGridViewPropertisSaveCompletedEventHandler SysGridViewPropertisSaveCompleted {
-            add { AddEventHandler(ref this.bms, value); }
-            remove { RemoveEventHandler(ref this.bms, value); }
+            add { AddEventHandler(ref this.SysGridViewPropertisSaveCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.SysGridViewPropertisSaveCompletedEvent, value); }
         }
         
         public event SysManagerCheckExistLoginInfoCompletedEventHandler SysManagerCheckExistLoginInfoCompleted {
-            add { AddEventHandler(ref this.bmt, value); }
-            remove { RemoveEventHandler(ref this.bmt, value); }
+            add { AddEventHandler(ref this.SysManagerCheckExistLoginInfoCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.SysManagerCheckExistLoginInfoCompletedEvent, value); }
         }
         
         public event CommonExistProcParamCompletedEventHandler CommonExistProcParamCompleted {
-            add { AddEventHandler(ref this.bmu, value); }
-            remove { RemoveEventHandler(ref this.bmu, value); }
+            add { AddEventHandler(ref this.CommonExistProcParamCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.CommonExistProcParamCompletedEvent, value); }
         }
         
         public event GetServerDateCompletedEventHandler GetServerDateCompleted {
-            add { AddEventHandler(ref this.bmv, value); }
-            remove { RemoveEventHandler(ref this.bmv, value); }
+            add { AddEventHandler(ref this.GetServerDateCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.GetServerDateCompletedEvent, value); }
         }
         
         public event GetCustomerDataSetByUserNoCompletedEventHandler GetCustomerDataSetByUserNoCompleted {
-            add { AddEventHandler(ref this.bmw, value); }
-            remove { RemoveEventHandler(ref this.bmw, value); }
+            add { AddEventHandler(ref this.GetCustomerDataSetByUserNoCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.GetCustomerDataSetByUserNoCompletedEvent, value); }
         }
         
         public event ChannelOptionsSetSelectCustomerOptionsByIDCompletedEventHandler ChannelOptionsSetSelectCustomerOptionsByIDCompleted {
-            add { AddEventHandler(ref this.bmx, value); }
-            remove { RemoveEventHandler(ref this.bmx, value); }
+            add { AddEventHandler(ref this.ChannelOptionsSetSelectCustomerOptionsByIDCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.ChannelOptionsSetSelectCustomerOptionsByIDCompletedEvent, value); }
         }
         
         public event WarningExistCustomerExceptionCompletedEventHandler WarningExistCustomerExceptionCompleted {
-            add { AddEventHandler(ref this.bmy, value); }
-            remove { RemoveEventHandler(ref this.bmy, value); }
+            add { AddEventHandler(ref this.WarningExistCustomerExceptionCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.WarningExistCustomerExceptionCompletedEvent, value); }
         }
         
         public event GetMaxHReceivableDateCompletedEventHandler GetMaxHReceivableDateCompleted {
-            add { AddEventHandler(ref this.bmz, value); }
-            remove { RemoveEventHandler(ref this.bmz, value); }
+            add { AddEventHandler(ref this.GetMaxHReceivableDateCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.GetMaxHReceivableDateCompletedEvent, value); }
         }
         
         public event GetPageDataTableCompletedEventHandler GetPageDataTableCompleted {
-            add { AddEventHandler(ref this.bna, value); }
-            remove { RemoveEventHandler(ref this.bna, value); }
+            add { AddEventHandler(ref this.GetPageDataTableCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.GetPageDataTableCompletedEvent, value); }
         }
         
         public event DropSolidTempTableCompletedEventHandler DropSolidTempTableCompleted {
-            add { AddEventHandler(ref this.bnb, value); }
-            remove { RemoveEventHandler(ref this.bnb, value); }
+            add { AddEventHandler(ref this.DropSolidTempTableCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.DropSolidTempTableCompletedEvent, value); }
         }
         
         public event WriteLogCompletedEventHandler WriteLogCompleted {
-            add { AddEventHandler(ref this.bnc, value); }
-            remove { RemoveEventHandler(ref this.bnc, value); }
+            add { AddEventHandler(ref this.WriteLogCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.WriteLogCompletedEvent, value); }
         }
         
         public event WriteLogDataInfoCompletedEventHandler WriteLogDataInfoCompleted {
-            add { AddEventHandler(ref this.bnd, value); }
-            remove { RemoveEventHandler(ref this.bnd, value); }
+            add { AddEventHandler(ref this.WriteLogDataInfoCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.WriteLogDataInfoCompletedEvent, value); }
         }
         
         public event GetUIModuleNetByRightCompletedEventHandler GetUIModuleNetByRightCompleted {
-            add { AddEventHandler(ref this.bne, value); }
-            remove { RemoveEventHandler(ref this.bne, value); }
+            add { AddEventHandler(ref this.GetUIModuleNetByRightCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.GetUIModuleNetByRightCompletedEvent, value); }
         }
         
         public event GetRightAddByUserCompletedEventHandler GetRightAddByUserCompleted {
-            add { AddEventHandler(ref this.bnf, value); }
-            remove { RemoveEventHandler(ref this.bnf, value); }
+            add { AddEventHandler(ref this.GetRightAddByUserCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.GetRightAddByUserCompletedEvent, value); }
         }
         
         public event SelectGroupRightByGroupIDCompletedEventHandler SelectGroupRightByGroupIDCompleted {
-            add { AddEventHandler(ref this.bng, value); }
-            remove { RemoveEventHandler(ref this.bng, value); }
+            add { AddEventHandler(ref this.SelectGroupRightByGroupIDCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.SelectGroupRightByGroupIDCompletedEvent, value); }
         }
         
         public event PriceBatchAdjustSelectToExecuteCompletedEventHandler PriceBatchAdjustSelectToExecuteCompleted {
-            add { AddEventHandler(ref this.bnh, value); }
-            remove { RemoveEventHandler(ref this.bnh, value); }
+            add { AddEventHandler(ref this.PriceBatchAdjustSelectToExecuteCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.PriceBatchAdjustSelectToExecuteCompletedEvent, value); }
         }
         
         public event MarketPlaceDiscountGetExecListCompletedEventHandler MarketPlaceDiscountGetExecListCompleted {
-            add { AddEventHandler(ref this.bni, value); }
-            remove { RemoveEventHandler(ref this.bni, value); }
+            add { AddEventHandler(ref this.MarketPlaceDiscountGetExecListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.MarketPlaceDiscountGetExecListCompletedEvent, value); }
         }
         
         public event OrganizationSaveCustOrWareRightCompletedEventHandler OrganizationSaveCustOrWareRightCompleted {
-            add { AddEventHandler(ref this.bnj, value); }
-            remove { RemoveEventHandler(ref this.bnj, value); }
+            add { AddEventHandler(ref this.OrganizationSaveCustOrWareRightCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.OrganizationSaveCustOrWareRightCompletedEvent, value); }
         }
         
         public event OrganizationSaveOtherRightCompletedEventHandler OrganizationSaveOtherRightCompleted {
-            add { AddEventHandler(ref this.bnk, value); }
-            remove { RemoveEventHandler(ref this.bnk, value); }
+            add { AddEventHandler(ref this.OrganizationSaveOtherRightCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.OrganizationSaveOtherRightCompletedEvent, value); }
         }
         
         public event OrganizationGetChannelAndUserByOrganizationCompletedEventHandler OrganizationGetChannelAndUserByOrganizationCompleted {
-            add { AddEventHandler(ref this.bnl, value); }
-            remove { RemoveEventHandler(ref this.bnl, value); }
+            add { AddEventHandler(ref this.OrganizationGetChannelAndUserByOrganizationCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.OrganizationGetChannelAndUserByOrganizationCompletedEvent, value); }
         }
         
         /// <summary>
@@ -156,18 +156,18 @@ namespace Torvoza.Fgs.Agent.RegentCommon {
         /// subscriber to one is not notified when the other completes.
         /// </summary>
         public event CallActionCompletedEventHandler CallActionCompleted {
-            add { AddEventHandler(ref this.bnm, value); }
-            remove { RemoveEventHandler(ref this.bnm, value); }
+            add { AddEventHandler(ref this.CallActionCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.CallActionCompletedEvent, value); }
         }
         
         public event CallActionZipCompletedEventHandler CallActionZipCompleted {
-            add { AddEventHandler(ref this.bnn, value); }
-            remove { RemoveEventHandler(ref this.bnn, value); }
+            add { AddEventHandler(ref this.CallActionZipCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.CallActionZipCompletedEvent, value); }
         }
         
         public event CallMeCompletedEventHandler CallMeCompleted {
-            add { AddEventHandler(ref this.bno, value); }
-            remove { RemoveEventHandler(ref this.bno, value); }
+            add { AddEventHandler(ref this.CallMeCompletedEvent, value); }
+            remove { RemoveEventHandler(ref this.CallMeCompletedEvent, value); }
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
