@@ -106,8 +106,7 @@ namespace Torvoza.Finance.Agent
         {
             // The result is decompressed with no null check, unlike the print helper in PayCharge.
             byte[] buffer = Service.GetService().ChargesGetPrintDataByID(charge_No);
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
     }
 }

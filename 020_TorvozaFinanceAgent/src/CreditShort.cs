@@ -20,22 +20,19 @@ namespace Torvoza.Finance.Agent
         //是否存在相应ID的客户授信欠款
         public static bool ExistsByID(string creditShortNo)
         {
-            bool result = Service.GetService().CreditShortExistsByID(creditShortNo);
-            return result;
+            return Service.GetService().CreditShortExistsByID(creditShortNo);
         }
 
         //删除客户授信欠款
         public static int DeleteByID(string creditShortNo, string userNo)
         {
-            int affectedRows = Service.GetService().CreditShortDeleteByID(creditShortNo, userNo);
-            return affectedRows;
+            return Service.GetService().CreditShortDeleteByID(creditShortNo, userNo);
         }
 
         //保存或者修改客户授信欠款
         public static string Save(DataSet ds, bool isModify, string creditShortNo, string userNo)
         {
-            string resultID = Service.GetService().CreditShortSave(RegentZip.ZIP.CompressDS(ds), isModify, creditShortNo, userNo);
-            return resultID;
+            return Service.GetService().CreditShortSave(RegentZip.ZIP.CompressDS(ds), isModify, creditShortNo, userNo);
         }
 
         //查找客户授信欠款
@@ -64,23 +61,20 @@ namespace Torvoza.Finance.Agent
         //确认
         public static int Post(string creditShortNo, string userNo)
         {
-            int affectedRows = Service.GetService().CreditShortPost(creditShortNo, userNo);
-            return affectedRows;
+            return Service.GetService().CreditShortPost(creditShortNo, userNo);
         }
 
         //撤单
         public static int Cancel(string creditShortNo, string userNo)
         {
-            int affectedRows = Service.GetService().CreditShortCancel(creditShortNo, userNo);
-            return affectedRows;
+            return Service.GetService().CreditShortCancel(creditShortNo, userNo);
         }
 
         //获取相应id的客户授信欠款冲款打印数据
         public static DataSet GetPrintDataByID(string creditShortNo)
         {
             byte[] data = Service.GetService().CreditShortGetPrintDataByID(creditShortNo);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         //查找执行日期的客户信息

@@ -14,22 +14,19 @@ namespace Torvoza.Finance.Agent
         //是否存在相应ID的付款
         public static bool ExistsByID(string payment_No)
         {
-            bool result = Service.GetService().PaymentsExistsByID(payment_No);
-            return result;
+            return Service.GetService().PaymentsExistsByID(payment_No);
         }
 
         //删除付款
         public static int DeleteByID(string payment_No, string userNo)
         {
-            int affectedRows = Service.GetService().PaymentsDeleteByID(payment_No, userNo);
-            return affectedRows;
+            return Service.GetService().PaymentsDeleteByID(payment_No, userNo);
         }
 
         //保存或者修改付款
         public static string Save(DataSet ds, bool isModify, string payment_No, string userNo)
         {
-            string resultID = Service.GetService().PaymentsSave(RegentZip.ZIP.CompressDS(ds), isModify, payment_No, userNo);
-            return resultID;
+            return Service.GetService().PaymentsSave(RegentZip.ZIP.CompressDS(ds), isModify, payment_No, userNo);
         }
 
         //查找付款
@@ -58,16 +55,14 @@ namespace Torvoza.Finance.Agent
         //付款凭证
         public static int Post(string payment_No, string userNo)
         {
-            int affectedRows = Service.GetService().PaymentsPost(payment_No, userNo);
-            return affectedRows;
+            return Service.GetService().PaymentsPost(payment_No, userNo);
         }
 
         //获取相应id的合并单打印数据
         public static DataSet GetPrintDataByID(string payment_No)
         {
             byte[] data = Service.GetService().PaymentsGetPrintDataByID(payment_No);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
     }
 }

@@ -15,8 +15,7 @@ namespace Torvoza.Finance.Agent
 
         public static int DeleteByID(string prepayCharge_No, string userNo)
         {
-            int affectedRows = Service.GetService().PrepayChargeDeleteByID(prepayCharge_No, userNo);
-            return affectedRows;
+            return Service.GetService().PrepayChargeDeleteByID(prepayCharge_No, userNo);
         }
 
         public static DataSet Find(DataSet dsFindCondition)
@@ -56,8 +55,7 @@ namespace Torvoza.Finance.Agent
 
         public static int Post(string prepayCharge_No, string userNo)
         {
-            int rowAffected = Service.GetService().PrepayChargePost(prepayCharge_No, userNo);
-            return rowAffected;
+            return Service.GetService().PrepayChargePost(prepayCharge_No, userNo);
         }
     }
 }

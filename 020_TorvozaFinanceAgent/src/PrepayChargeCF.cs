@@ -15,8 +15,7 @@ namespace Torvoza.Finance.Agent
 
         public static int DeleteByID(string prepayChargeCF_ID, string userNo)
         {
-            int affectedRows = Service.GetService().PrepayChargeCFDeleteByID(prepayChargeCF_ID, userNo);
-            return affectedRows;
+            return Service.GetService().PrepayChargeCFDeleteByID(prepayChargeCF_ID, userNo);
         }
 
         public static DataSet Find(DataSet dsFindCondition)
@@ -56,8 +55,7 @@ namespace Torvoza.Finance.Agent
 
         public static int Post(string prepayChargeCF_ID, string userNo)
         {
-            int rowAffected = Service.GetService().PrepayChargeCFPost(prepayChargeCF_ID, userNo);
-            return rowAffected;
+            return Service.GetService().PrepayChargeCFPost(prepayChargeCF_ID, userNo);
         }
     }
 }

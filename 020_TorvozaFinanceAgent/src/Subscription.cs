@@ -22,8 +22,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static bool ExistsByID(string subscriptionID)
         {
-            bool result = Service.GetService().SubscriptionExistsByID(subscriptionID);
-            return result;
+            return Service.GetService().SubscriptionExistsByID(subscriptionID);
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static int DeleteByID(string subscriptionID, string userNo)
         {
-            int affectedRows = Service.GetService().SubscriptionDeleteByID(subscriptionID, userNo);
-            return affectedRows;
+            return Service.GetService().SubscriptionDeleteByID(subscriptionID, userNo);
         }
 
         /// <summary>
@@ -48,8 +46,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static string Save(DataSet ds, bool isModify, string subscriptionID, string userNo)
         {
-            string resultID = Service.GetService().SubscriptionSave(RegentZip.ZIP.CompressDS(ds), isModify, subscriptionID, userNo);
-            return resultID;
+            return Service.GetService().SubscriptionSave(RegentZip.ZIP.CompressDS(ds), isModify, subscriptionID, userNo);
         }
 
         /// <summary>
@@ -97,8 +94,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static int Post(string subscriptionID, string userNo)
         {
-            int affectedRows = Service.GetService().SubscriptionPost(subscriptionID, userNo);
-            return affectedRows;
+            return Service.GetService().SubscriptionPost(subscriptionID, userNo);
         }
 
         /// <summary>
@@ -109,8 +105,7 @@ namespace Torvoza.Finance.Agent
         public static DataSet GetPrintDataByID(string subscriptionID)
         {
             byte[] data = Service.GetService().SubscriptionGetPrintDataByID(subscriptionID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
     }
 }

@@ -22,8 +22,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static bool ExistsByID(string subscriptionCFID)
         {
-            bool result = Service.GetService().SubscriptionCFExistsByID(subscriptionCFID);
-            return result;
+            return Service.GetService().SubscriptionCFExistsByID(subscriptionCFID);
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static int DeleteByID(string subscriptionCFID, string userNo)
         {
-            int affectedRows = Service.GetService().SubscriptionCFDeleteByID(subscriptionCFID, userNo);
-            return affectedRows;
+            return Service.GetService().SubscriptionCFDeleteByID(subscriptionCFID, userNo);
         }
 
         /// <summary>
@@ -48,8 +46,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static string Save(DataSet ds, bool isModify, string subscriptionCFID, string userNo)
         {
-            string resultID = Service.GetService().SubscriptionCFSave(RegentZip.ZIP.CompressDS(ds), isModify, subscriptionCFID, userNo);
-            return resultID;
+            return Service.GetService().SubscriptionCFSave(RegentZip.ZIP.CompressDS(ds), isModify, subscriptionCFID, userNo);
         }
 
         /// <summary>
@@ -97,8 +94,7 @@ namespace Torvoza.Finance.Agent
         /// <returns></returns>
         public static int Post(string subscriptionCFID, string userNo)
         {
-            int affectedRows = Service.GetService().SubscriptionCFPost(subscriptionCFID, userNo);
-            return affectedRows;
+            return Service.GetService().SubscriptionCFPost(subscriptionCFID, userNo);
         }
 
         /// <summary>
@@ -109,8 +105,7 @@ namespace Torvoza.Finance.Agent
         public static DataSet GetPrintDataByID(string subscriptionCFID)
         {
             byte[] data = Service.GetService().SubscriptionCFGetPrintDataByID(subscriptionCFID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
     }
 }

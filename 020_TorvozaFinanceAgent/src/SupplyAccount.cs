@@ -66,8 +66,7 @@ namespace Torvoza.Finance.Agent
         public static DataSet GetPrintDataByID(string supply_No, DateTime dateBegin, DateTime dateEnd)
         {
             byte[] data = Service.GetService().SupplyAccountGetPrintData(supply_No, dateBegin,dateEnd);
-            DataSet ds = RegentZip.ZIP.DecompressDS(data);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(data);
         }
 
         //获取供货商当月预收冲款金额
