@@ -36,8 +36,7 @@ namespace Torvoza.Com.Agent
         public static DataSet SelectAllRightAddByUserNo(string userNo, string version)
         {
             byte[] buffer = Service.GetCommonService().SelectAllRightAddByUserNo(userNo, version);
-            DataSet set = ZIP.DecompressDS(buffer);
-            return set;
+            return ZIP.DecompressDS(buffer);
         }
         
          /// <summary>

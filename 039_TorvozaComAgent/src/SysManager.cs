@@ -13,8 +13,7 @@ namespace Torvoza.Com.Agent
             byte[] b = null;
             if (dsLoginData != null)
                 b = RegentZip.ZIP.CompressDS(dsLoginData);
-            int processID = Service.GetCommonService().SysManagerLoginSys(b);
-            return processID;        
+            return Service.GetCommonService().SysManagerLoginSys(b);
         }
 
         public static int LogOutSys(Guid processId)
