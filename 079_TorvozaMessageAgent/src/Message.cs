@@ -77,8 +77,7 @@ namespace Torvoza.Message.Agent
         public static DataSet CustomerFind(DataSet dsFindCondition)
         {
             var b = Service.GetMessageService().CustomerFind(ZipService.CompressFromDataSet(dsFindCondition));
-            var ds = ZipService.Decompress2DataSet(b);
-            return ds;
+            return ZipService.Decompress2DataSet(b);
         }
     }
 }

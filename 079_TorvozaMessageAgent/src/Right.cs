@@ -42,8 +42,7 @@ namespace Torvoza.Message.Agent
         public static DataSet SelectByUserNo(string userNo)
         {
             var b = Service.GetMessageService().RightSelectByUserNo(userNo);
-            var ds = ZipService.Decompress2DataSet(b);
-            return ds;
+            return ZipService.Decompress2DataSet(b);
         }
         public static DataTable SelectRightAddByUserNo(string userNo)
         {
