@@ -10,8 +10,7 @@ namespace Torvoza.Fgs.Agent
             byte[] param = Torvoza.Core.ZipService.CompressBigData(ds);
             object[] parameters = new object[] { param };
 
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ApplicationOrders", "SaveByOrders", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ApplicationOrders", "SaveByOrders", parameters);
         }
 
         public static DataSet SelectData(string warehouse_No, DataSet ds)
@@ -19,8 +18,7 @@ namespace Torvoza.Fgs.Agent
             byte[] param = Torvoza.Core.ZipService.CompressBigData(ds);
             object[] parameters = new object[] { warehouse_No, param };
 
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ApplicationOrders", "SelectData", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ApplicationOrders", "SelectData", parameters);
         }
     }
 }

@@ -16,8 +16,7 @@ namespace Torvoza.Fgs.Agent
             if (dsSupply != null) reSupply = RegentZip.ZIP.CompressDS(dsSupply);
             object[] parameters = new object[] { reGoods, reSupply,ContractNo, PurchaseBeginDate, PurchaseEndDate };
 
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "SelectPurchase", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "SelectPurchase", parameters);
         }
 
         public static DataSet QueryAdjustDetail(DataSet dsPurchaseID, DataSet dsGoods)
@@ -28,8 +27,7 @@ namespace Torvoza.Fgs.Agent
             if (dsPurchaseID != null) rePurchaseID = RegentZip.ZIP.CompressDS(dsPurchaseID);
             object[] parameters = new object[] { rePurchaseID, reGoods};
 
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "QueryAdjustDetail", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.BatchPurchaseAdjustByOrder", "QueryAdjustDetail", parameters);
         }
         public static DataSet Save(DataSet dsPurchaseAdjust, DateTime adjust_Date, string manual_id, String remark, string userNo)
         {

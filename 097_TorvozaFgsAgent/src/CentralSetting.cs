@@ -23,8 +23,7 @@ namespace Torvoza.Fgs.Agent
           public static DataSet GetAppDefaultList(string method)
           {
               object[] parameters = new object[] { method };
-              DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Central.dll", "Torvoza.Central.CentralAPI", "GetAppDefaultList", parameters);
-              return result;
+              return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Central.dll", "Torvoza.Central.CentralAPI", "GetAppDefaultList", parameters);
           }
         /// <summary>
           /// 回传任务执行状态到中央处理任务
@@ -33,8 +32,7 @@ namespace Torvoza.Fgs.Agent
           public static DataSet PostTask(string ModuleID, string CentralID, string UserNo)
           {
               object[] parameters = new object[] { ModuleID,CentralID,UserNo };
-              DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Central.dll", "Torvoza.Central.Task", "PostTask", parameters);
-              return result;
+              return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Central.dll", "Torvoza.Central.Task", "PostTask", parameters);
           }
     }
 }

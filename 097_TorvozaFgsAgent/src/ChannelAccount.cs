@@ -55,8 +55,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintData(string channelID, DateTime dateBegin, DateTime dateEnd)
         {
             byte[] bytes = Service.GetFgsService().ChannelAccountGetPrintData(channelID, dateBegin, dateEnd);
-            DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(bytes);
         }
 
         /// <summary>

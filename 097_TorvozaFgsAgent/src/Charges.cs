@@ -79,8 +79,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string charge_No)
         {
             byte[] byteDataSetDs = Service.GetFgsService().ChargesGetPrintDataByID(charge_No);
-            DataSet allData = ZIP.DecompressDS(byteDataSetDs);
-            return allData;     
+            return ZIP.DecompressDS(byteDataSetDs);
         }
 	}
 }

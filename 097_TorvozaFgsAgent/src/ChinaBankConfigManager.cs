@@ -20,8 +20,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
-            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "Find", objArr);
-            return ds;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.ChinaBankConfigManager", "Find", objArr);
         }
 
         /// <summary>

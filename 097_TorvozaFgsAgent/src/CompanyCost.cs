@@ -15,8 +15,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetHStockDate()
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetHStockDate();
-			return dt;
+			return Service.GetFgsService().CompanyCostGetHStockDate();
 		}
 		/// <summary>
 		/// 获得公司列表
@@ -24,8 +23,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetCompanyList(string userNo)
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetCompanyList(userNo);
-			return dt;
+			return Service.GetFgsService().CompanyCostGetCompanyList(userNo);
 		}
 		/// <summary>
 		/// 获得未摊销存货记录
@@ -35,8 +33,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetUnHStockItem(string company_ID, DateTime date)
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetUnHStockItem(company_ID, date);
-			return dt;
+			return Service.GetFgsService().CompanyCostGetUnHStockItem(company_ID, date);
 		}
 		/// <summary>
 		/// 获得成本分配
@@ -46,14 +43,12 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetCompanyCostBegin(string company_ID, DateTime date)
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetCompanyCostBegin(company_ID, date);
-			return dt;
+			return Service.GetFgsService().CompanyCostGetCompanyCostBegin(company_ID, date);
 		}
 
 		public static DataTable GetCompanyCostBeginForModify(string company_ID, DateTime date)
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetCompanyCostBeginForModify(company_ID, date);
-			return dt;
+			return Service.GetFgsService().CompanyCostGetCompanyCostBeginForModify(company_ID, date);
 		}
 
 		/// <summary>
@@ -64,8 +59,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static bool Exists(string company_ID, DateTime date)
 		{
-			bool bRet = Service.GetFgsService().CompanyCostExists(company_ID, date);
-			return bRet;
+			return Service.GetFgsService().CompanyCostExists(company_ID, date);
 		}
 		/// <summary>
 		/// 获得已经保存数据的日期
@@ -74,8 +68,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetSaveDate(string company_ID)
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetSaveDate(company_ID);
-			return dt;
+			return Service.GetFgsService().CompanyCostGetSaveDate(company_ID);
 		}
 		/// <summary>
 		/// 根据条件查询指定日期的的公司费用设置FgsCompanyCost
@@ -85,8 +78,7 @@ namespace Torvoza.Fgs.Agent
 		/// <returns></returns>
 		public static DataTable GetCompanyCost(string company_ID, DateTime date)
 		{
-			DataTable dt =  Service.GetFgsService().CompanyCostGetCompanyCost(company_ID, date);
-			return dt;
+			return Service.GetFgsService().CompanyCostGetCompanyCost(company_ID, date);
 		}
 
 		/// <summary>

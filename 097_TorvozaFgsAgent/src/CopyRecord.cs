@@ -16,8 +16,7 @@ namespace Torvoza.Fgs.Agent
             byte[] data = Service.GetFgsService().CopyRecordSelectAllByDuplication(ModuleID);
             // The reply is decompressed without a null check; per the summary the set holds one
             // table of IDs and names.
-            DataSet ds = ZIP.DecompressDS(data);
-            return ds;
+            return ZIP.DecompressDS(data);
         }
 
         /// <summary>

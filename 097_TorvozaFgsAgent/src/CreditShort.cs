@@ -71,8 +71,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string creditShortNo)
         {
             byte[] bytes = Service.GetFgsService().CreditShortGetPrintDataByID(creditShortNo);
-            DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(bytes);
         }
 
         /// <summary>

@@ -10,8 +10,7 @@ namespace Torvoza.Fgs.Agent
             byte[] param = Torvoza.Core.ZipService.CompressBigData(dsFindCondition);
             object[] parameters = new object[] { param };
 
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "Find", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.CustBrandDis", "Find", parameters);
         }
 
         public static void Save(DataSet dsData)

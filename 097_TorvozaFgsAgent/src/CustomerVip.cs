@@ -105,8 +105,7 @@ namespace Torvoza.Fgs.Agent
 
         public static bool IsCanExchange(string vip, DateTime checkDate)
         {
-            bool bRet = Service.GetModuleService().CustomerVipExIsCanExchange(vip, checkDate);
-            return bRet;
+            return Service.GetModuleService().CustomerVipExIsCanExchange(vip, checkDate);
         }
 
         public static void ImportVip(DataSet dsVip)

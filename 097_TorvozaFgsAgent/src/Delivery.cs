@@ -116,8 +116,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] outData =  Service.GetFgsService().DeliveryGetPrintDataByID(deliveryID);
 
-			DataSet ds=ZIP.DecompressDS(outData);
-			return ds;
+			return ZIP.DecompressDS(outData);
 		}
 		
 		///<summary>

@@ -1154,8 +1154,7 @@ namespace Torvoza.Fgs.Agent
         public static bool ExistProcParam(string procName, string param)
         {
             var service = Service.GetCommonService();
-            bool b = service.CommonExistProcParam(procName, param);
-            return b;
+            return service.CommonExistProcParam(procName, param);
         }
 
         /// <summary>

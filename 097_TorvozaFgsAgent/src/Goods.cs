@@ -135,8 +135,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet SelectByID(string goods_No)
 		{
 			byte[] outData = Service.GetFgsService().GoodsSelectByID(goods_No);
-			DataSet ds=  ZIP.DecompressDS(outData);
-			return ds;
+			return ZIP.DecompressDS(outData);
 		}
 
 		/// <summary>
@@ -173,8 +172,7 @@ namespace Torvoza.Fgs.Agent
 			byte[] inData = ZIP.CompressDS(dsFindCondition);
             byte[] outData = Service.GetFgsService().GoodsFind(inData);
 
-            DataSet ds = ZIP.DecompressDS(outData);
-			return ds;
+            return ZIP.DecompressDS(outData);
 		}
 
         /// <summary>

@@ -51,8 +51,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] data = Service.GetFgsService().MathodRoutingGetPrintDataByID(102, id);
 
-            DataSet ds = ZIP.DecompressDS(data);
-            return ds;
+            return ZIP.DecompressDS(data);
 
         }
 

@@ -28,8 +28,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] data = Service.GetFgsService().ICCardGetCardInfo(cardID);
             // Card data replies are decompressed without a null check.
-            DataSet ds = ZIP.DecompressDS(data);
-            return ds;
+            return ZIP.DecompressDS(data);
         }
 
         public static void Save(DataSet dsCard)
@@ -64,8 +63,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetCardData(string cardID)
         {
             byte[] data = Service.GetFgsService().ICCardGetCardData(cardID);
-            DataSet ds = ZIP.DecompressDS(data);
-            return ds;
+            return ZIP.DecompressDS(data);
         }
 
         public static void PostICCard(DataSet dsCard, string userNo)

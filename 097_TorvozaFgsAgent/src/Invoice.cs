@@ -74,8 +74,7 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { dscondition };
             // InvokeMemberZip is used because the server replies with a compressed data set, which
             // it unpacks back into a DataSet.
-            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryRedBill", Parameters);
-            return dsResult;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "QueryRedBill", Parameters);
         }
 
         /// <summary>
@@ -85,16 +84,14 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition, userNo };
-            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SetRedBill", Parameters);
-            return dsResult;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SetRedBill", Parameters);
         }
 
         public static System.Data.DataSet ImportData(System.Data.DataSet dsImport, string userNo)
         {
             byte[] dsSource = ZipService.CompressBigData(dsImport);
             object[] Parameters = new object[] { dsSource, userNo };
-            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "ImportData", Parameters);
-            return dsResult;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "ImportData", Parameters);
         }
 
         public static System.Data.DataSet GetHasInvoiceCustomer(string userNo, bool isEditRight)
@@ -102,15 +99,13 @@ namespace Torvoza.Fgs.Agent
             object[] Parameters = new object[] { userNo, isEditRight };
             // isEditRight is passed as a boxed bool, so the server parameter must be bool in
             // second position.
-            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetHasInvoiceCustomer", Parameters);
-            return ds;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetHasInvoiceCustomer", Parameters);
         }
 
         public static System.Data.DataSet SelectByID(string InvoiceID)
         {
             object[] Parameters = new object[] { InvoiceID };
-            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SelectByID", Parameters);
-            return ds;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "SelectByID", Parameters);
         }
         /// <summary>
         /// isModify tells the server whether InvoiceID refers to an existing invoice; the returned
@@ -123,8 +118,7 @@ namespace Torvoza.Fgs.Agent
             // Plain InvokeMember is used here because the reply is a scalar, not a compressed data
             // set, even though the input was compressed.
             object oRet = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "Save", Parameters);
-            string sRet = ConvertService.ConvertToString(oRet);
-            return sRet;
+            return ConvertService.ConvertToString(oRet);
         }
         public static int DeleteByID(string InvoiceID, string userNo)
         {
@@ -132,39 +126,34 @@ namespace Torvoza.Fgs.Agent
             object oRet = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "DeleteByID", Parameters);
             // The integer reply is returned unchanged; its meaning, such as a count or a status
             // code, is defined on the server side.
-            int iRet = ConvertService.ConvertToInt(oRet);
-            return iRet;
+            return ConvertService.ConvertToInt(oRet);
         }
         public static int Post(string InvoiceID, string userNo)
         {
             object[] Parameters = new object[] { InvoiceID, userNo };
             object oRet = Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "Post", Parameters);
-            int iRet = ConvertService.ConvertToInt(oRet);
-            return iRet;
+            return ConvertService.ConvertToInt(oRet);
         }
 
        public static System.Data.DataSet CheckInvoiceStatus(System.Data.DataSet dsCondition)
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition };
-            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CheckInvoiceStatus", Parameters);
-            return dsResult;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "CheckInvoiceStatus", Parameters);
         }
  
         public static System.Data.DataSet GetQueryBill(System.Data.DataSet dsCondition)
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition };
-            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetQueryBill", Parameters);
-            return dsResult;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "GetQueryBill", Parameters);
         }
 
         public static System.Data.DataSet OpenBill(System.Data.DataSet dsCondition)
         {
             byte[] dscondition = ZipService.CompressBigData(dsCondition);
             object[] Parameters = new object[] { dscondition };
-            DataSet dsResult = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "OpenBill", Parameters);
-            return dsResult;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Invoice", "OpenBill", Parameters);
         }
     }
 }

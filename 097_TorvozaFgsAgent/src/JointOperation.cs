@@ -15,8 +15,7 @@ namespace Torvoza.Fgs.Agent
         {
             object[] parameters = new object[] {
                 Torvoza.Core.ZipService.CompressBigData(dsCondition) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.JointOperation", "GetCheckList", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.JointOperation", "GetCheckList", parameters);
         }
 
         public static void Exec(DataSet dsCondition)

@@ -73,8 +73,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] data = ZipService.CompressFromDataSet(ds);
             // The returned string is the service's result text, passed through unchanged.
-            string result=Service.GetFgsService().KS2_RefuseOrderDelivery(data, userNo);
-            return result;
+            return Service.GetFgsService().KS2_RefuseOrderDelivery(data, userNo);
         }
 
 
@@ -90,8 +89,7 @@ namespace Torvoza.Fgs.Agent
         public static int Save(DataSet ds, string userNo)
         {
             byte[] data = ZipService.CompressFromDataSet(ds);
-            int result = Service.GetFgsService().KS2_RefuseOrderSave(data, userNo);
-            return result;
+            return Service.GetFgsService().KS2_RefuseOrderSave(data, userNo);
         }
 
 
@@ -102,8 +100,7 @@ namespace Torvoza.Fgs.Agent
         /// <param name="RetailOrderID">零售订单ID</param>
         public static string SendOrdersToOMS(string RetailOrderID)
         {
-            string str = Service.GetFgsService().KS2_RefuseOrderSendOrdersToOMS(RetailOrderID);
-            return str;
+            return Service.GetFgsService().KS2_RefuseOrderSendOrdersToOMS(RetailOrderID);
         }
        
         /// <summary>

@@ -59,8 +59,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
-            DataSet ds = InvokeMemberZip("Find", objArr);
-            return ds;
+            return InvokeMemberZip("Find", objArr);
         }
 
         /// <summary>

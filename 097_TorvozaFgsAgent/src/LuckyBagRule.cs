@@ -16,8 +16,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string LuckyBagRuleID )
         {
             object[] parameters = new object[] { LuckyBagRuleID };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.LuckyBagRule", "SelectByID", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.LuckyBagRule", "SelectByID", parameters);
         }
         /// <summary>
         /// 保存

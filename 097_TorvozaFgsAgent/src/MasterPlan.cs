@@ -17,8 +17,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet SelectByID(string masterPlanID)
 		{
 			byte[] dsData = Service.GetFgsService().MPlanSelectByID(masterPlanID);
-			DataSet ds = RegentZip.ZIP.DecompressDS(dsData);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(dsData);
 		}
 
 		/// <summary>

@@ -18,8 +18,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] param = Torvoza.Core.ZipService.CompressBigData(customer);
             object[] parameters = new object[] { param, beginDate, endDate };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.OrderMerge", "SelectOrders", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.OrderMerge", "SelectOrders", parameters);
         }
 
         /// <summary>
@@ -31,8 +30,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] param = Torvoza.Core.ZipService.CompressBigData(dsOrders);
             object[] parameters = new object[] { param, delivery_date };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.OrderMerge", "Calculate", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.OrderMerge", "Calculate", parameters);
         }
 
 

@@ -31,8 +31,7 @@ namespace Torvoza.Fgs.Agent
         public static  bool Complete(string userno, System.Data.DataSet ExDataSet)
         {
             // Result of the integrated Complete call, returned as it is.
-            bool retValue = Torvoza.Integrated.Agent.OrdersOffSet.Complete(userno, ExDataSet);
-            return retValue;
+            return Torvoza.Integrated.Agent.OrdersOffSet.Complete(userno, ExDataSet);
         }
 
         public static DataSet RemainderFind(System.Data.DataSet _dsMain)

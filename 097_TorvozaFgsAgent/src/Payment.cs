@@ -64,8 +64,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string payment_No)
         {
             byte[] bytes = Service.GetFgsService().PaymentGetPrintDataByID(payment_No);
-            System.Data.DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(bytes);
         }
     }
 }

@@ -118,8 +118,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string puReceiptID)
         {
             Byte[] buf = Service.GetFgsService().PuReNoticeGetPrintDataByID(puReceiptID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPurchaseList(DataSet dsParam)
         {
             object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsParam) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "GetPurchaseList", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "GetPurchaseList", parameters);
         }
 
         /// <summary>
@@ -26,8 +25,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet Find(DataSet dsFindCondition)
         {
             object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsFindCondition) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "Find", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "Find", parameters);
         }
 
 		/// <summary>
@@ -38,8 +36,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByID(string PurchaseAdjustID)
 		{
             object[] parameters = new object[] { PurchaseAdjustID };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SelectByID", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SelectByID", parameters);
 		}
 		/// <summary>
         /// 根据采购单号查询其对应的采购调整单信息
@@ -58,8 +55,7 @@ namespace Torvoza.Fgs.Agent
                 byteDtGoodsNo = RegentZip.ZIP.CompressDS(ds);
             }
             object[] parameters = new object[] { Purchase_ID, PurchaseAdjustID,byteDtGoodsNo };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SelectDetailByGoodsNo", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SelectDetailByGoodsNo", parameters);
 		}
 
 		/// <summary>
@@ -85,8 +81,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SearchData(DataSet dsCondition)
         {
             object[] parameters = new object[] { RegentZip.ZIP.CompressDS(dsCondition) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SearchData", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.PurchaseAdjustByOrder", "SearchData", parameters);
         }
 	}
 }

@@ -48,8 +48,7 @@ namespace Torvoza.Fgs.Agent
         {
             // ExDataSet is compressed without a null check, unlike the sets in Find and Save.
             Byte[] _ExDataSet = RegentZip.ZIP.CompressDS(ExDataSet);
-            bool ret = Service.GetFgsService().PurchaseOffSetComplete(userno, _ExDataSet);
-            return ret;
+            return Service.GetFgsService().PurchaseOffSetComplete(userno, _ExDataSet);
         }
     }
 }

@@ -37,8 +37,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string QualityCheckID)
         {
             byte[] bt = Service.GetFgsService().MathodRoutingGetPrintDataByID(16, QualityCheckID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(bt);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(bt);
         }
         /// <summary>
         /// 查询质检单数据

@@ -9,21 +9,18 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectAll()
         {
             object[] parameters = new object[0];
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "SelectAll", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "SelectAll", parameters);
         }
         public static bool CheckExist(string customer_id, string goods_no, string slong, string colorid, string size)
         {
             object[] parameters = new object[] { customer_id, goods_no, slong, colorid, size };
-            bool result = Torvoza.Core.ConvertService.ConvertToBool(Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "CheckExist", parameters));
-            return result;
+            return Torvoza.Core.ConvertService.ConvertToBool(Torvoza.General.Agent.General.InvokeMember("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "CheckExist", parameters));
         }
 
         public static DataSet SelectData(string customer_id, string goods_no, string slong, string colorid, string size)
         {
             object[] parameters = new object[] { customer_id, goods_no, slong, colorid, size };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "SelectData", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "SelectData", parameters);
         }
         public static int Save(string customer_id, string goods_no, string slong, string colorid, string size, string remark)
         {
@@ -69,24 +66,21 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetBatchGoods(DataSet dsGoods)
         {
             object[] parameters = new object[] { Torvoza.Core.ZipService.CompressBigData(dsGoods) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "GetBatchGoods", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "GetBatchGoods", parameters);
         }
 
 
         public static DataSet GetBatchData(DataSet dsFilter)
         {
             object[] parameters = new object[] { Torvoza.Core.ZipService.CompressBigData(dsFilter) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "GetBatchData", true, parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "GetBatchData", true, parameters);
         }
                
         public static DataSet CheckData(DataSet dsFilter)
         {
 
             object[] parameters = new object[] { Torvoza.Core.ZipService.CompressBigData(dsFilter) };
-            DataSet result = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "CheckData", parameters);
-            return result;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.RGBlackListBySize", "CheckData", parameters);
         }
 
         /// <summary>

@@ -650,8 +650,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string puReceiptID)
         {
             Byte[] buf = Service.GetFgsService().PuReceiptGetPrintDataByID(puReceiptID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>
@@ -821,8 +820,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string scBackstoreApplyID)
         {
             Byte[] buf = Service.GetFgsService().ScBackstoreApplyGetPrintDataByID(scBackstoreApplyID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>
@@ -941,8 +939,7 @@ namespace Torvoza.Fgs.Agent
             // The default print layout goes through routing code 56; the vertical layout below
             // uses its own service member.
             Byte[] buf = Service.GetFgsService().MathodRoutingGetPrintDataByID(56, dealereturnID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>
@@ -954,8 +951,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintSizeVerticalDataByID(string dealereturnID)
         {
             Byte[] buf = Service.GetFgsService().DealereturnGetPrintSizeVerticalDataByID(dealereturnID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>

@@ -58,8 +58,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string renoticeID)
         {
             byte[] byteDataSetDs = Service.GetFgsService().MathodRoutingGetPrintDataByID(GlobalVars.BusinessType.Renotice,renoticeID);
-            DataSet allData = ZIP.DecompressDS(byteDataSetDs);
-            return allData;
+            return ZIP.DecompressDS(byteDataSetDs);
         }
 
         /// <summary>

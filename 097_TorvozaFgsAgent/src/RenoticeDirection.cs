@@ -49,8 +49,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] bigMian = RegentZip.ZIP.CompressDS(_DsMain);
 			byte[] bigCustom = RegentZip.ZIP.CompressDS(dsCustomer);
-            bool bRet = Service.GetFgsService().RenoticeDirectionSave(bigMian, bigCustom, isPosted, WarehouseNo, Manual_ID, PriceType, userno, Remark, Begin);
-			return bRet;
+            return Service.GetFgsService().RenoticeDirectionSave(bigMian, bigCustom, isPosted, WarehouseNo, Manual_ID, PriceType, userno, Remark, Begin);
 		}
 	}
 }

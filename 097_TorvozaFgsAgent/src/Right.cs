@@ -13,8 +13,7 @@ namespace Torvoza.Fgs.Agent
         {
             // Returns the whole decompressed DataSet; callers pick the tables they need.
             byte[] bs = Service.GetFgsService().RightGetUserAllRight(userNo);
-            DataSet ds = ZIP.DecompressDS(bs);
-            return ds;
+            return ZIP.DecompressDS(bs);
         }
 
         public static bool Exists(string userNo)
@@ -65,8 +64,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectByUserNo(string userNo)
         {
             byte[] bs = Service.GetFgsService().RightSelectByUserNo(userNo);
-            DataSet ds = ZIP.DecompressDS(bs);
-            return ds;
+            return ZIP.DecompressDS(bs);
         }
 
         public static DataTable SelectRightAddByUserNo(string userNo)
@@ -96,8 +94,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectAllRightAddByUserNo(string userNo, string version)
         {
             byte[] bs = Service.GetCommonService().SelectAllRightAddByUserNo(userNo, version);
-            DataSet ds = ZIP.DecompressDS(bs);
-            return ds;
+            return ZIP.DecompressDS(bs);
         }
 
         public static bool IsExistUIModuleNetXmlFile()

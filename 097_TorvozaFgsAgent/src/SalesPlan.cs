@@ -107,8 +107,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet SelectSalesPlanTemplet(string templetName)
         {
             byte[] btData = Service.GetFgsService().SalesPlanSelectSalesPlanTemplet(templetName);
-            DataSet dsData = ZIP.DecompressDS(btData);
-            return dsData;
+            return ZIP.DecompressDS(btData);
         } // SelectSalesPlanTemplet
 
         /// <summary>

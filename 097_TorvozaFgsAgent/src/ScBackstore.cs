@@ -81,8 +81,7 @@ namespace Torvoza.Fgs.Agent
         {
             // This has no null check, unlike the print method for payment bills.
             byte[] btData = Service.GetFgsService().ScBackstoreGetPrintDataByID(ScBackstoreID);
-            DataSet ds = ZIP.DecompressDS(btData);
-            return ds;
+            return ZIP.DecompressDS(btData);
         }
 
         /// <summary>

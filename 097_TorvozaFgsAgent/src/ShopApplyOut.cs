@@ -56,8 +56,7 @@ namespace Torvoza.Fgs.Agent {
 
         public static DataSet GetPrintDataByID(string ShopApplyOutID) {
         	byte[] byteDataSetDs = Service.GetFgsService().MathodRoutingGetPrintDataByID(GlobalVars.BusinessType.ShopApplyOut, ShopApplyOutID); 
-			DataSet allData = ZIP.DecompressDS(byteDataSetDs);			
-            return allData; 
+			return ZIP.DecompressDS(byteDataSetDs);
         }
 
         public static DataTable SelectForShopTout(string userNo, string tinShop, string toutShop) {

@@ -44,8 +44,7 @@ namespace Torvoza.Fgs.Agent {
 
         public static DataSet GetPrintDataByID(string shopMoveID) {
         	byte[] byteDataSetDs = Service.GetFgsService().MathodRoutingGetPrintDataByID(GlobalVars.BusinessType.ShopMove,shopMoveID); 
-			DataSet allData = ZIP.DecompressDS(byteDataSetDs);			
-            return allData; 
+			return ZIP.DecompressDS(byteDataSetDs);
         }
         
        

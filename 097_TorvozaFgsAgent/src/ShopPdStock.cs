@@ -116,8 +116,7 @@ namespace Torvoza.Fgs.Agent
             // The order type is handed to the service unchanged, and the reply holds the goods
             // list plus the merged size quantities.
             byte[] result = Service.GetFgsService().ShopPdStockGetShopStocktakeForMergSizeQuantity(billId, orderType);
-            DataSet resultds = RegentZip.ZIP.DecompressDS(result);
-            return resultds;
+            return RegentZip.ZIP.DecompressDS(result);
         }
 
         /// <summary>
@@ -129,8 +128,7 @@ namespace Torvoza.Fgs.Agent
         {
             // This returns the goods list plus quantities laid out with sizes across.
             byte[] result = Service.GetFgsService().ShopPdStockGetShopStocktakeForSizeHorizontal(billId, orderType);
-            DataSet resultds = RegentZip.ZIP.DecompressDS(result);
-            return resultds;
+            return RegentZip.ZIP.DecompressDS(result);
         }
 
         /// <summary>
@@ -142,8 +140,7 @@ namespace Torvoza.Fgs.Agent
         {
             // This returns the goods list plus quantities laid out with sizes down.
             byte[] result = Service.GetFgsService().ShopPdStockGetShopStocktakeForSizeVertical(billId, orderType);
-            DataSet resultds = RegentZip.ZIP.DecompressDS(result);
-            return resultds;
+            return RegentZip.ZIP.DecompressDS(result);
         }
 
         /// <summary>
@@ -155,8 +152,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The print data is fetched through routing code 63, like the bill itself.
             byte[] selectByIDByte = Service.GetFgsService().MathodRoutingGetPrintDataByID(63, pdStockID);
-                DataSet ds = RegentZip.ZIP.DecompressDS(selectByIDByte);
-            return ds;
+                return RegentZip.ZIP.DecompressDS(selectByIDByte);
         }
 
         /// <summary>
@@ -168,8 +164,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The vertical print layout has its own service call rather than a routed one.
             byte[] selectByIDByte = Service.GetFgsService().ShopPdStockGetPrintSizeVerticalDataByID(pdStockID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(selectByIDByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(selectByIDByte);
         }
 
         /// <summary>

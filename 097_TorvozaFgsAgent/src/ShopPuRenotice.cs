@@ -92,8 +92,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The notice must be saved before print data exists.
             byte[] selectByIDByte = Service.GetFgsService().MathodRoutingGetPrintDataByID(52, puReceiptID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(selectByIDByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(selectByIDByte);
         }
     }
 }

@@ -79,8 +79,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The bill must be saved first, or no print rows exist for this ID.
             byte[] selectByIDByte = Service.GetFgsService().MathodRoutingGetPrintDataByID(54, shopTinID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(selectByIDByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(selectByIDByte);
         }
 
         /// <summary>
@@ -92,8 +91,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The vertical two-row size layout uses a dedicated service call.
             byte[] selectByIDByte = Service.GetFgsService().ShopReceiveGetPrintSizeVerticalDataByID(shopTinID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(selectByIDByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(selectByIDByte);
         }
 
         /// <summary>

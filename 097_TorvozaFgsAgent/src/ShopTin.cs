@@ -72,15 +72,13 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet GetPrintDataByID(string shopTinID)
 		{
 			byte[] bytes = Service.GetFgsService().ShopTinGetPrintDataByID(shopTinID);
-			System.Data.DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(bytes);
 		}
 
 		public static DataSet GetPrintSizeVerticalDataByID(string shopTinID)
 		{
 			byte[] bytes = Service.GetFgsService().ShopTinGetPrintSizeVerticalDataByID(shopTinID);
-			System.Data.DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(bytes);
 		}
 
 		/// <summary>

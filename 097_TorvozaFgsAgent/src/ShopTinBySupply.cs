@@ -79,8 +79,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The bill must be saved before print data is available.
             byte[] selectByIDByte = Service.GetFgsService().MathodRoutingGetPrintDataByID(51, puReceiptID);
-            DataSet ds = RegentZip.ZIP.DecompressDS(selectByIDByte);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(selectByIDByte);
         }
         /// <summary>
         /// 拣货条码器导出数据

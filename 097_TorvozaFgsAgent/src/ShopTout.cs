@@ -58,8 +58,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string shopToutID)
         {
             byte[] byteDataSetDs = Service.GetFgsService().MathodRoutingGetPrintDataByID(GlobalVars.BusinessType.ShopTout, shopToutID);
-            DataSet allData = ZIP.DecompressDS(byteDataSetDs);
-            return allData;
+            return ZIP.DecompressDS(byteDataSetDs);
         }
 
         /// <summary>
@@ -72,8 +71,7 @@ namespace Torvoza.Fgs.Agent
             // This is a separate print layout with sizes arranged vertically. It has its own
             // service call and no null check.
             byte[] byteDataSetDs = Service.GetFgsService().ShopToutGetPrintSizeVerticalDataByID(shopToutID);
-            DataSet allData = ZIP.DecompressDS(byteDataSetDs);
-            return allData;
+            return ZIP.DecompressDS(byteDataSetDs);
         }
 
 

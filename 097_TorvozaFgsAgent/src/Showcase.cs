@@ -62,8 +62,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string Warehouse_No = "", string Goods_No = "", string Showcase = "")
         {
             object[] parameters = { Warehouse_No, Goods_No, Showcase };
-            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "GetPrintDataByID", parameters);
-            return ds;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.Showcase", "GetPrintDataByID", parameters);
         }
         /// <summary>
         /// Copies settings from the source customer to the target customers. The returned object is

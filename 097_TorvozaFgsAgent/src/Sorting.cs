@@ -60,8 +60,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			byte[] compressResult = Service.GetFgsService().SortingGetPrintDataByID(
 				sortingID);
-			DataSet ds = RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		/// <summary>
 		/// 查找客户应收账款
@@ -138,8 +137,7 @@ namespace Torvoza.Fgs.Agent
 				return null;
 			else
 			{
-				DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-				return ds;
+				return RegentZip.ZIP.DecompressDS(compressResult);
 			}
 		}
 
@@ -184,8 +182,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet GetSortingNotOut(string goods_no)
 		{
 			byte[] compressResult=Service.GetFgsService().SortingGetSortingNotOut(goods_no);
-			DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		/// <summary>
 		/// 获取某客户指定款的待出供货单
@@ -196,8 +193,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet GetWareOutBill(string customer_id,string goods_no)
 		{
 			byte[] compressResult=Service.GetFgsService().SortingGetWareOutBill(customer_id,goods_no);
-			DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		/// <summary>
 		/// 获取某客户指定款色的待出供货单
@@ -208,8 +204,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet GetWareOutBillColor(string customer_id,string goods_no)
 		{
 			byte[] compressResult=Service.GetFgsService().SortingGetWareOutBillColor(customer_id,goods_no);
-			DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		/// <summary>
 		/// 查询某客户的款系结构分析表
@@ -224,8 +219,7 @@ namespace Torvoza.Fgs.Agent
 			if(dsData != null)
 				compressResult=RegentZip.ZIP.CompressDS(dsData);
 			byte[] resultData=Service.GetFgsService().SortingGetGoodsStructAnalysis(customer_id,compressResult);
-			DataSet ds = RegentZip.ZIP.DecompressDS(resultData);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(resultData);
 		}
 		/// <summary>
 		/// 查询某客户的陈列铺货能力分析表
@@ -239,8 +233,7 @@ namespace Torvoza.Fgs.Agent
 			if(dsData != null)
 				compressResult=RegentZip.ZIP.CompressDS(dsData);
 			byte[] resultData=Service.GetFgsService().SortingGetDisplayAbilityAnalysis(customer_id,compressResult);
-			DataSet ds = RegentZip.ZIP.DecompressDS(resultData);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(resultData);
 		}
 		/// <summary>
 		/// 获取期货未完成订量
@@ -250,8 +243,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet GetFuturesNotFinishTotal(string goods_no, string sortingId)
 		{
 			byte[] compressResult=Service.GetFgsService().SortingGetFuturesNotFinishTotal(goods_no,sortingId);
-			DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		/// <summary>
 		/// 获取仓库中的数量,在途数量,在途期货数量
@@ -262,8 +254,7 @@ namespace Torvoza.Fgs.Agent
 		public static DataSet GetStockForWay(string warehouse_no,string goods_no)
 		{
 			byte[] compressResult=Service.GetFgsService().SortingGetStockForWay(warehouse_no,goods_no);
-			DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		/// <summary>
 		/// 计算实单分货时可用的预订单数额

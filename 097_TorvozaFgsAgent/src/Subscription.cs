@@ -57,8 +57,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string subscriptionID)
         {
             byte[] bytes = Service.GetFgsService().SubscriptionGetPrintDataByID(subscriptionID);
-            System.Data.DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(bytes);
         }
     }
 }

@@ -55,8 +55,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string subscriptionCFID)
         {
             byte[] bytes = Service.GetFgsService().SubscriptionCFGetPrintDataByID(subscriptionCFID);
-            System.Data.DataSet ds = RegentZip.ZIP.DecompressDS(bytes);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(bytes);
         }
     }
 }

@@ -64,8 +64,7 @@ namespace Torvoza.Fgs.Agent {
 		/// </summary>
 		public static DataSet GetPrintDataByID(string supply_No,DateTime dateBegin,DateTime dateEnd) {
 			byte[] compressResult=Service.GetFgsService().SupplyAccountGetPrintData(supply_No,dateBegin,dateEnd);
-			DataSet ds=RegentZip.ZIP.DecompressDS(compressResult);
-			return ds;
+			return RegentZip.ZIP.DecompressDS(compressResult);
 		}
 		public static decimal GetPrepayChargeAmount(string supply_No) {
 			return Service.GetFgsService().SupplyAccountGetPrepayChargeAmount(supply_No);

@@ -60,8 +60,7 @@ namespace Torvoza.Fgs.Agent
 		public static int DeleteByID(string unPostApplyID, string userNo)
 		{
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
-			int i = gClass.UnPostApplyDeleteByID(unPostApplyID, userNo);
-			return i;
+			return gClass.UnPostApplyDeleteByID(unPostApplyID, userNo);
 		}
 
 		/// <summary>

@@ -19,8 +19,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] x = ZipService.CompressBigData(dsFindCondition);
             object[] objArr = new object[] { x };
-            DataSet ds = Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "Find", objArr);
-            return ds;
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Fgs.BLL.dll", "Torvoza.Fgs.BLL.UnionPayConfigManager", "Find", objArr);
         }
 
         /// <summary>

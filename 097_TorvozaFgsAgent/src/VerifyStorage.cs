@@ -37,8 +37,7 @@ namespace Torvoza.Fgs.Agent
 		{
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
-			int i = gClass.MathodRoutingDeleteByID(MathodRouting.VerifyStorage, VerifyStorageID, userNo);
-			return i;
+			return gClass.MathodRoutingDeleteByID(MathodRouting.VerifyStorage, VerifyStorageID, userNo);
 		}
 
 		/// <summary>
@@ -51,8 +50,7 @@ namespace Torvoza.Fgs.Agent
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.MathodRoutingGetPrintDataByID(MathodRouting.VerifyStorage, VerifyStorageID);
-			DataSet strRet = ZIP.DecompressDS(bs);
-			return strRet;
+			return ZIP.DecompressDS(bs);
 		}
 
 		/// <summary>
@@ -69,8 +67,7 @@ namespace Torvoza.Fgs.Agent
 
 			byte[] bs = gClass.MathodRoutingFind(MathodRouting.VerifyStorage, FindCondition);
 
-			DataSet ds = ZIP.DecompressDS(bs);
-			return ds;
+			return ZIP.DecompressDS(bs);
 		}
 
 		/// <summary>

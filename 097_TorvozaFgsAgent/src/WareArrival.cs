@@ -63,8 +63,7 @@ namespace Torvoza.Fgs.Agent
 		public static int DeleteByID(string puReceiptID, string userNo)
 		{
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
-			int i = gClass.MathodRoutingDeleteByID(MathodRouting.FinishedProductWareArrival, puReceiptID,userNo);
-			return i;
+			return gClass.MathodRoutingDeleteByID(MathodRouting.FinishedProductWareArrival, puReceiptID,userNo);
 		}
 
 		/// <summary>
@@ -135,8 +134,7 @@ namespace Torvoza.Fgs.Agent
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
 
 			byte[] bs = gClass.MathodRoutingGetPrintDataByID(MathodRouting.FinishedProductWareArrival, puReceiptID);
-			DataSet strRet = ZIP.DecompressDS(bs);
-			return strRet;
+			return ZIP.DecompressDS(bs);
 		}
 
 		/// <summary>

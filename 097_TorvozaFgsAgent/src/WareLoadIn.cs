@@ -60,8 +60,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = Service.GetFgsService().MathodRoutingGetPrintDataByID(7, PuReceiptID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         //导出中间数据
@@ -152,8 +151,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = Service.GetFgsService().WareLoadInGetPrintDataByIDEx( puReceiptID, AccountCustomer_id);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 	}
 }

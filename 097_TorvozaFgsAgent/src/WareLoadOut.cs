@@ -64,8 +64,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = Service.GetFgsService().MathodRoutingGetPrintDataByID(6, deliveryID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         //导出中间数据
@@ -146,8 +145,7 @@ namespace Torvoza.Fgs.Agent
             // reply is null.
             if (buffer == null)
                 return null;
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataSet GetAccountCustomerList(string deliveryId)
@@ -158,8 +156,7 @@ namespace Torvoza.Fgs.Agent
                 return null;
 
             // The result may hold several tables, and the set is returned whole.
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
  
 

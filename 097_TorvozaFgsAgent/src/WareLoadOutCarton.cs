@@ -81,8 +81,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string WareLoadOutCartonID)
         {
             byte[] btData = Service.GetFgsService().MathodRoutingGetPrintDataByID((int)EnumMathodRoutingBill.WareLoadOutCarton, WareLoadOutCartonID);
-            DataSet ds = ZIP.DecompressDS(btData);
-            return ds;
+            return ZIP.DecompressDS(btData);
         }
         /// <summary>
         /// 获取打印数据
@@ -92,8 +91,7 @@ namespace Torvoza.Fgs.Agent
             // This call has its own method rather than the routing one, and the begin and end
             // carton marks are passed through unchanged.
             byte[] btData = Service.GetFgsService().WareLoadOutCartonGetPrintDataByCartonMark(WareLoadOutCartonID, beginCartonMark, endCartonMark);
-            DataSet ds = ZIP.DecompressDS(btData);
-            return ds;
+            return ZIP.DecompressDS(btData);
         }
         #endregion
     } // WareLoadOutCarton

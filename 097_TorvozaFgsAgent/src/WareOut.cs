@@ -74,8 +74,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = Service.GetFgsService().MathodRoutingGetPrintDataByID(8, deliveryID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>

@@ -90,8 +90,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = Service.GetFgsService().MathodRoutingGetPrintDataByID(12, pdStockID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
         
         public static DataSet GetPrintSizeVerticalDataByID(string pdStockID)
@@ -100,8 +99,7 @@ namespace Torvoza.Fgs.Agent
             // There is no null check on the reply.
             byte[] buffer = Service.GetFgsService().WarePdStockGetPrintSizeVerticalDataByID(pdStockID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         public static DataTable GetSummary(string unitID, string date, DataSet dsGoods)

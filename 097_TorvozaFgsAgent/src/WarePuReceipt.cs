@@ -60,8 +60,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] buffer = Service.GetFgsService().MathodRoutingGetPrintDataByID(4, PuReceiptID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
 

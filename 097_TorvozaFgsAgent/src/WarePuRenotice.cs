@@ -93,8 +93,7 @@ namespace Torvoza.Fgs.Agent
             // There is no null check on the print reply before it is unpacked.
             byte[] buffer = Service.GetFgsService().MathodRoutingGetPrintDataByID(9, puReceiptID);
 
-            DataSet ds = ZIP.DecompressDS(buffer);
-            return ds;
+            return ZIP.DecompressDS(buffer);
         }
 
         /// <summary>

@@ -89,8 +89,7 @@ namespace Torvoza.Fgs.Agent
         public static DataSet GetPrintDataByID(string PuReceiptID)
         {
             byte[] btData = Service.GetFgsService().MathodRoutingGetPrintDataByID((int)EnumMathodRoutingBill.WareReceiveReturn, PuReceiptID);
-            DataSet ds = ZIP.DecompressDS(btData);
-            return ds;
+            return ZIP.DecompressDS(btData);
         }
         #endregion
 

@@ -77,8 +77,7 @@ namespace Torvoza.Fgs.Agent
 		public static int DeleteByID(string warehouse_No, string userNo)
 		{
 			FgsService.RegentWarehouse gClass = Service.GetFgsService();
-			int i = gClass.WarehouseDeleteByID(warehouse_No, userNo);
-			return i;
+			return gClass.WarehouseDeleteByID(warehouse_No, userNo);
 		}
 
 		/// <summary>
@@ -263,8 +262,7 @@ namespace Torvoza.Fgs.Agent
 			if (bs == null)
 				return null;
 
-			DataSet ds = ZIP.DecompressDS(bs);
-			return ds;
+			return ZIP.DecompressDS(bs);
 		}
 
 		/// <summary>
@@ -289,8 +287,7 @@ namespace Torvoza.Fgs.Agent
 			if (bs == null)
 				return null;
 
-			DataSet ds = ZIP.DecompressDS(bs);
-			return ds;
+			return ZIP.DecompressDS(bs);
 		}
 
 		/// <summary>
@@ -308,8 +305,7 @@ namespace Torvoza.Fgs.Agent
 			if (bs == null)
 				return null;
 
-			DataSet ds = ZIP.DecompressDS(bs);
-			return ds;
+			return ZIP.DecompressDS(bs);
 		}
 
 		/// <summary>

@@ -409,8 +409,7 @@ namespace Torvoza.Fgs.Agent
             byte[] btResponse = Service.GetFgsService().WarningGetBusinessWarening(customerId, userNo, beginDate, endDate, days);
             if (btResponse == null)
                 return null;
-            DataSet ds = ZIP.DecompressDS(btResponse);
-            return ds;
+            return ZIP.DecompressDS(btResponse);
         } // GetBusinessWarening
 
 
@@ -425,8 +424,7 @@ namespace Torvoza.Fgs.Agent
             byte[] btResponse = Service.GetFgsService().WarningGetSaleInformation(customer_id, date);
             if (btResponse == null)
                 return null;
-            DataSet ds = ZIP.DecompressDS(btResponse);
-            return ds;
+            return ZIP.DecompressDS(btResponse);
         } // GetSaleInformation
 
         /// <summary>
@@ -440,8 +438,7 @@ namespace Torvoza.Fgs.Agent
             byte[] btResponse = Service.GetFgsService().WarningGetFundingInformation(customer_id, date);
             if (btResponse == null)
                 return null;
-            DataSet ds = ZIP.DecompressDS(btResponse);
-            return ds;
+            return ZIP.DecompressDS(btResponse);
         } // GetFundingInformation
 
         /// <summary>
@@ -457,8 +454,7 @@ namespace Torvoza.Fgs.Agent
             byte[] btResponse = Service.GetFgsService().WarningGetBillList(userNo, dsCondition.CompressFromDataSet());
             if (btResponse == null)
                 return null;
-            DataSet ds = ZIP.DecompressDS(btResponse);
-            return ds;
+            return ZIP.DecompressDS(btResponse);
         } // GetBillList
 
         /// <summary>
