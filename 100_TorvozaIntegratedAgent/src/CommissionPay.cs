@@ -12,18 +12,15 @@ namespace Torvoza.Integrated.Agent
         public static DataSet SelectByID(string commissionPayID)
         {
             byte[] buf = Service.GetService().CommissionPaySelectByID(commissionPayID);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf);
         }
         public static int DeleteByID(string commissionPayID, string userNo)
         {
-            int n = Service.GetService().CommissionPayDeleteByID(commissionPayID, userNo);
-            return n;
+            return Service.GetService().CommissionPayDeleteByID(commissionPayID, userNo);
         }
         public static int Post(string commissionPayID, string userNo)
         {
-            int n = Service.GetService().CommissionPayPost(commissionPayID, userNo);
-            return n;
+            return Service.GetService().CommissionPayPost(commissionPayID, userNo);
         }
         /// <summary>
         /// Returns the ID reported by the service; with isModify false the passed commissionPayID
@@ -32,29 +29,25 @@ namespace Torvoza.Integrated.Agent
         public static string Save(DataSet ds, bool isModify, string commissionPayID, string userNo)
         {
             byte[] buf1 = Torvoza.Core.ZipService.CompressFromDataSet(ds);
-            string id = Service.GetService().CommissionPaySave(buf1, isModify, commissionPayID, userNo);
-            return id;
+            return Service.GetService().CommissionPaySave(buf1, isModify, commissionPayID, userNo);
         }
         public static DataSet Find(DataSet dsFindCondition)
         {
 
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
             byte[] buf2 = Service.GetService().CommissionPayFind(buf);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf2);
         }
         public static DataSet FindByPageIndex(DataSet dsFindCondition, int pageIndex, int pageSize)
         {
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
             byte[] buf2 = Service.GetService().CommissionPayFindByPageIndex(buf, pageIndex, pageSize);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf2);
         }
         public static int FindCount(DataSet dsFindCondition)
         {
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
-            int num = Service.GetService().CommissionPayFindCount(buf);
-            return num;
+            return Service.GetService().CommissionPayFindCount(buf);
         }
 
         /// <summary>
@@ -64,8 +57,7 @@ namespace Torvoza.Integrated.Agent
         public static DataSet GetUnpaidCommissionIOData(DataSet dsFindCondition, int type)
         {
             byte[] buf = Service.GetService().CommissionPayGetUnpaidCommissionIOData(Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition), type);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf);
         }
     }
 }

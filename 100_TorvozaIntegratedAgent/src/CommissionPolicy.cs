@@ -12,23 +12,19 @@ namespace Torvoza.Integrated.Agent
         public static DataSet SelectByID(string commissionPolicyID)
         {
             byte[] buf = Service.GetService().CommissionPolicySelectByID(commissionPolicyID);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf);
         }
         public static int DeleteByID(string commissionPolicyID, string userNo)
         {
-            int n = Service.GetService().CommissionPolicyDeleteByID(commissionPolicyID, userNo);
-            return n;
+            return Service.GetService().CommissionPolicyDeleteByID(commissionPolicyID, userNo);
         }
         public static int Post(string commissionPolicyID, string userNo)
         {
-            int n = Service.GetService().CommissionPolicyPost(commissionPolicyID, userNo);
-            return n;
+            return Service.GetService().CommissionPolicyPost(commissionPolicyID, userNo);
         }
         public static int Cancel(string commissionPolicyID, string userNo)
         {
-            int n = Service.GetService().CommissionPolicyCancel(commissionPolicyID, userNo);
-            return n;
+            return Service.GetService().CommissionPolicyCancel(commissionPolicyID, userNo);
         }
         /// <summary>
         /// cancel is passed through as a flag, so this one call is used both to cancel and to
@@ -36,8 +32,7 @@ namespace Torvoza.Integrated.Agent
         /// </summary>
         public static int CancelCustomer(string commissionPolicyID, string Customer_ID, string userNo, bool cancel)
         {
-            int n = Service.GetService().CommissionPolicyCancelCustomer(commissionPolicyID,Customer_ID, userNo, cancel);
-            return n;
+            return Service.GetService().CommissionPolicyCancelCustomer(commissionPolicyID,Customer_ID, userNo, cancel);
         }
         /// <summary>
         /// isModify tells the service whether commissionPolicyID names an existing policy to
@@ -46,16 +41,14 @@ namespace Torvoza.Integrated.Agent
         public static string Save(DataSet ds, bool isModify, string commissionPolicyID, string userNo)
         {
             byte[] buf1 = Torvoza.Core.ZipService.CompressFromDataSet(ds);
-            string id = Service.GetService().CommissionPolicySave(buf1, isModify, commissionPolicyID, userNo);
-            return id;
+            return Service.GetService().CommissionPolicySave(buf1, isModify, commissionPolicyID, userNo);
         }
         public static DataSet Find(DataSet dsFindCondition)
         {
 
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
             byte[] buf2 = Service.GetService().CommissionPolicyFind(buf);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf2);
         }
         /// <summary>
         /// Paging is done by the service; pageIndex and pageSize are forwarded unchecked, so their
@@ -65,14 +58,12 @@ namespace Torvoza.Integrated.Agent
         {
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
             byte[] buf2 = Service.GetService().CommissionPolicyFindByPageIndex(buf, pageIndex, pageSize);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf2);
         }
         public static int FindCount(DataSet dsFindCondition)
         {
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
-            int num = Service.GetService().CommissionPolicyFindCount(buf);
-            return num;
+            return Service.GetService().CommissionPolicyFindCount(buf);
         }
     }
 }

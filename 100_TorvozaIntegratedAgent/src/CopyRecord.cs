@@ -15,8 +15,7 @@ namespace Torvoza.Integrated.Agent
         public static DataSet SelectAllByDuplication(string ModuleID)
         {
             byte[] resultByte = Service.GetService().CopyRecordSelectAllByDuplication(ModuleID);
-            DataSet decompressResult = ZIP.DecompressDS(resultByte);
-            return decompressResult;
+            return ZIP.DecompressDS(resultByte);
         }
 
         public static DataTable GetDuplicationDetail(Guid MDItemID)

@@ -125,8 +125,7 @@ namespace Torvoza.Integrated.Agent
         public static DataSet SelectByID(string goods_No)
         {
             byte[] buf = Service.GetService().GoodsSelectByID(goods_No);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>
@@ -140,8 +139,7 @@ namespace Torvoza.Integrated.Agent
         {
             // The trailing false is fixed here and cannot be set by callers of this overload.
             byte[] buf = Service.GetService().GoodsSelectByHelpRemember(helpRemember, customer_ID, userNo, false);
-            DataSet ds = RegentZip.ZIP.DecompressDS(buf);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(buf);
         }
 
         /// <summary>
@@ -181,8 +179,7 @@ namespace Torvoza.Integrated.Agent
             // There is no null guard, so dsFindCondition must not be null.
             byte[] buf = RegentZip.ZIP.CompressDS(dsFindCondition);
             byte[] result = Service.GetService().GoodsFind(buf);
-            DataSet ds = RegentZip.ZIP.DecompressDS(result);
-            return ds;
+            return RegentZip.ZIP.DecompressDS(result);
         }
 
         /// <summary>

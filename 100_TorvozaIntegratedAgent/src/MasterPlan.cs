@@ -13,8 +13,7 @@ namespace Torvoza.Integrated.Agent
         public static DataSet SelectByID(string masterPlanID)
         {
             byte[] resultByte = Service.GetService().MPlanSelectByID(masterPlanID);
-            DataSet result = ZIP.DecompressDS(resultByte);
-            return result;
+            return ZIP.DecompressDS(resultByte);
         }
 
         public static int DeleteByID(string MasterPlanID, string userNo)

@@ -47,8 +47,7 @@ namespace Torvoza.Integrated.Agent
             byte[] dtExData = null;
             if (ExDataSet != null)
                 dtExData = ZIP.CompressDS(ExDataSet);
-            bool resultbyte = Service.GetService().OrdersOffSetComplete(userno,dtExData);
-            return resultbyte;
+            return Service.GetService().OrdersOffSetComplete(userno,dtExData);
         }
 
         /// <summary>

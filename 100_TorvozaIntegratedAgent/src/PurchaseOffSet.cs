@@ -88,8 +88,7 @@ namespace Torvoza.Integrated.Agent
             // Unlike the other methods here, the set is compressed without a null check, so the
             // caller must supply one.
             byte[] ExdsBytes = ZIP.CompressDS(ExDataSet);
-            bool flag = Service.GetService().PurchaseOffSetComplete(userno, ExdsBytes);
-            return flag;
+            return Service.GetService().PurchaseOffSetComplete(userno, ExdsBytes);
         }
     }
 }

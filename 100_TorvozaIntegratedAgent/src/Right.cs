@@ -21,8 +21,7 @@ namespace Torvoza.Integrated.Agent
         {
             // The whole permission DataSet arrives compressed and is returned with all its tables.
             byte[] b = Service.GetService().RightGetUserAllRight(userNo);
-            DataSet ds = ZIP.DecompressDS(b);
-            return ds;
+            return ZIP.DecompressDS(b);
         }
         #endregion
 

@@ -32,8 +32,7 @@ namespace Torvoza.Integrated.Agent
         public static int FindCount(DataSet dsFindCondition)
         {
             byte[] buf = Torvoza.Core.ZipService.CompressFromDataSet(dsFindCondition);
-            int num = Service.GetService().TicketRuleFindCount(buf);
-            return num;
+            return Service.GetService().TicketRuleFindCount(buf);
         }
         /// <summary>
         /// ticketRuleTypeID selects which kind of rule the ID belongs to, so the same ID string can
@@ -42,30 +41,25 @@ namespace Torvoza.Integrated.Agent
         public static DataSet SelectByID(string ticketRuleID, int ticketRuleTypeID)
         {
             byte[] buf = Service.GetService().TicketRuleSelectByID(ticketRuleID, ticketRuleTypeID);
-            DataSet ds = ZIP.DecompressDS(buf);
-            return ds;
+            return ZIP.DecompressDS(buf);
         }
         public static int DeleteByID(string ticketRuleID, string userNo, int ticketRuleTypeID)
         {
-            int n = Service.GetService().TicketRuleDeleteByID(ticketRuleID, userNo, ticketRuleTypeID);
-            return n;
+            return Service.GetService().TicketRuleDeleteByID(ticketRuleID, userNo, ticketRuleTypeID);
         }
 
         public static string Save(DataSet ds, bool isModify, string ticketRuleID, string userNo)
         {
             byte[] buf1 = ZIP.CompressDS(ds);
-            string id = Service.GetService().TicketRuleSave(buf1, isModify, ticketRuleID, userNo);
-            return id;
+            return Service.GetService().TicketRuleSave(buf1, isModify, ticketRuleID, userNo);
         }
         public static int Post(string ticketRuleID, string userNo)
         {
-            int n = Service.GetService().TicketRulePost(ticketRuleID, userNo);
-            return n;
+            return Service.GetService().TicketRulePost(ticketRuleID, userNo);
         }
         public static int Cancel(string ticketRuleID, string userNo)
         {
-            int n = Service.GetService().TicketRuleCancel(ticketRuleID, userNo);
-            return n;
+            return Service.GetService().TicketRuleCancel(ticketRuleID, userNo);
         }
         /// <summary>
         /// dsCustomerVip may be null; then a null buffer is sent rather than compressing an empty
@@ -77,8 +71,7 @@ namespace Torvoza.Integrated.Agent
             if (dsCustomerVip != null)
                 buf = Torvoza.Core.ZipService.CompressFromDataSet(dsCustomerVip);
             byte[] buf2 = Service.GetService().TicketRuleGetTicketRuleList(buf, vip, customerID, date, ticketRuleTypeID);
-            DataSet ds = Torvoza.Core.ZipService.Decompress2DataSet(buf2);
-            return ds;
+            return Torvoza.Core.ZipService.Decompress2DataSet(buf2);
         }
         /// <summary>
         /// count is passed through to the remote service along with the compressed rule data; the
