@@ -421,8 +421,7 @@ namespace Torvoza.Kingshop.Agent
         public static Int32 FindCount(DataSet dsFindCondition, string userNo)
         {
             ResultObject result = Service.GetResultObject("KS2_RetailOrderProcess.FindCount", new { dsFindCondition, userNo });
-            Int32 resultValue = ConvertService.ConvertToInt(result.Result);
-            return resultValue;
+            return ConvertService.ConvertToInt(result.Result);
         }
 
         public static ResultDataSet FindByPageIndex(DataSet dsFindCondition, Int32 pageIndex, Int32 pageSize, string userNo)
@@ -555,8 +554,7 @@ namespace Torvoza.Kingshop.Agent
         {
             string[] autoList = retailOrderAutoList.ToArray();
             string[] InfoList = Service.GetKingshopService().KS2_RetailOrderProcessUpdateRetailOrderGoodsRefundStatusByAutoIDList(autoList, quantity, userNo, checkId, customer_id);
-            List<string> list = new List<string>(InfoList);
-            return list;
+            return new List<string>(InfoList);
         }
 
         /// <summary>
