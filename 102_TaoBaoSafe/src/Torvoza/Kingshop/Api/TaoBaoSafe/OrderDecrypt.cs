@@ -510,8 +510,7 @@ namespace Torvoza.Kingshop.Api.TaoBaoSafe
             {
                 Log.Instance.SaveLog("TaoBaoOrderDecrypt.GetUserOpenUidByNick", ex);
             }
-            var listString = listReturn.Where(s => !string.IsNullOrEmpty(s)).ToList() ?? new List<string>();
-            return listString;
+            return listReturn.Where(s => !string.IsNullOrEmpty(s)).ToList() ?? new List<string>();
         }
         #endregion
     }
