@@ -40,7 +40,7 @@ namespace Torvoza.Fgs.Agent
             // bytes at all.
             if (dsFindCondition != null)
             {
-                inData = ZIP.CompressDS((DataSet)dsFindCondition);
+                inData = ZIP.CompressDS(dsFindCondition);
             }
             //调用持久类方法
             byte[] outData = Service.GetFgsService().CompanyCostPlanFind(inData);

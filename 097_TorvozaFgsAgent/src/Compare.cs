@@ -20,7 +20,7 @@ namespace Torvoza.Fgs.Agent
         {
             // dsCurrentData is compressed with no null guard, and the reply is unpacked without a
             // null check. Only the first table is returned.
-            byte[] outbuf = Service.GetFgsService().CompareByOrderAndWareOut(orderID, deliveryID, ZIP.CompressDS((DataSet)dsCurrentData));
+            byte[] outbuf = Service.GetFgsService().CompareByOrderAndWareOut(orderID, deliveryID, ZIP.CompressDS(dsCurrentData));
             DataSet ds = ZIP.DecompressDS(outbuf);
             return ds.Tables[0];
         }

@@ -59,7 +59,7 @@ namespace Torvoza.Fgs.Agent
 			byte[] bufIn = null;
 
 			if(dsData != null)
-				bufIn = ZIP.CompressDS((DataSet)dsData);
+				bufIn = ZIP.CompressDS(dsData);
 
 			Service.GetFgsService().OffSeasonSettingSaveEx(bufIn);
 		}
@@ -70,7 +70,7 @@ namespace Torvoza.Fgs.Agent
 			byte[] bufIn = null;
 
 			if(dsData != null)
-				bufIn = ZIP.CompressDS((DataSet)dsData);
+				bufIn = ZIP.CompressDS(dsData);
 
 			Service.GetFgsService().OffSeasonSettingSaveCustomerData(bufIn);
 		}

@@ -62,7 +62,7 @@ namespace Torvoza.Fgs.Agent
 			byte[] bufIn = null;
 
 			if(dsOptions != null)
-				bufIn = ZIP.CompressDS((DataSet)dsOptions);
+				bufIn = ZIP.CompressDS(dsOptions);
 
 			Service.GetFgsService().OptionsSetNetSaveOptionsEx(bufIn);
 		}

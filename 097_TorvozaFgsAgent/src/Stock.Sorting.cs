@@ -8,7 +8,7 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static System.Data.DataSet GetWarehouseUsableStock(string userNo, string warehouse_no, string goods_no, string colorid, string glong, string gsize, bool verticalSize, string registerKey)
         {
-            return GetWarehouseUsableStock(userNo, warehouse_no, (System.Data.DataSet)null, goods_no, (System.Data.DataSet)null, colorid, glong, gsize, string.Empty, false, verticalSize, false);
+            return GetWarehouseUsableStock(userNo, warehouse_no, null, goods_no, null, colorid, glong, gsize, string.Empty, false, verticalSize, false);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Torvoza.Fgs.Agent
             // nothing.
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
-                bDsGoods = (byte[])null;
+                bDsGoods = null;
             else
                 bDsGoods = ZIP.CompressDS(dsGoods);
 
@@ -38,7 +38,7 @@ namespace Torvoza.Fgs.Agent
             // may be left out on its own.
             byte[] bDsWarehouse = null;
             if (dsWarehouse == null) //此时返回Null
-                bDsWarehouse = (byte[])null;
+                bDsWarehouse = null;
             else
             {
                 bDsWarehouse = ZIP.CompressDS(dsWarehouse);
@@ -51,7 +51,7 @@ namespace Torvoza.Fgs.Agent
             // A null reply is passed back as a null table, so callers must check for null before
             // using the rows.
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -68,13 +68,13 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
-                bDsGoods = (byte[])null;
+                bDsGoods = null;
             else
                 bDsGoods = ZIP.CompressDS(dsGoods);
 
             byte[] bDsWarehouse = null;
             if (dsWarehouse == null) //此时返回Null
-                bDsWarehouse = (byte[])null;
+                bDsWarehouse = null;
             else
             {
                 bDsWarehouse = ZIP.CompressDS(dsWarehouse);
@@ -84,7 +84,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockGetUsableStock3(userNo, warehouse_No, bDsWarehouse, goods_No, bDsGoods,
                 sortingID, applyOutID, wareLoadOutID, registerKey);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -98,13 +98,13 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
-                bDsGoods = (byte[])null;
+                bDsGoods = null;
             else
                 bDsGoods = ZIP.CompressDS(dsGoods);
 
             byte[] bDsWarehouse = null;
             if (dsWarehouse == null) //此时返回Null
-                bDsWarehouse = (byte[])null;
+                bDsWarehouse = null;
             else
             {
                 bDsWarehouse = ZIP.CompressDS(dsWarehouse);
@@ -115,7 +115,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockGetUsableStock4(userNo, warehouse_No, bDsWarehouse, goods_No, bDsGoods,
                 sortingID, applyOutID, wareLoadOutID, puRenoticeID, registerKey);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -130,13 +130,13 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
-                bDsGoods = (byte[])null;
+                bDsGoods = null;
             else
                 bDsGoods = ZIP.CompressDS(dsGoods);
 
             byte[] bDsWarehouse = null;
             if (dsWarehouse == null) //此时返回Null
-                bDsWarehouse = (byte[])null;
+                bDsWarehouse = null;
             else
             {
                 bDsWarehouse = ZIP.CompressDS(dsWarehouse);
@@ -147,7 +147,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockGetUsableStock5(userNo, warehouse_No, bDsWarehouse, goods_No, bDsGoods,
                 sortingID, applyOutID, wareLoadOutID, puRenoticeID, registerKey, deliveryId);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -163,13 +163,13 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
-                bDsGoods = (byte[])null;
+                bDsGoods = null;
             else
                 bDsGoods = ZIP.CompressDS(dsGoods);
 
             byte[] bDsWarehouse = null;
             if (dsWarehouse == null) //此时返回Null
-                bDsWarehouse = (byte[])null;
+                bDsWarehouse = null;
             else
             {
                 bDsWarehouse = ZIP.CompressDS(dsWarehouse);
@@ -179,7 +179,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockGetUsableStock6(userNo, warehouse_No, bDsWarehouse, goods_No, bDsGoods,
                 sortingID, applyOutID, wareLoadOutID, puRenoticeID, registerKey, deliveryId, puReturnId);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -228,13 +228,13 @@ namespace Torvoza.Fgs.Agent
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
             {
-                return (System.Data.DataTable)null;
+                return null;
             }
             bDsGoods = ZIP.CompressDS(dsGoods);
             // The warehouse number goes as plain text; only the goods set is compressed.
             byte[] b = Service.GetFgsService().GetWarehouseStock(warehouse_No, bDsGoods);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -251,12 +251,12 @@ namespace Torvoza.Fgs.Agent
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
             {
-                return (System.Data.DataTable)null;
+                return null;
             }
             bDsGoods = ZIP.CompressDS(dsGoods);
             byte[] b = Service.GetFgsService().GetCustomerStockByID(customer_id, bDsGoods);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -274,7 +274,7 @@ namespace Torvoza.Fgs.Agent
             byte[] bDsGoods = null;
             if (dsGoods == null) //此时返回Null
             {
-                return (System.Data.DataTable)null;
+                return null;
             }
             bDsGoods = ZIP.CompressDS(dsGoods);
             // dsCust is checked after the goods set has been compressed, so the earlier
@@ -282,14 +282,14 @@ namespace Torvoza.Fgs.Agent
             byte[] bDsCust = null;
             if (dsCust == null) //此时返回Null
             {
-                return (System.Data.DataTable)null;
+                return null;
             }
             bDsCust = ZIP.CompressDS(dsCust);
             // The customer bytes come first and the goods bytes second, the reverse of the order
             // the two sets are prepared in.
             byte[] b = Service.GetFgsService().GetCustomerStock(bDsCust, bDsGoods);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -368,7 +368,7 @@ namespace Torvoza.Fgs.Agent
             // table, and otherwise the first table is returned.
             byte[] b = Service.GetFgsService().StockGetUsableStockIncludeFuturesNotFinishTable(userNo, warehouse_No, customer_ID, goods_No, sortingID, applyOutID, wareLoadOutID);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -384,7 +384,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] b = Service.GetFgsService().StockGetUsableStockIncludeFuturesNotFinishTable2(userNo, warehouse_No, customer_ID, goods_No, sortingID, applyOutID, wareLoadOutID, registerKey);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
             {
                 System.Data.DataSet Ds = ZIP.DecompressDS(b);
@@ -400,7 +400,7 @@ namespace Torvoza.Fgs.Agent
             // mode goes through unchanged after userNo; its meaning is decided by the service.
             byte[] b = Service.GetFgsService().StockGetUsableStockScalarIncludeFuturesNotFinishTable(userNo, mode, warehouse_No, customer_ID, goods_No, sortingID);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
 
             // Returns the first table of the reply. A non-null reply with no tables would throw
             // here.
@@ -414,7 +414,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] b = Service.GetFgsService().StockGetUsableStockScalarIncludeFuturesNotFinishTable2(userNo, mode, warehouse_No, customer_ID, goods_No, sortingID, registerKey);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
 
             return ZIP.DecompressDS(b).Tables[0];
         }
@@ -715,7 +715,7 @@ namespace Torvoza.Fgs.Agent
         {
             // Delegates with no warehouse or goods sets, the given customer id, verticalSize true,
             // and exportRetailPrice and likeGoodsNo false.
-            return GetWarehouseUsableStock(userNo, warehouse_No, (System.Data.DataSet)null, goods_No, (System.Data.DataSet)null, colorID, glong, size, customer_ID, false, true, false);
+            return GetWarehouseUsableStock(userNo, warehouse_No, null, goods_No, null, colorID, glong, size, customer_ID, false, true, false);
         }
 
         /// <summary>
@@ -725,7 +725,7 @@ namespace Torvoza.Fgs.Agent
         {
             byte[] b = Service.GetFgsService().StockGetCustomerUsableStock(customer_id, goods_no);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             return ZIP.DecompressDS(b);
         }
 
@@ -738,7 +738,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockGetCustomerStockBySingleGooods(customer_id, goods_no);
 
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             return ZIP.DecompressDS(b);
         }
 
@@ -750,7 +750,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockGetWarehouseStockByNoZero(warehouse_no);
 
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             return ZIP.DecompressDS(b);
         }
 
@@ -766,7 +766,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetUsableStock7(userNo, warehouse_No, goods_No, bDsGoods, deliveryAdviceID, registerKey);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
             {
                 return ZIP.DecompressDS(b);
@@ -811,7 +811,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetWarehouseBarcodeStockByUser2HasCustomerPrice(userId, barcode, bWarehouse, customerId);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -828,7 +828,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetWarehouseBarcodeAllStockByUser2HasCustomerPrice(userId, barcode, bWarehouse, customerId, queryGoodsStockByBarcode);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -854,7 +854,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetWarehouseStockByUser3HasCustomerPrice(userId, bGoods, bWarehouse, customerId);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -873,7 +873,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetWarehouseStock(userId, goods_no, colorid, glong, gsize, bWarehouse, customerId, likeGoodsNo);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -892,7 +892,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetStockData(bFindCondition);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -915,7 +915,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockCompareUsableStockByO2oKsCustomer(ksCustomer_ID, bGoods);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -937,7 +937,7 @@ namespace Torvoza.Fgs.Agent
 
             byte[] b = Service.GetFgsService().StockGetStockByCustomerForWayBill(customer_ID, bGoods);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -959,7 +959,7 @@ namespace Torvoza.Fgs.Agent
             byte[] b = Service.GetFgsService().StockPosGetUsableVerticalStockByO2oKsCustomer(userNo, ksCustomer_ID, barcode, goods_No, colorID, goodsLong, goodsSize,
                 bGoods, date, likeGoodsNo, showZeroData, showDpPrice, isBarcodeFilterGoodsNo);
             if (b == null)
-                return (System.Data.DataSet)null;
+                return null;
             else
                 return ZIP.DecompressDS(b);
         }
@@ -971,12 +971,12 @@ namespace Torvoza.Fgs.Agent
         {
             if (dsGoods == null) //此时返回Null
             {
-                return (System.Data.DataTable)null;
+                return null;
             }
             byte[] bDsGoods = ZIP.CompressDS(dsGoods);
             byte[] b = Service.GetFgsService().StockGetCustomerStockByBill(customer_id, bDsGoods, renoticeID, shopApplyOutID, shopToutID, dealeReturnID);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
                 return ZIP.DecompressDS(b).Tables[0];
         }
@@ -992,7 +992,7 @@ namespace Torvoza.Fgs.Agent
             if (dsGoods != null) bDsGoods = ZIP.CompressDS(dsGoods);
             byte[] b = Service.GetFgsService().StockGetCustomerUsableStockByBill(userNo, customer_ID, bDsCustomer, goods_No, bDsGoods, renoticeID, registerKey);
             if (b == null)
-                return (System.Data.DataTable)null;
+                return null;
             else
                 return ZIP.DecompressDS(b).Tables[0];
         }

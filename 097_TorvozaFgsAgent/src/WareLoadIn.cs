@@ -34,7 +34,7 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static string Save(DataSet ds, bool isModify, string PuReceiptID, string userNo)
         {
-            byte[] buffer = ZIP.CompressDS((DataSet)ds);
+            byte[] buffer = ZIP.CompressDS(ds);
 
             return Service.GetFgsService().MathodRoutingSave(7, buffer, isModify, PuReceiptID, userNo);
         }
@@ -42,7 +42,7 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             //将查询条件压缩
-            byte[] buffer = ZIP.CompressDS((DataSet)dsFindCondition);
+            byte[] buffer = ZIP.CompressDS(dsFindCondition);
             //调用持久类方法
             byte[] xmlBuf = Service.GetFgsService().MathodRoutingFind(7, buffer);
             //解压查询结果

@@ -33,7 +33,7 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static string Save(DataSet ds, bool isModify, string deliveryID, string userNo)
         {
-            byte[] buffer = ZIP.CompressDS((DataSet)ds);
+            byte[] buffer = ZIP.CompressDS(ds);
 
             return Service.GetFgsService().MathodRoutingSave(6, buffer, isModify, deliveryID, userNo);
         }
@@ -41,7 +41,7 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             //将查询条件压缩
-            byte[] buffer = ZIP.CompressDS((DataSet)dsFindCondition);
+            byte[] buffer = ZIP.CompressDS(dsFindCondition);
             //调用持久类方法
             byte[] xmlBuf = Service.GetFgsService().MathodRoutingFind(6, buffer);
             //解压查询结果

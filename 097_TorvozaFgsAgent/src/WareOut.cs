@@ -41,7 +41,7 @@ namespace Torvoza.Fgs.Agent
 
         public static string Save(DataSet ds, bool isModify, string deliveryID, string userNo)
         {
-            byte[] buffer = ZIP.CompressDS((DataSet)ds);
+            byte[] buffer = ZIP.CompressDS(ds);
 
             // The routing number 8 must match the one used by SelectByID and Find, or the save
             // reaches a different business type.
@@ -51,7 +51,7 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             //将查询条件压缩
-            byte[] buffer = ZIP.CompressDS((DataSet)dsFindCondition);
+            byte[] buffer = ZIP.CompressDS(dsFindCondition);
             //调用持久类方法
             byte[] xmlBuf = Service.GetFgsService().MathodRoutingFind(8, buffer);
             //解压查询结果

@@ -28,7 +28,7 @@ namespace Torvoza.Fgs.Agent
         {
             // The data set is compressed and sent with isModify and the receipt id. The service
             // decides between insert and update from these.
-            byte[] buffer = ZIP.CompressDS((DataSet)ds);
+            byte[] buffer = ZIP.CompressDS(ds);
 
             return Service.GetFgsService().MathodRoutingSave(4, buffer, isModify, PuReceiptID, userNo);
         }
@@ -36,7 +36,7 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             //将查询条件压缩
-            byte[] buffer = ZIP.CompressDS((DataSet)dsFindCondition);
+            byte[] buffer = ZIP.CompressDS(dsFindCondition);
             //调用持久类方法
             byte[] xmlBuf = Service.GetFgsService().MathodRoutingFind(4, buffer);
             //解压查询结果

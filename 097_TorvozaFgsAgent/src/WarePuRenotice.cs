@@ -61,7 +61,7 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Find(DataSet dsFindCondition)
         {
             //将查询条件压缩
-            byte[] buffer = ZIP.CompressDS((DataSet)dsFindCondition);
+            byte[] buffer = ZIP.CompressDS(dsFindCondition);
             //调用持久类方法
             byte[] xmlBuf = Service.GetFgsService().MathodRoutingFind(9, buffer);
             //解压查询结果
