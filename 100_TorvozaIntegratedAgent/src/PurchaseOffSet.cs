@@ -74,7 +74,7 @@ namespace Torvoza.Integrated.Agent
             if (thisval == null)
                 return null;
             else
-                return (string)thisval;
+                return thisval;
         }
 
         /// <summary>
