@@ -21,7 +21,7 @@ namespace Torvoza.Kingshop.Agent
             // strings. A rename on the server side only fails at run time, so these three strings
             // must match the server exactly. The arguments are matched by position: query type,
             // then day span, then the filter table.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetDataByID", new object[] { intQueryType, intDaySpanByNow, dtQueryFilter });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetDataByID", new object[] { intQueryType, intDaySpanByNow, dtQueryFilter });
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // The only argument is the day span. Its meaning is left to the server, and no range
             // check is done on this side.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetOrdersCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetOrdersCount", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the customer-side elapsed-time view of sorted orders. The warehouse-side
             // counterpart differs only in the method name string.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetSortingCustomerCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetSortingCustomerCount", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the warehouse-side counterpart of GetSortingCustomerCount. Swapping the two
             // method name strings would swap the dashboard figures without any error.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetSortingWarehouseCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetSortingWarehouseCount", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the customer-side delivered count. It pairs with GetWarehouseDeliveryCount,
             // and only the method name string tells the two apart.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerDeliveryCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerDeliveryCount", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the warehouse-side delivered count, dispatched by name like every other call
             // in this class.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetWarehouseDeliveryCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetWarehouseDeliveryCount", new object[] { intDaySpanByNow });
         }
     
         /// <summary>
@@ -93,7 +93,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // The result is cast straight to ResultDataSet. If the server returns any other type,
             // this line throws InvalidCastException.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetDownOrderCountInSpanDay", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetDownOrderCountInSpanDay", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This counts orders shipped by the warehouse that are not yet closed. It is a
             // different server method from GetCustomerNoProcessOrderCountInSpanDay.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetNoProcessOrderCountInSpanDay", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetNoProcessOrderCountInSpanDay", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This counts orders not closed by the customer. It is not the same figure as the
             // warehouse-side unfinished count above.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerNoProcessOrderCountInSpanDay", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerNoProcessOrderCountInSpanDay", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Torvoza.Kingshop.Agent
             // This counts orders the customer has closed but that have not shipped. Keep the exact
             // method name string, because it differs from the neighbouring calls only by small
             // parts of the name.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerNoDeliveryCountInSpanDay", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerNoDeliveryCountInSpanDay", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the customer-side in-delivery count. Its warehouse counterpart follows
             // below.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerExistsDeliveryInSpanDay", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetCustomerExistsDeliveryInSpanDay", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the warehouse-side in-delivery count, sent with the same single day-span
             // argument.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetWarehouseExistsDeliveryInSpanDay", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetWarehouseExistsDeliveryInSpanDay", new object[] { intDaySpanByNow });
 
         }
          
@@ -167,7 +167,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the after-sale return order count. Like the other count calls, it takes only
             // the day span.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetAfterSaleOrderCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetAfterSaleOrderCount", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the count of orders with no stock, dispatched by name to the dashboard
             // business class.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetNoStockOrderCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetNoStockOrderCount", new object[] { intDaySpanByNow });
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This is the exception order count. The object array must keep one element to match
             // the server signature.
-            return (ResultDataSet)Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetExceptionOrderCount", new object[] { intDaySpanByNow });
+            return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetExceptionOrderCount", new object[] { intDaySpanByNow });
         }
     }
 }

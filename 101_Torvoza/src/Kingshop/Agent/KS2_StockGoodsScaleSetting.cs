@@ -19,7 +19,7 @@ namespace Torvoza.Kingshop.Agent
             // The assembly name and the type namespace are different strings, and both are used
             // exactly as written to locate the server method. The Zip variant is used for calls
             // that return a DataSet.
-            return (DataSet)Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "GetGoodsScaleSetting", new object[] { KSCustomer_ID });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "GetGoodsScaleSetting", new object[] { KSCustomer_ID });
 		}
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // This takes the same single customer ID argument as GetGoodsScaleSetting but calls a
             // different server method.
-            return (DataSet)Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "GetStockGoodsScaleByKSCustomer_ID", new object[] { KSCustomer_ID });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "GetStockGoodsScaleByKSCustomer_ID", new object[] { KSCustomer_ID });
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // All three DataSets are compressed separately and passed in the order warehouse,
             // customer, goods. The server parameters must follow that same order.
-            return (DataSet)Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "GetGuideDetail", new object[] { ZipService.CompressBigData(dsWarehouse), ZipService.CompressBigData(dsCustomer), ZipService.CompressBigData(dsGoods) });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "GetGuideDetail", new object[] { ZipService.CompressBigData(dsWarehouse), ZipService.CompressBigData(dsCustomer), ZipService.CompressBigData(dsGoods) });
         }
         /// <summary>
         /// 模板数据，检查数据
@@ -69,7 +69,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // The import data is compressed before sending, and the checked result comes back
             // through the Zip call.
-            return (DataSet)Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "CheckImportData", new object[] { ZipService.CompressBigData(dsData) });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "CheckImportData", new object[] { ZipService.CompressBigData(dsData) });
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Torvoza.Kingshop.Agent
         {
             // The customer ID and user number are sent as plain strings. Only the DataSet in the
             // middle is compressed, and the argument order must match the server.
-            return (DataSet)Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "CheckStockIDBySave", new object[] { KSCustomer_ID, ZipService.CompressBigData(dsData), userNo });
+            return Torvoza.General.Agent.General.InvokeMemberZip("Torvoza.Kingshop.Bll.StockSync", "Torvoza.Kingshop.NewBll.KS2_StockGoodsScaleSetting", "CheckStockIDBySave", new object[] { KSCustomer_ID, ZipService.CompressBigData(dsData), userNo });
         }
     }
 }
