@@ -11,7 +11,7 @@ namespace Torvoza.Eip
         public void Reset()
         {
             if (DataSource != null) DataSource.Rows.Clear();
-            // Another bill: its saved labels are loaded on next use. IsHaveLabelRow and MergeDataSource: LabelViewer.011.cs.
+            // Another bill: its saved labels are loaded on next use. IsHaveLabelRow and MergeDataSource: LabelViewer.BillLabels.cs.
             IsInit = false;
         }
 
