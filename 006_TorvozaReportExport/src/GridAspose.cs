@@ -89,8 +89,8 @@ namespace Torvoza.Report.Export
 
         private void WriteEndData()
         {
-            Style testStyle = this.excelStyle.GetHeaderTextStyle();
-            Style style2 = this.excelStyle.GetHeaderStyle();
+            Style titleStyle = this.excelStyle.GetHeaderTextStyle();
+            Style headerStyle = this.excelStyle.GetHeaderStyle();
             if (this.TotalData == null)
             {
                 this.currentRow++;
@@ -100,7 +100,7 @@ namespace Torvoza.Report.Export
                 this.sheet.Cells[this.currentRow + r, 0].PutValue(this.EndData.Rows[r][0]);
                 // The merge spans the exported columns, excluded ones left out.
                 this.sheet.Cells.Merge(this.currentRow + r, 0, 1, this.GridView.Columns.Count - this.ExcludeField.Count);
-                this.sheet.Cells[this.currentRow + r, 0].SetStyle((r == 0) ? testStyle : style2);
+                this.sheet.Cells[this.currentRow + r, 0].SetStyle((r == 0) ? titleStyle : headerStyle);
                 Worksheet sheet = this.sheet;
                 double height = (r == 0) ? 25 : 0x10;
                 sheet.Cells.SetRowHeight(this.currentRow + r, height);
@@ -210,13 +210,13 @@ namespace Torvoza.Report.Export
         public Dictionary<string, Style> GetCellStyle(Style defaultCellStyle)
         {
             int k = 0;
-            string str = "";
+            string columnName = "";
             Dictionary<string, Style> dictionary = new Dictionary<string, Style>();
             foreach (DataRow row in this.SchemeData.Rows)
             {
                 // Keys are lower-cased column names, to match the lower-cased FieldName lookups in
                 // the write methods.
-                str = row["ColumnName"].ToString().ToLower();
+                columnName = row["ColumnName"].ToString().ToLower();
                 Style item = this.workbook.CreateStyle();
                 item.Copy(defaultCellStyle);
                 if ((row["DataTypeName"].ToString() == "decimal") || (row["DataTypeName"].ToString() == "int"))
@@ -228,9 +228,9 @@ namespace Torvoza.Report.Export
                 }
                 // ExcludeField is compared case-sensitively against the lower-cased name, so only
                 // lower-case exclusions drop a style.
-                if (!this.ExcludeField.Contains(str))
+                if (!this.ExcludeField.Contains(columnName))
                 {
-                    dictionary.Add(str, item);
+                    dictionary.Add(columnName, item);
                     k++;
                 }
             }
@@ -239,13 +239,13 @@ namespace Torvoza.Report.Export
 
         private void WriteHeaderData()
         {
-            Style testStyle = this.excelStyle.GetHeaderTextStyle();
-            Style style2 = this.excelStyle.GetHeaderStyle();
+            Style titleStyle = this.excelStyle.GetHeaderTextStyle();
+            Style headerStyle = this.excelStyle.GetHeaderStyle();
             for (int r = 0; r < this.HeaderData.Rows.Count; r++)
             {
                 this.sheet.Cells[r, 0].PutValue(this.HeaderData.Rows[r][0]);
                 this.sheet.Cells.Merge(r, 0, 1, this.GridView.Columns.Count - this.ExcludeField.Count);
-                this.sheet.Cells[r, 0].SetStyle((r == 0) ? testStyle : style2);
+                this.sheet.Cells[r, 0].SetStyle((r == 0) ? titleStyle : headerStyle);
                 Worksheet sheet = this.sheet;
                 double height = (r == 0) ? 25 : 0x10;
                 sheet.Cells.SetRowHeight(r, height);
@@ -258,13 +258,13 @@ namespace Torvoza.Report.Export
             Style style = this.excelStyle.GetTitleStyle();
             foreach (DataRow row in this.titleData.Rows)
             {
-                int num = (int) row["RowIndex"];
+                int rowIndex = (int) row["RowIndex"];
                 int columnIndex = (int) row["ColumnIndex"];
                 int rowSpan = (int) row["RowSpan"];
                 int columnSpan = (int) row["ColumnSpan"];
-                this.sheet.Cells[this.currentRow + num, columnIndex].PutValue(row["Caption"].ToString());
-                this.sheet.Cells.Merge(this.currentRow + num, columnIndex, rowSpan, columnSpan);
-                this.sheet.Cells.SetRowHeight(this.currentRow + num, 16);
+                this.sheet.Cells[this.currentRow + rowIndex, columnIndex].PutValue(row["Caption"].ToString());
+                this.sheet.Cells.Merge(this.currentRow + rowIndex, columnIndex, rowSpan, columnSpan);
+                this.sheet.Cells.SetRowHeight(this.currentRow + rowIndex, 16);
             }
             // The header depth is the deepest RowIndex + RowSpan. For example, an entry at row 1
             // spanning 2 gives 3 header rows.
@@ -314,40 +314,40 @@ namespace Torvoza.Report.Export
         {
             if (this.TotalData != null)
             {
-                int num = 0;
+                int sheetColumn = 0;
                 string key = "";
                 for (int i = 0; i < this.TotalData.Rows.Count; i++)
                 {
-                    num = 0;
-                    int option = 0;
-                    while (option < this.GridView.Columns.Count)
+                    sheetColumn = 0;
+                    int gridColumn = 0;
+                    while (gridColumn < this.GridView.Columns.Count)
                     {
-                        key = this.GridView.Columns[option].FieldName.ToLower();
+                        key = this.GridView.Columns[gridColumn].FieldName.ToLower();
                         if (!this.ExcludeField.Contains(key))
                         {
                             // The grid's own footer summary takes precedence over TotalData for a
                             // column.
-                            if ((this.GridView.Columns[option].Summary.Count > 0) && (this.GridView.Columns[option].Summary[0].SummaryValue != null))
+                            if ((this.GridView.Columns[gridColumn].Summary.Count > 0) && (this.GridView.Columns[gridColumn].Summary[0].SummaryValue != null))
                             {
-                                this.sheet.Cells[(this.currentRow + i) + 1, num].PutValue(this.GridView.Columns[option].Summary[0].SummaryValue);
+                                this.sheet.Cells[(this.currentRow + i) + 1, sheetColumn].PutValue(this.GridView.Columns[gridColumn].Summary[0].SummaryValue);
                             }
                             else if (this.TotalData.Columns.Contains(key))
                             {
-                                this.sheet.Cells[(this.currentRow + i) + 1, num].PutValue(this.TotalData.Rows[i][key].ToString());
+                                this.sheet.Cells[(this.currentRow + i) + 1, sheetColumn].PutValue(this.TotalData.Rows[i][key].ToString());
                             }
                             else
                             {
                                 // Column 0 with no value gets the grand-total label; other empty
                                 // columns get an empty string.
-                                this.sheet.Cells[(this.currentRow + i) + 1, num].PutValue((num == 0) ? "总计" : "");
+                                this.sheet.Cells[(this.currentRow + i) + 1, sheetColumn].PutValue((sheetColumn == 0) ? "总计" : "");
                             }
                             if (this.totalStyle.ContainsKey(key))
                             {
-                                this.sheet.Cells[(this.currentRow + i) + 1, num].SetStyle(this.totalStyle[key]);
+                                this.sheet.Cells[(this.currentRow + i) + 1, sheetColumn].SetStyle(this.totalStyle[key]);
                             }
-                            num++;
+                            sheetColumn++;
                         }
-                        option++;
+                        gridColumn++;
                     }
                     this.sheet.Cells.SetRowHeight((this.currentRow + i) + 1, 20);
                 }
@@ -360,21 +360,21 @@ namespace Torvoza.Report.Export
         private void WriteCurrentRowData(int rowHandle)
         {
             DataRow row = this.GridView.GetDataRow(rowHandle);
-            double num = 0x10;
+            double rowHeight = 0x10;
             int columnIndex = 0;
             string key = "";
             try
             {
-                int option = 0;
-                while (option < this.GridView.Columns.Count)
+                int gridColumn = 0;
+                while (gridColumn < this.GridView.Columns.Count)
                 {
-                    key = this.GridView.Columns[option].FieldName.ToLower();
+                    key = this.GridView.Columns[gridColumn].FieldName.ToLower();
                     if (!this.ExcludeField.Contains(key))
                     {
                         // Throws KeyNotFoundException if a grid column has no SchemeData entry
                         // with the same lower-cased name.
                         this.sheet.Cells[this.currentRow, columnIndex].SetStyle(this.bodyStyle[key]);
-                        if (this.GridView.Columns[option].FieldName == "图片")
+                        if (this.GridView.Columns[gridColumn].FieldName == "图片")
                         {
                             // The flag decides whether the picture or a no-permission note is
                             // written.
@@ -384,7 +384,7 @@ namespace Torvoza.Report.Export
                                 {
                                     // The row is only raised to picture height when an image was
                                     // actually placed; otherwise it keeps the normal 16.
-                                    num = 50;
+                                    rowHeight = 50;
                                 }
                             }
                             else
@@ -396,13 +396,13 @@ namespace Torvoza.Report.Export
                         {
                             // The DataRow is indexed by the grid column's FieldName, so grid
                             // column order need not match the DataTable's column order.
-                            ExcelStyleAspose.PutCellValue(this.sheet.Cells[this.currentRow, columnIndex], row[this.GridView.Columns[option].FieldName]);
+                            ExcelStyleAspose.PutCellValue(this.sheet.Cells[this.currentRow, columnIndex], row[this.GridView.Columns[gridColumn].FieldName]);
                         }
                         columnIndex++;
                     }
-                    option++;
+                    gridColumn++;
                 }
-                this.sheet.Cells.SetRowHeight(this.currentRow, num);
+                this.sheet.Cells.SetRowHeight(this.currentRow, rowHeight);
             }
             catch (ArgumentException exception)
             {
@@ -424,23 +424,23 @@ namespace Torvoza.Report.Export
             int groupColumnIndex = this.GetGroupColumnIndex(rowLevel);
             int columnIndex = 0;
             string key = "";
-            int option = 0;
-            while (option < this.GridView.Columns.Count)
+            int gridColumn = 0;
+            while (gridColumn < this.GridView.Columns.Count)
             {
-                key = this.GridView.Columns[option].FieldName.ToLower();
+                key = this.GridView.Columns[gridColumn].FieldName.ToLower();
                 if (!this.ExcludeField.Contains(key))
                 {
                     this.sheet.Cells[this.currentRow, columnIndex].SetStyle(this.groupStyle[key]);
                     // Compares against AbsoluteIndex among all columns, not the output position,
                     // which shifts when earlier columns are excluded.
-                    if (groupColumnIndex == option)
+                    if (groupColumnIndex == gridColumn)
                     {
                         object groupRowValue = this.GridView.GetGroupRowValue(groupRowHandle);
                         this.sheet.Cells[this.currentRow, columnIndex].PutValue(ExcelStyleAspose.ConvertString(groupRowValue).Trim() + " 汇总");
                     }
                     else
                     {
-                        DictionaryEntry entry = this.GridView.GetRowSummaryItem(groupRowHandle, this.GridView.Columns[option]);
+                        DictionaryEntry entry = this.GridView.GetRowSummaryItem(groupRowHandle, this.GridView.Columns[gridColumn]);
                         if (entry.Key != null)
                         {
                             GridGroupSummaryItem summaryItem = (GridGroupSummaryItem) entry.Key;
@@ -455,7 +455,7 @@ namespace Torvoza.Report.Export
                     }
                     columnIndex++;
                 }
-                option++;
+                gridColumn++;
             }
             this.sheet.Cells.SetRowHeight(this.currentRow, 18);
         }
@@ -494,11 +494,11 @@ namespace Torvoza.Report.Export
         {
             // End bounds are exclusive: rows firstRow..firstRow+rowNumber-1 and columns
             // firstColumn..firstColumn+columnNumber-1.
-            int num = firstRow + rowNumber;
-            int num2 = firstColumn + columnNumber;
-            for (int i = firstRow; i < num; i++)
+            int endRow = firstRow + rowNumber;
+            int endColumn = firstColumn + columnNumber;
+            for (int i = firstRow; i < endRow; i++)
             {
-                for (int j = firstColumn; j < num2; j++)
+                for (int j = firstColumn; j < endColumn; j++)
                 {
                     cells[i, j].SetStyle(style);
                 }
@@ -513,7 +513,7 @@ namespace Torvoza.Report.Export
         private void LoadTitleDataByBand(IEnumerable<GridBand> bands)
         {
             DataRow row;
-            int num2;
+            int columnRowSpan;
             foreach (GridBand band in bands)
             {
                 if (band.HasChildren)
@@ -546,24 +546,24 @@ namespace Torvoza.Report.Export
                     // Worked example: with 3 layers, a band at level 0 with RowCount 1 gives 3 - 0
                     // - 1 = 2. The result is capped so the span never goes past the last header
                     // row.
-                    int num = (this.gridLayerCount - band.BandLevel) - band.RowCount;
-                    if ((Convert.ToInt16(row["RowIndex"]) + num) >= this.gridLayerCount)
+                    int bandRowSpan = (this.gridLayerCount - band.BandLevel) - band.RowCount;
+                    if ((Convert.ToInt16(row["RowIndex"]) + bandRowSpan) >= this.gridLayerCount)
                     {
                         row["RowSpan"] = this.gridLayerCount - Convert.ToInt16(row["RowIndex"]);
                     }
                     else
                     {
-                        row["RowSpan"] = num;
+                        row["RowSpan"] = bandRowSpan;
                     }
                     this.titleData.Rows.Add(row);
                 }
                 foreach (BandedGridColumn column in band.Columns)
                 {
-                    string str2 = this.GetSizeField(column.FieldName, true);
+                    string sizeCaption = this.GetSizeField(column.FieldName, true);
                     row = this.titleData.NewRow();
                     row["BandLevel"] = band.BandLevel;
                     row["Name"] = column.FieldName;
-                    row["Caption"] = string.IsNullOrEmpty(str2) ? column.Caption : str2;
+                    row["Caption"] = string.IsNullOrEmpty(sizeCaption) ? column.Caption : sizeCaption;
                     // A column header sits at its grid AbsoluteIndex, so hidden columns before it
                     // leave gaps in the header positions.
                     row["ColumnIndex"] = column.AbsoluteIndex;
@@ -578,14 +578,14 @@ namespace Torvoza.Report.Export
                         }
                         else
                         {
-                            num2 = (this.gridLayerCount - band.BandLevel) - 1;
-                            if ((Convert.ToInt16(row["RowIndex"]) + num2) >= this.gridLayerCount)
+                            columnRowSpan = (this.gridLayerCount - band.BandLevel) - 1;
+                            if ((Convert.ToInt16(row["RowIndex"]) + columnRowSpan) >= this.gridLayerCount)
                             {
                                 row["RowSpan"] = this.gridLayerCount - Convert.ToInt16(row["RowIndex"]);
                             }
                             else
                             {
-                                row["RowSpan"] = num2;
+                                row["RowSpan"] = columnRowSpan;
                             }
                         }
                     }
@@ -731,7 +731,7 @@ namespace Torvoza.Report.Export
         /// </summary>
         private void AdjustLocation()
         {
-            foreach (int num in (from r in this.titleData.AsEnumerable()
+            foreach (int sizeRowIndex in (from r in this.titleData.AsEnumerable()
                 where r.Field<string>("Caption").Equals("s1", StringComparison.OrdinalIgnoreCase)
                 orderby r.Field<int>("RowIndex") descending
                 select r.Field<int>("RowIndex")).Distinct<int>())
@@ -740,11 +740,11 @@ namespace Torvoza.Report.Export
                 {
                     int rowIndex = (int) row["RowIndex"];
                     int rowSpan = (int) row["RowSpan"];
-                    if (rowIndex > num)
+                    if (rowIndex > sizeRowIndex)
                     {
                         row["RowIndex"] = (int) row["RowIndex"] + (this.SizeData.Count - 1);
                     }
-                    if (((rowIndex == num) || ((((rowIndex + rowSpan) > num) && (rowIndex < num)) && (rowSpan > 1))) && string.IsNullOrEmpty(this.GetSizeField(row["Caption"].ToString())))
+                    if (((rowIndex == sizeRowIndex) || ((((rowIndex + rowSpan) > sizeRowIndex) && (rowIndex < sizeRowIndex)) && (rowSpan > 1))) && string.IsNullOrEmpty(this.GetSizeField(row["Caption"].ToString())))
                     {
                         row["RowSpan"] = (int) row["RowSpan"] + (this.SizeData.Count - 1);
                     }
@@ -763,37 +763,37 @@ namespace Torvoza.Report.Export
         {
             List<DataRow> collection = new List<DataRow>();
             DataRow sizeClassRow = this.GetSizeClassRow();
-            foreach (int num in (from r in this.titleData.AsEnumerable()
+            foreach (int sizeRowIndex in (from r in this.titleData.AsEnumerable()
                 where r.Field<string>("Caption").Equals("s1", StringComparison.OrdinalIgnoreCase)
                 orderby r.Field<int>("RowIndex") descending
                 select r.Field<int>("RowIndex")).Distinct<int>())
             {
-                this.titleData.DefaultView.RowFilter = string.Format("RowIndex = {0}", num);
+                this.titleData.DefaultView.RowFilter = string.Format("RowIndex = {0}", sizeRowIndex);
                 foreach (DataRow row in this.titleData.Rows)
                 {
-                    int num2 = (int) row["RowIndex"];
+                    int rowIndex = (int) row["RowIndex"];
                     string sizeField = this.GetSizeField(row["Caption"].ToString());
-                    if ((num2 != num) || string.IsNullOrEmpty(sizeField))
+                    if ((rowIndex != sizeRowIndex) || string.IsNullOrEmpty(sizeField))
                     {
                         continue;
                     }
-                    int num3 = 0;
-                    int num4 = 0;
-                    foreach (string str2 in this.SizeData.Keys)
+                    int classIndex = 0;
+                    int classNumber = 0;
+                    foreach (string sizeClass in this.SizeData.Keys)
                     {
-                        num4++;
+                        classNumber++;
                         // The number after 's' is a 1-based position into each size class's name
                         // array; a value over Int16 range throws.
-                        int num5 = Convert.ToInt16(sizeField.Substring(1));
+                        int sizePosition = Convert.ToInt16(sizeField.Substring(1));
                         // A class with fewer sizes than this position gets no cell. If it is the
                         // first class, the original caption is blanked.
-                        if ((num5 - 1) >= this.SizeData[str2].Length)
+                        if ((sizePosition - 1) >= this.SizeData[sizeClass].Length)
                         {
-                            if (num3 == 0)
+                            if (classIndex == 0)
                             {
                                 row["Caption"] = "";
                             }
-                            num3++;
+                            classIndex++;
                             continue;
                         }
                         bool bSizeClass = ((int) row["RowIndex"]) > 0;
@@ -801,55 +801,55 @@ namespace Torvoza.Report.Export
                         // The size class name is written only beside "s1", so each class label
                         // appears once per class row.
                         bSizeClass = bSizeClass && (sizeField == "s1");
-                        if (num3 == 0)
+                        if (classIndex == 0)
                         {
-                            row["Caption"] = this.SizeData[str2][num5 - 1];
+                            row["Caption"] = this.SizeData[sizeClass][sizePosition - 1];
                         }
                         else
                         {
                             DataRow item = this.titleData.NewRow();
                             item["BandLevel"] = row["BandLevel"];
                             item["Name"] = row["Name"];
-                            item["Caption"] = this.SizeData[str2][num5 - 1];
+                            item["Caption"] = this.SizeData[sizeClass][sizePosition - 1];
                             item["ColumnIndex"] = row["ColumnIndex"];
                             item["ColumnSpan"] = row["ColumnSpan"];
                             item["RowSpan"] = row["RowSpan"];
                             // Each size class after the first goes one header row lower. For
                             // example, the third class lands at RowIndex + 2.
-                            item["RowIndex"] = ((int) row["RowIndex"]) + (num4 - 1);
+                            item["RowIndex"] = ((int) row["RowIndex"]) + (classNumber - 1);
                             collection.Add(item);
                         }
                         if (bSizeClass)
                         {
-                            DataRow row3 = this.titleData.NewRow();
-                            row3["BandLevel"] = sizeClassRow["BandLevel"];
-                            row3["Name"] = sizeClassRow["Name"];
-                            row3["Caption"] = str2;
-                            row3["ColumnIndex"] = sizeClassRow["ColumnIndex"];
-                            row3["ColumnSpan"] = sizeClassRow["ColumnSpan"];
-                            row3["RowSpan"] = row["RowSpan"];
-                            if (num3 == 0)
+                            DataRow sizeClassCell = this.titleData.NewRow();
+                            sizeClassCell["BandLevel"] = sizeClassRow["BandLevel"];
+                            sizeClassCell["Name"] = sizeClassRow["Name"];
+                            sizeClassCell["Caption"] = sizeClass;
+                            sizeClassCell["ColumnIndex"] = sizeClassRow["ColumnIndex"];
+                            sizeClassCell["ColumnSpan"] = sizeClassRow["ColumnSpan"];
+                            sizeClassCell["RowSpan"] = row["RowSpan"];
+                            if (classIndex == 0)
                             {
                                 // The original size-class header cell is stretched down to the
                                 // first class's row.
-                                sizeClassRow["RowSpan"] = ((int) row["RowIndex"]) + (num4 - 1);
-                                row3["RowIndex"] = row["RowIndex"];
+                                sizeClassRow["RowSpan"] = ((int) row["RowIndex"]) + (classNumber - 1);
+                                sizeClassCell["RowIndex"] = row["RowIndex"];
                             }
                             else
                             {
-                                row3["RowIndex"] = ((int) row["RowIndex"]) + (num4 - 1);
+                                sizeClassCell["RowIndex"] = ((int) row["RowIndex"]) + (classNumber - 1);
                             }
-                            collection.Add(row3);
+                            collection.Add(sizeClassCell);
                         }
-                        num3++;
+                        classIndex++;
                     }
                 }
             }
             // New rows are collected and added after the loop, because adding rows to titleData
             // while enumerating it would throw.
-            foreach (DataRow row5 in collection)
+            foreach (DataRow newRow in collection)
             {
-                this.titleData.Rows.Add(row5);
+                this.titleData.Rows.Add(newRow);
             }
             this.titleData.AcceptChanges();
         }
