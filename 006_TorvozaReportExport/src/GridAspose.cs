@@ -101,9 +101,7 @@ namespace Torvoza.Report.Export
                 // The merge spans the exported columns, excluded ones left out.
                 this.sheet.Cells.Merge(this.currentRow + r, 0, 1, this.GridView.Columns.Count - this.ExcludeField.Count);
                 this.sheet.Cells[this.currentRow + r, 0].SetStyle((r == 0) ? titleStyle : headerStyle);
-                Worksheet sheet = this.sheet;
-                double height = (r == 0) ? 25 : 0x10;
-                sheet.Cells.SetRowHeight(this.currentRow + r, height);
+                this.sheet.Cells.SetRowHeight(this.currentRow + r, (r == 0) ? EXCEL_HEADER_HEIGHT : EXCEL_NORMAL_HEIGHT);
             }
             // This resets currentRow to the heading line count instead of advancing it past the
             // closing lines.
@@ -246,9 +244,7 @@ namespace Torvoza.Report.Export
                 this.sheet.Cells[r, 0].PutValue(this.HeaderData.Rows[r][0]);
                 this.sheet.Cells.Merge(r, 0, 1, this.GridView.Columns.Count - this.ExcludeField.Count);
                 this.sheet.Cells[r, 0].SetStyle((r == 0) ? titleStyle : headerStyle);
-                Worksheet sheet = this.sheet;
-                double height = (r == 0) ? 25 : 0x10;
-                sheet.Cells.SetRowHeight(r, height);
+                this.sheet.Cells.SetRowHeight(r, (r == 0) ? EXCEL_HEADER_HEIGHT : EXCEL_NORMAL_HEIGHT);
             }
             this.currentRow = this.HeaderData.Rows.Count;
         }
@@ -264,7 +260,7 @@ namespace Torvoza.Report.Export
                 int columnSpan = (int) row["ColumnSpan"];
                 this.sheet.Cells[this.currentRow + rowIndex, columnIndex].PutValue(row["Caption"].ToString());
                 this.sheet.Cells.Merge(this.currentRow + rowIndex, columnIndex, rowSpan, columnSpan);
-                this.sheet.Cells.SetRowHeight(this.currentRow + rowIndex, 16);
+                this.sheet.Cells.SetRowHeight(this.currentRow + rowIndex, EXCEL_NORMAL_HEIGHT);
             }
             // The header depth is the deepest RowIndex + RowSpan. For example, an entry at row 1
             // spanning 2 gives 3 header rows.
@@ -349,7 +345,7 @@ namespace Torvoza.Report.Export
                         }
                         gridColumn++;
                     }
-                    this.sheet.Cells.SetRowHeight((this.currentRow + i) + 1, 20);
+                    this.sheet.Cells.SetRowHeight((this.currentRow + i) + 1, EXCEL_TOTAL_HEIGHT);
                 }
                 // The +1 covers the off-by-one of writing at currentRow + i + 1, so currentRow
                 // ends on the last total row.
@@ -360,7 +356,7 @@ namespace Torvoza.Report.Export
         private void WriteCurrentRowData(int rowHandle)
         {
             DataRow row = this.GridView.GetDataRow(rowHandle);
-            double rowHeight = 0x10;
+            double rowHeight = EXCEL_NORMAL_HEIGHT;
             int columnIndex = 0;
             string key = "";
             try
@@ -384,7 +380,7 @@ namespace Torvoza.Report.Export
                                 {
                                     // The row is only raised to picture height when an image was
                                     // actually placed; otherwise it keeps the normal 16.
-                                    rowHeight = 50;
+                                    rowHeight = EXCEL_PICTURE_HEIGHT;
                                 }
                             }
                             else
@@ -457,7 +453,7 @@ namespace Torvoza.Report.Export
                 }
                 gridColumn++;
             }
-            this.sheet.Cells.SetRowHeight(this.currentRow, 18);
+            this.sheet.Cells.SetRowHeight(this.currentRow, EXCEL_GROUP_HEIGHT);
         }
 
         private bool DrawPicture(int columnIndex, byte[] pictureData)
@@ -470,14 +466,14 @@ namespace Torvoza.Report.Export
                 {
                     return false;
                 }
-                this.sheet.Cells.SetRowHeight(this.currentRow, 50);
+                this.sheet.Cells.SetRowHeight(this.currentRow, EXCEL_PICTURE_HEIGHT);
                 using (MemoryStream stream = new MemoryStream(pictureData))
                 {
                     int index = this.sheet.Pictures.Add(this.currentRow, columnIndex, stream);
                     Picture picture = this.sheet.Pictures[index];
                     picture.Left = 1;
                     picture.Top = 1;
-                    picture.Height = 50;
+                    picture.Height = EXCEL_PICTURE_HEIGHT;
                     picture.Width = 50;
                     // FreeFloating keeps the 50x50 image from resizing or moving with its cell.
                     picture.Placement = PlacementType.FreeFloating;
