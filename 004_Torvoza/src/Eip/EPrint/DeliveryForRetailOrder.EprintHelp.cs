@@ -266,7 +266,7 @@ namespace Torvoza.Eip.EPrint
         /// <returns></returns>
         public override bool Print(DataSet ds, string printerName, OperationMode OpMode, string lgcId)
         {
-            bool flag = false;
+            bool printed = false;
             // The ini flag chooses the path. "1" uses the local CaiNiao component, "2" the cloud
             // component, and any other value falls back to the report template.
             if (Cache.CaiNiaoPrintOpend == "1")
@@ -284,11 +284,11 @@ namespace Torvoza.Eip.EPrint
                 // The callback must be attached before the print is sent, or a fast reply could be
                 // missed.
                 Cache.CaiNiaoPrint.printSuccessCallback = printSuccessCallback;
-                flag = CaiNiaoPrintCloud(ds, printerName, OpMode == OperationMode.PRINT || OpMode == OperationMode.AGAIN);
+                printed = CaiNiaoPrintCloud(ds, printerName, OpMode == OperationMode.PRINT || OpMode == OperationMode.AGAIN);
                 // Polls up to 70 times at 200 ms, about 14 seconds. On timeout ps.status is still
                 // true, so the job counts as success.
                 int times = 70;
-                if (flag)
+                if (printed)
                 {
                     do
                     {
@@ -297,12 +297,12 @@ namespace Torvoza.Eip.EPrint
                     } while (!ps.flag && times > 0);
                     if (!ps.status)
                     {
-                        flag = false;
+                        printed = false;
                         BusinessCommon.ShowMessage(ps.message, "");
-                        return flag;
+                        return printed;
                     } 
                 }
-                return flag;
+                return printed;
             }
             return base.Print(ds, printerName, OpMode, lgcId);
         }
@@ -543,13 +543,13 @@ namespace Torvoza.Eip.EPrint
                 Cache.CaiNiaoPrint.Open();
             }
 
-            string str = Cache.CaiNiaoPrint.Print(domain, dictPrintData);
+            string error = Cache.CaiNiaoPrint.Print(domain, dictPrintData);
 
             // A non-empty return is an error message. Success only means the job was sent; the
             // result arrives through the callback.
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(error))
             {
-                BusinessCommon.ShowMessage(str, "");
+                BusinessCommon.ShowMessage(error, "");
                 return false;
             }
 
@@ -680,43 +680,43 @@ namespace Torvoza.Eip.EPrint
         }
         private void LoadIni(PrinterInitParameter printerInitParameter)
         {
-            decimal num;
-            string str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "IsPrintLogo");
+            decimal number;
+            string setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "IsPrintLogo");
             // IsPrintLogo is true only when the value parses as exactly 1. A value that is missing
             // or not a number leaves the default.
-            if (!string.IsNullOrEmpty(str) && decimal.TryParse(str, out num))
+            if (!string.IsNullOrEmpty(setting) && decimal.TryParse(setting, out number))
             {
-                printerInitParameter.IsPrintLogo = (num == 1M);
+                printerInitParameter.IsPrintLogo = (number == 1M);
             }
-            str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Top");
-            if (!string.IsNullOrEmpty(str) && decimal.TryParse(str, out num))
+            setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Top");
+            if (!string.IsNullOrEmpty(setting) && decimal.TryParse(setting, out number))
             {
-                printerInitParameter.Top = num;
+                printerInitParameter.Top = number;
             }
-            str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Left");
-            if (!string.IsNullOrEmpty(str) && decimal.TryParse(str, out num))
+            setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Left");
+            if (!string.IsNullOrEmpty(setting) && decimal.TryParse(setting, out number))
             {
-                printerInitParameter.Left = num;
+                printerInitParameter.Left = number;
             }
-            str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Width");
-            if (!string.IsNullOrEmpty(str) && decimal.TryParse(str, out num))
+            setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Width");
+            if (!string.IsNullOrEmpty(setting) && decimal.TryParse(setting, out number))
             {
-                printerInitParameter.Width = num;
+                printerInitParameter.Width = number;
             }
-            str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Height");
-            if (!string.IsNullOrEmpty(str) && decimal.TryParse(str, out num))
+            setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "Height");
+            if (!string.IsNullOrEmpty(setting) && decimal.TryParse(setting, out number))
             {
-                printerInitParameter.Height = num;
+                printerInitParameter.Height = number;
             }
-            str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "SellerDefinitonKey");
-            if (!string.IsNullOrEmpty(str))
+            setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "SellerDefinitonKey");
+            if (!string.IsNullOrEmpty(setting))
             {
-                printerInitParameter.SellerDefinitonKey = str;
+                printerInitParameter.SellerDefinitonKey = setting;
             }
-            str = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "SellerDefinitonConfig");
-            if (!string.IsNullOrEmpty(str))
+            setting = Tool.ReadIni("CaiNiaoPrintEx", "CaiNiaoPrintEx", "SellerDefinitonConfig");
+            if (!string.IsNullOrEmpty(setting))
             {
-                printerInitParameter.SellerDefinitonConfig = str;
+                printerInitParameter.SellerDefinitonConfig = setting;
             }
         }
 
