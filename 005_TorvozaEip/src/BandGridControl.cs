@@ -850,7 +850,7 @@ namespace Torvoza.Eip
         /// </summary>
         private bool HasColumn(GridBand PBand, BandedGridColumn column)
         {
-            bool b = false;
+            bool found = false;
             // A band with children holds no columns of its own here, so the search goes down to
             // the leaf bands.
             if (PBand.HasChildren)
@@ -858,10 +858,10 @@ namespace Torvoza.Eip
                 //如果表头含有子表头 则继续递归子表头是否有指定Column列
                 for (int i = 0; i < PBand.Children.Count; i++)
                 {
-                    if (!b)
-                        b = HasColumn(PBand.Children[i], column);
+                    if (!found)
+                        found = HasColumn(PBand.Children[i], column);
                 }
-                return b;
+                return found;
             }
             else
             {
@@ -871,10 +871,10 @@ namespace Torvoza.Eip
                     foreach (BandedGridColumn c in PBand.Columns)
                     {
                         if (c.FieldName == column.FieldName)
-                            b = true;
+                            found = true;
                     }
                 }
-                return b;
+                return found;
             }
         }
 

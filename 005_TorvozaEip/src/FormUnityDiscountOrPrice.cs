@@ -98,11 +98,11 @@ namespace Torvoza.Eip
             {
                 if (!string.IsNullOrEmpty(UnityDiscount))
                 {
-                    decimal d = ConvertService.ConvertToDecimal(txtUnityDiscount.Text);
+                    decimal discount = ConvertService.ConvertToDecimal(txtUnityDiscount.Text);
                     // The discount must be greater than 0 and at most 1. For example, 0.85 passes,
                     // while 0 and 1.2 are rejected. Text that ConvertToDecimal reads as 0 is
                     // rejected too.
-                    if (d > decimal.One || d == decimal.Zero || d < decimal.Zero)
+                    if (discount > decimal.One || discount == decimal.Zero || discount < decimal.Zero)
                     {
                         BusinessCommon.ShowMessage("统一折扣应为0到1之间的数字, 请重新输入 !", this.Text, MessageBoxIcon.Asterisk);
                         if (txtUnityDiscount.CanFocus) txtUnityDiscount.Focus();
@@ -111,10 +111,10 @@ namespace Torvoza.Eip
                 }
                 if (!string.IsNullOrEmpty(UnityBalancePrice))
                 {
-                    decimal b = ConvertService.ConvertToDecimal(txtUnityBalancePrice.Text);
+                    decimal price = ConvertService.ConvertToDecimal(txtUnityBalancePrice.Text);
                     // A price of zero or less is rejected. Any positive value passes, with no
                     // upper bound.
-                    if (b <= 0)
+                    if (price <= 0)
                     {
                         BusinessCommon.ShowMessage(string.Format("统一{0}应为大于0的数字 , 请重新输入 !", _PriceCaption), this.Text, MessageBoxIcon.Asterisk);
                         if (txtUnityBalancePrice.CanFocus) txtUnityBalancePrice.Focus();

@@ -576,7 +576,7 @@ namespace Torvoza.Common
         /// <returns></returns>
         public static string StringConnecter(DataTable dt, string fieldName, string separator)
         {
-            string str = "";
+            string joined = "";
             List<string> list = new List<string>();
             if (dt == null)
             {
@@ -595,11 +595,11 @@ namespace Torvoza.Common
                 {
                     // Builds the string by repeated concatenation, which grows quadratically on
                     // large tables.
-                    str += str == "" ? value : separator + value;
+                    joined += joined == "" ? value : separator + value;
                     list.Add(value);
                 }
             }
-            return str;
+            return joined;
         }
         /// <summary>
         /// RemoveDataTableKey
@@ -1120,14 +1120,14 @@ namespace Torvoza.Common
             int groupByFieldsCount = 0;
             if (sumFields != null)
             {
-                foreach (string str in sumFields)
+                foreach (string sumField in sumFields)
                 {
                     // Every sum field must exist in the table, or the indexer returns null and
                     // this line throws.
-                    if (!string.IsNullOrEmpty(dtNew.Columns[str].Expression.Trim()))
+                    if (!string.IsNullOrEmpty(dtNew.Columns[sumField].Expression.Trim()))
                     {
-                        dtNew.Columns[str].Expression = "";
-                        dtNew.Columns[str].ReadOnly = false;
+                        dtNew.Columns[sumField].Expression = "";
+                        dtNew.Columns[sumField].ReadOnly = false;
                     }
                 }
             }

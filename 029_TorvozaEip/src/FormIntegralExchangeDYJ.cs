@@ -242,17 +242,17 @@ namespace Torvoza.Eip
             // in the same DataSet.
             SetBillData(this._DsMain);
 
-            bool b = false;
+            bool isModify = false;
             // true means update an existing rule and false means insert a new one, chosen from the
             // edit state when Save was pressed.
             if (this.CurrentEditStatus == FormBill.EditStatus.Modify)
             {
-                b = true;
+                isModify = true;
             }
 
             // Save returns the stored ID, which is written back and then reloaded so the form
             // shows what was persisted.
-            _BillID = TicketRule.Save(this._DsMain, b, promoMainInfo1.SPromoID, GlobalObject.UserID);
+            _BillID = TicketRule.Save(this._DsMain, isModify, promoMainInfo1.SPromoID, GlobalObject.UserID);
             promoMainInfo1.SPromoID = _BillID;
             ShowData(this.promoMainInfo1.SPromoID);
 
