@@ -1516,8 +1516,7 @@ namespace Torvoza.Eip
             // The warehouse is looked up by number and its account customer is returned trimmed.
             // The first row is read, so the warehouse must exist.
             DataTable TmpDt = Fgs.Agent.Generic.SelectTableDataByID("Warehouse", "AccountCustomer_ID", "Warehouse_No", warehouseNo);
-            string account = ConvertService.ConvertToString(TmpDt.Rows[0]["AccountCustomer_ID"]).Trim();
-            return account;
+            return ConvertService.ConvertToString(TmpDt.Rows[0]["AccountCustomer_ID"]).Trim();
         }
         #endregion
         #region InitNewRow

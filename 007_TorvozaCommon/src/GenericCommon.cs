@@ -834,8 +834,7 @@ namespace Torvoza.Common
             {
                 // Image.FromStream needs its stream to stay open for the image's lifetime, so the
                 // stream is left open.
-                Image i = Image.FromStream(myWebStream);
-                return i;
+                return Image.FromStream(myWebStream);
             }
             catch
             {
