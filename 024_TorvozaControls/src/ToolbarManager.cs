@@ -263,7 +263,7 @@ namespace Torvoza.Controls
             // with duplicate Ids the first link wins.
             foreach (BarItemLink link in barTool.ItemLinks)
             {
-                if ((int)link.Item.Id == (int)item)
+                if (link.Item.Id == (int)item)
                 {
                     return link.Item;
                 }
@@ -281,7 +281,7 @@ namespace Torvoza.Controls
         {
             foreach (BarItemLink link in barStatus.ItemLinks)
             {
-                if ((int)link.Item.Id == (int)item)
+                if (link.Item.Id == (int)item)
                 {
                     return link.Item;
                 }
