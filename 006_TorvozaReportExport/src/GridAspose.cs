@@ -856,14 +856,14 @@ namespace Torvoza.Report.Export
             {
                 return "";
             }
-            string[] strArray = fieldName.Split(new char[] { '#' });
-            foreach (string str in strArray)
+            string[] parts = fieldName.Split(new char[] { '#' });
+            foreach (string part in parts)
             {
                 // A part matches when it is 's' or 'S' followed by digits only; an empty part
                 // makes Substring throw.
-                if ((str.Substring(0, 1).ToLower() == "s") && Regex.IsMatch(str.Substring(1), "^[0-9]+$"))
+                if ((part.Substring(0, 1).ToLower() == "s") && Regex.IsMatch(part.Substring(1), "^[0-9]+$"))
                 {
-                    return str.ToLower();
+                    return part.ToLower();
                 }
             }
             return "";
@@ -875,21 +875,21 @@ namespace Torvoza.Report.Export
             {
                 return "";
             }
-            string[] strArray = fieldName.Split(new char[] { '#' });
-            for (int i = 0; i < strArray.Length; i++)
+            string[] parts = fieldName.Split(new char[] { '#' });
+            for (int i = 0; i < parts.Length; i++)
             {
                 if (isCheckLastColumn)
                 {
                     // With isCheckLastColumn only the final '#' part may be a size field, so
                     // "s2#x" does not match.
-                    if ((((i == (strArray.Length - 1)) && (strArray[i].Substring(0, 1).ToLower() == "s")) && Regex.IsMatch(strArray[i].Substring(1), "^[0-9]+$")))
+                    if ((((i == (parts.Length - 1)) && (parts[i].Substring(0, 1).ToLower() == "s")) && Regex.IsMatch(parts[i].Substring(1), "^[0-9]+$")))
                     {
-                        return strArray[i].ToLower();
+                        return parts[i].ToLower();
                     }
                 }
-                else if ((strArray[i].Substring(0, 1).ToLower() == "s") && Regex.IsMatch(strArray[i].Substring(1), "^[0-9]+$"))
+                else if ((parts[i].Substring(0, 1).ToLower() == "s") && Regex.IsMatch(parts[i].Substring(1), "^[0-9]+$"))
                 {
-                    return strArray[i].ToLower();
+                    return parts[i].ToLower();
                 }
             }
             return "";
