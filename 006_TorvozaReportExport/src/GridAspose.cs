@@ -598,7 +598,7 @@ namespace Torvoza.Report.Export
         {
             // Scans handles -1, -2, … until one is invalid; for example, when -4 is the first
             // invalid handle there are 3 group rows.
-            for (int i = -1; i >= -2147483648; i--)
+            for (int i = -1; i >= int.MinValue; i--)
             {
                 if (!this.GridView.IsValidRowHandle(i) && (this.GridView.GetRowLevel(i) == 0))
                 {
@@ -667,7 +667,7 @@ namespace Torvoza.Report.Export
             int maxLevel = 1;
             foreach (BandedGridColumn column in gridView.Columns)
             {
-                int length = column.FieldName.Split(new char[] { '#' }).Length;
+                int length = column.FieldName.Split(new char[] { HEADER_SEPARATION }).Length;
                 if (length > maxLevel)
                 {
                     maxLevel = length;
@@ -856,7 +856,7 @@ namespace Torvoza.Report.Export
             {
                 return "";
             }
-            string[] parts = fieldName.Split(new char[] { '#' });
+            string[] parts = fieldName.Split(new char[] { HEADER_SEPARATION });
             foreach (string part in parts)
             {
                 // A part matches when it is 's' or 'S' followed by digits only; an empty part
@@ -875,7 +875,7 @@ namespace Torvoza.Report.Export
             {
                 return "";
             }
-            string[] parts = fieldName.Split(new char[] { '#' });
+            string[] parts = fieldName.Split(new char[] { HEADER_SEPARATION });
             for (int i = 0; i < parts.Length; i++)
             {
                 if (isCheckLastColumn)
