@@ -99,9 +99,9 @@ namespace Torvoza.Eip
                 string strWhere = "GroupID = '{0}' and fieldName = '{1}'";
                 strWhere = string.Format(strWhere, row["GroupID"].ToString(), row["FieldName"].ToString());
 
-                DataRow row2 = GenericCommon.GetDataRowByDataTableSelect(dtSource, strWhere); //取得记录组别和字段名称相同的记录
+                DataRow drExisting = GenericCommon.GetDataRowByDataTableSelect(dtSource, strWhere); //取得记录组别和字段名称相同的记录
 
-                if (row2 == null)
+                if (drExisting == null)
                 {
                     dtSource.ImportRow(row);
                     // ImportRow appends, so the last row is the one just imported.
@@ -111,7 +111,7 @@ namespace Torvoza.Eip
                 }
                 else
                 {
-                    drSource = row2;
+                    drSource = drExisting;
                     drSource["Value"] += "," + row["Value"].ToString().Trim();  //同一组别下，记录追加字段值
                 }
             }
@@ -125,15 +125,15 @@ namespace Torvoza.Eip
                 string strWhere = "GroupID = '{0}'";
                 strWhere = string.Format(strWhere, row["GroupID"].ToString());
 
-                DataRow row2 = GenericCommon.GetDataRowByDataTableSelect(dtSource2, strWhere); //取得记录组别相同的记录
+                DataRow drExisting = GenericCommon.GetDataRowByDataTableSelect(dtSource2, strWhere); //取得记录组别相同的记录
 
-                if (row2 == null)
+                if (drExisting == null)
                 {
                     dtSource2.ImportRow(row);
                 }
                 else
                 {
-                    drSource = row2;
+                    drSource = drExisting;
                     drSource["Value"] += "\n" + row["Value"].ToString();  //同一组别下，记录追加字段值
                     drSource["FieldCaption"] += "\n" + row["FieldCaption"].ToString();
                 }

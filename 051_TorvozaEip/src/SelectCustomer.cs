@@ -152,62 +152,62 @@ namespace Torvoza.Eip
             {
                 // Non-empty text is taken to mean Tag holds the DataTable from the picker or from
                 // SetData. The cast fails if the text is set without a Tag.
-                DataTable tag = (DataTable)this.bteRegion.Tag;
-                tag.TableName = "Region";
+                DataTable dtRegion = (DataTable)this.bteRegion.Tag;
+                dtRegion.TableName = "Region";
                 // The copy is added rather than the Tag table itself, because a DataTable can
                 // belong to only one DataSet. The Tag table may already belong to the _ReturnValue
                 // it was restored from.
-                this._ReturnValue.Tables.Add(tag.Copy());
+                this._ReturnValue.Tables.Add(dtRegion.Copy());
             }
             if (this.IsHaveData(this.bteGroup))
             {
-                DataTable table2 = (DataTable)this.bteGroup.Tag;
-                table2.TableName = "Group";
-                this._ReturnValue.Tables.Add(table2.Copy());
+                DataTable dtGroup = (DataTable)this.bteGroup.Tag;
+                dtGroup.TableName = "Group";
+                this._ReturnValue.Tables.Add(dtGroup.Copy());
             }
             if (this.IsHaveData(this.bteMathod))
             {
-                DataTable table3 = (DataTable)this.bteMathod.Tag;
-                table3.TableName = "Mathod";
-                this._ReturnValue.Tables.Add(table3.Copy());
+                DataTable dtMathod = (DataTable)this.bteMathod.Tag;
+                dtMathod.TableName = "Mathod";
+                this._ReturnValue.Tables.Add(dtMathod.Copy());
             }
             if (this.IsHaveData(this.bteCity))
             {
-                DataTable table4 = (DataTable)this.bteCity.Tag;
-                table4.TableName = "City";
-                this._ReturnValue.Tables.Add(table4.Copy());
+                DataTable dtCity = (DataTable)this.bteCity.Tag;
+                dtCity.TableName = "City";
+                this._ReturnValue.Tables.Add(dtCity.Copy());
             }
             if (this.IsHaveData(this.bteFictitiousPerson))
             {
-                DataTable table5 = (DataTable)this.bteFictitiousPerson.Tag;
-                table5.TableName = "FictitiousPerson";
-                this._ReturnValue.Tables.Add(table5.Copy());
+                DataTable dtFictitiousPerson = (DataTable)this.bteFictitiousPerson.Tag;
+                dtFictitiousPerson.TableName = "FictitiousPerson";
+                this._ReturnValue.Tables.Add(dtFictitiousPerson.Copy());
             }
             if (this.IsHaveData(this.bteSort))
             {
-                DataTable table6 = (DataTable)this.bteSort.Tag;
-                table6.TableName = "Sort";
-                this._ReturnValue.Tables.Add(table6.Copy());
+                DataTable dtSort = (DataTable)this.bteSort.Tag;
+                dtSort.TableName = "Sort";
+                this._ReturnValue.Tables.Add(dtSort.Copy());
             }
             if (this.IsHaveData(this.bteCompany))
             {
-                DataTable table7 = (DataTable)this.bteCompany.Tag;
-                table7.TableName = "Company";
-                this._ReturnValue.Tables.Add(table7.Copy());
+                DataTable dtCompany = (DataTable)this.bteCompany.Tag;
+                dtCompany.TableName = "Company";
+                this._ReturnValue.Tables.Add(dtCompany.Copy());
             }
             if (this.IsHaveData(this.bteRepOffice))
             {
-                DataTable table8 = (DataTable)this.bteRepOffice.Tag;
-                table8.TableName = "RepOffice";
-                this._ReturnValue.Tables.Add(table8.Copy());
+                DataTable dtRepOffice = (DataTable)this.bteRepOffice.Tag;
+                dtRepOffice.TableName = "RepOffice";
+                this._ReturnValue.Tables.Add(dtRepOffice.Copy());
             }
             // Unlike the other fields, stores are read from the picker's selection and not from
             // text and Tag.
             if (this.pemCustomer.SelectProperties.GetSelectedDataTable(true) != null)
             {
-                DataTable table9 = this.pemCustomer.SelectProperties.GetSelectedDataTable(true).Copy();
-                table9.TableName = "Customer";
-                this._ReturnValue.Tables.Add(table9);
+                DataTable dtCustomer = this.pemCustomer.SelectProperties.GetSelectedDataTable(true).Copy();
+                dtCustomer.TableName = "Customer";
+                this._ReturnValue.Tables.Add(dtCustomer);
             }
         }
 
@@ -383,38 +383,38 @@ namespace Torvoza.Eip
                 }
                 if (this._ReturnValue.Tables.Contains("Customer"))
                 {
-                    DataTable table = this._ReturnValue.Tables["Customer"];
+                    DataTable dtSaved = this._ReturnValue.Tables["Customer"];
                     // This turns the comma list into a quoted SQL IN list. For example, "A01,B02"
                     // becomes "A01','B02", and line 354 wraps it as Customer_ID IN('A01','B02').
-                    string str = Utility.StringConnecter(table, "Customer_ID", ",").Replace(",", "','");
+                    string customerIdList = Utility.StringConnecter(dtSaved, "Customer_ID", ",").Replace(",", "','");
                     // An empty list would give IN(''), so the store picker is left untouched when
                     // no ids were saved.
-                    if (!string.IsNullOrEmpty(str))
+                    if (!string.IsNullOrEmpty(customerIdList))
                     {
                         DataSet filterDateSet = BusinessCommon.GetFilterDataSet();
                         DataView defaultView = Customer.Find(filterDateSet).DefaultView;
-                        defaultView.RowFilter = "Customer_ID IN('" + str + "')";
-                        DataTable table2 = defaultView.ToTable();
-                        table2.TableName = "Customer";
+                        defaultView.RowFilter = "Customer_ID IN('" + customerIdList + "')";
+                        DataTable dtCustomer = defaultView.ToTable();
+                        dtCustomer.TableName = "Customer";
                         // Customer_Na is dropped before the rows are handed to the picker.
                         // SetSelectData below keys on whatever column is first, so column order
                         // matters here.
-                        table2.Columns.Remove("Customer_Na");
-                        table2.AcceptChanges();
+                        dtCustomer.Columns.Remove("Customer_Na");
+                        dtCustomer.AcceptChanges();
                         // SetSelectData needs a data source behind the picker. If none has been
                         // loaded yet, the filter registered in SelectCustomer_Load builds an empty
                         // one. That filter must therefore be added before SetData runs, and it is
                         // expected at index 0.
                         if (this.pemCustomer.SelectProperties.DataSource == null)
                         {
-                            RegentControl control = (RegentControl)this.pemCustomer.FormMultiSelect.FilterProperties.AlFilterControls[0];
-                            CustomerSelectFilter control2 = (CustomerSelectFilter)control.Control;
-                            control2.CreateEmptyDataSource();
+                            RegentControl filterControl = (RegentControl)this.pemCustomer.FormMultiSelect.FilterProperties.AlFilterControls[0];
+                            CustomerSelectFilter customerFilter = (CustomerSelectFilter)filterControl.Control;
+                            customerFilter.CreateEmptyDataSource();
                         }
                         // This keeps the restored stores selected even if the filter later reloads
                         // the data source.
                         this.pemCustomer.SelectProperties.RetainSelected = true;
-                        this.pemCustomer.SelectProperties.SetSelectData(table2, new object[] { table2.Columns[0].ColumnName });
+                        this.pemCustomer.SelectProperties.SetSelectData(dtCustomer, new object[] { dtCustomer.Columns[0].ColumnName });
                         this.pemCustomer.ResetDisplayText();
                     }
                 }
