@@ -214,13 +214,13 @@ namespace Torvoza.Eip
                 var amount = item.Amount;
                 // Per-customer option. When it is "1", the sold amount is the original price minus
                 // the merchant coupon. Otherwise it is what the buyer paid.
-                var flag = ChannelOptionsSet.GetCustomerOptionData(_CustomerID.Trim(), "Cust_TikTokLocalLifeVoucherType");
+                var voucherType = ChannelOptionsSet.GetCustomerOptionData(_CustomerID.Trim(), "Cust_TikTokLocalLifeVoucherType");
                 // Platform amounts are in fen, so they are divided by 100. For example, 1990
                 // becomes 19.90. A null or zero value becomes 0.
                 var payAmount = ConvertService.ConvertToInt64(amount.PayAmount) == 0 ? 0 : ConvertService.ConvertToInt64(amount.PayAmount) / 100d;
                 var originalAmount = ConvertService.ConvertToInt64(amount.OriginalAmount) == 0 ? 0 : ConvertService.ConvertToInt64(amount.OriginalAmount) / 100d;
                 var merchantTicketAmount = ConvertService.ConvertToInt64(amount.MerchantTicketAmount) == 0 ? 0 : ConvertService.ConvertToInt64(amount.MerchantTicketAmount) / 100d;
-                if (flag == "1")
+                if (voucherType == "1")
                 {
                     // Example: an original amount of 5000 and a merchant ticket of 1000 give a
                     // SoldAmount of 50.00 - 10.00 = 40.00.

@@ -1160,17 +1160,17 @@ namespace Torvoza.Eip
             List<string> goodsNos = new List<string>();
             List<System.Threading.ManualResetEvent> eventList = new List<System.Threading.ManualResetEvent>();
             //节点个数
-            int index = 10;
+            int chunkSize = 10;
             // Ids are split into chunks of 10, rounding up, so 23 ids give 3 chunks of 10, 10 and
             // 3.
-            int num = acceptGoodsIdList.Count % index == 0 ? acceptGoodsIdList.Count / index : acceptGoodsIdList.Count / index + 1;
+            int chunkCount = acceptGoodsIdList.Count % chunkSize == 0 ? acceptGoodsIdList.Count / chunkSize : acceptGoodsIdList.Count / chunkSize + 1;
 
             Extensions.SetThreadPoolConfig(20, 20, 200, 200);
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < chunkCount; i++)
             {
                 // Each chunk is copied into its own list so the closure does not depend on the
                 // loop variable.
-                List<string> splitGoodsNo = acceptGoodsIdList.GetRange(i * index, Math.Min(index, acceptGoodsIdList.Count - i * index));
+                List<string> splitGoodsNo = acceptGoodsIdList.GetRange(i * chunkSize, Math.Min(chunkSize, acceptGoodsIdList.Count - i * chunkSize));
                 Action<Object> method = obj =>
                 {
                     try
