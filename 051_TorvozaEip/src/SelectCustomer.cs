@@ -385,7 +385,7 @@ namespace Torvoza.Eip
                 {
                     DataTable dtSaved = this._ReturnValue.Tables["Customer"];
                     // This turns the comma list into a quoted SQL IN list. For example, "A01,B02"
-                    // becomes "A01','B02", and line 354 wraps it as Customer_ID IN('A01','B02').
+                    // becomes "A01','B02", and the RowFilter below wraps it as Customer_ID IN('A01','B02').
                     string customerIdList = Utility.StringConnecter(dtSaved, "Customer_ID", ",").Replace(",", "','");
                     // An empty list would give IN(''), so the store picker is left untouched when
                     // no ids were saved.
