@@ -121,8 +121,7 @@ namespace Torvoza.Erp
         {
             // Duplicates are checked with IsRecordExist2, which differs from the variant used by
             // the size and account screens.
-            bool hasRowError = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
-            return hasRowError;
+            return DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

@@ -105,8 +105,7 @@ namespace Torvoza.Erp
 
         bool Torvoza.Erp.IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
-            bool b = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return b;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         bool Torvoza.Erp.IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)
@@ -239,8 +238,7 @@ namespace Torvoza.Erp
 
         bool Torvoza.Erp.IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
-            bool b = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return b;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         bool Torvoza.Erp.IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

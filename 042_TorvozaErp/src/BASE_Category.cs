@@ -122,8 +122,7 @@ namespace Torvoza.Erp
         {
             // The category screen uses the IsRecordExist2 variant for duplicate checks, the same
             // as brands.
-            bool hasRowError = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
-            return hasRowError;
+            return DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

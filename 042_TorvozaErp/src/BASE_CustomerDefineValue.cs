@@ -116,8 +116,7 @@ namespace Torvoza.Erp
         }
         bool IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
-            bool b = (DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView));
-            return b;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

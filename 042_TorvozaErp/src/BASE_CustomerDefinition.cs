@@ -142,8 +142,7 @@ namespace Torvoza.Erp
         bool IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
             // This list uses IsRecordExist2, not the IsRecordExist the other lists use.
-            bool isExist = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
-            return isExist;
+            return DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

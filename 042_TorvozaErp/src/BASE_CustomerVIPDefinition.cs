@@ -128,8 +128,7 @@ namespace Torvoza.Erp
         bool Torvoza.Erp.IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
             // Uses IsRecordExist2 where the other dictionaries use IsRecordExist.
-            bool b = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
-            return b;
+            return DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
         }
 
         bool Torvoza.Erp.IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

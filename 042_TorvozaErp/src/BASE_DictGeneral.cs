@@ -109,8 +109,7 @@ namespace Torvoza.Erp
         //检查是否已有此编号
         bool IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)//检查是否已有此编号
         {
-            bool isExist = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return isExist;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

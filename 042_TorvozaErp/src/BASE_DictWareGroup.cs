@@ -97,8 +97,7 @@ namespace Torvoza.Erp
 
         bool IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
-            bool isExist = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return isExist;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

@@ -78,8 +78,7 @@ namespace Torvoza.Erp
         bool IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
             // Uses the second duplicate check, unlike the custom item and fund type lists.
-            bool b = DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
-            return b;
+            return DictUtility.IsRecordExist2(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

@@ -88,8 +88,7 @@ namespace Torvoza.Erp
         /// <returns></returns>
         bool IDict.IsRecordExist(string value, System.Data.DataTable dtSource, string currentField, DevExpress.XtraGrid.Views.Grid.GridView gvGridView)
         {
-            bool isRecordExist = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return isRecordExist;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         /// <summary>

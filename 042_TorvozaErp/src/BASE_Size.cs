@@ -358,8 +358,7 @@ namespace Torvoza.Erp
 
         bool IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
-            bool hasRowError = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return hasRowError;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         bool IDict.ValidatEditor(string value, GridView gridView, DataTable dtSource)

@@ -106,8 +106,7 @@ namespace Torvoza.Erp
         {
             // Reports a duplicate when currentField is the first column and another row already
             // holds the value.
-            bool result = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return result;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         /// <summary>

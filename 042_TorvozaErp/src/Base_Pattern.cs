@@ -101,8 +101,7 @@ namespace Torvoza.Erp
         {
             // Reports a duplicate when currentField is the first column (Pattern) and another row
             // already holds the value.
-            bool result = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return result;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         /// <summary>

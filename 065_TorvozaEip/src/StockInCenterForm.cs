@@ -427,8 +427,7 @@ namespace Torvoza.Eip
             }
             // An unhandled bill type leaves the option code empty, so the lookup runs with an
             // empty code.
-            string optionValue = BusinessCommon.GetWarehouseOption(OptionCode, WarehouseNo);
-            return optionValue;
+            return BusinessCommon.GetWarehouseOption(OptionCode, WarehouseNo);
         }
 
         #endregion 整单完成事件单

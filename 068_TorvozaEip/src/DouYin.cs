@@ -685,8 +685,7 @@ namespace Torvoza.Eip
             encryptedCodes.ForEach(s=> dtEncryptedCode.Rows.Add(s));
             var rsp = DouYinCoupon.CertificateVerify(_CustomerID, verifyToken, GenericCommon.GetDataTableDataSet(dtEncryptedCode));
             GenericCommon.WriteTextLog("\r\n--------***接口调用日志***--------#抖音验券接口#返回" + rsp);
-            var response = JsonConvert.DeserializeObject<DouYinCouponVerifyResp>(rsp);
-            return response;
+            return JsonConvert.DeserializeObject<DouYinCouponVerifyResp>(rsp);
         }
 
         /// <summary>
@@ -750,8 +749,7 @@ namespace Torvoza.Eip
                 var messageRemoveTail = outMessage.Value;
                 // The trailing newline is removed, and the text after the first ':' of the match
                 // is kept.
-                var rstMessage = messageRemoveTail.Remove(messageRemoveTail.Length - 1, 1).Substring(messageRemoveTail.IndexOf(':') + 1);
-                return rstMessage;
+                return messageRemoveTail.Remove(messageRemoveTail.Length - 1, 1).Substring(messageRemoveTail.IndexOf(':') + 1);
             }
             return inMessage;
         }

@@ -643,8 +643,7 @@ namespace Torvoza.Eip
         /// </summary>
         Result ITokenCoilApi.RollBackCouponByApi()
         {
-            Result result = new Result { Code = 0 };
-            return result;
+            return new Result { Code = 0 };
         }
 
         #region 方法

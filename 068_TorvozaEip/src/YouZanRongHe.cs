@@ -1216,8 +1216,7 @@ namespace Torvoza.Eip
 
             var reqUrl = sUrl;
 
-            string s = PostResponse(reqUrl, json, headers);
-            return s;
+            return PostResponse(reqUrl, json, headers);
         }
 
         #region

@@ -855,8 +855,7 @@ namespace Torvoza.Eip
                 { "sign", sign },
             };
 
-            var result = PostResponse(BaseUrl + methodName, json, dicHeaders);
-            return result;
+            return PostResponse(BaseUrl + methodName, json, dicHeaders);
         }
 
         private static string GetSign(string timestamp, string requestJson)

@@ -103,8 +103,7 @@ namespace Torvoza.Eip
 
         bool Torvoza.Erp.IDict.IsRecordExist(string value, DataTable dtSource, string currentField, GridView gvGridView)
         {
-            bool b = DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
-            return b;
+            return DictUtility.IsRecordExist(value, dtSource, currentField, gvGridView);
         }
 
         /// <summary>
