@@ -271,7 +271,7 @@ namespace Torvoza.Base
 
                 // With nothing chosen in the picker, no goods-number filter is added, and the
                 // query runs on the remaining filter rows only.
-                DataTable dt = (DataTable)(object)(pemGoods.ResultValue);
+                DataTable dt = (DataTable)(pemGoods.ResultValue);
                 if (dt != null)
                 {
                     dt.TableName = "Goods";

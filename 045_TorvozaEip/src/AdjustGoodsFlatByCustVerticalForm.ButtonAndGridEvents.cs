@@ -189,7 +189,7 @@ namespace Torvoza.Eip
                 #region "对调"
                 // The move grid gets an empty copy with the same schema. The rows are cleared
                 // after binding, so the columns and tooltips stay.
-                var dtNew = (DataTable)_DsMain.Tables[0].Copy();
+                var dtNew = _DsMain.Tables[0].Copy();
                 bdgMove.NoVisibleFieldList = lstNoVisibleField.ToArray();
                 bdgMove.DataSource = dtNew;
                 this.bdgMove.advBandedGridView1.BeginUpdate();

@@ -304,7 +304,7 @@ namespace Torvoza.Eip
             string strStockID = ConvertService.ConvertToString(bdgSorting.advBandedGridView1.GetFocusedRowCellValue("StockID")).Trim();
 
             // 填充收发明细数据
-            var orderRows = (bdgSorting.DataSource as DataTable).AsEnumerable()
+            var orderRows = bdgSorting.DataSource.AsEnumerable()
                                         .Where(x => ConvertService.ConvertToString(x["Goods_No"]).Trim() == strGoods_No && ConvertService.ConvertToString(x["ColorID"]).Trim() == strColorID && ConvertService.ConvertToString(x["Long"]).Trim() == strLong
                                         && !(ConvertService.ConvertToInt(x["StockType"]) == stockType && ConvertService.ConvertToString(x["StockID"]).Trim() == strStockID));
 

@@ -165,7 +165,7 @@ namespace Torvoza.Eip
             DateTime EndTime = DateTime.Parse(this.teEnd.Text);
             DateTime BeginTime = DateTime.Parse(this.teBegin.Text);
             // Equal start and end give 0 seconds and are rejected as well.
-            if (((TimeSpan)EndTime.Subtract(BeginTime)).TotalSeconds<=0 )
+            if (EndTime.Subtract(BeginTime).TotalSeconds<=0 )
             {
                 Message = "截止时间必须大于开始时间";
                 return false;

@@ -210,7 +210,7 @@ namespace Torvoza.Eip
             if (f.ShowDialog() == DialogResult.OK)
             {
                 bteDeliveryID.Text = GenericCommon.StringConnecter(f.BillData.Tables[0],"BoxNo",",");
-                bteDeliveryID.Tag =(DataSet) f.BillData;
+                bteDeliveryID.Tag = f.BillData;
                 DeliveryAdviceID = f.DeliveryAdviceID;
                 DataSet dsDeliveryList = MergeShopTinByBox.SelectBoxData(DeliveryAdviceID,f.BillData);
                 // If the boxes have no lines, the box list and goods tables are left as they were,

@@ -207,11 +207,11 @@ namespace Torvoza.Eip
             // selector adds no table.
             if (customerTreeButtonEdit1.Text != "" && customerTreeButtonEdit1.GetData() != null)
             {
-                dsResult.Merge((DataSet)customerTreeButtonEdit1.GetData());
+                dsResult.Merge(customerTreeButtonEdit1.GetData());
             }
             if (bmsGoods.Text != "" && bmsGoods.GetData() != null)
             {
-                dsResult.Merge((DataSet)bmsGoods.GetData());
+                dsResult.Merge(bmsGoods.GetData());
             }
             return dsResult;
         }
@@ -514,7 +514,7 @@ namespace Torvoza.Eip
             drSmart["OrderEndDate"] = deSalesTo.EditValue;
             if (customerTreeButtonEdit1.Text != "")
             {
-                DataTable dt = BusinessCommon.GetConditionDataSetToTable((DataSet)customerTreeButtonEdit1.GetData(), true);
+                DataTable dt = BusinessCommon.GetConditionDataSetToTable(customerTreeButtonEdit1.GetData(), true);
                 dt.TableName = "CustomerCondition";
                 if (dsTemp.Tables.Contains("CustomerCondition"))
                 {
@@ -536,7 +536,7 @@ namespace Torvoza.Eip
 
             if (bmsGoods.Text != "")
             {
-                DataTable dt = BusinessCommon.GetConditionDataSetToTable((DataSet)bmsGoods.GetData(), true);
+                DataTable dt = BusinessCommon.GetConditionDataSetToTable(bmsGoods.GetData(), true);
                 dt.TableName = "GoodsCondition";
                 if (dsTemp.Tables.Contains("GoodsCondition"))
                 {

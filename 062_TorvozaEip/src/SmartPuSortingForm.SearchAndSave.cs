@@ -248,7 +248,7 @@ namespace Torvoza.Eip
 
         private void btnSearchCredit_Click(object sender, EventArgs e)
         {
-            DataSet ds = FGSAgent.SmartSorting.GetCreditInformationForMultipleCustomer((DataSet)customerTreeButtonEdit1.GetData());
+            DataSet ds = FGSAgent.SmartSorting.GetCreditInformationForMultipleCustomer(customerTreeButtonEdit1.GetData());
             dgCreditDetail.DataSource = ds.Tables[0];
             if (!chkCustomerHorz.Checked)
             {

@@ -488,7 +488,7 @@ namespace Torvoza.Eip
 
             //条件
             //客户
-            DataTable dtTempCustomer = BusinessCommon.GetConditionDataSetToTable((DataSet)bteCustomer.GetData(), true);
+            DataTable dtTempCustomer = BusinessCommon.GetConditionDataSetToTable(bteCustomer.GetData(), true);
             dtTempCustomer.TableName = "CustomerCondition";
             // A condition table already in the structure is replaced by the one built from the
             // current selection, so the draft never holds two.
@@ -499,7 +499,7 @@ namespace Torvoza.Eip
             ds.Tables.Add(dtTempCustomer);
 
             //货品
-            DataTable dtTempGoods = BusinessCommon.GetConditionDataSetToTable((DataSet)bteGoods.GetData(), true);
+            DataTable dtTempGoods = BusinessCommon.GetConditionDataSetToTable(bteGoods.GetData(), true);
             dtTempGoods.TableName = "GoodsCondition";
             if (ds.Tables.Contains("GoodsCondition"))
             {

@@ -133,7 +133,7 @@ namespace Torvoza.Eip
                 frm.TopMost = false;
                 frm.Caption = Torvoza.Eip.LanguageManager.GetLanguage("","", "正在统计");
                 DataTable dtOrder = (DataTable)dgMain.DataSource;
-                DataSet dsGoods = (DataSet)bteGoods.GetData();
+                DataSet dsGoods = bteGoods.GetData();
 
                 DataTable dtSelectedOrder = GenericCommon.GetDataTableSelectData(dtOrder, "Select");
                 DataSet dsOrder = GenericCommon.GetDataTableDataSet(dtSelectedOrder);

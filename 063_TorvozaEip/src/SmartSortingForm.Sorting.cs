@@ -50,13 +50,13 @@ namespace Torvoza.Eip
                  && r["ColorID"].ConvertToString().Trim().Equals(colorID, StringComparison.OrdinalIgnoreCase)
                  && r["Long"].ConvertToString().Trim().Equals(goodsLong, StringComparison.OrdinalIgnoreCase)
                  && r["ItemKey"].ConvertToString().Trim().Equals("UsableStock", StringComparison.OrdinalIgnoreCase)).ToArray<DataRow>();
-            DataRow[] drws = dataRows2 as DataRow[];
+            DataRow[] drws = dataRows2;
 
 
             var dataRows3 = dtDetail.AsEnumerable().Where(r => r["Goods_No"].ConvertToString().Trim().Equals(goodsNo, StringComparison.OrdinalIgnoreCase)
                  && r["ColorID"].ConvertToString().Trim().Equals(colorID, StringComparison.OrdinalIgnoreCase)
                  && r["Long"].ConvertToString().Trim().Equals(goodsLong, StringComparison.OrdinalIgnoreCase)).ToArray<DataRow>();
-            DataRow[] drsArray = (DataRow[])dataRows3;
+            DataRow[] drsArray = dataRows3;
 
             int size = CacheManager.MaxSizeCount;
             if (!chkSortingByOrderScale.Checked)//不按比例
@@ -344,16 +344,16 @@ namespace Torvoza.Eip
             // is saved as the stock reservation.
             int totalAmount = dtDetail.Compute(String.Format("SUM({0})", this.gvDetail.FocusedColumn.FieldName), filter).ConvertToInt();
 
-            string goods_no = ((object)this.gvDetail.GetFocusedRowCellValue("Goods_No")).ConvertToString().Trim();
-            string colorID = ((object)this.gvDetail.GetFocusedRowCellValue("ColorID")).ConvertToString().Trim();
-            string longs = ((object)this.gvDetail.GetFocusedRowCellValue("Long")).ConvertToString().Trim();
-            string sOrderID = ((object)this.gvDetail.GetFocusedRowCellValue("OrderID")).ConvertToString().Trim();
+            string goods_no = this.gvDetail.GetFocusedRowCellValue("Goods_No").ConvertToString().Trim();
+            string colorID = this.gvDetail.GetFocusedRowCellValue("ColorID").ConvertToString().Trim();
+            string longs = this.gvDetail.GetFocusedRowCellValue("Long").ConvertToString().Trim();
+            string sOrderID = this.gvDetail.GetFocusedRowCellValue("OrderID").ConvertToString().Trim();
 
             String ordeid = gvDetail.FocusedColumn.FieldName;
             OccupyStock.SaveSortingOccupyByFieldName(GetCurrentID(), sltWarehouse.Value, "",
-                ((object)this.gvDetail.GetRowCellValue(e.RowHandle, "Goods_No")).ToString().ConvertToString(),
-                ((object)this.gvDetail.GetRowCellValue(e.RowHandle, "ColorID")).ConvertToString(),
-                    ((object)this.gvDetail.GetRowCellValue(e.RowHandle, "Long")).ConvertToString(),
+                this.gvDetail.GetRowCellValue(e.RowHandle, "Goods_No").ToString().ConvertToString(),
+                this.gvDetail.GetRowCellValue(e.RowHandle, "ColorID").ConvertToString(),
+                    this.gvDetail.GetRowCellValue(e.RowHandle, "Long").ConvertToString(),
                     e.Column.FieldName, totalAmount, GlobalObject.UserID
                 );
 
@@ -363,19 +363,19 @@ namespace Torvoza.Eip
                       && r["ColorID"].ConvertToString().Trim() == colorID
                       && r["Long"].ConvertToString().Trim() == longs && r["OrderID"].ConvertToString().Trim() == sOrderID
                    && r["ItemKey"].ConvertToString().Trim() == "OrderOweDetail").ToArray<DataRow>();
-            paras = (DataRow[])dataRows;
+            paras = dataRows;
 
 
             var dataRows2 = ((DataTable)dgOtherInfo.DataSource).AsEnumerable().Where(r => r["Goods_No"].ConvertToString().Trim() == goods_no
                && r["ColorID"].ConvertToString().Trim() == colorID
                && r["Long"].ConvertToString().Trim() == longs && r["OrderID"].ConvertToString().Trim() == sOrderID
             && r["ItemKey"].ConvertToString().Trim() == "OrderOweDetail").ToArray<DataRow>();
-            drOrderOweDetail = (DataRow[])dataRows2;
+            drOrderOweDetail = dataRows2;
             // Owed is rebuilt from the untouched original copy minus the new cell value, so
             // repeated edits do not keep subtracting. Rows are paired by index, so both queries
             // must return matches in the same order.
             for (int i = 0; i < drOrderOweDetail.Length; i++)
-                drOrderOweDetail[i][ordeid] = paras[i][ordeid].ToString().ConvertToInt() - ((object)this.gvDetail.GetRowCellValue(e.RowHandle, ordeid)).ToString().ConvertToInt();
+                drOrderOweDetail[i][ordeid] = paras[i][ordeid].ToString().ConvertToInt() - this.gvDetail.GetRowCellValue(e.RowHandle, ordeid).ToString().ConvertToInt();
         }
 
         private void gvDetailHorz_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -402,11 +402,11 @@ namespace Torvoza.Eip
                 gvDetailHorz.SetRowCellValue(gvDetailHorz.FocusedRowHandle, "SUMOrderOweDetail", val);
 
                 OccupyStock.SaveSortingOccupyByFieldName(GetCurrentID(), sltWarehouse.Value, "",
-                   ((object)this.gvDetailHorz.GetRowCellValue(e.RowHandle, "Goods_No")).ToString().ConvertToString(),
-                  ((object)this.gvDetailHorz.GetRowCellValue(e.RowHandle, "ColorID")).ConvertToString(),
-                  ((object)this.gvDetailHorz.GetRowCellValue(e.RowHandle, "Long")).ConvertToString(),
-                  ((object)this.gvDetailHorz.GetRowCellValue(e.RowHandle, "FieldName")).ConvertToString(),
-                   ((object)gvDetailHorz.GetRowCellValue(e.RowHandle, "SumAssignQuantity")).ConvertToInt(), GlobalObject.UserID);
+                   this.gvDetailHorz.GetRowCellValue(e.RowHandle, "Goods_No").ToString().ConvertToString(),
+                  this.gvDetailHorz.GetRowCellValue(e.RowHandle, "ColorID").ConvertToString(),
+                  this.gvDetailHorz.GetRowCellValue(e.RowHandle, "Long").ConvertToString(),
+                  this.gvDetailHorz.GetRowCellValue(e.RowHandle, "FieldName").ConvertToString(),
+                   gvDetailHorz.GetRowCellValue(e.RowHandle, "SumAssignQuantity").ConvertToInt(), GlobalObject.UserID);
             }
         }
 

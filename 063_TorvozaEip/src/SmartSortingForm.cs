@@ -606,12 +606,12 @@ namespace Torvoza.Eip
             // remains.
             if (bteCustomer.Text != string.Empty && bteCustomer.GetData() != null)
             {
-                ds.Merge((DataSet)bteCustomer.GetData());
+                ds.Merge(bteCustomer.GetData());
             }
 
             if (bteGoods.Text != string.Empty && bteGoods.GetData() != null)
             {
-                ds.Merge((DataSet)bteGoods.GetData());
+                ds.Merge(bteGoods.GetData());
             }
             return ds;
         }

@@ -735,7 +735,7 @@ namespace Torvoza.Eip
             req.Method = "POST";
             req.ContentType = "application/json;charset=UTF-8";
             byte[] data = Encoding.UTF8.GetBytes(jsonParam);
-            int length = (int)data.Length;
+            int length = data.Length;
             // ContentLength must be the UTF-8 byte count, not the string length. For example, a
             // coupon name holding one Chinese character is 1 char but 3 bytes, so using
             // jsonParam.Length would cut the body short.

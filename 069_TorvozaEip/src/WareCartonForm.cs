@@ -965,7 +965,7 @@ namespace Torvoza.Eip
             string strGoodsNo = "";
             foreach (DataRow dr in drDetails)
             {
-                DataRow myDr = dr as DataRow;
+                DataRow myDr = dr;
                 if (myDr["Goods_No"].ToString() != strGoodsNo)
                 {
                     strGoodsNo = myDr["Goods_No"].ToString();
@@ -1034,7 +1034,7 @@ namespace Torvoza.Eip
             //组织数据
             foreach (DataRow dr in drDetails)
             {
-                DataRow myDr = dr as DataRow;
+                DataRow myDr = dr;
                 if (myDr.RowState == DataRowState.Deleted)
                     continue;
 
@@ -2626,7 +2626,7 @@ namespace Torvoza.Eip
             }
             else if (this.gvGoodsDetail.FocusedColumn.FieldName == "CartonMark")
             {
-                string strCartonMark = ((object)e.Value).ToString();
+                string strCartonMark = e.Value.ToString();
                 if (strCartonMark == "")
                     return;
                 int existIndex = 0;

@@ -193,7 +193,7 @@ namespace Dorvitec.FgsForms
             DataTable dt = null;
             if (bteCustomer.Text != "")
             {
-                DataSet qr = (DataSet)bteCustomer.GetData();
+                DataSet qr = bteCustomer.GetData();
                 // A single table with one customer_id condition of type 1 is read as one explicit
                 // customer ID.
                 if (qr.Tables.Count == 1 && qr.Tables[0].Select("ID='customer_id' and ConditionType = 1 ").Length > 0)
@@ -203,13 +203,13 @@ namespace Dorvitec.FgsForms
                 }
                 else if (qr.Tables.Count > 1 && qr.Tables.Contains("__customer__$customer_id$"))
                 {
-                    dt = ((DataSet)this.bteCustomer.GetData()).Tables["__customer__$customer_id$"].Copy();
+                    dt = this.bteCustomer.GetData().Tables["__customer__$customer_id$"].Copy();
                 }
                 else
                 {
                     // Any other condition set is resolved through a customer query.
                     Torvoza.Eip.Agent.Controls.Customer customerF = new Torvoza.Eip.Agent.Controls.Customer();
-                    DataSet ds = customerF.Find((DataSet)bteCustomer.GetData()).Result;
+                    DataSet ds = customerF.Find(bteCustomer.GetData()).Result;
                     dt = ds.Tables[0].Copy();
                 }
 

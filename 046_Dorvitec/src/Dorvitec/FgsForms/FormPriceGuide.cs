@@ -965,7 +965,7 @@ namespace Dorvitec.FgsForms
         private DataTable GetSelectCustomer()
         {
             DataTable dtCustomer = null;
-            var qm = (DataSet) bteCustomer.GetData();
+            var qm = bteCustomer.GetData();
             if (qm != null && qm.Tables.Count > 0)
             {
                 // An exclude condition cannot be turned into a list, so it yields null, the same
@@ -1001,7 +1001,7 @@ namespace Dorvitec.FgsForms
         private DataTable GetSelectGoods()
         {
             DataTable dtGoods = null;
-            var qm = (DataSet) bteGoods.GetData();
+            var qm = bteGoods.GetData();
             if (qm != null && qm.Tables.Count > 0)
             {
                 // Same rules as the channel picker, applied to goods numbers.
