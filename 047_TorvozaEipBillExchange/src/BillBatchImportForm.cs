@@ -747,9 +747,9 @@ namespace Torvoza.Eip.BillExchange
             DataRow drSizeClass = null;
             foreach (DataRow dr in dtSizeClass.Rows)
             {
-                var tmp1 = dr["Size_Class"].ToString();
+                var sizeClass = dr["Size_Class"].ToString();
                 //不存在
-                if (!list.Contains(tmp1))
+                if (!list.Contains(sizeClass))
                 {
                     //保存上一个尺码组数据
                     if (drSizeClass != null)
@@ -757,8 +757,8 @@ namespace Torvoza.Eip.BillExchange
 
                     //添加一个新的尺码组
                     drSizeClass = dt.NewRow();
-                    drSizeClass["Size_Class"] = tmp1;
-                    list.Add(tmp1);
+                    drSizeClass["Size_Class"] = sizeClass;
+                    list.Add(sizeClass);
                 }
 
                 //添加尺码

@@ -675,13 +675,13 @@ namespace Torvoza.Eip
         /// <returns></returns>
         private int GetColumnIndex(string columnName, string[] textColumns)
         {
-            string str1 = "";
+            string textColumn = "";
 
             for (int i = 0; i < (long)textColumns.Length; i++)
             {
-                str1 = textColumns[i];
+                textColumn = textColumns[i];
 
-                if (columnName.Trim().Equals(str1.Trim(), System.StringComparison.OrdinalIgnoreCase))
+                if (columnName.Trim().Equals(textColumn.Trim(), System.StringComparison.OrdinalIgnoreCase))
                 {
                     return i;
                 }

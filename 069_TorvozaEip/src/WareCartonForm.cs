@@ -2656,8 +2656,8 @@ namespace Torvoza.Eip
             string goodsNo = GenericObject.ConvertToString(this.gvGoodsDetail.GetFocusedRowCellValue("Goods_No"));
             string cartonMark = GenericObject.ConvertToString(this.gvGoodsDetail.GetFocusedRowCellValue("CartonMark"));
 
-            string tblCol1 = "";
-            string tblCol2 = "";
+            string rowGoodsNo = "";
+            string rowCartonMark = "";
             if (!string.IsNullOrEmpty(parGoodsNo))
             {
                 // Full-width characters in the typed goods number are converted to half-width
@@ -2673,9 +2673,9 @@ namespace Torvoza.Eip
             {
                 if (i != this.gvGoodsDetail.FocusedRowHandle)
                 {
-                    tblCol1 = GenericObject.ConvertToString(this.gvGoodsDetail.GetRowCellValue(i, "Goods_No"));
-                    tblCol2 = GenericObject.ConvertToString(this.gvGoodsDetail.GetRowCellValue(i, "CartonMark"));
-                    if (tblCol1.Trim().Equals(goodsNo, StringComparison.OrdinalIgnoreCase) && tblCol2.Trim().Equals(cartonMark, StringComparison.OrdinalIgnoreCase))
+                    rowGoodsNo = GenericObject.ConvertToString(this.gvGoodsDetail.GetRowCellValue(i, "Goods_No"));
+                    rowCartonMark = GenericObject.ConvertToString(this.gvGoodsDetail.GetRowCellValue(i, "CartonMark"));
+                    if (rowGoodsNo.Trim().Equals(goodsNo, StringComparison.OrdinalIgnoreCase) && rowCartonMark.Trim().Equals(cartonMark, StringComparison.OrdinalIgnoreCase))
                     {
                         // existIndex is 1-based so it can be shown as a line number. A return of 0
                         // means no match.

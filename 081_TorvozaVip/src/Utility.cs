@@ -26,8 +26,8 @@ namespace Torvoza.Vip
             }
             foreach (DataRow drow in dt.Rows)
             {
-                string str2 = ConvertService.ConvertToString(drow[fieldName]);
-                str += str == "" ? str2 : separator + str2;
+                string value = ConvertService.ConvertToString(drow[fieldName]);
+                str += str == "" ? value : separator + value;
             }
             return str;
         }
