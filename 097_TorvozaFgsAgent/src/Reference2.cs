@@ -1,3 +1,0 @@
-namespace Torvoza.Fgs.Agent
-{
-}
