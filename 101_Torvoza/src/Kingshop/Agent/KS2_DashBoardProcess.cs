@@ -91,8 +91,6 @@ namespace Torvoza.Kingshop.Agent
         /// <returns></returns>
         public static ResultDataSet GetDownOrderCountInSpanDay(int intDaySpanByNow)
         {
-            // The result is cast straight to ResultDataSet. If the server returns any other type,
-            // this line throws InvalidCastException.
             return Torvoza.General.Agent.General.InvokeMemberResultDataSet("Torvoza.Kingshop.Bll.KsDashBoard", "Torvoza.Kingshop.Bll.KsDashBoard.KS2_DashBoardProcess", "GetDownOrderCountInSpanDay", new object[] { intDaySpanByNow });
         }
 
