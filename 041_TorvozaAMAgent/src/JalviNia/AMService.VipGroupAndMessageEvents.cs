@@ -54,8 +54,6 @@ namespace Torvoza.AM.Agent.JalviNia {
         
         /// <remarks/>
         public event UserCustomerServiceCompletedEventHandler UserCustomerServiceCompleted {
-            // The member for this event does not follow the alphabetical run of the events before
-            // it. Keep add and remove naming the same one when editing.
             add { UserCustomerServiceCompletedEvent += value; }
             remove { UserCustomerServiceCompletedEvent -= value; }
         }
