@@ -129,9 +129,9 @@ namespace Torvoza.Kingshop.Entity._1688
         /// </summary>
         public List<OrderEntryModel> OrderEntries { get; set; }
         /// <summary>
-        /// 订单物流备注
+        /// 订单备注
         /// </summary>
-        public List<LogisticsOrderModel> orderMemoList { get; set; }
+        public List<OrderMemoModel> orderMemoList { get; set; }
         /// <summary>
         /// 发票信息
         /// </summary>
