@@ -16,11 +16,26 @@ namespace Torvoza.Common.Dal
             public override Type BindToType(string assemblyName, string typeName)
             {
                 Type type = Type.GetType(typeName + ", " + assemblyName, false);
-                if (type != null && (typeof(System.Data.DataSet).IsAssignableFrom(type)
-                    || type == typeof(System.Data.SerializationFormat)
-                    || type == typeof(Version)))
+                if (type != null && typeof(System.Data.DataSet).IsAssignableFrom(type))
+                    return typeof(XmlDataSet);
+                if (type == typeof(System.Data.SerializationFormat) || type == typeof(Version))
                     return type;
                 throw new SerializationException("Type not allowed: " + typeName);
+            }
+        }
+
+        //只读 Xml 格式的数据集: 二进制格式的数据集在反序列化时另起一个不经 Binder 的 BinaryFormatter
+        [Serializable]
+        private sealed class XmlDataSet : System.Data.DataSet
+        {
+            private XmlDataSet(SerializationInfo info, StreamingContext context) : base(XmlOnly(info), context) { }
+
+            private static SerializationInfo XmlOnly(SerializationInfo info)
+            {
+                foreach (SerializationEntry entry in info)
+                    if (entry.Name == "DataSet.RemotingFormat" && !System.Data.SerializationFormat.Xml.Equals(entry.Value))
+                        throw new SerializationException("Only the Xml remoting format is allowed");
+                return info;
             }
         }
 

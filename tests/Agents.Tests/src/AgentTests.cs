@@ -41,6 +41,7 @@ namespace Agents.Tests
             AssertSame(ds, RegentZip.ZIP.DecompressDS(RegentZip.ZIP.CompressDS(ds)));
             AssertSame(ds, ZipService.Decompress2DataSet(RegentZip.ZIP.CompressDS(ds)));
             AssertSame(ds, ZipService.DecompressBigData(ZipService.CompressBigData(ds)));
+            AssertSame(ds, Torvoza.Common.Dal.DalZipService.Decompress(Torvoza.Common.Dal.DalZipService.Compress(ds)));
             DataTable table = ZipService.Decompress2DataTable(ZipService.CompressFromDataTable(ds.Tables[0]));
             Assert.Equal("G001", table.Rows[0]["Goods_No"]);
             Assert.Equal(DBNull.Value, table.Rows[1]["Quantity"]);
