@@ -55,7 +55,7 @@ namespace Torvoza.Core
             switch (type.ToString())
             {
                 case "System.Byte":
-                    return "BIT";
+                    return "TINYINT";
                 case "System.Decimal":
                     return "NUMERIC";
                 case "System.Double":
@@ -69,7 +69,7 @@ namespace Torvoza.Core
                 case "System.Single":
                     return "REAL";
                 case "System.SByte":
-                    return "TINYINT";
+                    return "SMALLINT";
                 case "System.Int128":
                     return "Double";
                 default:

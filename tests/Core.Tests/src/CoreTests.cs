@@ -98,5 +98,12 @@ namespace Core.Tests
             Assert.Equal(1, ConvertService.ConvertToInt("-3", 1, 10));
             Assert.Equal(0, ConvertService.ConvertToInt("x"));
         }
+
+        [Fact]
+        public void ConvertToSqlType_GivesAColumnThatHoldsEveryValueOfTheType()
+        {
+            Assert.Equal("TINYINT", ConvertService.ConvertToSqlType(typeof(byte)));
+            Assert.Equal("SMALLINT", ConvertService.ConvertToSqlType(typeof(sbyte)));
+        }
     }
 }
