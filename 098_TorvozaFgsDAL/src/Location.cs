@@ -887,8 +887,9 @@ namespace Torvoza.Fgs.DAL
                     string sTargetWarehouse = Torvoza.Eip.DAL.Controls.Warehouse.GetWarehouseTable(db, conn, TargetWarehouse, false);
 
                     sql.Length = 0;
-                    sql.AppendFormat("select * from  {0}", sTargetWarehouse);
+                    sql.AppendFormat("select * from  {0} where Warehouse_No<>@SourceWarehouse", sTargetWarehouse);
                     DbCommand cmd = db.GetSqlStringCommand(sql.ToString());
+                    db.AddInParameter(cmd, "SourceWarehouse", DbType.AnsiString, SourceWarehouse ?? string.Empty);
                     cmd.Connection = conn;
                     ds = db.ExecuteDataSet(cmd);
 

@@ -628,12 +628,13 @@ namespace Torvoza.Taldatec.DAL
                 {
                     conn.Open();
                     // The target condition set is turned into a temporary table of channel
-                    // numbers; each of its rows becomes one target channel.
+                    // numbers; each of its rows but the source becomes one target channel.
                     string TableName = Eip.DAL.Controls.Customer.GetCustomerTable(db, conn, TargetCustomer, false);
 
                     strSql.Length = 0;
-                    strSql.AppendFormat("select * from  {0}", TableName);
+                    strSql.AppendFormat("select * from  {0} where Customer_ID<>@SourceCustomer", TableName);
                     DbCommand dbCommond = db.GetSqlStringCommand(strSql.ToString());
+                    db.AddInParameter(dbCommond, "SourceCustomer", DbType.AnsiString, SourceCustomer ?? string.Empty);
                     dbCommond.Connection = conn;
                     ds = db.ExecuteDataSet(dbCommond);           
                     DataTable dtGoods = ds.Tables[0];
@@ -654,8 +655,7 @@ namespace Torvoza.Taldatec.DAL
                             strSql.AppendFormat("delete from  Showcase where Customer_ID=@Target{0}", i);
                             strSql.AppendLine();
                             strSql.AppendFormat("insert into Showcase(Customer_ID,{0})", strReplace);
-                            // A target that is the source itself deletes its own rows first and
-                            // then copies nothing back.
+                            // The source is no target, so its rows stay for every later target.
                             strSql.AppendFormat(" select @Target{0} ,{1} from  Showcase where Customer_ID=@SourceCustomer", i, strReplace);
                             strSql.AppendLine();
                         }
