@@ -47,8 +47,8 @@ namespace Torvoza.Fgs.DAL
             cmdText.AppendLine("WHERE ISNULL(a.Quantity, 0) > 0");
 
             cmdText.AppendLine();
-            // Second pass adds items still marked on shelf (Status 1) whose stock is now zero or
-            // missing, so sold-out goods still on display are listed too.
+            // Second pass adds the shop's items still marked on shelf (Status 1) whose stock is now
+            // zero or missing, so sold-out goods still on display are listed too.
             cmdText.AppendLine("INSERT INTO " + tbShelf);
             // The shop's own SaleRange wins over the one stored on the shelf row when
             // GoodsSaleInformation has one.
@@ -60,7 +60,7 @@ namespace Torvoza.Fgs.DAL
             // leading spaces keep the tokens apart.
             cmdText.AppendFormat("     LEFT JOIN {0} c ON c.Goods_No = a.Goods_No AND c.ColorID = a.ColorID ", tbCStock);
             cmdText.AppendLine("     LEFT JOIN GoodsSaleInformation d ON d.Goods_No = a.Goods_No AND d.Customer_ID = @Customer_ID");
-            cmdText.AppendLine("WHERE a.Status = 1 ");
+            cmdText.AppendLine("WHERE a.Status = 1 AND a.Customer_ID = @Customer_ID");
             cmdText.AppendLine("     AND ISNULL(c.Quantity, 0) <= 0");
 
             var cmd = new DataAccess.CommandStruct();
@@ -105,7 +105,7 @@ namespace Torvoza.Fgs.DAL
 
             StringBuilder cmdText = new StringBuilder();
             cmdText.Length = 0;
-            // Only goods and colour pairs with no Shelf row at all are inserted; a new row gets
+            // Only goods and colour pairs with no Shelf row of this shop are inserted; a new row gets
             // today's date as UpShelfDate when Status is 1 and as DownShelfDate when Status is 2.
             cmdText.AppendLine("INSERT INTO Shelf ( Customer_ID, SaleRange, Goods_No, ColorID, [Status]");
             cmdText.AppendLine("                    , UpShelfDate, DownShelfDate )");
@@ -115,7 +115,7 @@ namespace Torvoza.Fgs.DAL
             cmdText.AppendLine("       , CASE [Status] WHEN 1 THEN  CAST(CONVERT(VARCHAR(10), GETDATE(), 120) AS DATETIME) ELSE NULL END AS UpShelfDate");
             cmdText.AppendLine("       , CASE [Status] WHEN 2 THEN  CAST(CONVERT(VARCHAR(10), GETDATE(), 120) AS DATETIME) ELSE NULL END AS DownShelfDate");
             cmdText.AppendFormat("FROM {0} a \n", sourceDataTmpTable);
-            cmdText.AppendLine("WHERE NOT EXISTS (SELECT 1 FROM Shelf WHERE Goods_No = a.Goods_No AND ColorID = a.ColorID)");
+            cmdText.AppendLine("WHERE NOT EXISTS (SELECT 1 FROM Shelf WHERE Customer_ID = @Customer_ID AND Goods_No = a.Goods_No AND ColorID = a.ColorID)");
 
             cmdText.AppendLine();
             // The update runs after the insert, so rows inserted just now are also matched and
