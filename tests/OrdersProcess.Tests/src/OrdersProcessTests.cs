@@ -590,6 +590,29 @@ namespace OrdersProcess.Tests
         }
 
         [Fact]
+        public void AJITReceiptByTheOldNumber_SendsTheTickedOrder_AndTheListStillShowsTheTabsOrders()
+        {
+            WithForm((form, field, log) =>
+            {
+                DataTable orders = ((DataSet)field("_DsMain")).Tables["KS2_RetailOrder"];
+                orders.Columns.Add("ExistsVipDeliveryNo", typeof(bool));
+                DataRow order = orders.Select("RetailOrderID = 'RO000007'")[0];
+                order["PlatformID"] = 17;
+                order["KSCustomer_ID"] = "VIP01";
+                order["Selected"] = true;
+                List<object> listed = Shown(field);
+
+                List<string> messages = RetailOrder.Tests.Replies.Messages(() => typeof(frmOrdersProcess).GetMethod("btnCreateDeliveryByOld_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null }));
+
+                string sent = log.ToString().Split('\n').Single(l => l.Contains("KS2_RetailOrderProcessCreateDeliveryByOld("));
+                Assert.Contains("<RetailOrderID>RO000007</RetailOrderID>", sent);
+                Assert.DoesNotContain("RO000001", sent);
+                Assert.Contains("生成入库单成功", messages.Single());
+                Assert.Equal(listed, Shown(field));
+            });
+        }
+
+        [Fact]
         public void ACreatedJITDelivery_TakesASendTimeWrittenWithAFullWidthColon()
         {
             WithForm((form, field, log) =>

@@ -434,9 +434,11 @@ namespace Torvoza.Kingshop.OrdersProcess
                 }
             }
            
-            // This filter stays on the main table's default view after the call returns.
+            // The selected orders are copied through the main view, whose state-tab filter then goes back.
+            string stateFilter = _DsMain.Tables["KS2_RetailOrder"].DefaultView.RowFilter;
             _DsMain.Tables["KS2_RetailOrder"].DefaultView.RowFilter = "Selected = 1";
             DataTable dtRetailOrder = _DsMain.Tables["KS2_RetailOrder"].DefaultView.ToTable();
+            _DsMain.Tables["KS2_RetailOrder"].DefaultView.RowFilter = stateFilter;
             
             DataSet ds = new DataSet();
             ds.Tables.Add(dtRetailOrder);
