@@ -206,15 +206,20 @@ namespace Torvoza.Kingshop.SyncStockSetting
 
             // The operation is logged whatever the result.
             BusinessCommon.RecordOperateLogData(0, "Torvoza.Kingshop.SyncStockSetting.dll", "手动同步库存", "下载线上货品", txtCustomer_Id.Value, "");
-            // Any Code other than 1 is still reported as a finished download, one that found no
-            // goods.
+            // Code 1 is a download that found goods, 0 one that found none; any other Code is a
+            // failure, whose message is shown and the dialog stays open.
             if (rs.Code == 1)
             {
                 BusinessCommon.ShowMessage("下载成功", "提示");
             }
-            else
+            else if (rs.Code == 0)
             {
                 BusinessCommon.ShowMessage("下载成功，未下载到任何商品信息", "提示");
+            }
+            else
+            {
+                BusinessCommon.ShowMessage(rs.Message, "提示");
+                return;
             }
 
             DialogResult = DialogResult.OK;

@@ -612,14 +612,19 @@ namespace Torvoza.Kingshop.SyncStockSetting
           Result result = KS2_OnlineGoods.DownOnLineGoodsWithResult(ksID, null);
 
           BusinessCommon.RecordOperateLogData((short)Kingshop.EnumOperateLogCategory.Download, "Torvoza.Kingshop.SyncStockSetting.dll", "手动同步库存(线上仓库)", "下载线上货品", "", "");
-          // Only Code 1 counts as a download that returned goods.
+          // Code 1 is a download that returned goods, 0 one that returned none; any other Code
+          // is a failure, whose message is shown.
           if (result.Code == 1)
           {
             BusinessCommon.ShowMessage("下载成功", "提示");
           }
-          else
+          else if (result.Code == 0)
           {
             BusinessCommon.ShowMessage("未下载到任何商品信息", "提示");
+          }
+          else
+          {
+            BusinessCommon.ShowMessage(result.Message, "提示");
           }
         }
         else

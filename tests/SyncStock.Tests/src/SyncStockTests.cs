@@ -55,6 +55,22 @@ namespace SyncStock.Tests
         }
 
         [Fact]
+        public void ADownloadThatTheServerFails_ShowsItsMessage_AndTheDialogStaysOpen()
+        {
+            using (SoapListener server = Server(new Result { Code = -1, Message = "店铺接口调用失败" }))
+            using (frmDownOnlineGoods form = new frmDownOnlineGoods { strKSCustomerID = "TB01", strSellerNo = "A1 淘宝店" })
+            {
+                form.DtKSCustomer = Replies.Table("KS2_Customer", "KSCustomer_ID,SellerNo,PlatformID", new object[] { "TB01", "A1 淘宝店", "1" }).Tables[0];
+                Replies.Messages(form.Show);
+
+                List<string> messages = Replies.Messages(() => Invoke(form, "BtnOK_Click"));
+
+                Assert.Contains("店铺接口调用失败", messages.Single());
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Fact]
         public void DownloadingForAnOfflineShop_IsRefused_AndNothingIsAsked()
         {
             using (SoapListener server = Server(new Result { Code = 1 }))
