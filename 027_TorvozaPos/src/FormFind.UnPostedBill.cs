@@ -229,8 +229,12 @@ namespace Torvoza.Pos
                     {
                         assemblyDll = Assembly.LoadFile(strDllFileName);
                     }
-                    // assemblyDll stays null when the file is absent, so the form type name is
-                    // built from the row's promotion type, giving for example
+                    if (assemblyDll == null)
+                    {
+                        Utility.ShowMessage("未能加载" + strDllFile, "");
+                        return;
+                    }
+                    // The form type name is built from the row's promotion type, giving for example
                     // "Torvoza.Eip.PromoType7Form" for type 7. Only type 7 reaches this branch.
                     FormBillNormalEx form = (FormBillNormalEx)assemblyDll.CreateInstance("Torvoza.Eip.PromoType" + SPromoTypeID + "Form", true, BindingFlags.Default, null, null, null, null);
                     form.Icon = this._MdiParent?.Icon;

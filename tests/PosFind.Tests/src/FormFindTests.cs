@@ -154,6 +154,15 @@ namespace PosFind.Tests
         }
 
         [Fact]
+        public void ADoubleClickOnAPromotionWithoutThePromotionAddIn_SaysItCannotBeLoaded()
+        {
+            using (FormFind form = Open("UnaffectedPromo", "近期促销信息", out _))
+            {
+                Assert.Single(Answering(DialogResult.OK, () => typeof(FormFind).GetMethod("gvUnPost_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty })));
+            }
+        }
+
+        [Fact]
         public void TransfersNotReceived_AreListedFromTheServiceForTheLastThreeDays_AndCountedInTheModuleCaption()
         {
             using (FormFind form = Open("ShopNoLoadIn(2)", "渠道未调入", out DataTable modules))
