@@ -60,6 +60,7 @@ namespace Torvoza.Pos
             this.sePrice.Size = new System.Drawing.Size(134, 24);
             this.sePrice.TabIndex = 5;
             this.sePrice.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sePrice_KeyDown);
+            this.sePrice.EditValueChanged += new System.EventHandler(this.sePrice_EditValueChanged);
             // 
             // labelControl1
             // 

@@ -238,6 +238,14 @@ namespace Till.Tests
         }
 
         [Fact]
+        public void PriceChangedInThePriceDialogMovesTheBalancePriceAtTheMarketDiscount()
+        {
+            ModifyPriceForm form = new ModifyPriceForm { MarketPlaceDiscount = 0.8m, Price = 100m };
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "sePrice").Value = 50m;
+            Assert.Equal(40m, form.BalancePrice);
+        }
+
+        [Fact]
         public void SalesScaleIsHandedBackOnlyWhenTheSalesmenShareTheWholeSale()
         {
             PosCheckScale form = new PosCheckScale(GlobalRegent.GlobalRegentObject);
