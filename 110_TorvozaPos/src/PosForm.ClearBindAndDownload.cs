@@ -524,10 +524,6 @@ namespace Torvoza.Pos
                     {
                         _LocalGeneric.DropTable("CustomerStock");
                     }
-                    else
-                    {
-                        _LocalGeneric.WriteTableToDB(dsStock.Tables[0], "CustomerStock");
-                    }
                     _LocalGeneric.WriteTableToDB(dsStock.Tables[0], "CustomerStock");
                 }
 

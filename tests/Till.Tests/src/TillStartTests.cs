@@ -114,6 +114,21 @@ namespace Till.Tests
         }
 
         [Fact]
+        public void TheShopsStockIsDownloadedOnceIntoAStoreThatHasNoStockTableYet()
+        {
+            FieldInfo options = typeof(GlobalRegent.CacheManager).GetField("_DtOptions", BindingFlags.NonPublic | BindingFlags.Static);
+            object shipped = options.GetValue(null);
+            DataTable stockOn = new DataTable();
+            stockOn.Columns.Add("Name");
+            stockOn.Columns.Add("Data");
+            stockOn.Rows.Add("PosDownloadCustomerStock", "1");
+            options.SetValue(null, stockOn);
+            try { Closing(() => Call("btnDownload_Click", null, EventArgs.Empty)); }
+            finally { options.SetValue(null, shipped); }
+            Assert.Equal(2, GenericBusiness.GetTableData("CustomerStock", "*", "").Rows.Count);
+        }
+
+        [Fact]
         public void GoodsScannedByBarcodeAreSoldAndTheCashSaleIsSavedWithItsChange()
         {
             foreach (string barcode in new[] { "6900000000002", "6900000000002", "6900000000019" })
