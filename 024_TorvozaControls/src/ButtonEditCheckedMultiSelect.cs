@@ -191,13 +191,12 @@ namespace Torvoza.Controls
                 // The selection is committed only on OK; other results leave it uncommitted.
                 this._from.SelectProperties.AcceptChanges();
                 this.ResetDisplayText();
-                if (ValueChanged != null)
-                    ValueChanged(this, EventArgs.Empty);
-
                 // After an accepted dialog, GetData returns the selected rows again rather than
-                // the typed text.
+                // the typed text, already to the ValueChanged listeners.
                 this._isModified = false;
                 this.IsModified = false;
+                if (ValueChanged != null)
+                    ValueChanged(this, EventArgs.Empty);
             }
         }
         /// <summary>

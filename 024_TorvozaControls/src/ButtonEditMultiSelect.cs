@@ -41,10 +41,11 @@ namespace Torvoza.Controls {
             if (DialogResult.OK == frmSelect.ShowDialog()) {
                 frmSelect.SelectProperties.AcceptChanges();
                 ResetDisplayText();
-                if (ValueChanged != null) this.ValueChanged(this, EventArgs.Empty);
-                // A dialog pick replaces any typed text, so the typed-text state is cleared.
+                // A dialog pick replaces any typed text, so the typed-text state is cleared
+                // before ValueChanged, whose listeners read GetData.
                 selected = false;
                 this.IsModified = false;
+                if (ValueChanged != null) this.ValueChanged(this, EventArgs.Empty);
             }
         }
 

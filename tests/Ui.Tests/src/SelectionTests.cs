@@ -88,6 +88,35 @@ namespace Ui.Tests
             Assert.Null(picker.SelectProperties.SelectedValue);
         }
 
+        /// <summary>A pick in the dialog after text typed in the box hands the ValueChanged listeners the picked rows, not the text.</summary>
+        [Fact]
+        public void APickAfterTypedText_GivesTheValueChangedListenersThePickedRows()
+        {
+            ButtonEditMultiSelect picker = new ButtonEditMultiSelect();
+            picker.SelectProperties.DataSource = Grids.Goods();
+            ButtonEditCheckedMultiSelect checkedPicker = new ButtonEditCheckedMultiSelect();
+            checkedPicker.SelectProperties.DataSource = Grids.Goods();
+            List<object> got = new List<object>();
+            picker.ValueChanged += (s, e) => got.Add(picker.GetData());
+            checkedPicker.ValueChanged += (s, e) => got.Add(checkedPicker.GetData());
+            foreach (ButtonEdit edit in new ButtonEdit[] { picker, checkedPicker })
+            {
+                edit.Text = "A1";
+                edit.IsModified = true;
+                typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { new System.ComponentModel.CancelEventArgs() });
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) box.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                try { edit.PerformClick(edit.Properties.Buttons[0]); } finally { timer.Dispose(); }
+            }
+
+            Assert.Equal(2, got.Count);
+            Assert.All(got, value => Assert.IsType<DataTable>(value));
+        }
+
         [Fact]
         public void SelectControlShowsTheCodeAndNameOfAKnownValueOnly()
         {
