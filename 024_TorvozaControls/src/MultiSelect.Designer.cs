@@ -73,11 +73,11 @@ namespace Torvoza.Controls
             {
                 return;
             }
-            this.FilterProperties.ShowFilterPanel = (this.FilterProperties.AlFilterControls.Count >= 1) && this.FilterProperties.ShowFilterPanel;
             if (this.InitFilter != null)
             {
                 this.InitFilter(sender, e);
             }
+            this.FilterProperties.ShowFilterPanel = (this.FilterProperties.AlFilterControls.Count >= 1) && this.FilterProperties.ShowFilterPanel;
             this.FilterProperties.InitControls();
         }
 

@@ -68,12 +68,11 @@ namespace Torvoza.Controls {
 
         #region 進行前置作業
         private void OnInitFilterEvent(object sender, EventArgs e) {
-            // The filter panel is only shown if at least one filter control is registered. This is
-            // applied before InitFilter, so controls added inside the handler do not turn the
-            // panel on.
-            FilterProperties.ShowFilterPanel = FilterProperties.AlFilterControls.Count >= 1 && FilterProperties.ShowFilterPanel;
             if (this.InitFilter != null)
                 this.InitFilter(sender, e);
+            // The filter panel is only shown if at least one filter control is registered. This is
+            // applied after InitFilter, so controls added inside the handler count.
+            FilterProperties.ShowFilterPanel = FilterProperties.AlFilterControls.Count >= 1 && FilterProperties.ShowFilterPanel;
             // Runs after the InitFilter handlers, so the controls they configured are included.
             FilterProperties.InitControls();
         }

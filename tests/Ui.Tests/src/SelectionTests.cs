@@ -117,6 +117,27 @@ namespace Ui.Tests
             Assert.All(got, value => Assert.IsType<DataTable>(value));
         }
 
+        /// <summary>Filter controls that an InitFilter handler registers, as the control loads, keep the filter panel shown.</summary>
+        [Fact]
+        public void FilterControlsRegisteredInInitFilter_KeepTheFilterPanelShown()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                SingleSelect single = new SingleSelect();
+                MultiSelect multi = new MultiSelect();
+                single.InitFilter += (s, e) => single.FilterProperties.AlFilterControls.Add(new RegentControl { Caption = "Code", Control = new TextBox() });
+                multi.InitFilter += (s, e) => multi.FilterProperties.AlFilterControls.Add(new RegentControl { Caption = "Code", Control = new TextBox() });
+                single.FilterProperties.ShowFilterPanel = true;
+                multi.FilterProperties.ShowFilterPanel = true;
+                form.Controls.AddRange(new Control[] { single, multi });
+
+                form.Show();
+
+                Assert.True(single.FilterProperties.ShowFilterPanel);
+                Assert.True(multi.FilterProperties.ShowFilterPanel);
+            }
+        }
+
         [Fact]
         public void SelectControlShowsTheCodeAndNameOfAKnownValueOnly()
         {
