@@ -711,9 +711,9 @@ namespace Torvoza.Common
                 if (gridView.OptionsView.ShowColumnHeaders)
                 {
                     rowIndex += XlsWriteHeader(tw, gridView);
-                    // Banded headers are written only when the view's direct base type is
-                    // BandedGridView. Any other view gets one caption row.
-                    if (gridView.GetType().BaseType.Equals(typeof(DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)))
+                    // Banded headers are written when the view is a BandedGridView. Any other
+                    // view gets one caption row.
+                    if (gridView is DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)
                     {
                         int maxBandLevel = MaxBandLevel;
                         DataTable dtBandInfo = GetBandInfo(maxBandLevel);

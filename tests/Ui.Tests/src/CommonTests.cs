@@ -149,12 +149,10 @@ namespace Ui.Tests
             Assert.Contains("<Data ss:Type=\"Number\">8</Data>", xml.Substring(top));
         }
 
-        private class ReportBandView : BandedGridView { }
-
         [Fact]
         public void BandedExportWritesBandsAboveTheirColumns()
         {
-            ReportBandView view = new ReportBandView();
+            BandedGridView view = new BandedGridView();
             GridBand goods = view.Bands.AddBand("Goods");
             goods.Name = "bandGoods";
             BandedGridColumn code = view.Columns.AddVisible("Code");
