@@ -148,13 +148,11 @@ namespace Torvoza.Eip
             DataRow[] dataRowArray1 = (this._DsRefBill != null) ? this._DsRefBill.Tables["ShopTinSSGoods"].Select("Goods_No = '" + goodsNo + "'") : null;
             if ((dataRowArray1 != null) && (dataRowArray1.Length > 0))
             {
-                // The receipt's UnitPrice and OutPrice both take the source row's BalancePrice,
-                // while BalancePrice takes the source UnitPrice. The three assignments are crossed
-                // on purpose relative to their names; keep the mapping exactly as written when
-                // editing.
-                setRow["UnitPrice"] = dataRowArray1[0]["BalancePrice"];
-                setRow["BalancePrice"] = dataRowArray1[0]["UnitPrice"];
-                setRow["OutPrice"] = dataRowArray1[0]["BalancePrice"];
+                // The referenced bill is a copy of this receipt as taken from the transfer-out
+                // bill, so each price keeps its own column.
+                setRow["UnitPrice"] = dataRowArray1[0]["UnitPrice"];
+                setRow["BalancePrice"] = dataRowArray1[0]["BalancePrice"];
+                setRow["OutPrice"] = dataRowArray1[0]["OutPrice"];
             }
             else
             {

@@ -119,6 +119,25 @@ namespace ShopLoadIn.Tests
             }
         }
 
+        /// <summary>Goods scanned on a receipt from a transfer-out bill that holds them take that bill's prices.</summary>
+        [Fact]
+        public void GoodsScannedOnAReceiptFromATransferOut_TakeItsRetailBalanceAndOutPrices()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (ShopLoadInForm form = new ShopLoadInForm("ST0001", HandleBillType.NewBillFrom))
+            {
+                Answering(DialogResult.No, () => { form.Show(); Application.DoEvents(); });
+                BarcodeScan scan = Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").barcodeScan1;
+                TextBox barcode = (TextBox)typeof(BarcodeScan).GetField("txtBarcode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scan);
+                barcode.Text = "BC001";
+                Answering(DialogResult.Yes, () => typeof(BarcodeScan).GetMethod("Input_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scan, new object[] { barcode, new KeyEventArgs(Keys.Return) }));
+
+                DataRow goods = Table(form, "dgSSGoodsDetail").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Goods_No"]) == "G001");
+                Assert.Equal(new object[] { 100m, 70m, 75m }, new[] { goods["UnitPrice"], goods["BalancePrice"], goods["OutPrice"] });
+                Assert.Equal(0.58m, goods["Discount"]); // 70 over the receiving shop's tag price, 120
+            }
+        }
+
         /// <summary>
         /// A new bill in 010's session (Standard): the transfer-out bill typed in 调出单号 gives the receiving shop from
         /// the customer list, and the header keeps its number, date and shops as the focus moves on, so 保存 sends them.
