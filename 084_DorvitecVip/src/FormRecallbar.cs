@@ -533,7 +533,7 @@ namespace Dorvitec.Vip
             }
             else
             {
-                _BarManager.GetBarItem(ToolbarItems.New).Enabled = true;
+                _BarManager.SetBarItemEnable(ToolbarItems.New, true);
             }
         }
 

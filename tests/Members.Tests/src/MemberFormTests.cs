@@ -118,6 +118,26 @@ namespace Members.Tests
             }
         }
 
+        /// <summary>A query that lists members leaves 编辑 off for a user without the module's AddNew right.</summary>
+        [Fact]
+        public void AQueryListingMembers_LeavesEditOff_WithoutTheRightToIt()
+        {
+            using (Start(new ServiceHost.HostLog()))
+            using (Dorvitec.Vip.FormRecallbar form = new Dorvitec.Vip.FormRecallbar(null))
+            {
+                form.Show();
+                Application.DoEvents();
+                DataTable members = new DataTable();
+                members.Columns.Add("卡号");
+                members.Rows.Add("V001");
+                Field<Torvoza.Report.Core.ReportControl>(form, "reportControl1").DataSource = members; // the list that the query shows
+
+                Answering(() => Invoke(form, "btnQuery_Click", null, EventArgs.Empty));
+
+                Assert.False(Field<Torvoza.Controls.ToolbarManager>(form, "_BarManager").GetBarItem(Torvoza.Controls.ToolbarItems.New).Enabled);
+            }
+        }
+
         [Fact]
         public void ASwipedTransferOutCard_ShowsItsNumberNameAndUsablePoints()
         {
