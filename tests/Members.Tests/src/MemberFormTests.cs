@@ -245,6 +245,35 @@ namespace Members.Tests
             }
         }
 
+        /// <summary>复制 of a retail price adjustment to another channel saves the copy as a retail adjustment.</summary>
+        [Fact]
+        public void CopyingARetailAdjustment_ToAChannel_SavesItAsARetailOne()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            using (SoapHost host = Start(log))
+            {
+                Torvoza.General.Agent.Service.ServiceUrl = host.Url;
+                DataSet bill = new DataSet();
+                bill.Tables.Add("PriceAdjust").Columns.AddRange(new[] { new DataColumn("Operator"), new DataColumn("Adjust_Date", typeof(DateTime)) });
+                bill.Tables[0].Rows.Add("U01", DateTime.Today);
+                DataTable channels = bill.Tables.Add("PriceAdjustCust");
+                foreach (string c in new[] { "AdjustCustID", "Customer_ID", "CustomerAbbrev", "ExecuteStatus" }) channels.Columns.Add(c);
+                channels.Rows.Add("AC1", "A1", "一店", "1");
+                bill.Tables.Add("PriceAdjustDetail").Columns.AddRange(new[] { new DataColumn("AdjustCustID"), new DataColumn("Goods_No") });
+                bill.Tables[2].Rows.Add("AC1", "G001");
+                using (Dorvitec.FgsForms.FormAdjustPriceCopy form = new Dorvitec.FgsForms.FormAdjustPriceCopy(bill, true))
+                {
+                    form.Show();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboSource").Text = "A1 : 一店";
+                    Field<Torvoza.Eip.Controls.ButtonEditSelect>(form, "bteCustomer").Text = "A2";
+
+                    Answering(() => Invoke(form, "btnCoy_Click", null, EventArgs.Empty));
+
+                    Assert.Matches("<Customer_ID>A2</Customer_ID>.*<Goods_No>G001</Goods_No>", Call(log, "PriceAdjustSave"));
+                }
+            }
+        }
+
         /// <summary>调价's price guide: goods picked again keep the general prices typed, not a channel's default prices.</summary>
         [Fact]
         public void PriceGuide_GoodsPickedAgain_KeepTheGeneralPricesTyped()

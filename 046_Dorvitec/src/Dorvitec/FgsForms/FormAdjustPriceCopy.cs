@@ -171,7 +171,7 @@ namespace Dorvitec.FgsForms
                     }
 
                     // The save result is used as the new document number in the message below.
-                    base.ReturnMessage = PriceBatchAdjust.Save(_DsNew, false, "", GlobalRegent.StaticUserID);
+                    base.ReturnMessage = _IsRetail ? PriceAdjust.Save(_DsNew, false, "", GlobalRegent.StaticUserID) : PriceBatchAdjust.Save(_DsNew, false, "", GlobalRegent.StaticUserID);
 
                     // AcceptChanges after saving so the returned data set carries no pending
                     // changes.
