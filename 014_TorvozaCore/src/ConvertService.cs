@@ -344,7 +344,7 @@ namespace Torvoza.Core
                 decimal decMax = (decimal)Math.Pow(10, intIntegerCount);
 
                 if (Math.Abs(dmalValue) >= decMax)
-                    dmalValue = decMax - 1;
+                    dmalValue = dmalValue < 0 ? 1 - decMax : decMax - 1;
                 else
                     dmalValue = decimal.Round(dmalValue, N);
             }

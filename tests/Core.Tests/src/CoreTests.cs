@@ -87,6 +87,7 @@ namespace Core.Tests
         public void ConvertToDecimal_CapsAtPrecisionAndRounds_AndBadInputGivesZero()
         {
             Assert.Equal(999m, ConvertService.ConvertToDecimal(12345.678m, 5, 2));
+            Assert.Equal(-999m, ConvertService.ConvertToDecimal(-12345.678m, 5, 2));
             Assert.Equal(12.35m, ConvertService.ConvertToDecimal("12.347", 5, 2));
             Assert.Equal(0m, ConvertService.ConvertToDecimal("abc", 5, 2));
         }
