@@ -35,7 +35,7 @@ namespace Torvoza.Core
                 case "System.Single":
                     return DbType.Single;
                 case "System.TimeSpan":
-                    return DbType.UInt32;
+                    return DbType.Object;
                 case "System.SByte":
                     return DbType.Int16;
                 case "System.Int128":

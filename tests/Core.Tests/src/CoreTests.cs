@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Text;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using Torvoza.Core;
 using Xunit;
 
@@ -105,6 +108,15 @@ namespace Core.Tests
         {
             Assert.Equal("TINYINT", ConvertService.ConvertToSqlType(typeof(byte)));
             Assert.Equal("SMALLINT", ConvertService.ConvertToSqlType(typeof(sbyte)));
+        }
+
+        [Fact]
+        public void ConvertDbType_GivesATimeSpanATypeItsParameterTakes()
+        {
+            Database db = new SqlDatabase("Data Source=.;Initial Catalog=Shop");
+            DbCommand command = db.GetSqlStringCommand("SELECT @Time");
+            db.AddInParameter(command, "Time", ConvertService.ConvertDbType(typeof(TimeSpan)), TimeSpan.FromMinutes(90));
+            Assert.Equal(TimeSpan.FromMinutes(90), command.Parameters["@Time"].Value);
         }
     }
 }
