@@ -620,7 +620,7 @@ namespace Torvoza.Fgs.DAL
                         dbCommand.CommandTimeout = 6000000;
                         dbCommand.Transaction = trans;
 
-                        DataTable dtField = db.ExecuteDataSet(dbCommand, trans).Tables[0];
+                        DataTable dtField = string.IsNullOrEmpty(ResultMessage) ? null : db.ExecuteDataSet(dbCommand, trans).Tables[0];
                         if (dtField != null && dtField.Rows.Count > 0)
                         {
                             tableNameOption = dtField.Rows[0]["MDItemID"].ToString().Trim();
