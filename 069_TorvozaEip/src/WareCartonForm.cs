@@ -1046,7 +1046,7 @@ namespace Torvoza.Eip
                     new object[] { myDr["Goods_No"], drSize["ColorID"], drSize["Long"], myDr["CartonMark"] });
 
                     int sum, sf;
-                    if (rowIndex > 0)
+                    if (rowIndex >= 0)
                     {
                         DataRow myRow = dtRtn.Rows[rowIndex];
                         sum = 0;

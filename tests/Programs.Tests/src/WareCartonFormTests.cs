@@ -331,6 +331,46 @@ namespace Programs.Tests
             });
         }
 
+        /// <summary>匯出 of a carton that holds G001 白 00 twice under one carton mark writes it as one line with both counts.</summary>
+        [Fact]
+        public void Export_OfTheSameGoodsColourAndLengthTwiceInOneMark_WritesOneLine()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "carton-export.xls");
+            File.Delete(file);
+            WithCarton((form, log) =>
+            {
+                WashingWaysFormTests.AnsweringMessages(() => Item(form, "新增").PerformClick());
+                DataSet bill = Field<DataSet>(form, "_DsMain");
+                bill.Tables["CartonGoods"].Rows.Clear();
+                bill.Tables["CartonGoods"].Rows.Add("B000100001", "B0001", "1", "G001", "衬衫");
+                bill.Tables["CartonGoods"].Rows.Add("B000100002", "B0001", "1", "G001", "衬衫");
+                bill.Tables["CartonDetail"].Rows.Add(1, "B000100001", "B0001", "01", "白", "00", 2);
+                bill.Tables["CartonDetail"].Rows.Add(2, "B000100002", "B0001", "01", "白", "00", 3);
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    // The file dialog is answered with the file's name, then every other dialog (the export's report) is closed.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form box in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                        {
+                            List<Control> controls = new List<Control> { box };
+                            for (int i = 0; i < controls.Count; i++) controls.AddRange(controls[i].Controls.Cast<Control>());
+                            Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                            if (save == null) { box.Close(); continue; }
+                            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                            save.PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    ((ToolStripSplitButton)Item(form, "匯出")).PerformButtonClick();
+                }
+            });
+            NPOI.SS.UserModel.ISheet sheet;
+            using (FileStream stream = File.OpenRead(file)) sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+            var lines = Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow).Where(r => r != null && r.GetCell(1)?.ToString() == "G001").ToList();
+            Assert.Equal("5", lines.Single().GetCell(8).ToString());
+        }
+
             /// <summary>
         /// 匯入 of a file of two goods (as 匯出 writes it: 箱号 … sizes … 金额) adds each as its own line with its own
         /// size line, numbered after the carton's highest, takes G002 in its colour 02 (黑), and is saved and shown again.
