@@ -209,6 +209,7 @@ namespace Torvoza.Eip
             DataTable dt = dtMain.Copy();
                       
             List<string> TempSizeType = new List<string>();
+            Dictionary<string, string> goodsSizeClass = new Dictionary<string, string>();
             foreach (DataRow row in dt.Rows)
             {
                 // When filtering, a row whose Goods_No/ColorID/Long group has no non-zero-difference
@@ -233,6 +234,7 @@ namespace Torvoza.Eip
                 string zcommand = Torvoza.Fgs.Agent.Generic.GetTableData("Goods", "Size_Class"
                                      , String.Format(" and Goods_No='{0}'", row["Goods_No"].ToString().Trim().Replace("'", "''")))
                                      .Tables[0].Rows[0][0].ToString().Trim();
+                goodsSizeClass[row["Goods_No"].ToString().Trim()] = zcommand;
                 if (!TempSizeType.Contains(zcommand))
                 {
                     TempSizeType.Add(zcommand);
@@ -371,17 +373,20 @@ namespace Torvoza.Eip
                 rowTitle.CreateCell(cellIndex += 1).SetCellValue(ConvertService.ConvertToString(row["Color"]).Trim());
                 rowTitle.CreateCell(cellIndex += 1).SetCellValue(sLong);
 
+                string[] sizes = CacheManager.GetGoodsSizeList(goodsSizeClass[sGoodsNo]);
                 for (int j = 1; j <= drDiffQty.Length; j++)
                 {
-                    // Size columns are positional: the j-th matching row fills size column j and
-                    // adds to total Sj. Example: differences 2, -1, 0 fill columns 5–7 and give a
-                    // line total of 1. This assumes a group has no more rows than the widest size
-                    // list, since there is no Sj key beyond that.
-                    int iQty=ConvertService.ConvertToInt(drDiffQty[j - 1]["DifferentQty"]) + ConvertService.ConvertToInt(zimportdepartuerhs["S" + j.ToString()]);
-                    zimportdepartuerhs["S" + j.ToString()] = iQty;
+                    // Each row goes to the column of its size, S(i+1) for size i of the goods'
+                    // class, and adds to that column's total Si. Rows of the same size, say from
+                    // several boxes, add up in one cell. Example: differences 2 (size 1) and
+                    // -1 (size 3) fill columns 5 and 7 and give a line total of 1.
+                    int iSize = Array.IndexOf(sizes, drDiffQty[j - 1]["Size"].ToString().Trim()) + 1;
+                    int iQty=ConvertService.ConvertToInt(drDiffQty[j - 1]["DifferentQty"]) + ConvertService.ConvertToInt(zimportdepartuerhs["S" + iSize.ToString()]);
+                    zimportdepartuerhs["S" + iSize.ToString()] = iQty;
                     iAmount += ConvertService.ConvertToInt(drDiffQty[j - 1]["DifferentQty"]);
 
-                    rowTitle.CreateCell(cellIndex + j).SetCellValue(ConvertService.ConvertToInt(drDiffQty[j-1]["DifferentQty"]));
+                    ICell sizeCell = rowTitle.GetCell(cellIndex + iSize) ?? rowTitle.CreateCell(cellIndex + iSize);
+                    sizeCell.SetCellValue(sizeCell.NumericCellValue + ConvertService.ConvertToInt(drDiffQty[j-1]["DifferentQty"]));
                     // Whole entries are compared to skip repeats, and an empty value is never
                     // added. The trailing comma is cut when the cell is written.
                     if (!sLocation.Split(',').Contains(drDiffQty[j - 1]["Location"].ToString().Trim()))
