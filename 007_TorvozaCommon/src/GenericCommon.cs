@@ -187,7 +187,7 @@ namespace Torvoza.Common
                         continue;
                     }
                     // Only the exact Label and LabelControl types are skipped. Subclasses of these
-                    // fall through and fail the BaseEdit cast.
+                    // fall through and, not being BaseEdit, are left as they are.
                     if (control.GetType().Equals(typeof(LabelControl)) || control.GetType().Equals(typeof(Label)))
                     {
                         continue;
@@ -202,11 +202,9 @@ namespace Torvoza.Common
                     }
 
                     // Controls that are not BaseEdit, such as panels and the grids themselves,
-                    // throw here. The catch skips the rest of that control. For that reason the
-                    // grid branch further down is never reached, and grids are only handled by the
-                    // filter step above.
-                    BaseEdit objEdit = (BaseEdit)control;
-                    objEdit.Properties.ReadOnly = !editAbled;
+                    // get no ReadOnly; grids are made editable or not by the grid branch below.
+                    BaseEdit objEdit = control as BaseEdit;
+                    if (objEdit != null) objEdit.Properties.ReadOnly = !editAbled;
 
                     // Hiding the first button stops lookups from being opened on a read-only
                     // field. This only works when the control has at least one button.

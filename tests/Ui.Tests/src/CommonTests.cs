@@ -54,7 +54,7 @@ namespace Ui.Tests
         }
 
         [Fact]
-        public void SetControlStatusLocksEditorsAndHidesTheirButtonButKeepsExclusions()
+        public void SetControlStatusLocksEditorsAndGridsAndHidesTheirButtonButKeepsExclusions()
         {
             Panel panel = new Panel();
             TextEdit text = new TextEdit();
@@ -70,6 +70,7 @@ namespace Ui.Tests
             Assert.False(button.Properties.Buttons[0].Visible);
             Assert.False(excluded.Properties.ReadOnly);
             Assert.True(((GridView)grid.MainView).OptionsCustomization.AllowFilter);
+            Assert.False(((GridView)grid.MainView).OptionsBehavior.Editable);
         }
 
         [Fact]
