@@ -351,7 +351,7 @@ namespace Torvoza.Eip
                         }
                         if (price != -1)
                         {
-                            tempTable.Columns.Add("价格", typeof(Decimal));
+                            tempTable.Columns.Add("价格", typeof(string));
                         }
 
                         DataRow newRow = null;

@@ -41,6 +41,29 @@ namespace StockIn.Tests
             Host.Run(scan, "Input_KeyDown", null, new KeyEventArgs(Keys.Return));
         }
 
+        // 读取文件: the file is picked in the open-file dialog; other dialogs (the wait dialog, an error list) are closed.
+        private static void ScanFromFile(StockInCenterForm form, string file)
+        {
+            using (Timer pick = new Timer { Interval = 200 })
+            {
+                pick.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        System.Collections.Generic.List<Control> all = new System.Collections.Generic.List<Control>();
+                        Action<Control> walk = null;
+                        walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
+                        walk(dialog);
+                        ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*"));
+                        if (name != null) { name.Text = file; all.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick(); }
+                        else dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                pick.Start();
+                Host.Run(form, "bbiScanFromFile_ItemClick", null, null);
+            }
+        }
+
         private static void ScanBox(StockInCenterForm form, string boxNo)
         {
             TextBox input = Host.Field<TextBox>(Host.Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").boxScan1, "txtBoxNo");
@@ -357,28 +380,26 @@ namespace StockIn.Tests
             File.WriteAllText(file, "编号,条形码,数量\n\"C01\",6900000000002,3\n", System.Text.Encoding.Default);
             using (Host.Start(log))
             using (StockInCenterForm form = Open())
-            using (Timer pick = new Timer { Interval = 200 })
             {
-                // The file is picked in the open-file dialog; the wait dialog closes.
-                pick.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        System.Collections.Generic.List<Control> all = new System.Collections.Generic.List<Control>();
-                        Action<Control> walk = null;
-                        walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
-                        walk(dialog);
-                        ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*"));
-                        if (name != null) { name.Text = file; all.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick(); }
-                        else dialog.DialogResult = DialogResult.OK;
-                    }
-                };
-                pick.Start();
-                Host.Run(form, "bbiScanFromFile_ItemClick", null, null);
+                ScanFromFile(form, file);
                 string saved = Host.Calls(log, "BoxesSaveBoxes(").Single();
                 Assert.Contains("<Goods_No>G001</Goods_No>", saved);
                 Assert.Contains("<S2>3</S2>", saved);
                 Assert.Contains("<Customer_ID>C01</Customer_ID>", saved);
+            }
+        }
+
+        [Fact]
+        public void ReadingAFile_WithAnEmptyPrice_PacksTheGoodsAtTheBarcodesPrice()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            string file = Path.Combine(Path.GetTempPath(), "stockin-price.txt");
+            File.WriteAllText(file, "条形码,数量,价格\n6900000000002,3,\n", System.Text.Encoding.Default);
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                ScanFromFile(form, file);
+                Assert.Contains("<DpPrice>99</DpPrice>", Host.Calls(log, "BoxesSaveBoxes(").Single());
             }
         }
     }
