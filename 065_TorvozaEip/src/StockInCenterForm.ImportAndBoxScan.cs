@@ -110,15 +110,16 @@ namespace Torvoza.Eip
                             string colorAbbrev = drBarcode["Color"].ConvertToString();//颜色
                             string Long = drBarcode["Long"].ConvertToString();//内长
                             string fieldName = drBarcode["SizeFieldName"].ConvertToString();//尺码编码
+                            string size = drBarcode["Size"].ConvertToString().Trim();//尺码
                             int quantity = ((Excel.Range)sheet.Cells[i, 5]).Value2.ConvertToInt();//数量
                             string sizeClass = drBarcode["Size_Class"].ConvertToString().Trim();//尺码类别
 
-                            errorRows = new string[] { goodsNo, goodsName, colorID, colorAbbrev, Long, fieldName,barcode,quantity.ToString() };
+                            errorRows = new string[] { goodsNo, goodsName, colorID, colorAbbrev, Long, size,barcode,quantity.ToString() };
 
                             // -2 means the scanned quantity is above the notice quantity, and -1
                             // means the notice does not hold this barcode. Any other result lets
                             // the row go on to the stopped-size check.
-                            int result = BusinessCommon.BoxCenterCheckBarcodeInput(goodsNo, colorID, Long, fieldName, quantity, (DataSet)bteBill.Tag, (DataTable)dgDiff.DataSource);
+                            int result = BusinessCommon.BoxCenterCheckBarcodeInput(goodsNo, colorID, Long, size, quantity, (DataSet)bteBill.Tag, (DataTable)dgDiff.DataSource);
 
                             // These rejects and the -1 branch continue without calling
                             // SetProgressValue, so the progress bar can end short of full.
@@ -137,10 +138,10 @@ namespace Torvoza.Eip
 
                             // The stopped-size check runs only after the notice check passes. A
                             // row that fails both is reported once, with the notice message.
-                            if (BusinessCommon.CheckGoodsSizeCancelBySize(goodsNo, colorID, Long, fieldName, sizeClass))
+                            if (BusinessCommon.CheckGoodsSizeCancelBySize(goodsNo, colorID, Long, size, sizeClass))
                             {
                                 //货品尺码已停用
-                                errorRows = new string[] { goodsNo, goodsName, colorID, colorAbbrev, Long, fieldName, barcode, quantity.ToString() };
+                                errorRows = new string[] { goodsNo, goodsName, colorID, colorAbbrev, Long, size, barcode, quantity.ToString() };
 
                                 AddErrorRow(dtError, errorRows, "货品尺码已停用");
                                 fw.SetProgressValue();
@@ -217,7 +218,7 @@ namespace Torvoza.Eip
                             if (dtLabelViewer != null)
                             {
                                 //明细展示
-                                DataRow[] drsLabes = dtLabelViewer.Select(string.Format("Goods_No='{0}' and ColorID='{1}' and Long='{2}' and Size = '{3}' and BoxNo = '{4}' and LabelNo = ''", goodsNo, colorID, Long, fieldName, boxNo));
+                                DataRow[] drsLabes = dtLabelViewer.Select(string.Format("Goods_No='{0}' and ColorID='{1}' and Long='{2}' and FieldName = '{3}' and BoxNo = '{4}' and LabelNo = ''", goodsNo, colorID, Long, fieldName, boxNo));
                                 if (drsLabes.Length != 0)
                                 {
                                     drSize = drsLabes[0];
@@ -465,8 +466,6 @@ namespace Torvoza.Eip
 
                             errorRows = new string[] { goodsNo, goodsName, colorID, colorAbbrev, Long, size, barcodeString, ps_Qty.ToString() };
 
-                            // This passes size where the Excel path passes fieldName. The same
-                            // check therefore gets a different key depending on the file type.
                             int result = BusinessCommon.BoxCenterCheckBarcodeInput(goodsNo, colorID, Long, size, ps_Qty, (DataSet)bteBill.Tag, (DataTable)dgDiff.DataSource);
 
                             if (result == -2)

@@ -402,5 +402,23 @@ namespace StockIn.Tests
                 Assert.Contains("<DpPrice>99</DpPrice>", Host.Calls(log, "BoxesSaveBoxes(").Single());
             }
         }
+
+        [Fact]
+        public void ReadingAnExcelFile_PacksItsRowsOfOneBarcodeIntoOneLine()
+        {
+            StringWriter log = new ServiceHost.HostLog();
+            string file = Path.Combine(Path.GetTempPath(), "stockin-scan.xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet();
+            string[][] rows = { new[] { "指令号", "订布单位", "订仓单号", "条形码", "数量" }, new[] { "O1", "C01", "M1", OnNotice, "1" }, new[] { "O1", "C01", "M1", OnNotice, "2" } };
+            for (int i = 0; i < rows.Length; i++) for (int j = 0; j < 5; j++) (sheet.GetRow(i) ?? sheet.CreateRow(i)).CreateCell(j).SetCellValue(rows[i][j]);
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            using (Host.Start(log))
+            using (StockInCenterForm form = Open())
+            {
+                ScanFromFile(form, file);
+                Assert.Contains("<S2>3</S2>", Host.Calls(log, "BoxesSaveBoxes(").Single());
+            }
+        }
     }
 }
