@@ -812,8 +812,8 @@ namespace Torvoza.Eip
 
 
         /// <summary>
-        /// Removes only the first matching row from each table. The main and size rows are removed
-        /// only if both exist, and the same rule applies to the box and detail rows.
+        /// Removes every row of the box from each table. The main and size rows are removed only
+        /// if both exist, and the same rule applies to the box and detail rows.
         /// </summary>
         private void SetDeductionBox(DataSet dsBoxes, DataTable dtSizeDetail, DataTable dtMain, string boxNo)
         {
@@ -825,13 +825,13 @@ namespace Torvoza.Eip
 
             if (curMain.Length > 0 && cursizeDetail.Length > 0)
             {
-                dtMain.Rows.Remove(curMain[0]);
-                dtSizeDetail.Rows.Remove(cursizeDetail[0]);
+                foreach (DataRow dr in curMain) dtMain.Rows.Remove(dr);
+                foreach (DataRow dr in cursizeDetail) dtSizeDetail.Rows.Remove(dr);
             }
             if (curBoxes.Length > 0 && curBoxDetails.Length > 0)
             {
-                dsBoxes.Tables["Boxes"].Rows.Remove(curBoxes[0]);
-                dsBoxes.Tables["BoxDetail"].Rows.Remove(curBoxDetails[0]);
+                foreach (DataRow dr in curBoxes) dsBoxes.Tables["Boxes"].Rows.Remove(dr);
+                foreach (DataRow dr in curBoxDetails) dsBoxes.Tables["BoxDetail"].Rows.Remove(dr);
             }
         }
         #endregion

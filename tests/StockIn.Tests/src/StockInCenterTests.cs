@@ -420,5 +420,21 @@ namespace StockIn.Tests
                 Assert.Contains("<S2>3</S2>", Host.Calls(log, "BoxesSaveBoxes(").Single());
             }
         }
+
+        [Fact]
+        public void TakingOffABoxOfTwoGoods_TakesBothOffTheBench()
+        {
+            using (Host.Start(new ServiceHost.HostLog()))
+            using (StockInCenterForm form = Open())
+            {
+                // B0001 as the bench shows a box of two goods: a line of each.
+                DataRow second = Table(form, "dgSizeDetail").Rows.Add(Table(form, "dgSizeDetail").Rows[0].ItemArray);
+                second["Goods_No"] = "G002";
+                BoxScan box = Host.Field<GoodsIntegrateInputer>(form, "goodsIntegrateInputer1").boxScan1;
+                Host.Field<CheckBox>(box, "chkRemoveBox").Checked = true;
+                Assert.Empty(Host.Answering(DialogResult.OK, () => ScanBox(form, "B0001")));
+                Assert.Empty(Table(form, "dgSizeDetail").Select("BoxNo = 'B0001'"));
+            }
+        }
     }
 }
