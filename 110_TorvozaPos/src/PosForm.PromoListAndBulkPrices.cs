@@ -218,6 +218,8 @@ namespace Torvoza.Pos
             isUpdateDiscountOfWhole = false;
             //价格重新赋值
             isSetAllPrice = true;
+            // The last line priced in this loop; only its prices may be copied to the next line.
+            int lastPriced = -1;
             for (int i = 0; i < gvSales.RowCount; i++)
             {
                 if (gvSales.GetRowCellValue(i, "GoodsId").ToString().Trim() == goodsNo)
@@ -284,10 +286,10 @@ namespace Torvoza.Pos
                     drDetail["shouquanren"] = DiscountUserID;
                     //折扣价
                     decimal discountPrice = 0;
-                    // Lines with the same retail price as the previous line copy its
-                    // DiscountPrice. This keeps their rounding identical and skips
-                    // GetDiscountPriceByOptions for them.
-                    if (i > 0 && Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "RetailPrice")) == Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i, "RetailPrice")))
+                    // Lines with the same retail price as the previous line, when that line was
+                    // priced just before in this loop, copy its DiscountPrice. This keeps their
+                    // rounding identical and skips GetDiscountPriceByOptions for them.
+                    if (i > 0 && lastPriced == i - 1 && Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "RetailPrice")) == Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i, "RetailPrice")))
                     {
                         //如果行的上一行零售价跟本行相同,则跟上一行折扣价一样
                         discountPrice = Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "DiscountPrice"));
@@ -314,7 +316,7 @@ namespace Torvoza.Pos
                     //股东折扣
                     decimal dpDiscount = 0;
                     //如果行的上一行零售价跟本行相同，且行的上一行吊牌价跟本行相同，则股东折扣则跟上一行一样
-                    if (i > 0 && Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "RetailPrice")) == Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i, "RetailPrice"))
+                    if (i > 0 && lastPriced == i - 1 && Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "RetailPrice")) == Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i, "RetailPrice"))
                         && Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "UnitPrice")) == Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i, "UnitPrice")))
                     {
                         dpDiscount = Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i - 1, "DpDiscount"));
@@ -323,6 +325,7 @@ namespace Torvoza.Pos
                         dpDiscount = GetDpDiscount(gvSales.GetRowCellValue(i, "RetailPriceUP"), gvSales.GetRowCellValue(i, "UnitPrice"));
 
                     drDetail["DpDiscount"] = dpDiscount;
+                    lastPriced = i;
                 }
             }
         }

@@ -172,6 +172,32 @@ namespace Till.Tests
             }
         }
 
+        [Fact]
+        public void ABulkPriceChangePricesTheGoodsSaleLinesAtTheNewPriceAndSkipsItsGift()
+        {
+            using (PosForm till = Open())
+            {
+                DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
+                AddLine(sale, "G1", "赠送", 100m, 1);
+                AddLine(sale, "G1", "销售", 100m, 2);
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(till, "gvSales").FocusedRowHandle = 1;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (ModifyPriceForm open in Application.OpenForms.OfType<ModifyPriceForm>().Where(f => f.Modal).ToArray())
+                    {
+                        open.Price = 80m;
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                try { Call(till, "btnBulkModifyPrices_Click", null, EventArgs.Empty); }
+                finally { timer.Stop(); }
+                Assert.Equal(new[] { 100m, 80m }, sale.Rows.Cast<DataRow>().Select(r => (decimal)r["RetailPriceUP"]));
+                Assert.Equal(160m, (decimal)sale.Rows[1]["Amount"]);
+            }
+        }
+
         /// <summary>
         /// The member box emptied (Enter), or given a number that the server does not know (refused with a message and
         /// emptied), prices the lines again: goods under no promotion keep their prices, and the total follows.
