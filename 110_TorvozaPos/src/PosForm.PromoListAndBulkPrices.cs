@@ -222,7 +222,7 @@ namespace Torvoza.Pos
             int lastPriced = -1;
             for (int i = 0; i < gvSales.RowCount; i++)
             {
-                if (gvSales.GetRowCellValue(i, "GoodsId").ToString().Trim() == goodsNo)
+                if (gvSales.GetRowCellValue(i, "GoodsId").ToString().Trim() == goodsNo.Trim())
                 {
                     //折扣=折让价÷零售价
                     decimal discount = price / Regent.Generic.GenericObject.ConvertToDecimal(gvSales.GetRowCellValue(i, "RetailPrice"));

@@ -178,8 +178,8 @@ namespace Till.Tests
             using (PosForm till = Open())
             {
                 DataTable sale = (DataTable)Field<DevExpress.XtraGrid.GridControl>(till, "dgSales").DataSource;
-                AddLine(sale, "G1", "赠送", 100m, 1);
-                AddLine(sale, "G1", "销售", 100m, 2);
+                AddLine(sale, "G1  ", "赠送", 100m, 1);
+                AddLine(sale, "G1  ", "销售", 100m, 2);
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(till, "gvSales").FocusedRowHandle = 1;
                 Timer timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
