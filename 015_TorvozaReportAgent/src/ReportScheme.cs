@@ -101,7 +101,11 @@ namespace Torvoza.Report.Agent
         {
             // The whole DataSet is serialized into the JSON parameter, so a large scheme makes a
             // large request.
-            Service.GetResultObject("Torvoza.Report.Server.BLL.ReportScheme.SaveScheme", new { SchemeID = schemeID, SchemeData = schemeData });
+            ResultObject resultMessage = Service.GetResultObject("Torvoza.Report.Server.BLL.ReportScheme.SaveScheme", new { SchemeID = schemeID, SchemeData = schemeData });
+            if (resultMessage.Code > 0)
+            {
+                throw new System.Exception(resultMessage.Message);
+            }
         }
         /// <summary>
         /// 打印方案另存为新方案

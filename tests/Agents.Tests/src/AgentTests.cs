@@ -127,6 +127,17 @@ namespace Agents.Tests
         }
 
         [Fact]
+        public void AFailedSchemeSave_IsThrownWithItsMessage_NotTakenAsSaved()
+        {
+            using (SoapListener server = new SoapListener(body => "<CallActionResult>{\"Code\":3,\"Message\":\"scheme locked\",\"Result\":null}</CallActionResult>"))
+            {
+                Torvoza.Report.Agent.Service.ServiceUrl = server.Url;
+
+                Assert.Equal("scheme locked", Assert.Throws<Exception>(() => Torvoza.Report.Agent.ReportScheme.SaveScheme("SC1", Sample())).Message);
+            }
+        }
+
+        [Fact]
         public void ACallByName_NamesTheServerMethod_AndCarriesItsArguments()
         {
             object[] arguments = null;
