@@ -119,7 +119,7 @@ namespace Torvoza.Report.Agent
         {
             // Property names of this anonymous object become the JSON keys the server reads;
             // renaming one here changes the wire contract.
-            Service.GetResultObject("Torvoza.Report.Server.BLL.ReportScheme.SaveAsScheme", new
+            ResultObject resultMessage = Service.GetResultObject("Torvoza.Report.Server.BLL.ReportScheme.SaveAsScheme", new
             {
                 SchemeName = schemeName,
                 ModuleID = moduleID,
@@ -127,6 +127,10 @@ namespace Torvoza.Report.Agent
                 IsDefault = isDefault,
                 SchemeData = schemeData
             });
+            if (resultMessage.Code > 0)
+            {
+                throw new System.Exception(resultMessage.Message);
+            }
         }
 
         /// <summary>

@@ -134,6 +134,7 @@ namespace Agents.Tests
                 Torvoza.Report.Agent.Service.ServiceUrl = server.Url;
 
                 Assert.Equal("scheme locked", Assert.Throws<Exception>(() => Torvoza.Report.Agent.ReportScheme.SaveScheme("SC1", Sample())).Message);
+                Assert.Equal("scheme locked", Assert.Throws<Exception>(() => Torvoza.Report.Agent.ReportScheme.SaveAsScheme("S2", "M1", "U1", true, Sample())).Message);
             }
         }
 
