@@ -361,14 +361,31 @@ namespace Torvoza.Kingshop.GoodsStatus
                 formWaiting.Show();
                 formWaiting.SetProgressValue();
                 isCancel = false;
-                // Polling starts before the post, which runs on the UI thread and holds it until
-                // the server answers. Because the worker was started from the UI thread, its
-                // completed handler also runs there.
+                // Polling starts before the post, which runs on its own thread while this one
+                // waits and keeps handling the poll results; Save stays disabled meanwhile.
+                // Because the worker was started from the UI thread, its completed handler also
+                // runs there.
                 refreshworker.RunWorkerAsync();
                 DataSet resultDs = null;
                 DataTable resultTable = null;
 
-                ResultDataSet result = KS2_OnlineGoods.KS2_PostOnlineGoodsInfo(selectKSCustomer_ID.Value, requestDS);
+                ResultDataSet result = null;
+                Exception postError = null;
+                Thread postThread = new Thread(() =>
+                {
+                    try { result = KS2_OnlineGoods.KS2_PostOnlineGoodsInfo(selectKSCustomer_ID.Value, requestDS); }
+                    catch (Exception postEx) { postError = postEx; }
+                });
+                btnSave.Enabled = false;
+                postThread.Start();
+                while (postThread.IsAlive)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                btnSave.Enabled = true;
+                if (postError != null)
+                    throw postError;
                 resultDs = result.Result;
                 if (resultDs != null && resultDs.Tables.Count > 0)
                     resultTable = result.Result.Tables["PostErrorInfo"];
