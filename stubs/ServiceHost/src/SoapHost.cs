@@ -1154,7 +1154,8 @@ namespace ServiceHost
                 string key = ((JObject)orders[0]).Properties().First().Name;
                 named[key] = orders.Select(o => ((string)o[key] ?? "").Trim()).ToArray();
             }
-            return KeepRows(text, named);
+            // An order sent without its ID (105's detail after 货品明细输出项目 asks for the columns alone) gets its tables' blank rows.
+            return KeepRows(text, named, null, sent["keyField"] == null && named.Values.All(v => v.All(string.IsNullOrEmpty)));
         }
 
         /// <summary>
